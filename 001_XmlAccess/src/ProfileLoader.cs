@@ -1,0 +1,274 @@
+using System;
+using System.Collections.Generic;
+
+namespace XmlAccess
+{
+    /// <summary>
+    /// リスト検索用クラス
+    /// </summary>
+    internal partial class ProfileLoader
+    {
+        /// <summary>
+        /// ファミリ
+        /// </summary>
+        internal static ModelTypes.ShapeKind DetectKind(string str)
+        {
+            // Stays None when no configured name pattern matches.
+            ModelTypes.ShapeKind result = ModelTypes.ShapeKind.None;
+            string tempstr = "";
+
+            // Every match call shares result and tempstr by reference, so the order of these calls
+            // can decide which kind wins when several patterns match.
+            MatchKind(str, SettingsReader.CurrentStyleSettings.ProfileStringRC, ModelTypes.ShapeKind.Rc, ref result, ref tempstr);
+            MatchKind(str, SettingsReader.CurrentStyleSettings.ProfileStringH, ModelTypes.ShapeKind.HSection, ref result, ref tempstr);
+            MatchKind(str, SettingsReader.CurrentStyleSettings.ProfileStringBox, ModelTypes.ShapeKind.Box, ref result, ref tempstr);
+            MatchKind(str, SettingsReader.CurrentStyleSettings.ProfileStringBox_CFT, ModelTypes.ShapeKind.BoxCft, ref result, ref tempstr);
+            MatchKind(str, SettingsReader.CurrentStyleSettings.ProfileStringPipe, ModelTypes.ShapeKind.Pipe, ref result, ref tempstr);
+            MatchKind(str, SettingsReader.CurrentStyleSettings.ProfileStringPipe_CFT, ModelTypes.ShapeKind.PipeCft, ref result, ref tempstr);
+            MatchKind(str, SettingsReader.CurrentStyleSettings.ProfileStringChannel, ModelTypes.ShapeKind.Channel, ref result, ref tempstr);
+            MatchKind(str, SettingsReader.CurrentStyleSettings.ProfileStringLipC, ModelTypes.ShapeKind.LipChannel, ref result, ref tempstr);
+
+            // Brace patterns map to the numbered kinds 13 to 18; LoadProfile and ParseEntry have
+            // no case for these kinds, so such names register nothing.
+            MatchKind(str, SettingsReader.CurrentStyleSettings.ProfileStringBrace_R, ModelTypes.ShapeKind.ShapeKindValue13, ref result, ref tempstr);
+            MatchKind(str, SettingsReader.CurrentStyleSettings.ProfileStringBrace_M, ModelTypes.ShapeKind.ShapeKindValue14, ref result, ref tempstr);
+            MatchKind(str, SettingsReader.CurrentStyleSettings.ProfileStringBrace_2M, ModelTypes.ShapeKind.ShapeKindValue15, ref result, ref tempstr);
+            MatchKind(str, SettingsReader.CurrentStyleSettings.ProfileStringBrace_L, ModelTypes.ShapeKind.ShapeKindValue17, ref result, ref tempstr);
+            MatchKind(str, SettingsReader.CurrentStyleSettings.ProfileStringBrace_2L, ModelTypes.ShapeKind.ShapeKindValue18, ref result, ref tempstr);
+
+            MatchKind(str, SettingsReader.CurrentStyleSettings.ProfileStringCross, ModelTypes.ShapeKind.ShapeKindValue25, ref result, ref tempstr);
+
+            MatchKind(str, SettingsReader.CurrentStyleSettings.ProfileStringXHUT, ModelTypes.ShapeKind.ShapeKindValue26, ref result, ref tempstr);
+            MatchKind(str, SettingsReader.CurrentStyleSettings.ProfileStringXHDT, ModelTypes.ShapeKind.ShapeKindValue27, ref result, ref tempstr);
+            MatchKind(str, SettingsReader.CurrentStyleSettings.ProfileStringYHRT, ModelTypes.ShapeKind.ShapeKindValue28, ref result, ref tempstr);
+            MatchKind(str, SettingsReader.CurrentStyleSettings.ProfileStringYHLT, ModelTypes.ShapeKind.ShapeKindValue29, ref result, ref tempstr);
+
+            return result;
+        }
+
+        /// <summary>
+        /// 断面算定
+        /// </summary>
+        internal static void LoadProfile(Dictionary<string, ModelTypes.ProfileRecord> a, ref int typeIndex)
+        {
+            ModelTypes.ShapeKind kind;
+            ModelTypes.PartData section;
+            section = default(ModelTypes.PartData);
+
+            string name = "";
+
+            // When the key is absent the name stays empty and is still passed to DetectKind.
+            if (a.ContainsKey((string)StringTable.DecodeText6504Len22()))
+            {
+                name = a[(string)StringTable.DecodeText6504Len22()].note;
+            }
+
+            // Kinds without a case here, including None, fall through and register nothing.
+            kind = DetectKind(name);
+
+            switch (kind)
+            {
+                case ModelTypes.ShapeKind.Rc:
+
+                    // Passing true makes ResolveSection look the name up first and possibly
+                    // replace typeIndex.
+                    typeIndex = ResolveSection(name, typeIndex, section, true);
+                    return;
+
+                case ModelTypes.ShapeKind.HSection:
+
+                    typeIndex = ResolveHSection(kind, name, typeIndex, section, true);
+                    return;
+
+                case ModelTypes.ShapeKind.Box:
+                case ModelTypes.ShapeKind.BoxCft:
+
+                    typeIndex = ResolveBoxSection(kind, name, typeIndex, section, true);
+                    return;
+
+                case ModelTypes.ShapeKind.Pipe:
+                case ModelTypes.ShapeKind.PipeCft:
+
+                    typeIndex = ResolvePipeSection(kind, name, typeIndex, section, true);
+                    return;
+
+                case ModelTypes.ShapeKind.Channel:
+
+                    typeIndex = ResolveChannelSection(kind, name, typeIndex, section, true);
+                    return;
+
+                case ModelTypes.ShapeKind.LipChannel:
+
+                    ResolveLipChannelSection(kind, name, typeIndex, section, true);
+                    return;
+
+                case ModelTypes.ShapeKind.ShapeKindValue25:
+                case ModelTypes.ShapeKind.ShapeKindValue26:
+                case ModelTypes.ShapeKind.ShapeKindValue27:
+                case ModelTypes.ShapeKind.ShapeKindValue28:
+                case ModelTypes.ShapeKind.ShapeKindValue29:
+
+                    typeIndex = ResolveSteelSection(kind, name, typeIndex, section, true);
+                    return;
+
+                // Other is handled only by returning, with no section registered.
+                case ModelTypes.ShapeKind.Other:
+                    return;
+            }
+        }
+
+        /// <summary>
+        /// 型番に断面形状を登録し、その型番を返す
+        /// </summary>
+        internal static int ResolveSection(string str, int typeIndex, ModelTypes.PartData sectionCore, bool TUMIKOMI = false)
+        {
+            // Built before the lookup, so the shape carries the incoming type index even when the
+            // lookup changes it.
+            ProfileShape result = new ProfileShape(typeIndex);
+
+            if (TUMIKOMI)
+            {
+                // Item1 true means the name already has a type number, which is returned without
+                // registering anything.
+                Tuple<bool, int> rrr = LookupTypeIndex(str);
+                if (rrr.Item1) { return rrr.Item2; }
+                typeIndex = rrr.Item2;
+            }
+
+            // The first registration for a type number is kept; later calls with the same number
+            // leave it untouched.
+            if (!SettingsReader.PageDetails.ContainsKey(typeIndex))
+            {
+                // Coordinate lists are copied only when present; outline and bounds are always
+                // copied.
+                if (sectionCore.xs != null)
+                {
+                    result.Xs = sectionCore.xs;
+                    result.Ys = sectionCore.ys;
+                }
+
+                result.OuterBounds = sectionCore.outline;
+                result.InnerBounds = sectionCore.bounds;
+
+                result.ComputeSize();
+
+                SettingsReader.PageDetails.Add(typeIndex, result);
+            }
+
+            return typeIndex;
+        }
+
+        /// <summary>
+        /// カンマ区切りの断面情報を読み込み、登録する
+        /// </summary>
+        internal static void ParseEntry(string line, ModelTypes.PartData part)
+        {
+            // Expects quantity, label, three marks, a coordinate count, the coordinates, then four
+            // outline and four bounds values.
+            string[] fields = line.Split(new char[] { ',' });
+            if (fields.Length > 4)
+            {
+                // Reset runs before any field is read, so fields that fail to parse keep their
+                // reset values.
+                part.Reset();
+                int.TryParse(fields[0], out part.quantity);
+                part.label = fields[1];
+                int.TryParse(fields[2], out part.mark1);
+                int.TryParse(fields[3], out part.mark2);
+                int.TryParse(fields[4], out part.mark3);
+
+                int count;
+                int.TryParse(fields[5], out count);
+
+                double value, first, second, third, fourth;
+                ModelTypes.ShapeKind kind;
+                int k;
+
+                // Each pass consumes two fields and advances k by two, so count is the total
+                // number of coordinate values. With count 4, fields 6 to 9 give two x and two y
+                // values.
+                for (k = 0; k < count; k++)
+                {
+                    double.TryParse(fields[5 + k + 1], out value);
+                    // Coordinates are scaled by 1000 on the way in.
+                    part.xs.Add(value * 1000d);
+                    k++;
+                    double.TryParse(fields[5 + k + 1], out value);
+                    part.ys.Add(value * 1000d);
+                }
+
+                // Outline values start at index 6 plus count times 2. With count 4, outline is
+                // read from fields 14 to 17.
+                double.TryParse(fields[6 + count * 2], out first);
+                double.TryParse(fields[7 + count * 2], out second);
+                double.TryParse(fields[8 + count * 2], out third);
+                double.TryParse(fields[9 + count * 2], out fourth);
+                part.SetOutline(first, second, third, fourth);
+
+                // Bounds follow the outline. With count 4, they come from fields 18 to 21.
+                double.TryParse(fields[10 + count * 2], out first);
+                double.TryParse(fields[11 + count * 2], out second);
+                double.TryParse(fields[12 + count * 2], out third);
+                double.TryParse(fields[13 + count * 2], out fourth);
+                part.SetBounds(first, second, third, fourth);
+
+                // Entries are keyed by quantity; a repeated quantity replaces the earlier part in
+                // this table.
+                if (SettingsReader.PageEntriesC.ContainsKey(part.quantity))
+                {
+                    SettingsReader.PageEntriesC[part.quantity] = part;
+                }
+                else
+                {
+                    SettingsReader.PageEntriesC.Add(part.quantity, part);
+                }
+
+                // Detection runs after storage, so parts of kinds with no case here are still kept
+                // in PageEntriesC.
+                kind = DetectKind(part.label);
+
+                switch (kind)
+                {
+                    case ModelTypes.ShapeKind.Other:
+                        return;
+
+                    case ModelTypes.ShapeKind.Rc:
+                        // False skips the name lookup, so the part's own quantity is used as its
+                        // type number.
+                        ResolveSection(part.label, part.quantity, part, false);
+                        return;
+
+                    case ModelTypes.ShapeKind.HSection:
+                        ResolveHSection(kind, part.label, part.quantity, part, false);
+                        return;
+
+                    case ModelTypes.ShapeKind.Box:
+                    case ModelTypes.ShapeKind.BoxCft:
+                        ResolveBoxSection(kind, part.label, part.quantity, part, false);
+                        return;
+
+                    case ModelTypes.ShapeKind.Pipe:
+                    case ModelTypes.ShapeKind.PipeCft:
+                        ResolvePipeSection(kind, part.label, part.quantity, part, false);
+                        return;
+
+                    case ModelTypes.ShapeKind.Channel:
+                        ResolveChannelSection(kind, part.label, part.quantity, part, false);
+                        return;
+
+                    case ModelTypes.ShapeKind.LipChannel:
+                        ResolveLipChannelSection(kind, part.label, part.quantity, part, false);
+                        return;
+
+                    case ModelTypes.ShapeKind.ShapeKindValue25:
+                    case ModelTypes.ShapeKind.ShapeKindValue26:
+                    case ModelTypes.ShapeKind.ShapeKindValue27:
+                    case ModelTypes.ShapeKind.ShapeKindValue28:
+                    case ModelTypes.ShapeKind.ShapeKindValue29:
+                        ResolveSteelSection(kind, part.label, part.quantity, part, false);
+                        return;
+                }
+            }
+        }
+    }
+}

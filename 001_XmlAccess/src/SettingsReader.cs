@@ -1,0 +1,2929 @@
+using Microsoft.Win32;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace XmlAccess
+{
+    /// <summary>
+    /// Holds the add-in's shared state as static members: registry value names, output file name
+    /// tables, part and section caches, and the field-by-field checks that decide whether two
+    /// section definitions are the same.
+    /// </summary>
+    internal class SettingsReader
+    {
+        #region const
+
+        ///<summary>
+        ///レジストリ
+        ///</summary>
+        internal const string SettingsKeyPath = "SOFTWARE\\VB and VBA Program Settings\\RALNEVANExporterARCHICAD";    //0.2.9, 3.0.2, 3.0.3 共通
+
+        ///<summary>
+        ///レジストリ 出力先フォルダ
+        ///</summary>
+        internal const string FilePathValueName = "FilePath";
+
+        ///<summary>
+        ///レジストリ 出力先フォルダ ログ
+        ///</summary>
+        internal const string LogFilePathValueName = "FilePath_Log";
+
+        ///<summary>
+        ///レジストリ 1Fの基準高さ位置  0.2.9, 3.0.2, 3.0.3 共通
+        ///</summary>
+        internal const string IndexBottomValueName = "IndexBottom";
+
+        ///<summary>
+        ///レジストリ 最上階の天端高さ位置  0.2.9, 3.0.2, 3.0.3 共通
+        ///</summary>
+        internal const string IndexTopValueName = "IndexTop";
+
+        ///<summary>
+        ///レジストリ ST-BRIDGE断面クエリ用ひも付き情報ファイル名を使用する  0.2.9, 3.0.2, 3.0.3 共通
+        ///</summary>
+        internal const string SectionConvertAutoValueName = "IsSECTION_CONVERT_MODE_Auto";//自動
+
+        #endregion
+
+        #region const 書き込みファイル名（配列要素番号と出力順が対応する）
+
+        //出力ファイル名
+        //出力XSDファイル名 0.2.9, 3.0.2, 3.0.3共通
+        internal static string[] LabelSetA = new string[]
+        {
+            (string)StringTable.DecodeOutputName1(),
+            (string)StringTable.DecodeOutputName2(),
+            (string)StringTable.DecodeOutputName3(),
+            (string)StringTable.DecodeOutputName4()
+        };
+
+        //ST-Bridge断面リストのXSDファイル名　3.0.2, 3.0.3共通
+        internal static string[] LabelSetB = new string[]
+        {
+            (string)StringTable.DecodeText38802_24(),
+            (string)StringTable.DecodeText9508_24(),
+            (string)StringTable.DecodeText32100_30(),
+            (string)StringTable.DecodeText37226_30(),
+            (string)StringTable.DecodeText36672_26(),
+            (string)StringTable.DecodeText36168_22(),
+            (string)StringTable.DecodeText35710_24(),
+            (string)StringTable.DecodeText35256Len22(),
+            (string)StringTable.DecodeText34658Len24(),
+            "",
+            "",
+            "",
+            ""
+        };
+
+        //出力XMLファイル名
+        internal static string[] LabelSetC = new string[]
+        {
+            (string)StringTable.DecodeText34178Len18(),
+            (string)StringTable.DecodeText26616Len26(),
+            (string)StringTable.DecodeText36574Len18(),
+            (string)StringTable.DecodeText32790Len22(),
+            (string)StringTable.DecodeText32490Len20()
+        };
+
+        #endregion
+
+
+
+        #region field
+
+        ///<summary>
+        ///全階モード/単独階モード 等
+        ///</summary>
+        internal static ModelTypes.Toggle CurrentMode = ModelTypes.Toggle.On;
+
+        ///<summary>
+        ///ｆｍライブラリ
+        ///</summary>
+        internal static UpdateManager CurrentSettings;
+
+        ///<summary>
+        ///Archicad操作の集まり
+        ///</summary>
+        internal static GeometryUtils CurrentExportOptions;
+
+        ///<summary>
+        ///マネージャ
+        ///</summary>
+        internal static EntryResolver CurrentLayout;
+
+        /// <summary>
+        /// レベルディクショナリ　共通
+        /// </summary>
+        internal static Comparisons CurrentPalette;
+
+        ///<summary>
+        ///ファイルオープン系
+        ///</summary>
+        internal static StringHost CurrentLayerList;
+
+        ///<summary>
+        ///レジストリ 3.0.3
+        ///</summary>
+        internal static FileLocator CurrentFilterList;
+
+        ///<summary>
+        ///XKConv
+        ///</summary>
+        internal static XmlHelpers CurrentReportSettings;
+
+        /// <summary>
+        /// ライブラリ
+        /// </summary>
+        internal static ProfileSettings CurrentStyleSettings;
+
+        /// <summary>
+        /// These caches are static and start as null, apart from NamesList. Whatever fills them
+        /// must run before any reader such as GetEntryName.
+        /// </summary>
+        internal static Dictionary<int, ModelTypes.PartData> PageEntriesA;
+        internal static Dictionary<int, ModelTypes.PartData> PageEntriesB;
+        internal static Dictionary<int, ModelTypes.PartData> PageEntriesC;
+        internal static Dictionary<int, ModelTypes.PartData> PageEntriesD;
+        internal static Dictionary<int, ModelTypes.PartData> PageEntriesE;
+        internal static Dictionary<int, ModelTypes.PartData> PageEntriesF;
+        internal static Dictionary<int, ProfileShape> PageDetails;
+        internal static Dictionary<int, List<PartDetail>> ElementsByPageA;
+        internal static List<PartDetail> ElementsListA;
+        internal static Dictionary<int, List<PartDetail>> ElementsByPageB;
+        internal static List<PartDetail> ElementsListB;
+        internal static Dictionary<int, List<PartDetail>> ElementsByPageC;
+        internal static List<PartDetail> ElementsListC;
+        internal static Dictionary<int, List<PartDetail>> ElementsByPageD;
+        internal static List<PartDetail> ElementsListD;
+        internal static Dictionary<int, List<Segment2>> ItemsByPageA;
+        internal static List<Segment2> ItemsListA;
+        internal static Dictionary<int, List<NestPart>> ItemsByPageB;
+        internal static List<NestPart> ItemsListB;
+        internal static Dictionary<int, List<Profile>> ItemsByPageC;
+        internal static List<Profile> ItemsListC;
+        internal static Dictionary<string, Profile> ItemsByName;
+        internal static Dictionary<int, List<Measurement>> LinesByPage;
+        internal static List<Measurement> LinesList;
+        internal static Dictionary<int, List<Reading>> SymbolsByPage;
+        internal static List<Reading> SymbolsList;
+        internal static Dictionary<int, List<Batch>> TextsByPage;
+        internal static List<Batch> TextsList;
+        internal static Dictionary<string, Batch> TextsByName;
+        internal static Dictionary<int, List<Segment2>> ZonesByPage;
+        internal static List<Segment2> ZonesList;
+        internal static List<Label> MarkersList;
+        internal static Dictionary<int, List<Session>> ColumnsByPageA;
+        internal static Dictionary<int, List<Session>> ColumnsByPageB;
+        internal static Dictionary<int, List<Catalog>> RowsByPageA;
+        internal static Dictionary<int, List<Catalog>> RowsByPageB;
+        internal static Dictionary<int, List<int>> IndexesByPageA;
+        internal static Dictionary<int, List<int>> IndexesByPageB;
+        internal static List<Catalog> RowsListA;
+        internal static List<Catalog> RowsListB;
+        internal static List<double> WidthsListA;
+        internal static List<double> WidthsListB;
+        /// <summary>
+        /// This is the only list created at startup, so callers may add to it before any loading
+        /// step has run.
+        /// </summary>
+        internal static List<string> NamesList = new List<string>();
+        internal static List<string> OtherNamesList;
+        /// <summary>
+        /// Starting code for sections that have no code of their own. Numbering starts at 1 here
+        /// while DefaultSectionIndex starts at 0.
+        /// </summary>
+        internal static int DefaultSectionCode = 1;
+        internal static int DefaultSectionIndex = 0;
+
+        #endregion
+
+        #region ユーティリティ
+
+        internal static void NotifySettingChanged(string i, string j, ModelTypes.CutAxis k)
+        {
+        }
+        /// <summary>
+        /// Returns "" when value j does not exist under key i, so callers cannot tell a missing
+        /// value from one stored as empty. i must be open and not null.
+        /// </summary>
+        internal static string ReadRegistryString(Microsoft.Win32.RegistryKey i, string j)
+        {
+            string result = "";
+            string[] array = i.GetValueNames();
+            // The name is checked first because GetValue alone would give the fallback for a
+            // missing name. Checking makes the missing case explicit.
+            if (System.Linq.Enumerable.Contains<string>(array, j))
+            {
+                // The cast requires a string value such as REG_SZ. A value of another registry
+                // type makes the cast throw InvalidCastException.
+                result = (string)i.GetValue(j, "");
+            }
+
+            return result;
+        }
+        /// <summary>
+        /// Returns 0 when value j does not exist, so a stored 0 and a missing value read the same.
+        /// </summary>
+        internal static int ReadRegistryInt(Microsoft.Win32.RegistryKey i, string j)
+        {
+            int result = 0;
+            string[] array = i.GetValueNames();
+            if (System.Linq.Enumerable.Contains<string>(array, j))
+            {
+                // The value must be a DWORD, which boxes as int. A string value makes the unboxing
+                // cast throw. The "" fallback is never used here because the name was already
+                // found.
+                result = (int)i.GetValue(j, "");
+            }
+
+            return result;
+        }
+        /// <summary>
+        /// Maps a shape kind to one of four labels from StringTable. Any kind not listed returns
+        /// "". Parameter i is not read.
+        /// </summary>
+        internal static string GetTypeLabel(ModelTypes.CutMode i, ModelTypes.ShapeKind j)
+        {
+            string result = "";
+            if (j == ModelTypes.ShapeKind.ShapeKindValue0 || j == ModelTypes.ShapeKind.ShapeKindValue1)
+            {
+                result = (string)StringTable.DecodeText28Len4();
+            }
+            else if (j == ModelTypes.ShapeKind.ShapeKindValue2 || j == ModelTypes.ShapeKind.ShapeKindValue3 || j == ModelTypes.ShapeKind.ShapeKindValue5 || j == ModelTypes.ShapeKind.ShapeKindValue7 || j == ModelTypes.ShapeKind.ShapeKindValue9 || j == ModelTypes.ShapeKind.ShapeKindValue10 || j == ModelTypes.ShapeKind.ShapeKindValue11 || j == ModelTypes.ShapeKind.ShapeKindValue12 || j == ModelTypes.ShapeKind.ShapeKindValue13 || j == ModelTypes.ShapeKind.ShapeKindValue14 || j == ModelTypes.ShapeKind.ShapeKindValue15 || j == ModelTypes.ShapeKind.ShapeKindValue16 || j == ModelTypes.ShapeKind.ShapeKindValue17 || j == ModelTypes.ShapeKind.ShapeKindValue18 || j == ModelTypes.ShapeKind.ShapeKindValue19 || j == ModelTypes.ShapeKind.ShapeKindValue20 || j == ModelTypes.ShapeKind.ShapeKindValue21 || j == ModelTypes.ShapeKind.ShapeKindValue22 || j == ModelTypes.ShapeKind.ShapeKindValue23 || j == ModelTypes.ShapeKind.ShapeKindValue24)
+            {
+                result = (string)StringTable.DecodeText26Len2();
+            }
+            else if (j == ModelTypes.ShapeKind.ShapeKindValue4 || j == ModelTypes.ShapeKind.ShapeKindValue6)
+            {
+                result = (string)StringTable.DecodeText554Len6();
+            }
+            else if (j == ModelTypes.ShapeKind.ShapeKindValue8 || j == ModelTypes.ShapeKind.ShapeKindValue25 || j == ModelTypes.ShapeKind.ShapeKindValue26 || j == ModelTypes.ShapeKind.ShapeKindValue27 || j == ModelTypes.ShapeKind.ShapeKindValue28 || j == ModelTypes.ShapeKind.ShapeKindValue29 || j == ModelTypes.ShapeKind.ShapeKindValue30 || j == ModelTypes.ShapeKind.ShapeKindValue31 || j == ModelTypes.ShapeKind.ShapeKindValue32 || j == ModelTypes.ShapeKind.ShapeKindValue33 || j == ModelTypes.ShapeKind.ShapeKindValue34)
+            {
+                result = (string)StringTable.DecodeText26Len6();
+            }
+            return result;
+        }
+        /// <summary>
+        /// Folds some kinds onto others and leaves every other kind unchanged. For example,
+        /// ShapeKindValue2 becomes ShapeKindValue30 and ShapeKindValue7 becomes ShapeKindValue8.
+        /// Kinds 30 to 34 and 8 are the targets and map to themselves, so calling this twice gives
+        /// the same result as calling it once.
+        /// </summary>
+        internal static ModelTypes.ShapeKind NormalizeKind(ModelTypes.ShapeKind i)
+        {
+            ModelTypes.ShapeKind result = i;
+            if (i == ModelTypes.ShapeKind.ShapeKindValue2)
+            {
+                result = ModelTypes.ShapeKind.ShapeKindValue30;
+            }
+            else if (i == ModelTypes.ShapeKind.ShapeKindValue3)
+            {
+                result = ModelTypes.ShapeKind.ShapeKindValue31;
+            }
+            else if (i == ModelTypes.ShapeKind.ShapeKindValue4)
+            {
+                result = ModelTypes.ShapeKind.ShapeKindValue32;
+            }
+            else if (i == ModelTypes.ShapeKind.ShapeKindValue5)
+            {
+                result = ModelTypes.ShapeKind.ShapeKindValue33;
+            }
+            else if (i == ModelTypes.ShapeKind.ShapeKindValue6)
+            {
+                result = ModelTypes.ShapeKind.ShapeKindValue34;
+            }
+            else if (i == ModelTypes.ShapeKind.ShapeKindValue7)
+            {
+                result = ModelTypes.ShapeKind.ShapeKindValue8;
+            }
+            return result;
+        }
+        #endregion
+
+        #region 表から取得
+
+
+        ///<summary>
+        ///ライブラリ番号+番号をキーにライブラリパーツ名 または マテリアル名 を取得する,なかったら""
+        ///</summary>
+        internal static string GetEntryName(int i)
+        {
+            string result = "";
+            // PageEntriesD must already be assigned, because a null dictionary throws here.
+            // Enumerable.Contains over Keys scans the keys one by one instead of doing a hashed
+            // lookup.
+            if (System.Linq.Enumerable.Contains<int>(SettingsReader.PageEntriesD.Keys, i))
+            {
+                // A key that is found but whose entry label is null returns null, not "".
+                result = SettingsReader.PageEntriesD[i].label;
+            }
+            return result;
+        }
+
+
+
+
+        #endregion
+
+
+        #region 優先度判断
+
+
+
+
+        ///<summary>
+        ///優先度判断 フローティング 柱
+        ///</summary>
+        internal static bool IsSameRecord(
+           XmlHelpers.ImportModel.Definitions.Annotations i,
+           XmlHelpers.ImportModel.Definitions.Annotations j,
+           bool k,
+           bool l)
+        {
+            // k and l only switch on the Code and Tag comparisons. With both false, two records
+            // that differ only in those fields count as the same.
+            if (k && i.Code != j.Code)
+            {
+                return false;
+            }
+            if (l && i.Tag != j.Tag)
+            {
+                return false;
+            }
+            // Plain scalar fields are compared before the nested parts, so a cheap mismatch
+            // returns before the deeper walks.
+            if (i.Kind != j.Kind || i.Note != j.Note)
+            {
+                return false;
+            }
+            if (!SettingsReader.IsSameReference(i.Header, j.Header))
+            {
+                return false;
+            }
+            if (!SettingsReader.IsSameDetail(i.Grid, j.Grid))
+            {
+                return false;
+            }
+            return true;
+        }
+        /// <summary>
+        /// A null on either side returns false, so two nulls are not the same here. This differs
+        /// from IsSameDetail, where two nulls match. A record with no header therefore never
+        /// matches another record, including a copy of itself.
+        /// </summary>
+        internal static bool IsSameReference(
+            XmlHelpers.ImportModel.Definitions.Annotations.FormHeader i,
+            XmlHelpers.ImportModel.Definitions.Annotations.FormHeader j)
+        {
+            if (i == null || j == null)
+            {
+                return false;
+            }
+            // Pair wins over Single: when both sides have Pair, Single is never looked at. If only
+            // one side has Pair, the check falls through to Single, and unless both have Single
+            // the result is false.
+            if (i.Pair != null && j.Pair != null)
+            {
+                if (i.Pair.First != j.Pair.First || i.Pair.Second != j.Pair.Second)
+                {
+                    return false;
+                }
+            }
+            else
+            {
+                if (i.Single != null && j.Single != null)
+                {
+                    if (i.Single.Value != j.Single.Value)
+                    {
+                        return false;
+                    }
+                }
+                else
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        ///<summary>
+        ///優先度判断　梁
+        ///</summary>
+        internal static bool IsSameDetail(
+            XmlHelpers.ImportModel.Definitions.Annotations.FormGrid i,
+            XmlHelpers.ImportModel.Definitions.Annotations.FormGrid j)
+        {
+            // Unlike IsSameReference, an absent grid on both sides counts as equal.
+            if (i == null && j == null)
+            {
+                return true;
+            }
+            if (i == null || j == null)
+            {
+                return false;
+            }
+            // All comparisons use !=. Floating-point fields must match exactly, with no tolerance,
+            // and strings compare by value.
+            if (i.Depth != j.Depth || i.Angle != j.Angle || i.Scale != j.Scale || i.Height != j.Height || i.Offset != j.Offset || i.Bottom != j.Bottom || i.Right != j.Right || i.Top != j.Top || i.Left != j.Left || i.Width != j.Width || i.Count != j.Count || i.Name != j.Name)
+            {
+                return false;
+            }
+            // The alternatives Section, Rows, Summary and Events are tried in that order. The
+            // first one present on both sides is the only one compared. If none is present on both
+            // sides, nothing in this chain rejects the pair, and only Joint decides.
+            if (i.Section != null && j.Section != null)
+            {
+                if (i.Section.Code != j.Section.Code || i.Section.Label != j.Section.Label || i.Section.Material != j.Section.Material || i.Section.Grade != j.Section.Grade || i.Section.Name != j.Section.Name || i.Section.Thickness != j.Section.Thickness || i.Section.Offset != j.Section.Offset || i.Section.Angle != j.Section.Angle || i.Section.Scale != j.Section.Scale || i.Section.Pitch != j.Section.Pitch || i.Section.Ratio != j.Section.Ratio || i.Section.Level != j.Section.Level || i.Section.Step != j.Section.Step || i.Section.Size != j.Section.Size || i.Section.Count != j.Section.Count || i.Section.Width != j.Section.Width || i.Section.Height != j.Section.Height || i.Section.Depth != j.Section.Depth || i.Section.Length != j.Section.Length || i.Section.Spacing != j.Section.Spacing || i.Section.Cover != j.Section.Cover || i.Section.Symbol != j.Section.Symbol || i.Section.Kind != j.Section.Kind || i.Section.Shape != j.Section.Shape || i.Section.Note != j.Section.Note || i.Section.Remark != j.Section.Remark)
+                {
+                    return false;
+                }
+            }
+            else if (i.Rows != null && j.Rows != null)
+            {
+                // Counts are compared first, so the loop below can index j.Rows with the same k
+                // without going out of range.
+                if (System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.Annotations.FormGrid.GridRow>(i.Rows) != System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.Annotations.FormGrid.GridRow>(j.Rows))
+                {
+                    return false;
+                }
+                for (int k = 0; k < System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.Annotations.FormGrid.GridRow>(i.Rows); k++)
+                {
+                    // Rows are compared by position, so the same rows in a different order do not
+                    // match.
+                    if (i.Rows[k].Label != j.Rows[k].Label || i.Rows[k].Material != j.Rows[k].Material || i.Rows[k].Grade != j.Rows[k].Grade || i.Rows[k].Remark != j.Rows[k].Remark || i.Rows[k].Code != j.Rows[k].Code || i.Rows[k].Thickness != j.Rows[k].Thickness || i.Rows[k].Offset != j.Rows[k].Offset || i.Rows[k].Angle != j.Rows[k].Angle || i.Rows[k].Scale != j.Rows[k].Scale || i.Rows[k].Pitch != j.Rows[k].Pitch || i.Rows[k].Cover != j.Rows[k].Cover || i.Rows[k].Level != j.Rows[k].Level || i.Rows[k].Step != j.Rows[k].Step || i.Rows[k].Size != j.Rows[k].Size || i.Rows[k].Count != j.Rows[k].Count || i.Rows[k].Width != j.Rows[k].Width || i.Rows[k].Height != j.Rows[k].Height || i.Rows[k].Depth != j.Rows[k].Depth || i.Rows[k].Length != j.Rows[k].Length || i.Rows[k].Spacing != j.Rows[k].Spacing || i.Rows[k].Ratio != j.Rows[k].Ratio || i.Rows[k].Name != j.Rows[k].Name || i.Rows[k].Kind != j.Rows[k].Kind || i.Rows[k].Shape != j.Rows[k].Shape || i.Rows[k].Note != j.Rows[k].Note || i.Rows[k].Group != j.Rows[k].Group || i.Rows[k].Symbol != j.Rows[k].Symbol)
+                    {
+                        return false;
+                    }
+                }
+            }
+            else if (i.Summary != null && j.Summary != null)
+            {
+                if (i.Summary == null || j.Summary == null)
+                {
+                    return false;
+                }
+                if (i.Summary.Code != j.Summary.Code || i.Summary.Label != j.Summary.Label || i.Summary.Material != j.Summary.Material || i.Summary.Name != j.Summary.Name || i.Summary.Height != j.Summary.Height || i.Summary.Depth != j.Summary.Depth || i.Summary.Offset != j.Summary.Offset || i.Summary.Angle != j.Summary.Angle || i.Summary.Width != j.Summary.Width || i.Summary.Length != j.Summary.Length || i.Summary.Thickness != j.Summary.Thickness || i.Summary.Remark != j.Summary.Remark || i.Summary.Symbol != j.Summary.Symbol || i.Summary.Kind != j.Summary.Kind || i.Summary.Grade != j.Summary.Grade)
+                {
+                    return false;
+                }
+            }
+            else if (i.Events != null && j.Events != null)
+            {
+                if (System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.Annotations.FormGrid.EventDescriptor>(i.Events) != System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.Annotations.FormGrid.EventDescriptor>(j.Events))
+                {
+                    return false;
+                }
+                for (int l = 0; l < System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.Annotations.FormGrid.EventDescriptor>(i.Events); l++)
+                {
+                    if (i.Events[l].Author != j.Events[l].Author || i.Events[l].Description != j.Events[l].Description || i.Events[l].Keywords != j.Events[l].Keywords || i.Events[l].Subtitle != j.Events[l].Subtitle || i.Events[l].Height != j.Events[l].Height || i.Events[l].Depth != j.Events[l].Depth || i.Events[l].Offset != j.Events[l].Offset || i.Events[l].Angle != j.Events[l].Angle || i.Events[l].Width != j.Events[l].Width || i.Events[l].Length != j.Events[l].Length || i.Events[l].Thickness != j.Events[l].Thickness || i.Events[l].Title != j.Events[l].Title || i.Events[l].Comment != j.Events[l].Comment || i.Events[l].Label != j.Events[l].Label || i.Events[l].Caption != j.Events[l].Caption || i.Events[l].Notes != j.Events[l].Notes)
+                    {
+                        return false;
+                    }
+                }
+            }
+            // Joint is optional. Absent on both sides passes, and present on only one side fails.
+            if (i.Joint != null || j.Joint != null)
+            {
+                if (i.Joint == null || j.Joint == null)
+                {
+                    return false;
+                }
+                if (i.Joint.Mode != j.Joint.Mode || i.Joint.Start != j.Joint.Start || i.Joint.End != j.Joint.End)
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        ///<summary>
+        ///優先度判断　ビーム　小梁
+        ///</summary>
+        internal static bool IsSameRecord(
+               XmlHelpers.ImportModel.Definitions.EntityRecord i,
+               XmlHelpers.ImportModel.Definitions.EntityRecord j,
+               bool k,
+               bool l)
+        {
+            if (k && i.Code != j.Code)
+            {
+                return false;
+            }
+            if (l && i.Tag != j.Tag)
+            {
+                return false;
+            }
+            if (i.IsVisible != j.IsVisible || i.Kind != j.Kind)
+            {
+                return false;
+            }
+            if (!SettingsReader.IsSameItem(i.MainFrame, j.MainFrame))
+            {
+                return false;
+            }
+            if (!SettingsReader.IsSameEntry(i.Placement, j.Placement))
+            {
+                return false;
+            }
+            if (!SettingsReader.IsSameLink(i.Meter, j.Meter))
+            {
+                return false;
+            }
+            return true;
+        }
+        /// <summary>
+        /// A frame is required: a null on either side never matches. Header, then Rows, then Cells
+        /// are tried, and if none is present on both sides, the frame's own Name, Height and Width
+        /// decide the result.
+        /// </summary>
+        internal static bool IsSameItem(
+            XmlHelpers.ImportModel.Definitions.EntityRecord.Frame i,
+            XmlHelpers.ImportModel.Definitions.EntityRecord.Frame j)
+        {
+            if (i == null || j == null)
+            {
+                return false;
+            }
+            if (i.Name != j.Name || i.Height != j.Height || i.Width != j.Width)
+            {
+                return false;
+            }
+            if (i.Header != null && j.Header != null)
+            {
+                if (i.Header.Name != j.Header.Name || i.Header.Code != j.Header.Code || i.Header.Label != j.Header.Label)
+                {
+                    return false;
+                }
+            }
+            else
+            {
+                if (i.Rows != null && j.Rows != null)
+                {
+                    // The length check keeps the index into j.Rows in range during the loop.
+                    if (i.Rows.Length != j.Rows.Length)
+                    {
+                        return false;
+                    }
+                    for (int k = 0; k < System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.EntityRecord.Frame.FrameRow>(i.Rows); k++)
+                    {
+                        if (i.Rows[k].Id != j.Rows[k].Id || i.Rows[k].Text != j.Rows[k].Text || i.Rows[k].Color != j.Rows[k].Color || i.Rows[k].Style != j.Rows[k].Style)
+                        {
+                            return false;
+                        }
+                    }
+                }
+                else
+                {
+                    if (i.Cells != null && j.Cells != null)
+                    {
+                        if (i.Cells.Length != j.Cells.Length)
+                        {
+                            return false;
+                        }
+                        for (int l = 0; l < System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.EntityRecord.Frame.FrameCell>(i.Cells); l++)
+                        {
+                            if (i.Cells[l].Key != j.Cells[l].Key || i.Cells[l].Value != j.Cells[l].Value || i.Cells[l].Format != j.Cells[l].Format || i.Cells[l].Hint != j.Cells[l].Hint)
+                            {
+                                return false;
+                            }
+                        }
+                    }
+                }
+            }
+            return true;
+        }
+        /// <summary>
+        /// An absent placement on both sides matches. When present, Angle must match. Of Anchor,
+        /// Extent and Zoom, only the first one present on both sides is compared. If none is
+        /// shared, Angle alone decides.
+        /// </summary>
+        internal static bool IsSameEntry(
+            XmlHelpers.ImportModel.Definitions.EntityRecord.PropertyRecord i,
+            XmlHelpers.ImportModel.Definitions.EntityRecord.PropertyRecord j)
+        {
+            if (i == null && j == null)
+            {
+                return true;
+            }
+            if (i == null || j == null)
+            {
+                return false;
+            }
+            if (i.Angle != j.Angle)
+            {
+                return false;
+            }
+            if (i.Anchor != null && j.Anchor != null)
+            {
+                if (i.Anchor.Material != j.Anchor.Material || i.Anchor.Height != j.Anchor.Height || i.Anchor.Depth != j.Anchor.Depth || i.Anchor.Length != j.Anchor.Length || i.Anchor.Thickness != j.Anchor.Thickness || i.Anchor.Name != j.Anchor.Name || i.Anchor.Width != j.Anchor.Width || i.Anchor.Offset != j.Anchor.Offset || i.Anchor.Angle != j.Anchor.Angle || i.Anchor.Code != j.Anchor.Code || i.Anchor.Label != j.Anchor.Label)
+                {
+                    return false;
+                }
+            }
+            else
+            {
+                if (i.Extent != null && j.Extent != null)
+                {
+                    if (i.Extent.Width != j.Extent.Width || i.Extent.Height != j.Extent.Height || i.Extent.Depth != j.Extent.Depth || i.Extent.Length != j.Extent.Length || i.Extent.Thickness != j.Extent.Thickness || i.Extent.Offset != j.Extent.Offset || i.Extent.Angle != j.Extent.Angle || i.Extent.Scale != j.Extent.Scale || i.Extent.Count != j.Extent.Count || i.Extent.Pitch != j.Extent.Pitch || i.Extent.Cover != j.Extent.Cover || i.Extent.Ratio != j.Extent.Ratio || i.Extent.Level != j.Extent.Level || i.Extent.Name != j.Extent.Name || i.Extent.Spacing != j.Extent.Spacing)
+                    {
+                        return false;
+                    }
+                }
+                else
+                {
+                    if (i.Zoom != null && j.Zoom != null)
+                    {
+                        if (i.Zoom.Width != j.Zoom.Width || i.Zoom.Height != j.Zoom.Height || i.Zoom.Depth != j.Zoom.Depth || i.Zoom.Length != j.Zoom.Length || i.Zoom.Scale != j.Zoom.Scale || i.Zoom.Count != j.Zoom.Count || i.Zoom.Offset != j.Zoom.Offset || i.Zoom.Angle != j.Zoom.Angle || i.Zoom.Name != j.Zoom.Name || i.Zoom.Thickness != j.Zoom.Thickness)
+                        {
+                            return false;
+                        }
+                    }
+                }
+            }
+            return true;
+        }
+        /// <summary>
+        /// Both absent matches, and one absent fails. Otherwise Level, Scale, Units and Label must
+        /// all be equal.
+        /// </summary>
+        internal static bool IsSameLink(
+            XmlHelpers.ImportModel.Definitions.EntityRecord.EventRecord i,
+            XmlHelpers.ImportModel.Definitions.EntityRecord.EventRecord j)
+        {
+            if (i == null && j == null)
+            {
+                return true;
+            }
+            if (i == null || j == null)
+            {
+                return false;
+            }
+            if (i.Level != j.Level || i.Scale != j.Scale || i.Units != j.Units || i.Label != j.Label)
+            {
+                return false;
+            }
+            return true;
+        }
+
+
+        ///<summary>
+        ///優先度判断　壁
+        ///</summary>
+        internal static bool IsSameRecord(
+            XmlHelpers.ImportModel.Definitions.Chart i,
+            XmlHelpers.ImportModel.Definitions.Chart j,
+            bool k,
+            bool l)
+        {
+            if (k && i.Caption != j.Caption)
+            {
+                return false;
+            }
+            if (l && i.Footer != j.Footer)
+            {
+                return false;
+            }
+            if (i.Visible != j.Visible || i.Note != j.Note || i.Tag != j.Tag)
+            {
+                return false;
+            }
+            if (!SettingsReader.IsSameItem(i.Series, j.Series))
+            {
+                return false;
+            }
+            if (!SettingsReader.IsSameEntry(i.Plot, j.Plot))
+            {
+                return false;
+            }
+            if (!SettingsReader.IsSameLink(i.Legend, j.Legend))
+            {
+                return false;
+            }
+            return true;
+        }
+        /// <summary>
+        /// Series must be present on both sides. Meta wins over Points, and Points wins over Lines.
+        /// If none is shared, Name alone decides.
+        /// </summary>
+        internal static bool IsSameItem(
+            XmlHelpers.ImportModel.Definitions.Chart.ChartSeries i,
+            XmlHelpers.ImportModel.Definitions.Chart.ChartSeries j)
+        {
+            if (i == null || j == null)
+            {
+                return false;
+            }
+            if (i.Name != j.Name)
+            {
+                return false;
+            }
+            if (i.Meta != null && j.Meta != null)
+            {
+                if (i.Meta.Name != j.Meta.Name || i.Meta.Code != j.Meta.Code)
+                {
+                    return false;
+                }
+            }
+            else
+            {
+                if (i.Points != null && j.Points != null)
+                {
+                    if (i.Points.Length != j.Points.Length)
+                    {
+                        return false;
+                    }
+                    // Points are compared by position after the lengths have matched, so the same
+                    // points in another order do not match.
+                    for (int k = 0; k < System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.Chart.ChartSeries.Option>(i.Points); k++)
+                    {
+                        if (i.Points[k].X != j.Points[k].X || i.Points[k].Y != j.Points[k].Y || i.Points[k].Z != j.Points[k].Z)
+                        {
+                            return false;
+                        }
+                    }
+                }
+                else
+                {
+                    if (i.Lines != null && j.Lines != null)
+                    {
+                        if (i.Lines.Length != j.Lines.Length)
+                        {
+                            return false;
+                        }
+                        for (int l = 0; l < System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.Chart.ChartSeries.Choice>(i.Lines); l++)
+                        {
+                            if (i.Lines[l].Start != j.Lines[l].Start || i.Lines[l].End != j.Lines[l].End || i.Lines[l].Color != j.Lines[l].Color)
+                            {
+                                return false;
+                            }
+                        }
+                    }
+                }
+            }
+            return true;
+        }
+        /// <summary>
+        /// Same shape of rule as the beam placement check: Scale must match, then the first shared
+        /// one of Gridlines, Bounds or Markers is compared.
+        /// </summary>
+        internal static bool IsSameEntry(
+            XmlHelpers.ImportModel.Definitions.Chart.CallSpec i,
+            XmlHelpers.ImportModel.Definitions.Chart.CallSpec j)
+        {
+            if (i == null && j == null)
+            {
+                return true;
+            }
+            if (i == null || j == null)
+            {
+                return false;
+            }
+            if (i.Scale != j.Scale)
+            {
+                return false;
+            }
+            if (i.Gridlines != null && j.Gridlines != null)
+            {
+                if (i.Gridlines.Material != j.Gridlines.Material || i.Gridlines.Height != j.Gridlines.Height || i.Gridlines.Depth != j.Gridlines.Depth || i.Gridlines.Length != j.Gridlines.Length || i.Gridlines.Thickness != j.Gridlines.Thickness || i.Gridlines.Name != j.Gridlines.Name || i.Gridlines.Width != j.Gridlines.Width || i.Gridlines.Offset != j.Gridlines.Offset || i.Gridlines.Angle != j.Gridlines.Angle || i.Gridlines.Code != j.Gridlines.Code || i.Gridlines.Label != j.Gridlines.Label)
+                {
+                    return false;
+                }
+            }
+            else
+            {
+                if (i.Bounds != null && j.Bounds != null)
+                {
+                    if (i.Bounds.Width != j.Bounds.Width || i.Bounds.Height != j.Bounds.Height || i.Bounds.Depth != j.Bounds.Depth || i.Bounds.Length != j.Bounds.Length || i.Bounds.Thickness != j.Bounds.Thickness || i.Bounds.Offset != j.Bounds.Offset || i.Bounds.Angle != j.Bounds.Angle || i.Bounds.Scale != j.Bounds.Scale || i.Bounds.Count != j.Bounds.Count || i.Bounds.Pitch != j.Bounds.Pitch || i.Bounds.Cover != j.Bounds.Cover || i.Bounds.Ratio != j.Bounds.Ratio || i.Bounds.Level != j.Bounds.Level || i.Bounds.Name != j.Bounds.Name || i.Bounds.Spacing != j.Bounds.Spacing)
+                    {
+                        return false;
+                    }
+                }
+                else
+                {
+                    if (i.Markers != null && j.Markers != null)
+                    {
+                        if (i.Markers.Width != j.Markers.Width || i.Markers.Height != j.Markers.Height || i.Markers.Depth != j.Markers.Depth || i.Markers.Length != j.Markers.Length || i.Markers.Scale != j.Markers.Scale || i.Markers.Count != j.Markers.Count || i.Markers.Offset != j.Markers.Offset || i.Markers.Angle != j.Markers.Angle || i.Markers.Name != j.Markers.Name || i.Markers.Thickness != j.Markers.Thickness)
+                        {
+                            return false;
+                        }
+                    }
+                }
+            }
+            return true;
+        }
+        /// <summary>
+        /// Both absent matches. Otherwise Order, Weight, Caption and Title decide.
+        /// </summary>
+        internal static bool IsSameLink(
+          XmlHelpers.ImportModel.Definitions.Chart.ChartLegend i,
+          XmlHelpers.ImportModel.Definitions.Chart.ChartLegend j)
+        {
+            if (i == null && j == null)
+            {
+                return true;
+            }
+            if (i == null || j == null)
+            {
+                return false;
+            }
+            if (i.Order != j.Order || i.Weight != j.Weight || i.Caption != j.Caption || i.Title != j.Title)
+            {
+                return false;
+            }
+            return true;
+        }
+
+        ///<summary>
+        ///優先度判断　スラブ
+        ///</summary>
+        internal static bool IsSameRecord(
+            XmlHelpers.ImportModel.Definitions.ReportPage i,
+            XmlHelpers.ImportModel.Definitions.ReportPage j,
+            bool k,
+            bool l)
+        {
+            if (k && i.Caption != j.Caption)
+            {
+                return false;
+            }
+            if (l && i.Footer != j.Footer)
+            {
+                return false;
+            }
+            if (i.Header != j.Header || i.Summary != j.Summary)
+            {
+                return false;
+            }
+            if (!SettingsReader.IsSameReference(i.Path, j.Path))
+            {
+                return false;
+            }
+            if (!SettingsReader.IsSameDetail(i.Lattice, j.Lattice))
+            {
+                return false;
+            }
+            if (!SettingsReader.IsSameExtendedDetail(i.Board, j.Board))
+            {
+                return false;
+            }
+            if (!SettingsReader.IsSameStyle(i.Axis, j.Axis))
+            {
+                return false;
+            }
+            if (!SettingsReader.IsSameFill(i.Legend, j.Legend))
+            {
+                return false;
+            }
+            return true;
+        }
+        /// <summary>
+        /// Start wins over Tip. If neither is present on both sides, the result is false.
+        /// </summary>
+        internal static bool IsSameReference(
+            XmlHelpers.ImportModel.Definitions.ReportPage.Outline i,
+            XmlHelpers.ImportModel.Definitions.ReportPage.Outline j)
+        {
+            if (i == null || j == null)
+            {
+                return false;
+            }
+            if (i.Start != null && j.Start != null)
+            {
+                if (i.Start.X != j.Start.X || i.Start.Y != j.Start.Y)
+                {
+                    return false;
+                }
+            }
+            else
+            {
+                if (i.Tip != null && j.Tip != null)
+                {
+                    if (i.Tip.Value != j.Tip.Value)
+                    {
+                        return false;
+                    }
+                }
+                else
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+        /// <summary>
+        /// Grid alternatives, tried in order: Primary, Rows, Heading, Columns. Only the first one
+        /// present on both sides is compared. If none is shared, only the scalar fields above
+        /// decide.
+        /// </summary>
+        internal static bool IsSameDetail(
+            XmlHelpers.ImportModel.Definitions.ReportPage.Grid i,
+            XmlHelpers.ImportModel.Definitions.ReportPage.Grid j)
+        {
+            if (i == null && j == null)
+            {
+                return true;
+            }
+            if (i == null || j == null)
+            {
+                return false;
+            }
+            if (i.Offset != j.Offset || i.Tilt != j.Tilt || i.Depth != j.Depth || i.Margin != j.Margin || i.Scale != j.Scale || i.OriginY != j.OriginY || i.Pitch != j.Pitch || i.OriginX != j.OriginX || i.Count != j.Count || i.Zoom != j.Zoom || i.Snapping != j.Snapping || i.Name != j.Name)
+            {
+                return false;
+            }
+            if (i.Primary != null && j.Primary != null)
+            {
+                if (i.Primary.Code != j.Primary.Code || i.Primary.Label != j.Primary.Label || i.Primary.Material != j.Primary.Material || i.Primary.Grade != j.Primary.Grade || i.Primary.Name != j.Primary.Name || i.Primary.Thickness != j.Primary.Thickness || i.Primary.Offset != j.Primary.Offset || i.Primary.Angle != j.Primary.Angle || i.Primary.Scale != j.Primary.Scale || i.Primary.Pitch != j.Primary.Pitch || i.Primary.Ratio != j.Primary.Ratio || i.Primary.Level != j.Primary.Level || i.Primary.Step != j.Primary.Step || i.Primary.Size != j.Primary.Size || i.Primary.Count != j.Primary.Count || i.Primary.Width != j.Primary.Width || i.Primary.Height != j.Primary.Height || i.Primary.Depth != j.Primary.Depth || i.Primary.Length != j.Primary.Length || i.Primary.Spacing != j.Primary.Spacing || i.Primary.Cover != j.Primary.Cover || i.Primary.Symbol != j.Primary.Symbol || i.Primary.Kind != j.Primary.Kind || i.Primary.Shape != j.Primary.Shape || i.Primary.Note != j.Primary.Note || i.Primary.Remark != j.Primary.Remark)
+                {
+                    return false;
+                }
+            }
+            else
+            {
+                if (i.Rows != null && j.Rows != null)
+                {
+                    // Equal counts guard the index into j.Rows in the loop below.
+                    if (System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.ReportPage.Grid.GridRow>(i.Rows) != System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.ReportPage.Grid.GridRow>(j.Rows))
+                    {
+                        return false;
+                    }
+                    for (int k = 0; k < System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.ReportPage.Grid.GridRow>(i.Rows); k++)
+                    {
+                        if (i.Rows[k].Caption != j.Rows[k].Caption || i.Rows[k].Tooltip != j.Rows[k].Tooltip || i.Rows[k].Format != j.Rows[k].Format || i.Rows[k].Style != j.Rows[k].Style || i.Rows[k].Text != j.Rows[k].Text || i.Rows[k].Span != j.Rows[k].Span || i.Rows[k].Order != j.Rows[k].Order || i.Rows[k].Level != j.Rows[k].Level || i.Rows[k].Depth != j.Rows[k].Depth || i.Rows[k].Count != j.Rows[k].Count || i.Rows[k].Rank != j.Rows[k].Rank || i.Rows[k].Sequence != j.Rows[k].Sequence || i.Rows[k].Start != j.Rows[k].Start || i.Rows[k].End != j.Rows[k].End || i.Rows[k].Offset != j.Rows[k].Offset || i.Rows[k].Index != j.Rows[k].Index || i.Rows[k].Height != j.Rows[k].Height || i.Rows[k].MinHeight != j.Rows[k].MinHeight || i.Rows[k].MaxHeight != j.Rows[k].MaxHeight || i.Rows[k].Weight != j.Rows[k].Weight || i.Rows[k].Factor != j.Rows[k].Factor || i.Rows[k].Code != j.Rows[k].Code || i.Rows[k].Font != j.Rows[k].Font || i.Rows[k].Alignment != j.Rows[k].Alignment || i.Rows[k].Icon != j.Rows[k].Icon || i.Rows[k].Ident != j.Rows[k].Ident || i.Rows[k].Color != j.Rows[k].Color)
+                        {
+                            return false;
+                        }
+                    }
+                }
+                else
+                {
+                    if (i.Heading != null && j.Heading != null)
+                    {
+                        if (i.Heading.Code != j.Heading.Code || i.Heading.Label != j.Heading.Label || i.Heading.Material != j.Heading.Material || i.Heading.Name != j.Heading.Name || i.Heading.Height != j.Heading.Height || i.Heading.Depth != j.Heading.Depth || i.Heading.Offset != j.Heading.Offset || i.Heading.Angle != j.Heading.Angle || i.Heading.Width != j.Heading.Width || i.Heading.Length != j.Heading.Length || i.Heading.Thickness != j.Heading.Thickness || i.Heading.Remark != j.Heading.Remark || i.Heading.Symbol != j.Heading.Symbol || i.Heading.Kind != j.Heading.Kind || i.Heading.Grade != j.Heading.Grade)
+                        {
+                            return false;
+                        }
+                    }
+                    else
+                    {
+                        if (i.Columns != null && j.Columns != null)
+                        {
+                            if (System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.ReportPage.Grid.GridColumn>(i.Columns) != System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.ReportPage.Grid.GridColumn>(j.Columns))
+                            {
+                                return false;
+                            }
+                            for (int l = 0; l < System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.ReportPage.Grid.GridColumn>(i.Columns); l++)
+                            {
+                                if (i.Columns[l].Tooltip != j.Columns[l].Tooltip || i.Columns[l].Format != j.Columns[l].Format || i.Columns[l].Style != j.Columns[l].Style || i.Columns[l].Caption != j.Columns[l].Caption || i.Columns[l].Order != j.Columns[l].Order || i.Columns[l].Span != j.Columns[l].Span || i.Columns[l].Rank != j.Columns[l].Rank || i.Columns[l].Depth != j.Columns[l].Depth || i.Columns[l].Index != j.Columns[l].Index || i.Columns[l].Width != j.Columns[l].Width || i.Columns[l].Scale != j.Columns[l].Scale || i.Columns[l].Name != j.Columns[l].Name || i.Columns[l].Font != j.Columns[l].Font || i.Columns[l].Alignment != j.Columns[l].Alignment || i.Columns[l].Tag != j.Columns[l].Tag || i.Columns[l].Color != j.Columns[l].Color)
+                                {
+                                    return false;
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+            return true;
+        }
+        /// <summary>
+        /// When both sides have Body, one of Badge, Icon, Label, Link or Bar must be shared,
+        /// otherwise the result is false. When Body is missing on either side, Items and then
+        /// Elements are compared instead. If neither of those is shared, the result is true.
+        /// </summary>
+        internal static bool IsSameExtendedDetail(
+            XmlHelpers.ImportModel.Definitions.ReportPage.ChartSection i,
+            XmlHelpers.ImportModel.Definitions.ReportPage.ChartSection j)
+        {
+            if (i == null && j == null)
+            {
+                return true;
+            }
+            if (i == null || j == null)
+            {
+                return false;
+            }
+            if (i.Title != j.Title || i.Index != j.Index || i.Count != j.Count || i.Weight != j.Weight)
+            {
+                return false;
+            }
+            // A Body present on only one side does not reject here; control passes to the Items
+            // and Elements branch.
+            if (i.Body != null && j.Body != null)
+            {
+                if (i.Body.Badge != null && j.Body.Badge != null)
+                {
+                    if (i.Body.Badge.Name != j.Body.Badge.Name || i.Body.Badge.Width != j.Body.Badge.Width || i.Body.Badge.Height != j.Body.Badge.Height || i.Body.Badge.Code != j.Body.Badge.Code || i.Body.Badge.Kind != j.Body.Badge.Kind)
+                    {
+                        return false;
+                    }
+                }
+                else
+                {
+                    if (i.Body.Icon != null && j.Body.Icon != null)
+                    {
+                        if (i.Body.Icon.Width != j.Body.Icon.Width || i.Body.Icon.Height != j.Body.Icon.Height || i.Body.Icon.Depth != j.Body.Icon.Depth || i.Body.Icon.Angle != j.Body.Icon.Angle || i.Body.Icon.Name != j.Body.Icon.Name || i.Body.Icon.Code != j.Body.Icon.Code || i.Body.Icon.Kind != j.Body.Icon.Kind || i.Body.Icon.Label != j.Body.Icon.Label || i.Body.Icon.Note != j.Body.Icon.Note || i.Body.Icon.Mark != j.Body.Icon.Mark)
+                        {
+                            return false;
+                        }
+                    }
+                    else
+                    {
+                        if (i.Body.Label != null && j.Body.Label != null)
+                        {
+                            if (i.Body.Label.Name != j.Body.Label.Name || i.Body.Label.Width != j.Body.Label.Width || i.Body.Label.Height != j.Body.Label.Height || i.Body.Label.Code != j.Body.Label.Code || i.Body.Label.Kind != j.Body.Label.Kind || i.Body.Label.Note != j.Body.Label.Note)
+                            {
+                                return false;
+                            }
+                        }
+                        else
+                        {
+                            if (i.Body.Link != null && j.Body.Link != null)
+                            {
+                                if (i.Body.Link.Name != j.Body.Link.Name || i.Body.Link.Width != j.Body.Link.Width || i.Body.Link.Height != j.Body.Link.Height || i.Body.Link.Code != j.Body.Link.Code || i.Body.Link.Kind != j.Body.Link.Kind)
+                                {
+                                    return false;
+                                }
+                            }
+                            else
+                            {
+                                if (i.Body.Bar != null && j.Body.Bar != null)
+                                {
+                                    if (i.Body.Bar.Name != j.Body.Bar.Name || i.Body.Bar.Width != j.Body.Bar.Width || i.Body.Bar.Height != j.Body.Bar.Height || i.Body.Bar.Depth != j.Body.Bar.Depth || i.Body.Bar.Code != j.Body.Bar.Code || i.Body.Bar.Kind != j.Body.Bar.Kind || i.Body.Bar.Note != j.Body.Bar.Note || i.Body.Bar.Mark != j.Body.Bar.Mark || i.Body.Bar.Label != j.Body.Bar.Label || i.Body.Bar.Group != j.Body.Bar.Group)
+                                    {
+                                        return false;
+                                    }
+                                }
+                                else
+                                {
+                                    return false;
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+            else
+            {
+                if (i.Items != null && j.Items != null)
+                {
+                    if (i.Items == null || j.Items == null)
+                    {
+                        return false;
+                    }
+                    // The count check comes before indexing, so j.Items[k] stays in range.
+                    if (System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.ReportPage.ChartSection.ChartPoint>(i.Items) != System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.ReportPage.ChartSection.ChartPoint>(j.Items))
+                    {
+                        return false;
+                    }
+                    for (int k = 0; k < System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.ReportPage.ChartSection.ChartPoint>(i.Items); k++)
+                    {
+                        // A null entry at the same position on both sides counts as equal. A null
+                        // on only one side fails.
+                        if (i.Items[k] != null && j.Items[k] != null)
+                        {
+                            if (i.Items[k].Name != j.Items[k].Name)
+                            {
+                                return false;
+                            }
+                            // Within a non-null item, Badge, Icon, Label, Link and Bar are tried
+                            // in order. An item sharing none of them never matches.
+                            if (i.Items[k].Badge != null && j.Items[k].Badge != null)
+                            {
+                                if (i.Items[k].Badge.Name != j.Items[k].Badge.Name || i.Items[k].Badge.Width != j.Items[k].Badge.Width || i.Items[k].Badge.Height != j.Items[k].Badge.Height || i.Items[k].Badge.Code != j.Items[k].Badge.Code || i.Items[k].Badge.Kind != j.Items[k].Badge.Kind)
+                                {
+                                    return false;
+                                }
+                            }
+                            else
+                            {
+                                if (i.Items[k].Icon != null && j.Items[k].Icon != null)
+                                {
+                                    if (i.Items[k].Icon.Width != j.Items[k].Icon.Width || i.Items[k].Icon.Height != j.Items[k].Icon.Height || i.Items[k].Icon.Depth != j.Items[k].Icon.Depth || i.Items[k].Icon.Angle != j.Items[k].Icon.Angle || i.Items[k].Icon.Name != j.Items[k].Icon.Name || i.Items[k].Icon.Code != j.Items[k].Icon.Code || i.Items[k].Icon.Kind != j.Items[k].Icon.Kind || i.Items[k].Icon.Label != j.Items[k].Icon.Label || i.Items[k].Icon.Note != j.Items[k].Icon.Note || i.Items[k].Icon.Mark != j.Items[k].Icon.Mark)
+                                    {
+                                        return false;
+                                    }
+                                }
+                                else
+                                {
+                                    if (i.Items[k].Label != null && j.Items[k].Label != null)
+                                    {
+                                        if (i.Items[k].Label.Name != j.Items[k].Label.Name || i.Items[k].Label.Width != j.Items[k].Label.Width || i.Items[k].Label.Height != j.Items[k].Label.Height || i.Items[k].Label.Code != j.Items[k].Label.Code || i.Items[k].Label.Kind != j.Items[k].Label.Kind || i.Items[k].Label.Note != j.Items[k].Label.Note)
+                                        {
+                                            return false;
+                                        }
+                                    }
+                                    else
+                                    {
+                                        if (i.Items[k].Link != null && j.Items[k].Link != null)
+                                        {
+                                            if (i.Items[k].Link.Name != j.Items[k].Link.Name || i.Items[k].Link.Width != j.Items[k].Link.Width || i.Items[k].Link.Height != j.Items[k].Link.Height || i.Items[k].Link.Code != j.Items[k].Link.Code || i.Items[k].Link.Kind != j.Items[k].Link.Kind)
+                                            {
+                                                return false;
+                                            }
+                                        }
+                                        else
+                                        {
+                                            if (i.Items[k].Bar != null && j.Items[k].Bar != null)
+                                            {
+                                                if (i.Items[k].Bar.Name != j.Items[k].Bar.Name || i.Items[k].Bar.Width != j.Items[k].Bar.Width || i.Items[k].Bar.Height != j.Items[k].Bar.Height || i.Items[k].Bar.Depth != j.Items[k].Bar.Depth || i.Items[k].Bar.Code != j.Items[k].Bar.Code || i.Items[k].Bar.Kind != j.Items[k].Bar.Kind || i.Items[k].Bar.Note != j.Items[k].Bar.Note || i.Items[k].Bar.Mark != j.Items[k].Bar.Mark || i.Items[k].Bar.Label != j.Items[k].Bar.Label || i.Items[k].Bar.Group != j.Items[k].Bar.Group)
+                                                {
+                                                    return false;
+                                                }
+                                            }
+                                            else
+                                            {
+                                                return false;
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                        else
+                        {
+                            if (i.Items[k] != null || j.Items[k] != null)
+                            {
+                                return false;
+                            }
+                        }
+                    }
+                }
+                else
+                {
+                    if (i.Elements != null && j.Elements != null)
+                    {
+                        if (i.Elements == null || j.Elements == null)
+                        {
+                            return false;
+                        }
+                        if (System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.ReportPage.ChartSection.ChartArea>(i.Elements) != System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.ReportPage.ChartSection.ChartArea>(j.Elements))
+                        {
+                            return false;
+                        }
+                        for (int l = 0; l < System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.ReportPage.ChartSection.ChartArea>(i.Elements); l++)
+                        {
+                            // Same rules as Items: paired nulls pass, a lone null fails, and each
+                            // element must share one of Line, Span, Box, Dot or Area.
+                            if (i.Elements[l] != null && j.Elements[l] != null)
+                            {
+                                if (i.Elements[l].Name != j.Elements[l].Name)
+                                {
+                                    return false;
+                                }
+                                if (i.Elements[l].Line != null && j.Elements[l].Line != null)
+                                {
+                                    if (i.Elements[l].Line.Name != j.Elements[l].Line.Name || i.Elements[l].Line.Width != j.Elements[l].Line.Width || i.Elements[l].Line.Height != j.Elements[l].Line.Height || i.Elements[l].Line.Code != j.Elements[l].Line.Code || i.Elements[l].Line.Kind != j.Elements[l].Line.Kind)
+                                    {
+                                        return false;
+                                    }
+                                }
+                                else
+                                {
+                                    if (i.Elements[l].Span != null && j.Elements[l].Span != null)
+                                    {
+                                        if (i.Elements[l].Span.Width != j.Elements[l].Span.Width || i.Elements[l].Span.Height != j.Elements[l].Span.Height || i.Elements[l].Span.Depth != j.Elements[l].Span.Depth || i.Elements[l].Span.Angle != j.Elements[l].Span.Angle || i.Elements[l].Span.Name != j.Elements[l].Span.Name || i.Elements[l].Span.Code != j.Elements[l].Span.Code || i.Elements[l].Span.Kind != j.Elements[l].Span.Kind || i.Elements[l].Span.Label != j.Elements[l].Span.Label || i.Elements[l].Span.Note != j.Elements[l].Span.Note || i.Elements[l].Span.Mark != j.Elements[l].Span.Mark)
+                                        {
+                                            return false;
+                                        }
+                                    }
+                                    else
+                                    {
+                                        if (i.Elements[l].Box != null && j.Elements[l].Box != null)
+                                        {
+                                            if (i.Elements[l].Box.Name != j.Elements[l].Box.Name || i.Elements[l].Box.Width != j.Elements[l].Box.Width || i.Elements[l].Box.Height != j.Elements[l].Box.Height || i.Elements[l].Box.Code != j.Elements[l].Box.Code || i.Elements[l].Box.Kind != j.Elements[l].Box.Kind || i.Elements[l].Box.Note != j.Elements[l].Box.Note)
+                                            {
+                                                return false;
+                                            }
+                                        }
+                                        else
+                                        {
+                                            if (i.Elements[l].Dot != null && j.Elements[l].Dot != null)
+                                            {
+                                                if (i.Elements[l].Dot.Name != j.Elements[l].Dot.Name || i.Elements[l].Dot.Width != j.Elements[l].Dot.Width || i.Elements[l].Dot.Height != j.Elements[l].Dot.Height || i.Elements[l].Dot.Code != j.Elements[l].Dot.Code || i.Elements[l].Dot.Kind != j.Elements[l].Dot.Kind)
+                                                {
+                                                    return false;
+                                                }
+                                            }
+                                            else
+                                            {
+                                                if (i.Elements[l].Area != null && j.Elements[l].Area != null)
+                                                {
+                                                    if (i.Elements[l].Area.Name != j.Elements[l].Area.Name || i.Elements[l].Area.Width != j.Elements[l].Area.Width || i.Elements[l].Area.Height != j.Elements[l].Area.Height || i.Elements[l].Area.Depth != j.Elements[l].Area.Depth || i.Elements[l].Area.Code != j.Elements[l].Area.Code || i.Elements[l].Area.Kind != j.Elements[l].Area.Kind || i.Elements[l].Area.Note != j.Elements[l].Area.Note || i.Elements[l].Area.Mark != j.Elements[l].Area.Mark || i.Elements[l].Area.Label != j.Elements[l].Area.Label || i.Elements[l].Area.Group != j.Elements[l].Area.Group)
+                                                    {
+                                                        return false;
+                                                    }
+                                                }
+                                                else
+                                                {
+                                                    return false;
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                            else
+                            {
+                                if (i.Elements[l] != null || j.Elements[l] != null)
+                                {
+                                    return false;
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+            return true;
+        }
+
+
+
+
+
+        ///<summary>
+        ///優先度判断　鉄筋
+        ///</summary>
+        internal static bool IsSameStyle(
+           XmlHelpers.ImportModel.Definitions.ReportPage.Axis2 i,
+           XmlHelpers.ImportModel.Definitions.ReportPage.Axis2 j)
+        {
+            if (i == null && j == null)
+            {
+                return true;
+            }
+            if (i == null || j == null)
+            {
+                return false;
+            }
+            if (i.Origin != j.Origin)
+            {
+                return false;
+            }
+            if (i.Ticks != null && j.Ticks != null)
+            {
+                if (i.Ticks.Material != j.Ticks.Material || i.Ticks.Height != j.Ticks.Height || i.Ticks.Depth != j.Ticks.Depth || i.Ticks.Length != j.Ticks.Length || i.Ticks.Thickness != j.Ticks.Thickness || i.Ticks.Name != j.Ticks.Name || i.Ticks.Width != j.Ticks.Width || i.Ticks.Offset != j.Ticks.Offset || i.Ticks.Angle != j.Ticks.Angle || i.Ticks.Code != j.Ticks.Code || i.Ticks.Label != j.Ticks.Label)
+                {
+                    return false;
+                }
+            }
+            else
+            {
+                if (i.Scale != null && j.Scale != null)
+                {
+                    if (i.Scale.Width != j.Scale.Width || i.Scale.Height != j.Scale.Height || i.Scale.Depth != j.Scale.Depth || i.Scale.Length != j.Scale.Length || i.Scale.Thickness != j.Scale.Thickness || i.Scale.Offset != j.Scale.Offset || i.Scale.Angle != j.Scale.Angle || i.Scale.Scale != j.Scale.Scale || i.Scale.Count != j.Scale.Count || i.Scale.Pitch != j.Scale.Pitch || i.Scale.Cover != j.Scale.Cover || i.Scale.Ratio != j.Scale.Ratio || i.Scale.Level != j.Scale.Level || i.Scale.Name != j.Scale.Name || i.Scale.Spacing != j.Scale.Spacing)
+                    {
+                        return false;
+                    }
+                }
+                else
+                {
+                    if (i.Labels != null && j.Labels != null)
+                    {
+                        if (i.Labels.Width != j.Labels.Width || i.Labels.Height != j.Labels.Height || i.Labels.Depth != j.Labels.Depth || i.Labels.Length != j.Labels.Length || i.Labels.Scale != j.Labels.Scale || i.Labels.Count != j.Labels.Count || i.Labels.Offset != j.Labels.Offset || i.Labels.Angle != j.Labels.Angle || i.Labels.Name != j.Labels.Name || i.Labels.Thickness != j.Labels.Thickness)
+                        {
+                            return false;
+                        }
+                    }
+                }
+            }
+            return true;
+        }
+        /// <summary>
+        /// Both absent matches. Otherwise Count, Scale, Caption and Title must be equal.
+        /// </summary>
+        internal static bool IsSameFill(
+            XmlHelpers.ImportModel.Definitions.ReportPage.ImageSection i,
+            XmlHelpers.ImportModel.Definitions.ReportPage.ImageSection j)
+        {
+            if (i == null && j == null)
+            {
+                return true;
+            }
+            if (i == null || j == null)
+            {
+                return false;
+            }
+            if (i.Count != j.Count || i.Scale != j.Scale || i.Caption != j.Caption || i.Title != j.Title)
+            {
+                return false;
+            }
+            return true;
+        }
+
+        ///<summary>
+        ///優先度判断　壁
+        ///</summary>
+        internal static bool IsSameRecord(
+            XmlHelpers.ImportModel.Definitions.TypeDefinition i,
+            XmlHelpers.ImportModel.Definitions.TypeDefinition j,
+            bool k,
+            bool l)
+        {
+            if (k && i.Code != j.Code)
+            {
+                return false;
+            }
+            if (i.Name != j.Name)
+            {
+                return false;
+            }
+            if (!SettingsReader.IsSameReference(i.Method, j.Method))
+            {
+                return false;
+            }
+            if (!SettingsReader.IsSameDetail(i.Property, j.Property))
+            {
+                return false;
+            }
+            return true;
+        }
+        /// <summary>
+        /// The method part is mandatory. Point, Line, Circle and Box are tried in order, and if
+        /// none is present on both sides the result is false.
+        /// </summary>
+        internal static bool IsSameReference(
+            XmlHelpers.ImportModel.Definitions.TypeDefinition.MethodDefinition i,
+            XmlHelpers.ImportModel.Definitions.TypeDefinition.MethodDefinition j)
+        {
+            if (i == null || j == null)
+            {
+                return false;
+            }
+            if (i.Point != null && j.Point != null)
+            {
+                if (i.Point.Value != j.Point.Value)
+                {
+                    return false;
+                }
+            }
+            else
+            {
+                if (i.Line != null && j.Line != null)
+                {
+                    if (i.Line.EndY != j.Line.EndY || i.Line.StartX != j.Line.StartX || i.Line.StartY != j.Line.StartY || i.Line.EndX != j.Line.EndX)
+                    {
+                        return false;
+                    }
+                }
+                else
+                {
+                    if (i.Circle != null && j.Circle != null)
+                    {
+                        if (i.Circle.Radius != j.Circle.Radius || i.Circle.CenterY != j.Circle.CenterY || i.Circle.CenterX != j.Circle.CenterX)
+                        {
+                            return false;
+                        }
+                    }
+                    else
+                    {
+                        if (i.Box != null && j.Box != null)
+                        {
+                            if (i.Box.MaxZ != j.Box.MaxZ || i.Box.MaxX != j.Box.MaxX || i.Box.MinY != j.Box.MinY || i.Box.MinZ != j.Box.MinZ || i.Box.MinX != j.Box.MinX || i.Box.MaxY != j.Box.MaxY)
+                            {
+                                return false;
+                            }
+                        }
+                        else
+                        {
+                            return false;
+                        }
+                    }
+                }
+            }
+            return true;
+        }
+        /// <summary>
+        /// Width, Height and Depth must match. Then Single, Pairs and Accessors are tried in order.
+        /// If none is shared, the result is true.
+        /// </summary>
+        internal static bool IsSameDetail(
+            XmlHelpers.ImportModel.Definitions.TypeDefinition.PropertyDefinition i,
+            XmlHelpers.ImportModel.Definitions.TypeDefinition.PropertyDefinition j)
+        {
+            if (i == null && j == null)
+            {
+                return true;
+            }
+            if (i == null || j == null)
+            {
+                return false;
+            }
+            if (i.Width != j.Width || i.Height != j.Height || i.Depth != j.Depth)
+            {
+                return false;
+            }
+            if (i.Single != null && j.Single != null)
+            {
+                if (i.Single.Name != j.Single.Name || i.Single.Code != j.Single.Code || i.Single.Label != j.Single.Label || i.Single.Material != j.Single.Material || i.Single.Width != j.Single.Width || i.Single.Height != j.Single.Height || i.Single.Depth != j.Single.Depth || i.Single.Length != j.Single.Length || i.Single.Kind != j.Single.Kind || i.Single.Grade != j.Single.Grade || i.Single.Remark != j.Single.Remark || i.Single.Symbol != j.Single.Symbol)
+                {
+                    return false;
+                }
+            }
+            else
+            {
+                if (i.Pairs != null && j.Pairs != null)
+                {
+                    // The count comparison keeps j.Pairs[k] in range inside the loop.
+                    if (System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.TypeDefinition.PropertyDefinition.AccessorPair>(i.Pairs) != System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.TypeDefinition.PropertyDefinition.AccessorPair>(j.Pairs))
+                    {
+                        return false;
+                    }
+                    for (int k = 0; k < System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.TypeDefinition.PropertyDefinition.AccessorPair>(i.Pairs); k++)
+                    {
+                        if (i.Pairs[k].Index != j.Pairs[k].Index || i.Pairs[k].Grade != j.Pairs[k].Grade || i.Pairs[k].Code != j.Pairs[k].Code || i.Pairs[k].Label != j.Pairs[k].Label || i.Pairs[k].Material != j.Pairs[k].Material || i.Pairs[k].Count != j.Pairs[k].Count || i.Pairs[k].Width != j.Pairs[k].Width || i.Pairs[k].Height != j.Pairs[k].Height || i.Pairs[k].Depth != j.Pairs[k].Depth || i.Pairs[k].Length != j.Pairs[k].Length || i.Pairs[k].Name != j.Pairs[k].Name || i.Pairs[k].Shape != j.Pairs[k].Shape || i.Pairs[k].Remark != j.Pairs[k].Remark || i.Pairs[k].Symbol != j.Pairs[k].Symbol || i.Pairs[k].Kind != j.Pairs[k].Kind)
+                        {
+                            return false;
+                        }
+                    }
+                }
+                else
+                {
+                    if (i.Accessors != null && j.Accessors != null)
+                    {
+                        if (System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.TypeDefinition.PropertyDefinition.EventAccessor>(i.Accessors) != System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.TypeDefinition.PropertyDefinition.EventAccessor>(j.Accessors))
+                        {
+                            return false;
+                        }
+                        for (int l = 0; l < System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.TypeDefinition.PropertyDefinition.EventAccessor>(i.Accessors); l++)
+                        {
+                            if (i.Accessors[l].Index != j.Accessors[l].Index || i.Accessors[l].Grade != j.Accessors[l].Grade || i.Accessors[l].Code != j.Accessors[l].Code || i.Accessors[l].Label != j.Accessors[l].Label || i.Accessors[l].Material != j.Accessors[l].Material || i.Accessors[l].Count != j.Accessors[l].Count || i.Accessors[l].Width != j.Accessors[l].Width || i.Accessors[l].Height != j.Accessors[l].Height || i.Accessors[l].Depth != j.Accessors[l].Depth || i.Accessors[l].Length != j.Accessors[l].Length || i.Accessors[l].Name != j.Accessors[l].Name || i.Accessors[l].Shape != j.Accessors[l].Shape || i.Accessors[l].Remark != j.Accessors[l].Remark || i.Accessors[l].Symbol != j.Accessors[l].Symbol || i.Accessors[l].Kind != j.Accessors[l].Kind)
+                            {
+                                return false;
+                            }
+                        }
+                    }
+                }
+            }
+            return true;
+        }
+
+        ///<summary>
+        ///優先度判断　ウォール・壁(垂れ壁/腰壁)
+        ///</summary>
+        internal static bool IsSameRecord(
+            XmlHelpers.ImportModel.Definitions.Item i,
+            XmlHelpers.ImportModel.Definitions.Item j,
+            bool k,
+            bool l)
+        {
+            if (k && i.Subtitle != j.Subtitle)
+            {
+                return false;
+            }
+            if (l && i.Author != j.Author)
+            {
+                return false;
+            }
+            if (i.Locked != j.Locked || i.Enabled != j.Enabled || i.Hidden != j.Hidden || i.Date != j.Date || i.Footer != j.Footer)
+            {
+                return false;
+            }
+            if (!SettingsReader.IsSameReference(i.Header, j.Header))
+            {
+                return false;
+            }
+            if (!SettingsReader.IsSameDetail(i.Body, j.Body))
+            {
+                return false;
+            }
+            return true;
+        }
+        /// <summary>
+        /// Options are mandatory. Range, then Columns, then Rows are tried. If none is shared, the
+        /// result is false.
+        /// </summary>
+        internal static bool IsSameReference(
+            XmlHelpers.ImportModel.Definitions.Item.ItemOptions i,
+            XmlHelpers.ImportModel.Definitions.Item.ItemOptions j)
+        {
+            if (i == null || j == null)
+            {
+                return false;
+            }
+            if (i.Range != null && j.Range != null)
+            {
+                if (i.Range.End != j.Range.End || i.Range.Start != j.Range.Start)
+                {
+                    return false;
+                }
+            }
+            else
+            {
+                if (i.Columns != null && j.Columns != null)
+                {
+                    if (i.Columns.Length != j.Columns.Length)
+                    {
+                        return false;
+                    }
+                    for (int k = 0; k < i.Columns.Length; k++)
+                    {
+                        if (i.Columns[k].Index != j.Columns[k].Index || i.Columns[k].Name != j.Columns[k].Name || i.Columns[k].Width != j.Columns[k].Width)
+                        {
+                            return false;
+                        }
+                    }
+                }
+                else
+                {
+                    if (i.Rows != null && j.Rows != null)
+                    {
+                        if (i.Rows.Length != j.Rows.Length)
+                        {
+                            return false;
+                        }
+                        for (int l = 0; l < i.Rows.Length; l++)
+                        {
+                            if (i.Rows[l].Index != j.Rows[l].Index || i.Rows[l].Name != j.Rows[l].Name || i.Rows[l].Height != j.Rows[l].Height)
+                            {
+                                return false;
+                            }
+                        }
+                    }
+                    else
+                    {
+                        return false;
+                    }
+                }
+            }
+            return true;
+        }
+        /// <summary>
+        /// Eleven layout values must match exactly. Then Paragraph, Blocks and Cells are tried in
+        /// order. Footer is optional and is checked afterwards on every path.
+        /// </summary>
+        internal static bool IsSameDetail(
+            XmlHelpers.ImportModel.Definitions.Item.ItemBundle i,
+            XmlHelpers.ImportModel.Definitions.Item.ItemBundle j)
+        {
+            if (i == null && j == null)
+            {
+                return true;
+            }
+            if (i == null || j == null)
+            {
+                return false;
+            }
+            if (i.LineHeight != j.LineHeight || i.Indent != j.Indent || i.FontSize != j.FontSize || i.Spacing != j.Spacing || i.MarginRight != j.MarginRight || i.MarginTop != j.MarginTop || i.MarginBottom != j.MarginBottom || i.MarginLeft != j.MarginLeft || i.Padding != j.Padding || i.Ratio != j.Ratio || i.Gutter != j.Gutter)
+            {
+                return false;
+            }
+            if (i.Paragraph != null && j.Paragraph != null)
+            {
+                if (i.Paragraph.Caption != j.Paragraph.Caption || i.Paragraph.Color != j.Paragraph.Color || i.Paragraph.Text != j.Paragraph.Text || i.Paragraph.Format != j.Paragraph.Format || i.Paragraph.Style != j.Paragraph.Style || i.Paragraph.MaxHeight != j.Paragraph.MaxHeight || i.Paragraph.Order != j.Paragraph.Order || i.Paragraph.Level != j.Paragraph.Level || i.Paragraph.MinWidth != j.Paragraph.MinWidth || i.Paragraph.MinHeight != j.Paragraph.MinHeight || i.Paragraph.MaxWidth != j.Paragraph.MaxWidth || i.Paragraph.Index != j.Paragraph.Index || i.Paragraph.Indent != j.Paragraph.Indent || i.Paragraph.Width != j.Paragraph.Width || i.Paragraph.Height != j.Paragraph.Height || i.Paragraph.Row != j.Paragraph.Row || i.Paragraph.Column != j.Paragraph.Column || i.Paragraph.Span != j.Paragraph.Span || i.Paragraph.Top != j.Paragraph.Top || i.Paragraph.Bottom != j.Paragraph.Bottom || i.Paragraph.Ratio != j.Paragraph.Ratio || i.Paragraph.Weight != j.Paragraph.Weight || i.Paragraph.Value != j.Paragraph.Value || i.Paragraph.Alignment != j.Paragraph.Alignment || i.Paragraph.Key != j.Paragraph.Key || i.Paragraph.Font != j.Paragraph.Font || i.Paragraph.Tag != j.Paragraph.Tag)
+                {
+                    return false;
+                }
+            }
+            else
+            {
+                if (i.Blocks != null && j.Blocks != null)
+                {
+                    if (System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.Item.ItemBundle.BodyBlock>(i.Blocks) != System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.Item.ItemBundle.BodyBlock>(j.Blocks))
+                    {
+                        return false;
+                    }
+                    for (int k = 0; k < System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.Item.ItemBundle.BodyBlock>(i.Blocks); k++)
+                    {
+                        if (i.Blocks[k].Caption != j.Blocks[k].Caption || i.Blocks[k].Color != j.Blocks[k].Color || i.Blocks[k].Text != j.Blocks[k].Text || i.Blocks[k].Format != j.Blocks[k].Format || i.Blocks[k].Style != j.Blocks[k].Style || i.Blocks[k].MaxHeight != j.Blocks[k].MaxHeight || i.Blocks[k].Order != j.Blocks[k].Order || i.Blocks[k].Level != j.Blocks[k].Level || i.Blocks[k].MinWidth != j.Blocks[k].MinWidth || i.Blocks[k].MinHeight != j.Blocks[k].MinHeight || i.Blocks[k].MaxWidth != j.Blocks[k].MaxWidth || i.Blocks[k].Index != j.Blocks[k].Index || i.Blocks[k].Indent != j.Blocks[k].Indent || i.Blocks[k].Width != j.Blocks[k].Width || i.Blocks[k].Height != j.Blocks[k].Height || i.Blocks[k].Row != j.Blocks[k].Row || i.Blocks[k].Column != j.Blocks[k].Column || i.Blocks[k].Span != j.Blocks[k].Span || i.Blocks[k].Top != j.Blocks[k].Top || i.Blocks[k].Bottom != j.Blocks[k].Bottom || i.Blocks[k].Ratio != j.Blocks[k].Ratio || i.Blocks[k].Weight != j.Blocks[k].Weight || i.Blocks[k].Key != j.Blocks[k].Key || i.Blocks[k].Value != j.Blocks[k].Value || i.Blocks[k].Alignment != j.Blocks[k].Alignment || i.Blocks[k].Hint != j.Blocks[k].Hint || i.Blocks[k].Font != j.Blocks[k].Font || i.Blocks[k].Tag != j.Blocks[k].Tag || i.Blocks[k].Label != j.Blocks[k].Label)
+                        {
+                            return false;
+                        }
+                    }
+                }
+                else
+                {
+                    if (i.Cells != null && j.Cells != null)
+                    {
+                        if (System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.Item.ItemBundle.BodyCell>(i.Cells) != System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.Item.ItemBundle.BodyCell>(j.Cells))
+                        {
+                            return false;
+                        }
+                        for (int l = 0; l < System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.Item.ItemBundle.BodyCell>(i.Cells); l++)
+                        {
+                            if (i.Cells[l].Caption != j.Cells[l].Caption || i.Cells[l].Color != j.Cells[l].Color || i.Cells[l].Text != j.Cells[l].Text || i.Cells[l].Format != j.Cells[l].Format || i.Cells[l].Style != j.Cells[l].Style || i.Cells[l].MinHeight != j.Cells[l].MinHeight || i.Cells[l].MaxWidth != j.Cells[l].MaxWidth || i.Cells[l].MaxHeight != j.Cells[l].MaxHeight || i.Cells[l].Width != j.Cells[l].Width || i.Cells[l].Height != j.Cells[l].Height || i.Cells[l].MinWidth != j.Cells[l].MinWidth || i.Cells[l].Index != j.Cells[l].Index || i.Cells[l].RowSpan != j.Cells[l].RowSpan || i.Cells[l].ColSpan != j.Cells[l].ColSpan || i.Cells[l].Indent != j.Cells[l].Indent || i.Cells[l].Row != j.Cells[l].Row || i.Cells[l].Column != j.Cells[l].Column || i.Cells[l].Span != j.Cells[l].Span || i.Cells[l].Top != j.Cells[l].Top || i.Cells[l].Bottom != j.Cells[l].Bottom || i.Cells[l].Ratio != j.Cells[l].Ratio || i.Cells[l].Weight != j.Cells[l].Weight || i.Cells[l].Key != j.Cells[l].Key || i.Cells[l].Value != j.Cells[l].Value || i.Cells[l].Alignment != j.Cells[l].Alignment || i.Cells[l].Hint != j.Cells[l].Hint || i.Cells[l].Font != j.Cells[l].Font || i.Cells[l].Tag != j.Cells[l].Tag || i.Cells[l].Label != j.Cells[l].Label)
+                            {
+                                return false;
+                            }
+                        }
+                    }
+                }
+            }
+            // Footer absent on both sides passes, and absent on only one side fails.
+            if (i.Footer != null || j.Footer != null)
+            {
+                if (i.Footer == null || j.Footer == null)
+                {
+                    return false;
+                }
+                if (i.Footer.End != j.Footer.End || i.Footer.Start != j.Footer.Start)
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        ///<summary>
+        ///優先度判断　屋根
+        ///</summary>
+        internal static bool IsSameRecord(
+            XmlHelpers.ImportModel.Definitions.Record i,
+            XmlHelpers.ImportModel.Definitions.Record j,
+            bool k,
+            bool l)
+        {
+            if (k && i.Issuer != j.Issuer)
+            {
+                return false;
+            }
+            if (l && i.Date != j.Date)
+            {
+                return false;
+            }
+            if (i.Signed != j.Signed || i.Sealed != j.Sealed || i.Serial != j.Serial)
+            {
+                return false;
+            }
+            if (!SettingsReader.IsSameReference(i.Seal, j.Seal))
+            {
+                return false;
+            }
+            return true;
+        }
+        /// <summary>
+        /// Title, Marks, Notes, Signatures and Stamps are tried in order. If none is shared, the
+        /// result is false. Arrays are compared element by element after a length check.
+        /// </summary>
+        internal static bool IsSameReference(
+            XmlHelpers.ImportModel.Definitions.Record.RecordDetail i,
+            XmlHelpers.ImportModel.Definitions.Record.RecordDetail j)
+        {
+            if (i == null || j == null)
+            {
+                return false;
+            }
+            if (i.Title != null && j.Title != null)
+            {
+                if (i.Title.Name != j.Title.Name || i.Title.Code != j.Title.Code || i.Title.Label != j.Title.Label)
+                {
+                    return false;
+                }
+            }
+            else
+            {
+                if (i.Marks != null && j.Marks != null)
+                {
+                    if (i.Marks.Length != j.Marks.Length)
+                    {
+                        return false;
+                    }
+                    for (int k = 0; k < i.Marks.Length; k++)
+                    {
+                        if (i.Marks[k].Name != j.Marks[k].Name || i.Marks[k].Code != j.Marks[k].Code || i.Marks[k].Label != j.Marks[k].Label || i.Marks[k].Kind != j.Marks[k].Kind || i.Marks[k].Note != j.Marks[k].Note)
+                        {
+                            return false;
+                        }
+                    }
+                }
+                else
+                {
+                    if (i.Notes != null && j.Notes != null)
+                    {
+                        if (i.Notes.Length != j.Notes.Length)
+                        {
+                            return false;
+                        }
+                        for (int l = 0; l < i.Notes.Length; l++)
+                        {
+                            if (i.Notes[l].Name != j.Notes[l].Name || i.Notes[l].Code != j.Notes[l].Code || i.Notes[l].Label != j.Notes[l].Label || i.Notes[l].Kind != j.Notes[l].Kind || i.Notes[l].Note != j.Notes[l].Note)
+                            {
+                                return false;
+                            }
+                        }
+                    }
+                    else
+                    {
+                        if (i.Signatures != null && j.Signatures != null)
+                        {
+                            if (i.Signatures.Length != j.Signatures.Length)
+                            {
+                                return false;
+                            }
+                            for (int m = 0; m < i.Signatures.Length; m++)
+                            {
+                                if (i.Signatures[m].Name != j.Signatures[m].Name || i.Signatures[m].Code != j.Signatures[m].Code || i.Signatures[m].Label != j.Signatures[m].Label || i.Signatures[m].Kind != j.Signatures[m].Kind || i.Signatures[m].Note != j.Signatures[m].Note)
+                                {
+                                    return false;
+                                }
+                            }
+                        }
+                        else
+                        {
+                            if (i.Stamps != null && j.Stamps != null)
+                            {
+                                if (i.Stamps.Length != j.Stamps.Length)
+                                {
+                                    return false;
+                                }
+                                for (int n = 0; n < i.Stamps.Length; n++)
+                                {
+                                    if (i.Stamps[n].Name != j.Stamps[n].Name || i.Stamps[n].Code != j.Stamps[n].Code || i.Stamps[n].Label != j.Stamps[n].Label || i.Stamps[n].Kind != j.Stamps[n].Kind || i.Stamps[n].Note != j.Stamps[n].Note)
+                                    {
+                                        return false;
+                                    }
+                                }
+                            }
+                            else
+                            {
+                                return false;
+                            }
+                        }
+                    }
+                }
+            }
+            return true;
+        }
+
+        ///<summary>
+        ///優先度判断　パイル
+        ///</summary>
+        internal static bool IsSameRecord(
+            XmlHelpers.ImportModel.Definitions.CatalogItem i,
+            XmlHelpers.ImportModel.Definitions.CatalogItem j,
+            bool k,
+            bool l)
+        {
+            if (k && i.Subtitle != j.Subtitle)
+            {
+                return false;
+            }
+            if (l && i.Author != j.Author)
+            {
+                return false;
+            }
+            if (i.Posted != j.Posted || i.Active != j.Active || i.Closed != j.Closed || i.Date != j.Date || i.Footer != j.Footer)
+            {
+                return false;
+            }
+            if (!SettingsReader.IsSameReference(i.Summary, j.Summary))
+            {
+                return false;
+            }
+            if (!SettingsReader.IsSameDetail(i.Entry, j.Entry))
+            {
+                return false;
+            }
+            if (!SettingsReader.IsSameItem(i.Note, j.Note))
+            {
+                return false;
+            }
+            return true;
+        }
+        /// <summary>
+        /// Summary is mandatory. Total, then Rows, then Columns are tried. If none is shared, the
+        /// result is false.
+        /// </summary>
+        internal static bool IsSameReference(
+            XmlHelpers.ImportModel.Definitions.CatalogItem.ItemPrimary i,
+            XmlHelpers.ImportModel.Definitions.CatalogItem.ItemPrimary j)
+        {
+            if (i == null || j == null)
+            {
+                return false;
+            }
+            if (i.Total != null && j.Total != null)
+            {
+                if (i.Total.End != j.Total.End || i.Total.Start != j.Total.Start)
+                {
+                    return false;
+                }
+            }
+            else
+            {
+                if (i.Rows != null && j.Rows != null)
+                {
+                    if (i.Rows.Length != j.Rows.Length)
+                    {
+                        return false;
+                    }
+                    for (int k = 0; k < i.Rows.Length; k++)
+                    {
+                        if (i.Rows[k].Index != j.Rows[k].Index || i.Rows[k].Name != j.Rows[k].Name || i.Rows[k].Height != j.Rows[k].Height)
+                        {
+                            return false;
+                        }
+                    }
+                }
+                else
+                {
+                    if (i.Columns != null && j.Columns != null)
+                    {
+                        if (i.Columns.Length != j.Columns.Length)
+                        {
+                            return false;
+                        }
+                        for (int l = 0; l < i.Columns.Length; l++)
+                        {
+                            if (i.Columns[l].Index != j.Columns[l].Index || i.Columns[l].Name != j.Columns[l].Name || i.Columns[l].Width != j.Columns[l].Width)
+                            {
+                                return false;
+                            }
+                        }
+                    }
+                    else
+                    {
+                        return false;
+                    }
+                }
+            }
+            return true;
+        }
+        /// <summary>
+        /// All ten amount fields must match exactly. Then Detail, Tags and Lines are tried in
+        /// order. If none is shared, the result is true.
+        /// </summary>
+        internal static bool IsSameDetail(
+            XmlHelpers.ImportModel.Definitions.CatalogItem.ItemSecondary i,
+            XmlHelpers.ImportModel.Definitions.CatalogItem.ItemSecondary j)
+        {
+            if (i == null && j == null)
+            {
+                return true;
+            }
+            if (i == null || j == null)
+            {
+                return false;
+            }
+            if (i.Fee != j.Fee || i.Tax != j.Tax || i.Discount != j.Discount || i.Interest != j.Interest || i.Opening != j.Opening || i.Debit != j.Debit || i.Credit != j.Credit || i.Balance != j.Balance || i.Rate != j.Rate || i.Total != j.Total)
+            {
+                return false;
+            }
+            if (i.Detail != null && j.Detail != null)
+            {
+                if (i.Detail.Caption != j.Detail.Caption || i.Detail.Color != j.Detail.Color || i.Detail.Text != j.Detail.Text || i.Detail.Format != j.Detail.Format || i.Detail.Style != j.Detail.Style || i.Detail.MaxHeight != j.Detail.MaxHeight || i.Detail.Order != j.Detail.Order || i.Detail.Level != j.Detail.Level || i.Detail.MinWidth != j.Detail.MinWidth || i.Detail.MinHeight != j.Detail.MinHeight || i.Detail.MaxWidth != j.Detail.MaxWidth || i.Detail.Index != j.Detail.Index || i.Detail.Indent != j.Detail.Indent || i.Detail.Width != j.Detail.Width || i.Detail.Height != j.Detail.Height || i.Detail.Row != j.Detail.Row || i.Detail.Column != j.Detail.Column || i.Detail.Span != j.Detail.Span || i.Detail.Top != j.Detail.Top || i.Detail.Bottom != j.Detail.Bottom || i.Detail.Ratio != j.Detail.Ratio || i.Detail.Weight != j.Detail.Weight || i.Detail.Value != j.Detail.Value || i.Detail.Alignment != j.Detail.Alignment || i.Detail.Key != j.Detail.Key || i.Detail.Font != j.Detail.Font || i.Detail.Tag != j.Detail.Tag)
+                {
+                    return false;
+                }
+            }
+            else
+            {
+                if (i.Tags != null && j.Tags != null)
+                {
+                    if (i.Tags.Length != j.Tags.Length)
+                    {
+                        return false;
+                    }
+                    for (int k = 0; k < System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.CatalogItem.ItemSecondary.EntryTag>(i.Tags); k++)
+                    {
+                        if (i.Tags[k].Caption != j.Tags[k].Caption || i.Tags[k].Color != j.Tags[k].Color || i.Tags[k].Text != j.Tags[k].Text || i.Tags[k].Format != j.Tags[k].Format || i.Tags[k].Style != j.Tags[k].Style || i.Tags[k].MaxHeight != j.Tags[k].MaxHeight || i.Tags[k].Order != j.Tags[k].Order || i.Tags[k].Level != j.Tags[k].Level || i.Tags[k].MinWidth != j.Tags[k].MinWidth || i.Tags[k].MinHeight != j.Tags[k].MinHeight || i.Tags[k].MaxWidth != j.Tags[k].MaxWidth || i.Tags[k].Index != j.Tags[k].Index || i.Tags[k].Indent != j.Tags[k].Indent || i.Tags[k].Width != j.Tags[k].Width || i.Tags[k].Height != j.Tags[k].Height || i.Tags[k].Row != j.Tags[k].Row || i.Tags[k].Column != j.Tags[k].Column || i.Tags[k].Span != j.Tags[k].Span || i.Tags[k].Top != j.Tags[k].Top || i.Tags[k].Bottom != j.Tags[k].Bottom || i.Tags[k].Ratio != j.Tags[k].Ratio || i.Tags[k].Weight != j.Tags[k].Weight || i.Tags[k].Key != j.Tags[k].Key || i.Tags[k].Value != j.Tags[k].Value || i.Tags[k].Alignment != j.Tags[k].Alignment || i.Tags[k].Hint != j.Tags[k].Hint || i.Tags[k].Font != j.Tags[k].Font || i.Tags[k].Tag != j.Tags[k].Tag || i.Tags[k].Label != j.Tags[k].Label)
+                        {
+                            return false;
+                        }
+                    }
+                }
+                else
+                {
+                    if (i.Lines != null && j.Lines != null)
+                    {
+                        if (i.Lines.Length != j.Lines.Length)
+                        {
+                            return false;
+                        }
+                        for (int l = 0; l < System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.CatalogItem.ItemSecondary.EntryLine>(i.Lines); l++)
+                        {
+                            if (i.Lines[l].Caption != j.Lines[l].Caption || i.Lines[l].Color != j.Lines[l].Color || i.Lines[l].Text != j.Lines[l].Text || i.Lines[l].Format != j.Lines[l].Format || i.Lines[l].Style != j.Lines[l].Style || i.Lines[l].MinHeight != j.Lines[l].MinHeight || i.Lines[l].MaxWidth != j.Lines[l].MaxWidth || i.Lines[l].MaxHeight != j.Lines[l].MaxHeight || i.Lines[l].Width != j.Lines[l].Width || i.Lines[l].Height != j.Lines[l].Height || i.Lines[l].MinWidth != j.Lines[l].MinWidth || i.Lines[l].Index != j.Lines[l].Index || i.Lines[l].RowSpan != j.Lines[l].RowSpan || i.Lines[l].ColSpan != j.Lines[l].ColSpan || i.Lines[l].Indent != j.Lines[l].Indent || i.Lines[l].Row != j.Lines[l].Row || i.Lines[l].Column != j.Lines[l].Column || i.Lines[l].Span != j.Lines[l].Span || i.Lines[l].Top != j.Lines[l].Top || i.Lines[l].Bottom != j.Lines[l].Bottom || i.Lines[l].Ratio != j.Lines[l].Ratio || i.Lines[l].Weight != j.Lines[l].Weight || i.Lines[l].Key != j.Lines[l].Key || i.Lines[l].Value != j.Lines[l].Value || i.Lines[l].Alignment != j.Lines[l].Alignment || i.Lines[l].Hint != j.Lines[l].Hint || i.Lines[l].Font != j.Lines[l].Font || i.Lines[l].Tag != j.Lines[l].Tag || i.Lines[l].Label != j.Lines[l].Label)
+                            {
+                                return false;
+                            }
+                        }
+                    }
+                }
+            }
+            return true;
+        }
+        /// <summary>
+        /// Note may be absent on both sides. When present, the four sizes must match, then the same
+        /// Title to Stamps chain as the seal check applies, and if no alternative is shared the
+        /// result is false.
+        /// </summary>
+        internal static bool IsSameItem(
+            XmlHelpers.ImportModel.Definitions.CatalogItem.ItemTertiary i,
+            XmlHelpers.ImportModel.Definitions.CatalogItem.ItemTertiary j)
+        {
+            if (i == null && j == null)
+            {
+                return true;
+            }
+            if (i == null || j == null)
+            {
+                return false;
+            }
+            if (i.Length != j.Length || i.Depth != j.Depth || i.Height != j.Height || i.Width != j.Width)
+            {
+                return false;
+            }
+            if (i.Title != null && j.Title != null)
+            {
+                if (i.Title.Name != j.Title.Name || i.Title.Code != j.Title.Code || i.Title.Label != j.Title.Label)
+                {
+                    return false;
+                }
+            }
+            else
+            {
+                if (i.Marks != null && j.Marks != null)
+                {
+                    if (i.Marks.Length != j.Marks.Length)
+                    {
+                        return false;
+                    }
+                    for (int k = 0; k < i.Marks.Length; k++)
+                    {
+                        if (i.Marks[k].Name != j.Marks[k].Name || i.Marks[k].Code != j.Marks[k].Code || i.Marks[k].Label != j.Marks[k].Label || i.Marks[k].Kind != j.Marks[k].Kind || i.Marks[k].Note != j.Marks[k].Note)
+                        {
+                            return false;
+                        }
+                    }
+                }
+                else
+                {
+                    if (i.Notes != null && j.Notes != null)
+                    {
+                        if (i.Notes.Length != j.Notes.Length)
+                        {
+                            return false;
+                        }
+                        for (int l = 0; l < i.Notes.Length; l++)
+                        {
+                            if (i.Notes[l].Name != j.Notes[l].Name || i.Notes[l].Code != j.Notes[l].Code || i.Notes[l].Label != j.Notes[l].Label || i.Notes[l].Kind != j.Notes[l].Kind || i.Notes[l].Note != j.Notes[l].Note)
+                            {
+                                return false;
+                            }
+                        }
+                    }
+                    else
+                    {
+                        if (i.Signatures != null && j.Signatures != null)
+                        {
+                            if (i.Signatures.Length != j.Signatures.Length)
+                            {
+                                return false;
+                            }
+                            for (int m = 0; m < i.Signatures.Length; m++)
+                            {
+                                if (i.Signatures[m].Name != j.Signatures[m].Name || i.Signatures[m].Code != j.Signatures[m].Code || i.Signatures[m].Label != j.Signatures[m].Label || i.Signatures[m].Kind != j.Signatures[m].Kind || i.Signatures[m].Note != j.Signatures[m].Note)
+                                {
+                                    return false;
+                                }
+                            }
+                        }
+                        else
+                        {
+                            if (i.Stamps != null && j.Stamps != null)
+                            {
+                                if (i.Stamps.Length != j.Stamps.Length)
+                                {
+                                    return false;
+                                }
+                                for (int n = 0; n < i.Stamps.Length; n++)
+                                {
+                                    if (i.Stamps[n].Name != j.Stamps[n].Name || i.Stamps[n].Code != j.Stamps[n].Code || i.Stamps[n].Label != j.Stamps[n].Label || i.Stamps[n].Kind != j.Stamps[n].Kind || i.Stamps[n].Note != j.Stamps[n].Note)
+                                    {
+                                        return false;
+                                    }
+                                }
+                            }
+                            else
+                            {
+                                return false;
+                            }
+                        }
+                    }
+                }
+            }
+            return true;
+        }
+
+        ///<summary>
+        ///優先度判断　シルエット
+        ///</summary>
+        internal static bool IsSameRecord(
+            XmlHelpers.ImportModel.Definitions.SchemaEntry i,
+            XmlHelpers.ImportModel.Definitions.SchemaEntry j,
+            bool k,
+            bool l)
+        {
+            if (k && i.Code != j.Code)
+            {
+                return false;
+            }
+            if (l && i.Tag != j.Tag)
+            {
+                return false;
+            }
+            if (i.Name != j.Name)
+            {
+                return false;
+            }
+            if (!SettingsReader.IsSameReference(i.Details, j.Details))
+            {
+                return false;
+            }
+            return true;
+        }
+        /// <summary>
+        /// Height and Width must match. Then Summary, Parameters and Returns are tried. If none is
+        /// shared, the result is true.
+        /// </summary>
+        internal static bool IsSameReference(
+            XmlHelpers.ImportModel.Definitions.SchemaEntry.EntryDetails i,
+            XmlHelpers.ImportModel.Definitions.SchemaEntry.EntryDetails j)
+        {
+            if (i == null || j == null)
+            {
+                return false;
+            }
+            if (i.Height != j.Height || i.Width != j.Width)
+            {
+                return false;
+            }
+            if (i.Summary != null && j.Summary != null)
+            {
+                if (i.Summary.Name != j.Summary.Name || i.Summary.Code != j.Summary.Code || i.Summary.Label != j.Summary.Label)
+                {
+                    return false;
+                }
+            }
+            else
+            {
+                if (i.Parameters != null && j.Parameters != null)
+                {
+                    if (i.Parameters.Length != j.Parameters.Length)
+                    {
+                        return false;
+                    }
+                    for (int k = 0; k < System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.SchemaEntry.EntryDetails.ParameterInfo>(i.Parameters); k++)
+                    {
+                        if (i.Parameters[k].Name != j.Parameters[k].Name || i.Parameters[k].Code != j.Parameters[k].Code || i.Parameters[k].Label != j.Parameters[k].Label || i.Parameters[k].Kind != j.Parameters[k].Kind)
+                        {
+                            return false;
+                        }
+                    }
+                }
+                else
+                {
+                    if (i.Returns != null && j.Returns != null)
+                    {
+                        if (i.Returns.Length != j.Returns.Length)
+                        {
+                            return false;
+                        }
+                        for (int l = 0; l < System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.SchemaEntry.EntryDetails.ReturnInfo>(i.Returns); l++)
+                        {
+                            if (i.Returns[l].Name != j.Returns[l].Name || i.Returns[l].Code != j.Returns[l].Code || i.Returns[l].Label != j.Returns[l].Label || i.Returns[l].Kind != j.Returns[l].Kind)
+                            {
+                                return false;
+                            }
+                        }
+                    }
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// This overload takes no l, so only Code can be switched off.
+        /// </summary>
+        internal static bool IsSameRecord(
+            XmlHelpers.ImportModel.Definitions.SheetSpec i,
+            XmlHelpers.ImportModel.Definitions.SheetSpec j,
+            bool k)
+        {
+            if (k && i.Code != j.Code)
+            {
+                return false;
+            }
+            if (i.Name != j.Name)
+            {
+                return false;
+            }
+            if (!SettingsReader.IsSameReference(i.Reference, j.Reference))
+            {
+                return false;
+            }
+            if (!SettingsReader.IsSameDetail(i.Detail, j.Detail))
+            {
+                return false;
+            }
+            return true;
+        }
+        /// <summary>
+        /// Both Reference and its Target are required on each side. A missing one never matches.
+        /// </summary>
+        internal static bool IsSameReference(
+            XmlHelpers.ImportModel.Definitions.SheetSpec.SheetReference i,
+            XmlHelpers.ImportModel.Definitions.SheetSpec.SheetReference j)
+        {
+            if (i == null || j == null)
+            {
+                return false;
+            }
+            if (i.Target == null || j.Target == null)
+            {
+                return false;
+            }
+            if (i.Target.Value != j.Target.Value)
+            {
+                return false;
+            }
+            return true;
+        }
+        /// <summary>
+        /// Arcs, Marks, Texts, Hatches, Points and Lines are tried in that order, and only the
+        /// first shared one is compared. If none is shared, the result is true.
+        /// </summary>
+        internal static bool IsSameDetail(
+            XmlHelpers.ImportModel.Definitions.SheetSpec.SheetDetail i,
+            XmlHelpers.ImportModel.Definitions.SheetSpec.SheetDetail j)
+        {
+            if (i == null && j == null)
+            {
+                return true;
+            }
+            if (i == null || j == null)
+            {
+                return false;
+            }
+            if (i.Height != j.Height || i.Width != j.Width)
+            {
+                return false;
+            }
+            if (i.Arcs != null && j.Arcs != null)
+            {
+                if (i.Arcs.Length != j.Arcs.Length)
+                {
+                    return false;
+                }
+                for (int k = 0; k < i.Arcs.Length; k++)
+                {
+                    if (i.Arcs[k].Name != j.Arcs[k].Name || i.Arcs[k].Count != j.Arcs[k].Count || i.Arcs[k].Code != j.Arcs[k].Code || i.Arcs[k].Label != j.Arcs[k].Label)
+                    {
+                        return false;
+                    }
+                }
+            }
+            else if (i.Marks != null && j.Marks != null)
+            {
+                if (i.Marks.Length != j.Marks.Length)
+                {
+                    return false;
+                }
+                for (int l = 0; l < i.Marks.Length; l++)
+                {
+                    if (i.Marks[l].Name != j.Marks[l].Name || i.Marks[l].Count != j.Marks[l].Count || i.Marks[l].Code != j.Marks[l].Code || i.Marks[l].Label != j.Marks[l].Label)
+                    {
+                        return false;
+                    }
+                }
+            }
+            else if (i.Texts != null && j.Texts != null)
+            {
+                if (i.Texts.Length != j.Texts.Length)
+                {
+                    return false;
+                }
+                for (int m = 0; m < i.Texts.Length; m++)
+                {
+                    if (i.Texts[m].Name != j.Texts[m].Name || i.Texts[m].Count != j.Texts[m].Count || i.Texts[m].Code != j.Texts[m].Code || i.Texts[m].Label != j.Texts[m].Label || i.Texts[m].Kind != j.Texts[m].Kind)
+                    {
+                        return false;
+                    }
+                }
+            }
+            else if (i.Hatches != null && j.Hatches != null)
+            {
+                if (i.Hatches.Length != j.Hatches.Length)
+                {
+                    return false;
+                }
+                for (int n = 0; n < i.Hatches.Length; n++)
+                {
+                    if (i.Hatches[n].Name != j.Hatches[n].Name || i.Hatches[n].Count != j.Hatches[n].Count || i.Hatches[n].Width != j.Hatches[n].Width || i.Hatches[n].Code != j.Hatches[n].Code || i.Hatches[n].Label != j.Hatches[n].Label)
+                    {
+                        return false;
+                    }
+                }
+            }
+            else if (i.Points != null && j.Points != null)
+            {
+                if (i.Points.Length != j.Points.Length)
+                {
+                    return false;
+                }
+                for (int o = 0; o < i.Points.Length; o++)
+                {
+                    if (i.Points[o].Name != j.Points[o].Name || i.Points[o].Count != j.Points[o].Count || i.Points[o].Code != j.Points[o].Code || i.Points[o].Label != j.Points[o].Label)
+                    {
+                        return false;
+                    }
+                }
+            }
+            else if (i.Lines != null && j.Lines != null)
+            {
+                if (i.Lines.Length != j.Lines.Length)
+                {
+                    return false;
+                }
+                for (int p = 0; p < i.Lines.Length; p++)
+                {
+                    if (i.Lines[p].Name != j.Lines[p].Name || i.Lines[p].Count != j.Lines[p].Count || i.Lines[p].Code != j.Lines[p].Code || i.Lines[p].Label != j.Lines[p].Label)
+                    {
+                        return false;
+                    }
+                }
+            }
+            return true;
+        }
+
+        internal static bool IsSameRecord(
+            XmlHelpers.ImportModel.Definitions.TypeEntry i,
+            XmlHelpers.ImportModel.Definitions.TypeEntry j,
+            bool k)
+        {
+            if (k && i.Code != j.Code)
+            {
+                return false;
+            }
+            if (i.Name != j.Name)
+            {
+                return false;
+            }
+            if (!SettingsReader.IsSameReference(i.Property, j.Property))
+            {
+                return false;
+            }
+            if (!SettingsReader.IsSameDetail(i.Method, j.Method))
+            {
+                return false;
+            }
+            return true;
+        }
+        /// <summary>
+        /// The property block is mandatory. Range, Circle and Box are tried, and if none is shared
+        /// the result is false.
+        /// </summary>
+        internal static bool IsSameReference(
+            XmlHelpers.ImportModel.Definitions.TypeEntry.PropertyBlock i,
+            XmlHelpers.ImportModel.Definitions.TypeEntry.PropertyBlock j)
+        {
+            if (i == null || j == null)
+            {
+                return false;
+            }
+            if (i.Range != null && j.Range != null)
+            {
+                if (i.Range.End != j.Range.End || i.Range.Start != j.Range.Start)
+                {
+                    return false;
+                }
+            }
+            else if (i.Circle != null && j.Circle != null)
+            {
+                if (i.Circle.CenterY != j.Circle.CenterY || i.Circle.Radius != j.Circle.Radius || i.Circle.Angle != j.Circle.Angle || i.Circle.CenterX != j.Circle.CenterX || i.Circle.CenterZ != j.Circle.CenterZ)
+                {
+                    return false;
+                }
+            }
+            else if (i.Box != null && j.Box != null)
+            {
+                if (i.Box.MinY != j.Box.MinY || i.Box.MaxX != j.Box.MaxX || i.Box.MaxY != j.Box.MaxY || i.Box.MaxZ != j.Box.MaxZ || i.Box.MinX != j.Box.MinX || i.Box.MinZ != j.Box.MinZ)
+                {
+                    return false;
+                }
+            }
+            else
+            {
+                return false;
+            }
+            return true;
+        }
+        /// <summary>
+        /// The order here is Arcs, Marks, Points, Lines, Hatches. This differs from the sheet
+        /// check, so the same data can be decided by a different list.
+        /// </summary>
+        internal static bool IsSameDetail(
+            XmlHelpers.ImportModel.Definitions.TypeEntry.MethodBlock i,
+            XmlHelpers.ImportModel.Definitions.TypeEntry.MethodBlock j)
+        {
+            if (i == null && j == null)
+            {
+                return true;
+            }
+            if (i == null || j == null)
+            {
+                return false;
+            }
+            if (i.Height != j.Height || i.Width != j.Width || i.Depth != j.Depth)
+            {
+                return false;
+            }
+            if (i.Arcs != null && j.Arcs != null)
+            {
+                if (i.Arcs.Length != j.Arcs.Length)
+                {
+                    return false;
+                }
+                for (int k = 0; k < i.Arcs.Length; k++)
+                {
+                    if (i.Arcs[k].Name != j.Arcs[k].Name || i.Arcs[k].Count != j.Arcs[k].Count || i.Arcs[k].Code != j.Arcs[k].Code || i.Arcs[k].Label != j.Arcs[k].Label)
+                    {
+                        return false;
+                    }
+                }
+            }
+            else if (i.Marks != null && j.Marks != null)
+            {
+                if (i.Marks.Length != j.Marks.Length)
+                {
+                    return false;
+                }
+                for (int l = 0; l < i.Marks.Length; l++)
+                {
+                    if (i.Marks[l].Name != j.Marks[l].Name || i.Marks[l].Count != j.Marks[l].Count || i.Marks[l].Code != j.Marks[l].Code || i.Marks[l].Label != j.Marks[l].Label)
+                    {
+                        return false;
+                    }
+                }
+            }
+            else if (i.Points != null && j.Points != null)
+            {
+                if (i.Points.Length != j.Points.Length)
+                {
+                    return false;
+                }
+                for (int m = 0; m < i.Points.Length; m++)
+                {
+                    if (i.Points[m].Name != j.Points[m].Name || i.Points[m].Count != j.Points[m].Count || i.Points[m].Code != j.Points[m].Code || i.Points[m].Label != j.Points[m].Label)
+                    {
+                        return false;
+                    }
+                }
+            }
+            else if (i.Lines != null && j.Lines != null)
+            {
+                if (i.Lines.Length != j.Lines.Length)
+                {
+                    return false;
+                }
+                for (int n = 0; n < i.Lines.Length; n++)
+                {
+                    if (i.Lines[n].Name != j.Lines[n].Name || i.Lines[n].Count != j.Lines[n].Count || i.Lines[n].Code != j.Lines[n].Code || i.Lines[n].Label != j.Lines[n].Label)
+                    {
+                        return false;
+                    }
+                }
+            }
+            else if (i.Hatches != null && j.Hatches != null)
+            {
+                if (i.Hatches.Length != j.Hatches.Length)
+                {
+                    return false;
+                }
+                for (int o = 0; o < i.Hatches.Length; o++)
+                {
+                    if (i.Hatches[o].Name != j.Hatches[o].Name || i.Hatches[o].Count != j.Hatches[o].Count || i.Hatches[o].Width != j.Hatches[o].Width || i.Hatches[o].Code != j.Hatches[o].Code || i.Hatches[o].Label != j.Hatches[o].Label)
+                    {
+                        return false;
+                    }
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// The three sizes are compared before Name and the nested groups.
+        /// </summary>
+        internal static bool IsSameRecord(
+            XmlHelpers.ImportModel.Definitions.EntryRecord2 i,
+            XmlHelpers.ImportModel.Definitions.EntryRecord2 j,
+            bool k)
+        {
+            if (k && i.Code != j.Code)
+            {
+                return false;
+            }
+            if (i.Depth != j.Depth || i.Height != j.Height || i.Width != j.Width)
+            {
+                return false;
+            }
+            if (i.Name != j.Name)
+            {
+                return false;
+            }
+            if (!SettingsReader.IsSameReference(i.Content, j.Content))
+            {
+                return false;
+            }
+            if (!SettingsReader.IsSameDetail(i.Actions, j.Actions))
+            {
+                return false;
+            }
+            return true;
+        }
+        /// <summary>
+        /// Content is mandatory. Single, Items and Entries are tried, and if none is shared the
+        /// result is false.
+        /// </summary>
+        internal static bool IsSameReference(
+            XmlHelpers.ImportModel.Definitions.EntryRecord2.ContentGroup i,
+            XmlHelpers.ImportModel.Definitions.EntryRecord2.ContentGroup j)
+        {
+            if (i == null || j == null)
+            {
+                return false;
+            }
+            if (i.Single != null && j.Single != null)
+            {
+                if (i.Single.Value != j.Single.Value)
+                {
+                    return false;
+                }
+            }
+            else if (i.Items != null && j.Items != null)
+            {
+                if (i.Items.Length != j.Items.Length)
+                {
+                    return false;
+                }
+                for (int k = 0; k < i.Items.Length; k++)
+                {
+                    if (i.Items[k].Count != j.Items[k].Count || i.Items[k].Name != j.Items[k].Name)
+                    {
+                        return false;
+                    }
+                }
+            }
+            else if (i.Entries != null && j.Entries != null)
+            {
+                if (i.Entries.Length != j.Entries.Length)
+                {
+                    return false;
+                }
+                for (int l = 0; l < i.Entries.Length; l++)
+                {
+                    if (i.Entries[l].Count != j.Entries[l].Count || i.Entries[l].Name != j.Entries[l].Name)
+                    {
+                        return false;
+                    }
+                }
+            }
+            else
+            {
+                return false;
+            }
+            return true;
+        }
+        /// <summary>
+        /// The order is ItemsC, ItemsD, ItemsB, ItemsA. If none is shared, only Height and Width
+        /// decide.
+        /// </summary>
+        internal static bool IsSameDetail(
+            XmlHelpers.ImportModel.Definitions.EntryRecord2.ActionGroup i,
+            XmlHelpers.ImportModel.Definitions.EntryRecord2.ActionGroup j)
+        {
+            if (i == null && j == null)
+            {
+                return true;
+            }
+            if (i == null || j == null)
+            {
+                return false;
+            }
+            if (i.Height != j.Height || i.Width != j.Width)
+            {
+                return false;
+            }
+            if (i.ItemsC != null && j.ItemsC != null)
+            {
+                if (i.ItemsC == null || j.ItemsC == null)
+                {
+                    return false;
+                }
+                if (System.Linq.Enumerable.Count(i.ItemsC) != System.Linq.Enumerable.Count(j.ItemsC))
+                {
+                    return false;
+                }
+                for (int k = 0; k < System.Linq.Enumerable.Count(i.ItemsC); k++)
+                {
+                    if (i.ItemsC[k].Name != j.ItemsC[k].Name || i.ItemsC[k].Count != j.ItemsC[k].Count || i.ItemsC[k].Code != j.ItemsC[k].Code || i.ItemsC[k].Label != j.ItemsC[k].Label)
+                    {
+                        return false;
+                    }
+                }
+            }
+            else if (i.ItemsD != null && j.ItemsD != null)
+            {
+                if (System.Linq.Enumerable.Count(i.ItemsD) != System.Linq.Enumerable.Count(j.ItemsD))
+                {
+                    return false;
+                }
+                for (int l = 0; l < System.Linq.Enumerable.Count(i.ItemsD); l++)
+                {
+                    if (i.ItemsD[l].Name != j.ItemsD[l].Name || i.ItemsD[l].Count != j.ItemsD[l].Count || i.ItemsD[l].Code != j.ItemsD[l].Code || i.ItemsD[l].Label != j.ItemsD[l].Label)
+                    {
+                        return false;
+                    }
+                }
+            }
+            else if (i.ItemsB != null && j.ItemsB != null)
+            {
+                if (System.Linq.Enumerable.Count(i.ItemsB) != System.Linq.Enumerable.Count(j.ItemsB))
+                {
+                    return false;
+                }
+                for (int m = 0; m < System.Linq.Enumerable.Count(i.ItemsB); m++)
+                {
+                    if (i.ItemsB[m].Name != j.ItemsB[m].Name || i.ItemsB[m].Count != j.ItemsB[m].Count || i.ItemsB[m].Code != j.ItemsB[m].Code || i.ItemsB[m].Label != j.ItemsB[m].Label)
+                    {
+                        return false;
+                    }
+                }
+            }
+            else if (i.ItemsA != null && j.ItemsA != null)
+            {
+                if (System.Linq.Enumerable.Count(i.ItemsA) != System.Linq.Enumerable.Count(j.ItemsA))
+                {
+                    return false;
+                }
+                for (int n = 0; n < System.Linq.Enumerable.Count(i.ItemsA); n++)
+                {
+                    if (i.ItemsA[n].Name != j.ItemsA[n].Name || i.ItemsA[n].Count != j.ItemsA[n].Count || i.ItemsA[n].Code != j.ItemsA[n].Code || i.ItemsA[n].Label != j.ItemsA[n].Label)
+                    {
+                        return false;
+                    }
+                }
+            }
+            return true;
+        }
+
+        ///<summary>
+        ///優先度判断　天井
+        ///</summary>
+        internal static bool IsSameRecord(
+            XmlHelpers.ImportModel.Definitions.Row2 i,
+            XmlHelpers.ImportModel.Definitions.Row2 j,
+            bool k)
+        {
+            if (k && i.Code != j.Code)
+            {
+                return false;
+            }
+            if (i.Name != j.Name || i.Label != j.Label)
+            {
+                return false;
+            }
+            if (!SettingsReader.IsSameReference(i.Inline, j.Inline))
+            {
+                return false;
+            }
+            if (!SettingsReader.IsSameDetail(i.List, j.List))
+            {
+                return false;
+            }
+            if (!SettingsReader.IsSameItem(i.Scalar, j.Scalar))
+            {
+                return false;
+            }
+            return true;
+        }
+        /// <summary>
+        /// Both sides must carry Single. Any other shape of inline block never matches.
+        /// </summary>
+        internal static bool IsSameReference(
+            XmlHelpers.ImportModel.Definitions.Row2.InlineBlock i,
+            XmlHelpers.ImportModel.Definitions.Row2.InlineBlock j)
+        {
+            if (i == null || j == null)
+            {
+                return false;
+            }
+            if (i.Single != null && j.Single != null)
+            {
+                if (i.Single.Value != j.Single.Value)
+                {
+                    return false;
+                }
+            }
+            else
+            {
+                return false;
+            }
+            return true;
+        }
+        /// <summary>
+        /// The order is ItemsC, ItemsB, ItemsA. If none is shared, only the sizes decide.
+        /// </summary>
+        internal static bool IsSameDetail(
+            XmlHelpers.ImportModel.Definitions.Row2.ListBlock i,
+            XmlHelpers.ImportModel.Definitions.Row2.ListBlock j)
+        {
+            if (i == null && j == null)
+            {
+                return true;
+            }
+            if (i == null || j == null)
+            {
+                return false;
+            }
+            if (i.Height != j.Height || i.Width != j.Width)
+            {
+                return false;
+            }
+            if (i.ItemsC != null && j.ItemsC != null)
+            {
+                if (System.Linq.Enumerable.Count(i.ItemsC) != System.Linq.Enumerable.Count(j.ItemsC))
+                {
+                    return false;
+                }
+                for (int k = 0; k < System.Linq.Enumerable.Count(i.ItemsC); k++)
+                {
+                    if (i.ItemsC[k].Name != j.ItemsC[k].Name || i.ItemsC[k].Count != j.ItemsC[k].Count || i.ItemsC[k].Code != j.ItemsC[k].Code || i.ItemsC[k].Label != j.ItemsC[k].Label)
+                    {
+                        return false;
+                    }
+                }
+            }
+            else if (i.ItemsB != null && j.ItemsB != null)
+            {
+                if (System.Linq.Enumerable.Count(i.ItemsB) != System.Linq.Enumerable.Count(j.ItemsB))
+                {
+                    return false;
+                }
+                for (int l = 0; l < System.Linq.Enumerable.Count(i.ItemsB); l++)
+                {
+                    if (i.ItemsB[l].Name != j.ItemsB[l].Name || i.ItemsB[l].Count != j.ItemsB[l].Count || i.ItemsB[l].Code != j.ItemsB[l].Code || i.ItemsB[l].Label != j.ItemsB[l].Label)
+                    {
+                        return false;
+                    }
+                }
+            }
+            else if (i.ItemsA != null && j.ItemsA != null)
+            {
+                if (System.Linq.Enumerable.Count(i.ItemsA) != System.Linq.Enumerable.Count(j.ItemsA))
+                {
+                    return false;
+                }
+                for (int m = 0; m < System.Linq.Enumerable.Count(i.ItemsA); m++)
+                {
+                    if (i.ItemsA[m].Name != j.ItemsA[m].Name || i.ItemsA[m].Count != j.ItemsA[m].Count || i.ItemsA[m].Code != j.ItemsA[m].Code || i.ItemsA[m].Label != j.ItemsA[m].Label)
+                    {
+                        return false;
+                    }
+                }
+            }
+            return true;
+        }
+        /// <summary>
+        /// Both absent matches. Otherwise Count, Name and Code decide.
+        /// </summary>
+        internal static bool IsSameItem(
+            XmlHelpers.ImportModel.Definitions.Row2.ScalarBlock i,
+            XmlHelpers.ImportModel.Definitions.Row2.ScalarBlock j)
+        {
+            if (i == null && j == null)
+            {
+                return true;
+            }
+            if (i == null || j == null)
+            {
+                return false;
+            }
+            if (i.Count != j.Count || i.Name != j.Name || i.Code != j.Code)
+            {
+                return false;
+            }
+            return true;
+        }
+
+        ///<summary>
+        ///優先度判断　MVD通芯線 MVD:MVDモデルビューにて通り芯線のデータの個数(MvdCount)を判定基準とする
+        ///</summary>
+        internal static bool IsSameRecord(
+            XmlHelpers.ImportModel.Definitions.Entry i,
+            XmlHelpers.ImportModel.Definitions.Entry j,
+            bool k)
+        {
+            if (k && i.Code != j.Code)
+            {
+                return false;
+            }
+            return true;
+        }
+
+        ///<summary>
+        ///優先度判断　ビューポイント  MVD: -
+        ///</summary>
+        internal static bool IsSameRecord(
+            XmlHelpers.ImportModel.Definitions.BadgeSpec i,
+            XmlHelpers.ImportModel.Definitions.BadgeSpec j,
+            bool k)
+        {
+            if (k && i.Code != j.Code)
+            {
+                return false;
+            }
+            if (i.Name != j.Name)
+            {
+                return false;
+            }
+            if (!SettingsReader.IsSameReference(i.Reference, j.Reference))
+            {
+                return false;
+            }
+            if (!SettingsReader.IsSameDetail(i.Detail, j.Detail))
+            {
+                return false;
+            }
+            return true;
+        }
+        /// <summary>
+        /// View, Offset, Matrix, Point, Line and Circle are tried in order. If none is shared, the
+        /// result is false.
+        /// </summary>
+        internal static bool IsSameReference(
+            XmlHelpers.ImportModel.Definitions.BadgeSpec.BadgeReference i,
+            XmlHelpers.ImportModel.Definitions.BadgeSpec.BadgeReference j)
+        {
+            if (i == null || j == null)
+            {
+                return false;
+            }
+            if (i.View != null && j.View != null)
+            {
+                if (i.View.Height != j.View.Height || i.View.Depth != j.View.Depth || i.View.Name != j.View.Name || i.View.Width != j.View.Width)
+                {
+                    return false;
+                }
+            }
+            else
+            {
+                if (i.Offset != null && j.Offset != null)
+                {
+                    if (i.Offset.Z != j.Offset.Z || i.Offset.X != j.Offset.X || i.Offset.Y != j.Offset.Y)
+                    {
+                        return false;
+                    }
+                }
+                else
+                {
+                    if (i.Matrix != null && j.Matrix != null)
+                    {
+                        // Every matrix term must match exactly, so a matrix equal up to rounding
+                        // still fails.
+                        if (i.Matrix.Angle != j.Matrix.Angle || i.Matrix.M13 != j.Matrix.M13 || i.Matrix.M21 != j.Matrix.M21 || i.Matrix.M22 != j.Matrix.M22 || i.Matrix.M23 != j.Matrix.M23 || i.Matrix.M31 != j.Matrix.M31 || i.Matrix.M32 != j.Matrix.M32 || i.Matrix.M33 != j.Matrix.M33 || i.Matrix.Scale != j.Matrix.Scale || i.Matrix.M11 != j.Matrix.M11 || i.Matrix.M12 != j.Matrix.M12)
+                        {
+                            return false;
+                        }
+                    }
+                    else
+                    {
+                        if (i.Point != null && j.Point != null)
+                        {
+                            if (i.Point.Z != j.Point.Z || i.Point.X != j.Point.X || i.Point.Y != j.Point.Y)
+                            {
+                                return false;
+                            }
+                        }
+                        else
+                        {
+                            if (i.Line != null && j.Line != null)
+                            {
+                                if (i.Line.EndX != j.Line.EndX || i.Line.EndY != j.Line.EndY || i.Line.StartX != j.Line.StartX || i.Line.StartY != j.Line.StartY)
+                                {
+                                    return false;
+                                }
+                            }
+                            else
+                            {
+                                if (i.Circle != null && j.Circle != null)
+                                {
+                                    if (i.Circle.Radius != j.Circle.Radius || i.Circle.CenterX != j.Circle.CenterX || i.Circle.CenterY != j.Circle.CenterY)
+                                    {
+                                        return false;
+                                    }
+                                }
+                                else
+                                {
+                                    return false;
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+            return true;
+        }
+        /// <summary>
+        /// The three sizes must match. Then Hatches, Points, Arcs and Lines are tried in order. If
+        /// none is shared, the result is true.
+        /// </summary>
+        internal static bool IsSameDetail(
+            XmlHelpers.ImportModel.Definitions.BadgeSpec.BadgeDetail i,
+            XmlHelpers.ImportModel.Definitions.BadgeSpec.BadgeDetail j)
+        {
+            if (i == null && j == null)
+            {
+                return true;
+            }
+            if (i == null || j == null)
+            {
+                return false;
+            }
+            if (i.Height != j.Height || i.Depth != j.Depth || i.Width != j.Width)
+            {
+                return false;
+            }
+            if (i.Hatches != null && j.Hatches != null)
+            {
+                if (System.Linq.Enumerable.Count(i.Hatches) != System.Linq.Enumerable.Count(j.Hatches))
+                {
+                    return false;
+                }
+                for (int k = 0; k < System.Linq.Enumerable.Count(i.Hatches); k++)
+                {
+                    if (i.Hatches[k].Name != j.Hatches[k].Name || i.Hatches[k].Width != j.Hatches[k].Width || i.Hatches[k].Count != j.Hatches[k].Count || i.Hatches[k].Code != j.Hatches[k].Code || i.Hatches[k].Label != j.Hatches[k].Label)
+                    {
+                        return false;
+                    }
+                }
+            }
+            else
+            {
+                if (i.Points != null && j.Points != null)
+                {
+                    if (System.Linq.Enumerable.Count(i.Points) != System.Linq.Enumerable.Count(j.Points))
+                    {
+                        return false;
+                    }
+                    for (int l = 0; l < System.Linq.Enumerable.Count(i.Points); l++)
+                    {
+                        if (i.Points[l].Name != j.Points[l].Name || i.Points[l].Count != j.Points[l].Count || i.Points[l].Code != j.Points[l].Code || i.Points[l].Label != j.Points[l].Label)
+                        {
+                            return false;
+                        }
+                    }
+                }
+                else
+                {
+                    if (i.Arcs != null && j.Arcs != null)
+                    {
+                        if (System.Linq.Enumerable.Count(i.Arcs) != System.Linq.Enumerable.Count(j.Arcs))
+                        {
+                            return false;
+                        }
+                        for (int m = 0; m < System.Linq.Enumerable.Count(i.Arcs); m++)
+                        {
+                            if (i.Arcs[m].Name != j.Arcs[m].Name || i.Arcs[m].Count != j.Arcs[m].Count || i.Arcs[m].Code != j.Arcs[m].Code || i.Arcs[m].Label != j.Arcs[m].Label)
+                            {
+                                return false;
+                            }
+                        }
+                    }
+                    else
+                    {
+                        if (i.Lines != null && j.Lines != null)
+                        {
+                            if (System.Linq.Enumerable.Count(i.Lines) != System.Linq.Enumerable.Count(j.Lines))
+                            {
+                                return false;
+                            }
+                            for (int n = 0; n < System.Linq.Enumerable.Count(i.Lines); n++)
+                            {
+                                if (i.Lines[n].Name != j.Lines[n].Name || i.Lines[n].Count != j.Lines[n].Count || i.Lines[n].Code != j.Lines[n].Code || i.Lines[n].Label != j.Lines[n].Label)
+                                {
+                                    return false;
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+            return true;
+        }
+        #endregion
+
+        /// <summary>
+        /// The numeric values 0 to 3 are part of the type, so code that stores or compares them as
+        /// ints depends on this order.
+        /// </summary>
+        internal enum ExportMode : int
+        {
+            Off = 0,
+            Standard = 1,
+            Detailed = 2,
+            Full = 3,
+        }
+    }
+}

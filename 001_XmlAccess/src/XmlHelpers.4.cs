@@ -1,0 +1,385 @@
+using System;
+using System.Linq;
+using System.Windows.Forms.VisualStyles;
+using System.Xml;
+
+namespace XmlAccess
+{
+    public partial class XmlHelpers
+    {
+
+        /// <summary>
+        /// Model must be set before either import runs. Model.Index is dereferenced without a check
+        /// as soon as at least one entry is found.
+        /// </summary>
+        public ImportModel Model;
+        /// <summary>
+        /// This field is shared by both import methods. Each sets it first, so progress text and
+        /// messages name the entry kind being read at that moment.
+        /// </summary>
+        private string sourcePath;
+        /// <summary>
+        /// Reads every entry returned by one node query into an ItemRecord3, then checks each
+        /// entry's attributes against the known names and adds a message for any others.
+        /// </summary>
+        private void ImportItems2(System.Xml.XmlDocument document)
+        {
+            
+            sourcePath = (string)StringTable.ReadSegment29792Of26();
+            
+            // The 0 report is sent before the query, so it appears even when no entry is found.
+            this.ReportProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), 0);
+            
+            System.Xml.XmlNodeList nodes = this.FindNodes(document, (string)StringTable.ReadSegment9176Of18());
+            // With no matching entries nothing else happens. The list stays as it was, possibly
+            // null, and no 100 report is sent after the 0 report.
+            if (nodes.Count > 0)
+            {
+                // The list is created only when absent. Records are appended after any already
+                // present, so running this import twice on the same model holds each entry twice.
+                if (Model.Index.ItemRecord3List == null)
+                {
+                    Model.Index.ItemRecord3List = new System.Collections.Generic.List<ImportModel.ConfigIndex.ItemRecord3>();
+                }
+                for (int index = 0; index < nodes.Count; index++)
+                {
+                    // The percent counts the current entry as finished. Entry 1 of 4 reports 25
+                    // and the last entry reports 100. The cast truncates, so entry 1 of 3 reports
+                    // 33 rather than 33.3.
+                    this.ReportProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / (double)nodes.Count * 100d));
+                    // The reader used for each field fixes its type: FindInt, FindDouble or
+                    // FindString. Changing a field's type means changing its reader as well.
+                    ImportModel.ConfigIndex.ItemRecord3 record = new ImportModel.ConfigIndex.ItemRecord3();
+                    record.Field01 = FindInt(nodes[index], (string)StringTable.SegmentAt716Len4());
+                    record.Field02 = FindString(nodes[index], (string)StringTable.SegmentAt7810Len8());
+                    record.Field03 = FindString(nodes[index], (string)StringTable.SegmentAt11052Len8());
+                    record.Field04 = FindInt(nodes[index], (string)StringTable.ReadSegment28576Of28());
+                    record.Field05 = FindInt(nodes[index], (string)StringTable.ReadSegment27852Of22());
+                    record.Field06 = FindDouble(nodes[index], (string)StringTable.DecodeText27338Len12());
+                    record.Field07 = FindInt(nodes[index], (string)StringTable.DecodeText4184Len20());
+                    record.Field08 = FindString(nodes[index], (string)StringTable.DecodeText26642Len28());
+                    record.Field09 = FindDouble(nodes[index], (string)StringTable.ReadSegment3702Of30());
+                    record.Field10 = FindDouble(nodes[index], (string)StringTable.ReadSegment25402Of30());
+                    record.Field11 = FindDouble(nodes[index], (string)StringTable.ReadSegment24752Of30());
+                    record.Field12 = FindDouble(nodes[index], (string)StringTable.ReadSegment24098Of24());
+                    record.Field13 = FindDouble(nodes[index], (string)StringTable.ReadSegment23636Of24());
+                    record.Field14 = FindDouble(nodes[index], (string)StringTable.ReadSegment23160Of24());
+                    record.Field15 = FindDouble(nodes[index], (string)StringTable.ReadSegment22536Of42());
+                    record.Field16 = FindDouble(nodes[index], (string)StringTable.ReadSegment21464Of38());
+                    record.Field17 = FindDouble(nodes[index], (string)StringTable.ReadSegment20736Of42());
+                    record.Field18 = FindDouble(nodes[index], (string)StringTable.ReadSegment19608Of38());
+                    record.Field19 = FindString(nodes[index], (string)StringTable.ReadSegment18964Of32());
+                    record.Field20 = FindString(nodes[index], (string)StringTable.ReadSegment18282Of26());
+                    record.Field21 = FindDouble(nodes[index], (string)StringTable.ReadSegment16570Of24());
+                    record.Field22 = FindDouble(nodes[index], (string)StringTable.ReadSegment15758Of18());
+                    record.Field23 = FindString(nodes[index], (string)StringTable.ReadSegment16560Of34());
+                    record.Field24 = FindString(nodes[index], (string)StringTable.ReadSegment15748Of28());
+                    // Records are added in the order the nodes come back, so a record's list
+                    // position matches its node's position.
+                    Model.Index.ItemRecord3List.Add(record);
+                }
+                // This pass runs only after every record has been added. Each entry gives a record
+                // whether or not it carries unknown attributes, and the messages follow all the
+                // progress reports of the first pass.
+                for (int i = 0; i < nodes.Count; i++)
+                {
+                    // Every attribute on the entry is checked, including those whose values were
+                    // read above.
+                    for (int j = 0; j < nodes[i].Attributes.Count; j++)
+                    {
+                        string attributeName = nodes[i].Attributes[j].Name;
+                        // Each name is tested against every known name with no early exit. The
+                        // flag only ever goes from true to false, so the order of the tests does
+                        // not matter.
+                        bool unknown = true;
+                        // Names are matched ignoring case, so an attribute in any casing counts as
+                        // known. These names must be exactly the ones read in the record loop
+                        // above. A name read there but left out here gets a message even though
+                        // its value was taken.
+                        if (string.Compare(attributeName, (string)StringTable.SegmentAt716Len4(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.SegmentAt7810Len8(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.SegmentAt11052Len8(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.ReadSegment28576Of28(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.ReadSegment27852Of22(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.DecodeText27338Len12(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.DecodeText4184Len20(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.DecodeText26642Len28(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.ReadSegment3702Of30(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.ReadSegment25402Of30(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.ReadSegment24752Of30(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.ReadSegment24098Of24(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.ReadSegment23636Of24(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.ReadSegment23160Of24(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.ReadSegment22536Of42(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.ReadSegment21464Of38(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.ReadSegment20736Of42(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.ReadSegment19608Of38(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.ReadSegment18964Of32(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.ReadSegment18282Of26(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.ReadSegment16570Of24(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.ReadSegment15758Of18(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.ReadSegment16560Of34(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.ReadSegment15748Of28(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (unknown)
+                        {
+                            // One message is added per unknown attribute per entry, so the same
+                            // stray name on ten entries gives ten messages. The sourcePath prefix
+                            // shows which entry kind the name came from.
+                            this.AddMessage(string.Concat(sourcePath, (string)StringTable.ReadSegment8352Of32(), attributeName, (string)StringTable.ReadSegment4076Of2()));
+                        }
+                    }
+                }
+                // The last record already reported 100, but the attribute check ran after it, so
+                // 100 is sent again once that check is done.
+                this.ReportProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
+            }
+        }
+
+        /// <summary>
+        /// Does the same steps as ImportItems2 with its own label and node query, and fills
+        /// ItemDetailRecordList with ItemDetailRecord. Both methods read the same attribute names
+        /// into the same field numbers. A change to the names in one method needs the same change
+        /// in the other, in both its loops.
+        /// </summary>
+        private void ImportDetailItems(System.Xml.XmlDocument document)
+        {
+            
+            // This overwrites the value left by ImportItems2, so later messages name this entry
+            // kind.
+            sourcePath = (string)StringTable.ReadSegment15258Of24();
+            
+            // The 0 report is sent before the query, even when no entry is found.
+            this.ReportProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), 0);
+            
+            System.Xml.XmlNodeList nodes = this.FindNodes(document, (string)StringTable.ReadSegment14710Of14());
+            // With no matching entries the detail list is left untouched and progress stays at the
+            // 0 report.
+            if (nodes.Count > 0)
+            {
+                // Same rule as in ImportItems2: records are appended to an existing list, which is
+                // never cleared here.
+                if (Model.Index.ItemDetailRecordList == null)
+                {
+                    Model.Index.ItemDetailRecordList = new System.Collections.Generic.List<ImportModel.ConfigIndex.ItemDetailRecord>();
+                }
+                for (int index = 0; index < nodes.Count; index++)
+                {
+                    this.ReportProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / (double)nodes.Count * 100d));
+                    // Field numbering and the reader for each field match ImportItems2 one for
+                    // one.
+                    ImportModel.ConfigIndex.ItemDetailRecord record = new ImportModel.ConfigIndex.ItemDetailRecord();
+                    record.Field01 = FindInt(nodes[index], (string)StringTable.SegmentAt716Len4());
+                    record.Field02 = FindString(nodes[index], (string)StringTable.SegmentAt7810Len8());
+                    record.Field03 = FindString(nodes[index], (string)StringTable.SegmentAt11052Len8());
+                    record.Field04 = FindInt(nodes[index], (string)StringTable.ReadSegment28576Of28());
+                    record.Field05 = FindInt(nodes[index], (string)StringTable.ReadSegment27852Of22());
+                    record.Field06 = FindDouble(nodes[index], (string)StringTable.DecodeText27338Len12());
+                    record.Field07 = FindInt(nodes[index], (string)StringTable.DecodeText4184Len20());
+                    record.Field08 = FindString(nodes[index], (string)StringTable.DecodeText26642Len28());
+                    record.Field09 = FindDouble(nodes[index], (string)StringTable.ReadSegment3702Of30());
+                    record.Field10 = FindDouble(nodes[index], (string)StringTable.ReadSegment25402Of30());
+                    record.Field11 = FindDouble(nodes[index], (string)StringTable.ReadSegment24752Of30());
+                    record.Field12 = FindDouble(nodes[index], (string)StringTable.ReadSegment24098Of24());
+                    record.Field13 = FindDouble(nodes[index], (string)StringTable.ReadSegment23636Of24());
+                    record.Field14 = FindDouble(nodes[index], (string)StringTable.ReadSegment23160Of24());
+                    record.Field15 = FindDouble(nodes[index], (string)StringTable.ReadSegment22536Of42());
+                    record.Field16 = FindDouble(nodes[index], (string)StringTable.ReadSegment21464Of38());
+                    record.Field17 = FindDouble(nodes[index], (string)StringTable.ReadSegment20736Of42());
+                    record.Field18 = FindDouble(nodes[index], (string)StringTable.ReadSegment19608Of38());
+                    record.Field19 = FindString(nodes[index], (string)StringTable.ReadSegment18964Of32());
+                    record.Field20 = FindString(nodes[index], (string)StringTable.ReadSegment18282Of26());
+                    record.Field21 = FindDouble(nodes[index], (string)StringTable.ReadSegment16570Of24());
+                    record.Field22 = FindDouble(nodes[index], (string)StringTable.ReadSegment15758Of18());
+                    record.Field23 = FindString(nodes[index], (string)StringTable.ReadSegment16560Of34());
+                    record.Field24 = FindString(nodes[index], (string)StringTable.ReadSegment15748Of28());
+                    // Records are added in the order the nodes come back.
+                    Model.Index.ItemDetailRecordList.Add(record);
+                }
+                for (int i = 0; i < nodes.Count; i++)
+                {
+                    for (int j = 0; j < nodes[i].Attributes.Count; j++)
+                    {
+                        string attributeName = nodes[i].Attributes[j].Name;
+                        bool unknown = true;
+                        // This name list must match the names read in the record loop above, the
+                        // same way as in ImportItems2. Matching ignores case.
+                        if (string.Compare(attributeName, (string)StringTable.SegmentAt716Len4(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.SegmentAt7810Len8(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.SegmentAt11052Len8(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.ReadSegment28576Of28(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.ReadSegment27852Of22(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.DecodeText27338Len12(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.DecodeText4184Len20(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.DecodeText26642Len28(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.ReadSegment3702Of30(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.ReadSegment25402Of30(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.ReadSegment24752Of30(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.ReadSegment24098Of24(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.ReadSegment23636Of24(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.ReadSegment23160Of24(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.ReadSegment22536Of42(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.ReadSegment21464Of38(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.ReadSegment20736Of42(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.ReadSegment19608Of38(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.ReadSegment18964Of32(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.ReadSegment18282Of26(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.ReadSegment16570Of24(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.ReadSegment15758Of18(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.ReadSegment16560Of34(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.ReadSegment15748Of28(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (unknown)
+                        {
+                            this.AddMessage(string.Concat(sourcePath, (string)StringTable.ReadSegment8352Of32(), attributeName, (string)StringTable.ReadSegment4076Of2()));
+                        }
+                    }
+                }
+                // This sends 100 again once the attribute check is finished.
+                this.ReportProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
+            }
+        }
+    }
+}
