@@ -670,14 +670,14 @@ namespace RALNEVANExporterARCHICAD_Dialog
                             {
                                 if (at.name.Contains(s))
                                 {
-                                    // Pipes need 4 or more pieces, yet only the last two are read:
+                                    // Pipes need 2 or more pieces, and the last two are read:
                                     // margin from the last and width from the one before it.
                                     string[] prs = new string[0];
                                     foreach (char c in ConvertSetting.SplitChar)
                                     {
                                         prs = at.name.Split(c);//*と英語が混在している場合もあるため
 
-                                        if (prs.Length >= 4)
+                                        if (prs.Length >= 2)
                                         {
                                             string atstr = prs[prs.Length - 1];
                                             for (int p = atstr.Length - 1; p >= 0; p--)
@@ -718,7 +718,7 @@ namespace RALNEVANExporterARCHICAD_Dialog
                                     {
                                         prs = at.name.Split(c);//*と英語が混在している場合もあるため
 
-                                        if (prs.Length >= 4)
+                                        if (prs.Length >= 2)
                                         {
                                             string atstr = prs[prs.Length - 1];
                                             for (int p = atstr.Length - 1; p >= 0; p--)
@@ -830,9 +830,9 @@ namespace RALNEVANExporterARCHICAD_Dialog
                 {
                     buf = sr.ReadLine();
                     string[] str = buf.Split(',');
-                    // A row is accepted when it has more than five fields. It then reads through
+                    // A row is accepted when it has at least seven fields, as it reads through
                     // str[6].
-                    if (str.Length > 5)
+                    if (str.Length > 6)
                     {
                         int.TryParse(str[0], out at.index);
                         at.name = str[1];

@@ -493,8 +493,28 @@ namespace RALNEVANExporterARCHICAD_Dialog
                 return false;
             }
 
+            rowCount++;
+            if (dataGridView1.Rows[rowCount].Cells[0].Value == null)
+            {
+                MessageBox.Show(string.Format("{0}判定文字列が空欄です。\n値を入力してください。", Common.SettingStrings[rowCount]),
+                    "エラー",
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Error);
+                return false;
+            }
+
+            rowCount++;
+            if (dataGridView1.Rows[rowCount].Cells[0].Value == null)
+            {
+                MessageBox.Show(string.Format("{0}判定文字列が空欄です。\n値を入力してください。", Common.SettingStrings[rowCount]),
+                    "エラー",
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Error);
+                return false;
+            }
+
             string[] SplitChar = dataGridView1.Rows[rowCount].Cells[0].Value.ToString().Split(',');
-            for (int i = 1; i < SplitChar.Length; i++)
+            for (int i = 0; i < SplitChar.Length; i++)
             {
                 char valueChar;
                 // char.TryParse succeeds only on a string of exactly one character. An empty piece
