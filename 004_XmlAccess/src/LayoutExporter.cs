@@ -360,28 +360,28 @@ namespace XmlAccess
 			{
 				for (int i = 0; i < c.Context.Content.Paragraphs.Count; i++)
 				{
-					floorTypeIndex.Add(c.Context.Content.Paragraphs[i].aao, i);
+					floorTypeIndex.Add(c.Context.Content.Paragraphs[i].ParagraphIndex, i);
 				}
 			}
 			if (c.Context.Content.Tables != null)
 			{
 				for (int i = 0; i < c.Context.Content.Tables.Count; i++)
 				{
-					wallTypeIndex.Add(c.Context.Content.Tables[i].ado, i);
+					wallTypeIndex.Add(c.Context.Content.Tables[i].Index, i);
 				}
 			}
 			if (c.Context.Content.Images != null)
 			{
 				for (int i = 0; i < c.Context.Content.Images.Count; i++)
 				{
-					columnTypeIndex.Add(c.Context.Content.Images[i].aed, i);
+					columnTypeIndex.Add(c.Context.Content.Images[i].Index, i);
 				}
 			}
 			if (c.Context.Content.Charts != null)
 			{
 				for (int i = 0; i < c.Context.Content.Charts.Count; i++)
 				{
-					beamTypeIndex.Add(c.Context.Content.Charts[i].aja, i);
+					beamTypeIndex.Add(c.Context.Content.Charts[i].Index, i);
 				}
 			}
 			if (c.Context.Content.Frames != null)
@@ -430,14 +430,14 @@ namespace XmlAccess
 			{
 				for (int i = 0; i < c.Context.Content.Pins.Count; i++)
 				{
-					shellTypeIndex.Add(c.Context.Content.Pins[i].aux, i);
+					shellTypeIndex.Add(c.Context.Content.Pins[i].Number, i);
 				}
 			}
 			if (c.Context.Content.Bands != null)
 			{
 				for (int i = 0; i < c.Context.Content.Bands.Count; i++)
 				{
-					fenceTypeIndex.Add(c.Context.Content.Bands[i].bbp, i);
+					fenceTypeIndex.Add(c.Context.Content.Bands[i].Serial, i);
 				}
 			}
 			if (c.Context.Content.Stripes != null)
@@ -451,7 +451,7 @@ namespace XmlAccess
 			{
 				for (int i = 0; i < c.Context.Content.Ribbons.Count; i++)
 				{
-					meshTypeIndex.Add(c.Context.Content.Ribbons[i].ayy, i);
+					meshTypeIndex.Add(c.Context.Content.Ribbons[i].Number, i);
 				}
 			}
 		}
@@ -524,7 +524,7 @@ namespace XmlAccess
 
 			if (c == LabelKind.Short)
 			{
-				type = (string)StringTable.LoadText059();
+				type = (string)StringTable.GetText059();
 			}
 			else if (c == LabelKind.Plain)
 			{
@@ -552,7 +552,7 @@ namespace XmlAccess
 
 			if (c == ShapeKind.Straight)
 			{
-				type = (string)StringTable.LoadText058();
+				type = (string)StringTable.GetText058();
 			}
 			else if (c == ShapeKind.Round)
 			{
@@ -837,25 +837,25 @@ namespace XmlAccess
 					double height = 0;
 					// The contact fields are checked in a fixed order, and only the first non-null
 					// one adds its height. If none is set, the height is 0 for this paragraph.
-					if (customer.Contact.awv != null)
+					if (customer.Contact.Phone != null)
 					{
-						height = baseHeight + paragraph.Margin + customer.Contact.awv.axd;
+						height = baseHeight + paragraph.Margin + customer.Contact.Phone.Kind;
 					}
-					else if (customer.Contact.awy != null)
+					else if (customer.Contact.Website != null)
 					{
-						height = baseHeight + paragraph.Margin + customer.Contact.awy.axn;
+						height = baseHeight + paragraph.Margin + customer.Contact.Website.Speed;
 					}
-					else if (customer.Contact.awz != null)
+					else if (customer.Contact.Location != null)
 					{
-						height = baseHeight + paragraph.Margin + customer.Contact.awz.a;
+						height = baseHeight + paragraph.Margin + customer.Contact.Location.Altitude;
 					}
-					else if (customer.Contact.aww != null)
+					else if (customer.Contact.Address != null)
 					{
-						height = baseHeight + paragraph.Margin + customer.Contact.aww.axg;
+						height = baseHeight + paragraph.Margin + customer.Contact.Address.Postal;
 					}
-					else if (customer.Contact.awx != null)
+					else if (customer.Contact.Email != null)
 					{
-						height = baseHeight + paragraph.Margin + customer.Contact.awx.axk;
+						height = baseHeight + paragraph.Margin + customer.Contact.Email.Verified;
 					}
 
 					// The first paragraph that reaches a line creates the entry and marks the line
@@ -902,40 +902,40 @@ namespace XmlAccess
 						// The border kind selects the offsets. Kind 1 uses one value for both
 						// ends, kind 2 has separate start and end values, and any other value uses
 						// the third layout.
-						if (frame.Border.ako == 1)
+						if (frame.Border.Index == 1)
 						{
-							startOffset = frame.Border.akp.akt;
-							endOffset = frame.Border.akp.akt;
+							startOffset = frame.Border.Top.Height;
+							endOffset = frame.Border.Top.Height;
 						}
-						else if (frame.Border.ako == 2)
+						else if (frame.Border.Index == 2)
 						{
-							startOffset = frame.Border.akq.akv;
-							endOffset = frame.Border.akq.akx;
+							startOffset = frame.Border.Sides.Right;
+							endOffset = frame.Border.Sides.Inset;
 						}
 						else
 						{
-							startOffset = frame.Border.akr.akz;
-							endOffset = frame.Border.akr.ald;
+							startOffset = frame.Border.Corners.TopRight;
+							endOffset = frame.Border.Corners.Ratio;
 						}
 					}
 				}
 				else if (Helpers.TextEquals10(type, (string)StringTable.GetText188()) && stairTypeIndex.ContainsKey(markId))
 				{
 					grid = c.Context.Content.Grids[stairTypeIndex[markId]];
-					if (grid.Border.aok == 1)
+					if (grid.Border.Id == 1)
 					{
-						startOffset = grid.Border.aol.aop;
-						endOffset = grid.Border.aol.aop;
+						startOffset = grid.Border.Extent.Maximum;
+						endOffset = grid.Border.Extent.Maximum;
 					}
-					else if (grid.Border.aok == 2)
+					else if (grid.Border.Id == 2)
 					{
-						startOffset = grid.Border.aom.aor;
-						endOffset = grid.Border.aom.aot;
+						startOffset = grid.Border.Bounds.Top;
+						endOffset = grid.Border.Bounds.Height;
 					}
 					else
 					{
-						startOffset = grid.Border.aon.aov;
-						endOffset = grid.Border.aon.aoz;
+						startOffset = grid.Border.Transform.ScaleY;
+						endOffset = grid.Border.Transform.RotateZ;
 					}
 				}
 
@@ -1082,7 +1082,7 @@ namespace XmlAccess
 
 							name = record.Title;
 
-							lr(c, record.Notes[0].arb, LabelKind.Medium, ref shape, ref text, ref value1, ref value2, ref value3, ref value4, ref value5, ref value6, false);
+							lr(c, record.Notes[0].Heading, LabelKind.Medium, ref shape, ref text, ref value1, ref value2, ref value3, ref value4, ref value5, ref value6, false);
 
 							// Several shape kinds share a label. A shape not listed here leaves
 							// the label empty.
@@ -1260,17 +1260,17 @@ namespace XmlAccess
 
 						// The schedule kind selects which height field is used: 1 and 2 each have
 						// their own field, and any other value uses the third.
-						if (job.Schedule.aro == 1)
+						if (job.Schedule.Interval == 1)
 						{
-							baseHeight = job.Schedule.arp.ars;
+							baseHeight = job.Schedule.Pause.Length;
 						}
-						else if (job.Schedule.aro == 2)
+						else if (job.Schedule.Interval == 2)
 						{
-							baseHeight = job.Schedule.arq.aru;
+							baseHeight = job.Schedule.Window.End;
 						}
 						else
 						{
-							baseHeight = job.Schedule.arr.arw;
+							baseHeight = job.Schedule.Shift.Y;
 						}
 
 						//拡張ヘッダ
@@ -1340,8 +1340,8 @@ namespace XmlAccess
 						// used unshifted.
 						if (style.Crops != null && style.Crops.Count > j)
 						{
-							x += style.Crops[j].wx;
-							y += style.Crops[j].wy;
+							x += style.Crops[j].CropLeft;
+							y += style.Crops[j].CropTop;
 						}
 
 						z = RoundTo(z + style.Width, 3);
@@ -1389,8 +1389,8 @@ namespace XmlAccess
 
 						if (style.Crops != null && style.Crops.Count > j)
 						{
-							x += style.Crops[j].wx;
-							y += style.Crops[j].wy;
+							x += style.Crops[j].CropLeft;
+							y += style.Crops[j].CropTop;
 						}
 
 						z = RoundTo(z + style.Width, 3);
@@ -1423,8 +1423,8 @@ namespace XmlAccess
 					GetLine(c, style.Frames[0].Index, ref x, ref y, ref z);
 					if (style.Crops != null && style.Crops.Count > 0)
 					{
-						x += style.Crops[0].wx;
-						y += style.Crops[0].wy;
+						x += style.Crops[0].CropLeft;
+						y += style.Crops[0].CropTop;
 					}
 					z = RoundTo(z + style.Width, 3);
 
@@ -1498,27 +1498,27 @@ namespace XmlAccess
 
 					if (railing.Contact != null)
 					{
-						if (railing.Contact.awu == 1)
+						if (railing.Contact.Count == 1)
 						{
 							type = (string)StringTable.GetText144();
 						}
-						else if (railing.Contact.awu == 2)
+						else if (railing.Contact.Count == 2)
 						{
 							type = (string)StringTable.GetText145();
 						}
-						else if (railing.Contact.awu == 3)
+						else if (railing.Contact.Count == 3)
 						{
 							type = (string)StringTable.GetText146();
 						}
-						else if (railing.Contact.awu == 4)
+						else if (railing.Contact.Count == 4)
 						{
 							type = (string)StringTable.GetText147();
 						}
-						else if (railing.Contact.awu == 5)
+						else if (railing.Contact.Count == 5)
 						{
 							type = (string)StringTable.GetText148();
 						}
-						else if (railing.Contact.awu == 6)
+						else if (railing.Contact.Count == 6)
 						{
 							// A contact kind of 6 produces no railing record at all. Kinds 1 to 5
 							// select a type text, and any other value leaves the type empty but is
@@ -1536,7 +1536,7 @@ namespace XmlAccess
 
 						// Kind 1 keeps the raw line position. Every other kind is shifted by the
 						// paragraph's space-before and space-after values.
-						if (railing.Contact.awu == 1)
+						if (railing.Contact.Count == 1)
 						{
 							type = (string)StringTable.GetText144();
 						}
@@ -1823,7 +1823,7 @@ namespace XmlAccess
 			}
 			else if (c == ShapeKind.Straight || c == ShapeKind.Square || c == ShapeKind.Slotted)
 			{
-				type = (string)StringTable.LoadText058();
+				type = (string)StringTable.GetText058();
 			}
 
 			return type;
@@ -1835,7 +1835,7 @@ namespace XmlAccess
 
 			if (c == ShapeKind.Straight)
 			{
-				type = (string)StringTable.LoadText058();
+				type = (string)StringTable.GetText058();
 			}
 			else if (c == ShapeKind.Square)
 			{
@@ -2404,7 +2404,7 @@ namespace XmlAccess
 			//データがない場合
 			if (Helpers.TextEquals23(r, ""))
 			{
-				r = c.Header.qc;
+				r = c.Header.Subject;
 			}
 
 			return r;

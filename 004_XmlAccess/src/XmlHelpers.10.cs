@@ -9,12 +9,6 @@ namespace XmlAccess
     internal partial class XmlHelpers
     {
 
-        internal XmlHelpers.Catalog Context;
-
-        internal bool IgnoreAttributes;
-
-        private string sourcePath;
-
         /// <summary>
         /// Loads every panel record into Context.Content.Panels, then makes a second pass over the
         /// same nodes that only logs unknown attributes and child elements. Nothing happens, not
@@ -22,13 +16,13 @@ namespace XmlAccess
         /// </summary>
         private void ImportDocument3(XmlDocument document)
         {
-            sourcePath = StringTable.LoadText225();
-            this.ReportProgress(XmlHelpers.з.hbf(sourcePath, StringTable.DecodeCdr()), 0);
+            sourcePath = StringTable.GetText225();
+            this.ReportProgress(XmlHelpers.NodeAccess.ConcatStrings2_1(sourcePath, StringTable.DecodeCdr()), 0);
 
             // The node count is read through several different helpers in this method. The
             // progress percentage assumes they all give the same count as the loop bound.
-            XmlNodeList nodes = this.FindNodeList(document, StringTable.LoadText226());
-            if (XmlHelpers.з.mim(nodes) > 0)
+            XmlNodeList nodes = this.FindNodeList(document, StringTable.GetText226());
+            if (XmlHelpers.NodeAccess.GetNodeListCount1(nodes) > 0)
             {
                 // Existing panels are kept, so a second import appends to the list instead of
                 // replacing it.
@@ -50,26 +44,26 @@ namespace XmlAccess
                 int c;
                 bool report;
                 int b;
-                for (i = 0; i < XmlHelpers.з.mjj(nodes); i++)
+                for (i = 0; i < XmlHelpers.NodeAccess.GetNodeListCount1(nodes); i++)
                 {
                     // Progress runs from (i + 1) / count, so with 4 nodes it reports 25, 50, 75
                     // and 100, and never 0 for the first record.
-                    this.ReportProgress(XmlHelpers.з.hbg(sourcePath, StringTable.DecodeCdr()), (int)((double)(i + 1) / (double)XmlHelpers.з.min(nodes) * 100d));
+                    this.ReportProgress(XmlHelpers.NodeAccess.ConcatStrings2_1(sourcePath, StringTable.DecodeCdr()), (int)((double)(i + 1) / (double)XmlHelpers.NodeAccess.GetNodeListCount1(nodes) * 100d));
                     record = new XmlHelpers.Catalog.Section2.ImportRecord();
-                    record.Index = ReadIntValue(XmlHelpers.з.wvt(nodes, i), StringTable.LoadText019());
-                    record.Name = ReadStringValue(XmlHelpers.з.wvu(nodes, i), StringTable.LoadText038());
-                    record.Title = ReadStringValue(XmlHelpers.з.wvv(nodes, i), StringTable.LoadText171());
-                    record.Caption = ReadStringValue(XmlHelpers.з.wvw(nodes, i), StringTable.LoadText179());
-                    record.Visible = this.NodeMatchesValue(XmlHelpers.з.wvx(nodes, i), StringTable.LoadText162());
-                    record.Locked = this.NodeMatchesValue(XmlHelpers.з.wvy(nodes, i), StringTable.LoadText180());
+                    record.Index = ReadIntValue(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, i), StringTable.GetText019());
+                    record.Name = ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, i), StringTable.GetText038());
+                    record.Title = ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, i), StringTable.GetText171());
+                    record.Caption = ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, i), StringTable.GetText179());
+                    record.Visible = this.NodeMatchesValue(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, i), StringTable.GetText162());
+                    record.Locked = this.NodeMatchesValue(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, i), StringTable.GetText180());
                     // The items array is created as soon as any child matches, before the item
                     // loop below runs. Each matching child replaces the array, so it always starts
                     // empty, with 5 null slots.
-                    for (j = 0; j < XmlHelpers.з.miu(XmlHelpers.з.mit(XmlHelpers.з.wwd(nodes, i))); j++)
+                    for (j = 0; j < XmlHelpers.NodeAccess.GetNodeListCount1(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, i))); j++)
                     {
                         found = false;
-                        string childName = XmlHelpers.з.mip(XmlHelpers.з.wwa(XmlHelpers.з.mio(XmlHelpers.з.wvz(nodes, i)), j));
-                        if (childName != null && XmlHelpers.з.hbh(childName, StringTable.LoadText224()))
+                        string childName = XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, i)), j));
+                        if (childName != null && XmlHelpers.NodeAccess.AreStringsEqual1(childName, StringTable.GetText224()))
                         {
                             found = true;
                         }
@@ -77,8 +71,8 @@ namespace XmlAccess
                         // second comparison runs only when it is clear.
                         if (!IgnoreAttributes)
                         {
-                            string otherName = XmlHelpers.з.mis(XmlHelpers.з.mir(XmlHelpers.з.wwc(XmlHelpers.з.miq(XmlHelpers.з.wwb(nodes, i)), j)));
-                            if (otherName != null && XmlHelpers.з.hbi(otherName, StringTable.DecodeAt4342Len30()))
+                            string otherName = XmlHelpers.NodeCalls.ToLowerText1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, i)), j)));
+                            if (otherName != null && XmlHelpers.NodeAccess.AreStringsEqual1(otherName, StringTable.DecodeAt4342Len30()))
                             {
                                 found = true;
                             }
@@ -91,59 +85,59 @@ namespace XmlAccess
                             record.Items = new XmlHelpers.Catalog.Section2.ImportRecord.PanelItem[5];
                         }
                     }
-                    for (k = 0; k < XmlHelpers.з.mji(XmlHelpers.з.mjh(XmlHelpers.з.wwk(nodes, i))); k++)
+                    for (k = 0; k < XmlHelpers.NodeAccess.GetNodeListCount1(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, i))); k++)
                     {
                         child = null;
                         matched = false;
-                        string childName = XmlHelpers.з.miw(XmlHelpers.з.wwf(XmlHelpers.з.miv(XmlHelpers.з.wwe(nodes, i)), k));
-                        if (childName != null && XmlHelpers.з.hbj(childName, StringTable.LoadText224()))
+                        string childName = XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, i)), k));
+                        if (childName != null && XmlHelpers.NodeAccess.AreStringsEqual1(childName, StringTable.GetText224()))
                         {
                             matched = true;
                         }
                         if (!IgnoreAttributes)
                         {
-                            string otherName = XmlHelpers.з.miz(XmlHelpers.з.miy(XmlHelpers.з.wwh(XmlHelpers.з.mix(XmlHelpers.з.wwg(nodes, i)), k)));
-                            if (otherName != null && XmlHelpers.з.hbk(otherName, StringTable.DecodeAt4342Len30()))
+                            string otherName = XmlHelpers.NodeCalls.ToLowerText1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, i)), k)));
+                            if (otherName != null && XmlHelpers.NodeAccess.AreStringsEqual1(otherName, StringTable.DecodeAt4342Len30()))
                             {
                                 matched = true;
                             }
                         }
                         if (matched)
                         {
-                            child = XmlHelpers.з.wwj(XmlHelpers.з.mja(XmlHelpers.з.wwi(nodes, i)), k);
-                            type = ReadStringValue(child, StringTable.LoadText026());
+                            child = XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, i)), k);
+                            type = ReadStringValue(child, StringTable.GetText026());
                             // The default range 0..4 fills all five slots, so a type that matches
                             // none of the checks below is copied into every slot.
                             first = 0;
                             last = 4;
                             // These checks are not exclusive and none of them stops early. The
                             // last one that matches decides the range, so their order matters.
-                            if (XmlHelpers.з.hbl(type, StringTable.LoadText140()))
+                            if (XmlHelpers.NodeAccess.AreStringsEqual1(type, StringTable.GetText140()))
                             {
                                 first = 0;
                                 last = 4;
                             }
-                            if (XmlHelpers.з.hbm(type, StringTable.DecodeCdb()))
+                            if (XmlHelpers.NodeAccess.AreStringsEqual1(type, StringTable.DecodeCdb()))
                             {
                                 first = 0;
                                 last = 0;
                             }
-                            if (XmlHelpers.з.hbn(type, StringTable.DecodeCdc()))
+                            if (XmlHelpers.NodeAccess.AreStringsEqual1(type, StringTable.DecodeCdc()))
                             {
                                 first = 1;
                                 last = 1;
                             }
-                            if (XmlHelpers.з.hbo(type, StringTable.DecodeCdd()))
+                            if (XmlHelpers.NodeAccess.AreStringsEqual1(type, StringTable.DecodeCdd()))
                             {
                                 first = 2;
                                 last = 2;
                             }
-                            if (XmlHelpers.з.hbp(type, StringTable.DecodeAt3936Len16()))
+                            if (XmlHelpers.NodeAccess.AreStringsEqual1(type, StringTable.DecodeAt3936Len16()))
                             {
                                 first = 3;
                                 last = 3;
                             }
-                            if (XmlHelpers.з.hbq(type, StringTable.DecodeAt3634Len16()))
+                            if (XmlHelpers.NodeAccess.AreStringsEqual1(type, StringTable.DecodeAt3634Len16()))
                             {
                                 first = 4;
                                 last = 4;
@@ -152,32 +146,32 @@ namespace XmlAccess
                             // the mjb..mjg helpers. It overrides whatever the first set chose.
                             if (!IgnoreAttributes)
                             {
-                                if (XmlHelpers.з.hbr(XmlHelpers.з.mjb(type), StringTable.LoadText140()))
+                                if (XmlHelpers.NodeAccess.AreStringsEqual1(XmlHelpers.NodeCalls.ToLowerText1(type), StringTable.GetText140()))
                                 {
                                     first = 0;
                                     last = 4;
                                 }
-                                if (XmlHelpers.з.hbs(XmlHelpers.з.mjc(type), StringTable.DecodeCdb()))
+                                if (XmlHelpers.NodeAccess.AreStringsEqual1(XmlHelpers.NodeCalls.ToLowerText1(type), StringTable.DecodeCdb()))
                                 {
                                     first = 0;
                                     last = 0;
                                 }
-                                if (XmlHelpers.з.hbt(XmlHelpers.з.mjd(type), StringTable.DecodeCdc()))
+                                if (XmlHelpers.NodeAccess.AreStringsEqual1(XmlHelpers.NodeCalls.ToLowerText1(type), StringTable.DecodeCdc()))
                                 {
                                     first = 1;
                                     last = 1;
                                 }
-                                if (XmlHelpers.з.hbu(XmlHelpers.з.mje(type), StringTable.DecodeCdd()))
+                                if (XmlHelpers.NodeAccess.AreStringsEqual1(XmlHelpers.NodeCalls.ToLowerText1(type), StringTable.DecodeCdd()))
                                 {
                                     first = 2;
                                     last = 2;
                                 }
-                                if (XmlHelpers.з.hbv(XmlHelpers.з.mjf(type), StringTable.DecodeAt3936Len16()))
+                                if (XmlHelpers.NodeAccess.AreStringsEqual1(XmlHelpers.NodeCalls.ToLowerText1(type), StringTable.DecodeAt3936Len16()))
                                 {
                                     first = 3;
                                     last = 3;
                                 }
-                                if (XmlHelpers.з.hbw(XmlHelpers.з.mjg(type), StringTable.DecodeAt3634Len16()))
+                                if (XmlHelpers.NodeAccess.AreStringsEqual1(XmlHelpers.NodeCalls.ToLowerText1(type), StringTable.DecodeAt3634Len16()))
                                 {
                                     first = 4;
                                     last = 4;
@@ -190,9 +184,9 @@ namespace XmlAccess
                             {
                                 record.Items[slot] = new XmlHelpers.Catalog.Section2.ImportRecord.PanelItem();
                                 record.Items[slot].Key = type;
-                                record.Items[slot].Value = ReadStringValue(child, StringTable.LoadText174());
-                                record.Items[slot].Label = ReadStringValue(child, StringTable.LoadText175());
-                                record.Items[slot].Tag = ReadStringValue(child, StringTable.LoadText176());
+                                record.Items[slot].Value = ReadStringValue(child, StringTable.GetText174());
+                                record.Items[slot].Label = ReadStringValue(child, StringTable.GetText175());
+                                record.Items[slot].Tag = ReadStringValue(child, StringTable.GetText176());
                             }
                         }
                     }
@@ -203,85 +197,85 @@ namespace XmlAccess
                 }
                 // This validation pass runs only after every record has been added, so the logged
                 // messages never affect what was imported.
-                for (n = 0; n < XmlHelpers.з.mla(nodes); n++)
+                for (n = 0; n < XmlHelpers.NodeAccess.GetNodeListCount1(nodes); n++)
                 {
-                    for (a = 0; a < XmlHelpers.з.mjz(XmlHelpers.з.mjy(XmlHelpers.з.wwz(nodes, n))); a++)
+                    for (a = 0; a < XmlHelpers.NodeAccess.GetNamedNodeMapCount1(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n))); a++)
                     {
                         unknown = true;
                         // The attribute names are compared with the ignore-case flag set to true,
                         // so a difference in case alone is not reported. These six names are the
                         // same keys the first pass reads into the record.
-                        if (XmlHelpers.з.acec(XmlHelpers.з.mjl(XmlHelpers.з.wwm(XmlHelpers.з.mjk(XmlHelpers.з.wwl(nodes, n)), a)), StringTable.LoadText019(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n)), a)), StringTable.GetText019(), true) == 0)
                         {
                             unknown = false;
                         }
-                        if (XmlHelpers.з.aced(XmlHelpers.з.mjn(XmlHelpers.з.wwo(XmlHelpers.з.mjm(XmlHelpers.з.wwn(nodes, n)), a)), StringTable.LoadText038(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n)), a)), StringTable.GetText038(), true) == 0)
                         {
                             unknown = false;
                         }
-                        if (XmlHelpers.з.acee(XmlHelpers.з.mjp(XmlHelpers.з.wwq(XmlHelpers.з.mjo(XmlHelpers.з.wwp(nodes, n)), a)), StringTable.LoadText171(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n)), a)), StringTable.GetText171(), true) == 0)
                         {
                             unknown = false;
                         }
-                        if (XmlHelpers.з.acef(XmlHelpers.з.mjr(XmlHelpers.з.wws(XmlHelpers.з.mjq(XmlHelpers.з.wwr(nodes, n)), a)), StringTable.LoadText179(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n)), a)), StringTable.GetText179(), true) == 0)
                         {
                             unknown = false;
                         }
-                        if (XmlHelpers.з.aceg(XmlHelpers.з.mjt(XmlHelpers.з.wwu(XmlHelpers.з.mjs(XmlHelpers.з.wwt(nodes, n)), a)), StringTable.LoadText162(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n)), a)), StringTable.GetText162(), true) == 0)
                         {
                             unknown = false;
                         }
-                        if (XmlHelpers.з.aceh(XmlHelpers.з.mjv(XmlHelpers.з.www(XmlHelpers.з.mju(XmlHelpers.з.wwv(nodes, n)), a)), StringTable.LoadText180(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n)), a)), StringTable.GetText180(), true) == 0)
                         {
                             unknown = false;
                         }
                         if (unknown)
                         {
-                            AddMessage(XmlHelpers.з.sei(sourcePath, StringTable.DecodeCdz(), XmlHelpers.з.mjx(XmlHelpers.з.wwy(XmlHelpers.з.mjw(XmlHelpers.з.wwx(nodes, n)), a)), StringTable.DecodeCdf()));
+                            AddMessage(XmlHelpers.NodeAccess.ConcatStrings4_1(sourcePath, StringTable.DecodeCdz(), XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n)), a)), StringTable.DecodeCdf()));
                         }
                     }
                     // A child element whose name differs from the item element name is logged once
                     // here. Its own children are not examined.
-                    for (c = 0; c < XmlHelpers.з.mkz(XmlHelpers.з.mky(XmlHelpers.з.wxx(nodes, n))); c++)
+                    for (c = 0; c < XmlHelpers.NodeAccess.GetNodeListCount1(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n))); c++)
                     {
                         report = true;
                         // These name comparisons also ignore case, which is looser than the
                         // matching in the first pass. An element accepted here may still have been
                         // skipped during loading.
-                        if (XmlHelpers.з.acei(XmlHelpers.з.mkb(XmlHelpers.з.wxb(XmlHelpers.з.mka(XmlHelpers.з.wxa(nodes, n)), c)), StringTable.LoadText224(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n)), c)), StringTable.GetText224(), true) == 0)
                         {
                             report = false;
                         }
                         if (report)
                         {
-                            AddMessage(XmlHelpers.з.sej(sourcePath, StringTable.DecodeCdy(), XmlHelpers.з.mkd(XmlHelpers.з.wxd(XmlHelpers.з.mkc(XmlHelpers.з.wxc(nodes, n)), c)), StringTable.DecodeCdf()));
+                            AddMessage(XmlHelpers.NodeAccess.ConcatStrings4_1(sourcePath, StringTable.DecodeCdy(), XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n)), c)), StringTable.DecodeCdf()));
                         }
-                        if (XmlHelpers.з.acej(XmlHelpers.з.mkf(XmlHelpers.з.wxf(XmlHelpers.з.mke(XmlHelpers.з.wxe(nodes, n)), c)), StringTable.LoadText224(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n)), c)), StringTable.GetText224(), true) == 0)
                         {
                             // Only the children of item elements have their attributes checked,
                             // against the four keys that the slot loop reads.
-                            for (b = 0; b < XmlHelpers.з.mkx(XmlHelpers.з.mkw(XmlHelpers.з.wxw(XmlHelpers.з.mkv(XmlHelpers.з.wxv(nodes, n)), c))); b++)
+                            for (b = 0; b < XmlHelpers.NodeAccess.GetNamedNodeMapCount1(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n)), c))); b++)
                             {
                                 report = true;
-                                if (XmlHelpers.з.acek(XmlHelpers.з.mki(XmlHelpers.з.wxi(XmlHelpers.з.mkh(XmlHelpers.з.wxh(XmlHelpers.з.mkg(XmlHelpers.з.wxg(nodes, n)), c)), b)), StringTable.LoadText026(), true) == 0)
+                                if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n)), c)), b)), StringTable.GetText026(), true) == 0)
                                 {
                                     report = false;
                                 }
-                                if (XmlHelpers.з.acel(XmlHelpers.з.mkl(XmlHelpers.з.wxl(XmlHelpers.з.mkk(XmlHelpers.з.wxk(XmlHelpers.з.mkj(XmlHelpers.з.wxj(nodes, n)), c)), b)), StringTable.LoadText174(), true) == 0)
+                                if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n)), c)), b)), StringTable.GetText174(), true) == 0)
                                 {
                                     report = false;
                                 }
-                                if (XmlHelpers.з.acem(XmlHelpers.з.mko(XmlHelpers.з.wxo(XmlHelpers.з.mkn(XmlHelpers.з.wxn(XmlHelpers.з.mkm(XmlHelpers.з.wxm(nodes, n)), c)), b)), StringTable.LoadText175(), true) == 0)
+                                if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n)), c)), b)), StringTable.GetText175(), true) == 0)
                                 {
                                     report = false;
                                 }
-                                if (XmlHelpers.з.acen(XmlHelpers.з.mkr(XmlHelpers.з.wxr(XmlHelpers.з.mkq(XmlHelpers.з.wxq(XmlHelpers.з.mkp(XmlHelpers.з.wxp(nodes, n)), c)), b)), StringTable.LoadText176(), true) == 0)
+                                if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n)), c)), b)), StringTable.GetText176(), true) == 0)
                                 {
                                     report = false;
                                 }
                                 if (report)
                                 {
-                                    AddMessage(XmlHelpers.з.sek(sourcePath, StringTable.DecodeCdz(), XmlHelpers.з.mku(XmlHelpers.з.wxu(XmlHelpers.з.mkt(XmlHelpers.з.wxt(XmlHelpers.з.mks(XmlHelpers.з.wxs(nodes, n)), c)), b)), StringTable.DecodeCdf()));
+                                    AddMessage(XmlHelpers.NodeAccess.ConcatStrings4_1(sourcePath, StringTable.DecodeCdz(), XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n)), c)), b)), StringTable.DecodeCdf()));
                                 }
                             }
                         }
@@ -289,7 +283,7 @@ namespace XmlAccess
                 }
                 // The final 100% report is sent after the validation pass, so it comes after any
                 // messages that pass logs.
-                this.ReportProgress(XmlHelpers.з.hbx(sourcePath, StringTable.DecodeCdr()), 100);
+                this.ReportProgress(XmlHelpers.NodeAccess.ConcatStrings2_1(sourcePath, StringTable.DecodeCdr()), 100);
             }
         }
 

@@ -11,18 +11,18 @@ namespace XmlAccess
         {
             // sourcePath is set before any progress or message call because every one of them
             // passes it as the first argument.
-            this.sourcePath = StringTable.LoadText169();
+            this.sourcePath = StringTable.GetText169();
 
             // Progress starts at 0 here. It reaches 100 only inside the branch below, so a file
             // with no matching nodes never reports completion.
-            this.pg(XmlHelpers.з.heb(this.sourcePath, StringTable.DecodeCdr()), 0);
+            this.ReportProgress(XmlHelpers.NodeAccess.ConcatStrings2_1(this.sourcePath, StringTable.DecodeCdr()), 0);
 
             //開口情報があるかどうか調べる
-            XmlNodeList nodeList = this.FindNodeList(xmlDoc, StringTable.LoadText170());
+            XmlNodeList nodeList = this.FindNodeList(xmlDoc, StringTable.GetText170());
 
             // When no opening nodes are found, nothing is read or checked and Links is left
             // exactly as it was.
-            if (XmlHelpers.з.neb(nodeList) > 0)
+            if (XmlHelpers.NodeAccess.GetNodeListCount1(nodeList) > 0)
             {
                 //開口データ初期化
                 if (this.Context.Content.Links == null)
@@ -32,34 +32,34 @@ namespace XmlAccess
                     this.Context.Content.Links = new List<XmlHelpers.Catalog.Section2.ImportRecord2>();
                 }
 
-                for (int i = 0; i < XmlHelpers.з.nex(nodeList); i++)
+                for (int i = 0; i < XmlHelpers.NodeAccess.GetNodeListCount1(nodeList); i++)
                 {
                     //コメント出力
-                    this.pg(XmlHelpers.з.hec(this.sourcePath, StringTable.DecodeCdr()), (int)((double)(i + 1) / (double)XmlHelpers.з.nec(nodeList) * 100d));
+                    this.ReportProgress(XmlHelpers.NodeAccess.ConcatStrings2_1(this.sourcePath, StringTable.DecodeCdr()), (int)((double)(i + 1) / (double)XmlHelpers.NodeAccess.GetNodeListCount1(nodeList) * 100d));
 
                     XmlHelpers.Catalog.Section2.ImportRecord2 record = new XmlHelpers.Catalog.Section2.ImportRecord2();
                     // A record is built for every opening node, even if none of its parts are
                     // filled later.
-                    record.Count = this.ReadIntValue(XmlHelpers.з.xtd(nodeList, i), StringTable.LoadText019());
-                    record.Title = this.ReadStringValue(XmlHelpers.з.xte(nodeList, i), StringTable.LoadText038());
-                    record.Period = this.ReadStringValue(XmlHelpers.з.xtf(nodeList, i), StringTable.LoadText171());
-                    record.Currency = this.ReadStringValue(XmlHelpers.з.xtg(nodeList, i), StringTable.LoadText172());
+                    record.Count = this.ReadIntValue(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, i), StringTable.GetText019());
+                    record.Title = this.ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, i), StringTable.GetText038());
+                    record.Period = this.ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, i), StringTable.GetText171());
+                    record.Currency = this.ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, i), StringTable.GetText172());
 
                     //PIVOT 指定がある場合は、開口を3分割で保持するようにする
-                    for (int pivotIndex = 0; pivotIndex < XmlHelpers.з.nej(XmlHelpers.з.nei(XmlHelpers.з.xtl(nodeList, i))); pivotIndex++)
+                    for (int pivotIndex = 0; pivotIndex < XmlHelpers.NodeAccess.GetNodeListCount1(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, i))); pivotIndex++)
                     {
                         //PIVOT表の数指定が見出し行ににあるか調べる
                         bool hasPivot = true;
-                        string pivotName = XmlHelpers.з.nee(XmlHelpers.з.xti(XmlHelpers.з.ned(XmlHelpers.з.xth(nodeList, i)), pivotIndex));
-                        if (pivotName != null && XmlHelpers.з.hed(pivotName, StringTable.LoadText173()))
+                        string pivotName = XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, i)), pivotIndex));
+                        if (pivotName != null && XmlHelpers.NodeAccess.AreStringsEqual1(pivotName, StringTable.GetText173()))
                         {
                             hasPivot = true;
                         }
                         //互換条件
                         if (!this.IgnoreAttributes)
                         {
-                            string compatName = XmlHelpers.з.neh(XmlHelpers.з.neg(XmlHelpers.з.xtk(XmlHelpers.з.nef(XmlHelpers.з.xtj(nodeList, i)), pivotIndex)));
-                            if (compatName != null && XmlHelpers.з.hee(compatName, StringTable.DecodeAt290Len32()))
+                            string compatName = XmlHelpers.NodeCalls.ToLowerText1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, i)), pivotIndex)));
+                            if (compatName != null && XmlHelpers.NodeAccess.AreStringsEqual1(compatName, StringTable.DecodeAt290Len32()))
                             {
                                 hasPivot = true;
                             }
@@ -76,22 +76,22 @@ namespace XmlAccess
                     }
 
                     //配置IDごとにデータ作成
-                    for (int placeIndex = 0; placeIndex < XmlHelpers.з.nev(XmlHelpers.з.neu(XmlHelpers.з.xts(nodeList, i))); placeIndex++)
+                    for (int placeIndex = 0; placeIndex < XmlHelpers.NodeAccess.GetNodeListCount1(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, i))); placeIndex++)
                     {
                         XmlNode node = null;
 
                         //PIVOT表の数指定が見出し行ににあるか調べる
                         bool hasPlace = true;
-                        string placeName = XmlHelpers.з.nel(XmlHelpers.з.xtn(XmlHelpers.з.nek(XmlHelpers.з.xtm(nodeList, i)), placeIndex));
-                        if (placeName != null && XmlHelpers.з.hef(placeName, StringTable.LoadText173()))
+                        string placeName = XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, i)), placeIndex));
+                        if (placeName != null && XmlHelpers.NodeAccess.AreStringsEqual1(placeName, StringTable.GetText173()))
                         {
                             hasPlace = true;
                         }
                         //互換条件
                         if (!this.IgnoreAttributes)
                         {
-                            string compatName = XmlHelpers.з.neo(XmlHelpers.з.nen(XmlHelpers.з.xtp(XmlHelpers.з.nem(XmlHelpers.з.xto(nodeList, i)), placeIndex)));
-                            if (compatName != null && XmlHelpers.з.heg(compatName, StringTable.DecodeAt290Len32()))
+                            string compatName = XmlHelpers.NodeCalls.ToLowerText1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, i)), placeIndex)));
+                            if (compatName != null && XmlHelpers.NodeAccess.AreStringsEqual1(compatName, StringTable.DecodeAt290Len32()))
                             {
                                 hasPlace = true;
                             }
@@ -101,11 +101,11 @@ namespace XmlAccess
                         if (hasPlace)
                         {
                             //ドキュメント読み込む
-                            node = XmlHelpers.з.xtr(XmlHelpers.з.nep(XmlHelpers.з.xtq(nodeList, i)), placeIndex);
+                            node = XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, i)), placeIndex);
 
                             // This kind value decides which of the three slots this placement
                             // fills, and it is also stored as the Heading of each slot.
-                            string kind = this.ReadStringValue(node, StringTable.LoadText026());
+                            string kind = this.ReadStringValue(node, StringTable.GetText026());
 
                             // By default the range is 0 to 2, so a kind that matches none of the
                             // checks below fills all three slots with the same data.
@@ -114,22 +114,22 @@ namespace XmlAccess
 
                             // The four checks are independent ifs, not else-ifs, so when more than
                             // one matches, the last match sets the range.
-                            if (XmlHelpers.з.heh(kind, StringTable.LoadText140()))
+                            if (XmlHelpers.NodeAccess.AreStringsEqual1(kind, StringTable.GetText140()))
                             {
                                 startIndex = 0;
                                 endIndex = 2;
                             }
-                            if (XmlHelpers.з.hei(kind, StringTable.DecodeCdj()))
+                            if (XmlHelpers.NodeAccess.AreStringsEqual1(kind, StringTable.DecodeCdj()))
                             {
                                 startIndex = 0;
                                 endIndex = 0;
                             }
-                            if (XmlHelpers.з.hej(kind, StringTable.DecodeCdc()))
+                            if (XmlHelpers.NodeAccess.AreStringsEqual1(kind, StringTable.DecodeCdc()))
                             {
                                 startIndex = 1;
                                 endIndex = 1;
                             }
-                            if (XmlHelpers.з.hek(kind, StringTable.DecodeCdk()))
+                            if (XmlHelpers.NodeAccess.AreStringsEqual1(kind, StringTable.DecodeCdk()))
                             {
                                 startIndex = 2;
                                 endIndex = 2;
@@ -141,22 +141,22 @@ namespace XmlAccess
                                 // This repeats the four checks on a converted form of kind.
                                 // Because it runs after the direct checks, its result wins when
                                 // both match.
-                                if (XmlHelpers.з.hel(XmlHelpers.з.neq(kind), StringTable.LoadText140()))
+                                if (XmlHelpers.NodeAccess.AreStringsEqual1(XmlHelpers.NodeCalls.ToLowerText1(kind), StringTable.GetText140()))
                                 {
                                     startIndex = 0;
                                     endIndex = 2;
                                 }
-                                if (XmlHelpers.з.hem(XmlHelpers.з.ner(kind), StringTable.DecodeCdj()))
+                                if (XmlHelpers.NodeAccess.AreStringsEqual1(XmlHelpers.NodeCalls.ToLowerText1(kind), StringTable.DecodeCdj()))
                                 {
                                     startIndex = 0;
                                     endIndex = 0;
                                 }
-                                if (XmlHelpers.з.hen(XmlHelpers.з.nes(kind), StringTable.DecodeCdc()))
+                                if (XmlHelpers.NodeAccess.AreStringsEqual1(XmlHelpers.NodeCalls.ToLowerText1(kind), StringTable.DecodeCdc()))
                                 {
                                     startIndex = 1;
                                     endIndex = 1;
                                 }
-                                if (XmlHelpers.з.heo(XmlHelpers.з.net(kind), StringTable.DecodeCdk()))
+                                if (XmlHelpers.NodeAccess.AreStringsEqual1(XmlHelpers.NodeCalls.ToLowerText1(kind), StringTable.DecodeCdk()))
                                 {
                                     startIndex = 2;
                                     endIndex = 2;
@@ -171,9 +171,9 @@ namespace XmlAccess
                                 // Notes[1] and leaves Notes[0] and Notes[2] as they were.
                                 record.Notes[k] = new XmlHelpers.Catalog.Section2.ImportRecord2.ImportEntry();
                                 record.Notes[k].Heading = kind;
-                                record.Notes[k].Body = this.ReadStringValue(node, StringTable.LoadText174());
-                                record.Notes[k].Author = this.ReadStringValue(node, StringTable.LoadText175());
-                                record.Notes[k].Date = this.ReadStringValue(node, StringTable.LoadText176());
+                                record.Notes[k].Body = this.ReadStringValue(node, StringTable.GetText174());
+                                record.Notes[k].Author = this.ReadStringValue(node, StringTable.GetText175());
+                                record.Notes[k].Date = this.ReadStringValue(node, StringTable.GetText176());
                             }
                         }
                     }
@@ -183,29 +183,29 @@ namespace XmlAccess
                 }
 
                 //Addシミュレーション情報を拾ってくる
-                for (int nodeIndex = 0; nodeIndex < XmlHelpers.з.ngk(nodeList); nodeIndex++)
+                for (int nodeIndex = 0; nodeIndex < XmlHelpers.NodeAccess.GetNodeListCount1(nodeList); nodeIndex++)
                 {
                     // This is a second pass over the same nodes. It only produces warnings and
                     // changes no record.
-                    for (int attrIndex = 0; attrIndex < XmlHelpers.з.nfj(XmlHelpers.з.nfi(XmlHelpers.з.xud(nodeList, nodeIndex))); attrIndex++)
+                    for (int attrIndex = 0; attrIndex < XmlHelpers.NodeAccess.GetNamedNodeMapCount1(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, nodeIndex))); attrIndex++)
                     {
                         // An attribute counts as known only when its name matches one of the four
                         // names read into Count, Title, Period and Currency above.
                         bool unknown = true;
 
-                        if (XmlHelpers.з.aciy(XmlHelpers.з.nez(XmlHelpers.з.xtu(XmlHelpers.з.ney(XmlHelpers.з.xtt(nodeList, nodeIndex)), attrIndex)), StringTable.LoadText019(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, nodeIndex)), attrIndex)), StringTable.GetText019(), true) == 0)
                         {
                             unknown = false;
                         }
-                        if (XmlHelpers.з.aciz(XmlHelpers.з.nfb(XmlHelpers.з.xtw(XmlHelpers.з.nfa(XmlHelpers.з.xtv(nodeList, nodeIndex)), attrIndex)), StringTable.LoadText038(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, nodeIndex)), attrIndex)), StringTable.GetText038(), true) == 0)
                         {
                             unknown = false;
                         }
-                        if (XmlHelpers.з.acja(XmlHelpers.з.nfd(XmlHelpers.з.xty(XmlHelpers.з.nfc(XmlHelpers.з.xtx(nodeList, nodeIndex)), attrIndex)), StringTable.LoadText171(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, nodeIndex)), attrIndex)), StringTable.GetText171(), true) == 0)
                         {
                             unknown = false;
                         }
-                        if (XmlHelpers.з.acjb(XmlHelpers.з.nff(XmlHelpers.з.xua(XmlHelpers.з.nfe(XmlHelpers.з.xtz(nodeList, nodeIndex)), attrIndex)), StringTable.LoadText172(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, nodeIndex)), attrIndex)), StringTable.GetText172(), true) == 0)
                         {
                             unknown = false;
                         }
@@ -214,47 +214,47 @@ namespace XmlAccess
                         {
                             // Each unrecognised attribute produces its own message, so the same
                             // unknown name on several nodes is reported several times.
-                            this.AddMessage(XmlHelpers.з.sex(this.sourcePath, StringTable.DecodeCdz(), XmlHelpers.з.nfh(XmlHelpers.з.xuc(XmlHelpers.з.nfg(XmlHelpers.з.xub(nodeList, nodeIndex)), attrIndex)), StringTable.DecodeCdf()));
+                            this.AddMessage(XmlHelpers.NodeAccess.ConcatStrings4_1(this.sourcePath, StringTable.DecodeCdz(), XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, nodeIndex)), attrIndex)), StringTable.DecodeCdf()));
                         }
                     }
 
-                    for (int childIndex = 0; childIndex < XmlHelpers.з.ngj(XmlHelpers.з.ngi(XmlHelpers.з.xvb(nodeList, nodeIndex))); childIndex++)
+                    for (int childIndex = 0; childIndex < XmlHelpers.NodeAccess.GetNodeListCount1(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, nodeIndex))); childIndex++)
                     {
                         bool add = true;
                         // Child elements whose name does not match the placement element name are
                         // reported as unrecognised.
-                        if (XmlHelpers.з.acjc(XmlHelpers.з.nfl(XmlHelpers.з.xuf(XmlHelpers.з.nfk(XmlHelpers.з.xue(nodeList, nodeIndex)), childIndex)), StringTable.LoadText173(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, nodeIndex)), childIndex)), StringTable.GetText173(), true) == 0)
                         {
                             add = false;
                         }
 
                         if (add)
                         {
-                            this.AddMessage(XmlHelpers.з.sey(this.sourcePath, StringTable.DecodeCdy(), XmlHelpers.з.nfn(XmlHelpers.з.xuh(XmlHelpers.з.nfm(XmlHelpers.з.xug(nodeList, nodeIndex)), childIndex)), StringTable.DecodeCdf()));
+                            this.AddMessage(XmlHelpers.NodeAccess.ConcatStrings4_1(this.sourcePath, StringTable.DecodeCdy(), XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, nodeIndex)), childIndex)), StringTable.DecodeCdf()));
                         }
 
                         // Only matching child elements have their attributes checked. The known
                         // names are the four read into Heading, Body, Author and Date.
-                        if (XmlHelpers.з.acjd(XmlHelpers.з.nfp(XmlHelpers.з.xuj(XmlHelpers.з.nfo(XmlHelpers.з.xui(nodeList, nodeIndex)), childIndex)), StringTable.LoadText173(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, nodeIndex)), childIndex)), StringTable.GetText173(), true) == 0)
                         {
-                            for (int childAttrIndex = 0; childAttrIndex < XmlHelpers.з.ngh(XmlHelpers.з.ngg(XmlHelpers.з.xva(XmlHelpers.з.ngf(XmlHelpers.з.xuz(nodeList, nodeIndex)), childIndex))); childAttrIndex++)
+                            for (int childAttrIndex = 0; childAttrIndex < XmlHelpers.NodeAccess.GetNamedNodeMapCount1(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, nodeIndex)), childIndex))); childAttrIndex++)
                             {
                                 // The flag is reset for each attribute, so a warning for one
                                 // attribute does not carry over to the next.
                                 add = true;
-                                if (XmlHelpers.з.acje(XmlHelpers.з.nfs(XmlHelpers.з.xum(XmlHelpers.з.nfr(XmlHelpers.з.xul(XmlHelpers.з.nfq(XmlHelpers.з.xuk(nodeList, nodeIndex)), childIndex)), childAttrIndex)), StringTable.LoadText026(), true) == 0)
+                                if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, nodeIndex)), childIndex)), childAttrIndex)), StringTable.GetText026(), true) == 0)
                                 {
                                     add = false;
                                 }
-                                if (XmlHelpers.з.acjf(XmlHelpers.з.nfv(XmlHelpers.з.xup(XmlHelpers.з.nfu(XmlHelpers.з.xuo(XmlHelpers.з.nft(XmlHelpers.з.xun(nodeList, nodeIndex)), childIndex)), childAttrIndex)), StringTable.LoadText174(), true) == 0)
+                                if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, nodeIndex)), childIndex)), childAttrIndex)), StringTable.GetText174(), true) == 0)
                                 {
                                     add = false;
                                 }
-                                if (XmlHelpers.з.acjg(XmlHelpers.з.nfy(XmlHelpers.з.xus(XmlHelpers.з.nfx(XmlHelpers.з.xur(XmlHelpers.з.nfw(XmlHelpers.з.xuq(nodeList, nodeIndex)), childIndex)), childAttrIndex)), StringTable.LoadText175(), true) == 0)
+                                if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, nodeIndex)), childIndex)), childAttrIndex)), StringTable.GetText175(), true) == 0)
                                 {
                                     add = false;
                                 }
-                                if (XmlHelpers.з.acjh(XmlHelpers.з.ngb(XmlHelpers.з.xuv(XmlHelpers.з.nga(XmlHelpers.з.xuu(XmlHelpers.з.nfz(XmlHelpers.з.xut(nodeList, nodeIndex)), childIndex)), childAttrIndex)), StringTable.LoadText176(), true) == 0)
+                                if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, nodeIndex)), childIndex)), childAttrIndex)), StringTable.GetText176(), true) == 0)
                                 {
                                     add = false;
                                 }
@@ -262,7 +262,7 @@ namespace XmlAccess
                                 //Addシミュレーション情報の足しこみ
                                 if (add)
                                 {
-                                    this.AddMessage(XmlHelpers.з.sez(this.sourcePath, StringTable.DecodeCdz(), XmlHelpers.з.nge(XmlHelpers.з.xuy(XmlHelpers.з.ngd(XmlHelpers.з.xux(XmlHelpers.з.ngc(XmlHelpers.з.xuw(nodeList, nodeIndex)), childIndex)), childAttrIndex)), StringTable.DecodeCdf()));
+                                    this.AddMessage(XmlHelpers.NodeAccess.ConcatStrings4_1(this.sourcePath, StringTable.DecodeCdz(), XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, nodeIndex)), childIndex)), childAttrIndex)), StringTable.DecodeCdf()));
                                 }
                             }
                         }
@@ -271,7 +271,7 @@ namespace XmlAccess
 
                 // Completion is reported only after both the read pass and the warning pass have
                 // finished.
-                this.pg(XmlHelpers.з.hep(this.sourcePath, StringTable.DecodeCdr()), 100);
+                this.ReportProgress(XmlHelpers.NodeAccess.ConcatStrings2_1(this.sourcePath, StringTable.DecodeCdr()), 100);
             }
         }
     }

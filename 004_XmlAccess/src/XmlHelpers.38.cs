@@ -7,14 +7,14 @@ namespace XmlAccess
 	/// Every helper takes its receiver as object and casts it. A wrong argument type therefore
 	/// appears only at run time, as InvalidCastException, never at compile time.
 	/// </summary>
-	internal class XmlHelpers
+	internal partial class XmlHelpers
 	{
 		/// <summary>
 		/// Many members here share an identical body and differ only in their numeric suffix. Each
 		/// one is a separate method, so changing the body of one copy leaves all the others as they
 		/// were.
 		/// </summary>
-		internal class NodeAccessors
+		internal partial class NodeAccessors
 		{
 			/// <summary>
 			/// An index at or past the end of the list gives null here rather than an exception, so

@@ -69,9 +69,9 @@ namespace XmlAccess
       string text = "";
       Stopwatch stopwatch = new Stopwatch();
       // A missing file is reported through the return value, and nothing is thrown.
-      if (!Proxies.FileExists(path))
+      if (!Calls.FileExists(path))
       {
-        text = Proxies.Concat((string)StringTable.DecodeAt7208Len34(), path);
+        text = Calls.Concat((string)StringTable.DecodeAt7208Len34(), path);
         return text;
       }
       try
@@ -80,21 +80,21 @@ namespace XmlAccess
         if (form != null)
         {
           ownerForm = form;
-          Proxies.StartStopwatch(stopwatch);
-          BeginProgress();
-          ReportProgress(Proxies.Combine(Proxies.GetFileName(path), (string)StringTable.DecodeAt6774Len12()), 0);
+          Calls.StartStopwatch(stopwatch);
+          ShowProgressBar();
+          ReportProgress(Calls.Combine(Calls.GetFileName(path), (string)StringTable.DecodeAt6774Len12()), 0);
         }
         XmlDocument xmlDocument = new XmlDocument();
         // With the resolver set to null, no external DTDs or entities are fetched while the
         // document loads.
         xmlDocument.XmlResolver = null;
         sourcePath = "";
-        Proxies.LoadXml(xmlDocument, path);
+        Calls.LoadXml(xmlDocument, path);
         // The root element name is compared in upper case, so the check ignores the letter case of
         // the root tag. Any other root is rejected with a message and nothing is imported.
-        if (Proxies.IsNotEqual(Proxies.ToUpperText(Proxies.GetXmlNodeName(Proxies.GetDocumentElement(xmlDocument))), (string)StringTable.DecodeCcr()))
+        if (Calls.IsNotEqual(Calls.ToUpperText(Calls.GetXmlNodeName(Calls.GetDocumentElement(xmlDocument))), (string)StringTable.DecodeCcr()))
         {
-          text = Proxies.AppendText((string)StringTable.DecodeAt14656Len76(), path);
+          text = Calls.AppendText((string)StringTable.DecodeAt14656Len76(), path);
         }
         else
         {
@@ -103,22 +103,22 @@ namespace XmlAccess
           // in place.
           Messages = new List<string>();
           sourcePath = (string)StringTable.DecodeCcq();
-          string code = ReadElementValue(Proxies.GetRootElement(xmlDocument), (string)StringTable.DecodeCcs());
+          string code = ReadElementValue(Calls.GetRootElement(xmlDocument), (string)StringTable.DecodeCcs());
           string currentCode = NamespacePrefix;
           char[] separators = new char[1]
           {
                             '.'
           };
-          Proxies.Split(currentCode, separators);
+          Calls.Split(currentCode, separators);
           string newCode = code;
           char[] separators2 = new char[1]
           {
                             '.'
           };
-          Proxies.SplitValue(newCode, separators2);
+          Calls.SplitValue(newCode, separators2);
           // A code mismatch does not stop the import. It is recorded as a message followed by a
           // blank separator line, and reading goes on.
-          if (Proxies.IsNotEqualText(NamespacePrefix, code))
+          if (Calls.IsNotEqualText(NamespacePrefix, code))
           {
             string[] parts = new string[5]
             {
@@ -128,7 +128,7 @@ namespace XmlAccess
                             NamespacePrefix,
                             (string)StringTable.DecodeAt1796Len20()
             };
-            AddMessage(Proxies.Concat(parts));
+            AddMessage(Calls.ConcatParts(parts));
             AddMessage("");
           }
           // The file's code replaces NamespacePrefix after the comparison. A later load in the
@@ -146,17 +146,17 @@ namespace XmlAccess
           // sections keep accumulating into the lists created by the constructor.
           Context.Layout = new Catalog.ExtendedData();
           ImportDetails(xmlDocument);
-          ImportLayouts(xmlDocument);
-          ImportStyles(xmlDocument);
-          ImportFormats(xmlDocument);
+          ImportPrimaryRecords2(xmlDocument);
+          ImportSecondaryRecords2(xmlDocument);
+          ImportTertiaryRecords2(xmlDocument);
           ImportPrimary(xmlDocument);
           ImportSecondary(xmlDocument);
           ImportPrimaryRecords(xmlDocument);
           ImportSecondaryRecords(xmlDocument);
           ImportTertiaryRecords(xmlDocument);
           ImportQuaternaryRecords(xmlDocument);
-          ImportLinks(xmlDocument);
-          ImportLinks2(xmlDocument);
+          ImportProducts(xmlDocument);
+          ImportListings(xmlDocument);
           Context.Content = new Catalog.Section2();
           LoadCatalog(xmlDocument);
           ImportDocument(xmlDocument);
@@ -186,17 +186,17 @@ namespace XmlAccess
         object[] parts2 = new object[4]
         {
                         StringTable.DecodeCcx(),
-                        Proxies.GetExceptionCode(ex),
+                        Calls.GetExceptionCode(ex),
                         StringTable.DecodeCcy(),
-                        Proxies.GetExceptionMessage(ex)
+                        Calls.GetExceptionMessage(ex)
         };
-        text = Proxies.Concat(parts2);
+        text = Calls.ConcatObjects(parts2);
         // sourcePath names the section being read when the failure happened. It is cleared before
         // loading and set again by each reader, so an empty value means the failure came before
         // any section was entered.
-        if (Proxies.IsNotEqualAlt(sourcePath, ""))
+        if (Calls.IsNotEqualAlt(sourcePath, ""))
         {
-          text = Proxies.Concat(text, (string)StringTable.DecodeCcz(), sourcePath, (string)StringTable.DecodeAt832Len38());
+          text = Calls.ConcatFour(text, (string)StringTable.DecodeCcz(), sourcePath, (string)StringTable.DecodeAt832Len38());
         }
       }
       finally
@@ -208,10 +208,10 @@ namespace XmlAccess
         {
           do
           {
-            Proxies.DoEvents();
+            Calls.DoEvents();
           }
-          while (Proxies.GetElapsedMilliseconds(stopwatch) <= 1000L);
-          Proxies.StopStopwatch(stopwatch);
+          while (Calls.GetElapsedMilliseconds(stopwatch) <= 1000L);
+          Calls.StopStopwatch(stopwatch);
           RestoreFocus();
         }
       }
@@ -225,36 +225,36 @@ namespace XmlAccess
     internal string LoadSection(string path)
     {
       string text = "";
-      if (!Proxies.FileExistsAlt(path))
+      if (!Calls.FileExistsAlt(path))
       {
-        text = Proxies.AppendPath((string)StringTable.DecodeAt7208Len34(), path);
+        text = Calls.AppendPath((string)StringTable.DecodeAt7208Len34(), path);
         return text;
       }
       XmlDocument xmlDocument = new XmlDocument();
       xmlDocument.XmlResolver = null;
       sourcePath = "";
-      Proxies.LoadXmlFile(xmlDocument, path);
-      if (Proxies.IsNotEqualB(Proxies.ToUpperAlt(Proxies.GetNodeNameAlt(Proxies.GetDocRoot(xmlDocument))), (string)StringTable.DecodeCcr()))
+      Calls.LoadXmlFile(xmlDocument, path);
+      if (Calls.IsNotEqualB(Calls.ToUpperAlt(Calls.GetNodeNameAlt(Calls.GetDocRoot(xmlDocument))), (string)StringTable.DecodeCcr()))
       {
-        text = Proxies.ConcatB((string)StringTable.DecodeAt14656Len76(), path);
+        text = Calls.ConcatB((string)StringTable.DecodeAt14656Len76(), path);
         return text;
       }
       Messages = new List<string>();
       sourcePath = (string)StringTable.DecodeCcq();
-      string code = ReadElementValue(Proxies.GetDocRootB(xmlDocument), (string)StringTable.DecodeCcs());
+      string code = ReadElementValue(Calls.GetDocRootB(xmlDocument), (string)StringTable.DecodeCcs());
       string currentCode = NamespacePrefix;
       char[] separators = new char[1]
       {
                 '.'
       };
-      Proxies.SplitB(currentCode, separators);
+      Calls.SplitB(currentCode, separators);
       string newCode = code;
       char[] separators2 = new char[1]
       {
                 '.'
       };
-      Proxies.SplitC(newCode, separators2);
-      if (Proxies.IsNotEqualC(NamespacePrefix, code))
+      Calls.SplitC(newCode, separators2);
+      if (Calls.IsNotEqualC(NamespacePrefix, code))
       {
         string[] parts = new string[5]
         {
@@ -264,7 +264,7 @@ namespace XmlAccess
                     NamespacePrefix,
                     (string)StringTable.DecodeAt1796Len20()
         };
-        AddMessage(Proxies.JoinB(parts));
+        AddMessage(Calls.JoinB(parts));
         AddMessage("");
       }
       // Only groups are imported here. Unlike LoadDocument, NamespacePrefix is left unchanged
@@ -281,35 +281,35 @@ namespace XmlAccess
     /// </summary>
     internal bool IsDocumentValid(string path)
     {
-      if (!Proxies.FileExistsB(path))
+      if (!Calls.FileExistsB(path))
       {
-        Proxies.ConcatC((string)StringTable.DecodeAt7208Len34(), path);
+        Calls.ConcatC((string)StringTable.DecodeAt7208Len34(), path);
         return false;
       }
       XmlDocument xmlDocument = new XmlDocument();
       xmlDocument.XmlResolver = null;
       sourcePath = "";
-      Proxies.LoadXmlB(xmlDocument, path);
-      if (Proxies.IsNotEqualD(Proxies.ToUpperB(Proxies.GetNodeNameB(Proxies.GetDocRootC(xmlDocument))), (string)StringTable.DecodeCcr()))
+      Calls.LoadXmlB(xmlDocument, path);
+      if (Calls.IsNotEqualD(Calls.ToUpperB(Calls.GetNodeNameB(Calls.GetDocRootC(xmlDocument))), (string)StringTable.DecodeCcr()))
       {
         return false;
       }
       Messages = new List<string>();
       sourcePath = (string)StringTable.DecodeCcq();
-      string code = ReadElementValue(Proxies.GetDocRootD(xmlDocument), (string)StringTable.DecodeCcs());
+      string code = ReadElementValue(Calls.GetDocRootD(xmlDocument), (string)StringTable.DecodeCcs());
       string currentCode = NamespacePrefix;
       char[] separators = new char[1]
       {
                 '.'
       };
-      Proxies.SplitD(currentCode, separators);
+      Calls.SplitD(currentCode, separators);
       string newCode = code;
       char[] separators2 = new char[1]
       {
                 '.'
       };
-      Proxies.SplitE(newCode, separators2);
-      if (Proxies.IsNotEqualE(NamespacePrefix, code))
+      Calls.SplitE(newCode, separators2);
+      if (Calls.IsNotEqualE(NamespacePrefix, code))
       {
         return false;
       }
@@ -324,24 +324,24 @@ namespace XmlAccess
     /// </summary>
     private string ReadElementValue(XmlElement element, string name)
     {
-      string text = Proxies.GetAttributeValueA(element, name);
+      string text = Calls.GetAttributeValueA(element, name);
       if (!IgnoreAttributes)
       {
-        if (Proxies.EqualsA(text, ""))
+        if (Calls.EqualsA(text, ""))
         {
-          text = Proxies.GetAttributeValueB(element, Proxies.ToUpperC(name));
+          text = Calls.GetAttributeValueB(element, Calls.ToUpperC(name));
         }
-        if (Proxies.EqualsB(text, ""))
+        if (Calls.EqualsB(text, ""))
         {
-          text = Proxies.GetAttributeValueC(element, Proxies.ToLowerA(name));
+          text = Calls.GetAttributeValueC(element, Calls.ToLowerA(name));
         }
-        if (Proxies.EqualsC(text, ""))
+        if (Calls.EqualsC(text, ""))
         {
-          for (int i = 0; i < Proxies.GetNamedNodeCount(Proxies.GetNodeAttributesC(element)); i++)
+          for (int i = 0; i < Calls.GetNamedNodeCount(Calls.GetNodeAttributesC(element)); i++)
           {
-            if (Proxies.EqualsD(Proxies.ToUpperD(Proxies.GetNodeNameC(Proxies.GetAttributeAt(Proxies.GetNodeAttributes(element), i))), Proxies.ToUpperE(name)))
+            if (Calls.EqualsD(Calls.ToUpperD(Calls.GetNodeNameC(Calls.GetAttributeAt(Calls.GetNodeAttributes(element), i))), Calls.ToUpperE(name)))
             {
-              text = Proxies.GetNodeValue(Proxies.GetAttributeAtB(Proxies.GetNodeAttributesB(element), i));
+              text = Calls.GetNodeValue(Calls.GetAttributeAtB(Calls.GetNodeAttributesB(element), i));
               break;
             }
           }
@@ -358,23 +358,23 @@ namespace XmlAccess
     /// </summary>
     private XmlNodeList FindNodeList(XmlDocument document, string name)
     {
-      XmlNodeList xmlNodeList = Proxies.GetElementsByTagName2(document, name);
+      XmlNodeList xmlNodeList = Calls.GetElementsByTagName2(document, name);
       if (!IgnoreAttributes)
       {
-        if (xmlNodeList == null || Proxies.GetNodeListCount(xmlNodeList) == 0)
+        if (xmlNodeList == null || Calls.GetNodeListCount(xmlNodeList) == 0)
         {
-          xmlNodeList = Proxies.GetElementsByTagNameB(document, Proxies.ToUpperF(name));
+          xmlNodeList = Calls.GetElementsByTagNameB(document, Calls.ToUpperF(name));
         }
-        if (xmlNodeList == null || Proxies.GetNodeListCountB(xmlNodeList) == 0)
+        if (xmlNodeList == null || Calls.GetNodeListCountB(xmlNodeList) == 0)
         {
-          xmlNodeList = Proxies.GetElementsByTagNameC(document, Proxies.ToLowerB(name));
+          xmlNodeList = Calls.GetElementsByTagNameC(document, Calls.ToLowerB(name));
         }
-        if (xmlNodeList == null || Proxies.GetNodeListCountC(xmlNodeList) == 0)
+        if (xmlNodeList == null || Calls.GetNodeListCountC(xmlNodeList) == 0)
         {
           bool flag = false;
           List<XmlNodeList> list = new List<XmlNodeList>();
           List<XmlNodeList> list2 = new List<XmlNodeList>();
-          list.Add(Proxies.GetChildNodes(Proxies.GetDocRootE(document)));
+          list.Add(Calls.GetChildNodes(Calls.GetDocRootE(document)));
           bool flag2 = false;
           do
           {
@@ -382,18 +382,18 @@ namespace XmlAccess
             list2 = new List<XmlNodeList>();
             for (int i = 0; i < list.Count; i++)
             {
-              for (int j = 0; j < Proxies.GetNodeListCountE(list[i]); j++)
+              for (int j = 0; j < Calls.GetNodeListCountE(list[i]); j++)
               {
-                if (Proxies.EqualsE(Proxies.ToUpperG(Proxies.GetNodeNameD(Proxies.GetNodeListItem(list[i], j))), Proxies.ToUpperH(name)))
+                if (Calls.EqualsE(Calls.ToUpperG(Calls.GetNodeNameD(Calls.GetNodeListItem(list[i], j))), Calls.ToUpperH(name)))
                 {
-                  xmlNodeList = Proxies.GetElementsByTagNameD(Proxies.GetDocRootF(document), Proxies.GetNodeNameE(Proxies.GetNodeListItemB(list[i], j)));
+                  xmlNodeList = Calls.GetElementsByTagNameD(Calls.GetDocRootF(document), Calls.GetNodeNameE(Calls.GetNodeListItemB(list[i], j)));
                   flag = true;
                   break;
                 }
-                if (Proxies.GetNodeListCountD(Proxies.GetChildNodesB(Proxies.GetNodeListItemC(list[i], j))) > 0)
+                if (Calls.GetNodeListCountD(Calls.GetChildNodesB(Calls.GetNodeListItemC(list[i], j))) > 0)
                 {
                   flag2 = true;
-                  list2.Add(Proxies.GetChildNodesC(Proxies.GetNodeListItemD(list[i], j)));
+                  list2.Add(Calls.GetChildNodesC(Calls.GetNodeListItemD(list[i], j)));
                 }
               }
               if (flag)
@@ -425,30 +425,30 @@ namespace XmlAccess
     private bool NodeMatchesValue(XmlNode node, string name)
     {
       bool result = false;
-      XmlNode xmlNode = Proxies.GetNamedItem2(Proxies.GetNodeAttributesD(node), name);
+      XmlNode xmlNode = Calls.GetNamedItem2(Calls.GetNodeAttributesD(node), name);
       if (!IgnoreAttributes)
       {
         if (xmlNode == null)
         {
-          xmlNode = Proxies.GetNamedItemB(Proxies.GetNodeAttributesE(node), Proxies.ToUpperI(name));
+          xmlNode = Calls.GetNamedItemB(Calls.GetNodeAttributesE(node), Calls.ToUpperI(name));
         }
         if (xmlNode == null)
         {
-          xmlNode = Proxies.GetNamedItemC(Proxies.GetNodeAttributesF(node), Proxies.ToLowerC(name));
+          xmlNode = Calls.GetNamedItemC(Calls.GetNodeAttributesF(node), Calls.ToLowerC(name));
         }
         if (xmlNode == null)
         {
-          for (int i = 0; i < Proxies.CountAttributes1(Proxies.GetNodeAttributes3(node)); i++)
+          for (int i = 0; i < NodeCalls.CountAttributes1(NodeCalls.GetNodeAttributes3(node)); i++)
           {
-            if (Proxies.TextEquals1(Proxies.ToUpperText1(Proxies.GetNodeName1(Proxies.GetAttributeAtC(Proxies.GetNodeAttributesG(node), i))), Proxies.ToUpperText2(name)))
+            if (NodeCalls.TextEquals1(NodeCalls.ToUpperText1(NodeCalls.GetNodeName1(Calls.GetAttributeAtC(Calls.GetNodeAttributesG(node), i))), NodeCalls.ToUpperText2(name)))
             {
-              xmlNode = Proxies.GetNamedAttribute1(Proxies.GetNodeAttributes1(node), Proxies.GetNodeName2(Proxies.GetAttributeAt1(Proxies.GetNodeAttributes2(node), i)));
+              xmlNode = NodeCalls.GetNamedAttribute1(NodeCalls.GetNodeAttributes1(node), NodeCalls.GetNodeName2(NodeCalls.GetAttributeAt1(NodeCalls.GetNodeAttributes2(node), i)));
               break;
             }
           }
         }
       }
-      if (xmlNode != null && Proxies.TextEquals2(Proxies.ToUpperText3(Proxies.GetNodeValue1(xmlNode)), (string)StringTable.DecodeAt464Len8()))
+      if (xmlNode != null && NodeCalls.TextEquals2(NodeCalls.ToUpperText3(NodeCalls.GetNodeValue1(xmlNode)), (string)StringTable.DecodeAt464Len8()))
       {
         result = true;
       }
@@ -462,24 +462,24 @@ namespace XmlAccess
     private double ReadDoubleValue(XmlNode node, string name)
     {
       double result = 0.0;
-      XmlNode xmlNode = Proxies.GetNamedAttribute2(Proxies.GetNodeAttributes4(node), name);
+      XmlNode xmlNode = NodeCalls.GetNamedAttribute2(NodeCalls.GetNodeAttributes4(node), name);
       if (!IgnoreAttributes)
       {
         if (xmlNode == null)
         {
-          xmlNode = Proxies.GetNamedAttribute3(Proxies.GetNodeAttributes5(node), Proxies.ToUpperText4(name));
+          xmlNode = NodeCalls.GetNamedAttribute3(NodeCalls.GetNodeAttributes5(node), NodeCalls.ToUpperText4(name));
         }
         if (xmlNode == null)
         {
-          xmlNode = Proxies.GetNamedAttribute4(Proxies.GetNodeAttributes6(node), Proxies.ToLowerText1(name));
+          xmlNode = NodeCalls.GetNamedAttribute4(NodeCalls.GetNodeAttributes6(node), NodeCalls.ToLowerText1(name));
         }
         if (xmlNode == null)
         {
-          for (int i = 0; i < Proxies.CountAttributes2(Proxies.GetNodeAttributes10(node)); i++)
+          for (int i = 0; i < NodeCalls.CountAttributes2(NodeCalls.GetNodeAttributes10(node)); i++)
           {
-            if (Proxies.TextEquals3(Proxies.ToUpperText5(Proxies.GetNodeName3(Proxies.GetAttributeAt2(Proxies.GetNodeAttributes7(node), i))), Proxies.ToUpperText6(name)))
+            if (NodeCalls.TextEquals3(NodeCalls.ToUpperText5(NodeCalls.GetNodeName3(NodeCalls.GetAttributeAt2(NodeCalls.GetNodeAttributes7(node), i))), NodeCalls.ToUpperText6(name)))
             {
-              xmlNode = Proxies.GetNamedAttribute5(Proxies.GetNodeAttributes8(node), Proxies.GetNodeName4(Proxies.GetAttributeAt3(Proxies.GetNodeAttributes9(node), i)));
+              xmlNode = NodeCalls.GetNamedAttribute5(NodeCalls.GetNodeAttributes8(node), NodeCalls.GetNodeName4(NodeCalls.GetAttributeAt3(NodeCalls.GetNodeAttributes9(node), i)));
               break;
             }
           }
@@ -487,7 +487,7 @@ namespace XmlAccess
       }
       if (xmlNode != null)
       {
-        Proxies.TryParse(Proxies.GetNodeValue2(xmlNode), out result);
+        NodeCalls.TryParseNumber(NodeCalls.GetNodeValue2(xmlNode), out result);
       }
       return result;
     }
@@ -498,24 +498,24 @@ namespace XmlAccess
     private int ReadIntValue(XmlNode node, string name)
     {
       int result = 0;
-      XmlNode xmlNode = Proxies.GetNamedAttribute6(Proxies.GetNodeAttributes11(node), name);
+      XmlNode xmlNode = NodeCalls.GetNamedAttribute6(NodeCalls.GetNodeAttributes11(node), name);
       if (!IgnoreAttributes)
       {
         if (xmlNode == null)
         {
-          xmlNode = Proxies.GetNamedAttribute7(Proxies.GetNodeAttributes12(node), Proxies.ToUpperText7(name));
+          xmlNode = NodeCalls.GetNamedAttribute7(NodeCalls.GetNodeAttributes12(node), NodeCalls.ToUpperText7(name));
         }
         if (xmlNode == null)
         {
-          xmlNode = Proxies.GetNamedAttribute8(Proxies.GetNodeAttributes13(node), Proxies.ToLowerText2(name));
+          xmlNode = NodeCalls.GetNamedAttribute8(NodeCalls.GetNodeAttributes13(node), NodeCalls.ToLowerText2(name));
         }
         if (xmlNode == null)
         {
-          for (int i = 0; i < Proxies.CountAttributes3(Proxies.GetNodeAttributes17(node)); i++)
+          for (int i = 0; i < NodeCalls.CountAttributes3(NodeCalls.GetNodeAttributes17(node)); i++)
           {
-            if (Proxies.TextEquals4(Proxies.ToUpperText8(Proxies.GetNodeName5(Proxies.GetAttributeAt4(Proxies.GetNodeAttributes14(node), i))), Proxies.ToUpperText9(name)))
+            if (NodeCalls.TextEquals4(NodeCalls.ToUpperText8(NodeCalls.GetNodeName5(NodeCalls.GetAttributeAt4(NodeCalls.GetNodeAttributes14(node), i))), NodeCalls.ToUpperText9(name)))
             {
-              xmlNode = Proxies.GetNamedAttribute9(Proxies.GetNodeAttributes15(node), Proxies.GetNodeName6(Proxies.GetAttributeAt5(Proxies.GetNodeAttributes16(node), i)));
+              xmlNode = NodeCalls.GetNamedAttribute9(NodeCalls.GetNodeAttributes15(node), NodeCalls.GetNodeName6(NodeCalls.GetAttributeAt5(NodeCalls.GetNodeAttributes16(node), i)));
               break;
             }
           }
@@ -523,7 +523,7 @@ namespace XmlAccess
       }
       if (xmlNode != null)
       {
-        Proxies.TryParse(Proxies.GetNodeValue3(xmlNode), out result);
+        NodeCalls.TryParseNumber(NodeCalls.GetNodeValue3(xmlNode), out result);
       }
       return result;
     }
@@ -535,24 +535,24 @@ namespace XmlAccess
     private string ReadStringValue(XmlNode node, string name)
     {
       string result = "";
-      XmlNode xmlNode = Proxies.GetNamedAttribute10(Proxies.GetNodeAttributes18(node), name);
+      XmlNode xmlNode = NodeCalls.GetNamedAttribute10(NodeCalls.GetNodeAttributes18(node), name);
       if (!IgnoreAttributes)
       {
         if (xmlNode == null)
         {
-          xmlNode = Proxies.GetNamedAttribute11(Proxies.GetNodeAttributes19(node), Proxies.ToUpperText10(name));
+          xmlNode = NodeCalls.GetNamedAttribute11(NodeCalls.GetNodeAttributes19(node), NodeCalls.ToUpperText10(name));
         }
         if (xmlNode == null)
         {
-          xmlNode = Proxies.GetNamedAttribute12(Proxies.GetNodeAttributes20(node), Proxies.ToLowerText3(name));
+          xmlNode = NodeCalls.GetNamedAttribute12(NodeCalls.GetNodeAttributes20(node), NodeCalls.ToLowerText3(name));
         }
         if (xmlNode == null)
         {
-          for (int i = 0; i < Proxies.CountAttributes4(Proxies.GetNodeAttributes24(node)); i++)
+          for (int i = 0; i < NodeCalls.CountAttributes4(NodeCalls.GetNodeAttributes24(node)); i++)
           {
-            if (Proxies.TextEquals5(Proxies.ToUpperText11(Proxies.GetNodeName7(Proxies.GetAttributeAt6(Proxies.GetNodeAttributes21(node), i))), Proxies.ToUpperText12(name)))
+            if (NodeCalls.TextEquals5(NodeCalls.ToUpperText11(NodeCalls.GetNodeName7(NodeCalls.GetAttributeAt6(NodeCalls.GetNodeAttributes21(node), i))), NodeCalls.ToUpperText12(name)))
             {
-              xmlNode = Proxies.GetNamedAttribute13(Proxies.GetNodeAttributes22(node), Proxies.GetNodeName8(Proxies.GetAttributeAt7(Proxies.GetNodeAttributes23(node), i)));
+              xmlNode = NodeCalls.GetNamedAttribute13(NodeCalls.GetNodeAttributes22(node), NodeCalls.GetNodeName8(NodeCalls.GetAttributeAt7(NodeCalls.GetNodeAttributes23(node), i)));
               break;
             }
           }
@@ -560,7 +560,7 @@ namespace XmlAccess
       }
       if (xmlNode != null)
       {
-        result = Proxies.GetNodeValue4(xmlNode);
+        result = NodeCalls.GetNodeValue4(xmlNode);
       }
       return result;
     }
@@ -568,109 +568,109 @@ namespace XmlAccess
     private void ReadDocumentInfo(XmlDocument document)
     {
       sourcePath = (string)StringTable.DecodeCcg();
-      ReportProgress(Proxies.JoinText1(sourcePath, (string)StringTable.DecodeCdr()), 0);
+      ReportProgress(NodeCalls.JoinText1(sourcePath, (string)StringTable.DecodeCdr()), 0);
       XmlNodeList xmlNodeList = FindNodeList(document, (string)StringTable.DecodeCch());
       XmlNodeList xmlNodeList2 = FindNodeList(document, (string)StringTable.DecodeCcn());
       // Header attributes are taken from the first matching element only. The unexpected-attribute
       // check below still walks every matching element.
-      if (Proxies.CountChildNodes1(xmlNodeList) > 0)
+      if (NodeCalls.CountChildNodes1(xmlNodeList) > 0)
       {
         if (Header == null)
         {
           Header = new Header2();
         }
-        Header.Title = ReadStringValue(Proxies.GetChildNode1(xmlNodeList, 0), (string)StringTable.DecodeCci());
-        Header.Author = ReadStringValue(Proxies.GetChildNode22(xmlNodeList, 0), (string)StringTable.DecodeCcj());
-        Header.Subject = ReadStringValue(Proxies.GetChildNode3(xmlNodeList, 0), (string)StringTable.DecodeCck());
-        Header.Keywords = ReadStringValue(Proxies.GetChildNode4(xmlNodeList, 0), (string)StringTable.DecodeCbo());
-        Header.Creator = ReadStringValue(Proxies.GetChildNode5(xmlNodeList, 0), (string)StringTable.DecodeCcl());
+        Header.Title = ReadStringValue(NodeCalls.GetChildNode1(xmlNodeList, 0), (string)StringTable.DecodeCci());
+        Header.Author = ReadStringValue(NodeCalls.GetChildNode22(xmlNodeList, 0), (string)StringTable.DecodeCcj());
+        Header.Subject = ReadStringValue(NodeCalls.GetChildNode3(xmlNodeList, 0), (string)StringTable.DecodeCck());
+        Header.Keywords = ReadStringValue(NodeCalls.GetChildNode4(xmlNodeList, 0), (string)StringTable.DecodeCbo());
+        Header.Creator = ReadStringValue(NodeCalls.GetChildNode5(xmlNodeList, 0), (string)StringTable.DecodeCcl());
         if (Header.Fields == null)
         {
           Header.Fields = new List<Header2.HeaderField>();
         }
         // Field entries come from a separate, document-wide list, not from children of the header
         // element. Each load appends to Header.Fields and does not replace it.
-        if (Proxies.CountChildNodes2(xmlNodeList2) > 0)
+        if (NodeCalls.CountChildNodes2(xmlNodeList2) > 0)
         {
-          for (int i = 0; i < Proxies.CountChildNodes3(xmlNodeList2); i++)
+          for (int i = 0; i < NodeCalls.CountChildNodes3(xmlNodeList2); i++)
           {
             Header2.HeaderField field = new Header2.HeaderField();
-            field.Name = ReadStringValue(Proxies.GetChildNode6(xmlNodeList2, i), (string)StringTable.LoadText050());
-            field.Value = ReadStringValue(Proxies.GetChildNode72(xmlNodeList2, i), (string)StringTable.DecodeCco());
+            field.Name = ReadStringValue(NodeCalls.GetChildNode6(xmlNodeList2, i), (string)StringTable.GetText050());
+            field.Value = ReadStringValue(NodeCalls.GetChildNode72(xmlNodeList2, i), (string)StringTable.DecodeCco());
             Header.Fields.Add(field);
           }
         }
-        for (int j = 0; j < Proxies.CountChildNodes6(xmlNodeList); j++)
+        for (int j = 0; j < NodeCalls.CountChildNodes6(xmlNodeList); j++)
         {
-          for (int k = 0; k < Proxies.CountAttributes5(Proxies.GetNodeAttributes31(Proxies.GetChildNode142(xmlNodeList, j))); k++)
+          for (int k = 0; k < NodeCalls.CountAttributes5(NodeCalls.GetNodeAttributes31(NodeCalls.GetChildNode142(xmlNodeList, j))); k++)
           {
             // An attribute is reported only when its name matches, ignoring case, none of the
             // header attribute names read above. Report text is recorded without stopping the
             // import.
             bool flag = true;
-            if (Proxies.CompareText(Proxies.GetNodeName9(Proxies.GetAttributeAt8(Proxies.GetNodeAttributes25(Proxies.GetChildNode8(xmlNodeList, j)), k)), (string)StringTable.DecodeCci(), true) == 0)
+            if (NodeCalls.CompareText(NodeCalls.GetNodeName9(NodeCalls.GetAttributeAt8(NodeCalls.GetNodeAttributes25(NodeCalls.GetChildNode8(xmlNodeList, j)), k)), (string)StringTable.DecodeCci(), true) == 0)
             {
               flag = false;
             }
-            if (Proxies.CompareText1(Proxies.GetNodeName10(Proxies.GetAttributeAt9(Proxies.GetNodeAttributes26(Proxies.GetChildNode92(xmlNodeList, j)), k)), (string)StringTable.DecodeCcj(), true) == 0)
+            if (NodeCalls.CompareText1(NodeCalls.GetNodeName10(NodeCalls.GetAttributeAt9(NodeCalls.GetNodeAttributes26(NodeCalls.GetChildNode92(xmlNodeList, j)), k)), (string)StringTable.DecodeCcj(), true) == 0)
             {
               flag = false;
             }
-            if (Proxies.CompareText2(Proxies.GetNodeName11(Proxies.GetAttributeAt10(Proxies.GetNodeAttributes27(Proxies.GetChildNode10(xmlNodeList, j)), k)), (string)StringTable.DecodeCck(), true) == 0)
+            if (NodeCalls.CompareText2(NodeCalls.GetNodeName11(NodeCalls.GetAttributeAt10(NodeCalls.GetNodeAttributes27(NodeCalls.GetChildNode10(xmlNodeList, j)), k)), (string)StringTable.DecodeCck(), true) == 0)
             {
               flag = false;
             }
-            if (Proxies.CompareText3(Proxies.GetNodeName12(Proxies.GetAttributeAt11(Proxies.GetNodeAttributes28(Proxies.GetChildNode11(xmlNodeList, j)), k)), (string)StringTable.DecodeCbo(), true) == 0)
+            if (NodeCalls.CompareText3(NodeCalls.GetNodeName12(NodeCalls.GetAttributeAt11(NodeCalls.GetNodeAttributes28(NodeCalls.GetChildNode11(xmlNodeList, j)), k)), (string)StringTable.DecodeCbo(), true) == 0)
             {
               flag = false;
             }
-            if (Proxies.CompareText4(Proxies.GetNodeName13(Proxies.GetAttributeAt12(Proxies.GetNodeAttributes29(Proxies.GetChildNode12(xmlNodeList, j)), k)), (string)StringTable.DecodeCcl(), true) == 0)
+            if (NodeCalls.CompareText4(NodeCalls.GetNodeName13(NodeCalls.GetAttributeAt12(NodeCalls.GetNodeAttributes29(NodeCalls.GetChildNode12(xmlNodeList, j)), k)), (string)StringTable.DecodeCcl(), true) == 0)
             {
               flag = false;
             }
             if (flag)
             {
-              AddMessage(Proxies.JoinFour1(sourcePath, (string)StringTable.DecodeCdz(), Proxies.GetNodeName14(Proxies.GetAttributeAt13(Proxies.GetNodeAttributes30(Proxies.GetChildNode13(xmlNodeList, j)), k)), (string)StringTable.DecodeCdf()));
+              AddMessage(NodeCalls.JoinFour1(sourcePath, (string)StringTable.DecodeCdz(), NodeCalls.GetNodeName14(NodeCalls.GetAttributeAt13(NodeCalls.GetNodeAttributes30(NodeCalls.GetChildNode13(xmlNodeList, j)), k)), (string)StringTable.DecodeCdf()));
             }
           }
           // Child elements two levels down are checked by name, and every attribute of the deepest
           // level is checked as well. Each unknown name adds one message and is otherwise ignored.
-          for (int l = 0; l < Proxies.CountChildNodes5(Proxies.GetChildNodeList17(Proxies.GetChildNode39(xmlNodeList, j))); l++)
+          for (int l = 0; l < NodeCalls.CountChildNodes5(NodeCalls.GetChildNodeList17(NodeCalls.GetChildNode39(xmlNodeList, j))); l++)
           {
             bool flag = true;
-            if (Proxies.CompareText5(Proxies.GetNodeName15(Proxies.GetChildNode163(Proxies.GetChildNodeList1(Proxies.GetChildNode15(xmlNodeList, j)), l)), (string)StringTable.DecodeCcm(), true) == 0)
+            if (NodeCalls.CompareText5(NodeCalls.GetNodeName15(NodeCalls.GetChildNode163(NodeCalls.GetChildNodeList1(NodeCalls.GetChildNode15(xmlNodeList, j)), l)), (string)StringTable.DecodeCcm(), true) == 0)
             {
               flag = false;
             }
             if (flag)
             {
-              AddMessage(Proxies.JoinFour2(sourcePath, (string)StringTable.DecodeCdy(), Proxies.GetNodeName16(Proxies.GetChildNode18(Proxies.GetChildNodeList2(Proxies.GetChildNode17(xmlNodeList, j)), l)), (string)StringTable.DecodeCdf()));
+              AddMessage(NodeCalls.JoinFour2(sourcePath, (string)StringTable.DecodeCdy(), NodeCalls.GetNodeName16(NodeCalls.GetChildNode18(NodeCalls.GetChildNodeList2(NodeCalls.GetChildNode17(xmlNodeList, j)), l)), (string)StringTable.DecodeCdf()));
             }
-            for (int m = 0; m < Proxies.CountChildNodes4(Proxies.GetChildNodeList16(Proxies.GetChildNode382(Proxies.GetChildNodeList15(Proxies.GetChildNode37(xmlNodeList, j)), l))); m++)
+            for (int m = 0; m < NodeCalls.CountChildNodes4(NodeCalls.GetChildNodeList16(NodeCalls.GetChildNode382(NodeCalls.GetChildNodeList15(NodeCalls.GetChildNode37(xmlNodeList, j)), l))); m++)
             {
               flag = true;
-              if (Proxies.CompareText6(Proxies.GetNodeName17(Proxies.GetChildNode213(Proxies.GetChildNodeList4(Proxies.GetChildNode20(Proxies.GetChildNodeList3(Proxies.GetChildNode19(xmlNodeList, j)), l)), m)), (string)StringTable.DecodeCcn(), true) == 0)
+              if (NodeCalls.CompareText6(NodeCalls.GetNodeName17(NodeCalls.GetChildNode213(NodeCalls.GetChildNodeList4(NodeCalls.GetChildNode20(NodeCalls.GetChildNodeList3(NodeCalls.GetChildNode19(xmlNodeList, j)), l)), m)), (string)StringTable.DecodeCcn(), true) == 0)
               {
                 flag = false;
               }
               if (flag)
               {
-                AddMessage(Proxies.JoinFour3(sourcePath, (string)StringTable.DecodeCdy(), Proxies.GetNodeName18(Proxies.GetChildNode24(Proxies.GetChildNodeList6(Proxies.GetChildNode232(Proxies.GetChildNodeList5(Proxies.GetChildNode222(xmlNodeList, j)), l)), m)), (string)StringTable.DecodeCdf()));
+                AddMessage(NodeCalls.JoinFour3(sourcePath, (string)StringTable.DecodeCdy(), NodeCalls.GetNodeName18(NodeCalls.GetChildNode24(NodeCalls.GetChildNodeList6(NodeCalls.GetChildNode232(NodeCalls.GetChildNodeList5(NodeCalls.GetChildNode222(xmlNodeList, j)), l)), m)), (string)StringTable.DecodeCdf()));
               }
-              for (int n = 0; n < Proxies.CountAttributes6(Proxies.GetNodeAttributes35(Proxies.GetChildNode36(Proxies.GetChildNodeList14(Proxies.GetChildNode352(Proxies.GetChildNodeList13(Proxies.GetChildNode34(xmlNodeList, j)), l)), m))); n++)
+              for (int n = 0; n < NodeCalls.CountAttributes6(NodeCalls.GetNodeAttributes35(NodeCalls.GetChildNode36(NodeCalls.GetChildNodeList14(NodeCalls.GetChildNode352(NodeCalls.GetChildNodeList13(NodeCalls.GetChildNode34(xmlNodeList, j)), l)), m))); n++)
               {
                 flag = true;
-                if (Proxies.CompareText7(Proxies.GetNodeName19(Proxies.GetAttributeAt14(Proxies.GetNodeAttributes32(Proxies.GetChildNode27(Proxies.GetChildNodeList8(Proxies.GetChildNode26(Proxies.GetChildNodeList7(Proxies.GetChildNode25(xmlNodeList, j)), l)), m)), n)), (string)StringTable.LoadText050(), true) == 0)
+                if (NodeCalls.CompareText7(NodeCalls.GetNodeName19(NodeCalls.GetAttributeAt14(NodeCalls.GetNodeAttributes32(NodeCalls.GetChildNode27(NodeCalls.GetChildNodeList8(NodeCalls.GetChildNode26(NodeCalls.GetChildNodeList7(NodeCalls.GetChildNode25(xmlNodeList, j)), l)), m)), n)), (string)StringTable.GetText050(), true) == 0)
                 {
                   flag = false;
                 }
-                if (Proxies.CompareText8(Proxies.GetNodeName20(Proxies.GetAttributeAt15(Proxies.GetNodeAttributes33(Proxies.GetChildNode302(Proxies.GetChildNodeList10(Proxies.GetChildNode29(Proxies.GetChildNodeList9(Proxies.GetChildNode282(xmlNodeList, j)), l)), m)), n)), (string)StringTable.DecodeCco(), true) == 0)
+                if (NodeCalls.CompareText8(NodeCalls.GetNodeName20(NodeCalls.GetAttributeAt15(NodeCalls.GetNodeAttributes33(NodeCalls.GetChildNode302(NodeCalls.GetChildNodeList10(NodeCalls.GetChildNode29(NodeCalls.GetChildNodeList9(NodeCalls.GetChildNode282(xmlNodeList, j)), l)), m)), n)), (string)StringTable.DecodeCco(), true) == 0)
                 {
                   flag = false;
                 }
                 if (flag)
                 {
-                  AddMessage(Proxies.JoinFour4(sourcePath, (string)StringTable.DecodeCdz(), Proxies.GetNodeName21(Proxies.GetAttributeAt16(Proxies.GetNodeAttributes34(Proxies.GetChildNode332(Proxies.GetChildNodeList12(Proxies.GetChildNode32(Proxies.GetChildNodeList11(Proxies.GetChildNode31(xmlNodeList, j)), l)), m)), n)), (string)StringTable.DecodeCdf()));
+                  AddMessage(NodeCalls.JoinFour4(sourcePath, (string)StringTable.DecodeCdz(), NodeCalls.GetNodeName21(NodeCalls.GetAttributeAt16(NodeCalls.GetNodeAttributes34(NodeCalls.GetChildNode332(NodeCalls.GetChildNodeList12(NodeCalls.GetChildNode32(NodeCalls.GetChildNodeList11(NodeCalls.GetChildNode31(xmlNodeList, j)), l)), m)), n)), (string)StringTable.DecodeCdf()));
                 }
               }
             }
@@ -678,75 +678,75 @@ namespace XmlAccess
         }
         // Progress is reported as 100 only when the header element exists. An empty section leaves
         // the bar at the 0 reported on entry.
-        ReportProgress(Proxies.JoinText2(sourcePath, (string)StringTable.DecodeCdr()), 100);
+        ReportProgress(NodeCalls.JoinText2(sourcePath, (string)StringTable.DecodeCdr()), 100);
       }
     }
 
     private void ReadItems(XmlDocument document)
     {
       sourcePath = (string)StringTable.DecodeCbz();
-      ReportProgress(Proxies.JoinText3(sourcePath, (string)StringTable.DecodeCdr()), 0);
+      ReportProgress(NodeCalls.JoinText3(sourcePath, (string)StringTable.DecodeCdr()), 0);
       XmlNodeList xmlNodeList = FindNodeList(document, (string)StringTable.DecodeCcb());
       if (Context.Lines == null)
       {
         Context.Lines = new List<Catalog.Line>();
       }
-      if (Proxies.CountChildNodes7(xmlNodeList) > 0)
+      if (NodeCalls.CountChildNodes7(xmlNodeList) > 0)
       {
-        for (int i = 0; i < Proxies.CountChildNodes9(xmlNodeList); i++)
+        for (int i = 0; i < NodeCalls.CountChildNodes9(xmlNodeList); i++)
         {
           // Progress is the share of records done, cast down to an integer. For example, with 3
           // records the values are 33, 66 and then 100.
-          ReportProgress(Proxies.JoinText4(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)(i + 1) / (double)Proxies.CountChildNodes8(xmlNodeList) * 100.0));
+          ReportProgress(NodeCalls.JoinText4(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)(i + 1) / (double)NodeCalls.CountChildNodes8(xmlNodeList) * 100.0));
           Catalog.Line line = new Catalog.Line();
-          line.Number = ReadIntValue(Proxies.GetChildNode402(xmlNodeList, i), (string)StringTable.LoadText019());
-          line.X = ReadDoubleValue(Proxies.GetChildNode41(xmlNodeList, i), (string)StringTable.DecodeCcc());
-          line.Y = ReadDoubleValue(Proxies.GetChildNode42(xmlNodeList, i), (string)StringTable.DecodeCcd());
-          line.Angle = ReadDoubleValue(Proxies.GetChildNode43(xmlNodeList, i), (string)StringTable.DecodeCce());
-          line.Text = ReadStringValue(Proxies.GetChildNode44(xmlNodeList, i), (string)StringTable.DecodeCbn());
-          line.Start2 = ReadIntValue(Proxies.GetChildNode452(xmlNodeList, i), (string)StringTable.DecodeCcf());
+          line.Number = ReadIntValue(NodeCalls.GetChildNode402(xmlNodeList, i), (string)StringTable.GetText019());
+          line.X = ReadDoubleValue(NodeCalls.GetChildNode41(xmlNodeList, i), (string)StringTable.DecodeCcc());
+          line.Y = ReadDoubleValue(NodeCalls.GetChildNode42(xmlNodeList, i), (string)StringTable.DecodeCcd());
+          line.Angle = ReadDoubleValue(NodeCalls.GetChildNode43(xmlNodeList, i), (string)StringTable.DecodeCce());
+          line.Text = ReadStringValue(NodeCalls.GetChildNode44(xmlNodeList, i), (string)StringTable.DecodeCbn());
+          line.Start2 = ReadIntValue(NodeCalls.GetChildNode452(xmlNodeList, i), (string)StringTable.DecodeCcf());
           // Lines are appended and never deduplicated, so a record that appears twice gives two
           // entries. Loading a second file adds to the lines already held.
           Context.Lines.Add(line);
         }
         // This second pass reports attributes whose names are none of the six read above. Name
         // matching ignores letter case, so differently cased known names are not reported.
-        for (int j = 0; j < Proxies.CountChildNodes10(xmlNodeList); j++)
+        for (int j = 0; j < NodeCalls.CountChildNodes10(xmlNodeList); j++)
         {
-          for (int k = 0; k < Proxies.CountAttributes7(Proxies.GetNodeAttributes43(Proxies.GetChildNode53(xmlNodeList, j))); k++)
+          for (int k = 0; k < NodeCalls.CountAttributes7(NodeCalls.GetNodeAttributes43(NodeCalls.GetChildNode53(xmlNodeList, j))); k++)
           {
             bool flag = true;
-            if (Proxies.CompareText9(Proxies.GetNodeName22(Proxies.GetAttributeAt17(Proxies.GetNodeAttributes36(Proxies.GetChildNode46(xmlNodeList, j)), k)), (string)StringTable.LoadText019(), true) == 0)
+            if (NodeCalls.CompareText9(NodeCalls.GetNodeName22(NodeCalls.GetAttributeAt17(NodeCalls.GetNodeAttributes36(NodeCalls.GetChildNode46(xmlNodeList, j)), k)), (string)StringTable.GetText019(), true) == 0)
             {
               flag = false;
             }
-            if (Proxies.CompareText10(Proxies.GetNodeName23(Proxies.GetAttributeAt18(Proxies.GetNodeAttributes37(Proxies.GetChildNode472(xmlNodeList, j)), k)), (string)StringTable.DecodeCcc(), true) == 0)
+            if (NodeCalls.CompareText10(NodeCalls.GetNodeName23(NodeCalls.GetAttributeAt18(NodeCalls.GetNodeAttributes37(NodeCalls.GetChildNode472(xmlNodeList, j)), k)), (string)StringTable.DecodeCcc(), true) == 0)
             {
               flag = false;
             }
-            if (Proxies.CompareText11(Proxies.GetNodeName24(Proxies.GetAttributeAt19(Proxies.GetNodeAttributes38(Proxies.GetChildNode48(xmlNodeList, j)), k)), (string)StringTable.DecodeCcd(), true) == 0)
+            if (NodeCalls.CompareText11(NodeCalls.GetNodeName24(NodeCalls.GetAttributeAt19(NodeCalls.GetNodeAttributes38(NodeCalls.GetChildNode48(xmlNodeList, j)), k)), (string)StringTable.DecodeCcd(), true) == 0)
             {
               flag = false;
             }
-            if (Proxies.CompareText12(Proxies.GetNodeName25(Proxies.GetAttributeAt20(Proxies.GetNodeAttributes39(Proxies.GetChildNode49(xmlNodeList, j)), k)), (string)StringTable.DecodeCce(), true) == 0)
+            if (NodeCalls.CompareText12(NodeCalls.GetNodeName25(NodeCalls.GetAttributeAt20(NodeCalls.GetNodeAttributes39(NodeCalls.GetChildNode49(xmlNodeList, j)), k)), (string)StringTable.DecodeCce(), true) == 0)
             {
               flag = false;
             }
-            if (Proxies.CompareText13(Proxies.GetNodeName26(Proxies.GetAttributeAt21(Proxies.GetNodeAttributes40(Proxies.GetChildNode50(xmlNodeList, j)), k)), (string)StringTable.DecodeCbn(), true) == 0)
+            if (NodeCalls.CompareText13(NodeCalls.GetNodeName26(NodeCalls.GetAttributeAt21(NodeCalls.GetNodeAttributes40(NodeCalls.GetChildNode50(xmlNodeList, j)), k)), (string)StringTable.DecodeCbn(), true) == 0)
             {
               flag = false;
             }
-            if (Proxies.CompareText14(Proxies.GetNodeName27(Proxies.GetAttributeAt22(Proxies.GetNodeAttributes41(Proxies.GetChildNode51(xmlNodeList, j)), k)), (string)StringTable.DecodeCcf(), true) == 0)
+            if (NodeCalls.CompareText14(NodeCalls.GetNodeName27(NodeCalls.GetAttributeAt22(NodeCalls.GetNodeAttributes41(NodeCalls.GetChildNode51(xmlNodeList, j)), k)), (string)StringTable.DecodeCcf(), true) == 0)
             {
               flag = false;
             }
             if (flag)
             {
-              AddMessage(Proxies.JoinFour5(sourcePath, (string)StringTable.DecodeCdz(), Proxies.GetNodeName28(Proxies.GetAttributeAt23(Proxies.GetNodeAttributes42(Proxies.GetChildNode522(xmlNodeList, j)), k)), (string)StringTable.DecodeCdf()));
+              AddMessage(NodeCalls.JoinFour5(sourcePath, (string)StringTable.DecodeCdz(), NodeCalls.GetNodeName28(NodeCalls.GetAttributeAt23(NodeCalls.GetNodeAttributes42(NodeCalls.GetChildNode522(xmlNodeList, j)), k)), (string)StringTable.DecodeCdf()));
             }
           }
         }
-        ReportProgress(Proxies.JoinText5(sourcePath, (string)StringTable.DecodeCdr()), 100);
+        ReportProgress(NodeCalls.JoinText5(sourcePath, (string)StringTable.DecodeCdr()), 100);
       }
     }
   }

@@ -1,0 +1,68 @@
+using System;
+using System.Xml;
+
+namespace XmlAccess
+{
+	internal partial class XmlHelpers
+	{
+		private void ShowProgressBar() { throw new NotImplementedException(); }
+		private void ReportProgress(string text, int percent) { throw new NotImplementedException(); }
+		private void ImportEntries(XmlDocument document) { throw new NotImplementedException(); }
+		private void ImportDocument5(XmlDocument document) { throw new NotImplementedException(); }
+		private void ProcessDocument(XmlDocument document) { throw new NotImplementedException(); }
+		private void LoadDocument(XmlDocument document) { throw new NotImplementedException(); }
+		private void ImportDocument6(XmlDocument document) { throw new NotImplementedException(); }
+		private void WriteStructure01(XmlDocument doc, XmlElement parent) { throw new NotImplementedException(); }
+		private void WriteStructure02(XmlDocument doc, XmlElement parent) { throw new NotImplementedException(); }
+		private void WriteStructure03(XmlDocument doc, XmlElement parent) { throw new NotImplementedException(); }
+		private void WriteColorAttribute01(XmlDocument doc, XmlElement parent) { throw new NotImplementedException(); }
+		private void WriteColorAttribute02(XmlDocument doc, XmlElement parent) { throw new NotImplementedException(); }
+		private void WriteColorAttribute03(XmlDocument doc, XmlElement parent) { throw new NotImplementedException(); }
+		private void WriteColorAttribute04(XmlDocument doc, XmlElement parent) { throw new NotImplementedException(); }
+		private void WriteColorAttribute05(XmlDocument doc, XmlElement parent) { throw new NotImplementedException(); }
+		private void WriteColorAttribute06(XmlDocument doc, XmlElement parent) { throw new NotImplementedException(); }
+		private void WriteColorAttribute07(XmlDocument doc, XmlElement parent) { throw new NotImplementedException(); }
+		private void WriteColorAttribute08(XmlDocument doc, XmlElement parent) { throw new NotImplementedException(); }
+		private void WriteColorAttribute09(XmlDocument doc, XmlElement parent) { throw new NotImplementedException(); }
+		private void WriteColorAttribute10(XmlDocument doc, XmlElement parent) { throw new NotImplementedException(); }
+		private void WriteColorAttribute11(XmlDocument doc, XmlElement parent) { throw new NotImplementedException(); }
+		private void WriteColorAttribute12(XmlDocument doc, XmlElement parent) { throw new NotImplementedException(); }
+		private void WriteFloorAttribute01(XmlDocument doc, XmlElement parent) { throw new NotImplementedException(); }
+		private void WriteFloorAttribute02(XmlDocument doc, XmlElement parent) { throw new NotImplementedException(); }
+		private void WriteFloorAttribute03(XmlDocument doc, XmlElement parent) { throw new NotImplementedException(); }
+		private void WriteFloorAttribute04(XmlDocument doc, XmlElement parent) { throw new NotImplementedException(); }
+		private void WriteFloorAttribute05(XmlDocument doc, XmlElement parent) { throw new NotImplementedException(); }
+		private void WriteFloorAttribute06(XmlDocument doc, XmlElement parent) { throw new NotImplementedException(); }
+		private void WriteFloorAttribute07(XmlDocument doc, XmlElement parent) { throw new NotImplementedException(); }
+		private void WriteFloorAttribute08(XmlDocument doc, XmlElement parent) { throw new NotImplementedException(); }
+		private void WriteFloorAttribute09(XmlDocument doc, XmlElement parent) { throw new NotImplementedException(); }
+		private void WriteFloorAttribute10(XmlDocument doc, XmlElement parent) { throw new NotImplementedException(); }
+		private void WriteFloorAttribute11(XmlDocument doc, XmlElement parent) { throw new NotImplementedException(); }
+		private void WriteFloorAttribute12(XmlDocument doc, XmlElement parent) { throw new NotImplementedException(); }
+		private void WriteFloorAttribute13(XmlDocument doc, XmlElement parent) { throw new NotImplementedException(); }
+		private void WriteFloorAttribute14(XmlDocument doc, XmlElement parent) { throw new NotImplementedException(); }
+		private void WriteFloorAttribute15(XmlDocument doc, XmlElement parent) { throw new NotImplementedException(); }
+		private void WriteFloorAttribute16(XmlDocument doc, XmlElement parent) { throw new NotImplementedException(); }
+		private void WriteBlock01(XmlDocument doc, XmlElement parent) { throw new NotImplementedException(); }
+		private void WriteBlock02(XmlDocument doc, XmlElement parent) { throw new NotImplementedException(); }
+		private void WriteTrailer(XmlDocument doc, XmlElement parent) { throw new NotImplementedException(); }
+	}
+
+	internal partial class LayoutExporter
+	{
+		private void lz() { throw new NotImplementedException(); }
+		private void lv(XmlHelpers c) { throw new NotImplementedException(); }
+		private void lu(XmlHelpers c) { throw new NotImplementedException(); }
+		private void lw(XmlHelpers c) { throw new NotImplementedException(); }
+		private void lx(XmlHelpers c) { throw new NotImplementedException(); }
+		private void ma(XmlHelpers c) { throw new NotImplementedException(); }
+		private void A() { throw new NotImplementedException(); }
+		private void a() { throw new NotImplementedException(); }
+		private void lr(XmlHelpers c, string d, LabelKind e, ref ShapeKind f, ref string g, ref double h, ref double i, ref double j, ref double k, ref double l, ref double m, bool n) { throw new NotImplementedException(); }
+		private void lr(XmlHelpers c, ref System.Collections.Generic.List<n> d, XmlHelpers.Catalog.Section2.ImportRecord2.ImportEntry[] e, ShapeKind f, double g, double h) { throw new NotImplementedException(); }
+		private void lr(XmlHelpers c, ref System.Collections.Generic.List<N> d, XmlHelpers.Catalog.Section2.ImportRecord2.ImportEntry[] e) { throw new NotImplementedException(); }
+		private void lr(ref System.Collections.Generic.List<N> c, XmlHelpers.Catalog.Section2.Job d) { throw new NotImplementedException(); }
+		private void lr(ref System.Collections.Generic.List<N> c, XmlHelpers.Catalog.Section2.Account d) { throw new NotImplementedException(); }
+		private void lr(ref System.Collections.Generic.List<n> c, XmlHelpers.Catalog.Section2.Customer d, XmlHelpers.Catalog.ExtendedData.ParagraphStyle e) { throw new NotImplementedException(); }
+	}
+}

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace XmlAccess
+{
+	internal class p : Form
+	{
+	}
+}
