@@ -5,8 +5,6 @@ namespace XmlAccess
 {
 	internal partial class XmlHelpers
 	{
-		private void ShowProgressBar() { throw new NotImplementedException(); }
-		private void ReportProgress(string text, int percent) { throw new NotImplementedException(); }
 		private void ImportEntries(XmlDocument document) { throw new NotImplementedException(); }
 		private void ImportDocument5(XmlDocument document) { throw new NotImplementedException(); }
 		private void ProcessDocument(XmlDocument document) { throw new NotImplementedException(); }
