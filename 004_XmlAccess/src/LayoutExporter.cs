@@ -524,7 +524,7 @@ namespace XmlAccess
 
 			if (c == LabelKind.Short)
 			{
-				type = (string)StringTable.GetText059();
+				type = (string)StringTable.LoadText059();
 			}
 			else if (c == LabelKind.Plain)
 			{
@@ -552,7 +552,7 @@ namespace XmlAccess
 
 			if (c == ShapeKind.Straight)
 			{
-				type = (string)StringTable.GetText058();
+				type = (string)StringTable.LoadText058();
 			}
 			else if (c == ShapeKind.Round)
 			{
@@ -1823,7 +1823,7 @@ namespace XmlAccess
 			}
 			else if (c == ShapeKind.Straight || c == ShapeKind.Square || c == ShapeKind.Slotted)
 			{
-				type = (string)StringTable.GetText058();
+				type = (string)StringTable.LoadText058();
 			}
 
 			return type;
@@ -1835,7 +1835,7 @@ namespace XmlAccess
 
 			if (c == ShapeKind.Straight)
 			{
-				type = (string)StringTable.GetText058();
+				type = (string)StringTable.LoadText058();
 			}
 			else if (c == ShapeKind.Square)
 			{

@@ -5,9 +5,9 @@ namespace XmlAccess {
 
     internal partial class XmlHelpers {
         private void LoadCodeModel(XmlDocument document) {
-            this.sourcePath = StringTable.GetText035();
+            this.sourcePath = StringTable.LoadText035();
             this.ReportProgress(string.Concat(this.sourcePath, StringTable.DecodeCdr()), 0);
-            XmlNodeList sections = this.FindNodeList(document, StringTable.GetText036());
+            XmlNodeList sections = this.FindNodeList(document, StringTable.LoadText036());
             int total = 0;
             int done = 0;
             for (int v = 0; v < sections.Count; v++) {
@@ -30,17 +30,17 @@ namespace XmlAccess {
                 // kinds[n], by alternateNames and by allowedAttributes[k], so all four must be
                 // kept in the same order when a kind is added or moved.
                 string[] elementNames = new string[] {
-                    StringTable.GetText037(),
-                    StringTable.GetText044(),
-                    StringTable.GetText045(),
-                    StringTable.GetText048(),
-                    StringTable.GetText049(),
-                    StringTable.GetText051(),
-                    StringTable.GetText052(),
-                    StringTable.GetText056(),
-                    StringTable.GetText057(),
-                    StringTable.GetText060(),
-                    StringTable.GetText061()
+                    StringTable.LoadText037(),
+                    StringTable.LoadText044(),
+                    StringTable.LoadText045(),
+                    StringTable.LoadText048(),
+                    StringTable.LoadText049(),
+                    StringTable.LoadText051(),
+                    StringTable.LoadText052(),
+                    StringTable.LoadText056(),
+                    StringTable.LoadText057(),
+                    StringTable.LoadText060(),
+                    StringTable.LoadText061()
                 };
                 string[] alternateNames = new string[] {
                     StringTable.DecodeCec(),
@@ -59,17 +59,17 @@ namespace XmlAccess {
                 // attribute names that the validation pass accepts for that kind without logging a
                 // message.
                 string[][] allowedAttributes = new string[][] {
-                    new string[] { StringTable.GetText038(), StringTable.GetText014(), StringTable.GetText039(), StringTable.GetText040(), StringTable.GetText041(), StringTable.GetText042(), StringTable.GetText043() },
-                    new string[] { StringTable.GetText038(), StringTable.GetText039(), StringTable.GetText040(), StringTable.GetText041(), StringTable.GetText042() },
-                    new string[] { StringTable.GetText038(), StringTable.GetText014(), StringTable.GetText039(), StringTable.GetText040(), StringTable.GetText046(), StringTable.GetText047() },
-                    new string[] { StringTable.GetText038(), StringTable.GetText039(), StringTable.GetText040(), StringTable.GetText041(), StringTable.GetText042() },
-                    new string[] { StringTable.GetText038(), StringTable.GetText050(), StringTable.GetText046() },
-                    new string[] { StringTable.GetText038(), StringTable.GetText014(), StringTable.GetText039(), StringTable.GetText040(), StringTable.GetText041(), StringTable.GetText042(), StringTable.GetText043() },
-                    new string[] { StringTable.GetText038(), StringTable.GetText014(), StringTable.GetText039(), StringTable.GetText040(), StringTable.GetText041(), StringTable.GetText042(), StringTable.GetText053(), StringTable.GetText054(), StringTable.GetText055() },
-                    new string[] { StringTable.GetText038(), StringTable.GetText014(), StringTable.GetText039(), StringTable.GetText040(), StringTable.GetText041(), StringTable.GetText042(), StringTable.GetText053(), StringTable.GetText054(), StringTable.GetText055() },
-                    new string[] { StringTable.GetText038(), StringTable.GetText014(), StringTable.GetText058(), StringTable.GetText039(), StringTable.GetText059(), StringTable.GetText046(), StringTable.GetText055() },
-                    new string[] { StringTable.GetText038(), StringTable.GetText040(), StringTable.GetText046() },
-                    new string[] { StringTable.GetText038(), StringTable.GetText047() }
+                    new string[] { StringTable.LoadText038(), StringTable.LoadText014(), StringTable.LoadText039(), StringTable.LoadText040(), StringTable.LoadText041(), StringTable.LoadText042(), StringTable.LoadText043() },
+                    new string[] { StringTable.LoadText038(), StringTable.LoadText039(), StringTable.LoadText040(), StringTable.LoadText041(), StringTable.LoadText042() },
+                    new string[] { StringTable.LoadText038(), StringTable.LoadText014(), StringTable.LoadText039(), StringTable.LoadText040(), StringTable.LoadText046(), StringTable.LoadText047() },
+                    new string[] { StringTable.LoadText038(), StringTable.LoadText039(), StringTable.LoadText040(), StringTable.LoadText041(), StringTable.LoadText042() },
+                    new string[] { StringTable.LoadText038(), StringTable.LoadText050(), StringTable.LoadText046() },
+                    new string[] { StringTable.LoadText038(), StringTable.LoadText014(), StringTable.LoadText039(), StringTable.LoadText040(), StringTable.LoadText041(), StringTable.LoadText042(), StringTable.LoadText043() },
+                    new string[] { StringTable.LoadText038(), StringTable.LoadText014(), StringTable.LoadText039(), StringTable.LoadText040(), StringTable.LoadText041(), StringTable.LoadText042(), StringTable.LoadText053(), StringTable.LoadText054(), StringTable.LoadText055() },
+                    new string[] { StringTable.LoadText038(), StringTable.LoadText014(), StringTable.LoadText039(), StringTable.LoadText040(), StringTable.LoadText041(), StringTable.LoadText042(), StringTable.LoadText053(), StringTable.LoadText054(), StringTable.LoadText055() },
+                    new string[] { StringTable.LoadText038(), StringTable.LoadText014(), StringTable.LoadText058(), StringTable.LoadText039(), StringTable.LoadText059(), StringTable.LoadText046(), StringTable.LoadText055() },
+                    new string[] { StringTable.LoadText038(), StringTable.LoadText040(), StringTable.LoadText046() },
+                    new string[] { StringTable.LoadText038(), StringTable.LoadText047() }
                 };
 
                 // Marks each child in at most two slots: one where its element name exactly
@@ -160,119 +160,119 @@ namespace XmlAccess {
                         // slots adds an entry to both lists.
                         if (kinds[0]) {
                             Catalog.Section2.Chart.MethodEntry item = new Catalog.Section2.Chart.MethodEntry {
-                                Name = this.ReadStringValue(node, StringTable.GetText038()),
-                                Color = this.ReadStringValue(node, StringTable.GetText014()),
-                                Min = this.ReadDoubleValue(node, StringTable.GetText039()),
-                                Max = this.ReadDoubleValue(node, StringTable.GetText040()),
-                                Mean = this.ReadDoubleValue(node, StringTable.GetText041()),
-                                Median = this.ReadDoubleValue(node, StringTable.GetText042()),
-                                Deviation = this.ReadDoubleValue(node, StringTable.GetText043())
+                                Name = this.ReadStringValue(node, StringTable.LoadText038()),
+                                Color = this.ReadStringValue(node, StringTable.LoadText014()),
+                                Min = this.ReadDoubleValue(node, StringTable.LoadText039()),
+                                Max = this.ReadDoubleValue(node, StringTable.LoadText040()),
+                                Mean = this.ReadDoubleValue(node, StringTable.LoadText041()),
+                                Median = this.ReadDoubleValue(node, StringTable.LoadText042()),
+                                Deviation = this.ReadDoubleValue(node, StringTable.LoadText043())
                             };
                             chart.Series.Add(item);
                         }
                         if (kinds[1]) {
                             Catalog.Section2.Chart.DataPoint point = new Catalog.Section2.Chart.DataPoint {
-                                Label = this.ReadStringValue(node, StringTable.GetText038()),
-                                X = this.ReadDoubleValue(node, StringTable.GetText039()),
-                                Y = this.ReadDoubleValue(node, StringTable.GetText040()),
-                                Size = this.ReadDoubleValue(node, StringTable.GetText041()),
-                                Weight = this.ReadDoubleValue(node, StringTable.GetText042())
+                                Label = this.ReadStringValue(node, StringTable.LoadText038()),
+                                X = this.ReadDoubleValue(node, StringTable.LoadText039()),
+                                Y = this.ReadDoubleValue(node, StringTable.LoadText040()),
+                                Size = this.ReadDoubleValue(node, StringTable.LoadText041()),
+                                Weight = this.ReadDoubleValue(node, StringTable.LoadText042())
                             };
                             chart.Points.Add(point);
                         }
                         if (kinds[2]) {
                             Catalog.Section2.Chart.BarSeries item = new Catalog.Section2.Chart.BarSeries {
-                                Name = this.ReadStringValue(node, StringTable.GetText038()),
-                                Color = this.ReadStringValue(node, StringTable.GetText014()),
-                                Width = this.ReadDoubleValue(node, StringTable.GetText039()),
-                                Height = this.ReadDoubleValue(node, StringTable.GetText040()),
-                                Offset = this.ReadDoubleValue(node, StringTable.GetText046()),
-                                Spacing = this.ReadDoubleValue(node, StringTable.GetText047())
+                                Name = this.ReadStringValue(node, StringTable.LoadText038()),
+                                Color = this.ReadStringValue(node, StringTable.LoadText014()),
+                                Width = this.ReadDoubleValue(node, StringTable.LoadText039()),
+                                Height = this.ReadDoubleValue(node, StringTable.LoadText040()),
+                                Offset = this.ReadDoubleValue(node, StringTable.LoadText046()),
+                                Spacing = this.ReadDoubleValue(node, StringTable.LoadText047())
                             };
                             chart.Bars.Add(item);
                         }
                         if (kinds[3]) {
                             Catalog.Section2.Chart.FieldEntry item = new Catalog.Section2.Chart.FieldEntry {
-                                Name = this.ReadStringValue(node, StringTable.GetText038()),
-                                Start5 = this.ReadDoubleValue(node, StringTable.GetText039()),
-                                Sweep = this.ReadDoubleValue(node, StringTable.GetText040()),
-                                Radius = this.ReadDoubleValue(node, StringTable.GetText041()),
-                                Inner = this.ReadDoubleValue(node, StringTable.GetText042())
+                                Name = this.ReadStringValue(node, StringTable.LoadText038()),
+                                Start5 = this.ReadDoubleValue(node, StringTable.LoadText039()),
+                                Sweep = this.ReadDoubleValue(node, StringTable.LoadText040()),
+                                Radius = this.ReadDoubleValue(node, StringTable.LoadText041()),
+                                Inner = this.ReadDoubleValue(node, StringTable.LoadText042())
                             };
                             chart.Pies.Add(item);
                         }
                         if (kinds[4]) {
                             Catalog.Section2.Chart.DotSeries dot = new Catalog.Section2.Chart.DotSeries {
-                                Name = this.ReadStringValue(node, StringTable.GetText038()),
-                                X = this.ReadDoubleValue(node, StringTable.GetText050()),
-                                Y = this.ReadDoubleValue(node, StringTable.GetText046())
+                                Name = this.ReadStringValue(node, StringTable.LoadText038()),
+                                X = this.ReadDoubleValue(node, StringTable.LoadText050()),
+                                Y = this.ReadDoubleValue(node, StringTable.LoadText046())
                             };
                             chart.Dots.Add(dot);
                         }
                         if (kinds[5]) {
                             Catalog.Section2.Chart.AreaSeries item = new Catalog.Section2.Chart.AreaSeries {
-                                Name = this.ReadStringValue(node, StringTable.GetText038()),
-                                Color = this.ReadStringValue(node, StringTable.GetText014()),
-                                Top = this.ReadDoubleValue(node, StringTable.GetText039()),
-                                Bottom = this.ReadDoubleValue(node, StringTable.GetText040()),
-                                Left = this.ReadDoubleValue(node, StringTable.GetText041()),
-                                Right = this.ReadDoubleValue(node, StringTable.GetText042()),
-                                Opacity = this.ReadDoubleValue(node, StringTable.GetText043())
+                                Name = this.ReadStringValue(node, StringTable.LoadText038()),
+                                Color = this.ReadStringValue(node, StringTable.LoadText014()),
+                                Top = this.ReadDoubleValue(node, StringTable.LoadText039()),
+                                Bottom = this.ReadDoubleValue(node, StringTable.LoadText040()),
+                                Left = this.ReadDoubleValue(node, StringTable.LoadText041()),
+                                Right = this.ReadDoubleValue(node, StringTable.LoadText042()),
+                                Opacity = this.ReadDoubleValue(node, StringTable.LoadText043())
                             };
                             chart.Areas.Add(item);
                         }
                         if (kinds[6]) {
                             Catalog.Section2.Chart.DelegateEntry scale = new Catalog.Section2.Chart.DelegateEntry {
-                                Name = this.ReadStringValue(node, StringTable.GetText038()),
-                                Unit = this.ReadStringValue(node, StringTable.GetText014()),
-                                Minimum = this.ReadDoubleValue(node, StringTable.GetText039()),
-                                Maximum = this.ReadDoubleValue(node, StringTable.GetText040()),
-                                Step = this.ReadDoubleValue(node, StringTable.GetText041()),
-                                Origin = this.ReadDoubleValue(node, StringTable.GetText042()),
-                                Tick = this.ReadDoubleValue(node, StringTable.GetText053()),
-                                Padding = this.ReadDoubleValue(node, StringTable.GetText054()),
-                                IsLogarithmic = this.NodeMatchesValue(node, StringTable.GetText055())
+                                Name = this.ReadStringValue(node, StringTable.LoadText038()),
+                                Unit = this.ReadStringValue(node, StringTable.LoadText014()),
+                                Minimum = this.ReadDoubleValue(node, StringTable.LoadText039()),
+                                Maximum = this.ReadDoubleValue(node, StringTable.LoadText040()),
+                                Step = this.ReadDoubleValue(node, StringTable.LoadText041()),
+                                Origin = this.ReadDoubleValue(node, StringTable.LoadText042()),
+                                Tick = this.ReadDoubleValue(node, StringTable.LoadText053()),
+                                Padding = this.ReadDoubleValue(node, StringTable.LoadText054()),
+                                IsLogarithmic = this.NodeMatchesValue(node, StringTable.LoadText055())
                             };
                             chart.Scales.Add(scale);
                         }
                         if (kinds[7]) {
                             Catalog.Section2.Chart.InterfaceEntry item = new Catalog.Section2.Chart.InterfaceEntry {
-                                Name = this.ReadStringValue(node, StringTable.GetText038()),
-                                Unit = this.ReadStringValue(node, StringTable.GetText014()),
-                                Width = this.ReadDoubleValue(node, StringTable.GetText039()),
-                                Height = this.ReadDoubleValue(node, StringTable.GetText040()),
-                                Spacing = this.ReadDoubleValue(node, StringTable.GetText041()),
-                                Margin = this.ReadDoubleValue(node, StringTable.GetText042()),
-                                Gap = this.ReadDoubleValue(node, StringTable.GetText053()),
-                                Padding = this.ReadDoubleValue(node, StringTable.GetText054()),
-                                IsVisible = this.NodeMatchesValue(node, StringTable.GetText055())
+                                Name = this.ReadStringValue(node, StringTable.LoadText038()),
+                                Unit = this.ReadStringValue(node, StringTable.LoadText014()),
+                                Width = this.ReadDoubleValue(node, StringTable.LoadText039()),
+                                Height = this.ReadDoubleValue(node, StringTable.LoadText040()),
+                                Spacing = this.ReadDoubleValue(node, StringTable.LoadText041()),
+                                Margin = this.ReadDoubleValue(node, StringTable.LoadText042()),
+                                Gap = this.ReadDoubleValue(node, StringTable.LoadText053()),
+                                Padding = this.ReadDoubleValue(node, StringTable.LoadText054()),
+                                IsVisible = this.NodeMatchesValue(node, StringTable.LoadText055())
                             };
                             chart.Rulers.Add(item);
                         }
                         if (kinds[8]) {
                             Catalog.Section2.Chart.EnumEntry item = new Catalog.Section2.Chart.EnumEntry {
-                                Text = this.ReadStringValue(node, StringTable.GetText038()),
-                                Format = this.ReadStringValue(node, StringTable.GetText014()),
-                                X = this.ReadDoubleValue(node, StringTable.GetText058()),
-                                Y = this.ReadDoubleValue(node, StringTable.GetText039()),
-                                Width = this.ReadDoubleValue(node, StringTable.GetText059()),
-                                Height = this.ReadDoubleValue(node, StringTable.GetText046()),
-                                IsEnabled = this.NodeMatchesValue(node, StringTable.GetText055())
+                                Text = this.ReadStringValue(node, StringTable.LoadText038()),
+                                Format = this.ReadStringValue(node, StringTable.LoadText014()),
+                                X = this.ReadDoubleValue(node, StringTable.LoadText058()),
+                                Y = this.ReadDoubleValue(node, StringTable.LoadText039()),
+                                Width = this.ReadDoubleValue(node, StringTable.LoadText059()),
+                                Height = this.ReadDoubleValue(node, StringTable.LoadText046()),
+                                IsEnabled = this.NodeMatchesValue(node, StringTable.LoadText055())
                             };
                             chart.Tooltips.Add(item);
                         }
                         if (kinds[9]) {
                             Catalog.Section2.Chart.Legend item = new Catalog.Section2.Chart.Legend {
-                                Title = this.ReadStringValue(node, StringTable.GetText038()),
-                                Width = this.ReadDoubleValue(node, StringTable.GetText040()),
-                                Height = this.ReadDoubleValue(node, StringTable.GetText046())
+                                Title = this.ReadStringValue(node, StringTable.LoadText038()),
+                                Width = this.ReadDoubleValue(node, StringTable.LoadText040()),
+                                Height = this.ReadDoubleValue(node, StringTable.LoadText046())
                             };
                             chart.Legends.Add(item);
                         }
                         if (kinds[10]) {
                             Catalog.Section2.Chart.Axis axis = new Catalog.Section2.Chart.Axis {
-                                Title = this.ReadStringValue(node, StringTable.GetText038()),
-                                Scale = this.ReadDoubleValue(node, StringTable.GetText047())
+                                Title = this.ReadStringValue(node, StringTable.LoadText038()),
+                                Scale = this.ReadDoubleValue(node, StringTable.LoadText047())
                             };
                             chart.Axes.Add(axis);
                         }

@@ -27,12 +27,12 @@ namespace XmlAccess
 					// second one reports (2 / 4) * 100 = 50.
 					this.ReportProgress(sourcePath + (string)StringTable.DecodeCdr(), (int)((double)(nodeIndex + 1) / (double)nodes.Count * 100.0));
 					XmlHelpers.Catalog.Section2.ImportItem item = new XmlHelpers.Catalog.Section2.ImportItem();
-					item.Index = ReadIntValue(nodes[nodeIndex], (string)StringTable.GetText019());
-					item.Name = ReadStringValue(nodes[nodeIndex], (string)StringTable.GetText038());
-					item.Style = ReadStringValue(nodes[nodeIndex], (string)StringTable.GetText171());
-					item.Color = ReadStringValue(nodes[nodeIndex], (string)StringTable.GetText236());
-					item.Visible = this.NodeMatchesValue(nodes[nodeIndex], (string)StringTable.GetText020());
-					item.Tag = ReadStringValue(nodes[nodeIndex], (string)StringTable.GetText237());
+					item.Index = ReadIntValue(nodes[nodeIndex], (string)StringTable.LoadText019());
+					item.Name = ReadStringValue(nodes[nodeIndex], (string)StringTable.LoadText038());
+					item.Style = ReadStringValue(nodes[nodeIndex], (string)StringTable.LoadText171());
+					item.Color = ReadStringValue(nodes[nodeIndex], (string)StringTable.LoadText236());
+					item.Visible = this.NodeMatchesValue(nodes[nodeIndex], (string)StringTable.LoadText020());
+					item.Tag = ReadStringValue(nodes[nodeIndex], (string)StringTable.LoadText237());
 					// This first pass only allocates storage, so the second pass can fill it
 					// regardless of child order. A later matching child allocates a fresh array or
 					// caption, which discards nothing because nothing has been filled yet.
@@ -45,7 +45,7 @@ namespace XmlAccess
 						{
 							hasCells = true;
 						}
-						else if (childName == (string)StringTable.GetText240())
+						else if (childName == (string)StringTable.LoadText240())
 						{
 							hasCaption = true;
 						}
@@ -84,7 +84,7 @@ namespace XmlAccess
 						{
 							isCell = true;
 						}
-						else if (childName == (string)StringTable.GetText240())
+						else if (childName == (string)StringTable.LoadText240())
 						{
 							isCaption = true;
 						}
@@ -103,12 +103,12 @@ namespace XmlAccess
 						if (isCell)
 						{
 							child = nodes[nodeIndex].ChildNodes[childIndex];
-							string position = ReadStringValue(child, (string)StringTable.GetText026());
+							string position = ReadStringValue(child, (string)StringTable.LoadText026());
 							// An unrecognised or missing position falls back to filling all three
 							// slots, the same as the combined value.
 							int first = 0;
 							int last = 2;
-							if (position == (string)StringTable.GetText140())
+							if (position == (string)StringTable.LoadText140())
 							{
 								first = 0;
 								last = 2;
@@ -132,7 +132,7 @@ namespace XmlAccess
 							// They can only add matches, and each check leaves a single range.
 							if (!IgnoreAttributes)
 							{
-								if (position.ToLower() == (string)StringTable.GetText140())
+								if (position.ToLower() == (string)StringTable.LoadText140())
 								{
 									first = 0;
 									last = 2;
@@ -160,9 +160,9 @@ namespace XmlAccess
 							{
 								item.Cells[slot] = new XmlHelpers.Catalog.Section2.ImportItem.ItemVariant();
 								item.Cells[slot].Text = position;
-								item.Cells[slot].Format = ReadStringValue(child, (string)StringTable.GetText174());
-								item.Cells[slot].Alignment = ReadStringValue(child, (string)StringTable.GetText175());
-								item.Cells[slot].Tag = ReadStringValue(child, (string)StringTable.GetText176());
+								item.Cells[slot].Format = ReadStringValue(child, (string)StringTable.LoadText174());
+								item.Cells[slot].Alignment = ReadStringValue(child, (string)StringTable.LoadText175());
+								item.Cells[slot].Tag = ReadStringValue(child, (string)StringTable.LoadText176());
 							}
 						}
 						// Reading stops at the first caption. Cell elements placed after the
@@ -171,8 +171,8 @@ namespace XmlAccess
 						if (isCaption)
 						{
 							child = nodes[nodeIndex].ChildNodes[childIndex];
-							item.Caption.Title = ReadStringValue(child, (string)StringTable.GetText155());
-							item.Caption.Note = ReadStringValue(child, (string)StringTable.GetText156());
+							item.Caption.Title = ReadStringValue(child, (string)StringTable.LoadText155());
+							item.Caption.Note = ReadStringValue(child, (string)StringTable.LoadText156());
 							break;
 						}
 					}
@@ -191,27 +191,27 @@ namespace XmlAccess
 					{
 						bool add = true;
 						string attributeName = nodes[nodeIndex].Attributes[attributeIndex].Name;
-						if (string.Compare(attributeName, (string)StringTable.GetText019(), true) == 0)
+						if (string.Compare(attributeName, (string)StringTable.LoadText019(), true) == 0)
 						{
 							add = false;
 						}
-						if (string.Compare(attributeName, (string)StringTable.GetText038(), true) == 0)
+						if (string.Compare(attributeName, (string)StringTable.LoadText038(), true) == 0)
 						{
 							add = false;
 						}
-						if (string.Compare(attributeName, (string)StringTable.GetText171(), true) == 0)
+						if (string.Compare(attributeName, (string)StringTable.LoadText171(), true) == 0)
 						{
 							add = false;
 						}
-						if (string.Compare(attributeName, (string)StringTable.GetText236(), true) == 0)
+						if (string.Compare(attributeName, (string)StringTable.LoadText236(), true) == 0)
 						{
 							add = false;
 						}
-						if (string.Compare(attributeName, (string)StringTable.GetText020(), true) == 0)
+						if (string.Compare(attributeName, (string)StringTable.LoadText020(), true) == 0)
 						{
 							add = false;
 						}
-						if (string.Compare(attributeName, (string)StringTable.GetText237(), true) == 0)
+						if (string.Compare(attributeName, (string)StringTable.LoadText237(), true) == 0)
 						{
 							add = false;
 						}
@@ -228,7 +228,7 @@ namespace XmlAccess
 						{
 							report = false;
 						}
-						if (string.Compare(child.Name, (string)StringTable.GetText240(), true) == 0)
+						if (string.Compare(child.Name, (string)StringTable.LoadText240(), true) == 0)
 						{
 							report = false;
 						}
@@ -245,19 +245,19 @@ namespace XmlAccess
 							{
 								report = true;
 								string attributeName = child.Attributes[attributeIndex].Name;
-								if (string.Compare(attributeName, (string)StringTable.GetText026(), true) == 0)
+								if (string.Compare(attributeName, (string)StringTable.LoadText026(), true) == 0)
 								{
 									report = false;
 								}
-								if (string.Compare(attributeName, (string)StringTable.GetText174(), true) == 0)
+								if (string.Compare(attributeName, (string)StringTable.LoadText174(), true) == 0)
 								{
 									report = false;
 								}
-								if (string.Compare(attributeName, (string)StringTable.GetText175(), true) == 0)
+								if (string.Compare(attributeName, (string)StringTable.LoadText175(), true) == 0)
 								{
 									report = false;
 								}
-								if (string.Compare(attributeName, (string)StringTable.GetText176(), true) == 0)
+								if (string.Compare(attributeName, (string)StringTable.LoadText176(), true) == 0)
 								{
 									report = false;
 								}
@@ -267,17 +267,17 @@ namespace XmlAccess
 								}
 							}
 						}
-						if (string.Compare(child.Name, (string)StringTable.GetText240(), true) == 0)
+						if (string.Compare(child.Name, (string)StringTable.LoadText240(), true) == 0)
 						{
 							for (int attributeIndex = 0; attributeIndex < child.Attributes.Count; attributeIndex++)
 							{
 								report = true;
 								string attributeName = child.Attributes[attributeIndex].Name;
-								if (string.Compare(attributeName, (string)StringTable.GetText155(), true) == 0)
+								if (string.Compare(attributeName, (string)StringTable.LoadText155(), true) == 0)
 								{
 									report = false;
 								}
-								if (string.Compare(attributeName, (string)StringTable.GetText156(), true) == 0)
+								if (string.Compare(attributeName, (string)StringTable.LoadText156(), true) == 0)
 								{
 									report = false;
 								}

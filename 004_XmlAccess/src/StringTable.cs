@@ -1936,12 +1936,1021 @@ namespace XmlAccess {
             throw new System.InvalidOperationException(HiddenText);
         }
 
-        internal static string LoadText258()
+        internal static string з()
         {
             throw new System.InvalidOperationException(HiddenText);
         }
 
-        internal static string з()
+        // LoadTextNNN share numbers with GetTextNNN but not their texts: the same numbers serve
+        // as shape names and format strings in LayoutExporter and as attribute and element names in
+        // the readers (GetText189 is an 82-byte format string, LoadText189 an attribute key), so no
+        // slice of the table is known for them.
+        internal static string LoadText003()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText004()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText006()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText007()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText008()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText009()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText010()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText011()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText012()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText013()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText014()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText015()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText017()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText018()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText019()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText020()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText021()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText022()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText023()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText024()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText025()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText026()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText027()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText028()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText029()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText033()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText034()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText035()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText036()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText037()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText038()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText039()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText040()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText041()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText042()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText043()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText044()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText045()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText046()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText047()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText048()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText049()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText050()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText051()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText052()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText053()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText054()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText055()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText056()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText057()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText058()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText059()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText060()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText061()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText062()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText063()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText064()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText065()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText066()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText067()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText068()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText069()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText070()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText071()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText072()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText073()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText074()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText075()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText076()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText077()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText078()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText079()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText080()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText081()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText082()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText083()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText087()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText089()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText090()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText091()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText092()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText093()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText094()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText095()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText096()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText097()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText098()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText099()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText100()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText101()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText102()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText103()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText104()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText105()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText106()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText107()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText108()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText109()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText110()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText111()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText112()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText115()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText117()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText118()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText119()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText120()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText140()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText155()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText156()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText160()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText162()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText163()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText164()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText165()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText169()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText170()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText171()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText172()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText173()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText174()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText175()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText176()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText177()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText178()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText179()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText180()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText181()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText182()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText183()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText184()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText185()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText186()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText187()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText188()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText189()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText190()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText191()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText192()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText193()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText194()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText195()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText196()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText197()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText198()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText199()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText200()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText201()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText202()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText203()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText204()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText205()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText206()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText207()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText208()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText209()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText210()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText211()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText212()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText213()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText214()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText215()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText216()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText217()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText218()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText219()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText220()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText221()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText222()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText223()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText224()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText225()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText226()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText227()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText228()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText231()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText232()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText233()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText234()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText235()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText236()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText237()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText238()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText239()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText240()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText241()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText242()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText243()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText244()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText245()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText246()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText247()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText248()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText249()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText250()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText251()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText252()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText253()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText254()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText255()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText256()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText257()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string LoadText258()
         {
             throw new System.InvalidOperationException(HiddenText);
         }

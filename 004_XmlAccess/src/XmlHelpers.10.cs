@@ -16,12 +16,12 @@ namespace XmlAccess
         /// </summary>
         private void ImportDocument3(XmlDocument document)
         {
-            sourcePath = StringTable.GetText225();
+            sourcePath = StringTable.LoadText225();
             this.ReportProgress(XmlHelpers.NodeAccess.ConcatStrings2_1(sourcePath, StringTable.DecodeCdr()), 0);
 
             // The node count is read through several different helpers in this method. The
             // progress percentage assumes they all give the same count as the loop bound.
-            XmlNodeList nodes = this.FindNodeList(document, StringTable.GetText226());
+            XmlNodeList nodes = this.FindNodeList(document, StringTable.LoadText226());
             if (XmlHelpers.NodeAccess.GetNodeListCount1(nodes) > 0)
             {
                 // Existing panels are kept, so a second import appends to the list instead of
@@ -50,12 +50,12 @@ namespace XmlAccess
                     // and 100, and never 0 for the first record.
                     this.ReportProgress(XmlHelpers.NodeAccess.ConcatStrings2_1(sourcePath, StringTable.DecodeCdr()), (int)((double)(i + 1) / (double)XmlHelpers.NodeAccess.GetNodeListCount1(nodes) * 100d));
                     record = new XmlHelpers.Catalog.Section2.ImportRecord();
-                    record.Index = ReadIntValue(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, i), StringTable.GetText019());
-                    record.Name = ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, i), StringTable.GetText038());
-                    record.Title = ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, i), StringTable.GetText171());
-                    record.Caption = ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, i), StringTable.GetText179());
-                    record.Visible = this.NodeMatchesValue(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, i), StringTable.GetText162());
-                    record.Locked = this.NodeMatchesValue(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, i), StringTable.GetText180());
+                    record.Index = ReadIntValue(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, i), StringTable.LoadText019());
+                    record.Name = ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, i), StringTable.LoadText038());
+                    record.Title = ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, i), StringTable.LoadText171());
+                    record.Caption = ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, i), StringTable.LoadText179());
+                    record.Visible = this.NodeMatchesValue(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, i), StringTable.LoadText162());
+                    record.Locked = this.NodeMatchesValue(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, i), StringTable.LoadText180());
                     // The items array is created as soon as any child matches, before the item
                     // loop below runs. Each matching child replaces the array, so it always starts
                     // empty, with 5 null slots.
@@ -63,7 +63,7 @@ namespace XmlAccess
                     {
                         found = false;
                         string childName = XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, i)), j));
-                        if (childName != null && XmlHelpers.NodeAccess.AreStringsEqual1(childName, StringTable.GetText224()))
+                        if (childName != null && XmlHelpers.NodeAccess.AreStringsEqual1(childName, StringTable.LoadText224()))
                         {
                             found = true;
                         }
@@ -90,7 +90,7 @@ namespace XmlAccess
                         child = null;
                         matched = false;
                         string childName = XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, i)), k));
-                        if (childName != null && XmlHelpers.NodeAccess.AreStringsEqual1(childName, StringTable.GetText224()))
+                        if (childName != null && XmlHelpers.NodeAccess.AreStringsEqual1(childName, StringTable.LoadText224()))
                         {
                             matched = true;
                         }
@@ -105,14 +105,14 @@ namespace XmlAccess
                         if (matched)
                         {
                             child = XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, i)), k);
-                            type = ReadStringValue(child, StringTable.GetText026());
+                            type = ReadStringValue(child, StringTable.LoadText026());
                             // The default range 0..4 fills all five slots, so a type that matches
                             // none of the checks below is copied into every slot.
                             first = 0;
                             last = 4;
                             // These checks are not exclusive and none of them stops early. The
                             // last one that matches decides the range, so their order matters.
-                            if (XmlHelpers.NodeAccess.AreStringsEqual1(type, StringTable.GetText140()))
+                            if (XmlHelpers.NodeAccess.AreStringsEqual1(type, StringTable.LoadText140()))
                             {
                                 first = 0;
                                 last = 4;
@@ -146,7 +146,7 @@ namespace XmlAccess
                             // the mjb..mjg helpers. It overrides whatever the first set chose.
                             if (!IgnoreAttributes)
                             {
-                                if (XmlHelpers.NodeAccess.AreStringsEqual1(XmlHelpers.NodeCalls.ToLowerText1(type), StringTable.GetText140()))
+                                if (XmlHelpers.NodeAccess.AreStringsEqual1(XmlHelpers.NodeCalls.ToLowerText1(type), StringTable.LoadText140()))
                                 {
                                     first = 0;
                                     last = 4;
@@ -184,9 +184,9 @@ namespace XmlAccess
                             {
                                 record.Items[slot] = new XmlHelpers.Catalog.Section2.ImportRecord.PanelItem();
                                 record.Items[slot].Key = type;
-                                record.Items[slot].Value = ReadStringValue(child, StringTable.GetText174());
-                                record.Items[slot].Label = ReadStringValue(child, StringTable.GetText175());
-                                record.Items[slot].Tag = ReadStringValue(child, StringTable.GetText176());
+                                record.Items[slot].Value = ReadStringValue(child, StringTable.LoadText174());
+                                record.Items[slot].Label = ReadStringValue(child, StringTable.LoadText175());
+                                record.Items[slot].Tag = ReadStringValue(child, StringTable.LoadText176());
                             }
                         }
                     }
@@ -205,27 +205,27 @@ namespace XmlAccess
                         // The attribute names are compared with the ignore-case flag set to true,
                         // so a difference in case alone is not reported. These six names are the
                         // same keys the first pass reads into the record.
-                        if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n)), a)), StringTable.GetText019(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n)), a)), StringTable.LoadText019(), true) == 0)
                         {
                             unknown = false;
                         }
-                        if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n)), a)), StringTable.GetText038(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n)), a)), StringTable.LoadText038(), true) == 0)
                         {
                             unknown = false;
                         }
-                        if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n)), a)), StringTable.GetText171(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n)), a)), StringTable.LoadText171(), true) == 0)
                         {
                             unknown = false;
                         }
-                        if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n)), a)), StringTable.GetText179(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n)), a)), StringTable.LoadText179(), true) == 0)
                         {
                             unknown = false;
                         }
-                        if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n)), a)), StringTable.GetText162(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n)), a)), StringTable.LoadText162(), true) == 0)
                         {
                             unknown = false;
                         }
-                        if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n)), a)), StringTable.GetText180(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n)), a)), StringTable.LoadText180(), true) == 0)
                         {
                             unknown = false;
                         }
@@ -242,7 +242,7 @@ namespace XmlAccess
                         // These name comparisons also ignore case, which is looser than the
                         // matching in the first pass. An element accepted here may still have been
                         // skipped during loading.
-                        if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n)), c)), StringTable.GetText224(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n)), c)), StringTable.LoadText224(), true) == 0)
                         {
                             report = false;
                         }
@@ -250,26 +250,26 @@ namespace XmlAccess
                         {
                             AddMessage(XmlHelpers.NodeAccess.ConcatStrings4_1(sourcePath, StringTable.DecodeCdy(), XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n)), c)), StringTable.DecodeCdf()));
                         }
-                        if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n)), c)), StringTable.GetText224(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n)), c)), StringTable.LoadText224(), true) == 0)
                         {
                             // Only the children of item elements have their attributes checked,
                             // against the four keys that the slot loop reads.
                             for (b = 0; b < XmlHelpers.NodeAccess.GetNamedNodeMapCount1(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n)), c))); b++)
                             {
                                 report = true;
-                                if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n)), c)), b)), StringTable.GetText026(), true) == 0)
+                                if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n)), c)), b)), StringTable.LoadText026(), true) == 0)
                                 {
                                     report = false;
                                 }
-                                if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n)), c)), b)), StringTable.GetText174(), true) == 0)
+                                if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n)), c)), b)), StringTable.LoadText174(), true) == 0)
                                 {
                                     report = false;
                                 }
-                                if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n)), c)), b)), StringTable.GetText175(), true) == 0)
+                                if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n)), c)), b)), StringTable.LoadText175(), true) == 0)
                                 {
                                     report = false;
                                 }
-                                if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n)), c)), b)), StringTable.GetText176(), true) == 0)
+                                if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodes, n)), c)), b)), StringTable.LoadText176(), true) == 0)
                                 {
                                     report = false;
                                 }

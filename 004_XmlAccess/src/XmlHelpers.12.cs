@@ -11,14 +11,14 @@ namespace XmlAccess
         {
             // sourcePath is set before any progress or message call because every one of them
             // passes it as the first argument.
-            this.sourcePath = StringTable.GetText169();
+            this.sourcePath = StringTable.LoadText169();
 
             // Progress starts at 0 here. It reaches 100 only inside the branch below, so a file
             // with no matching nodes never reports completion.
             this.ReportProgress(XmlHelpers.NodeAccess.ConcatStrings2_1(this.sourcePath, StringTable.DecodeCdr()), 0);
 
             //開口情報があるかどうか調べる
-            XmlNodeList nodeList = this.FindNodeList(xmlDoc, StringTable.GetText170());
+            XmlNodeList nodeList = this.FindNodeList(xmlDoc, StringTable.LoadText170());
 
             // When no opening nodes are found, nothing is read or checked and Links is left
             // exactly as it was.
@@ -40,10 +40,10 @@ namespace XmlAccess
                     XmlHelpers.Catalog.Section2.ImportRecord2 record = new XmlHelpers.Catalog.Section2.ImportRecord2();
                     // A record is built for every opening node, even if none of its parts are
                     // filled later.
-                    record.Count = this.ReadIntValue(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, i), StringTable.GetText019());
-                    record.Title = this.ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, i), StringTable.GetText038());
-                    record.Period = this.ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, i), StringTable.GetText171());
-                    record.Currency = this.ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, i), StringTable.GetText172());
+                    record.Count = this.ReadIntValue(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, i), StringTable.LoadText019());
+                    record.Title = this.ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, i), StringTable.LoadText038());
+                    record.Period = this.ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, i), StringTable.LoadText171());
+                    record.Currency = this.ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, i), StringTable.LoadText172());
 
                     //PIVOT 指定がある場合は、開口を3分割で保持するようにする
                     for (int pivotIndex = 0; pivotIndex < XmlHelpers.NodeAccess.GetNodeListCount1(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, i))); pivotIndex++)
@@ -51,7 +51,7 @@ namespace XmlAccess
                         //PIVOT表の数指定が見出し行ににあるか調べる
                         bool hasPivot = true;
                         string pivotName = XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, i)), pivotIndex));
-                        if (pivotName != null && XmlHelpers.NodeAccess.AreStringsEqual1(pivotName, StringTable.GetText173()))
+                        if (pivotName != null && XmlHelpers.NodeAccess.AreStringsEqual1(pivotName, StringTable.LoadText173()))
                         {
                             hasPivot = true;
                         }
@@ -83,7 +83,7 @@ namespace XmlAccess
                         //PIVOT表の数指定が見出し行ににあるか調べる
                         bool hasPlace = true;
                         string placeName = XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, i)), placeIndex));
-                        if (placeName != null && XmlHelpers.NodeAccess.AreStringsEqual1(placeName, StringTable.GetText173()))
+                        if (placeName != null && XmlHelpers.NodeAccess.AreStringsEqual1(placeName, StringTable.LoadText173()))
                         {
                             hasPlace = true;
                         }
@@ -105,7 +105,7 @@ namespace XmlAccess
 
                             // This kind value decides which of the three slots this placement
                             // fills, and it is also stored as the Heading of each slot.
-                            string kind = this.ReadStringValue(node, StringTable.GetText026());
+                            string kind = this.ReadStringValue(node, StringTable.LoadText026());
 
                             // By default the range is 0 to 2, so a kind that matches none of the
                             // checks below fills all three slots with the same data.
@@ -114,7 +114,7 @@ namespace XmlAccess
 
                             // The four checks are independent ifs, not else-ifs, so when more than
                             // one matches, the last match sets the range.
-                            if (XmlHelpers.NodeAccess.AreStringsEqual1(kind, StringTable.GetText140()))
+                            if (XmlHelpers.NodeAccess.AreStringsEqual1(kind, StringTable.LoadText140()))
                             {
                                 startIndex = 0;
                                 endIndex = 2;
@@ -141,7 +141,7 @@ namespace XmlAccess
                                 // This repeats the four checks on a converted form of kind.
                                 // Because it runs after the direct checks, its result wins when
                                 // both match.
-                                if (XmlHelpers.NodeAccess.AreStringsEqual1(XmlHelpers.NodeCalls.ToLowerText1(kind), StringTable.GetText140()))
+                                if (XmlHelpers.NodeAccess.AreStringsEqual1(XmlHelpers.NodeCalls.ToLowerText1(kind), StringTable.LoadText140()))
                                 {
                                     startIndex = 0;
                                     endIndex = 2;
@@ -171,9 +171,9 @@ namespace XmlAccess
                                 // Notes[1] and leaves Notes[0] and Notes[2] as they were.
                                 record.Notes[k] = new XmlHelpers.Catalog.Section2.ImportRecord2.ImportEntry();
                                 record.Notes[k].Heading = kind;
-                                record.Notes[k].Body = this.ReadStringValue(node, StringTable.GetText174());
-                                record.Notes[k].Author = this.ReadStringValue(node, StringTable.GetText175());
-                                record.Notes[k].Date = this.ReadStringValue(node, StringTable.GetText176());
+                                record.Notes[k].Body = this.ReadStringValue(node, StringTable.LoadText174());
+                                record.Notes[k].Author = this.ReadStringValue(node, StringTable.LoadText175());
+                                record.Notes[k].Date = this.ReadStringValue(node, StringTable.LoadText176());
                             }
                         }
                     }
@@ -193,19 +193,19 @@ namespace XmlAccess
                         // names read into Count, Title, Period and Currency above.
                         bool unknown = true;
 
-                        if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, nodeIndex)), attrIndex)), StringTable.GetText019(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, nodeIndex)), attrIndex)), StringTable.LoadText019(), true) == 0)
                         {
                             unknown = false;
                         }
-                        if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, nodeIndex)), attrIndex)), StringTable.GetText038(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, nodeIndex)), attrIndex)), StringTable.LoadText038(), true) == 0)
                         {
                             unknown = false;
                         }
-                        if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, nodeIndex)), attrIndex)), StringTable.GetText171(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, nodeIndex)), attrIndex)), StringTable.LoadText171(), true) == 0)
                         {
                             unknown = false;
                         }
-                        if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, nodeIndex)), attrIndex)), StringTable.GetText172(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, nodeIndex)), attrIndex)), StringTable.LoadText172(), true) == 0)
                         {
                             unknown = false;
                         }
@@ -223,7 +223,7 @@ namespace XmlAccess
                         bool add = true;
                         // Child elements whose name does not match the placement element name are
                         // reported as unrecognised.
-                        if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, nodeIndex)), childIndex)), StringTable.GetText173(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, nodeIndex)), childIndex)), StringTable.LoadText173(), true) == 0)
                         {
                             add = false;
                         }
@@ -235,26 +235,26 @@ namespace XmlAccess
 
                         // Only matching child elements have their attributes checked. The known
                         // names are the four read into Heading, Body, Author and Date.
-                        if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, nodeIndex)), childIndex)), StringTable.GetText173(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, nodeIndex)), childIndex)), StringTable.LoadText173(), true) == 0)
                         {
                             for (int childAttrIndex = 0; childAttrIndex < XmlHelpers.NodeAccess.GetNamedNodeMapCount1(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, nodeIndex)), childIndex))); childAttrIndex++)
                             {
                                 // The flag is reset for each attribute, so a warning for one
                                 // attribute does not carry over to the next.
                                 add = true;
-                                if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, nodeIndex)), childIndex)), childAttrIndex)), StringTable.GetText026(), true) == 0)
+                                if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, nodeIndex)), childIndex)), childAttrIndex)), StringTable.LoadText026(), true) == 0)
                                 {
                                     add = false;
                                 }
-                                if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, nodeIndex)), childIndex)), childAttrIndex)), StringTable.GetText174(), true) == 0)
+                                if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, nodeIndex)), childIndex)), childAttrIndex)), StringTable.LoadText174(), true) == 0)
                                 {
                                     add = false;
                                 }
-                                if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, nodeIndex)), childIndex)), childAttrIndex)), StringTable.GetText175(), true) == 0)
+                                if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, nodeIndex)), childIndex)), childAttrIndex)), StringTable.LoadText175(), true) == 0)
                                 {
                                     add = false;
                                 }
-                                if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, nodeIndex)), childIndex)), childAttrIndex)), StringTable.GetText176(), true) == 0)
+                                if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, nodeIndex)), childIndex)), childAttrIndex)), StringTable.LoadText176(), true) == 0)
                                 {
                                     add = false;
                                 }

@@ -14,11 +14,11 @@ namespace XmlAccess
 			// Records are appended to Context.Content.Ribbons and nothing is cleared first, so
 			// importing a second file adds to the records already held. The list is created only
 			// when it is still null.
-			sourcePath = StringTable.GetText089();
+			sourcePath = StringTable.LoadText089();
 			// Progress starts at 0 here. When the lookup below finds no nodes, neither the
 			// per-record reports nor the closing report at 100 are sent.
 			ReportProgress(string.Concat(sourcePath, StringTable.DecodeCdr()), 0);
-			XmlNodeList nodes = FindNodeList(r, StringTable.GetText090());
+			XmlNodeList nodes = FindNodeList(r, StringTable.LoadText090());
 			if (nodes.Count > 0)
 			{
 				if (Context.Content.Ribbons == null)
@@ -33,11 +33,11 @@ namespace XmlAccess
 					// Each record is read from its own attributes. The same five names are the
 					// only record attributes the check after the import loop accepts without a
 					// message.
-					al.Number = ReadIntValue(nodes[i], StringTable.GetText019());
-					al.Name = ReadStringValue(nodes[i], StringTable.GetText038());
-					al.Region = ReadStringValue(nodes[i], StringTable.GetText072());
-					al.Rating = ReadDoubleValue(nodes[i], StringTable.GetText091());
-					al.Lead = ReadDoubleValue(nodes[i], StringTable.GetText092());
+					al.Number = ReadIntValue(nodes[i], StringTable.LoadText019());
+					al.Name = ReadStringValue(nodes[i], StringTable.LoadText038());
+					al.Region = ReadStringValue(nodes[i], StringTable.LoadText072());
+					al.Rating = ReadDoubleValue(nodes[i], StringTable.LoadText091());
+					al.Lead = ReadDoubleValue(nodes[i], StringTable.LoadText092());
 					// This first pass only creates the Terms and Shipment containers. The second
 					// pass below writes into al.Terms and al.Shipment without null checks, so this
 					// pass must finish before it starts.
@@ -48,8 +48,8 @@ namespace XmlAccess
 						// child keeps Terms and Shipment at whatever the Ribbon constructor sets.
 						bool boundary = false, hole = false;
 						string name = nodes[i].ChildNodes[y].Name;
-						if (name == StringTable.GetText093()) boundary = true;
-						else if (name == StringTable.GetText075()) hole = true;
+						if (name == StringTable.LoadText093()) boundary = true;
+						else if (name == StringTable.LoadText075()) hole = true;
 						if (!IgnoreAttributes)
 						{
 							string altName = nodes[i].ChildNodes[y].Name.ToLower();
@@ -69,8 +69,8 @@ namespace XmlAccess
 						XmlNodeList innerNodes = null;
 						bool arc = false, arcCenter = false, circle = false, ellipse = false;
 						string name = nodes[i].ChildNodes[y].Name;
-						if (name == StringTable.GetText093()) arc = true;
-						else if (name == StringTable.GetText075()) arcCenter = true;
+						if (name == StringTable.LoadText093()) arc = true;
+						else if (name == StringTable.LoadText075()) arcCenter = true;
 						if (!IgnoreAttributes)
 						{
 							string altName = nodes[i].ChildNodes[y].Name.ToLower();
@@ -87,10 +87,10 @@ namespace XmlAccess
 								// while sub-objects built by earlier children are kept.
 								arc = false; arcCenter = false; circle = false; ellipse = false;
 								string innerName = innerNodes[x].Name;
-								if (innerName == StringTable.GetText094()) arc = true;
-								else if (innerName == StringTable.GetText095()) arcCenter = true;
-								else if (innerName == StringTable.GetText098()) circle = true;
-								else if (innerName == StringTable.GetText100()) ellipse = true;
+								if (innerName == StringTable.LoadText094()) arc = true;
+								else if (innerName == StringTable.LoadText095()) arcCenter = true;
+								else if (innerName == StringTable.LoadText098()) circle = true;
+								else if (innerName == StringTable.LoadText100()) ellipse = true;
 								if (!IgnoreAttributes)
 								{
 									string altName = innerNodes[x].Name.ToLower();
@@ -105,29 +105,29 @@ namespace XmlAccess
 									// sub-object, so only the last one read survives.
 									al.Terms.Count = 1;
 									al.Terms.Discount = new Catalog.Section2.Ribbon.KeyDefinition.Discount2();
-									al.Terms.Discount.Percent = ReadDoubleValue(innerNodes[x], StringTable.GetText050());
+									al.Terms.Discount.Percent = ReadDoubleValue(innerNodes[x], StringTable.LoadText050());
 								}
 								if (arcCenter)
 								{
 									al.Terms.Count = 2;
 									al.Terms.Penalty = new Catalog.Section2.Ribbon.KeyDefinition.DualKey();
-									al.Terms.Penalty.Amount = ReadDoubleValue(innerNodes[x], StringTable.GetText096());
-									al.Terms.Penalty.Days = ReadDoubleValue(innerNodes[x], StringTable.GetText097());
+									al.Terms.Penalty.Amount = ReadDoubleValue(innerNodes[x], StringTable.LoadText096());
+									al.Terms.Penalty.Days = ReadDoubleValue(innerNodes[x], StringTable.LoadText097());
 								}
 								if (circle)
 								{
 									al.Terms.Count = 3;
 									al.Terms.Interest = new Catalog.Section2.Ribbon.KeyDefinition.Interest2();
-									al.Terms.Interest.Rate = ReadDoubleValue(innerNodes[x], StringTable.GetText099());
-									al.Terms.Interest.Period = ReadDoubleValue(innerNodes[x], StringTable.GetText096());
+									al.Terms.Interest.Rate = ReadDoubleValue(innerNodes[x], StringTable.LoadText099());
+									al.Terms.Interest.Period = ReadDoubleValue(innerNodes[x], StringTable.LoadText096());
 								}
 								if (ellipse)
 								{
 									al.Terms.Count = 4;
 									al.Terms.Rebate = new Catalog.Section2.Ribbon.KeyDefinition.Rebate2();
-									al.Terms.Rebate.Amount = ReadDoubleValue(innerNodes[x], StringTable.GetText099());
-									al.Terms.Rebate.Threshold = ReadDoubleValue(innerNodes[x], StringTable.GetText096());
-									al.Terms.Rebate.Percent = ReadDoubleValue(innerNodes[x], StringTable.GetText097());
+									al.Terms.Rebate.Amount = ReadDoubleValue(innerNodes[x], StringTable.LoadText099());
+									al.Terms.Rebate.Threshold = ReadDoubleValue(innerNodes[x], StringTable.LoadText096());
+									al.Terms.Rebate.Percent = ReadDoubleValue(innerNodes[x], StringTable.LoadText097());
 								}
 							}
 						}
@@ -141,9 +141,9 @@ namespace XmlAccess
 							{
 								arc = false; arcCenter = false; circle = false;
 								string innerName = innerNodes[x].Name;
-								if (innerName == StringTable.GetText101()) arc = true;
-								else if (innerName == StringTable.GetText111()) arcCenter = true;
-								else if (innerName == StringTable.GetText112()) circle = true;
+								if (innerName == StringTable.LoadText101()) arc = true;
+								else if (innerName == StringTable.LoadText111()) arcCenter = true;
+								else if (innerName == StringTable.LoadText112()) circle = true;
 								if (!IgnoreAttributes)
 								{
 									string altName = innerNodes[x].Name.ToLower();
@@ -177,12 +177,12 @@ namespace XmlAccess
 								// into the first slot, overwriting any earlier entry placed there.
 								string sel = "";
 								int con = 0;
-								sel = ReadStringValue(innerNodes[x], StringTable.GetText026()).Trim();
+								sel = ReadStringValue(innerNodes[x], StringTable.LoadText026()).Trim();
 								arc = false; arcCenter = false; circle = false;
 								string innerName = innerNodes[x].Name;
-								if (innerName == StringTable.GetText101()) arc = true;
-								else if (innerName == StringTable.GetText111()) arcCenter = true;
-								else if (innerName == StringTable.GetText112()) circle = true;
+								if (innerName == StringTable.LoadText101()) arc = true;
+								else if (innerName == StringTable.LoadText111()) arcCenter = true;
+								else if (innerName == StringTable.LoadText112()) circle = true;
 								if (!IgnoreAttributes)
 								{
 									string altName = innerNodes[x].Name.ToLower();
@@ -195,15 +195,15 @@ namespace XmlAccess
 									// Route is built again here, which replaces the empty object
 									// made in the sizing loop.
 									al.Shipment.Route = new Catalog.Section2.Ribbon.ConstraintSet.Route2();
-									al.Shipment.Route.Origin = ReadStringValue(innerNodes[x], StringTable.GetText102());
-									al.Shipment.Route.Destination = ReadStringValue(innerNodes[x], StringTable.GetText103());
-									al.Shipment.Route.Number = ReadIntValue(innerNodes[x], StringTable.GetText104());
-									al.Shipment.Route.Mode = ReadStringValue(innerNodes[x], StringTable.GetText105());
-									al.Shipment.Route.Carrier = ReadStringValue(innerNodes[x], StringTable.GetText106());
-									al.Shipment.Route.Distance = ReadIntValue(innerNodes[x], StringTable.GetText107());
-									al.Shipment.Route.Notes = ReadStringValue(innerNodes[x], StringTable.GetText108());
-									al.Shipment.Route.Code = ReadStringValue(innerNodes[x], StringTable.GetText109());
-									al.Shipment.Route.Duration = ReadDoubleValue(innerNodes[x], StringTable.GetText110());
+									al.Shipment.Route.Origin = ReadStringValue(innerNodes[x], StringTable.LoadText102());
+									al.Shipment.Route.Destination = ReadStringValue(innerNodes[x], StringTable.LoadText103());
+									al.Shipment.Route.Number = ReadIntValue(innerNodes[x], StringTable.LoadText104());
+									al.Shipment.Route.Mode = ReadStringValue(innerNodes[x], StringTable.LoadText105());
+									al.Shipment.Route.Carrier = ReadStringValue(innerNodes[x], StringTable.LoadText106());
+									al.Shipment.Route.Distance = ReadIntValue(innerNodes[x], StringTable.LoadText107());
+									al.Shipment.Route.Notes = ReadStringValue(innerNodes[x], StringTable.LoadText108());
+									al.Shipment.Route.Code = ReadStringValue(innerNodes[x], StringTable.LoadText109());
+									al.Shipment.Route.Duration = ReadDoubleValue(innerNodes[x], StringTable.LoadText110());
 								}
 								if (arcCenter)
 								{
@@ -216,15 +216,15 @@ namespace XmlAccess
 									// with the same selector share one slot, and the later entry
 									// wins.
 									al.Shipment.Stops[con].Name = sel;
-									al.Shipment.Stops[con].Address = ReadStringValue(innerNodes[x], StringTable.GetText102());
-									al.Shipment.Stops[con].Contact = ReadStringValue(innerNodes[x], StringTable.GetText103());
-									al.Shipment.Stops[con].Sequence = ReadIntValue(innerNodes[x], StringTable.GetText104());
-									al.Shipment.Stops[con].Instructions = ReadStringValue(innerNodes[x], StringTable.GetText105());
-									al.Shipment.Stops[con].Signature = ReadStringValue(innerNodes[x], StringTable.GetText106());
-									al.Shipment.Stops[con].Arrival = ReadIntValue(innerNodes[x], StringTable.GetText107());
-									al.Shipment.Stops[con].Photo = ReadStringValue(innerNodes[x], StringTable.GetText108());
-									al.Shipment.Stops[con].Status = ReadStringValue(innerNodes[x], StringTable.GetText109());
-									al.Shipment.Stops[con].Dwell = ReadDoubleValue(innerNodes[x], StringTable.GetText110());
+									al.Shipment.Stops[con].Address = ReadStringValue(innerNodes[x], StringTable.LoadText102());
+									al.Shipment.Stops[con].Contact = ReadStringValue(innerNodes[x], StringTable.LoadText103());
+									al.Shipment.Stops[con].Sequence = ReadIntValue(innerNodes[x], StringTable.LoadText104());
+									al.Shipment.Stops[con].Instructions = ReadStringValue(innerNodes[x], StringTable.LoadText105());
+									al.Shipment.Stops[con].Signature = ReadStringValue(innerNodes[x], StringTable.LoadText106());
+									al.Shipment.Stops[con].Arrival = ReadIntValue(innerNodes[x], StringTable.LoadText107());
+									al.Shipment.Stops[con].Photo = ReadStringValue(innerNodes[x], StringTable.LoadText108());
+									al.Shipment.Stops[con].Status = ReadStringValue(innerNodes[x], StringTable.LoadText109());
+									al.Shipment.Stops[con].Dwell = ReadDoubleValue(innerNodes[x], StringTable.LoadText110());
 								}
 								if (circle)
 								{
@@ -235,15 +235,15 @@ namespace XmlAccess
 									if (sel == StringTable.DecodeCdj()) con = 2;
 									al.Shipment.Legs[con] = new Catalog.Section2.Ribbon.ConstraintSet.ConstraintTriple();
 									al.Shipment.Legs[con].From = sel;
-									al.Shipment.Legs[con].To = ReadStringValue(innerNodes[x], StringTable.GetText102());
-									al.Shipment.Legs[con].Via = ReadStringValue(innerNodes[x], StringTable.GetText103());
-									al.Shipment.Legs[con].Index = ReadIntValue(innerNodes[x], StringTable.GetText104());
-									al.Shipment.Legs[con].Driver = ReadStringValue(innerNodes[x], StringTable.GetText105());
-									al.Shipment.Legs[con].Route = ReadStringValue(innerNodes[x], StringTable.GetText106());
-									al.Shipment.Legs[con].Hours = ReadIntValue(innerNodes[x], StringTable.GetText107());
-									al.Shipment.Legs[con].Status = ReadStringValue(innerNodes[x], StringTable.GetText108());
-									al.Shipment.Legs[con].Note = ReadStringValue(innerNodes[x], StringTable.GetText109());
-									al.Shipment.Legs[con].Cost = ReadDoubleValue(innerNodes[x], StringTable.GetText110());
+									al.Shipment.Legs[con].To = ReadStringValue(innerNodes[x], StringTable.LoadText102());
+									al.Shipment.Legs[con].Via = ReadStringValue(innerNodes[x], StringTable.LoadText103());
+									al.Shipment.Legs[con].Index = ReadIntValue(innerNodes[x], StringTable.LoadText104());
+									al.Shipment.Legs[con].Driver = ReadStringValue(innerNodes[x], StringTable.LoadText105());
+									al.Shipment.Legs[con].Route = ReadStringValue(innerNodes[x], StringTable.LoadText106());
+									al.Shipment.Legs[con].Hours = ReadIntValue(innerNodes[x], StringTable.LoadText107());
+									al.Shipment.Legs[con].Status = ReadStringValue(innerNodes[x], StringTable.LoadText108());
+									al.Shipment.Legs[con].Note = ReadStringValue(innerNodes[x], StringTable.LoadText109());
+									al.Shipment.Legs[con].Cost = ReadDoubleValue(innerNodes[x], StringTable.LoadText110());
 								}
 							}
 						}
@@ -260,11 +260,11 @@ namespace XmlAccess
 						// Names are compared case-insensitively against the exact names only. A
 						// child or attribute that was accepted above only through its lowercased
 						// alternative name is still reported here as unrecognised.
-						if (string.Compare(nodes[i].Attributes[x].Name, StringTable.GetText019(), true) == 0) alls = false;
-						if (string.Compare(nodes[i].Attributes[x].Name, StringTable.GetText038(), true) == 0) alls = false;
-						if (string.Compare(nodes[i].Attributes[x].Name, StringTable.GetText072(), true) == 0) alls = false;
-						if (string.Compare(nodes[i].Attributes[x].Name, StringTable.GetText091(), true) == 0) alls = false;
-						if (string.Compare(nodes[i].Attributes[x].Name, StringTable.GetText092(), true) == 0) alls = false;
+						if (string.Compare(nodes[i].Attributes[x].Name, StringTable.LoadText019(), true) == 0) alls = false;
+						if (string.Compare(nodes[i].Attributes[x].Name, StringTable.LoadText038(), true) == 0) alls = false;
+						if (string.Compare(nodes[i].Attributes[x].Name, StringTable.LoadText072(), true) == 0) alls = false;
+						if (string.Compare(nodes[i].Attributes[x].Name, StringTable.LoadText091(), true) == 0) alls = false;
+						if (string.Compare(nodes[i].Attributes[x].Name, StringTable.LoadText092(), true) == 0) alls = false;
 						if (alls)
 						{
 							// Message layout for attributes is the path, an attribute marker, the
@@ -278,8 +278,8 @@ namespace XmlAccess
 					for (int x = 0; x < nodes[i].ChildNodes.Count; x++)
 					{
 						bool alls = true;
-						if (string.Compare(nodes[i].ChildNodes[x].Name, StringTable.GetText093(), true) == 0) alls = false;
-						if (string.Compare(nodes[i].ChildNodes[x].Name, StringTable.GetText075(), true) == 0) alls = false;
+						if (string.Compare(nodes[i].ChildNodes[x].Name, StringTable.LoadText093(), true) == 0) alls = false;
+						if (string.Compare(nodes[i].ChildNodes[x].Name, StringTable.LoadText075(), true) == 0) alls = false;
 						if (alls)
 						{
 							AddMessage(string.Concat(sourcePath, StringTable.DecodeCdy(), nodes[i].ChildNodes[x].Name, StringTable.DecodeCdf()));
@@ -287,65 +287,65 @@ namespace XmlAccess
 						// Inner children of the Terms container are checked against the four
 						// kinds. Each kind's attributes are then checked against the attributes
 						// read for it above.
-						if (string.Compare(nodes[i].ChildNodes[x].Name, StringTable.GetText093(), true) == 0)
+						if (string.Compare(nodes[i].ChildNodes[x].Name, StringTable.LoadText093(), true) == 0)
 						{
 							for (int cur = 0; cur < nodes[i].ChildNodes[x].ChildNodes.Count; cur++)
 							{
 								alls = true;
-								if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Name, StringTable.GetText094(), true) == 0) alls = false;
-								if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Name, StringTable.GetText095(), true) == 0) alls = false;
-								if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Name, StringTable.GetText098(), true) == 0) alls = false;
-								if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Name, StringTable.GetText100(), true) == 0) alls = false;
+								if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Name, StringTable.LoadText094(), true) == 0) alls = false;
+								if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Name, StringTable.LoadText095(), true) == 0) alls = false;
+								if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Name, StringTable.LoadText098(), true) == 0) alls = false;
+								if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Name, StringTable.LoadText100(), true) == 0) alls = false;
 								if (alls)
 								{
 									AddMessage(string.Concat(sourcePath, StringTable.DecodeCdy(), nodes[i].ChildNodes[x].ChildNodes[cur].Name, StringTable.DecodeCdf()));
 								}
-								if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Name, StringTable.GetText094(), true) == 0)
+								if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Name, StringTable.LoadText094(), true) == 0)
 								{
 									for (int con = 0; con < nodes[i].ChildNodes[x].ChildNodes[cur].Attributes.Count; con++)
 									{
 										alls = true;
-										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.GetText050(), true) == 0) alls = false;
+										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.LoadText050(), true) == 0) alls = false;
 										if (alls)
 										{
 											AddMessage(string.Concat(sourcePath, StringTable.DecodeCdz(), nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.DecodeCdf()));
 										}
 									}
 								}
-								if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Name, StringTable.GetText095(), true) == 0)
+								if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Name, StringTable.LoadText095(), true) == 0)
 								{
 									for (int con = 0; con < nodes[i].ChildNodes[x].ChildNodes[cur].Attributes.Count; con++)
 									{
 										alls = true;
-										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.GetText096(), true) == 0) alls = false;
-										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.GetText097(), true) == 0) alls = false;
+										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.LoadText096(), true) == 0) alls = false;
+										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.LoadText097(), true) == 0) alls = false;
 										if (alls)
 										{
 											AddMessage(string.Concat(sourcePath, StringTable.DecodeCdz(), nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.DecodeCdf()));
 										}
 									}
 								}
-								if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Name, StringTable.GetText098(), true) == 0)
+								if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Name, StringTable.LoadText098(), true) == 0)
 								{
 									for (int con = 0; con < nodes[i].ChildNodes[x].ChildNodes[cur].Attributes.Count; con++)
 									{
 										alls = true;
-										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.GetText099(), true) == 0) alls = false;
-										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.GetText096(), true) == 0) alls = false;
+										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.LoadText099(), true) == 0) alls = false;
+										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.LoadText096(), true) == 0) alls = false;
 										if (alls)
 										{
 											AddMessage(string.Concat(sourcePath, StringTable.DecodeCdz(), nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.DecodeCdf()));
 										}
 									}
 								}
-								if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Name, StringTable.GetText100(), true) == 0)
+								if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Name, StringTable.LoadText100(), true) == 0)
 								{
 									for (int con = 0; con < nodes[i].ChildNodes[x].ChildNodes[cur].Attributes.Count; con++)
 									{
 										alls = true;
-										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.GetText099(), true) == 0) alls = false;
-										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.GetText096(), true) == 0) alls = false;
-										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.GetText097(), true) == 0) alls = false;
+										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.LoadText099(), true) == 0) alls = false;
+										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.LoadText096(), true) == 0) alls = false;
+										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.LoadText097(), true) == 0) alls = false;
 										if (alls)
 										{
 											AddMessage(string.Concat(sourcePath, StringTable.DecodeCdz(), nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.DecodeCdf()));
@@ -357,39 +357,39 @@ namespace XmlAccess
 						// Inner children of the Shipment container follow the same pattern. The
 						// two selector-based kinds also accept the selector attribute that is read
 						// into sel.
-						if (string.Compare(nodes[i].ChildNodes[x].Name, StringTable.GetText075(), true) == 0)
+						if (string.Compare(nodes[i].ChildNodes[x].Name, StringTable.LoadText075(), true) == 0)
 						{
 							for (int cur = 0; cur < nodes[i].ChildNodes[x].ChildNodes.Count; cur++)
 							{
 								alls = true;
-								if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Name, StringTable.GetText101(), true) == 0) alls = false;
-								if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Name, StringTable.GetText111(), true) == 0) alls = false;
-								if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Name, StringTable.GetText112(), true) == 0) alls = false;
+								if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Name, StringTable.LoadText101(), true) == 0) alls = false;
+								if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Name, StringTable.LoadText111(), true) == 0) alls = false;
+								if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Name, StringTable.LoadText112(), true) == 0) alls = false;
 								if (alls)
 								{
 									AddMessage(string.Concat(sourcePath, StringTable.DecodeCdy(), nodes[i].ChildNodes[x].ChildNodes[cur].Name, StringTable.DecodeCdf()));
 								}
-								if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Name, StringTable.GetText101(), true) == 0)
+								if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Name, StringTable.LoadText101(), true) == 0)
 								{
 									for (int con = 0; con < nodes[i].ChildNodes[x].ChildNodes[cur].Attributes.Count; con++)
 									{
 										alls = true;
-										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.GetText102(), true) == 0) alls = false;
-										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.GetText103(), true) == 0) alls = false;
-										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.GetText104(), true) == 0) alls = false;
-										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.GetText105(), true) == 0) alls = false;
-										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.GetText106(), true) == 0) alls = false;
-										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.GetText107(), true) == 0) alls = false;
-										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.GetText108(), true) == 0) alls = false;
-										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.GetText109(), true) == 0) alls = false;
-										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.GetText110(), true) == 0) alls = false;
+										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.LoadText102(), true) == 0) alls = false;
+										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.LoadText103(), true) == 0) alls = false;
+										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.LoadText104(), true) == 0) alls = false;
+										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.LoadText105(), true) == 0) alls = false;
+										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.LoadText106(), true) == 0) alls = false;
+										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.LoadText107(), true) == 0) alls = false;
+										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.LoadText108(), true) == 0) alls = false;
+										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.LoadText109(), true) == 0) alls = false;
+										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.LoadText110(), true) == 0) alls = false;
 										if (alls)
 										{
 											AddMessage(string.Concat(sourcePath, StringTable.DecodeCdz(), nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.DecodeCdf()));
 										}
 									}
 								}
-								if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Name, StringTable.GetText111(), true) == 0)
+								if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Name, StringTable.LoadText111(), true) == 0)
 								{
 									for (int con = 0; con < nodes[i].ChildNodes[x].ChildNodes[cur].Attributes.Count; con++)
 									{
@@ -397,37 +397,37 @@ namespace XmlAccess
 										// The selector attribute is accepted here because it is
 										// read in the filling loop above. It is not accepted for
 										// the route kind at line 322, which does not read it.
-										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.GetText026(), true) == 0) alls = false;
-										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.GetText102(), true) == 0) alls = false;
-										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.GetText103(), true) == 0) alls = false;
-										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.GetText104(), true) == 0) alls = false;
-										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.GetText105(), true) == 0) alls = false;
-										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.GetText106(), true) == 0) alls = false;
-										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.GetText107(), true) == 0) alls = false;
-										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.GetText108(), true) == 0) alls = false;
-										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.GetText109(), true) == 0) alls = false;
-										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.GetText110(), true) == 0) alls = false;
+										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.LoadText026(), true) == 0) alls = false;
+										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.LoadText102(), true) == 0) alls = false;
+										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.LoadText103(), true) == 0) alls = false;
+										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.LoadText104(), true) == 0) alls = false;
+										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.LoadText105(), true) == 0) alls = false;
+										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.LoadText106(), true) == 0) alls = false;
+										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.LoadText107(), true) == 0) alls = false;
+										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.LoadText108(), true) == 0) alls = false;
+										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.LoadText109(), true) == 0) alls = false;
+										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.LoadText110(), true) == 0) alls = false;
 										if (alls)
 										{
 											AddMessage(string.Concat(sourcePath, StringTable.DecodeCdz(), nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.DecodeCdf()));
 										}
 									}
 								}
-								if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Name, StringTable.GetText112(), true) == 0)
+								if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Name, StringTable.LoadText112(), true) == 0)
 								{
 									for (int con = 0; con < nodes[i].ChildNodes[x].ChildNodes[cur].Attributes.Count; con++)
 									{
 										alls = true;
-										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.GetText026(), true) == 0) alls = false;
-										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.GetText102(), true) == 0) alls = false;
-										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.GetText103(), true) == 0) alls = false;
-										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.GetText104(), true) == 0) alls = false;
-										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.GetText105(), true) == 0) alls = false;
-										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.GetText106(), true) == 0) alls = false;
-										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.GetText107(), true) == 0) alls = false;
-										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.GetText108(), true) == 0) alls = false;
-										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.GetText109(), true) == 0) alls = false;
-										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.GetText110(), true) == 0) alls = false;
+										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.LoadText026(), true) == 0) alls = false;
+										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.LoadText102(), true) == 0) alls = false;
+										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.LoadText103(), true) == 0) alls = false;
+										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.LoadText104(), true) == 0) alls = false;
+										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.LoadText105(), true) == 0) alls = false;
+										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.LoadText106(), true) == 0) alls = false;
+										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.LoadText107(), true) == 0) alls = false;
+										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.LoadText108(), true) == 0) alls = false;
+										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.LoadText109(), true) == 0) alls = false;
+										if (string.Compare(nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.LoadText110(), true) == 0) alls = false;
 										if (alls)
 										{
 											AddMessage(string.Concat(sourcePath, StringTable.DecodeCdz(), nodes[i].ChildNodes[x].ChildNodes[cur].Attributes[con].Name, StringTable.DecodeCdf()));

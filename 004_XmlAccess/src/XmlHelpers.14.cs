@@ -14,9 +14,9 @@ namespace XmlAccess
 		/// </summary>
 		private void ImportDocument8(XmlDocument document)
 		{
-			this.sourcePath = (string)StringTable.GetText062();
+			this.sourcePath = (string)StringTable.LoadText062();
 			this.ReportProgress(XmlHelpers.NodeAccess.ConcatStrings2_1(this.sourcePath, (string)StringTable.DecodeCdr()), 0);
-			XmlNodeList xmlNodeList = this.FindNodeList(document, (string)StringTable.GetText063());
+			XmlNodeList xmlNodeList = this.FindNodeList(document, (string)StringTable.LoadText063());
 			if (XmlHelpers.NodeAccess.GetNodeListCount1(xmlNodeList) > 0)
 			{
 				// New bands are appended to any list that already exists, so importing a second
@@ -33,19 +33,19 @@ namespace XmlAccess
 					// always reports 100.
 					this.ReportProgress(XmlHelpers.NodeAccess.ConcatStrings2_1(this.sourcePath, (string)StringTable.DecodeCdr()), (int)((double)(index + 1) / (double)XmlHelpers.NodeAccess.GetNodeListCount1(xmlNodeList) * 100.0));
 					XmlHelpers.Catalog.Section2.Band band = new XmlHelpers.Catalog.Section2.Band();
-					band.Serial = this.ReadIntValue(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, index), (string)StringTable.GetText019());
-					band.Model = this.ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, index), (string)StringTable.GetText038());
-					band.Location = this.ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, index), (string)StringTable.GetText064());
-					band.IsOnline = this.NodeMatchesValue(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, index), (string)StringTable.GetText065());
-					band.Minimum = this.ReadDoubleValue(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, index), (string)StringTable.GetText066());
-					band.Maximum = this.ReadDoubleValue(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, index), (string)StringTable.GetText067());
-					band.Offset = this.ReadDoubleValue(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, index), (string)StringTable.GetText068());
-					band.Gain = this.ReadDoubleValue(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, index), (string)StringTable.GetText069());
-					band.Tolerance = this.ReadDoubleValue(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, index), (string)StringTable.GetText070());
-					band.Drift = this.ReadDoubleValue(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, index), (string)StringTable.GetText071());
-					band.Firmware = this.ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, index), (string)StringTable.GetText072());
-					band.Interval = this.ReadDoubleValue(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, index), (string)StringTable.GetText073());
-					band.Timeout = this.ReadDoubleValue(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, index), (string)StringTable.GetText074());
+					band.Serial = this.ReadIntValue(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, index), (string)StringTable.LoadText019());
+					band.Model = this.ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, index), (string)StringTable.LoadText038());
+					band.Location = this.ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, index), (string)StringTable.LoadText064());
+					band.IsOnline = this.NodeMatchesValue(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, index), (string)StringTable.LoadText065());
+					band.Minimum = this.ReadDoubleValue(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, index), (string)StringTable.LoadText066());
+					band.Maximum = this.ReadDoubleValue(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, index), (string)StringTable.LoadText067());
+					band.Offset = this.ReadDoubleValue(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, index), (string)StringTable.LoadText068());
+					band.Gain = this.ReadDoubleValue(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, index), (string)StringTable.LoadText069());
+					band.Tolerance = this.ReadDoubleValue(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, index), (string)StringTable.LoadText070());
+					band.Drift = this.ReadDoubleValue(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, index), (string)StringTable.LoadText071());
+					band.Firmware = this.ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, index), (string)StringTable.LoadText072());
+					band.Interval = this.ReadDoubleValue(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, index), (string)StringTable.LoadText073());
+					band.Timeout = this.ReadDoubleValue(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, index), (string)StringTable.LoadText074());
 					// A new Detail object is created for each matching child. If several children
 					// match, only the last one is kept, and any earlier object is replaced before
 					// anything is stored in it.
@@ -53,7 +53,7 @@ namespace XmlAccess
 					{
 						bool matched = false;
 						string name = XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, index)), i));
-						if (name != null && XmlHelpers.NodeAccess.AreStringsEqual1(name, (string)StringTable.GetText075()))
+						if (name != null && XmlHelpers.NodeAccess.AreStringsEqual1(name, (string)StringTable.LoadText075()))
 						{
 							matched = true;
 						}
@@ -85,7 +85,7 @@ namespace XmlAccess
 						bool isCalibration = false;
 						bool isAlarm = false;
 						string name = XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, index)), j));
-						if (name != null && XmlHelpers.NodeAccess.AreStringsEqual1(name, (string)StringTable.GetText075()))
+						if (name != null && XmlHelpers.NodeAccess.AreStringsEqual1(name, (string)StringTable.LoadText075()))
 						{
 							isReading = true;
 						}
@@ -117,23 +117,23 @@ namespace XmlAccess
 								// afterwards and can set a second flag for the same entry.
 								if (kind != null)
 								{
-									if (XmlHelpers.NodeAccess.AreStringsEqual1(kind, (string)StringTable.GetText076()))
+									if (XmlHelpers.NodeAccess.AreStringsEqual1(kind, (string)StringTable.LoadText076()))
 									{
 										isReading = true;
 									}
-									else if (XmlHelpers.NodeAccess.AreStringsEqual1(kind, (string)StringTable.GetText079()))
+									else if (XmlHelpers.NodeAccess.AreStringsEqual1(kind, (string)StringTable.LoadText079()))
 									{
 										isSample = true;
 									}
-									else if (XmlHelpers.NodeAccess.AreStringsEqual1(kind, (string)StringTable.GetText080()))
+									else if (XmlHelpers.NodeAccess.AreStringsEqual1(kind, (string)StringTable.LoadText080()))
 									{
 										isPulse = true;
 									}
-									else if (XmlHelpers.NodeAccess.AreStringsEqual1(kind, (string)StringTable.GetText081()))
+									else if (XmlHelpers.NodeAccess.AreStringsEqual1(kind, (string)StringTable.LoadText081()))
 									{
 										isCalibration = true;
 									}
-									else if (XmlHelpers.NodeAccess.AreStringsEqual1(kind, (string)StringTable.GetText083()))
+									else if (XmlHelpers.NodeAccess.AreStringsEqual1(kind, (string)StringTable.LoadText083()))
 									{
 										isAlarm = true;
 									}
@@ -208,7 +208,7 @@ namespace XmlAccess
 								// values is written to slot 0 and replaces whatever is already
 								// there.
 								int num = 0;
-								text = XmlHelpers.NodeCalls.ToLowerText1(this.ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(entries, k), (string)StringTable.GetText026()));
+								text = XmlHelpers.NodeCalls.ToLowerText1(this.ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(entries, k), (string)StringTable.LoadText026()));
 								isReading = false;
 								isSample = false;
 								isPulse = false;
@@ -217,23 +217,23 @@ namespace XmlAccess
 								string kind = XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(entries, k));
 								if (kind != null)
 								{
-									if (XmlHelpers.NodeAccess.AreStringsEqual1(kind, (string)StringTable.GetText076()))
+									if (XmlHelpers.NodeAccess.AreStringsEqual1(kind, (string)StringTable.LoadText076()))
 									{
 										isReading = true;
 									}
-									else if (XmlHelpers.NodeAccess.AreStringsEqual1(kind, (string)StringTable.GetText079()))
+									else if (XmlHelpers.NodeAccess.AreStringsEqual1(kind, (string)StringTable.LoadText079()))
 									{
 										isSample = true;
 									}
-									else if (XmlHelpers.NodeAccess.AreStringsEqual1(kind, (string)StringTable.GetText080()))
+									else if (XmlHelpers.NodeAccess.AreStringsEqual1(kind, (string)StringTable.LoadText080()))
 									{
 										isPulse = true;
 									}
-									else if (XmlHelpers.NodeAccess.AreStringsEqual1(kind, (string)StringTable.GetText081()))
+									else if (XmlHelpers.NodeAccess.AreStringsEqual1(kind, (string)StringTable.LoadText081()))
 									{
 										isCalibration = true;
 									}
-									else if (XmlHelpers.NodeAccess.AreStringsEqual1(kind, (string)StringTable.GetText083()))
+									else if (XmlHelpers.NodeAccess.AreStringsEqual1(kind, (string)StringTable.LoadText083()))
 									{
 										isAlarm = true;
 									}
@@ -281,9 +281,9 @@ namespace XmlAccess
 									// with the same index replaces the earlier one in that slot.
 									band.Sensor.Readings[num] = new XmlHelpers.Catalog.Section2.Band.Detail.Primary();
 									band.Sensor.Readings[num].Unit = text;
-									band.Sensor.Readings[num].Timestamp = this.ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(entries, k), (string)StringTable.GetText077());
-									band.Sensor.Readings[num].Source = this.ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(entries, k), (string)StringTable.GetText050());
-									band.Sensor.Readings[num].Value = this.ReadDoubleValue(XmlHelpers.NodeAccess.GetNodeListItem111(entries, k), (string)StringTable.GetText078());
+									band.Sensor.Readings[num].Timestamp = this.ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(entries, k), (string)StringTable.LoadText077());
+									band.Sensor.Readings[num].Source = this.ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(entries, k), (string)StringTable.LoadText050());
+									band.Sensor.Readings[num].Value = this.ReadDoubleValue(XmlHelpers.NodeAccess.GetNodeListItem111(entries, k), (string)StringTable.LoadText078());
 								}
 								if (isSample)
 								{
@@ -297,9 +297,9 @@ namespace XmlAccess
 									}
 									band.Sensor.Samples[num] = new XmlHelpers.Catalog.Section2.Band.Detail.Sample();
 									band.Sensor.Samples[num].Unit = text;
-									band.Sensor.Samples[num].Timestamp = this.ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(entries, k), (string)StringTable.GetText077());
-									band.Sensor.Samples[num].Source = this.ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(entries, k), (string)StringTable.GetText050());
-									band.Sensor.Samples[num].Value = this.ReadDoubleValue(XmlHelpers.NodeAccess.GetNodeListItem111(entries, k), (string)StringTable.GetText078());
+									band.Sensor.Samples[num].Timestamp = this.ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(entries, k), (string)StringTable.LoadText077());
+									band.Sensor.Samples[num].Source = this.ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(entries, k), (string)StringTable.LoadText050());
+									band.Sensor.Samples[num].Value = this.ReadDoubleValue(XmlHelpers.NodeAccess.GetNodeListItem111(entries, k), (string)StringTable.LoadText078());
 								}
 								if (isPulse)
 								{
@@ -313,9 +313,9 @@ namespace XmlAccess
 									}
 									band.Sensor.Pulses[num] = new XmlHelpers.Catalog.Section2.Band.Detail.Pulse();
 									band.Sensor.Pulses[num].Unit = text;
-									band.Sensor.Pulses[num].Timestamp = this.ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(entries, k), (string)StringTable.GetText077());
-									band.Sensor.Pulses[num].Source = this.ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(entries, k), (string)StringTable.GetText050());
-									band.Sensor.Pulses[num].Frequency = this.ReadDoubleValue(XmlHelpers.NodeAccess.GetNodeListItem111(entries, k), (string)StringTable.GetText078());
+									band.Sensor.Pulses[num].Timestamp = this.ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(entries, k), (string)StringTable.LoadText077());
+									band.Sensor.Pulses[num].Source = this.ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(entries, k), (string)StringTable.LoadText050());
+									band.Sensor.Pulses[num].Frequency = this.ReadDoubleValue(XmlHelpers.NodeAccess.GetNodeListItem111(entries, k), (string)StringTable.LoadText078());
 								}
 								if (isCalibration)
 								{
@@ -332,12 +332,12 @@ namespace XmlAccess
 									}
 									band.Sensor.Calibrations[num] = new XmlHelpers.Catalog.Section2.Band.Detail.Calibration();
 									band.Sensor.Calibrations[num].Date = text;
-									band.Sensor.Calibrations[num].Technician = this.ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(entries, k), (string)StringTable.GetText077());
-									band.Sensor.Calibrations[num].Notes = this.ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(entries, k), (string)StringTable.GetText050());
-									band.Sensor.Calibrations[num].Factor = this.ReadDoubleValue(XmlHelpers.NodeAccess.GetNodeListItem111(entries, k), (string)StringTable.GetText078());
+									band.Sensor.Calibrations[num].Technician = this.ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(entries, k), (string)StringTable.LoadText077());
+									band.Sensor.Calibrations[num].Notes = this.ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(entries, k), (string)StringTable.LoadText050());
+									band.Sensor.Calibrations[num].Factor = this.ReadDoubleValue(XmlHelpers.NodeAccess.GetNodeListItem111(entries, k), (string)StringTable.LoadText078());
 									// Only calibrations read Steps. It uses the same field name
 									// that alarms use for Level.
-									band.Sensor.Calibrations[num].Steps = this.ReadIntValue(XmlHelpers.NodeAccess.GetNodeListItem111(entries, k), (string)StringTable.GetText082());
+									band.Sensor.Calibrations[num].Steps = this.ReadIntValue(XmlHelpers.NodeAccess.GetNodeListItem111(entries, k), (string)StringTable.LoadText082());
 								}
 								if (isAlarm)
 								{
@@ -362,9 +362,9 @@ namespace XmlAccess
 									}
 									band.Sensor.Alarms[num] = new XmlHelpers.Catalog.Section2.Band.Detail.Alarm();
 									band.Sensor.Alarms[num].Message = text;
-									band.Sensor.Alarms[num].Sound = this.ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(entries, k), (string)StringTable.GetText077());
-									band.Sensor.Alarms[num].Recipient = this.ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(entries, k), (string)StringTable.GetText050());
-									band.Sensor.Alarms[num].Level = this.ReadIntValue(XmlHelpers.NodeAccess.GetNodeListItem111(entries, k), (string)StringTable.GetText082());
+									band.Sensor.Alarms[num].Sound = this.ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(entries, k), (string)StringTable.LoadText077());
+									band.Sensor.Alarms[num].Recipient = this.ReadStringValue(XmlHelpers.NodeAccess.GetNodeListItem111(entries, k), (string)StringTable.LoadText050());
+									band.Sensor.Alarms[num].Level = this.ReadIntValue(XmlHelpers.NodeAccess.GetNodeListItem111(entries, k), (string)StringTable.LoadText082());
 								}
 							}
 						}
@@ -382,55 +382,55 @@ namespace XmlAccess
 						// import pass above. The final argument passed to each comparison is the
 						// same for every field.
 						bool unknown = true;
-						if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), childIndex)), (string)StringTable.GetText019(), true) == 0)
+						if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), childIndex)), (string)StringTable.LoadText019(), true) == 0)
 						{
 							unknown = false;
 						}
-						if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), childIndex)), (string)StringTable.GetText038(), true) == 0)
+						if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), childIndex)), (string)StringTable.LoadText038(), true) == 0)
 						{
 							unknown = false;
 						}
-						if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), childIndex)), (string)StringTable.GetText064(), true) == 0)
+						if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), childIndex)), (string)StringTable.LoadText064(), true) == 0)
 						{
 							unknown = false;
 						}
-						if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), childIndex)), (string)StringTable.GetText065(), true) == 0)
+						if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), childIndex)), (string)StringTable.LoadText065(), true) == 0)
 						{
 							unknown = false;
 						}
-						if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), childIndex)), (string)StringTable.GetText066(), true) == 0)
+						if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), childIndex)), (string)StringTable.LoadText066(), true) == 0)
 						{
 							unknown = false;
 						}
-						if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), childIndex)), (string)StringTable.GetText067(), true) == 0)
+						if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), childIndex)), (string)StringTable.LoadText067(), true) == 0)
 						{
 							unknown = false;
 						}
-						if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), childIndex)), (string)StringTable.GetText068(), true) == 0)
+						if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), childIndex)), (string)StringTable.LoadText068(), true) == 0)
 						{
 							unknown = false;
 						}
-						if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), childIndex)), (string)StringTable.GetText069(), true) == 0)
+						if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), childIndex)), (string)StringTable.LoadText069(), true) == 0)
 						{
 							unknown = false;
 						}
-						if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), childIndex)), (string)StringTable.GetText070(), true) == 0)
+						if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), childIndex)), (string)StringTable.LoadText070(), true) == 0)
 						{
 							unknown = false;
 						}
-						if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), childIndex)), (string)StringTable.GetText071(), true) == 0)
+						if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), childIndex)), (string)StringTable.LoadText071(), true) == 0)
 						{
 							unknown = false;
 						}
-						if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), childIndex)), (string)StringTable.GetText072(), true) == 0)
+						if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), childIndex)), (string)StringTable.LoadText072(), true) == 0)
 						{
 							unknown = false;
 						}
-						if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), childIndex)), (string)StringTable.GetText073(), true) == 0)
+						if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), childIndex)), (string)StringTable.LoadText073(), true) == 0)
 						{
 							unknown = false;
 						}
-						if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), childIndex)), (string)StringTable.GetText074(), true) == 0)
+						if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), childIndex)), (string)StringTable.LoadText074(), true) == 0)
 						{
 							unknown = false;
 						}
@@ -446,7 +446,7 @@ namespace XmlAccess
 					for (int sectionIndex = 0; sectionIndex < XmlHelpers.NodeAccess.GetNodeListCount1(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex))); sectionIndex++)
 					{
 						bool unknown = true;
-						if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), (string)StringTable.GetText075(), true) == 0)
+						if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), (string)StringTable.LoadText075(), true) == 0)
 						{
 							unknown = false;
 						}
@@ -456,7 +456,7 @@ namespace XmlAccess
 						}
 						// Entries are checked only under a child that has the expected name, so
 						// children already reported as unknown are not checked further.
-						if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), (string)StringTable.GetText075(), true) == 0)
+						if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), (string)StringTable.LoadText075(), true) == 0)
 						{
 							for (int entryIndex = 0; entryIndex < XmlHelpers.NodeAccess.GetNodeListCount1(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex))); entryIndex++)
 							{
@@ -466,23 +466,23 @@ namespace XmlAccess
 								// An entry is known if its name matches one of the five kinds the
 								// import pass handles: reading, sample, pulse, calibration and
 								// alarm.
-								if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), (string)StringTable.GetText076(), true) == 0)
+								if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), (string)StringTable.LoadText076(), true) == 0)
 								{
 									unknown = false;
 								}
-								if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), (string)StringTable.GetText079(), true) == 0)
+								if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), (string)StringTable.LoadText079(), true) == 0)
 								{
 									unknown = false;
 								}
-								if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), (string)StringTable.GetText080(), true) == 0)
+								if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), (string)StringTable.LoadText080(), true) == 0)
 								{
 									unknown = false;
 								}
-								if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), (string)StringTable.GetText081(), true) == 0)
+								if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), (string)StringTable.LoadText081(), true) == 0)
 								{
 									unknown = false;
 								}
-								if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), (string)StringTable.GetText083(), true) == 0)
+								if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), (string)StringTable.LoadText083(), true) == 0)
 								{
 									unknown = false;
 								}
@@ -492,24 +492,24 @@ namespace XmlAccess
 								}
 								// Items inside a reading are known if they match one of the four
 								// names the reading import reads.
-								if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), (string)StringTable.GetText076(), true) == 0)
+								if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), (string)StringTable.LoadText076(), true) == 0)
 								{
 									for (int itemIndex = 0; itemIndex < XmlHelpers.NodeAccess.GetNamedNodeMapCount1(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex))); itemIndex++)
 									{
 										unknown = true;
-										if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), itemIndex)), (string)StringTable.GetText026(), true) == 0)
+										if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), itemIndex)), (string)StringTable.LoadText026(), true) == 0)
 										{
 											unknown = false;
 										}
-										if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), itemIndex)), (string)StringTable.GetText077(), true) == 0)
+										if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), itemIndex)), (string)StringTable.LoadText077(), true) == 0)
 										{
 											unknown = false;
 										}
-										if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), itemIndex)), (string)StringTable.GetText050(), true) == 0)
+										if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), itemIndex)), (string)StringTable.LoadText050(), true) == 0)
 										{
 											unknown = false;
 										}
-										if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), itemIndex)), (string)StringTable.GetText078(), true) == 0)
+										if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), itemIndex)), (string)StringTable.LoadText078(), true) == 0)
 										{
 											unknown = false;
 										}
@@ -519,24 +519,24 @@ namespace XmlAccess
 										}
 									}
 								}
-								if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), (string)StringTable.GetText079(), true) == 0)
+								if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), (string)StringTable.LoadText079(), true) == 0)
 								{
 									for (int itemIndex = 0; itemIndex < XmlHelpers.NodeAccess.GetNamedNodeMapCount1(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex))); itemIndex++)
 									{
 										unknown = true;
-										if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), itemIndex)), (string)StringTable.GetText026(), true) == 0)
+										if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), itemIndex)), (string)StringTable.LoadText026(), true) == 0)
 										{
 											unknown = false;
 										}
-										if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), itemIndex)), (string)StringTable.GetText077(), true) == 0)
+										if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), itemIndex)), (string)StringTable.LoadText077(), true) == 0)
 										{
 											unknown = false;
 										}
-										if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), itemIndex)), (string)StringTable.GetText050(), true) == 0)
+										if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), itemIndex)), (string)StringTable.LoadText050(), true) == 0)
 										{
 											unknown = false;
 										}
-										if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), itemIndex)), (string)StringTable.GetText078(), true) == 0)
+										if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), itemIndex)), (string)StringTable.LoadText078(), true) == 0)
 										{
 											unknown = false;
 										}
@@ -546,24 +546,24 @@ namespace XmlAccess
 										}
 									}
 								}
-								if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), (string)StringTable.GetText080(), true) == 0)
+								if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), (string)StringTable.LoadText080(), true) == 0)
 								{
 									for (int itemIndex = 0; itemIndex < XmlHelpers.NodeAccess.GetNamedNodeMapCount1(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex))); itemIndex++)
 									{
 										unknown = true;
-										if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), itemIndex)), (string)StringTable.GetText026(), true) == 0)
+										if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), itemIndex)), (string)StringTable.LoadText026(), true) == 0)
 										{
 											unknown = false;
 										}
-										if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), itemIndex)), (string)StringTable.GetText077(), true) == 0)
+										if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), itemIndex)), (string)StringTable.LoadText077(), true) == 0)
 										{
 											unknown = false;
 										}
-										if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), itemIndex)), (string)StringTable.GetText050(), true) == 0)
+										if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), itemIndex)), (string)StringTable.LoadText050(), true) == 0)
 										{
 											unknown = false;
 										}
-										if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), itemIndex)), (string)StringTable.GetText078(), true) == 0)
+										if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), itemIndex)), (string)StringTable.LoadText078(), true) == 0)
 										{
 											unknown = false;
 										}
@@ -575,28 +575,28 @@ namespace XmlAccess
 								}
 								// Items inside a calibration also accept the extra name the
 								// calibration import reads as Steps.
-								if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), (string)StringTable.GetText081(), true) == 0)
+								if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), (string)StringTable.LoadText081(), true) == 0)
 								{
 									for (int itemIndex = 0; itemIndex < XmlHelpers.NodeAccess.GetNamedNodeMapCount1(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex))); itemIndex++)
 									{
 										unknown = true;
-										if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), itemIndex)), (string)StringTable.GetText026(), true) == 0)
+										if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), itemIndex)), (string)StringTable.LoadText026(), true) == 0)
 										{
 											unknown = false;
 										}
-										if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), itemIndex)), (string)StringTable.GetText077(), true) == 0)
+										if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), itemIndex)), (string)StringTable.LoadText077(), true) == 0)
 										{
 											unknown = false;
 										}
-										if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), itemIndex)), (string)StringTable.GetText050(), true) == 0)
+										if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), itemIndex)), (string)StringTable.LoadText050(), true) == 0)
 										{
 											unknown = false;
 										}
-										if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), itemIndex)), (string)StringTable.GetText078(), true) == 0)
+										if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), itemIndex)), (string)StringTable.LoadText078(), true) == 0)
 										{
 											unknown = false;
 										}
-										if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), itemIndex)), (string)StringTable.GetText082(), true) == 0)
+										if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), itemIndex)), (string)StringTable.LoadText082(), true) == 0)
 										{
 											unknown = false;
 										}
@@ -608,24 +608,24 @@ namespace XmlAccess
 								}
 								// Items inside an alarm accept the name used for Level, but not
 								// the name used for the double value that the other kinds read.
-								if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), (string)StringTable.GetText083(), true) == 0)
+								if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), (string)StringTable.LoadText083(), true) == 0)
 								{
 									for (int itemIndex = 0; itemIndex < XmlHelpers.NodeAccess.GetNamedNodeMapCount1(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex))); itemIndex++)
 									{
 										unknown = true;
-										if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), itemIndex)), (string)StringTable.GetText026(), true) == 0)
+										if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), itemIndex)), (string)StringTable.LoadText026(), true) == 0)
 										{
 											unknown = false;
 										}
-										if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), itemIndex)), (string)StringTable.GetText077(), true) == 0)
+										if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), itemIndex)), (string)StringTable.LoadText077(), true) == 0)
 										{
 											unknown = false;
 										}
-										if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), itemIndex)), (string)StringTable.GetText050(), true) == 0)
+										if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), itemIndex)), (string)StringTable.LoadText050(), true) == 0)
 										{
 											unknown = false;
 										}
-										if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), itemIndex)), (string)StringTable.GetText082(), true) == 0)
+										if (XmlHelpers.NodeAccess.CompareStringsIgnoreCase1(XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetAttributeItem118(XmlHelpers.NodeAccess.GetNodeAttributes116(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(xmlNodeList, nodeIndex)), sectionIndex)), entryIndex)), itemIndex)), (string)StringTable.LoadText082(), true) == 0)
 										{
 											unknown = false;
 										}

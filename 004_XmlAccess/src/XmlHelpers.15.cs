@@ -15,7 +15,7 @@ namespace XmlAccess {
 			sourcePath = (string)StringTable.DecodeCdu();
 			ReportProgress(Helpers.JoinPair01(sourcePath, (string)StringTable.DecodeCdr()), 0);
 			XmlNodeList indexNodes = FindNodeList(document, (string)StringTable.DecodeCdv());
-			XmlNodeList catalogNodes = FindNodeList(document, (string)StringTable.GetText017());
+			XmlNodeList catalogNodes = FindNodeList(document, (string)StringTable.LoadText017());
 			// Each child of an index or catalogue node is visited twice, once in the detection
 			// pass and once in the build pass. So each one counts twice: 3 index children plus 2
 			// catalogue children give a total of 10. With no children the loops never run, so
@@ -70,8 +70,8 @@ namespace XmlAccess {
 						ReportProgress(Helpers.JoinPair03(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)done / (double)total * 100d));
 						XmlNode entryNode = Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(indexNodes, i)), j);
 						Catalog.Appendix2.Index2.IndexEntry entry = new Catalog.Appendix2.Index2.IndexEntry();
-						entry.Start8 = ReadIntValue(entryNode, (string)StringTable.GetText033());
-						entry.Length = ReadIntValue(entryNode, (string)StringTable.GetText034());
+						entry.Start8 = ReadIntValue(entryNode, (string)StringTable.LoadText033());
+						entry.Length = ReadIntValue(entryNode, (string)StringTable.LoadText034());
 						Context.Appendix.Index.Entries.Add(entry);
 					}
 				}
@@ -92,10 +92,10 @@ namespace XmlAccess {
 						if (Calls.CompareText254(Calls.GetXmlNodeName(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(indexNodes, i)), j)), (string)StringTable.DecodeCdw(), true) == 0) {
 							for (int k = 0; k < Calls.GetNodeListCount(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(indexNodes, i)), j))); k++) {
 								keep = true;
-								if (Calls.CompareText254(Calls.GetXmlNodeName(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(indexNodes, i)), j)), k)), (string)StringTable.GetText033(), true) == 0) {
+								if (Calls.CompareText254(Calls.GetXmlNodeName(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(indexNodes, i)), j)), k)), (string)StringTable.LoadText033(), true) == 0) {
 									keep = false;
 								}
-								if (Calls.CompareText254(Calls.GetXmlNodeName(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(indexNodes, i)), j)), k)), (string)StringTable.GetText034(), true) == 0) {
+								if (Calls.CompareText254(Calls.GetXmlNodeName(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(indexNodes, i)), j)), k)), (string)StringTable.LoadText034(), true) == 0) {
 									keep = false;
 								}
 								if (keep) {
@@ -118,7 +118,7 @@ namespace XmlAccess {
 						ReportProgress(Helpers.JoinPair04(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)done / (double)total * 100d));
 						hasMatch = false;
 						string name = Calls.GetXmlNodeName(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j));
-						if (name != null && Calls.EqualsA(name, (string)StringTable.GetText018())) {
+						if (name != null && Calls.EqualsA(name, (string)StringTable.LoadText018())) {
 							hasMatch = true;
 						}
 						if (!IgnoreAttributes) {
@@ -136,18 +136,18 @@ namespace XmlAccess {
 						ReportProgress(Helpers.JoinPair05(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)done / (double)total * 100d));
 						XmlNode bookNode = Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j);
 						Catalog.Appendix2.Catalog2.Book book = new Catalog.Appendix2.Catalog2.Book();
-						book.Number = ReadIntValue(bookNode, (string)StringTable.GetText019());
-						book.Title = ReadStringValue(bookNode, (string)StringTable.GetText020());
-						book.Author = ReadStringValue(bookNode, (string)StringTable.GetText021());
-						book.Isbn = ReadStringValue(bookNode, (string)StringTable.GetText022());
-						book.Pages = ReadIntValue(bookNode, (string)StringTable.GetText023());
-						book.Rating = ReadDoubleValue(bookNode, (string)StringTable.GetText024());
+						book.Number = ReadIntValue(bookNode, (string)StringTable.LoadText019());
+						book.Title = ReadStringValue(bookNode, (string)StringTable.LoadText020());
+						book.Author = ReadStringValue(bookNode, (string)StringTable.LoadText021());
+						book.Isbn = ReadStringValue(bookNode, (string)StringTable.LoadText022());
+						book.Pages = ReadIntValue(bookNode, (string)StringTable.LoadText023());
+						book.Rating = ReadDoubleValue(bookNode, (string)StringTable.LoadText024());
 						// Per book, the Chapters list is created only when a child matches the
 						// chapter element by name or attribute text. The next loop fills it.
 						for (int k = 0; k < Calls.GetNodeListCount(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j))); k++) {
 							hasMatch = false;
 							string name = Calls.GetXmlNodeName(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j)), k));
-							if (name != null && Calls.EqualsA(name, (string)StringTable.GetText025())) {
+							if (name != null && Calls.EqualsA(name, (string)StringTable.LoadText025())) {
 								hasMatch = true;
 							}
 							if (!IgnoreAttributes) {
@@ -163,12 +163,12 @@ namespace XmlAccess {
 						for (int k = 0; k < Calls.GetNodeListCount(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j))); k++) {
 							XmlNode chapterNode = Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j)), k);
 							Catalog.Appendix2.Catalog2.Book.Chapter chapter = new Catalog.Appendix2.Catalog2.Book.Chapter();
-							chapter.Weight = ReadDoubleValue(chapterNode, (string)StringTable.GetText026());
-							chapter.Number = ReadIntValue(chapterNode, (string)StringTable.GetText027());
-							chapter.Length = ReadDoubleValue(chapterNode, (string)StringTable.GetText028());
-							chapter.Title = ReadStringValue(chapterNode, (string)StringTable.GetText029());
-							chapter.Pages = ReadIntValue(chapterNode, (string)StringTable.GetText023());
-							chapter.Score = ReadDoubleValue(chapterNode, (string)StringTable.GetText024());
+							chapter.Weight = ReadDoubleValue(chapterNode, (string)StringTable.LoadText026());
+							chapter.Number = ReadIntValue(chapterNode, (string)StringTable.LoadText027());
+							chapter.Length = ReadDoubleValue(chapterNode, (string)StringTable.LoadText028());
+							chapter.Title = ReadStringValue(chapterNode, (string)StringTable.LoadText029());
+							chapter.Pages = ReadIntValue(chapterNode, (string)StringTable.LoadText023());
+							chapter.Score = ReadDoubleValue(chapterNode, (string)StringTable.LoadText024());
 							book.Chapters.Add(chapter);
 						}
 						Context.Appendix.Catalog.Books.Add(book);
@@ -180,31 +180,31 @@ namespace XmlAccess {
 				for (int i = 0; i < Calls.GetNodeListCount(catalogNodes); i++) {
 					for (int j = 0; j < Calls.GetNodeListCount(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i))); j++) {
 						bool keep = true;
-						if (Calls.CompareText254(Calls.GetXmlNodeName(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j)), (string)StringTable.GetText018(), true) == 0) {
+						if (Calls.CompareText254(Calls.GetXmlNodeName(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j)), (string)StringTable.LoadText018(), true) == 0) {
 							keep = false;
 						}
 						if (keep) {
 							AddMessage(Calls.ConcatFour(sourcePath, (string)StringTable.DecodeCdy(), Calls.GetXmlNodeName(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j)), (string)StringTable.DecodeCdf()));
 						}
-						if (Calls.CompareText254(Calls.GetXmlNodeName(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j)), (string)StringTable.GetText018(), true) == 0) {
+						if (Calls.CompareText254(Calls.GetXmlNodeName(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j)), (string)StringTable.LoadText018(), true) == 0) {
 							for (int k = 0; k < Calls.GetNodeListCount(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j))); k++) {
 								keep = true;
-								if (Calls.CompareText254(Calls.GetXmlNodeName(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j)), k)), (string)StringTable.GetText019(), true) == 0) {
+								if (Calls.CompareText254(Calls.GetXmlNodeName(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j)), k)), (string)StringTable.LoadText019(), true) == 0) {
 									keep = false;
 								}
-								if (Calls.CompareText254(Calls.GetXmlNodeName(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j)), k)), (string)StringTable.GetText020(), true) == 0) {
+								if (Calls.CompareText254(Calls.GetXmlNodeName(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j)), k)), (string)StringTable.LoadText020(), true) == 0) {
 									keep = false;
 								}
-								if (Calls.CompareText254(NodeAccess.NameOf15(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j)), k)), (string)StringTable.GetText021(), true) == 0) {
+								if (Calls.CompareText254(NodeAccess.NameOf15(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j)), k)), (string)StringTable.LoadText021(), true) == 0) {
 									keep = false;
 								}
-								if (NodeCalls.CompareText10(Calls.GetXmlNodeName(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j)), k)), (string)StringTable.GetText022(), true) == 0) {
+								if (NodeCalls.CompareText10(Calls.GetXmlNodeName(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j)), k)), (string)StringTable.LoadText022(), true) == 0) {
 									keep = false;
 								}
-								if (NodeCalls.CompareText11(Calls.GetXmlNodeName(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j)), k)), (string)StringTable.GetText023(), true) == 0) {
+								if (NodeCalls.CompareText11(Calls.GetXmlNodeName(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j)), k)), (string)StringTable.LoadText023(), true) == 0) {
 									keep = false;
 								}
-								if (NodeCalls.CompareText12(Calls.GetXmlNodeName(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j)), k)), (string)StringTable.GetText024(), true) == 0) {
+								if (NodeCalls.CompareText12(Calls.GetXmlNodeName(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j)), k)), (string)StringTable.LoadText024(), true) == 0) {
 									keep = false;
 								}
 								if (keep) {
@@ -213,31 +213,31 @@ namespace XmlAccess {
 							}
 							for (int k = 0; k < Calls.GetNodeListCount(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j))); k++) {
 								keep = true;
-								if (NodeCalls.CompareText13(Calls.GetXmlNodeName(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j)), k)), (string)StringTable.GetText025(), true) == 0) {
+								if (NodeCalls.CompareText13(Calls.GetXmlNodeName(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j)), k)), (string)StringTable.LoadText025(), true) == 0) {
 									keep = false;
 								}
 								if (keep) {
 									AddMessage(Calls.ConcatFour(sourcePath, (string)StringTable.DecodeCdy(), Calls.GetXmlNodeName(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j)), k)), (string)StringTable.DecodeCdf()));
 								}
-								if (NodeCalls.CompareText14(Calls.GetXmlNodeName(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j)), k)), (string)StringTable.GetText025(), true) == 0) {
+								if (NodeCalls.CompareText14(Calls.GetXmlNodeName(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j)), k)), (string)StringTable.LoadText025(), true) == 0) {
 									for (int m = 0; m < Calls.GetNodeListCount(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j)), k))); m++) {
 										keep = true;
-										if (NodeCalls.CompareText15(Calls.GetXmlNodeName(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j)), k)), m)), (string)StringTable.GetText026(), true) == 0) {
+										if (NodeCalls.CompareText15(Calls.GetXmlNodeName(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j)), k)), m)), (string)StringTable.LoadText026(), true) == 0) {
 											keep = false;
 										}
-										if (NodeCalls.CompareText16(NodeAccess.NameOf24(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j)), k)), m)), (string)StringTable.GetText027(), true) == 0) {
+										if (NodeCalls.CompareText16(NodeAccess.NameOf24(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j)), k)), m)), (string)StringTable.LoadText027(), true) == 0) {
 											keep = false;
 										}
-										if (Calls.CompareText254(Calls.GetXmlNodeName(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j)), k)), m)), (string)StringTable.GetText028(), true) == 0) {
+										if (Calls.CompareText254(Calls.GetXmlNodeName(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j)), k)), m)), (string)StringTable.LoadText028(), true) == 0) {
 											keep = false;
 										}
-										if (Calls.CompareText254(Calls.GetXmlNodeName(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j)), k)), m)), (string)StringTable.GetText029(), true) == 0) {
+										if (Calls.CompareText254(Calls.GetXmlNodeName(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j)), k)), m)), (string)StringTable.LoadText029(), true) == 0) {
 											keep = false;
 										}
-										if (Calls.CompareText254(Calls.GetXmlNodeName(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j)), k)), m)), (string)StringTable.GetText023(), true) == 0) {
+										if (Calls.CompareText254(Calls.GetXmlNodeName(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j)), k)), m)), (string)StringTable.LoadText023(), true) == 0) {
 											keep = false;
 										}
-										if (Calls.CompareText254(Calls.GetXmlNodeName(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j)), k)), m)), (string)StringTable.GetText024(), true) == 0) {
+										if (Calls.CompareText254(Calls.GetXmlNodeName(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j)), k)), m)), (string)StringTable.LoadText024(), true) == 0) {
 											keep = false;
 										}
 										if (keep) {
@@ -257,9 +257,9 @@ namespace XmlAccess {
 		/// name nor by attribute text are skipped silently.
 		/// </summary>
 		private void ValidateSummary(XmlDocument document) {
-			sourcePath = (string)StringTable.GetText003();
+			sourcePath = (string)StringTable.LoadText003();
 			ReportProgress(Helpers.JoinPair06(sourcePath, (string)StringTable.DecodeCdr()), 0);
-			XmlNodeList categoryNodes = FindNodeList(document, (string)StringTable.GetText006());
+			XmlNodeList categoryNodes = FindNodeList(document, (string)StringTable.LoadText006());
 			int total = 0;
 			int done = 0;
 			// total counts the keyword-level grandchildren of every category child, twice each,
@@ -278,14 +278,14 @@ namespace XmlAccess {
 				}
 				for (int i = 0; i < Helpers.CountNodeList(categoryNodes); i++) {
 					Registry2.Category category = new Registry2.Category();
-					category.Name = ReadStringValue(Calls.GetNodeListItem(categoryNodes, i), (string)StringTable.GetText007());
-					category.Code = ReadStringValue(Calls.GetNodeListItem(categoryNodes, i), (string)StringTable.GetText008());
+					category.Name = ReadStringValue(Calls.GetNodeListItem(categoryNodes, i), (string)StringTable.LoadText007());
+					category.Code = ReadStringValue(Calls.GetNodeListItem(categoryNodes, i), (string)StringTable.LoadText008());
 					// Detection pass only: it creates the Subcategories list if any child
 					// qualifies. The next loop repeats the same test and builds the records.
 					for (int j = 0; j < Calls.GetNodeListCount(Calls.GetChildNodes(Calls.GetNodeListItem(categoryNodes, i))); j++) {
 						hasMatch = false;
 						string name = Calls.GetXmlNodeName(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(categoryNodes, i)), j));
-						if (name != null && Calls.EqualsA(name, (string)StringTable.GetText009())) {
+						if (name != null && Calls.EqualsA(name, (string)StringTable.LoadText009())) {
 							hasMatch = true;
 						}
 						if (!IgnoreAttributes) {
@@ -301,7 +301,7 @@ namespace XmlAccess {
 					for (int j = 0; j < Helpers.CountChildren(Helpers.ReadChildNodes(Helpers.GetListNodeAt(categoryNodes, i))); j++) {
 						hasMatch = false;
 						string name = Calls.GetXmlNodeName(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(categoryNodes, i)), j));
-						if (name != null && Calls.EqualsA(name, (string)StringTable.GetText009())) {
+						if (name != null && Calls.EqualsA(name, (string)StringTable.LoadText009())) {
 							hasMatch = true;
 						}
 						if (!IgnoreAttributes) {
@@ -314,14 +314,14 @@ namespace XmlAccess {
 						// not create a record and do not advance progress.
 						if (hasMatch) {
 							Registry2.Category.Subcategory subcategory = new Registry2.Category.Subcategory();
-							subcategory.Name = ReadStringValue(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(categoryNodes, i)), j), (string)StringTable.GetText010());
-							subcategory.Level = ReadIntValue(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(categoryNodes, i)), j), (string)StringTable.GetText011());
+							subcategory.Name = ReadStringValue(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(categoryNodes, i)), j), (string)StringTable.LoadText010());
+							subcategory.Level = ReadIntValue(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(categoryNodes, i)), j), (string)StringTable.LoadText011());
 							for (int k = 0; k < Calls.GetNodeListCount(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(categoryNodes, i)), j))); k++) {
 								done++;
 								ReportProgress(Helpers.JoinPair07(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)done / (double)total * 100d));
 								hasMatch = false;
 								string keywordName = Calls.GetXmlNodeName(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(categoryNodes, i)), j)), k));
-								if (keywordName != null && Calls.EqualsA(keywordName, (string)StringTable.GetText012())) {
+								if (keywordName != null && Calls.EqualsA(keywordName, (string)StringTable.LoadText012())) {
 									hasMatch = true;
 								}
 								if (!IgnoreAttributes) {
@@ -341,7 +341,7 @@ namespace XmlAccess {
 								ReportProgress(Helpers.JoinPair08(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)done / (double)total * 100d));
 								hasMatch = false;
 								string keywordName = NodeAccess.NameOf33(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(categoryNodes, i)), j)), k));
-								if (keywordName != null && Calls.EqualsA(keywordName, (string)StringTable.GetText012())) {
+								if (keywordName != null && Calls.EqualsA(keywordName, (string)StringTable.LoadText012())) {
 									hasMatch = true;
 								}
 								if (!IgnoreAttributes) {
@@ -352,9 +352,9 @@ namespace XmlAccess {
 								}
 								if (hasMatch) {
 									Registry2.Category.Subcategory.Keyword keyword = new Registry2.Category.Subcategory.Keyword();
-									keyword.Term = ReadStringValue(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(categoryNodes, i)), j)), k), (string)StringTable.GetText013());
-									keyword.Language = ReadStringValue(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(categoryNodes, i)), j)), k), (string)StringTable.GetText014());
-									keyword.Weight = ReadStringValue(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(categoryNodes, i)), j)), k), (string)StringTable.GetText015());
+									keyword.Term = ReadStringValue(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(categoryNodes, i)), j)), k), (string)StringTable.LoadText013());
+									keyword.Language = ReadStringValue(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(categoryNodes, i)), j)), k), (string)StringTable.LoadText014());
+									keyword.Weight = ReadStringValue(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(categoryNodes, i)), j)), k), (string)StringTable.LoadText015());
 									subcategory.Keywords.Add(keyword);
 								}
 							}
@@ -401,7 +401,7 @@ namespace XmlAccess {
 						if (third == null) {
 							third = FindMatchingCell(variant, (string)StringTable.DecodeCdk());
 						}
-						stop = IsSameText(variant.Text, (string)StringTable.GetText140());
+						stop = IsSameText(variant.Text, (string)StringTable.LoadText140());
 					}
 				}
 				// Fallback order: slot 0 takes the second variant, then the third. Slot 1 takes
@@ -474,7 +474,7 @@ namespace XmlAccess {
 						if (third == null) {
 							third = FindMatchingRow(layer, (string)StringTable.DecodeCdk());
 						}
-						stop = IsSameText(layer.Name, (string)StringTable.GetText140());
+						stop = IsSameText(layer.Name, (string)StringTable.LoadText140());
 					}
 				}
 				if (!stop) {
@@ -539,7 +539,7 @@ namespace XmlAccess {
 						if (third == null) {
 							third = FindMatchingBorder(panelItem, (string)StringTable.DecodeCdd());
 						}
-						stop = IsSameText(panelItem.Key, (string)StringTable.GetText140());
+						stop = IsSameText(panelItem.Key, (string)StringTable.LoadText140());
 					}
 				}
 				if (!stop) {
@@ -596,7 +596,7 @@ namespace XmlAccess {
 						if (third == null) {
 							third = FindMatchingFill(cell, (string)StringTable.DecodeCdd());
 						}
-						stop = IsSameText(cell.Title, (string)StringTable.GetText140());
+						stop = IsSameText(cell.Title, (string)StringTable.LoadText140());
 					}
 				}
 				if (!stop) {

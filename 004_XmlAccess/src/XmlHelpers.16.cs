@@ -1319,7 +1319,7 @@ namespace XmlAccess
             sourcePath = "基本セット";
             // Progress is reported as 0 at the start of the header and 100 at the end, with no
             // steps in between.
-            this.ReportProgress(sourcePath + StringTable.GetText004(), 0);
+            this.ReportProgress(sourcePath + StringTable.LoadText004(), 0);
 
             #region データ
 
@@ -1375,7 +1375,7 @@ namespace XmlAccess
             elmParent.AppendChild(story);
             #endregion ストーリー END
 
-            this.ReportProgress(sourcePath + StringTable.GetText004(), 100);
+            this.ReportProgress(sourcePath + StringTable.LoadText004(), 100);
             #endregion ==============================================
         }
 

@@ -56,8 +56,8 @@ namespace XmlAccess
                     // The keys passed here must match the ones accepted in the attribute check
                     // below. A key read here but left out of that check would be read and also
                     // reported as unknown.
-                    cell.Span = ReadIntValue(NodeCalls.GetChildNode542(rowNodes, i), (string)StringTable.GetText019());
-                    cell.Label = ReadStringValue(NodeCalls.GetChildNode55(rowNodes, i), (string)StringTable.GetText038());
+                    cell.Span = ReadIntValue(NodeCalls.GetChildNode542(rowNodes, i), (string)StringTable.LoadText019());
+                    cell.Label = ReadStringValue(NodeCalls.GetChildNode55(rowNodes, i), (string)StringTable.LoadText038());
                     cell.Weight = ReadDoubleValue(NodeCalls.GetChildNode56(rowNodes, i), (string)StringTable.DecodeCbs());
                     // Marks is always set, even when the row has no child items, so later code can
                     // iterate it without a null check.
@@ -72,7 +72,7 @@ namespace XmlAccess
                         for (int k = 0; k < NodeCalls.CountChildNodes15(children); k++)
                         {
                             ChildItem child = new ChildItem();
-                            child.Index = ReadIntValue(NodeCalls.GetChildNode592(children, k), (string)StringTable.GetText019());
+                            child.Index = ReadIntValue(NodeCalls.GetChildNode592(children, k), (string)StringTable.LoadText019());
                             // コレクションに格納
                             cell.Marks.Add(child);
                         }
@@ -97,11 +97,11 @@ namespace XmlAccess
                         bool unknown = true;
                         // The accepted attribute names are the same three keys read into Span,
                         // Label and Weight above.
-                        if (NodeCalls.CompareText15(NodeCalls.GetNodeName29(NodeCalls.GetAttributeAt24(NodeCalls.GetNodeAttributes44(NodeCalls.GetChildNode60(rowNodes, i)), a)), (string)StringTable.GetText019(), true) == 0)
+                        if (NodeCalls.CompareText15(NodeCalls.GetNodeName29(NodeCalls.GetAttributeAt24(NodeCalls.GetNodeAttributes44(NodeCalls.GetChildNode60(rowNodes, i)), a)), (string)StringTable.LoadText019(), true) == 0)
                         {
                             unknown = false;
                         }
-                        if (NodeCalls.CompareText16(NodeCalls.GetNodeName30(NodeCalls.GetAttributeAt25(NodeCalls.GetNodeAttributes45(NodeCalls.GetChildNode612(rowNodes, i)), a)), (string)StringTable.GetText038(), true) == 0)
+                        if (NodeCalls.CompareText16(NodeCalls.GetNodeName30(NodeCalls.GetAttributeAt25(NodeCalls.GetNodeAttributes45(NodeCalls.GetChildNode612(rowNodes, i)), a)), (string)StringTable.LoadText038(), true) == 0)
                         {
                             unknown = false;
                         }
@@ -158,7 +158,7 @@ namespace XmlAccess
                                 // The flag is reset again for each grandchild attribute, since the
                                 // grandchild name check may have left it false.
                                 unknown = true;
-                                if (XmlCalls.CompareStrings014(XmlCalls.NodeName004(XmlCalls.NodeListItem0013(XmlCalls.ChildNodesOf0022(XmlCalls.NodeListItem0013(XmlCalls.ChildNodesOf0022(XmlCalls.NodeListItem0013(XmlCalls.ChildNodesOf0022(XmlCalls.NodeListItem0013(rowNodes, i)), c)), g)), a)), (string)StringTable.GetText019(), true) == 0)
+                                if (XmlCalls.CompareStrings014(XmlCalls.NodeName004(XmlCalls.NodeListItem0013(XmlCalls.ChildNodesOf0022(XmlCalls.NodeListItem0013(XmlCalls.ChildNodesOf0022(XmlCalls.NodeListItem0013(XmlCalls.ChildNodesOf0022(XmlCalls.NodeListItem0013(rowNodes, i)), c)), g)), a)), (string)StringTable.LoadText019(), true) == 0)
                                 {
                                     unknown = false;
                                 }
@@ -195,8 +195,8 @@ namespace XmlAccess
                     Catalog.ReportSections.Cell cell = new Catalog.ReportSections.Cell();
                     // These keys must stay in step with the attribute check below, as in the row
                     // block.
-                    cell.Span = ReadIntValue(XmlCalls.NodeListItem0013(columnNodes, i), (string)StringTable.GetText019());
-                    cell.Label = ReadStringValue(XmlCalls.NodeListItem0013(columnNodes, i), (string)StringTable.GetText038());
+                    cell.Span = ReadIntValue(XmlCalls.NodeListItem0013(columnNodes, i), (string)StringTable.LoadText019());
+                    cell.Label = ReadStringValue(XmlCalls.NodeListItem0013(columnNodes, i), (string)StringTable.LoadText038());
                     cell.Weight = ReadDoubleValue(XmlCalls.NodeListItem0013(columnNodes, i), (string)StringTable.DecodeCbs());
                     cell.Marks = new List<ChildItem>();
                     // As for rows, child items come only from the first child element of each
@@ -207,7 +207,7 @@ namespace XmlAccess
                         for (int k = 0; k < XmlCalls.NodeListCount035(children); k++)
                         {
                             ChildItem child = new ChildItem();
-                            child.Index = ReadIntValue(XmlCalls.NodeListItem0013(children, k), (string)StringTable.GetText019());
+                            child.Index = ReadIntValue(XmlCalls.NodeListItem0013(children, k), (string)StringTable.LoadText019());
                             // コレクションに格納
                             cell.Marks.Add(child);
                         }
@@ -228,11 +228,11 @@ namespace XmlAccess
                     for (int a = 0; a < attributeCount; a++)
                     {
                         bool unknown = true;
-                        if (XmlCalls.CompareStrings014(XmlCalls.NodeName004(XmlCalls.AttributeItem012(XmlCalls.AttributesOf011(XmlCalls.NodeListItem0013(columnNodes, i)), a)), (string)StringTable.GetText019(), true) == 0)
+                        if (XmlCalls.CompareStrings014(XmlCalls.NodeName004(XmlCalls.AttributeItem012(XmlCalls.AttributesOf011(XmlCalls.NodeListItem0013(columnNodes, i)), a)), (string)StringTable.LoadText019(), true) == 0)
                         {
                             unknown = false;
                         }
-                        if (XmlCalls.CompareStrings014(XmlCalls.NodeName004(XmlCalls.AttributeItem012(XmlCalls.AttributesOf011(XmlCalls.NodeListItem0013(columnNodes, i)), a)), (string)StringTable.GetText038(), true) == 0)
+                        if (XmlCalls.CompareStrings014(XmlCalls.NodeName004(XmlCalls.AttributeItem012(XmlCalls.AttributesOf011(XmlCalls.NodeListItem0013(columnNodes, i)), a)), (string)StringTable.LoadText038(), true) == 0)
                         {
                             unknown = false;
                         }
@@ -282,7 +282,7 @@ namespace XmlAccess
                             for (int a = 0; a < grandchildAttributeCount; a++)
                             {
                                 unknown = true;
-                                if (XmlCalls.CompareStrings014(XmlCalls.NodeName004(XmlCalls.NodeListItem0013(XmlCalls.ChildNodesOf0022(XmlCalls.NodeListItem0013(XmlCalls.ChildNodesOf0022(XmlCalls.NodeListItem0013(XmlCalls.ChildNodesOf0022(XmlCalls.NodeListItem0013(columnNodes, i)), c)), g)), a)), (string)StringTable.GetText019(), true) == 0)
+                                if (XmlCalls.CompareStrings014(XmlCalls.NodeName004(XmlCalls.NodeListItem0013(XmlCalls.ChildNodesOf0022(XmlCalls.NodeListItem0013(XmlCalls.ChildNodesOf0022(XmlCalls.NodeListItem0013(XmlCalls.ChildNodesOf0022(XmlCalls.NodeListItem0013(columnNodes, i)), c)), g)), a)), (string)StringTable.LoadText019(), true) == 0)
                                 {
                                     unknown = false;
                                 }
@@ -320,7 +320,7 @@ namespace XmlAccess
                     // not accepted in the box attribute check either.
                     Catalog.ReportSections.Box box = new Catalog.ReportSections.Box();
                     // These five keys must match the five names accepted in the check below.
-                    box.Caption = ReadStringValue(XmlCalls.NodeListItem0013(boxNodes, i), (string)StringTable.GetText038());
+                    box.Caption = ReadStringValue(XmlCalls.NodeListItem0013(boxNodes, i), (string)StringTable.LoadText038());
                     box.Left = ReadDoubleValue(XmlCalls.NodeListItem0013(boxNodes, i), (string)StringTable.DecodeCbv());
                     box.Top = ReadDoubleValue(XmlCalls.NodeListItem0013(boxNodes, i), (string)StringTable.DecodeCbw());
                     box.Right = ReadDoubleValue(XmlCalls.NodeListItem0013(boxNodes, i), (string)StringTable.DecodeCbx());
@@ -341,7 +341,7 @@ namespace XmlAccess
                         bool unknown = true;
                         // An attribute is known if it matches any of the five keys read into
                         // Caption, Left, Top, Right or Bottom.
-                        if (XmlCalls.CompareStrings014(XmlCalls.NodeName004(XmlCalls.AttributeItem012(XmlCalls.AttributesOf011(XmlCalls.NodeListItem0013(boxNodes, i)), a)), (string)StringTable.GetText038(), true) == 0)
+                        if (XmlCalls.CompareStrings014(XmlCalls.NodeName004(XmlCalls.AttributeItem012(XmlCalls.AttributesOf011(XmlCalls.NodeListItem0013(boxNodes, i)), a)), (string)StringTable.LoadText038(), true) == 0)
                         {
                             unknown = false;
                         }
@@ -417,8 +417,8 @@ namespace XmlAccess
                     Catalog.GroupRecord group = new Catalog.GroupRecord();
                     // These five keys must stay in step with the five names accepted in the
                     // attribute check below.
-                    group.Level = ReadIntValue(XmlCalls.NodeListItem0013(nodes, i), (string)StringTable.GetText019());
-                    group.Title = ReadStringValue(XmlCalls.NodeListItem0013(nodes, i), (string)StringTable.GetText038());
+                    group.Level = ReadIntValue(XmlCalls.NodeListItem0013(nodes, i), (string)StringTable.LoadText019());
+                    group.Title = ReadStringValue(XmlCalls.NodeListItem0013(nodes, i), (string)StringTable.LoadText038());
                     group.Scale = ReadDoubleValue(XmlCalls.NodeListItem0013(nodes, i), (string)StringTable.DecodeCbm());
                     group.Author = ReadStringValue(XmlCalls.NodeListItem0013(nodes, i), (string)StringTable.DecodeCbn());
                     group.Comment = ReadStringValue(XmlCalls.NodeListItem0013(nodes, i), (string)StringTable.DecodeCbo());
@@ -432,7 +432,7 @@ namespace XmlAccess
                         for (int k = 0; k < XmlCalls.NodeListCount035(children); k++)
                         {
                             ChildItem child = new ChildItem();
-                            child.Index = ReadIntValue(XmlCalls.NodeListItem0013(children, k), (string)StringTable.GetText019());
+                            child.Index = ReadIntValue(XmlCalls.NodeListItem0013(children, k), (string)StringTable.LoadText019());
                             // コレクションに格納
                             group.Refs.Add(child);
                         }
@@ -455,11 +455,11 @@ namespace XmlAccess
                         bool unknown = true;
                         // The accepted names are the five keys read into Level, Title, Scale,
                         // Author and Comment.
-                        if (XmlCalls.CompareStrings014(XmlCalls.NodeName004(XmlCalls.AttributeItem012(XmlCalls.AttributesOf011(XmlCalls.NodeListItem0013(nodes, i)), a)), (string)StringTable.GetText019(), true) == 0)
+                        if (XmlCalls.CompareStrings014(XmlCalls.NodeName004(XmlCalls.AttributeItem012(XmlCalls.AttributesOf011(XmlCalls.NodeListItem0013(nodes, i)), a)), (string)StringTable.LoadText019(), true) == 0)
                         {
                             unknown = false;
                         }
-                        if (XmlCalls.CompareStrings014(XmlCalls.NodeName004(XmlCalls.AttributeItem012(XmlCalls.AttributesOf011(XmlCalls.NodeListItem0013(nodes, i)), a)), (string)StringTable.GetText038(), true) == 0)
+                        if (XmlCalls.CompareStrings014(XmlCalls.NodeName004(XmlCalls.AttributeItem012(XmlCalls.AttributesOf011(XmlCalls.NodeListItem0013(nodes, i)), a)), (string)StringTable.LoadText038(), true) == 0)
                         {
                             unknown = false;
                         }
@@ -519,7 +519,7 @@ namespace XmlAccess
                                 // The flag is reset for each grandchild attribute. The only
                                 // accepted name is the key read into Index.
                                 unknown = true;
-                                if (XmlCalls.CompareStrings014(XmlCalls.NodeName004(XmlCalls.AttributeItem012(XmlCalls.AttributesOf011(XmlCalls.NodeListItem0013(XmlCalls.ChildNodesOf0022(XmlCalls.NodeListItem0013(XmlCalls.ChildNodesOf0022(XmlCalls.NodeListItem0013(nodes, i)), c)), g)), a)), (string)StringTable.GetText019(), true) == 0)
+                                if (XmlCalls.CompareStrings014(XmlCalls.NodeName004(XmlCalls.AttributeItem012(XmlCalls.AttributesOf011(XmlCalls.NodeListItem0013(XmlCalls.ChildNodesOf0022(XmlCalls.NodeListItem0013(XmlCalls.ChildNodesOf0022(XmlCalls.NodeListItem0013(nodes, i)), c)), g)), a)), (string)StringTable.LoadText019(), true) == 0)
                                 {
                                     unknown = false;
                                 }
@@ -580,8 +580,8 @@ namespace XmlAccess
 
                     // Attributes are read in a fixed order, but ColumnStyles keeps XML order,
                     // since no sort follows.
-                    style.ColumnIndex = ReadIntValue(XmlCalls.NodeListItem0013(nodes, i), (string)StringTable.GetText019());
-                    style.Name = ReadStringValue(XmlCalls.NodeListItem0013(nodes, i), (string)StringTable.GetText038());
+                    style.ColumnIndex = ReadIntValue(XmlCalls.NodeListItem0013(nodes, i), (string)StringTable.LoadText019());
+                    style.Name = ReadStringValue(XmlCalls.NodeListItem0013(nodes, i), (string)StringTable.LoadText038());
                     style.ColumnSpan = ReadIntValue(XmlCalls.NodeListItem0013(nodes, i), (string)StringTable.DecodeCas());
                     style.ColumnCount = ReadIntValue(XmlCalls.NodeListItem0013(nodes, i), (string)StringTable.DecodeCat());
                     style.ColumnWeight = ReadDoubleValue(XmlCalls.NodeListItem0013(nodes, i), (string)StringTable.DecodeBxj());
@@ -622,11 +622,11 @@ namespace XmlAccess
                         // field means adding one more check with the same key, or that attribute
                         // will be reported.
                         bool unknown = true;
-                        if (XmlCalls.CompareStrings014(XmlCalls.NodeName004(XmlCalls.AttributeItem012(XmlCalls.AttributesOf011(XmlCalls.NodeListItem0013(nodes, i)), a)), (string)StringTable.GetText019(), true) == 0)
+                        if (XmlCalls.CompareStrings014(XmlCalls.NodeName004(XmlCalls.AttributeItem012(XmlCalls.AttributesOf011(XmlCalls.NodeListItem0013(nodes, i)), a)), (string)StringTable.LoadText019(), true) == 0)
                         {
                             unknown = false;
                         }
-                        if (XmlCalls.CompareStrings014(XmlCalls.NodeName004(XmlCalls.AttributeItem012(XmlCalls.AttributesOf011(XmlCalls.NodeListItem0013(nodes, i)), a)), (string)StringTable.GetText038(), true) == 0)
+                        if (XmlCalls.CompareStrings014(XmlCalls.NodeName004(XmlCalls.AttributeItem012(XmlCalls.AttributesOf011(XmlCalls.NodeListItem0013(nodes, i)), a)), (string)StringTable.LoadText038(), true) == 0)
                         {
                             unknown = false;
                         }

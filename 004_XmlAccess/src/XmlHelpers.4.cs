@@ -38,8 +38,8 @@ namespace XmlAccess {
                     this.ReportProgress(sourcePath + StringTable.DecodeCdr(), (int)(((double)(i + 1)) / ((double)list.Count) * 100D));
 
                     Catalog.ExtendedData.FontStyle item = new Catalog.ExtendedData.FontStyle();
-                    item.FontIndex = this.ReadIntValue(list[i], StringTable.GetText019());
-                    item.Name = this.ReadStringValue(list[i], StringTable.GetText038());
+                    item.FontIndex = this.ReadIntValue(list[i], StringTable.LoadText019());
+                    item.Name = this.ReadStringValue(list[i], StringTable.LoadText038());
                     item.FontSizeIndex = this.ReadIntValue(list[i], StringTable.DecodeBxb());
                     item.FontCount = this.ReadIntValue(list[i], StringTable.DecodeBxc());
                     item.FontWeight = this.ReadDoubleValue(list[i], StringTable.DecodeBxj());
@@ -74,8 +74,8 @@ namespace XmlAccess {
                         // The third argument true makes the comparison ignore case. An attribute
                         // is accepted if it matches any of these names, and each unmatched
                         // attribute yields one message.
-                        if (string.Compare(list[index].Attributes[j2].Name, StringTable.GetText019(), true) == 0) fail = false;
-                        if (string.Compare(list[index].Attributes[j2].Name, StringTable.GetText038(), true) == 0) fail = false;
+                        if (string.Compare(list[index].Attributes[j2].Name, StringTable.LoadText019(), true) == 0) fail = false;
+                        if (string.Compare(list[index].Attributes[j2].Name, StringTable.LoadText038(), true) == 0) fail = false;
                         if (string.Compare(list[index].Attributes[j2].Name, StringTable.DecodeBxb(), true) == 0) fail = false;
                         if (string.Compare(list[index].Attributes[j2].Name, StringTable.DecodeBxc(), true) == 0) fail = false;
                         if (string.Compare(list[index].Attributes[j2].Name, StringTable.DecodeBxj(), true) == 0) fail = false;
@@ -132,19 +132,19 @@ namespace XmlAccess {
                     this.ReportProgress(sourcePath + StringTable.DecodeCdr(), (int)(((double)(i + 1)) / ((double)list.Count) * 100D));
 
                     Catalog.ExtendedData.ImageStyle item = new Catalog.ExtendedData.ImageStyle();
-                    item.ImageIndex = this.ReadIntValue(list[i], StringTable.GetText019());
-                    item.Name = this.ReadStringValue(list[i], StringTable.GetText038());
+                    item.ImageIndex = this.ReadIntValue(list[i], StringTable.LoadText019());
+                    item.Name = this.ReadStringValue(list[i], StringTable.LoadText038());
                     item.ImageCount = this.ReadIntValue(list[i], StringTable.DecodeBxd());
                     item.Format = this.ReadStringValue(list[i], StringTable.DecodeBxe());
                     item.Path = this.ReadStringValue(list[i], StringTable.DecodeBzd());
-                    item.Width = this.ReadDoubleValue(list[i], StringTable.GetText197());
+                    item.Width = this.ReadDoubleValue(list[i], StringTable.LoadText197());
                     item.Height = this.ReadDoubleValue(list[i], StringTable.DecodeBze());
                     item.Dpi = this.ReadDoubleValue(list[i], StringTable.DecodeByg());
                     item.Tag = this.ReadStringValue(list[i], StringTable.DecodeBzg());
                     item.Quality = this.ReadDoubleValue(list[i], StringTable.DecodeBzh());
                     // Compressed comes from NodeMatchesValue instead of a typed read, and its name
                     // is also in the accepted attribute list below.
-                    item.Compressed = this.NodeMatchesValue(list[i], StringTable.GetText160());
+                    item.Compressed = this.NodeMatchesValue(list[i], StringTable.LoadText160());
                     item.Alt = this.ReadStringValue(list[i], StringTable.DecodeBzi());
 
                     // The first pass over the child nodes only records which kinds of child
@@ -287,7 +287,7 @@ namespace XmlAccess {
                             for (int k = 0; k < xnl.Count; k++)
                             {
                                 ChildItem item2 = new ChildItem();
-                                item2.Index = this.ReadIntValue(xnl[k], StringTable.GetText019());
+                                item2.Index = this.ReadIntValue(xnl[k], StringTable.LoadText019());
                                 item.Frames.Add(item2);
                             }
                         }
@@ -306,8 +306,8 @@ namespace XmlAccess {
                             for (int n = 0; n < xnl.Count; n++)
                             {
                                 ChildLink item4 = new ChildLink();
-                                item4.Columns = this.ReadIntValue(xnl[n], StringTable.GetText019());
-                                item4.Label = this.ReadStringValue(xnl[n], StringTable.GetText038());
+                                item4.Columns = this.ReadIntValue(xnl[n], StringTable.LoadText019());
+                                item4.Label = this.ReadStringValue(xnl[n], StringTable.LoadText038());
                                 item4.Rows = this.ReadIntValue(xnl[n], StringTable.DecodeBxd());
                                 item4.Left = this.ReadDoubleValue(xnl[n], StringTable.DecodeByw());
                                 item4.Top = this.ReadDoubleValue(xnl[n], StringTable.DecodeByx());
@@ -330,18 +330,18 @@ namespace XmlAccess {
                     {
                         bool fail = true;
 
-                        if (string.Compare(list[index].Attributes[ije].Name, StringTable.GetText019(), true) == 0) fail = false;
-                        if (string.Compare(list[index].Attributes[ije].Name, StringTable.GetText038(), true) == 0) fail = false;
+                        if (string.Compare(list[index].Attributes[ije].Name, StringTable.LoadText019(), true) == 0) fail = false;
+                        if (string.Compare(list[index].Attributes[ije].Name, StringTable.LoadText038(), true) == 0) fail = false;
                         if (string.Compare(list[index].Attributes[ije].Name, StringTable.DecodeBxd(), true) == 0) fail = false;
                         if (string.Compare(list[index].Attributes[ije].Name, StringTable.DecodeBxe(), true) == 0) fail = false;
                         if (string.Compare(list[index].Attributes[ije].Name, StringTable.DecodeBzd(), true) == 0) fail = false;
-                        if (string.Compare(list[index].Attributes[ije].Name, StringTable.GetText197(), true) == 0) fail = false;
+                        if (string.Compare(list[index].Attributes[ije].Name, StringTable.LoadText197(), true) == 0) fail = false;
                         if (string.Compare(list[index].Attributes[ije].Name, StringTable.DecodeBze(), true) == 0) fail = false;
                         if (string.Compare(list[index].Attributes[ije].Name, StringTable.DecodeByg(), true) == 0) fail = false;
                         if (string.Compare(list[index].Attributes[ije].Name, StringTable.DecodeBzg(), true) == 0) fail = false;
 
                         if (string.Compare(list[index].Attributes[ije].Name, StringTable.DecodeBzh(), true) == 0) fail = false;
-                        if (string.Compare(list[index].Attributes[ije].Name, StringTable.GetText160(), true) == 0) fail = false;
+                        if (string.Compare(list[index].Attributes[ije].Name, StringTable.LoadText160(), true) == 0) fail = false;
                         if (string.Compare(list[index].Attributes[ije].Name, StringTable.DecodeBzi(), true) == 0) fail = false;
 
                         if (fail) this.AddMessage(sourcePath + StringTable.DecodeCdz() + list[index].Attributes[ije].Name + StringTable.DecodeCdf());
@@ -376,7 +376,7 @@ namespace XmlAccess {
                                 {
                                     fail = true;
 
-                                    if (string.Compare(list[index].ChildNodes[ije].ChildNodes[ije2].Attributes[ije3].Name, StringTable.GetText019(), true) == 0) fail = false;
+                                    if (string.Compare(list[index].ChildNodes[ije].ChildNodes[ije2].Attributes[ije3].Name, StringTable.LoadText019(), true) == 0) fail = false;
 
                                     if (fail) this.AddMessage(sourcePath + StringTable.DecodeCdz() + list[index].ChildNodes[ije].ChildNodes[ije2].Attributes[ije3].Name + StringTable.DecodeCdf());
                                 }
@@ -416,8 +416,8 @@ namespace XmlAccess {
                             {
                                 fail = true;
 
-                                if (string.Compare(list[index].ChildNodes[ije].Attributes[ije2].Name, StringTable.GetText019(), true) == 0) fail = false;
-                                if (string.Compare(list[index].ChildNodes[ije].Attributes[ije2].Name, StringTable.GetText038(), true) == 0) fail = false;
+                                if (string.Compare(list[index].ChildNodes[ije].Attributes[ije2].Name, StringTable.LoadText019(), true) == 0) fail = false;
+                                if (string.Compare(list[index].ChildNodes[ije].Attributes[ije2].Name, StringTable.LoadText038(), true) == 0) fail = false;
                                 if (string.Compare(list[index].ChildNodes[ije].Attributes[ije2].Name, StringTable.DecodeBxd(), true) == 0) fail = false;
                                 if (string.Compare(list[index].ChildNodes[ije].Attributes[ije2].Name, StringTable.DecodeByw(), true) == 0) fail = false;
                                 if (string.Compare(list[index].ChildNodes[ije].Attributes[ije2].Name, StringTable.DecodeByx(), true) == 0) fail = false;

@@ -44,12 +44,12 @@ namespace XmlAccess
                     XmlNode node = xmlRecords[i];
 
                     Catalog.ExtendedData.PrimaryRecord par = new Catalog.ExtendedData.PrimaryRecord();
-                    par.TableIndex = ReadIntValue(node, StringTable.GetText019());
-                    par.Name = ReadStringValue(node, StringTable.GetText038());
+                    par.TableIndex = ReadIntValue(node, StringTable.LoadText019());
+                    par.Name = ReadStringValue(node, StringTable.LoadText038());
                     par.TableCount = ReadIntValue(node, StringTable.DecodeBxd());
                     par.Color = ReadStringValue(node, StringTable.DecodeBxe());
                     par.Style = ReadStringValue(node, StringTable.DecodeBxf());
-                    par.Width = ReadDoubleValue(node, StringTable.GetText196());
+                    par.Width = ReadDoubleValue(node, StringTable.LoadText196());
                     par.Height = ReadDoubleValue(node, StringTable.DecodeByk());
                     par.Padding = ReadDoubleValue(node, StringTable.DecodeByl());
                     par.Alignment = ReadStringValue(node, StringTable.DecodeBym());
@@ -151,7 +151,7 @@ namespace XmlAccess
                             for (int k = 0; k < xmlCells.Count; k++)
                             {
                                 ChildItem item = new ChildItem();
-                                item.Index = ReadIntValue(xmlCells[k], StringTable.GetText019());
+                                item.Index = ReadIntValue(xmlCells[k], StringTable.LoadText019());
                                 par.Cells.Add(item);
                             }
                         }
@@ -161,8 +161,8 @@ namespace XmlAccess
                         if (isBound)
                         {
                             ChildLink link = new ChildLink();
-                            link.Columns = ReadIntValue(child, StringTable.GetText019());
-                            link.Label = ReadStringValue(child, StringTable.GetText038());
+                            link.Columns = ReadIntValue(child, StringTable.LoadText019());
+                            link.Label = ReadStringValue(child, StringTable.LoadText038());
                             link.Rows = ReadIntValue(child, StringTable.DecodeBxd());
                             link.Left = ReadDoubleValue(child, StringTable.DecodeByw());
                             link.Top = ReadDoubleValue(child, StringTable.DecodeByx());
@@ -180,8 +180,8 @@ namespace XmlAccess
                 // listed here would be reported as unknown on every record.
                 string[] recordFields =
                 {
-                    StringTable.GetText019(), StringTable.GetText038(), StringTable.DecodeBxd(), StringTable.DecodeBxe(),
-                    StringTable.DecodeBxf(), StringTable.GetText196(), StringTable.DecodeByk(), StringTable.DecodeByl(),
+                    StringTable.LoadText019(), StringTable.LoadText038(), StringTable.DecodeBxd(), StringTable.DecodeBxe(),
+                    StringTable.DecodeBxf(), StringTable.LoadText196(), StringTable.DecodeByk(), StringTable.DecodeByl(),
                     StringTable.DecodeBym(), StringTable.DecodeByn(), StringTable.DecodeByo(), StringTable.DecodeByp(),
                     StringTable.DecodeByq(), StringTable.DecodeByr(), StringTable.DecodeBys()
                 };
@@ -189,7 +189,7 @@ namespace XmlAccess
                 // attributes of the bounds element itself.
                 string[] boundFields =
                 {
-                    StringTable.GetText019(), StringTable.GetText038(), StringTable.DecodeBxd(), StringTable.DecodeByw(),
+                    StringTable.LoadText019(), StringTable.LoadText038(), StringTable.DecodeBxd(), StringTable.DecodeByw(),
                     StringTable.DecodeByx(), StringTable.DecodeByy(), StringTable.DecodeByz(), StringTable.DecodeBxj()
                 };
 
@@ -257,7 +257,7 @@ namespace XmlAccess
                                 for (int m = 0; m < cell.Attributes.Count; m++)
                                 {
                                     string attributeName = cell.Attributes[m].Name;
-                                    if (string.Compare(attributeName, StringTable.GetText019(), true) != 0)
+                                    if (string.Compare(attributeName, StringTable.LoadText019(), true) != 0)
                                     {
                                         AddMessage(string.Concat(sourcePath, StringTable.DecodeCdz(), attributeName, StringTable.DecodeCdf()));
                                     }
@@ -322,9 +322,9 @@ namespace XmlAccess
                     XmlNode node = xmlParagraphs[i];
 
                     Catalog.ExtendedData.ParagraphStyle par = new Catalog.ExtendedData.ParagraphStyle();
-                    par.ParagraphIndex = ReadIntValue(node, StringTable.GetText019());
-                    par.Style = ReadStringValue(node, StringTable.GetText038());
-                    par.ParagraphCount = ReadIntValue(node, StringTable.GetText033());
+                    par.ParagraphIndex = ReadIntValue(node, StringTable.LoadText019());
+                    par.Style = ReadStringValue(node, StringTable.LoadText038());
+                    par.ParagraphCount = ReadIntValue(node, StringTable.LoadText033());
                     par.IndentLeft = ReadDoubleValue(node, StringTable.DecodeBxj());
                     par.Lines = ReadIntValue(node, StringTable.DecodeBxd());
                     par.SpaceBefore = ReadDoubleValue(node, StringTable.DecodeBvn());
@@ -344,7 +344,7 @@ namespace XmlAccess
                 // reported.
                 string[] paragraphFields =
                 {
-                    StringTable.GetText019(), StringTable.GetText038(), StringTable.GetText033(), StringTable.DecodeBxj(),
+                    StringTable.LoadText019(), StringTable.LoadText038(), StringTable.LoadText033(), StringTable.DecodeBxj(),
                     StringTable.DecodeBxd(), StringTable.DecodeBvn(), StringTable.DecodeBvo(), StringTable.DecodeBye(),
                     StringTable.DecodeBxl(), StringTable.DecodeBxm(), StringTable.DecodeBxn(), StringTable.DecodeBxo(),
                     StringTable.DecodeByf(), StringTable.DecodeByg()
@@ -407,14 +407,14 @@ namespace XmlAccess
                     XmlNode node = xmlLines[i];
 
                     Catalog.ExtendedData.LineStyle par = new Catalog.ExtendedData.LineStyle();
-                    par.LineIndex = ReadIntValue(node, StringTable.GetText019());
-                    par.Name = ReadStringValue(node, StringTable.GetText038());
+                    par.LineIndex = ReadIntValue(node, StringTable.LoadText019());
+                    par.Name = ReadStringValue(node, StringTable.LoadText038());
                     par.LineCount = ReadIntValue(node, StringTable.DecodeBxb());
                     par.LineOrder = ReadIntValue(node, StringTable.DecodeBxc());
                     par.LineStyleKind = ReadIntValue(node, StringTable.DecodeBxd());
                     par.Color = ReadStringValue(node, StringTable.DecodeBxe());
-                    par.LineWidth = ReadDoubleValue(node, StringTable.GetText197());
-                    par.Dash = ReadDoubleValue(node, StringTable.GetText196());
+                    par.LineWidth = ReadDoubleValue(node, StringTable.LoadText197());
+                    par.Dash = ReadDoubleValue(node, StringTable.LoadText196());
                     par.Gap = ReadDoubleValue(node, StringTable.DecodeBxz());
                     par.Cap = ReadDoubleValue(node, StringTable.DecodeBya());
 
@@ -425,8 +425,8 @@ namespace XmlAccess
                 // other record kinds but fill Dash and LineWidth here.
                 string[] lineFields =
                 {
-                    StringTable.GetText019(), StringTable.GetText038(), StringTable.DecodeBxb(), StringTable.DecodeBxc(),
-                    StringTable.DecodeBxd(), StringTable.DecodeBxe(), StringTable.GetText197(), StringTable.GetText196(),
+                    StringTable.LoadText019(), StringTable.LoadText038(), StringTable.DecodeBxb(), StringTable.DecodeBxc(),
+                    StringTable.DecodeBxd(), StringTable.DecodeBxe(), StringTable.LoadText197(), StringTable.LoadText196(),
                     StringTable.DecodeBxz(), StringTable.DecodeBya()
                 };
 
@@ -486,9 +486,9 @@ namespace XmlAccess
                     XmlNode node = xmlShapes[i];
 
                     Catalog.ExtendedData.QuaternaryRecord par = new Catalog.ExtendedData.QuaternaryRecord();
-                    par.ShapeIndex = ReadIntValue(node, StringTable.GetText019());
-                    par.Name = ReadStringValue(node, StringTable.GetText038());
-                    par.ShapeCount = ReadIntValue(node, StringTable.GetText033());
+                    par.ShapeIndex = ReadIntValue(node, StringTable.LoadText019());
+                    par.Name = ReadStringValue(node, StringTable.LoadText038());
+                    par.ShapeCount = ReadIntValue(node, StringTable.LoadText033());
                     par.ShapeOrder = ReadIntValue(node, StringTable.DecodeBxd());
                     par.Fill = ReadStringValue(node, StringTable.DecodeBxe());
                     par.X = ReadDoubleValue(node, StringTable.DecodeBvn());
@@ -505,7 +505,7 @@ namespace XmlAccess
                 // paragraph styles read as SpaceBefore and SpaceAfter.
                 string[] shapeFields =
                 {
-                    StringTable.GetText019(), StringTable.GetText038(), StringTable.GetText033(), StringTable.DecodeBxd(),
+                    StringTable.LoadText019(), StringTable.LoadText038(), StringTable.LoadText033(), StringTable.DecodeBxd(),
                     StringTable.DecodeBxe(), StringTable.DecodeBvn(), StringTable.DecodeBvo(), StringTable.DecodeBxs(),
                     StringTable.DecodeBxt(), StringTable.DecodeBxu(), StringTable.DecodeBxv()
                 };

@@ -32,13 +32,13 @@ namespace XmlAccess
                     // rounds.
                     ReportProgress(sourcePath + (string)StringTable.DecodeCdr(), (int)((double)(i + 1) / ((double)nodes.Count) * 100.0));
                     Catalog.ExtendedData.GridStyle style = new Catalog.ExtendedData.GridStyle();
-                    style.GridIndex = ReadIntValue(nodes[i], (string)StringTable.GetText019());
-                    style.Name = ReadStringValue(nodes[i], (string)StringTable.GetText038());
-                    style.GridCount = ReadIntValue(nodes[i], (string)StringTable.GetText033());
+                    style.GridIndex = ReadIntValue(nodes[i], (string)StringTable.LoadText019());
+                    style.Name = ReadStringValue(nodes[i], (string)StringTable.LoadText038());
+                    style.GridCount = ReadIntValue(nodes[i], (string)StringTable.LoadText033());
                     style.GridWeight = ReadDoubleValue(nodes[i], (string)StringTable.DecodeBxj());
                     style.GridOrder = ReadIntValue(nodes[i], (string)StringTable.DecodeBxd());
                     style.Color = ReadStringValue(nodes[i], (string)StringTable.DecodeBxe());
-                    style.CellWidth = ReadDoubleValue(nodes[i], (string)StringTable.GetText087());
+                    style.CellWidth = ReadDoubleValue(nodes[i], (string)StringTable.LoadText087());
                     style.CellHeight = ReadDoubleValue(nodes[i], (string)StringTable.DecodeBvn());
                     style.OffsetX = ReadDoubleValue(nodes[i], (string)StringTable.DecodeBvo());
                     style.OffsetY = ReadDoubleValue(nodes[i], (string)StringTable.DecodeBxk());
@@ -61,15 +61,15 @@ namespace XmlAccess
                         // The comparison ignores case, so an attribute spelled with different
                         // capitals counts as known here. Whether the Read helpers also ignore case
                         // depends on their own matching.
-                        if (string.Compare(nodes[nodeIndex].Attributes[attrIndex].Name, (string)StringTable.GetText019(), true) == 0)
+                        if (string.Compare(nodes[nodeIndex].Attributes[attrIndex].Name, (string)StringTable.LoadText019(), true) == 0)
                         {
                             unknown = false;
                         }
-                        if (string.Compare(nodes[nodeIndex].Attributes[attrIndex].Name, (string)StringTable.GetText038(), true) == 0)
+                        if (string.Compare(nodes[nodeIndex].Attributes[attrIndex].Name, (string)StringTable.LoadText038(), true) == 0)
                         {
                             unknown = false;
                         }
-                        if (string.Compare(nodes[nodeIndex].Attributes[attrIndex].Name, (string)StringTable.GetText033(), true) == 0)
+                        if (string.Compare(nodes[nodeIndex].Attributes[attrIndex].Name, (string)StringTable.LoadText033(), true) == 0)
                         {
                             unknown = false;
                         }
@@ -85,7 +85,7 @@ namespace XmlAccess
                         {
                             unknown = false;
                         }
-                        if (string.Compare(nodes[nodeIndex].Attributes[attrIndex].Name, (string)StringTable.GetText087(), true) == 0)
+                        if (string.Compare(nodes[nodeIndex].Attributes[attrIndex].Name, (string)StringTable.LoadText087(), true) == 0)
                         {
                             unknown = false;
                         }
@@ -151,16 +151,16 @@ namespace XmlAccess
                     // With 4 records it reports 25, 50, 75, 100.
                     ReportProgress(sourcePath + (string)StringTable.DecodeCdr(), (int)((double)(i + 1) / ((double)nodes.Count) * 100.0));
                     Catalog.ExtendedData.PanelStyle style = new Catalog.ExtendedData.PanelStyle();
-                    style.PanelIndex = ReadIntValue(nodes[i], (string)StringTable.GetText019());
-                    style.Name = ReadStringValue(nodes[i], (string)StringTable.GetText038());
+                    style.PanelIndex = ReadIntValue(nodes[i], (string)StringTable.LoadText019());
+                    style.Name = ReadStringValue(nodes[i], (string)StringTable.LoadText038());
                     style.PanelCount = ReadIntValue(nodes[i], (string)StringTable.DecodeBxb());
                     style.PanelOrder = ReadIntValue(nodes[i], (string)StringTable.DecodeBxc());
                     style.PanelKind = ReadIntValue(nodes[i], (string)StringTable.DecodeBxd());
                     style.Title = ReadStringValue(nodes[i], (string)StringTable.DecodeBxe());
                     style.Caption = ReadStringValue(nodes[i], (string)StringTable.DecodeBxf());
-                    style.Tag = ReadStringValue(nodes[i], (string)StringTable.GetText020());
-                    style.X = ReadDoubleValue(nodes[i], (string)StringTable.GetText196());
-                    style.Y = ReadDoubleValue(nodes[i], (string)StringTable.GetText197());
+                    style.Tag = ReadStringValue(nodes[i], (string)StringTable.LoadText020());
+                    style.X = ReadDoubleValue(nodes[i], (string)StringTable.LoadText196());
+                    style.Y = ReadDoubleValue(nodes[i], (string)StringTable.LoadText197());
                     Context.Layout.PanelStyles.Add(style);
                 }
                 // This second pass only reports and runs after every panel style has been added.
@@ -170,11 +170,11 @@ namespace XmlAccess
                     for (int attrIndex = 0; attrIndex < nodes[nodeIndex].Attributes.Count; attrIndex++)
                     {
                         bool unknown = true;
-                        if (string.Compare(nodes[nodeIndex].Attributes[attrIndex].Name, (string)StringTable.GetText019(), true) == 0)
+                        if (string.Compare(nodes[nodeIndex].Attributes[attrIndex].Name, (string)StringTable.LoadText019(), true) == 0)
                         {
                             unknown = false;
                         }
-                        if (string.Compare(nodes[nodeIndex].Attributes[attrIndex].Name, (string)StringTable.GetText038(), true) == 0)
+                        if (string.Compare(nodes[nodeIndex].Attributes[attrIndex].Name, (string)StringTable.LoadText038(), true) == 0)
                         {
                             unknown = false;
                         }
@@ -198,7 +198,7 @@ namespace XmlAccess
                         {
                             unknown = false;
                         }
-                        if (string.Compare(nodes[nodeIndex].Attributes[attrIndex].Name, (string)StringTable.GetText020(), true) == 0)
+                        if (string.Compare(nodes[nodeIndex].Attributes[attrIndex].Name, (string)StringTable.LoadText020(), true) == 0)
                         {
                             unknown = false;
                         }
@@ -206,7 +206,7 @@ namespace XmlAccess
                         {
                             unknown = false;
                         }
-                        if (string.Compare(nodes[nodeIndex].Attributes[attrIndex].Name, (string)StringTable.GetText197(), true) == 0)
+                        if (string.Compare(nodes[nodeIndex].Attributes[attrIndex].Name, (string)StringTable.LoadText197(), true) == 0)
                         {
                             unknown = false;
                         }

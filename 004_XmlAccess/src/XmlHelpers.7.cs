@@ -28,27 +28,27 @@ namespace XmlAccess
                     this.ReportProgress(sourcePath + (string)StringTable.DecodeCdr(), (int)((double)(entryIndex + 1) / (double)entryNodes.Count * 100.0));
                     XmlNode entryNode = entryNodes[entryIndex];
                     Catalog.Section2.Entry item = new Catalog.Section2.Entry();
-                    item.ParagraphIndex = ReadIntValue(entryNode, (string)StringTable.GetText019());
-                    item.Text = ReadStringValue(entryNode, (string)StringTable.GetText038());
-                    item.Style = ReadStringValue(entryNode, (string)StringTable.GetText171());
-                    item.Font = ReadStringValue(entryNode, (string)StringTable.GetText236());
-                    item.Color = ReadStringValue(entryNode, (string)StringTable.GetText181());
-                    item.Alignment = ReadStringValue(entryNode, (string)StringTable.GetText182());
+                    item.ParagraphIndex = ReadIntValue(entryNode, (string)StringTable.LoadText019());
+                    item.Text = ReadStringValue(entryNode, (string)StringTable.LoadText038());
+                    item.Style = ReadStringValue(entryNode, (string)StringTable.LoadText171());
+                    item.Font = ReadStringValue(entryNode, (string)StringTable.LoadText236());
+                    item.Color = ReadStringValue(entryNode, (string)StringTable.LoadText181());
+                    item.Alignment = ReadStringValue(entryNode, (string)StringTable.LoadText182());
                     item.Tag = ReadStringValue(entryNode, (string)StringTable.DecodeBws());
-                    item.Format = ReadStringValue(entryNode, (string)StringTable.GetText243());
-                    item.Key = ReadStringValue(entryNode, (string)StringTable.GetText185());
-                    item.Value = ReadStringValue(entryNode, (string)StringTable.GetText072());
-                    item.Note = ReadStringValue(entryNode, (string)StringTable.GetText186());
-                    item.Label = ReadStringValue(entryNode, (string)StringTable.GetText187());
+                    item.Format = ReadStringValue(entryNode, (string)StringTable.LoadText243());
+                    item.Key = ReadStringValue(entryNode, (string)StringTable.LoadText185());
+                    item.Value = ReadStringValue(entryNode, (string)StringTable.LoadText072());
+                    item.Note = ReadStringValue(entryNode, (string)StringTable.LoadText186());
+                    item.Label = ReadStringValue(entryNode, (string)StringTable.LoadText187());
                     item.Caption = ReadStringValue(entryNode, (string)StringTable.DecodeBwt());
-                    item.Prefix = ReadStringValue(entryNode, (string)StringTable.GetText244());
-                    item.Suffix = ReadStringValue(entryNode, (string)StringTable.GetText190());
-                    item.Left = ReadDoubleValue(entryNode, (string)StringTable.GetText245());
-                    item.Top = ReadDoubleValue(entryNode, (string)StringTable.GetText246());
-                    item.Right = ReadDoubleValue(entryNode, (string)StringTable.GetText247());
-                    item.Bottom = ReadDoubleValue(entryNode, (string)StringTable.GetText248());
-                    item.Footer = ReadStringValue(entryNode, (string)StringTable.GetText249());
-                    item.Indent = ReadDoubleValue(entryNode, (string)StringTable.GetText193());
+                    item.Prefix = ReadStringValue(entryNode, (string)StringTable.LoadText244());
+                    item.Suffix = ReadStringValue(entryNode, (string)StringTable.LoadText190());
+                    item.Left = ReadDoubleValue(entryNode, (string)StringTable.LoadText245());
+                    item.Top = ReadDoubleValue(entryNode, (string)StringTable.LoadText246());
+                    item.Right = ReadDoubleValue(entryNode, (string)StringTable.LoadText247());
+                    item.Bottom = ReadDoubleValue(entryNode, (string)StringTable.LoadText248());
+                    item.Footer = ReadStringValue(entryNode, (string)StringTable.LoadText249());
+                    item.Indent = ReadDoubleValue(entryNode, (string)StringTable.LoadText193());
                     item.Spacing = ReadDoubleValue(entryNode, (string)StringTable.DecodeBwu());
                     item.LineHeight = ReadDoubleValue(entryNode, (string)StringTable.DecodeBwv());
                     item.Padding = ReadDoubleValue(entryNode, (string)StringTable.DecodeBww());
@@ -62,11 +62,11 @@ namespace XmlAccess
                     for (int childIndex = 0; childIndex < childNodes.Count; childIndex++)
                     {
                         string childName = childNodes[childIndex].Name;
-                        if (childName == (string)StringTable.GetText093())
+                        if (childName == (string)StringTable.LoadText093())
                         {
                             item.Bookmark = new Catalog.Section2.Entry.Bookmark2();
                         }
-                        else if (childName == (string)StringTable.GetText075())
+                        else if (childName == (string)StringTable.LoadText075())
                         {
                             item.Border = new Catalog.Section2.Entry.BorderSet();
                         }
@@ -97,11 +97,11 @@ namespace XmlAccess
                         bool isBookmark = false;
                         bool isBorder = false;
                         string childName = childNodes[childIndex].Name;
-                        if (childName == (string)StringTable.GetText093())
+                        if (childName == (string)StringTable.LoadText093())
                         {
                             isBookmark = true;
                         }
-                        else if (childName == (string)StringTable.GetText075())
+                        else if (childName == (string)StringTable.LoadText075())
                         {
                             isBorder = true;
                         }
@@ -127,11 +127,11 @@ namespace XmlAccess
                                 bool isStart = false;
                                 bool isEnd = false;
                                 string partName = partNode.Name;
-                                if (partName == (string)StringTable.GetText117())
+                                if (partName == (string)StringTable.LoadText117())
                                 {
                                     isStart = true;
                                 }
-                                else if (partName == (string)StringTable.GetText250())
+                                else if (partName == (string)StringTable.LoadText250())
                                 {
                                     isEnd = true;
                                 }
@@ -154,8 +154,8 @@ namespace XmlAccess
                                 {
                                     item.Bookmark.BookmarkIndex = 1;
                                     item.Bookmark.Start3 = new Catalog.Section2.Entry.Bookmark2.BookmarkStart();
-                                    item.Bookmark.Start3.Position = ReadDoubleValue(partNode, (string)StringTable.GetText118());
-                                    item.Bookmark.Start3.Length = ReadDoubleValue(partNode, (string)StringTable.GetText119());
+                                    item.Bookmark.Start3.Position = ReadDoubleValue(partNode, (string)StringTable.LoadText118());
+                                    item.Bookmark.Start3.Length = ReadDoubleValue(partNode, (string)StringTable.LoadText119());
                                 }
                                 if (isEnd)
                                 {
@@ -163,7 +163,7 @@ namespace XmlAccess
                                     item.Bookmark.End = new Catalog.Section2.Entry.Bookmark2.BookmarkEnd();
                                     // The end offset comes from an attribute keyed by the same
                                     // table entry that names the end element itself.
-                                    item.Bookmark.End.Offset = ReadDoubleValue(partNode, (string)StringTable.GetText250());
+                                    item.Bookmark.End.Offset = ReadDoubleValue(partNode, (string)StringTable.LoadText250());
                                 }
                             }
                         }
@@ -229,20 +229,20 @@ namespace XmlAccess
                                 ClassifyBorderPart(partNode, ref isSide, ref isEdge, ref isCorner, ref isShadow, ref isFrame);
                                 if (isSide)
                                 {
-                                    item.Border.Style.Left = ReadIntValue(partNode, (string)StringTable.GetText252());
-                                    item.Border.Style.Top = ReadIntValue(partNode, (string)StringTable.GetText253());
-                                    item.Border.Style.Right = ReadIntValue(partNode, (string)StringTable.GetText254());
-                                    item.Border.Style.Bottom = ReadIntValue(partNode, (string)StringTable.GetText255());
-                                    item.Border.Style.Width = ReadIntValue(partNode, (string)StringTable.GetText256());
-                                    item.Border.Style.Height = ReadIntValue(partNode, (string)StringTable.GetText257());
+                                    item.Border.Style.Left = ReadIntValue(partNode, (string)StringTable.LoadText252());
+                                    item.Border.Style.Top = ReadIntValue(partNode, (string)StringTable.LoadText253());
+                                    item.Border.Style.Right = ReadIntValue(partNode, (string)StringTable.LoadText254());
+                                    item.Border.Style.Bottom = ReadIntValue(partNode, (string)StringTable.LoadText255());
+                                    item.Border.Style.Width = ReadIntValue(partNode, (string)StringTable.LoadText256());
+                                    item.Border.Style.Height = ReadIntValue(partNode, (string)StringTable.LoadText257());
                                     item.Border.Style.Kind = ReadIntValue(partNode, (string)StringTable.LoadText258());
                                     item.Border.Style.Visible = ReadIntValue(partNode, (string)StringTable.DecodeBuv());
                                     item.Border.Style.Order = ReadIntValue(partNode, (string)StringTable.DecodeBuw());
                                     item.Border.Style.Count = ReadIntValue(partNode, (string)StringTable.DecodeBux());
-                                    item.Border.Style.Weight = ReadDoubleValue(partNode, (string)StringTable.GetText110());
+                                    item.Border.Style.Weight = ReadDoubleValue(partNode, (string)StringTable.LoadText110());
                                     item.Border.Style.Offset = ReadIntValue(partNode, (string)StringTable.DecodeBuy());
                                     item.Border.Style.Extent = ReadIntValue(partNode, (string)StringTable.DecodeBuz());
-                                    item.Border.Style.Factor = ReadDoubleValue(partNode, (string)StringTable.GetText221());
+                                    item.Border.Style.Factor = ReadDoubleValue(partNode, (string)StringTable.LoadText221());
                                     item.Border.Style.Origin = ReadIntValue(partNode, (string)StringTable.DecodeBva());
                                     item.Border.Style.Span = ReadIntValue(partNode, (string)StringTable.DecodeBvb());
                                 }
@@ -252,7 +252,7 @@ namespace XmlAccess
                                     // string goes to slot 0, and anything else, including a
                                     // missing name, goes to slot 1. Two edges that resolve to the
                                     // same slot overwrite each other, so the later one wins.
-                                    partName = ReadStringValue(partNode, (string)StringTable.GetText026());
+                                    partName = ReadStringValue(partNode, (string)StringTable.LoadText026());
                                     slot = 1;
                                     if (partName == (string)StringTable.DecodeAt344Len8())
                                     {
@@ -267,20 +267,20 @@ namespace XmlAccess
                                     }
                                     item.Border.Edges[slot] = new Catalog.Section2.Entry.BorderSet.BorderEdge();
                                     item.Border.Edges[slot].Name = partName;
-                                    item.Border.Edges[slot].Index = ReadIntValue(partNode, (string)StringTable.GetText252());
-                                    item.Border.Edges[slot].Count = ReadIntValue(partNode, (string)StringTable.GetText253());
-                                    item.Border.Edges[slot].Order = ReadIntValue(partNode, (string)StringTable.GetText254());
-                                    item.Border.Edges[slot].Kind = ReadIntValue(partNode, (string)StringTable.GetText255());
-                                    item.Border.Edges[slot].Width = ReadIntValue(partNode, (string)StringTable.GetText256());
-                                    item.Border.Edges[slot].Height = ReadIntValue(partNode, (string)StringTable.GetText257());
+                                    item.Border.Edges[slot].Index = ReadIntValue(partNode, (string)StringTable.LoadText252());
+                                    item.Border.Edges[slot].Count = ReadIntValue(partNode, (string)StringTable.LoadText253());
+                                    item.Border.Edges[slot].Order = ReadIntValue(partNode, (string)StringTable.LoadText254());
+                                    item.Border.Edges[slot].Kind = ReadIntValue(partNode, (string)StringTable.LoadText255());
+                                    item.Border.Edges[slot].Width = ReadIntValue(partNode, (string)StringTable.LoadText256());
+                                    item.Border.Edges[slot].Height = ReadIntValue(partNode, (string)StringTable.LoadText257());
                                     item.Border.Edges[slot].Left = ReadIntValue(partNode, (string)StringTable.LoadText258());
                                     item.Border.Edges[slot].Top = ReadIntValue(partNode, (string)StringTable.DecodeBuv());
                                     item.Border.Edges[slot].Right = ReadIntValue(partNode, (string)StringTable.DecodeBuw());
                                     item.Border.Edges[slot].Bottom = ReadIntValue(partNode, (string)StringTable.DecodeBux());
-                                    item.Border.Edges[slot].Weight = ReadDoubleValue(partNode, (string)StringTable.GetText110());
+                                    item.Border.Edges[slot].Weight = ReadDoubleValue(partNode, (string)StringTable.LoadText110());
                                     item.Border.Edges[slot].Offset = ReadIntValue(partNode, (string)StringTable.DecodeBuy());
                                     item.Border.Edges[slot].Extent = ReadIntValue(partNode, (string)StringTable.DecodeBuz());
-                                    item.Border.Edges[slot].Factor = ReadDoubleValue(partNode, (string)StringTable.GetText221());
+                                    item.Border.Edges[slot].Factor = ReadDoubleValue(partNode, (string)StringTable.LoadText221());
                                     item.Border.Edges[slot].Origin = ReadIntValue(partNode, (string)StringTable.DecodeBva());
                                     item.Border.Edges[slot].Span = ReadIntValue(partNode, (string)StringTable.DecodeBvb());
                                 }
@@ -289,8 +289,8 @@ namespace XmlAccess
                                     item.Border.Corners.Index = ReadIntValue(partNode, (string)StringTable.DecodeBve());
                                     item.Border.Corners.Count = ReadIntValue(partNode, (string)StringTable.DecodeBux());
                                     item.Border.Corners.Order = ReadIntValue(partNode, (string)StringTable.DecodeBvf());
-                                    item.Border.Corners.Weight = ReadDoubleValue(partNode, (string)StringTable.GetText110());
-                                    item.Border.Corners.Scale = ReadDoubleValue(partNode, (string)StringTable.GetText221());
+                                    item.Border.Corners.Weight = ReadDoubleValue(partNode, (string)StringTable.LoadText110());
+                                    item.Border.Corners.Scale = ReadDoubleValue(partNode, (string)StringTable.LoadText221());
                                     item.Border.Corners.Kind = ReadIntValue(partNode, (string)StringTable.DecodeBva());
                                     item.Border.Corners.Flags = ReadIntValue(partNode, (string)StringTable.DecodeBvb());
                                 }
@@ -299,7 +299,7 @@ namespace XmlAccess
                                     // Shadows use the same two-slot rule as edges: slot 0 for the
                                     // matching name, otherwise slot 1, with the later duplicate
                                     // winning.
-                                    partName = ReadStringValue(partNode, (string)StringTable.GetText026());
+                                    partName = ReadStringValue(partNode, (string)StringTable.LoadText026());
                                     slot = 1;
                                     if (partName == (string)StringTable.DecodeAt344Len8())
                                     {
@@ -314,8 +314,8 @@ namespace XmlAccess
                                     item.Border.Shadows[slot].Index = ReadIntValue(partNode, (string)StringTable.DecodeBve());
                                     item.Border.Shadows[slot].Count = ReadIntValue(partNode, (string)StringTable.DecodeBux());
                                     item.Border.Shadows[slot].Order = ReadIntValue(partNode, (string)StringTable.DecodeBvf());
-                                    item.Border.Shadows[slot].Weight = ReadDoubleValue(partNode, (string)StringTable.GetText110());
-                                    item.Border.Shadows[slot].Scale = ReadDoubleValue(partNode, (string)StringTable.GetText221());
+                                    item.Border.Shadows[slot].Weight = ReadDoubleValue(partNode, (string)StringTable.LoadText110());
+                                    item.Border.Shadows[slot].Scale = ReadDoubleValue(partNode, (string)StringTable.LoadText221());
                                     item.Border.Shadows[slot].Kind = ReadIntValue(partNode, (string)StringTable.DecodeBva());
                                     item.Border.Shadows[slot].Flags = ReadIntValue(partNode, (string)StringTable.DecodeBvb());
                                 }
@@ -338,58 +338,58 @@ namespace XmlAccess
                 // gets an unknown-attribute warning.
                 string[] entryAttributeNames =
                 {
-                    (string)StringTable.GetText019(), (string)StringTable.GetText038(), (string)StringTable.GetText171(),
-                    (string)StringTable.GetText236(), (string)StringTable.GetText181(), (string)StringTable.GetText182(),
-                    (string)StringTable.DecodeBws(), (string)StringTable.GetText243(), (string)StringTable.GetText185(),
-                    (string)StringTable.GetText072(), (string)StringTable.GetText186(), (string)StringTable.GetText187(),
-                    (string)StringTable.DecodeBwt(), (string)StringTable.GetText244(), (string)StringTable.GetText190(),
-                    (string)StringTable.GetText245(), (string)StringTable.GetText246(), (string)StringTable.GetText247(),
-                    (string)StringTable.GetText248(), (string)StringTable.GetText249(), (string)StringTable.GetText193(),
+                    (string)StringTable.LoadText019(), (string)StringTable.LoadText038(), (string)StringTable.LoadText171(),
+                    (string)StringTable.LoadText236(), (string)StringTable.LoadText181(), (string)StringTable.LoadText182(),
+                    (string)StringTable.DecodeBws(), (string)StringTable.LoadText243(), (string)StringTable.LoadText185(),
+                    (string)StringTable.LoadText072(), (string)StringTable.LoadText186(), (string)StringTable.LoadText187(),
+                    (string)StringTable.DecodeBwt(), (string)StringTable.LoadText244(), (string)StringTable.LoadText190(),
+                    (string)StringTable.LoadText245(), (string)StringTable.LoadText246(), (string)StringTable.LoadText247(),
+                    (string)StringTable.LoadText248(), (string)StringTable.LoadText249(), (string)StringTable.LoadText193(),
                     (string)StringTable.DecodeBwu(), (string)StringTable.DecodeBwv(), (string)StringTable.DecodeBww(),
                     (string)StringTable.DecodeBwx()
                 };
                 // Element names allowed directly under an entry. A bookmark has two parts, start
                 // and end. The end part's attribute list reuses the end element's own name entry,
                 // matching the read above.
-                string[] entryChildNames = { (string)StringTable.GetText093(), (string)StringTable.GetText075() };
-                string[] bookmarkPartNames = { (string)StringTable.GetText117(), (string)StringTable.GetText250() };
-                string[] bookmarkStartAttributeNames = { (string)StringTable.GetText118(), (string)StringTable.GetText119() };
-                string[] bookmarkEndAttributeNames = { (string)StringTable.GetText250() };
+                string[] entryChildNames = { (string)StringTable.LoadText093(), (string)StringTable.LoadText075() };
+                string[] bookmarkPartNames = { (string)StringTable.LoadText117(), (string)StringTable.LoadText250() };
+                string[] bookmarkStartAttributeNames = { (string)StringTable.LoadText118(), (string)StringTable.LoadText119() };
+                string[] bookmarkEndAttributeNames = { (string)StringTable.LoadText250() };
                 // The order of these names matches the side, edge, corner, shadow and frame checks
                 // below and in ClassifyBorderPart.
                 string[] borderPartNames =
                 {
-                    (string)StringTable.GetText251(), (string)StringTable.DecodeBvc(), (string)StringTable.DecodeBvd(),
+                    (string)StringTable.LoadText251(), (string)StringTable.DecodeBvc(), (string)StringTable.DecodeBvd(),
                     (string)StringTable.DecodeBvg(), (string)StringTable.DecodeBvh()
                 };
                 string[] sideAttributeNames =
                 {
-                    (string)StringTable.GetText252(), (string)StringTable.GetText253(), (string)StringTable.GetText254(),
-                    (string)StringTable.GetText255(), (string)StringTable.GetText256(), (string)StringTable.GetText257(),
+                    (string)StringTable.LoadText252(), (string)StringTable.LoadText253(), (string)StringTable.LoadText254(),
+                    (string)StringTable.LoadText255(), (string)StringTable.LoadText256(), (string)StringTable.LoadText257(),
                     (string)StringTable.LoadText258(), (string)StringTable.DecodeBuv(), (string)StringTable.DecodeBuw(),
-                    (string)StringTable.DecodeBux(), (string)StringTable.GetText110(), (string)StringTable.DecodeBuy(),
-                    (string)StringTable.DecodeBuz(), (string)StringTable.GetText221(), (string)StringTable.DecodeBva(),
+                    (string)StringTable.DecodeBux(), (string)StringTable.LoadText110(), (string)StringTable.DecodeBuy(),
+                    (string)StringTable.DecodeBuz(), (string)StringTable.LoadText221(), (string)StringTable.DecodeBva(),
                     (string)StringTable.DecodeBvb()
                 };
                 string[] edgeAttributeNames =
                 {
-                    (string)StringTable.GetText026(), (string)StringTable.GetText252(), (string)StringTable.GetText253(),
-                    (string)StringTable.GetText254(), (string)StringTable.GetText255(), (string)StringTable.GetText256(),
-                    (string)StringTable.GetText257(), (string)StringTable.LoadText258(), (string)StringTable.DecodeBuv(),
-                    (string)StringTable.DecodeBuw(), (string)StringTable.DecodeBux(), (string)StringTable.GetText110(),
-                    (string)StringTable.DecodeBuy(), (string)StringTable.DecodeBuz(), (string)StringTable.GetText221(),
+                    (string)StringTable.LoadText026(), (string)StringTable.LoadText252(), (string)StringTable.LoadText253(),
+                    (string)StringTable.LoadText254(), (string)StringTable.LoadText255(), (string)StringTable.LoadText256(),
+                    (string)StringTable.LoadText257(), (string)StringTable.LoadText258(), (string)StringTable.DecodeBuv(),
+                    (string)StringTable.DecodeBuw(), (string)StringTable.DecodeBux(), (string)StringTable.LoadText110(),
+                    (string)StringTable.DecodeBuy(), (string)StringTable.DecodeBuz(), (string)StringTable.LoadText221(),
                     (string)StringTable.DecodeBva(), (string)StringTable.DecodeBvb()
                 };
                 string[] cornerAttributeNames =
                 {
                     (string)StringTable.DecodeBve(), (string)StringTable.DecodeBux(), (string)StringTable.DecodeBvf(),
-                    (string)StringTable.GetText110(), (string)StringTable.GetText221(), (string)StringTable.DecodeBva(),
+                    (string)StringTable.LoadText110(), (string)StringTable.LoadText221(), (string)StringTable.DecodeBva(),
                     (string)StringTable.DecodeBvb()
                 };
                 string[] shadowAttributeNames =
                 {
-                    (string)StringTable.GetText026(), (string)StringTable.DecodeBve(), (string)StringTable.DecodeBux(),
-                    (string)StringTable.DecodeBvf(), (string)StringTable.GetText110(), (string)StringTable.GetText221(),
+                    (string)StringTable.LoadText026(), (string)StringTable.DecodeBve(), (string)StringTable.DecodeBux(),
+                    (string)StringTable.DecodeBvf(), (string)StringTable.LoadText110(), (string)StringTable.LoadText221(),
                     (string)StringTable.DecodeBva(), (string)StringTable.DecodeBvb()
                 };
                 string[] frameAttributeNames =
@@ -418,7 +418,7 @@ namespace XmlAccess
                         // Bookmark parts are checked only under a child whose name matches the
                         // bookmark element, ignoring case. Children under unknown elements are not
                         // inspected further.
-                        if (string.Compare(childName, (string)StringTable.GetText093(), true) == 0)
+                        if (string.Compare(childName, (string)StringTable.LoadText093(), true) == 0)
                         {
                             for (int partIndex = 0; partIndex < childNode.ChildNodes.Count; partIndex++)
                             {
@@ -428,11 +428,11 @@ namespace XmlAccess
                                 {
                                     AddMessage(sourcePath + (string)StringTable.DecodeCdy() + partName + (string)StringTable.DecodeCdf());
                                 }
-                                if (string.Compare(partName, (string)StringTable.GetText117(), true) == 0)
+                                if (string.Compare(partName, (string)StringTable.LoadText117(), true) == 0)
                                 {
                                     ReportUnknownAttributes(partNode, bookmarkStartAttributeNames);
                                 }
-                                if (string.Compare(partName, (string)StringTable.GetText250(), true) == 0)
+                                if (string.Compare(partName, (string)StringTable.LoadText250(), true) == 0)
                                 {
                                     ReportUnknownAttributes(partNode, bookmarkEndAttributeNames);
                                 }
@@ -440,7 +440,7 @@ namespace XmlAccess
                         }
                         // Each border part is checked against its own attribute list. A part whose
                         // name matches none of them gets only the unknown-element warning.
-                        if (string.Compare(childName, (string)StringTable.GetText075(), true) == 0)
+                        if (string.Compare(childName, (string)StringTable.LoadText075(), true) == 0)
                         {
                             for (int partIndex = 0; partIndex < childNode.ChildNodes.Count; partIndex++)
                             {
@@ -450,7 +450,7 @@ namespace XmlAccess
                                 {
                                     AddMessage(sourcePath + (string)StringTable.DecodeCdy() + partName + (string)StringTable.DecodeCdf());
                                 }
-                                if (string.Compare(partName, (string)StringTable.GetText251(), true) == 0)
+                                if (string.Compare(partName, (string)StringTable.LoadText251(), true) == 0)
                                 {
                                     ReportUnknownAttributes(partNode, sideAttributeNames);
                                 }
@@ -488,7 +488,7 @@ namespace XmlAccess
         private void ClassifyBorderPart(XmlNode partNode, ref bool isSide, ref bool isEdge, ref bool isCorner, ref bool isShadow, ref bool isFrame)
         {
             string partName = partNode.Name;
-            if (partName == (string)StringTable.GetText251())
+            if (partName == (string)StringTable.LoadText251())
             {
                 isSide = true;
             }

@@ -11,11 +11,11 @@ namespace XmlAccess {
     /// </summary>
     /// <param name="xmld">読み込むXmlDocumentオブジェクト</param>
     private void ImportDocument7(XmlDocument xmld) {
-      sourcePath = StringTable.GetText241();
+      sourcePath = StringTable.LoadText241();
       ReportProgress(sourcePath + StringTable.DecodeCdr(), 0);
 
       // Every node this query returns is read as one image record, in document order.
-      XmlNodeList items = FindNodeList(xmld, StringTable.GetText242());
+      XmlNodeList items = FindNodeList(xmld, StringTable.LoadText242());
       // When no items are found, nothing is read, no list is created, no warnings are added and no
       // final 100 progress is reported.
       if (items.Count > 0) {
@@ -41,11 +41,11 @@ namespace XmlAccess {
           return found;
         };
 
-        string[] childNames = { StringTable.GetText093(), StringTable.GetText075(), StringTable.DecodeBvk(), StringTable.GetText240() };
+        string[] childNames = { StringTable.LoadText093(), StringTable.LoadText075(), StringTable.DecodeBvk(), StringTable.LoadText240() };
         string[] childLowerNames = { StringTable.DecodeAt8068Len24(), StringTable.DecodeCen(), StringTable.DecodeAt13082Len42(), StringTable.DecodeAt16966Len34() };
-        string[] pictureNames = { StringTable.GetText117(), StringTable.GetText250() };
+        string[] pictureNames = { StringTable.LoadText117(), StringTable.LoadText250() };
         string[] pictureLowerNames = { StringTable.DecodeAt22082Len20(), StringTable.DecodeAt16808Len24() };
-        string[] cropNames = { StringTable.GetText251(), StringTable.DecodeBvc(), StringTable.DecodeBvd(), StringTable.DecodeBvg(), StringTable.DecodeBvh() };
+        string[] cropNames = { StringTable.LoadText251(), StringTable.DecodeBvc(), StringTable.DecodeBvd(), StringTable.DecodeBvg(), StringTable.DecodeBvh() };
         string[] cropLowerNames = { StringTable.DecodeAt25392Len44(), StringTable.DecodeAt12520Len52(), StringTable.DecodeAt11636Len48(), StringTable.DecodeAt10776Len56(), StringTable.DecodeAt22082Len58() };
         string[] layerNames = { StringTable.DecodeBvm(), StringTable.DecodeBvp(), StringTable.DecodeBvr(), StringTable.DecodeBvs(), StringTable.DecodeBwd() };
         string[] layerLowerNames = { StringTable.DecodeAt5090Len46(), StringTable.DecodeAt4292Len50(), StringTable.DecodeAt3518Len52(), StringTable.DecodeAt2604Len54(), StringTable.DecodeAt1852Len46() };
@@ -60,26 +60,26 @@ namespace XmlAccess {
           Catalog.Section2.Image2 image = new Catalog.Section2.Image2();
           // Each attribute is read through the shared helpers; the value they return when an
           // attribute is absent depends on those helpers.
-          image.Index = ReadIntValue(item, StringTable.GetText019());
-          image.Name = ReadStringValue(item, StringTable.GetText038());
-          image.Path = ReadStringValue(item, StringTable.GetText171());
-          image.Format = ReadStringValue(item, StringTable.GetText236());
-          image.Alt = ReadStringValue(item, StringTable.GetText181());
-          image.Tag = ReadStringValue(item, StringTable.GetText182());
-          image.Caption = ReadStringValue(item, StringTable.GetText243());
-          image.Key = ReadStringValue(item, StringTable.GetText185());
-          image.Value = ReadStringValue(item, StringTable.GetText072());
-          image.Note = ReadStringValue(item, StringTable.GetText186());
-          image.Label = ReadStringValue(item, StringTable.GetText187());
-          image.Prefix = ReadStringValue(item, StringTable.GetText244());
-          image.Suffix = ReadStringValue(item, StringTable.GetText190());
-          image.X = ReadDoubleValue(item, StringTable.GetText245());
-          image.Y = ReadDoubleValue(item, StringTable.GetText246());
-          image.Width = ReadDoubleValue(item, StringTable.GetText247());
-          image.Height = ReadDoubleValue(item, StringTable.GetText248());
-          image.Start4 = ReadStringValue(item, StringTable.GetText249());
-          image.Scale = ReadDoubleValue(item, StringTable.GetText193());
-          image.End = ReadStringValue(item, StringTable.GetText237());
+          image.Index = ReadIntValue(item, StringTable.LoadText019());
+          image.Name = ReadStringValue(item, StringTable.LoadText038());
+          image.Path = ReadStringValue(item, StringTable.LoadText171());
+          image.Format = ReadStringValue(item, StringTable.LoadText236());
+          image.Alt = ReadStringValue(item, StringTable.LoadText181());
+          image.Tag = ReadStringValue(item, StringTable.LoadText182());
+          image.Caption = ReadStringValue(item, StringTable.LoadText243());
+          image.Key = ReadStringValue(item, StringTable.LoadText185());
+          image.Value = ReadStringValue(item, StringTable.LoadText072());
+          image.Note = ReadStringValue(item, StringTable.LoadText186());
+          image.Label = ReadStringValue(item, StringTable.LoadText187());
+          image.Prefix = ReadStringValue(item, StringTable.LoadText244());
+          image.Suffix = ReadStringValue(item, StringTable.LoadText190());
+          image.X = ReadDoubleValue(item, StringTable.LoadText245());
+          image.Y = ReadDoubleValue(item, StringTable.LoadText246());
+          image.Width = ReadDoubleValue(item, StringTable.LoadText247());
+          image.Height = ReadDoubleValue(item, StringTable.LoadText248());
+          image.Start4 = ReadStringValue(item, StringTable.LoadText249());
+          image.Scale = ReadDoubleValue(item, StringTable.LoadText193());
+          image.End = ReadStringValue(item, StringTable.LoadText237());
 
           // 子要素の領域を用意する
           for (int v = 0; v < item.ChildNodes.Count; v++) {
@@ -111,13 +111,13 @@ namespace XmlAccess {
                 if (partKind[0]) {
                   image.Picture.Index = 1;
                   image.Picture.Frame = new Catalog.Section2.Image2.IndexDefinition.IndexColumnPair();
-                  image.Picture.Frame.Width = ReadDoubleValue(parts[p], StringTable.GetText118());
-                  image.Picture.Frame.Height = ReadDoubleValue(parts[p], StringTable.GetText119());
+                  image.Picture.Frame.Width = ReadDoubleValue(parts[p], StringTable.LoadText118());
+                  image.Picture.Frame.Height = ReadDoubleValue(parts[p], StringTable.LoadText119());
                 }
                 if (partKind[1]) {
                   image.Picture.Index = 2;
                   image.Picture.Mask = new Catalog.Section2.Image2.IndexDefinition.ForeignKeyReference();
-                  image.Picture.Mask.Opacity = ReadDoubleValue(parts[p], StringTable.GetText050());
+                  image.Picture.Mask.Opacity = ReadDoubleValue(parts[p], StringTable.LoadText050());
                 }
               }
             } else if (kind[1]) {
@@ -152,25 +152,25 @@ namespace XmlAccess {
                 bool[] partKind = matchName(part, cropNames, cropLowerNames);
                 if (partKind[0]) {
                   Catalog.Section2.Image2.Crop2.CropRect rect = image.Crop.Rect;
-                  rect.Left = ReadIntValue(part, StringTable.GetText252());
-                  rect.Top = ReadIntValue(part, StringTable.GetText253());
-                  rect.Right = ReadIntValue(part, StringTable.GetText254());
-                  rect.Bottom = ReadIntValue(part, StringTable.GetText255());
-                  rect.Width = ReadIntValue(part, StringTable.GetText256());
-                  rect.Height = ReadIntValue(part, StringTable.GetText257());
+                  rect.Left = ReadIntValue(part, StringTable.LoadText252());
+                  rect.Top = ReadIntValue(part, StringTable.LoadText253());
+                  rect.Right = ReadIntValue(part, StringTable.LoadText254());
+                  rect.Bottom = ReadIntValue(part, StringTable.LoadText255());
+                  rect.Width = ReadIntValue(part, StringTable.LoadText256());
+                  rect.Height = ReadIntValue(part, StringTable.LoadText257());
                   rect.Index = ReadIntValue(part, StringTable.LoadText258());
                   rect.Count = ReadIntValue(part, StringTable.DecodeBuv());
                   rect.Order = ReadIntValue(part, StringTable.DecodeBuw());
                   rect.Kind = ReadIntValue(part, StringTable.DecodeBux());
-                  rect.Weight = ReadDoubleValue(part, StringTable.GetText110());
+                  rect.Weight = ReadDoubleValue(part, StringTable.LoadText110());
                   rect.Offset = ReadIntValue(part, StringTable.DecodeBuy());
                   rect.Extent = ReadIntValue(part, StringTable.DecodeBuz());
-                  rect.Factor = ReadDoubleValue(part, StringTable.GetText221());
+                  rect.Factor = ReadDoubleValue(part, StringTable.LoadText221());
                   rect.Origin = ReadIntValue(part, StringTable.DecodeBva());
                   rect.Span = ReadIntValue(part, StringTable.DecodeBvb());
                 }
                 if (partKind[1]) {
-                  string type = ReadStringValue(part, StringTable.GetText026());
+                  string type = ReadStringValue(part, StringTable.LoadText026());
                   // The handle slot is 0 when the type equals the one recognised value and 1 for
                   // any other value, including an empty one. A second handle for the same slot
                   // overwrites the first.
@@ -181,20 +181,20 @@ namespace XmlAccess {
                   Catalog.Section2.Image2.Crop2.CropHandle handle = new Catalog.Section2.Image2.Crop2.CropHandle();
                   image.Crop.Handles[slot] = handle;
                   handle.Name = type;
-                  handle.Index = ReadIntValue(part, StringTable.GetText252());
-                  handle.Count = ReadIntValue(part, StringTable.GetText253());
-                  handle.Order = ReadIntValue(part, StringTable.GetText254());
-                  handle.Kind = ReadIntValue(part, StringTable.GetText255());
-                  handle.Left = ReadIntValue(part, StringTable.GetText256());
-                  handle.Top = ReadIntValue(part, StringTable.GetText257());
+                  handle.Index = ReadIntValue(part, StringTable.LoadText252());
+                  handle.Count = ReadIntValue(part, StringTable.LoadText253());
+                  handle.Order = ReadIntValue(part, StringTable.LoadText254());
+                  handle.Kind = ReadIntValue(part, StringTable.LoadText255());
+                  handle.Left = ReadIntValue(part, StringTable.LoadText256());
+                  handle.Top = ReadIntValue(part, StringTable.LoadText257());
                   handle.Right = ReadIntValue(part, StringTable.LoadText258());
                   handle.Bottom = ReadIntValue(part, StringTable.DecodeBuv());
                   handle.Width = ReadIntValue(part, StringTable.DecodeBuw());
                   handle.Height = ReadIntValue(part, StringTable.DecodeBux());
-                  handle.Weight = ReadDoubleValue(part, StringTable.GetText110());
+                  handle.Weight = ReadDoubleValue(part, StringTable.LoadText110());
                   handle.Offset = ReadIntValue(part, StringTable.DecodeBuy());
                   handle.Extent = ReadIntValue(part, StringTable.DecodeBuz());
-                  handle.Factor = ReadDoubleValue(part, StringTable.GetText221());
+                  handle.Factor = ReadDoubleValue(part, StringTable.LoadText221());
                   handle.Origin = ReadIntValue(part, StringTable.DecodeBva());
                   handle.Span = ReadIntValue(part, StringTable.DecodeBvb());
                 }
@@ -203,15 +203,15 @@ namespace XmlAccess {
                   fill.Index = ReadIntValue(part, StringTable.DecodeBve());
                   fill.Count = ReadIntValue(part, StringTable.DecodeBux());
                   fill.Order = ReadIntValue(part, StringTable.DecodeBvf());
-                  fill.Weight = ReadDoubleValue(part, StringTable.GetText110());
-                  fill.Scale = ReadDoubleValue(part, StringTable.GetText221());
+                  fill.Weight = ReadDoubleValue(part, StringTable.LoadText110());
+                  fill.Scale = ReadDoubleValue(part, StringTable.LoadText221());
                   fill.Kind = ReadIntValue(part, StringTable.DecodeBva());
                   fill.Flags = ReadIntValue(part, StringTable.DecodeBvb());
                 }
                 if (partKind[3]) {
                   // The step type is trimmed before comparison, while the handle type above is
                   // not, so surrounding spaces select slot 0 only for steps.
-                  string type = ReadStringValue(part, StringTable.GetText026()).Trim();
+                  string type = ReadStringValue(part, StringTable.LoadText026()).Trim();
                   int slot = 1;
                   if (type == StringTable.DecodeAt344Len8()) slot = 0;
                   if (!IgnoreAttributes && type.ToLower() == StringTable.DecodeAt344Len8()) slot = 0;
@@ -222,8 +222,8 @@ namespace XmlAccess {
                   step.Index = ReadIntValue(part, StringTable.DecodeBve());
                   step.Count = ReadIntValue(part, StringTable.DecodeBux());
                   step.Order = ReadIntValue(part, StringTable.DecodeBvf());
-                  step.Weight = ReadDoubleValue(part, StringTable.GetText110());
-                  step.Scale = ReadDoubleValue(part, StringTable.GetText221());
+                  step.Weight = ReadDoubleValue(part, StringTable.LoadText110());
+                  step.Scale = ReadDoubleValue(part, StringTable.LoadText221());
                   step.Kind = ReadIntValue(part, StringTable.DecodeBva());
                   step.Flags = ReadIntValue(part, StringTable.DecodeBvb());
                 }
@@ -234,18 +234,18 @@ namespace XmlAccess {
                 }
               }
             } else if (kind[2]) {
-              string layerType = ReadStringValue(child, StringTable.GetText026());
+              string layerType = ReadStringValue(child, StringTable.LoadText026());
               // With no recognised type every slot from 0 to 2 is written. The exact-name checks
               // run first, and when IgnoreAttributes is clear the lower-cased checks follow and
               // can change the range again; the last match wins.
               int first = 0;
               int last = 2;
-              if (layerType == StringTable.GetText140()) { first = 0; last = 2; }
+              if (layerType == StringTable.LoadText140()) { first = 0; last = 2; }
               if (layerType == StringTable.DecodeCdj()) { first = 0; last = 0; }
               if (layerType == StringTable.DecodeCdc()) { first = 1; last = 1; }
               if (layerType == StringTable.DecodeCdk()) { first = 2; last = 2; }
               if (!IgnoreAttributes) {
-                if (layerType.ToLower() == StringTable.GetText140()) { first = 0; last = 2; }
+                if (layerType.ToLower() == StringTable.LoadText140()) { first = 0; last = 2; }
                 if (layerType.ToLower() == StringTable.DecodeCdj()) { first = 0; last = 0; }
                 if (layerType.ToLower() == StringTable.DecodeCdc()) { first = 1; last = 1; }
                 if (layerType.ToLower() == StringTable.DecodeCdk()) { first = 2; last = 2; }
@@ -268,27 +268,27 @@ namespace XmlAccess {
                   bool[] shapeKind = matchName(shape, layerNames, layerLowerNames);
                   if (shapeKind[0]) {
                     layer.LineLayer = new Catalog.Section2.Image2.ImageLayer.LayerLine();
-                    layer.LineLayer.Name = ReadStringValue(shape, StringTable.GetText021());
-                    layer.LineLayer.Format = ReadStringValue(shape, StringTable.GetText174());
-                    layer.LineLayer.Alt = ReadStringValue(shape, StringTable.GetText175());
-                    layer.LineLayer.Tag = ReadStringValue(shape, StringTable.GetText176());
+                    layer.LineLayer.Name = ReadStringValue(shape, StringTable.LoadText021());
+                    layer.LineLayer.Format = ReadStringValue(shape, StringTable.LoadText174());
+                    layer.LineLayer.Alt = ReadStringValue(shape, StringTable.LoadText175());
+                    layer.LineLayer.Tag = ReadStringValue(shape, StringTable.LoadText176());
                     layer.LineLayer.StartX = ReadDoubleValue(shape, StringTable.DecodeBvn());
                     layer.LineLayer.EndX = ReadDoubleValue(shape, StringTable.DecodeBvo());
                   }
                   if (shapeKind[1]) {
                     layer.RectLayer = new Catalog.Section2.Image2.ImageLayer.LayerRect();
-                    layer.RectLayer.Name = ReadStringValue(shape, StringTable.GetText174());
+                    layer.RectLayer.Name = ReadStringValue(shape, StringTable.LoadText174());
                     layer.RectLayer.Format = ReadStringValue(shape, StringTable.DecodeBvq());
-                    layer.RectLayer.Alt = ReadStringValue(shape, StringTable.GetText175());
-                    layer.RectLayer.Tag = ReadStringValue(shape, StringTable.GetText176());
+                    layer.RectLayer.Alt = ReadStringValue(shape, StringTable.LoadText175());
+                    layer.RectLayer.Tag = ReadStringValue(shape, StringTable.LoadText176());
                     layer.RectLayer.Weight = ReadDoubleValue(shape, StringTable.DecodeBvn());
                     layer.RectLayer.Scale = ReadDoubleValue(shape, StringTable.DecodeBvo());
                   }
                   if (shapeKind[2]) {
                     layer.EllipseLayer = new Catalog.Section2.Image2.ImageLayer.LayerEllipse();
-                    layer.EllipseLayer.Name = ReadStringValue(shape, StringTable.GetText174());
+                    layer.EllipseLayer.Name = ReadStringValue(shape, StringTable.LoadText174());
                     layer.EllipseLayer.Format = ReadStringValue(shape, StringTable.DecodeBvq());
-                    layer.EllipseLayer.Alt = ReadStringValue(shape, StringTable.GetText175());
+                    layer.EllipseLayer.Alt = ReadStringValue(shape, StringTable.LoadText175());
                     layer.EllipseLayer.RadiusX = ReadDoubleValue(shape, StringTable.DecodeBvn());
                     layer.EllipseLayer.RadiusY = ReadDoubleValue(shape, StringTable.DecodeBvo());
                   }
@@ -307,7 +307,7 @@ namespace XmlAccess {
                   }
                   if (shapeKind[4]) {
                     layer.TextLayer = new Catalog.Section2.Image2.ImageLayer.LayerText();
-                    layer.TextLayer.Name = ReadStringValue(shape, StringTable.GetText021());
+                    layer.TextLayer.Name = ReadStringValue(shape, StringTable.LoadText021());
                     layer.TextLayer.Format = ReadStringValue(shape, StringTable.DecodeBwe());
                     layer.TextLayer.Alt = ReadStringValue(shape, StringTable.DecodeBwf());
                     layer.TextLayer.Tag = ReadStringValue(shape, StringTable.DecodeBwg());
@@ -323,8 +323,8 @@ namespace XmlAccess {
             } else if (kind[3]) {
               // The info element stores its two attributes directly; its children are neither read
               // nor checked.
-              image.Info.Name = ReadStringValue(child, StringTable.GetText155());
-              image.Info.Value = ReadStringValue(child, StringTable.GetText156());
+              image.Info.Name = ReadStringValue(child, StringTable.LoadText155());
+              image.Info.Value = ReadStringValue(child, StringTable.LoadText156());
             }
           }
           // The image is added only after all of its children have been read, so the list never
@@ -361,52 +361,52 @@ namespace XmlAccess {
         // read there but missing here is warned about on every import, and a name listed here but
         // never read is silently ignored.
         string[] itemAttributes = {
-          StringTable.GetText019(), StringTable.GetText038(), StringTable.GetText171(), StringTable.GetText236(),
-          StringTable.GetText181(), StringTable.GetText182(), StringTable.GetText243(), StringTable.GetText185(),
-          StringTable.GetText072(), StringTable.GetText186(), StringTable.GetText187(), StringTable.GetText244(),
-          StringTable.GetText190(), StringTable.GetText245(), StringTable.GetText246(), StringTable.GetText247(),
-          StringTable.GetText248(), StringTable.GetText249(), StringTable.GetText193(), StringTable.GetText237()
+          StringTable.LoadText019(), StringTable.LoadText038(), StringTable.LoadText171(), StringTable.LoadText236(),
+          StringTable.LoadText181(), StringTable.LoadText182(), StringTable.LoadText243(), StringTable.LoadText185(),
+          StringTable.LoadText072(), StringTable.LoadText186(), StringTable.LoadText187(), StringTable.LoadText244(),
+          StringTable.LoadText190(), StringTable.LoadText245(), StringTable.LoadText246(), StringTable.LoadText247(),
+          StringTable.LoadText248(), StringTable.LoadText249(), StringTable.LoadText193(), StringTable.LoadText237()
         };
-        string[] frameAttributes = { StringTable.GetText118(), StringTable.GetText119() };
-        string[] maskAttributes = { StringTable.GetText050() };
+        string[] frameAttributes = { StringTable.LoadText118(), StringTable.LoadText119() };
+        string[] maskAttributes = { StringTable.LoadText050() };
         string[] rectAttributes = {
-          StringTable.GetText252(), StringTable.GetText253(), StringTable.GetText254(), StringTable.GetText255(),
-          StringTable.GetText256(), StringTable.GetText257(), StringTable.LoadText258(), StringTable.DecodeBuv(),
-          StringTable.DecodeBuw(), StringTable.DecodeBux(), StringTable.GetText110(), StringTable.DecodeBuy(),
-          StringTable.DecodeBuz(), StringTable.GetText221(), StringTable.DecodeBva(), StringTable.DecodeBvb()
+          StringTable.LoadText252(), StringTable.LoadText253(), StringTable.LoadText254(), StringTable.LoadText255(),
+          StringTable.LoadText256(), StringTable.LoadText257(), StringTable.LoadText258(), StringTable.DecodeBuv(),
+          StringTable.DecodeBuw(), StringTable.DecodeBux(), StringTable.LoadText110(), StringTable.DecodeBuy(),
+          StringTable.DecodeBuz(), StringTable.LoadText221(), StringTable.DecodeBva(), StringTable.DecodeBvb()
         };
         // The handle and step lists add the type attribute to the fields read from the part
         // itself, because that attribute is read for slot selection.
         string[] handleAttributes = {
-          StringTable.GetText026(),
-          StringTable.GetText252(), StringTable.GetText253(), StringTable.GetText254(), StringTable.GetText255(),
-          StringTable.GetText256(), StringTable.GetText257(), StringTable.LoadText258(), StringTable.DecodeBuv(),
-          StringTable.DecodeBuw(), StringTable.DecodeBux(), StringTable.GetText110(), StringTable.DecodeBuy(),
-          StringTable.DecodeBuz(), StringTable.GetText221(), StringTable.DecodeBva(), StringTable.DecodeBvb()
+          StringTable.LoadText026(),
+          StringTable.LoadText252(), StringTable.LoadText253(), StringTable.LoadText254(), StringTable.LoadText255(),
+          StringTable.LoadText256(), StringTable.LoadText257(), StringTable.LoadText258(), StringTable.DecodeBuv(),
+          StringTable.DecodeBuw(), StringTable.DecodeBux(), StringTable.LoadText110(), StringTable.DecodeBuy(),
+          StringTable.DecodeBuz(), StringTable.LoadText221(), StringTable.DecodeBva(), StringTable.DecodeBvb()
         };
         string[] fillAttributes = {
-          StringTable.DecodeBve(), StringTable.DecodeBux(), StringTable.DecodeBvf(), StringTable.GetText110(),
-          StringTable.GetText221(), StringTable.DecodeBva(), StringTable.DecodeBvb()
+          StringTable.DecodeBve(), StringTable.DecodeBux(), StringTable.DecodeBvf(), StringTable.LoadText110(),
+          StringTable.LoadText221(), StringTable.DecodeBva(), StringTable.DecodeBvb()
         };
         string[] stepAttributes = {
-          StringTable.GetText026(),
-          StringTable.DecodeBve(), StringTable.DecodeBux(), StringTable.DecodeBvf(), StringTable.GetText110(),
-          StringTable.GetText221(), StringTable.DecodeBva(), StringTable.DecodeBvb()
+          StringTable.LoadText026(),
+          StringTable.DecodeBve(), StringTable.DecodeBux(), StringTable.DecodeBvf(), StringTable.LoadText110(),
+          StringTable.LoadText221(), StringTable.DecodeBva(), StringTable.DecodeBvb()
         };
         string[] regionAttributes = { StringTable.DecodeBvi(), StringTable.DecodeBvj(), StringTable.DecodeBuw() };
         // The layers element carries only the type and one path attribute; its shape children are
         // checked separately against the lists below.
-        string[] layersAttributes = { StringTable.GetText026(), StringTable.DecodeBvl() };
+        string[] layersAttributes = { StringTable.LoadText026(), StringTable.DecodeBvl() };
         string[] lineAttributes = {
-          StringTable.GetText021(), StringTable.GetText174(), StringTable.GetText175(), StringTable.GetText176(),
+          StringTable.LoadText021(), StringTable.LoadText174(), StringTable.LoadText175(), StringTable.LoadText176(),
           StringTable.DecodeBvn(), StringTable.DecodeBvo()
         };
         string[] rectLayerAttributes = {
-          StringTable.GetText174(), StringTable.DecodeBvq(), StringTable.GetText175(), StringTable.GetText176(),
+          StringTable.LoadText174(), StringTable.DecodeBvq(), StringTable.LoadText175(), StringTable.LoadText176(),
           StringTable.DecodeBvn(), StringTable.DecodeBvo()
         };
         string[] ellipseAttributes = {
-          StringTable.GetText174(), StringTable.DecodeBvq(), StringTable.GetText175(),
+          StringTable.LoadText174(), StringTable.DecodeBvq(), StringTable.LoadText175(),
           StringTable.DecodeBvn(), StringTable.DecodeBvo()
         };
         string[] polygonAttributes = {
@@ -415,11 +415,11 @@ namespace XmlAccess {
           StringTable.DecodeBwb(), StringTable.DecodeBwc()
         };
         string[] textAttributes = {
-          StringTable.GetText021(), StringTable.DecodeBwe(), StringTable.DecodeBwf(), StringTable.DecodeBwg(),
+          StringTable.LoadText021(), StringTable.DecodeBwe(), StringTable.DecodeBwf(), StringTable.DecodeBwg(),
           StringTable.DecodeBwh(), StringTable.DecodeBwi(), StringTable.DecodeBwj(), StringTable.DecodeBwk(),
           StringTable.DecodeBwl(), StringTable.DecodeBwm()
         };
-        string[] infoAttributes = { StringTable.GetText155(), StringTable.GetText156() };
+        string[] infoAttributes = { StringTable.LoadText155(), StringTable.LoadText156() };
 
         // Validation walks the document a second time after reading, so the warnings never affect
         // the values already stored in the model.

@@ -15,9 +15,9 @@ namespace XmlAccess
         /// </summary>
         private void ImportDocument2(System.Xml.XmlDocument document)
         {
-            this.sourcePath = (string)StringTable.GetText234();
+            this.sourcePath = (string)StringTable.LoadText234();
             this.ReportProgress(this.sourcePath + (string)StringTable.DecodeCdr(), 0);
-            System.Xml.XmlNodeList nodes = this.FindNodeList(document, (string)StringTable.GetText235());
+            System.Xml.XmlNodeList nodes = this.FindNodeList(document, (string)StringTable.LoadText235());
             if (nodes.Count > 0)
             {
                 if (null == this.Context.Content.Charts)
@@ -34,14 +34,14 @@ namespace XmlAccess
                     // loop. With 4 nodes it reports 25, 50, 75 and then 100.
                     this.ReportProgress(this.sourcePath + (string)StringTable.DecodeCdr(), (int)(((double)nodeIndex + 1d) / (double)nodes.Count * 100d));
                     item = new XmlHelpers.Catalog.Section2.CatalogItem();
-                    item.Index = this.ReadIntValue(nodes[nodeIndex], (string)StringTable.GetText019());
-                    item.Title = this.ReadStringValue(nodes[nodeIndex], (string)StringTable.GetText038());
-                    item.Subtitle = this.ReadStringValue(nodes[nodeIndex], (string)StringTable.GetText171());
-                    item.Legend = this.ReadStringValue(nodes[nodeIndex], (string)StringTable.GetText236());
-                    item.Footer = this.ReadStringValue(nodes[nodeIndex], (string)StringTable.GetText072());
-                    item.Visible = this.NodeMatchesValue(nodes[nodeIndex], (string)StringTable.GetText020());
-                    item.Note = this.ReadStringValue(nodes[nodeIndex], (string)StringTable.GetText237());
-                    item.Count = this.ReadIntValue(nodes[nodeIndex], (string)StringTable.GetText238());
+                    item.Index = this.ReadIntValue(nodes[nodeIndex], (string)StringTable.LoadText019());
+                    item.Title = this.ReadStringValue(nodes[nodeIndex], (string)StringTable.LoadText038());
+                    item.Subtitle = this.ReadStringValue(nodes[nodeIndex], (string)StringTable.LoadText171());
+                    item.Legend = this.ReadStringValue(nodes[nodeIndex], (string)StringTable.LoadText236());
+                    item.Footer = this.ReadStringValue(nodes[nodeIndex], (string)StringTable.LoadText072());
+                    item.Visible = this.NodeMatchesValue(nodes[nodeIndex], (string)StringTable.LoadText020());
+                    item.Note = this.ReadStringValue(nodes[nodeIndex], (string)StringTable.LoadText237());
+                    item.Count = this.ReadIntValue(nodes[nodeIndex], (string)StringTable.LoadText238());
                     int childIndex;
                     // This first pass over the children only allocates Series and Axes. It must
                     // finish before the second pass, which writes into them. Without it, the
@@ -56,11 +56,11 @@ namespace XmlAccess
                         string childName;
                         if (null != (childName = nodes[nodeIndex].ChildNodes[childIndex].Name))
                         {
-                            if (childName == (string)StringTable.GetText239())
+                            if (childName == (string)StringTable.LoadText239())
                             {
                                 hasSeries = true;
                             }
-                            else if (childName == (string)StringTable.GetText240())
+                            else if (childName == (string)StringTable.LoadText240())
                             {
                                 hasAxes = true;
                             }
@@ -108,11 +108,11 @@ namespace XmlAccess
                         string elementName;
                         if (null != (elementName = nodes[nodeIndex].ChildNodes[elementIndex].Name))
                         {
-                            if (elementName == (string)StringTable.GetText239())
+                            if (elementName == (string)StringTable.LoadText239())
                             {
                                 isSeries = true;
                             }
-                            else if (elementName == (string)StringTable.GetText240())
+                            else if (elementName == (string)StringTable.LoadText240())
                             {
                                 isAxes = true;
                             }
@@ -136,7 +136,7 @@ namespace XmlAccess
                         {
                             child = nodes[nodeIndex].ChildNodes[elementIndex];
                             string seriesName;
-                            seriesName = this.ReadStringValue(child, (string)StringTable.GetText026());
+                            seriesName = this.ReadStringValue(child, (string)StringTable.LoadText026());
                             int firstSeries;
                             int lastSeries;
                             // The default range 0 to 2 stands when the name matches none of the
@@ -147,7 +147,7 @@ namespace XmlAccess
                             // These tests are independent ifs, not else-ifs, so the last matching
                             // test decides the range. Each specific name narrows the range to a
                             // single slot: 0, 1 or 2.
-                            if (seriesName == (string)StringTable.GetText140())
+                            if (seriesName == (string)StringTable.LoadText140())
                             {
                                 firstSeries = 0;
                                 lastSeries = 2;
@@ -171,7 +171,7 @@ namespace XmlAccess
                             // match here overrides any range chosen above.
                             if (false == this.IgnoreAttributes)
                             {
-                                if (seriesName.ToUpper() == (string)StringTable.GetText140())
+                                if (seriesName.ToUpper() == (string)StringTable.LoadText140())
                                 {
                                     firstSeries = 0;
                                     lastSeries = 2;
@@ -200,8 +200,8 @@ namespace XmlAccess
                             {
                                 item.Series[seriesIndex] = new XmlHelpers.Catalog.Section2.CatalogItem.ItemVariant();
                                 item.Series[seriesIndex].Name = seriesName;
-                                item.Series[seriesIndex].Color = this.ReadStringValue(child, (string)StringTable.GetText174());
-                                item.Series[seriesIndex].Label = this.ReadStringValue(child, (string)StringTable.GetText175());
+                                item.Series[seriesIndex].Color = this.ReadStringValue(child, (string)StringTable.LoadText174());
+                                item.Series[seriesIndex].Label = this.ReadStringValue(child, (string)StringTable.LoadText175());
                             }
                         }
                         if (true == isAxes)
@@ -210,8 +210,8 @@ namespace XmlAccess
                             // so it is not null here. With several axes children, the last one's
                             // Minimum and Maximum are kept.
                             child = nodes[nodeIndex].ChildNodes[elementIndex];
-                            item.Axes.Minimum = this.ReadStringValue(child, (string)StringTable.GetText155());
-                            item.Axes.Maximum = this.ReadStringValue(child, (string)StringTable.GetText156());
+                            item.Axes.Minimum = this.ReadStringValue(child, (string)StringTable.LoadText155());
+                            item.Axes.Maximum = this.ReadStringValue(child, (string)StringTable.LoadText156());
                         }
                     }
                     // The item is added even when it has no series or axes children. In that case
@@ -232,35 +232,35 @@ namespace XmlAccess
                         // All checks in this pass compare names case-insensitively, whatever the
                         // IgnoreAttributes setting. A name can therefore pass this check yet not
                         // have been read above if its case differs from the accepted spellings.
-                        if (0 == string.Compare(attributeName, (string)StringTable.GetText019(), true))
+                        if (0 == string.Compare(attributeName, (string)StringTable.LoadText019(), true))
                         {
                             unknown = false;
                         }
-                        if (0 == string.Compare(attributeName, (string)StringTable.GetText038(), true))
+                        if (0 == string.Compare(attributeName, (string)StringTable.LoadText038(), true))
                         {
                             unknown = false;
                         }
-                        if (0 == string.Compare(attributeName, (string)StringTable.GetText171(), true))
+                        if (0 == string.Compare(attributeName, (string)StringTable.LoadText171(), true))
                         {
                             unknown = false;
                         }
-                        if (0 == string.Compare(attributeName, (string)StringTable.GetText236(), true))
+                        if (0 == string.Compare(attributeName, (string)StringTable.LoadText236(), true))
                         {
                             unknown = false;
                         }
-                        if (0 == string.Compare(attributeName, (string)StringTable.GetText072(), true))
+                        if (0 == string.Compare(attributeName, (string)StringTable.LoadText072(), true))
                         {
                             unknown = false;
                         }
-                        if (0 == string.Compare(attributeName, (string)StringTable.GetText020(), true))
+                        if (0 == string.Compare(attributeName, (string)StringTable.LoadText020(), true))
                         {
                             unknown = false;
                         }
-                        if (0 == string.Compare(attributeName, (string)StringTable.GetText237(), true))
+                        if (0 == string.Compare(attributeName, (string)StringTable.LoadText237(), true))
                         {
                             unknown = false;
                         }
-                        if (0 == string.Compare(attributeName, (string)StringTable.GetText238(), true))
+                        if (0 == string.Compare(attributeName, (string)StringTable.LoadText238(), true))
                         {
                             unknown = false;
                         }
@@ -281,11 +281,11 @@ namespace XmlAccess
                         System.Xml.XmlNode childElement = nodes[checkIndex].ChildNodes[childElementIndex];
                         bool unknownElement;
                         unknownElement = true;
-                        if (0 == string.Compare(childElement.Name, (string)StringTable.GetText239(), true))
+                        if (0 == string.Compare(childElement.Name, (string)StringTable.LoadText239(), true))
                         {
                             unknownElement = false;
                         }
-                        if (0 == string.Compare(childElement.Name, (string)StringTable.GetText240(), true))
+                        if (0 == string.Compare(childElement.Name, (string)StringTable.LoadText240(), true))
                         {
                             unknownElement = false;
                         }
@@ -296,7 +296,7 @@ namespace XmlAccess
                         // The attribute lists of series and axes children are checked separately.
                         // Recognised child names still go through these checks, and unrecognised
                         // ones are reported only once, above.
-                        if (0 == string.Compare(childElement.Name, (string)StringTable.GetText239(), true))
+                        if (0 == string.Compare(childElement.Name, (string)StringTable.LoadText239(), true))
                         {
                             int seriesAttributeIndex;
                             for (seriesAttributeIndex = 0; seriesAttributeIndex < childElement.Attributes.Count; seriesAttributeIndex++)
@@ -306,15 +306,15 @@ namespace XmlAccess
                                 // every attribute. Otherwise a previous result would suppress or
                                 // force a warning.
                                 unknownElement = true;
-                                if (0 == string.Compare(seriesAttributeName, (string)StringTable.GetText026(), true))
+                                if (0 == string.Compare(seriesAttributeName, (string)StringTable.LoadText026(), true))
                                 {
                                     unknownElement = false;
                                 }
-                                if (0 == string.Compare(seriesAttributeName, (string)StringTable.GetText174(), true))
+                                if (0 == string.Compare(seriesAttributeName, (string)StringTable.LoadText174(), true))
                                 {
                                     unknownElement = false;
                                 }
-                                if (0 == string.Compare(seriesAttributeName, (string)StringTable.GetText175(), true))
+                                if (0 == string.Compare(seriesAttributeName, (string)StringTable.LoadText175(), true))
                                 {
                                     unknownElement = false;
                                 }
@@ -324,18 +324,18 @@ namespace XmlAccess
                                 }
                             }
                         }
-                        if (0 == string.Compare(childElement.Name, (string)StringTable.GetText240(), true))
+                        if (0 == string.Compare(childElement.Name, (string)StringTable.LoadText240(), true))
                         {
                             int axesAttributeIndex;
                             for (axesAttributeIndex = 0; axesAttributeIndex < childElement.Attributes.Count; axesAttributeIndex++)
                             {
                                 string axesAttributeName = childElement.Attributes[axesAttributeIndex].Name;
                                 unknownElement = true;
-                                if (0 == string.Compare(axesAttributeName, (string)StringTable.GetText155(), true))
+                                if (0 == string.Compare(axesAttributeName, (string)StringTable.LoadText155(), true))
                                 {
                                     unknownElement = false;
                                 }
-                                if (0 == string.Compare(axesAttributeName, (string)StringTable.GetText156(), true))
+                                if (0 == string.Compare(axesAttributeName, (string)StringTable.LoadText156(), true))
                                 {
                                     unknownElement = false;
                                 }

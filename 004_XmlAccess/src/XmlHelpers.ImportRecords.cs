@@ -13,9 +13,9 @@ namespace XmlAccess
     /// </summary>
     private void ImportRecords(XmlDocument r)
     {
-      sourcePath = (string) StringTable.GetText227();
+      sourcePath = (string) StringTable.LoadText227();
       ReportProgress(sourcePath + (string) StringTable.DecodeCdr(), 0);
-      XmlNodeList s = FindNodeList(r, (string) StringTable.GetText228());
+      XmlNodeList s = FindNodeList(r, (string) StringTable.LoadText228());
       if (s.Count > 0)
       {
         // Frames already in the list are kept. Each import appends to them rather than replacing
@@ -29,31 +29,31 @@ namespace XmlAccess
           ReportProgress(sourcePath + (string) StringTable.DecodeCdr(), (int) ((double) (t + 1) / (double) s.Count * 100.0));
           XmlNode frameNode = s[t];
           Catalog.Section2.Frame frame = new Catalog.Section2.Frame();
-          frame.Index = ReadIntValue(frameNode, (string) StringTable.GetText019());
-          frame.Name = ReadStringValue(frameNode, (string) StringTable.GetText038());
-          frame.Title = ReadStringValue(frameNode, (string) StringTable.GetText171());
-          frame.Caption = ReadStringValue(frameNode, (string) StringTable.GetText179());
-          frame.Visible = NodeMatchesValue(frameNode, (string) StringTable.GetText160());
-          frame.Locked = NodeMatchesValue(frameNode, (string) StringTable.GetText162());
-          frame.Floating = NodeMatchesValue(frameNode, (string) StringTable.GetText180());
-          frame.Color = ReadStringValue(frameNode, (string) StringTable.GetText181());
-          frame.Style = ReadStringValue(frameNode, (string) StringTable.GetText182());
-          frame.Alignment = ReadStringValue(frameNode, (string) StringTable.GetText183());
-          frame.Tag = ReadStringValue(frameNode, (string) StringTable.GetText184());
-          frame.Format = ReadStringValue(frameNode, (string) StringTable.GetText185());
-          frame.Key = ReadStringValue(frameNode, (string) StringTable.GetText072());
-          frame.Value = ReadStringValue(frameNode, (string) StringTable.GetText186());
-          frame.Prefix = ReadStringValue(frameNode, (string) StringTable.GetText187());
-          frame.Suffix = ReadStringValue(frameNode, (string) StringTable.GetText188());
-          frame.Start6 = ReadStringValue(frameNode, (string) StringTable.GetText189());
-          frame.End = ReadStringValue(frameNode, (string) StringTable.GetText190());
-          frame.X = ReadDoubleValue(frameNode, (string) StringTable.GetText191());
-          frame.Y = ReadDoubleValue(frameNode, (string) StringTable.GetText192());
-          frame.Width = ReadDoubleValue(frameNode, (string) StringTable.GetText092());
-          frame.Height = ReadDoubleValue(frameNode, (string) StringTable.GetText115());
-          frame.Rotation = ReadDoubleValue(frameNode, (string) StringTable.GetText193());
-          frame.Opacity = ReadDoubleValue(frameNode, (string) StringTable.GetText194());
-          frame.Margin = ReadDoubleValue(frameNode, (string) StringTable.GetText195());
+          frame.Index = ReadIntValue(frameNode, (string) StringTable.LoadText019());
+          frame.Name = ReadStringValue(frameNode, (string) StringTable.LoadText038());
+          frame.Title = ReadStringValue(frameNode, (string) StringTable.LoadText171());
+          frame.Caption = ReadStringValue(frameNode, (string) StringTable.LoadText179());
+          frame.Visible = NodeMatchesValue(frameNode, (string) StringTable.LoadText160());
+          frame.Locked = NodeMatchesValue(frameNode, (string) StringTable.LoadText162());
+          frame.Floating = NodeMatchesValue(frameNode, (string) StringTable.LoadText180());
+          frame.Color = ReadStringValue(frameNode, (string) StringTable.LoadText181());
+          frame.Style = ReadStringValue(frameNode, (string) StringTable.LoadText182());
+          frame.Alignment = ReadStringValue(frameNode, (string) StringTable.LoadText183());
+          frame.Tag = ReadStringValue(frameNode, (string) StringTable.LoadText184());
+          frame.Format = ReadStringValue(frameNode, (string) StringTable.LoadText185());
+          frame.Key = ReadStringValue(frameNode, (string) StringTable.LoadText072());
+          frame.Value = ReadStringValue(frameNode, (string) StringTable.LoadText186());
+          frame.Prefix = ReadStringValue(frameNode, (string) StringTable.LoadText187());
+          frame.Suffix = ReadStringValue(frameNode, (string) StringTable.LoadText188());
+          frame.Start6 = ReadStringValue(frameNode, (string) StringTable.LoadText189());
+          frame.End = ReadStringValue(frameNode, (string) StringTable.LoadText190());
+          frame.X = ReadDoubleValue(frameNode, (string) StringTable.LoadText191());
+          frame.Y = ReadDoubleValue(frameNode, (string) StringTable.LoadText192());
+          frame.Width = ReadDoubleValue(frameNode, (string) StringTable.LoadText092());
+          frame.Height = ReadDoubleValue(frameNode, (string) StringTable.LoadText115());
+          frame.Rotation = ReadDoubleValue(frameNode, (string) StringTable.LoadText193());
+          frame.Opacity = ReadDoubleValue(frameNode, (string) StringTable.LoadText194());
+          frame.Margin = ReadDoubleValue(frameNode, (string) StringTable.LoadText195());
           // First pass over the children: it only creates the Border and Fill containers. The
           // second pass writes into frame.Border and frame.Fill without creating them, so this
           // pass must run first.
@@ -67,9 +67,9 @@ namespace XmlAccess
             string childName = frameNode.ChildNodes[v].Name;
             if (childName != null)
             {
-              if (childName == (string) StringTable.GetText093())
+              if (childName == (string) StringTable.LoadText093())
                 hasBorder = true;
-              else if (childName == (string) StringTable.GetText075())
+              else if (childName == (string) StringTable.LoadText075())
                 hasFill = true;
             }
             // The exact-case name is always accepted. The lower-cased comparison adds a second
@@ -103,9 +103,9 @@ namespace XmlAccess
             string childName = childNode.Name;
             if (childName != null)
             {
-              if (childName == (string) StringTable.GetText093())
+              if (childName == (string) StringTable.LoadText093())
                 matchFirst = true;
-              else if (childName == (string) StringTable.GetText075())
+              else if (childName == (string) StringTable.LoadText075())
                 matchSecond = true;
             }
             if (!IgnoreAttributes)
@@ -133,11 +133,11 @@ namespace XmlAccess
                 string itemName = z[i].Name;
                 if (itemName != null)
                 {
-                  if (itemName == (string) StringTable.GetText094())
+                  if (itemName == (string) StringTable.LoadText094())
                     matchFirst = true;
-                  else if (itemName == (string) StringTable.GetText163())
+                  else if (itemName == (string) StringTable.LoadText163())
                     matchSecond = true;
-                  else if (itemName == (string) StringTable.GetText164())
+                  else if (itemName == (string) StringTable.LoadText164())
                     matchThird = true;
                 }
                 if (!IgnoreAttributes)
@@ -160,17 +160,17 @@ namespace XmlAccess
                 {
                   frame.Border.Index = 1;
                   frame.Border.Top = new Catalog.Section2.Frame.Choice.FrameSize();
-                  frame.Border.Top.Width = ReadDoubleValue(z[i], (string) StringTable.GetText198());
-                  frame.Border.Top.Height = ReadDoubleValue(z[i], (string) StringTable.GetText120());
+                  frame.Border.Top.Width = ReadDoubleValue(z[i], (string) StringTable.LoadText198());
+                  frame.Border.Top.Height = ReadDoubleValue(z[i], (string) StringTable.LoadText120());
                 }
                 if (matchSecond)
                 {
                   frame.Border.Index = 2;
                   frame.Border.Sides = new Catalog.Section2.Frame.Choice.FrameSides();
-                  frame.Border.Sides.Left = ReadDoubleValue(z[i], (string) StringTable.GetText199());
-                  frame.Border.Sides.Right = ReadDoubleValue(z[i], (string) StringTable.GetText200());
-                  frame.Border.Sides.Bottom = ReadDoubleValue(z[i], (string) StringTable.GetText201());
-                  frame.Border.Sides.Inset = ReadDoubleValue(z[i], (string) StringTable.GetText202());
+                  frame.Border.Sides.Left = ReadDoubleValue(z[i], (string) StringTable.LoadText199());
+                  frame.Border.Sides.Right = ReadDoubleValue(z[i], (string) StringTable.LoadText200());
+                  frame.Border.Sides.Bottom = ReadDoubleValue(z[i], (string) StringTable.LoadText201());
+                  frame.Border.Sides.Inset = ReadDoubleValue(z[i], (string) StringTable.LoadText202());
                 }
                 if (matchThird)
                 {
@@ -178,12 +178,12 @@ namespace XmlAccess
                   frame.Border.Corners = new Catalog.Section2.Frame.Choice.FrameCorners();
                   // Corners reads the same two attribute names as the first two Sides values, and
                   // the same names as the last two Sides values for Scale and Ratio.
-                  frame.Border.Corners.TopLeft = ReadDoubleValue(z[i], (string) StringTable.GetText199());
-                  frame.Border.Corners.TopRight = ReadDoubleValue(z[i], (string) StringTable.GetText200());
-                  frame.Border.Corners.BottomLeft = ReadDoubleValue(z[i], (string) StringTable.GetText203());
-                  frame.Border.Corners.BottomRight = ReadDoubleValue(z[i], (string) StringTable.GetText165());
-                  frame.Border.Corners.Scale = ReadDoubleValue(z[i], (string) StringTable.GetText201());
-                  frame.Border.Corners.Ratio = ReadDoubleValue(z[i], (string) StringTable.GetText202());
+                  frame.Border.Corners.TopLeft = ReadDoubleValue(z[i], (string) StringTable.LoadText199());
+                  frame.Border.Corners.TopRight = ReadDoubleValue(z[i], (string) StringTable.LoadText200());
+                  frame.Border.Corners.BottomLeft = ReadDoubleValue(z[i], (string) StringTable.LoadText203());
+                  frame.Border.Corners.BottomRight = ReadDoubleValue(z[i], (string) StringTable.LoadText165());
+                  frame.Border.Corners.Scale = ReadDoubleValue(z[i], (string) StringTable.LoadText201());
+                  frame.Border.Corners.Ratio = ReadDoubleValue(z[i], (string) StringTable.LoadText202());
                 }
               }
             }
@@ -202,13 +202,13 @@ namespace XmlAccess
                 string itemName = z[i].Name;
                 if (itemName != null)
                 {
-                  if (itemName == (string) StringTable.GetText204())
+                  if (itemName == (string) StringTable.LoadText204())
                     matchFirst = true;
-                  else if (itemName == (string) StringTable.GetText222())
+                  else if (itemName == (string) StringTable.LoadText222())
                     matchSecond = true;
-                  else if (itemName == (string) StringTable.GetText223())
+                  else if (itemName == (string) StringTable.LoadText223())
                     matchThird = true;
-                  else if (itemName == (string) StringTable.GetText231())
+                  else if (itemName == (string) StringTable.LoadText231())
                     matchFourth = true;
                 }
                 if (!IgnoreAttributes)
@@ -262,13 +262,13 @@ namespace XmlAccess
                 string itemName = z[i].Name;
                 if (itemName != null)
                 {
-                  if (itemName == (string) StringTable.GetText204())
+                  if (itemName == (string) StringTable.LoadText204())
                     matchFirst = true;
-                  else if (itemName == (string) StringTable.GetText222())
+                  else if (itemName == (string) StringTable.LoadText222())
                     matchSecond = true;
-                  else if (itemName == (string) StringTable.GetText223())
+                  else if (itemName == (string) StringTable.LoadText223())
                     matchThird = true;
-                  else if (itemName == (string) StringTable.GetText231())
+                  else if (itemName == (string) StringTable.LoadText231())
                     matchFourth = true;
                 }
                 if (!IgnoreAttributes)
@@ -288,27 +288,27 @@ namespace XmlAccess
                 }
                 if (matchFirst)
                 {
-                  frame.Fill.Header.RowIndex = ReadIntValue(z[i], (string) StringTable.GetText205());
-                  frame.Fill.Header.RowCount = ReadIntValue(z[i], (string) StringTable.GetText206());
-                  frame.Fill.Header.ColumnCount = ReadIntValue(z[i], (string) StringTable.GetText207());
-                  frame.Fill.Header.ColumnIndex = ReadIntValue(z[i], (string) StringTable.GetText208());
-                  frame.Fill.Header.Order = ReadIntValue(z[i], (string) StringTable.GetText209());
-                  frame.Fill.Header.Kind = ReadIntValue(z[i], (string) StringTable.GetText210());
-                  frame.Fill.Header.Visible = ReadIntValue(z[i], (string) StringTable.GetText211());
-                  frame.Fill.Header.Locked = ReadIntValue(z[i], (string) StringTable.GetText212());
-                  frame.Fill.Header.Flags = ReadIntValue(z[i], (string) StringTable.GetText213());
-                  frame.Fill.Header.Count = ReadIntValue(z[i], (string) StringTable.GetText214());
-                  frame.Fill.Header.Offset = ReadIntValue(z[i], (string) StringTable.GetText215());
-                  frame.Fill.Header.Extent = ReadIntValue(z[i], (string) StringTable.GetText216());
-                  frame.Fill.Header.Origin = ReadIntValue(z[i], (string) StringTable.GetText217());
-                  frame.Fill.Header.Weight = ReadDoubleValue(z[i], (string) StringTable.GetText218());
-                  frame.Fill.Header.Span = ReadIntValue(z[i], (string) StringTable.GetText219());
-                  frame.Fill.Header.Factor = ReadIntValue(z[i], (string) StringTable.GetText220());
-                  frame.Fill.Header.Scale = ReadDoubleValue(z[i], (string) StringTable.GetText221());
+                  frame.Fill.Header.RowIndex = ReadIntValue(z[i], (string) StringTable.LoadText205());
+                  frame.Fill.Header.RowCount = ReadIntValue(z[i], (string) StringTable.LoadText206());
+                  frame.Fill.Header.ColumnCount = ReadIntValue(z[i], (string) StringTable.LoadText207());
+                  frame.Fill.Header.ColumnIndex = ReadIntValue(z[i], (string) StringTable.LoadText208());
+                  frame.Fill.Header.Order = ReadIntValue(z[i], (string) StringTable.LoadText209());
+                  frame.Fill.Header.Kind = ReadIntValue(z[i], (string) StringTable.LoadText210());
+                  frame.Fill.Header.Visible = ReadIntValue(z[i], (string) StringTable.LoadText211());
+                  frame.Fill.Header.Locked = ReadIntValue(z[i], (string) StringTable.LoadText212());
+                  frame.Fill.Header.Flags = ReadIntValue(z[i], (string) StringTable.LoadText213());
+                  frame.Fill.Header.Count = ReadIntValue(z[i], (string) StringTable.LoadText214());
+                  frame.Fill.Header.Offset = ReadIntValue(z[i], (string) StringTable.LoadText215());
+                  frame.Fill.Header.Extent = ReadIntValue(z[i], (string) StringTable.LoadText216());
+                  frame.Fill.Header.Origin = ReadIntValue(z[i], (string) StringTable.LoadText217());
+                  frame.Fill.Header.Weight = ReadDoubleValue(z[i], (string) StringTable.LoadText218());
+                  frame.Fill.Header.Span = ReadIntValue(z[i], (string) StringTable.LoadText219());
+                  frame.Fill.Header.Factor = ReadIntValue(z[i], (string) StringTable.LoadText220());
+                  frame.Fill.Header.Scale = ReadDoubleValue(z[i], (string) StringTable.LoadText221());
                 }
                 if (matchSecond)
                 {
-                  rowName = ReadStringValue(z[i], (string) StringTable.GetText026());
+                  rowName = ReadStringValue(z[i], (string) StringTable.LoadText026());
                   // Any name that matches none of the three known names goes to slot 0. Two rows
                   // with the same name, or with unknown names, overwrite each other, and the later
                   // one wins.
@@ -334,27 +334,27 @@ namespace XmlAccess
                   // earlier attributes are not merged.
                   frame.Fill.Rows[rowIndex] = new Catalog.Section2.Frame.FrameTable.FrameRow();
                   frame.Fill.Rows[rowIndex].Name = rowName;
-                  frame.Fill.Rows[rowIndex].RowIndex = ReadIntValue(z[i], (string) StringTable.GetText205());
-                  frame.Fill.Rows[rowIndex].RowCount = ReadIntValue(z[i], (string) StringTable.GetText206());
-                  frame.Fill.Rows[rowIndex].ColumnCount = ReadIntValue(z[i], (string) StringTable.GetText207());
-                  frame.Fill.Rows[rowIndex].ColumnIndex = ReadIntValue(z[i], (string) StringTable.GetText208());
-                  frame.Fill.Rows[rowIndex].Order = ReadIntValue(z[i], (string) StringTable.GetText209());
-                  frame.Fill.Rows[rowIndex].Kind = ReadIntValue(z[i], (string) StringTable.GetText210());
-                  frame.Fill.Rows[rowIndex].Visible = ReadIntValue(z[i], (string) StringTable.GetText211());
-                  frame.Fill.Rows[rowIndex].Locked = ReadIntValue(z[i], (string) StringTable.GetText212());
-                  frame.Fill.Rows[rowIndex].Flags = ReadIntValue(z[i], (string) StringTable.GetText213());
-                  frame.Fill.Rows[rowIndex].Count = ReadIntValue(z[i], (string) StringTable.GetText214());
-                  frame.Fill.Rows[rowIndex].Offset = ReadIntValue(z[i], (string) StringTable.GetText215());
-                  frame.Fill.Rows[rowIndex].Extent = ReadIntValue(z[i], (string) StringTable.GetText216());
-                  frame.Fill.Rows[rowIndex].Origin = ReadIntValue(z[i], (string) StringTable.GetText217());
-                  frame.Fill.Rows[rowIndex].Weight = ReadDoubleValue(z[i], (string) StringTable.GetText218());
-                  frame.Fill.Rows[rowIndex].Span = ReadIntValue(z[i], (string) StringTable.GetText219());
-                  frame.Fill.Rows[rowIndex].Factor = ReadIntValue(z[i], (string) StringTable.GetText220());
-                  frame.Fill.Rows[rowIndex].Scale = ReadDoubleValue(z[i], (string) StringTable.GetText221());
+                  frame.Fill.Rows[rowIndex].RowIndex = ReadIntValue(z[i], (string) StringTable.LoadText205());
+                  frame.Fill.Rows[rowIndex].RowCount = ReadIntValue(z[i], (string) StringTable.LoadText206());
+                  frame.Fill.Rows[rowIndex].ColumnCount = ReadIntValue(z[i], (string) StringTable.LoadText207());
+                  frame.Fill.Rows[rowIndex].ColumnIndex = ReadIntValue(z[i], (string) StringTable.LoadText208());
+                  frame.Fill.Rows[rowIndex].Order = ReadIntValue(z[i], (string) StringTable.LoadText209());
+                  frame.Fill.Rows[rowIndex].Kind = ReadIntValue(z[i], (string) StringTable.LoadText210());
+                  frame.Fill.Rows[rowIndex].Visible = ReadIntValue(z[i], (string) StringTable.LoadText211());
+                  frame.Fill.Rows[rowIndex].Locked = ReadIntValue(z[i], (string) StringTable.LoadText212());
+                  frame.Fill.Rows[rowIndex].Flags = ReadIntValue(z[i], (string) StringTable.LoadText213());
+                  frame.Fill.Rows[rowIndex].Count = ReadIntValue(z[i], (string) StringTable.LoadText214());
+                  frame.Fill.Rows[rowIndex].Offset = ReadIntValue(z[i], (string) StringTable.LoadText215());
+                  frame.Fill.Rows[rowIndex].Extent = ReadIntValue(z[i], (string) StringTable.LoadText216());
+                  frame.Fill.Rows[rowIndex].Origin = ReadIntValue(z[i], (string) StringTable.LoadText217());
+                  frame.Fill.Rows[rowIndex].Weight = ReadDoubleValue(z[i], (string) StringTable.LoadText218());
+                  frame.Fill.Rows[rowIndex].Span = ReadIntValue(z[i], (string) StringTable.LoadText219());
+                  frame.Fill.Rows[rowIndex].Factor = ReadIntValue(z[i], (string) StringTable.LoadText220());
+                  frame.Fill.Rows[rowIndex].Scale = ReadDoubleValue(z[i], (string) StringTable.LoadText221());
                 }
                 if (matchThird)
                 {
-                  rowName = ReadStringValue(z[i], (string) StringTable.GetText026());
+                  rowName = ReadStringValue(z[i], (string) StringTable.LoadText026());
                   // Cells map the first and third row names to slots 0 and 1. The second row name
                   // is not recognised here and falls back to slot 0.
                   rowIndex = 0;
@@ -373,28 +373,28 @@ namespace XmlAccess
                   // the first pass.
                   frame.Fill.Cells[rowIndex] = new Catalog.Section2.Frame.FrameTable.FrameCellItem();
                   frame.Fill.Cells[rowIndex].Name = rowName;
-                  frame.Fill.Cells[rowIndex].RowIndex = ReadIntValue(z[i], (string) StringTable.GetText205());
-                  frame.Fill.Cells[rowIndex].RowCount = ReadIntValue(z[i], (string) StringTable.GetText206());
-                  frame.Fill.Cells[rowIndex].ColumnCount = ReadIntValue(z[i], (string) StringTable.GetText207());
-                  frame.Fill.Cells[rowIndex].ColumnIndex = ReadIntValue(z[i], (string) StringTable.GetText208());
-                  frame.Fill.Cells[rowIndex].Order = ReadIntValue(z[i], (string) StringTable.GetText209());
-                  frame.Fill.Cells[rowIndex].Kind = ReadIntValue(z[i], (string) StringTable.GetText210());
-                  frame.Fill.Cells[rowIndex].Visible = ReadIntValue(z[i], (string) StringTable.GetText211());
-                  frame.Fill.Cells[rowIndex].Locked = ReadIntValue(z[i], (string) StringTable.GetText212());
-                  frame.Fill.Cells[rowIndex].Flags = ReadIntValue(z[i], (string) StringTable.GetText213());
-                  frame.Fill.Cells[rowIndex].Count = ReadIntValue(z[i], (string) StringTable.GetText214());
-                  frame.Fill.Cells[rowIndex].Offset = ReadIntValue(z[i], (string) StringTable.GetText215());
-                  frame.Fill.Cells[rowIndex].Extent = ReadIntValue(z[i], (string) StringTable.GetText216());
-                  frame.Fill.Cells[rowIndex].Origin = ReadIntValue(z[i], (string) StringTable.GetText217());
-                  frame.Fill.Cells[rowIndex].Weight = ReadDoubleValue(z[i], (string) StringTable.GetText218());
-                  frame.Fill.Cells[rowIndex].Span = ReadIntValue(z[i], (string) StringTable.GetText219());
-                  frame.Fill.Cells[rowIndex].Factor = ReadIntValue(z[i], (string) StringTable.GetText220());
-                  frame.Fill.Cells[rowIndex].Scale = ReadDoubleValue(z[i], (string) StringTable.GetText221());
+                  frame.Fill.Cells[rowIndex].RowIndex = ReadIntValue(z[i], (string) StringTable.LoadText205());
+                  frame.Fill.Cells[rowIndex].RowCount = ReadIntValue(z[i], (string) StringTable.LoadText206());
+                  frame.Fill.Cells[rowIndex].ColumnCount = ReadIntValue(z[i], (string) StringTable.LoadText207());
+                  frame.Fill.Cells[rowIndex].ColumnIndex = ReadIntValue(z[i], (string) StringTable.LoadText208());
+                  frame.Fill.Cells[rowIndex].Order = ReadIntValue(z[i], (string) StringTable.LoadText209());
+                  frame.Fill.Cells[rowIndex].Kind = ReadIntValue(z[i], (string) StringTable.LoadText210());
+                  frame.Fill.Cells[rowIndex].Visible = ReadIntValue(z[i], (string) StringTable.LoadText211());
+                  frame.Fill.Cells[rowIndex].Locked = ReadIntValue(z[i], (string) StringTable.LoadText212());
+                  frame.Fill.Cells[rowIndex].Flags = ReadIntValue(z[i], (string) StringTable.LoadText213());
+                  frame.Fill.Cells[rowIndex].Count = ReadIntValue(z[i], (string) StringTable.LoadText214());
+                  frame.Fill.Cells[rowIndex].Offset = ReadIntValue(z[i], (string) StringTable.LoadText215());
+                  frame.Fill.Cells[rowIndex].Extent = ReadIntValue(z[i], (string) StringTable.LoadText216());
+                  frame.Fill.Cells[rowIndex].Origin = ReadIntValue(z[i], (string) StringTable.LoadText217());
+                  frame.Fill.Cells[rowIndex].Weight = ReadDoubleValue(z[i], (string) StringTable.LoadText218());
+                  frame.Fill.Cells[rowIndex].Span = ReadIntValue(z[i], (string) StringTable.LoadText219());
+                  frame.Fill.Cells[rowIndex].Factor = ReadIntValue(z[i], (string) StringTable.LoadText220());
+                  frame.Fill.Cells[rowIndex].Scale = ReadDoubleValue(z[i], (string) StringTable.LoadText221());
                 }
                 if (matchFourth)
                 {
-                  frame.Fill.Footer.Index = ReadIntValue(z[i], (string) StringTable.GetText232());
-                  frame.Fill.Footer.Count = ReadIntValue(z[i], (string) StringTable.GetText233());
+                  frame.Fill.Footer.Index = ReadIntValue(z[i], (string) StringTable.LoadText232());
+                  frame.Fill.Footer.Count = ReadIntValue(z[i], (string) StringTable.LoadText233());
                 }
               }
             }
@@ -415,55 +415,55 @@ namespace XmlAccess
           {
             string attributeName = frameNode.Attributes[a].Name;
             bool unknown = true;
-            if (string.Compare(attributeName, (string) StringTable.GetText019(), true) == 0)
+            if (string.Compare(attributeName, (string) StringTable.LoadText019(), true) == 0)
               unknown = false;
-            if (string.Compare(attributeName, (string) StringTable.GetText038(), true) == 0)
+            if (string.Compare(attributeName, (string) StringTable.LoadText038(), true) == 0)
               unknown = false;
-            if (string.Compare(attributeName, (string) StringTable.GetText171(), true) == 0)
+            if (string.Compare(attributeName, (string) StringTable.LoadText171(), true) == 0)
               unknown = false;
-            if (string.Compare(attributeName, (string) StringTable.GetText179(), true) == 0)
+            if (string.Compare(attributeName, (string) StringTable.LoadText179(), true) == 0)
               unknown = false;
-            if (string.Compare(attributeName, (string) StringTable.GetText160(), true) == 0)
+            if (string.Compare(attributeName, (string) StringTable.LoadText160(), true) == 0)
               unknown = false;
-            if (string.Compare(attributeName, (string) StringTable.GetText162(), true) == 0)
+            if (string.Compare(attributeName, (string) StringTable.LoadText162(), true) == 0)
               unknown = false;
-            if (string.Compare(attributeName, (string) StringTable.GetText180(), true) == 0)
+            if (string.Compare(attributeName, (string) StringTable.LoadText180(), true) == 0)
               unknown = false;
-            if (string.Compare(attributeName, (string) StringTable.GetText181(), true) == 0)
+            if (string.Compare(attributeName, (string) StringTable.LoadText181(), true) == 0)
               unknown = false;
-            if (string.Compare(attributeName, (string) StringTable.GetText182(), true) == 0)
+            if (string.Compare(attributeName, (string) StringTable.LoadText182(), true) == 0)
               unknown = false;
-            if (string.Compare(attributeName, (string) StringTable.GetText183(), true) == 0)
+            if (string.Compare(attributeName, (string) StringTable.LoadText183(), true) == 0)
               unknown = false;
-            if (string.Compare(attributeName, (string) StringTable.GetText184(), true) == 0)
+            if (string.Compare(attributeName, (string) StringTable.LoadText184(), true) == 0)
               unknown = false;
-            if (string.Compare(attributeName, (string) StringTable.GetText185(), true) == 0)
+            if (string.Compare(attributeName, (string) StringTable.LoadText185(), true) == 0)
               unknown = false;
-            if (string.Compare(attributeName, (string) StringTable.GetText072(), true) == 0)
+            if (string.Compare(attributeName, (string) StringTable.LoadText072(), true) == 0)
               unknown = false;
-            if (string.Compare(attributeName, (string) StringTable.GetText186(), true) == 0)
+            if (string.Compare(attributeName, (string) StringTable.LoadText186(), true) == 0)
               unknown = false;
-            if (string.Compare(attributeName, (string) StringTable.GetText187(), true) == 0)
+            if (string.Compare(attributeName, (string) StringTable.LoadText187(), true) == 0)
               unknown = false;
-            if (string.Compare(attributeName, (string) StringTable.GetText188(), true) == 0)
+            if (string.Compare(attributeName, (string) StringTable.LoadText188(), true) == 0)
               unknown = false;
-            if (string.Compare(attributeName, (string) StringTable.GetText189(), true) == 0)
+            if (string.Compare(attributeName, (string) StringTable.LoadText189(), true) == 0)
               unknown = false;
-            if (string.Compare(attributeName, (string) StringTable.GetText190(), true) == 0)
+            if (string.Compare(attributeName, (string) StringTable.LoadText190(), true) == 0)
               unknown = false;
-            if (string.Compare(attributeName, (string) StringTable.GetText191(), true) == 0)
+            if (string.Compare(attributeName, (string) StringTable.LoadText191(), true) == 0)
               unknown = false;
-            if (string.Compare(attributeName, (string) StringTable.GetText192(), true) == 0)
+            if (string.Compare(attributeName, (string) StringTable.LoadText192(), true) == 0)
               unknown = false;
-            if (string.Compare(attributeName, (string) StringTable.GetText092(), true) == 0)
+            if (string.Compare(attributeName, (string) StringTable.LoadText092(), true) == 0)
               unknown = false;
-            if (string.Compare(attributeName, (string) StringTable.GetText115(), true) == 0)
+            if (string.Compare(attributeName, (string) StringTable.LoadText115(), true) == 0)
               unknown = false;
-            if (string.Compare(attributeName, (string) StringTable.GetText193(), true) == 0)
+            if (string.Compare(attributeName, (string) StringTable.LoadText193(), true) == 0)
               unknown = false;
-            if (string.Compare(attributeName, (string) StringTable.GetText194(), true) == 0)
+            if (string.Compare(attributeName, (string) StringTable.LoadText194(), true) == 0)
               unknown = false;
-            if (string.Compare(attributeName, (string) StringTable.GetText195(), true) == 0)
+            if (string.Compare(attributeName, (string) StringTable.LoadText195(), true) == 0)
               unknown = false;
             // One message is logged for each unknown attribute occurrence. The same unknown name
             // on several frames is logged each time.
@@ -474,30 +474,30 @@ namespace XmlAccess
           {
             XmlNode childNode = frameNode.ChildNodes[c];
             bool unknown = true;
-            if (string.Compare(childNode.Name, (string) StringTable.GetText093(), true) == 0)
+            if (string.Compare(childNode.Name, (string) StringTable.LoadText093(), true) == 0)
               unknown = false;
-            if (string.Compare(childNode.Name, (string) StringTable.GetText075(), true) == 0)
+            if (string.Compare(childNode.Name, (string) StringTable.LoadText075(), true) == 0)
               unknown = false;
             // An unknown child element is reported, but its subtree is not examined further.
             if (unknown)
               AddMessage(sourcePath + (string) StringTable.DecodeCdy() + childNode.Name + (string) StringTable.DecodeCdf());
             // Only border and fill children are descended into. The item names checked below are
             // the same names the read pass matches.
-            if (string.Compare(childNode.Name, (string) StringTable.GetText093(), true) == 0)
+            if (string.Compare(childNode.Name, (string) StringTable.LoadText093(), true) == 0)
             {
               for (int n = 0; n < childNode.ChildNodes.Count; ++n)
               {
                 XmlNode itemNode = childNode.ChildNodes[n];
                 unknown = true;
-                if (string.Compare(itemNode.Name, (string) StringTable.GetText094(), true) == 0)
+                if (string.Compare(itemNode.Name, (string) StringTable.LoadText094(), true) == 0)
                   unknown = false;
-                if (string.Compare(itemNode.Name, (string) StringTable.GetText163(), true) == 0)
+                if (string.Compare(itemNode.Name, (string) StringTable.LoadText163(), true) == 0)
                   unknown = false;
-                if (string.Compare(itemNode.Name, (string) StringTable.GetText164(), true) == 0)
+                if (string.Compare(itemNode.Name, (string) StringTable.LoadText164(), true) == 0)
                   unknown = false;
                 if (unknown)
                   AddMessage(sourcePath + (string) StringTable.DecodeCdy() + itemNode.Name + (string) StringTable.DecodeCdf());
-                if (string.Compare(itemNode.Name, (string) StringTable.GetText094(), true) == 0)
+                if (string.Compare(itemNode.Name, (string) StringTable.LoadText094(), true) == 0)
                 {
                   // The allowed attribute set for each item mirrors the attributes read for that
                   // item above. Keep the two in step when adding a field, or valid input will be
@@ -506,49 +506,49 @@ namespace XmlAccess
                   {
                     string attributeName = itemNode.Attributes[a].Name;
                     unknown = true;
-                    if (string.Compare(attributeName, (string) StringTable.GetText198(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText198(), true) == 0)
                       unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText120(), true) == 0)
-                      unknown = false;
-                    if (unknown)
-                      AddMessage(sourcePath + (string) StringTable.DecodeCdz() + attributeName + (string) StringTable.DecodeCdf());
-                  }
-                }
-                if (string.Compare(itemNode.Name, (string) StringTable.GetText163(), true) == 0)
-                {
-                  for (int a = 0; a < itemNode.Attributes.Count; ++a)
-                  {
-                    string attributeName = itemNode.Attributes[a].Name;
-                    unknown = true;
-                    if (string.Compare(attributeName, (string) StringTable.GetText199(), true) == 0)
-                      unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText200(), true) == 0)
-                      unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText201(), true) == 0)
-                      unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText202(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText120(), true) == 0)
                       unknown = false;
                     if (unknown)
                       AddMessage(sourcePath + (string) StringTable.DecodeCdz() + attributeName + (string) StringTable.DecodeCdf());
                   }
                 }
-                if (string.Compare(itemNode.Name, (string) StringTable.GetText164(), true) == 0)
+                if (string.Compare(itemNode.Name, (string) StringTable.LoadText163(), true) == 0)
                 {
                   for (int a = 0; a < itemNode.Attributes.Count; ++a)
                   {
                     string attributeName = itemNode.Attributes[a].Name;
                     unknown = true;
-                    if (string.Compare(attributeName, (string) StringTable.GetText199(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText199(), true) == 0)
                       unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText200(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText200(), true) == 0)
                       unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText203(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText201(), true) == 0)
                       unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText165(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText202(), true) == 0)
                       unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText201(), true) == 0)
+                    if (unknown)
+                      AddMessage(sourcePath + (string) StringTable.DecodeCdz() + attributeName + (string) StringTable.DecodeCdf());
+                  }
+                }
+                if (string.Compare(itemNode.Name, (string) StringTable.LoadText164(), true) == 0)
+                {
+                  for (int a = 0; a < itemNode.Attributes.Count; ++a)
+                  {
+                    string attributeName = itemNode.Attributes[a].Name;
+                    unknown = true;
+                    if (string.Compare(attributeName, (string) StringTable.LoadText199(), true) == 0)
                       unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText202(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText200(), true) == 0)
+                      unknown = false;
+                    if (string.Compare(attributeName, (string) StringTable.LoadText203(), true) == 0)
+                      unknown = false;
+                    if (string.Compare(attributeName, (string) StringTable.LoadText165(), true) == 0)
+                      unknown = false;
+                    if (string.Compare(attributeName, (string) StringTable.LoadText201(), true) == 0)
+                      unknown = false;
+                    if (string.Compare(attributeName, (string) StringTable.LoadText202(), true) == 0)
                       unknown = false;
                     if (unknown)
                       AddMessage(sourcePath + (string) StringTable.DecodeCdz() + attributeName + (string) StringTable.DecodeCdf());
@@ -556,67 +556,67 @@ namespace XmlAccess
                 }
               }
             }
-            if (string.Compare(childNode.Name, (string) StringTable.GetText075(), true) == 0)
+            if (string.Compare(childNode.Name, (string) StringTable.LoadText075(), true) == 0)
             {
               for (int n = 0; n < childNode.ChildNodes.Count; ++n)
               {
                 XmlNode itemNode = childNode.ChildNodes[n];
                 unknown = true;
-                if (string.Compare(itemNode.Name, (string) StringTable.GetText204(), true) == 0)
+                if (string.Compare(itemNode.Name, (string) StringTable.LoadText204(), true) == 0)
                   unknown = false;
-                if (string.Compare(itemNode.Name, (string) StringTable.GetText222(), true) == 0)
+                if (string.Compare(itemNode.Name, (string) StringTable.LoadText222(), true) == 0)
                   unknown = false;
-                if (string.Compare(itemNode.Name, (string) StringTable.GetText223(), true) == 0)
+                if (string.Compare(itemNode.Name, (string) StringTable.LoadText223(), true) == 0)
                   unknown = false;
-                if (string.Compare(itemNode.Name, (string) StringTable.GetText231(), true) == 0)
+                if (string.Compare(itemNode.Name, (string) StringTable.LoadText231(), true) == 0)
                   unknown = false;
                 if (unknown)
                   AddMessage(sourcePath + (string) StringTable.DecodeCdy() + itemNode.Name + (string) StringTable.DecodeCdf());
-                if (string.Compare(itemNode.Name, (string) StringTable.GetText204(), true) == 0)
+                if (string.Compare(itemNode.Name, (string) StringTable.LoadText204(), true) == 0)
                 {
                   for (int a = 0; a < itemNode.Attributes.Count; ++a)
                   {
                     string attributeName = itemNode.Attributes[a].Name;
                     unknown = true;
-                    if (string.Compare(attributeName, (string) StringTable.GetText205(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText205(), true) == 0)
                       unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText206(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText206(), true) == 0)
                       unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText207(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText207(), true) == 0)
                       unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText208(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText208(), true) == 0)
                       unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText209(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText209(), true) == 0)
                       unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText210(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText210(), true) == 0)
                       unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText211(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText211(), true) == 0)
                       unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText212(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText212(), true) == 0)
                       unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText213(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText213(), true) == 0)
                       unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText214(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText214(), true) == 0)
                       unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText215(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText215(), true) == 0)
                       unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText216(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText216(), true) == 0)
                       unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText217(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText217(), true) == 0)
                       unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText218(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText218(), true) == 0)
                       unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText219(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText219(), true) == 0)
                       unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText220(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText220(), true) == 0)
                       unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText221(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText221(), true) == 0)
                       unknown = false;
                     if (unknown)
                       AddMessage(sourcePath + (string) StringTable.DecodeCdz() + attributeName + (string) StringTable.DecodeCdf());
                   }
                 }
-                if (string.Compare(itemNode.Name, (string) StringTable.GetText222(), true) == 0)
+                if (string.Compare(itemNode.Name, (string) StringTable.LoadText222(), true) == 0)
                 {
                   for (int a = 0; a < itemNode.Attributes.Count; ++a)
                   {
@@ -624,101 +624,101 @@ namespace XmlAccess
                     unknown = true;
                     // Rows and cells also allow the name attribute used to choose their slot, in
                     // addition to the attributes shared with the header.
-                    if (string.Compare(attributeName, (string) StringTable.GetText026(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText026(), true) == 0)
                       unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText205(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText205(), true) == 0)
                       unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText206(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText206(), true) == 0)
                       unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText207(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText207(), true) == 0)
                       unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText208(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText208(), true) == 0)
                       unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText209(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText209(), true) == 0)
                       unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText210(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText210(), true) == 0)
                       unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText211(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText211(), true) == 0)
                       unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText212(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText212(), true) == 0)
                       unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText213(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText213(), true) == 0)
                       unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText214(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText214(), true) == 0)
                       unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText215(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText215(), true) == 0)
                       unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText216(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText216(), true) == 0)
                       unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText217(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText217(), true) == 0)
                       unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText218(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText218(), true) == 0)
                       unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText219(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText219(), true) == 0)
                       unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText220(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText220(), true) == 0)
                       unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText221(), true) == 0)
-                      unknown = false;
-                    if (unknown)
-                      AddMessage(sourcePath + (string) StringTable.DecodeCdz() + attributeName + (string) StringTable.DecodeCdf());
-                  }
-                }
-                if (string.Compare(itemNode.Name, (string) StringTable.GetText223(), true) == 0)
-                {
-                  for (int a = 0; a < itemNode.Attributes.Count; ++a)
-                  {
-                    string attributeName = itemNode.Attributes[a].Name;
-                    unknown = true;
-                    if (string.Compare(attributeName, (string) StringTable.GetText026(), true) == 0)
-                      unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText205(), true) == 0)
-                      unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText206(), true) == 0)
-                      unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText207(), true) == 0)
-                      unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText208(), true) == 0)
-                      unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText209(), true) == 0)
-                      unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText210(), true) == 0)
-                      unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText211(), true) == 0)
-                      unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText212(), true) == 0)
-                      unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText213(), true) == 0)
-                      unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText214(), true) == 0)
-                      unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText215(), true) == 0)
-                      unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText216(), true) == 0)
-                      unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText217(), true) == 0)
-                      unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText218(), true) == 0)
-                      unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText219(), true) == 0)
-                      unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText220(), true) == 0)
-                      unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText221(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText221(), true) == 0)
                       unknown = false;
                     if (unknown)
                       AddMessage(sourcePath + (string) StringTable.DecodeCdz() + attributeName + (string) StringTable.DecodeCdf());
                   }
                 }
-                if (string.Compare(itemNode.Name, (string) StringTable.GetText231(), true) == 0)
+                if (string.Compare(itemNode.Name, (string) StringTable.LoadText223(), true) == 0)
                 {
                   for (int a = 0; a < itemNode.Attributes.Count; ++a)
                   {
                     string attributeName = itemNode.Attributes[a].Name;
                     unknown = true;
-                    if (string.Compare(attributeName, (string) StringTable.GetText232(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText026(), true) == 0)
                       unknown = false;
-                    if (string.Compare(attributeName, (string) StringTable.GetText233(), true) == 0)
+                    if (string.Compare(attributeName, (string) StringTable.LoadText205(), true) == 0)
+                      unknown = false;
+                    if (string.Compare(attributeName, (string) StringTable.LoadText206(), true) == 0)
+                      unknown = false;
+                    if (string.Compare(attributeName, (string) StringTable.LoadText207(), true) == 0)
+                      unknown = false;
+                    if (string.Compare(attributeName, (string) StringTable.LoadText208(), true) == 0)
+                      unknown = false;
+                    if (string.Compare(attributeName, (string) StringTable.LoadText209(), true) == 0)
+                      unknown = false;
+                    if (string.Compare(attributeName, (string) StringTable.LoadText210(), true) == 0)
+                      unknown = false;
+                    if (string.Compare(attributeName, (string) StringTable.LoadText211(), true) == 0)
+                      unknown = false;
+                    if (string.Compare(attributeName, (string) StringTable.LoadText212(), true) == 0)
+                      unknown = false;
+                    if (string.Compare(attributeName, (string) StringTable.LoadText213(), true) == 0)
+                      unknown = false;
+                    if (string.Compare(attributeName, (string) StringTable.LoadText214(), true) == 0)
+                      unknown = false;
+                    if (string.Compare(attributeName, (string) StringTable.LoadText215(), true) == 0)
+                      unknown = false;
+                    if (string.Compare(attributeName, (string) StringTable.LoadText216(), true) == 0)
+                      unknown = false;
+                    if (string.Compare(attributeName, (string) StringTable.LoadText217(), true) == 0)
+                      unknown = false;
+                    if (string.Compare(attributeName, (string) StringTable.LoadText218(), true) == 0)
+                      unknown = false;
+                    if (string.Compare(attributeName, (string) StringTable.LoadText219(), true) == 0)
+                      unknown = false;
+                    if (string.Compare(attributeName, (string) StringTable.LoadText220(), true) == 0)
+                      unknown = false;
+                    if (string.Compare(attributeName, (string) StringTable.LoadText221(), true) == 0)
+                      unknown = false;
+                    if (unknown)
+                      AddMessage(sourcePath + (string) StringTable.DecodeCdz() + attributeName + (string) StringTable.DecodeCdf());
+                  }
+                }
+                if (string.Compare(itemNode.Name, (string) StringTable.LoadText231(), true) == 0)
+                {
+                  for (int a = 0; a < itemNode.Attributes.Count; ++a)
+                  {
+                    string attributeName = itemNode.Attributes[a].Name;
+                    unknown = true;
+                    if (string.Compare(attributeName, (string) StringTable.LoadText232(), true) == 0)
+                      unknown = false;
+                    if (string.Compare(attributeName, (string) StringTable.LoadText233(), true) == 0)
                       unknown = false;
                     if (unknown)
                       AddMessage(sourcePath + (string) StringTable.DecodeCdz() + attributeName + (string) StringTable.DecodeCdf());

@@ -595,7 +595,7 @@ namespace XmlAccess
           for (int i = 0; i < NodeCalls.CountChildNodes3(xmlNodeList2); i++)
           {
             Header2.HeaderField field = new Header2.HeaderField();
-            field.Name = ReadStringValue(NodeCalls.GetChildNode6(xmlNodeList2, i), (string)StringTable.GetText050());
+            field.Name = ReadStringValue(NodeCalls.GetChildNode6(xmlNodeList2, i), (string)StringTable.LoadText050());
             field.Value = ReadStringValue(NodeCalls.GetChildNode72(xmlNodeList2, i), (string)StringTable.DecodeCco());
             Header.Fields.Add(field);
           }
@@ -660,7 +660,7 @@ namespace XmlAccess
               for (int n = 0; n < NodeCalls.CountAttributes6(NodeCalls.GetNodeAttributes35(NodeCalls.GetChildNode36(NodeCalls.GetChildNodeList14(NodeCalls.GetChildNode352(NodeCalls.GetChildNodeList13(NodeCalls.GetChildNode34(xmlNodeList, j)), l)), m))); n++)
               {
                 flag = true;
-                if (NodeCalls.CompareText7(NodeCalls.GetNodeName19(NodeCalls.GetAttributeAt14(NodeCalls.GetNodeAttributes32(NodeCalls.GetChildNode27(NodeCalls.GetChildNodeList8(NodeCalls.GetChildNode26(NodeCalls.GetChildNodeList7(NodeCalls.GetChildNode25(xmlNodeList, j)), l)), m)), n)), (string)StringTable.GetText050(), true) == 0)
+                if (NodeCalls.CompareText7(NodeCalls.GetNodeName19(NodeCalls.GetAttributeAt14(NodeCalls.GetNodeAttributes32(NodeCalls.GetChildNode27(NodeCalls.GetChildNodeList8(NodeCalls.GetChildNode26(NodeCalls.GetChildNodeList7(NodeCalls.GetChildNode25(xmlNodeList, j)), l)), m)), n)), (string)StringTable.LoadText050(), true) == 0)
                 {
                   flag = false;
                 }
@@ -699,7 +699,7 @@ namespace XmlAccess
           // records the values are 33, 66 and then 100.
           ReportProgress(NodeCalls.JoinText4(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)(i + 1) / (double)NodeCalls.CountChildNodes8(xmlNodeList) * 100.0));
           Catalog.Line line = new Catalog.Line();
-          line.Number = ReadIntValue(NodeCalls.GetChildNode402(xmlNodeList, i), (string)StringTable.GetText019());
+          line.Number = ReadIntValue(NodeCalls.GetChildNode402(xmlNodeList, i), (string)StringTable.LoadText019());
           line.X = ReadDoubleValue(NodeCalls.GetChildNode41(xmlNodeList, i), (string)StringTable.DecodeCcc());
           line.Y = ReadDoubleValue(NodeCalls.GetChildNode42(xmlNodeList, i), (string)StringTable.DecodeCcd());
           line.Angle = ReadDoubleValue(NodeCalls.GetChildNode43(xmlNodeList, i), (string)StringTable.DecodeCce());
@@ -716,7 +716,7 @@ namespace XmlAccess
           for (int k = 0; k < NodeCalls.CountAttributes7(NodeCalls.GetNodeAttributes43(NodeCalls.GetChildNode53(xmlNodeList, j))); k++)
           {
             bool flag = true;
-            if (NodeCalls.CompareText9(NodeCalls.GetNodeName22(NodeCalls.GetAttributeAt17(NodeCalls.GetNodeAttributes36(NodeCalls.GetChildNode46(xmlNodeList, j)), k)), (string)StringTable.GetText019(), true) == 0)
+            if (NodeCalls.CompareText9(NodeCalls.GetNodeName22(NodeCalls.GetAttributeAt17(NodeCalls.GetNodeAttributes36(NodeCalls.GetChildNode46(xmlNodeList, j)), k)), (string)StringTable.LoadText019(), true) == 0)
             {
               flag = false;
             }
