@@ -45,22 +45,4 @@ namespace XmlAccess
 		private void WriteBlock02(XmlDocument doc, XmlElement parent) { throw new NotImplementedException(); }
 		private void WriteTrailer(XmlDocument doc, XmlElement parent) { throw new NotImplementedException(); }
 	}
-
-	internal partial class LayoutExporter
-	{
-		private void lz() { throw new NotImplementedException(); }
-		private void lv(XmlHelpers c) { throw new NotImplementedException(); }
-		private void lu(XmlHelpers c) { throw new NotImplementedException(); }
-		private void lw(XmlHelpers c) { throw new NotImplementedException(); }
-		private void lx(XmlHelpers c) { throw new NotImplementedException(); }
-		private void ma(XmlHelpers c) { throw new NotImplementedException(); }
-		private void A() { throw new NotImplementedException(); }
-		private void a() { throw new NotImplementedException(); }
-		private void lr(XmlHelpers c, string d, LabelKind e, ref ShapeKind f, ref string g, ref double h, ref double i, ref double j, ref double k, ref double l, ref double m, bool n) { throw new NotImplementedException(); }
-		private void lr(XmlHelpers c, ref System.Collections.Generic.List<n> d, XmlHelpers.Catalog.Section2.ImportRecord2.ImportEntry[] e, ShapeKind f, double g, double h) { throw new NotImplementedException(); }
-		private void lr(XmlHelpers c, ref System.Collections.Generic.List<N> d, XmlHelpers.Catalog.Section2.ImportRecord2.ImportEntry[] e) { throw new NotImplementedException(); }
-		private void lr(ref System.Collections.Generic.List<N> c, XmlHelpers.Catalog.Section2.Job d) { throw new NotImplementedException(); }
-		private void lr(ref System.Collections.Generic.List<N> c, XmlHelpers.Catalog.Section2.Account d) { throw new NotImplementedException(); }
-		private void lr(ref System.Collections.Generic.List<n> c, XmlHelpers.Catalog.Section2.Customer d, XmlHelpers.Catalog.ExtendedData.ParagraphStyle e) { throw new NotImplementedException(); }
-	}
 }
