@@ -1,6 +1,6 @@
 namespace XmlAccess
 {
-    using ModelTypes;
+    using static ModelTypes;
     using System.Collections.Generic;
 
     /// <summary>

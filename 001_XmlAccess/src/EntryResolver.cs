@@ -353,7 +353,7 @@ namespace XmlAccess
         /// </summary>
         private bool TryApplyType(Definitions.Annotations elem, bool isSolid, bool isCore)
         {
-            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.AnnotationTypes)
+            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.AnnotationList)
             {
                 if (SettingsReader.IsSameRecord(type, elem, isSolid, isCore))
                 {
@@ -370,7 +370,7 @@ namespace XmlAccess
         /// </summary>
         private bool TryApplyType(Definitions.EntityRecord elem, bool isSolid, bool isCore)
         {
-            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.EntityRecordTypes)
+            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.EntityRecords)
             {
                 if (SettingsReader.IsSameRecord(type, elem, isSolid, isCore))
                 {
@@ -387,7 +387,7 @@ namespace XmlAccess
         /// </summary>
         private bool TryApplyType(Definitions.ReportPage elem, bool isSolid, bool isCore)
         {
-            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.ReportPageTypes)
+            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.ReportPages)
             {
                 if (SettingsReader.IsSameRecord(type, elem, isSolid, isCore))
                 {
@@ -404,7 +404,7 @@ namespace XmlAccess
         /// </summary>
         private bool TryApplyType(Definitions.Chart elem, bool isSolid, bool isCore)
         {
-            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.ChartTypes)
+            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.Charts)
             {
                 if (SettingsReader.IsSameRecord(type, elem, isSolid, isCore))
                 {
@@ -436,7 +436,7 @@ namespace XmlAccess
         /// </summary>
         private bool TryApplyType(Definitions.Item elem, bool isSolid, bool isCore)
         {
-            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.ItemTypes)
+            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.Items)
             {
                 if (SettingsReader.IsSameRecord(type, elem, isSolid, isCore))
                 {
@@ -452,7 +452,7 @@ namespace XmlAccess
         /// </summary>
         private bool TryApplyType(Definitions.Record elem, bool isSolid, bool isCore)
         {
-            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.RecordTypes)
+            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.Records)
             {
                 if (SettingsReader.IsSameRecord(type, elem, isSolid, isCore))
                 {
@@ -468,7 +468,7 @@ namespace XmlAccess
         /// </summary>
         private bool TryApplyType(Definitions.CatalogItem elem, bool isSolid, bool isCore)
         {
-            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.CatalogItemTypes)
+            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.CatalogItems)
             {
                 if (SettingsReader.IsSameRecord(type, elem, isSolid, isCore))
                 {
@@ -484,7 +484,7 @@ namespace XmlAccess
         /// </summary>
         private bool TryApplyType(Definitions.SchemaEntry elem, bool isSolid, bool isCore)
         {
-            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.SchemaEntryTypes)
+            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.SchemaEntries)
             {
                 if (SettingsReader.IsSameRecord(type, elem, isSolid, isCore))
                 {
@@ -502,7 +502,7 @@ namespace XmlAccess
         /// </summary>
         private bool TryApplyType(Definitions.SheetSpec elem, bool isSolid)
         {
-            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.SheetSpecTypes)
+            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.SheetSpecs)
             {
                 if (SettingsReader.IsSameRecord(type, elem, isSolid))
                 {
@@ -519,7 +519,7 @@ namespace XmlAccess
         /// </summary>
         private bool TryApplyType(Definitions.TypeEntry elem, bool isSolid)
         {
-            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.TypeEntryTypes)
+            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.TypeEntries)
             {
                 if (SettingsReader.IsSameRecord(type, elem, isSolid))
                 {
@@ -536,7 +536,7 @@ namespace XmlAccess
         /// </summary>
         private bool TryApplyType(Definitions.EntryRecord2 elem, bool isSolid)
         {
-            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.EntryRecord2Types)
+            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.EntryRecords2)
             {
                 if (SettingsReader.IsSameRecord(type, elem, isSolid))
                 {
@@ -552,7 +552,7 @@ namespace XmlAccess
         /// </summary>
         private bool TryApplyType(Definitions.Row2 elem, bool isSolid)
         {
-            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.Row2Types)
+            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.Rows2)
             {
                 if (SettingsReader.IsSameRecord(type, elem, isSolid))
                 {
@@ -568,7 +568,7 @@ namespace XmlAccess
         /// </summary>
         private bool TryApplyType(Definitions.Entry elem, bool isSolid)
         {
-            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.EntryTypes)
+            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.Entries)
             {
                 if (SettingsReader.IsSameRecord(type, elem, isSolid))
                 {
@@ -595,7 +595,7 @@ namespace XmlAccess
         /// </summary>
         private bool TryApplyType(Definitions.BadgeSpec elem, bool isSolid)
         {
-            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.BadgeSpecTypes)
+            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.BadgeSpecs)
             {
                 if (SettingsReader.IsSameRecord(type, elem, isSolid))
                 {

@@ -122,14 +122,14 @@ namespace XmlAccess
                 double minX = double.MaxValue;
                 double minY = double.MaxValue;
 
-                this.UpdateBounds(ref maxX, ref maxY, ref minX, ref minY, ModelTypes.Polarity.Positive);
-                this.UpdateBounds(ref maxX, ref maxY, ref minX, ref minY, ModelTypes.Polarity.Negative);
+                this.UpdateBounds(ref maxX, ref maxY, ref minX, ref minY, ModelTypes.Polarity.PolarityValue0);
+                this.UpdateBounds(ref maxX, ref maxY, ref minX, ref minY, ModelTypes.Polarity.PolarityValue1);
 
-                this.ProcessPolarity(ModelTypes.Polarity.Positive);
-                this.ProcessPolarity(ModelTypes.Polarity.Negative);
+                this.ProcessPolarity(ModelTypes.Polarity.PolarityValue0);
+                this.ProcessPolarity(ModelTypes.Polarity.PolarityValue1);
 
-                this.ApplyPolarity(ModelTypes.Polarity.Positive);
-                this.ApplyPolarity(ModelTypes.Polarity.Negative);
+                this.ApplyPolarity(ModelTypes.Polarity.PolarityValue0);
+                this.ApplyPolarity(ModelTypes.Polarity.PolarityValue1);
             }
             catch
             {
@@ -201,7 +201,7 @@ namespace XmlAccess
             {
                 heads.Add(chains[chainIndex][0]);
 
-                if (chains[chainIndex][0].LineKind != ModelTypes.LineType.Straight)
+                if (chains[chainIndex][0].LineKind != ModelTypes.LineType.LineTypeValue0)
                 {
                     hasOtherLineKind = true;
                 }
@@ -269,27 +269,27 @@ namespace XmlAccess
         /// </summary>
         private string GetPointTypeText(ModelTypes.PointType type)
         {
-            if (type == ModelTypes.PointType.Start)
+            if (type == ModelTypes.PointType.PointTypeValue0)
             {
                 return (string)StringTable.PointTypeTextStart();
             }
-            else if (type == ModelTypes.PointType.Node)
+            else if (type == ModelTypes.PointType.PointTypeValue1)
             {
                 return (string)StringTable.DecodeText26286Len14();
             }
-            else if (type == ModelTypes.PointType.End)
+            else if (type == ModelTypes.PointType.PointTypeValue2)
             {
                 return (string)StringTable.PointTypeTextEnd();
             }
-            else if (type == ModelTypes.PointType.Middle)
+            else if (type == ModelTypes.PointType.PointTypeValue3)
             {
                 return (string)StringTable.PointTypeTextMiddle();
             }
-            else if (type == ModelTypes.PointType.Intersection)
+            else if (type == ModelTypes.PointType.PointTypeValue4)
             {
                 return (string)StringTable.DecodeText356Len18();
             }
-            else if (type == ModelTypes.PointType.Support)
+            else if (type == ModelTypes.PointType.PointTypeValue5)
             {
                 return (string)StringTable.PointTypeTextSupport();
             }

@@ -47,5 +47,20 @@ namespace XmlAccess
                 this.trailer = value;
             }
         }
+
+        /// <summary>
+        /// Group, kind and title go to the part's code, name and description, and the number to its
+        /// copies; origin is the leader point and direction the trailer point.
+        /// </summary>
+        public Label(string group, string kind, string title, int number, string text, Point3 origin, Point3 direction)
+        {
+            this.Code = group;
+            this.Name = kind;
+            this.Description = title;
+            this.Copies = number;
+            this.text = text;
+            this.leader = origin;
+            this.trailer = direction;
+        }
     }
 }

@@ -1,7 +1,7 @@
 namespace XmlAccess
 {
     using System;
-    using ModelTypes;
+    using static ModelTypes;
 
     /// <summary>
     /// A section profile with reference points, sizes, counts and styling values. Duplicate gives a

@@ -14,19 +14,19 @@ namespace XmlAccess
         internal static ModelTypes.ShapeKind DetectKind(string str)
         {
             // Stays None when no configured name pattern matches.
-            ModelTypes.ShapeKind result = ModelTypes.ShapeKind.None;
+            ModelTypes.ShapeKind result = ModelTypes.ShapeKind.ShapeKindValue0;
             string tempstr = "";
 
             // Every match call shares result and tempstr by reference, so the order of these calls
             // can decide which kind wins when several patterns match.
-            MatchKind(str, SettingsReader.CurrentStyleSettings.ProfileStringRC, ModelTypes.ShapeKind.Rc, ref result, ref tempstr);
-            MatchKind(str, SettingsReader.CurrentStyleSettings.ProfileStringH, ModelTypes.ShapeKind.HSection, ref result, ref tempstr);
-            MatchKind(str, SettingsReader.CurrentStyleSettings.ProfileStringBox, ModelTypes.ShapeKind.Box, ref result, ref tempstr);
-            MatchKind(str, SettingsReader.CurrentStyleSettings.ProfileStringBox_CFT, ModelTypes.ShapeKind.BoxCft, ref result, ref tempstr);
-            MatchKind(str, SettingsReader.CurrentStyleSettings.ProfileStringPipe, ModelTypes.ShapeKind.Pipe, ref result, ref tempstr);
-            MatchKind(str, SettingsReader.CurrentStyleSettings.ProfileStringPipe_CFT, ModelTypes.ShapeKind.PipeCft, ref result, ref tempstr);
-            MatchKind(str, SettingsReader.CurrentStyleSettings.ProfileStringChannel, ModelTypes.ShapeKind.Channel, ref result, ref tempstr);
-            MatchKind(str, SettingsReader.CurrentStyleSettings.ProfileStringLipC, ModelTypes.ShapeKind.LipChannel, ref result, ref tempstr);
+            MatchKind(str, SettingsReader.CurrentStyleSettings.ProfileStringRC, ModelTypes.ShapeKind.ShapeKindValue1, ref result, ref tempstr);
+            MatchKind(str, SettingsReader.CurrentStyleSettings.ProfileStringH, ModelTypes.ShapeKind.ShapeKindValue2, ref result, ref tempstr);
+            MatchKind(str, SettingsReader.CurrentStyleSettings.ProfileStringBox, ModelTypes.ShapeKind.ShapeKindValue3, ref result, ref tempstr);
+            MatchKind(str, SettingsReader.CurrentStyleSettings.ProfileStringBox_CFT, ModelTypes.ShapeKind.ShapeKindValue4, ref result, ref tempstr);
+            MatchKind(str, SettingsReader.CurrentStyleSettings.ProfileStringPipe, ModelTypes.ShapeKind.ShapeKindValue5, ref result, ref tempstr);
+            MatchKind(str, SettingsReader.CurrentStyleSettings.ProfileStringPipe_CFT, ModelTypes.ShapeKind.ShapeKindValue6, ref result, ref tempstr);
+            MatchKind(str, SettingsReader.CurrentStyleSettings.ProfileStringChannel, ModelTypes.ShapeKind.ShapeKindValue7, ref result, ref tempstr);
+            MatchKind(str, SettingsReader.CurrentStyleSettings.ProfileStringLipC, ModelTypes.ShapeKind.ShapeKindValue9, ref result, ref tempstr);
 
             // Brace patterns map to the numbered kinds 13 to 18; LoadProfile and ParseEntry have
             // no case for these kinds, so such names register nothing.
@@ -68,36 +68,36 @@ namespace XmlAccess
 
             switch (kind)
             {
-                case ModelTypes.ShapeKind.Rc:
+                case ModelTypes.ShapeKind.ShapeKindValue1:
 
                     // Passing true makes ResolveSection look the name up first and possibly
                     // replace typeIndex.
                     typeIndex = ResolveSection(name, typeIndex, section, true);
                     return;
 
-                case ModelTypes.ShapeKind.HSection:
+                case ModelTypes.ShapeKind.ShapeKindValue2:
 
                     typeIndex = ResolveHSection(kind, name, typeIndex, section, true);
                     return;
 
-                case ModelTypes.ShapeKind.Box:
-                case ModelTypes.ShapeKind.BoxCft:
+                case ModelTypes.ShapeKind.ShapeKindValue3:
+                case ModelTypes.ShapeKind.ShapeKindValue4:
 
                     typeIndex = ResolveBoxSection(kind, name, typeIndex, section, true);
                     return;
 
-                case ModelTypes.ShapeKind.Pipe:
-                case ModelTypes.ShapeKind.PipeCft:
+                case ModelTypes.ShapeKind.ShapeKindValue5:
+                case ModelTypes.ShapeKind.ShapeKindValue6:
 
                     typeIndex = ResolvePipeSection(kind, name, typeIndex, section, true);
                     return;
 
-                case ModelTypes.ShapeKind.Channel:
+                case ModelTypes.ShapeKind.ShapeKindValue7:
 
                     typeIndex = ResolveChannelSection(kind, name, typeIndex, section, true);
                     return;
 
-                case ModelTypes.ShapeKind.LipChannel:
+                case ModelTypes.ShapeKind.ShapeKindValue9:
 
                     ResolveLipChannelSection(kind, name, typeIndex, section, true);
                     return;
@@ -112,7 +112,7 @@ namespace XmlAccess
                     return;
 
                 // Other is handled only by returning, with no section registered.
-                case ModelTypes.ShapeKind.Other:
+                case ModelTypes.ShapeKind.ShapeKindValue16:
                     return;
             }
         }
@@ -229,34 +229,34 @@ namespace XmlAccess
 
                 switch (kind)
                 {
-                    case ModelTypes.ShapeKind.Other:
+                    case ModelTypes.ShapeKind.ShapeKindValue16:
                         return;
 
-                    case ModelTypes.ShapeKind.Rc:
+                    case ModelTypes.ShapeKind.ShapeKindValue1:
                         // False skips the name lookup, so the part's own quantity is used as its
                         // type number.
                         ResolveSection(part.label, part.quantity, part, false);
                         return;
 
-                    case ModelTypes.ShapeKind.HSection:
+                    case ModelTypes.ShapeKind.ShapeKindValue2:
                         ResolveHSection(kind, part.label, part.quantity, part, false);
                         return;
 
-                    case ModelTypes.ShapeKind.Box:
-                    case ModelTypes.ShapeKind.BoxCft:
+                    case ModelTypes.ShapeKind.ShapeKindValue3:
+                    case ModelTypes.ShapeKind.ShapeKindValue4:
                         ResolveBoxSection(kind, part.label, part.quantity, part, false);
                         return;
 
-                    case ModelTypes.ShapeKind.Pipe:
-                    case ModelTypes.ShapeKind.PipeCft:
+                    case ModelTypes.ShapeKind.ShapeKindValue5:
+                    case ModelTypes.ShapeKind.ShapeKindValue6:
                         ResolvePipeSection(kind, part.label, part.quantity, part, false);
                         return;
 
-                    case ModelTypes.ShapeKind.Channel:
+                    case ModelTypes.ShapeKind.ShapeKindValue7:
                         ResolveChannelSection(kind, part.label, part.quantity, part, false);
                         return;
 
-                    case ModelTypes.ShapeKind.LipChannel:
+                    case ModelTypes.ShapeKind.ShapeKindValue9:
                         ResolveLipChannelSection(kind, part.label, part.quantity, part, false);
                         return;
 

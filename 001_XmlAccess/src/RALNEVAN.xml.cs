@@ -258,7 +258,7 @@ namespace XmlAccess {
             /// Same null handling as ConcatPair1. Example: ("Beam", "1") gives "Beam1". No
             /// separator is inserted between the two parts.
             /// </summary>
-            internal static string ConcatPair2(string first, string second) {
+            internal static string ConcatStrings05(string first, string second) {
                 return first + second;
             }
             
@@ -266,43 +266,43 @@ namespace XmlAccess {
             /// An empty list gives 0, so a loop from 0 to this count runs no times. A null list
             /// throws NullReferenceException.
             /// </summary>
-            internal static int NodeListCount26(object collection) {
+            internal static int Count10(object collection) {
                 return ((System.Xml.XmlNodeList)collection).Count;
             }
             
-            internal static string ConcatPair3(string first, string second) {
+            internal static string ConcatStrings06(string first, string second) {
                 return first + second;
             }
             
-            internal static int NodeListCount36(object collection) {
+            internal static int Count11(object collection) {
                 return ((System.Xml.XmlNodeList)collection).Count;
             }
             
-            internal static System.Xml.XmlNode GetNodeItem9(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt121(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem10(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt122(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem11(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt124(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem12(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt125(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem13(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt126(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem14(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt128(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem15(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt129(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
@@ -313,15 +313,15 @@ namespace XmlAccess {
             /// after each removal. Text, comment and whitespace nodes can appear among the
             /// children, so index 0 is not necessarily the first child element.
             /// </summary>
-            internal static System.Xml.XmlNodeList GetChildNodes1108(object node) {
+            internal static System.Xml.XmlNodeList ChildNodeList145(object node) {
                 return ((System.Xml.XmlNode)node).ChildNodes;
             }
             
-            internal static System.Xml.XmlNode GetNodeItem16(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt13(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static string GetNodeName926(object node) {
+            internal static string GetNodeName12(object node) {
                 return ((System.Xml.XmlNode)node).Name;
             }
             
@@ -330,15 +330,15 @@ namespace XmlAccess {
             /// and "node" differ, and so do "ralnevan:Node" and "Node". Two nulls are equal, but null
             /// does not equal the empty string.
             /// </summary>
-            internal static bool NamesEqual1(string first, string second) {
+            internal static bool MatchText19(string first, string second) {
                 return first == second;
             }
             
-            internal static bool NamesEqual2(string first, string second) {
+            internal static bool MatchText2(string first, string second) {
                 return first == second;
             }
             
-            internal static System.Xml.XmlNode GetNodeItem17(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt130(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
@@ -346,15 +346,15 @@ namespace XmlAccess {
             /// The returned list is live, so nodes appended to this node later appear in it without
             /// calling this again.
             /// </summary>
-            internal static System.Xml.XmlNodeList GetChildNodes2104(object node) {
+            internal static System.Xml.XmlNodeList ChildNodeList152(object node) {
                 return ((System.Xml.XmlNode)node).ChildNodes;
             }
             
-            internal static System.Xml.XmlNode GetNodeItem18(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt132(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static string GetNodeName1040(object node) {
+            internal static string GetNodeName122(object node) {
                 return ((System.Xml.XmlNode)node).Name;
             }
             
@@ -364,7 +364,7 @@ namespace XmlAccess {
             /// literal "GIRDER". A null value throws NullReferenceException, and a value that is
             /// not a string throws InvalidCastException before ToUpper is reached.
             /// </summary>
-            internal static string ToUpperName1(object value) {
+            internal static string Normalize12(object value) {
                 return ((string)(value)).ToUpper();
             }
             
@@ -373,15 +373,15 @@ namespace XmlAccess {
             /// have been upper-cased. The result then depends on the current culture, as ToUpper
             /// does.
             /// </summary>
-            internal static bool NamesEqual3(string first, string second) {
+            internal static bool MatchText20(string first, string second) {
                 return first == second;
             }
             
-            internal static bool NamesEqual4(string first, string second) {
+            internal static bool MatchText21(string first, string second) {
                 return first == second;
             }
             
-            internal static System.Xml.XmlNode GetNodeItem19(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt133(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
@@ -389,7 +389,7 @@ namespace XmlAccess {
             /// An empty list, not null, comes back for a node without children. Index 0 of that
             /// list is null.
             /// </summary>
-            internal static System.Xml.XmlNodeList GetChildNodes390(object node) {
+            internal static System.Xml.XmlNodeList ChildNodeList162(object node) {
                 return ((System.Xml.XmlNode)node).ChildNodes;
             }
             
@@ -397,19 +397,19 @@ namespace XmlAccess {
             /// The count includes every child node, not only elements. A node holding one element
             /// and surrounding whitespace text can report more than 1.
             /// </summary>
-            internal static int NodeListCount47(object collection) {
+            internal static int Count12(object collection) {
                 return ((System.Xml.XmlNodeList)collection).Count;
             }
             
-            internal static System.Xml.XmlNode GetNodeItem20(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt134(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNodeList GetChildNodes491(object node) {
+            internal static System.Xml.XmlNodeList ChildNodeList173(object node) {
                 return ((System.Xml.XmlNode)node).ChildNodes;
             }
             
-            internal static System.Xml.XmlNode GetNodeItem21(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt14(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
@@ -417,7 +417,7 @@ namespace XmlAccess {
             /// Comments and text report "#comment" and "#text" here. This name never equals a plain
             /// element name, so those nodes fall through an equality check.
             /// </summary>
-            internal static string GetNodeName1142(object node) {
+            internal static string GetNodeName1228(object node) {
                 return ((System.Xml.XmlNode)node).Name;
             }
             
@@ -425,27 +425,27 @@ namespace XmlAccess {
             /// Ordinal comparison: "NODE" and "Node" differ here unless one side was first passed
             /// through a ToUpperName method.
             /// </summary>
-            internal static bool NamesEqual5(string first, string second) {
+            internal static bool MatchText22(string first, string second) {
                 return first == second;
             }
             
-            internal static bool NamesEqual6(string first, string second) {
+            internal static bool MatchText23(string first, string second) {
                 return first == second;
             }
             
-            internal static System.Xml.XmlNode GetNodeItem22(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt15(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNodeList GetChildNodes581(object node) {
+            internal static System.Xml.XmlNodeList ChildNodeList182(object node) {
                 return ((System.Xml.XmlNode)node).ChildNodes;
             }
             
-            internal static System.Xml.XmlNode GetNodeItem23(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt16(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static string GetNodeName1241(object node) {
+            internal static string GetNodeName1229(object node) {
                 return ((System.Xml.XmlNode)node).Name;
             }
             
@@ -453,79 +453,79 @@ namespace XmlAccess {
             /// Upper-casing uses the current culture, as in ToUpperName1. Compare the result only
             /// with strings that were upper-cased the same way.
             /// </summary>
-            internal static string ToUpperName2(object value) {
+            internal static string Normalize13(object value) {
                 return ((string)(value)).ToUpper();
             }
             
-            internal static bool NamesEqual7(string first, string second) {
+            internal static bool MatchText24(string first, string second) {
                 return first == second;
             }
             
-            internal static bool NamesEqual8(string first, string second) {
+            internal static bool MatchText25(string first, string second) {
                 return first == second;
             }
             
-            internal static System.Xml.XmlNode GetNodeItem24(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt17(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNodeList GetChildNodes630(object node) {
+            internal static System.Xml.XmlNodeList ChildNodeList193(object node) {
                 return ((System.Xml.XmlNode)node).ChildNodes;
             }
             
-            internal static System.Xml.XmlNode GetNodeItem25(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt18(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNodeList GetChildNodes722(object node) {
+            internal static System.Xml.XmlNodeList ChildNodeList203(object node) {
                 return ((System.Xml.XmlNode)node).ChildNodes;
             }
             
-            internal static System.Xml.XmlNode GetNodeItem26(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt19(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static string GetNodeName1338(object node) {
+            internal static string GetNodeName123(object node) {
                 return ((System.Xml.XmlNode)node).Name;
             }
             
-            internal static bool NamesEqual9(string first, string second) {
+            internal static bool MatchText26(string first, string second) {
                 return first == second;
             }
             
-            internal static bool NamesEqual10(string first, string second) {
+            internal static bool MatchText27(string first, string second) {
                 return first == second;
             }
             
-            internal static System.Xml.XmlNode GetNodeItem27(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt2(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static string GetNodeName1439(object node) {
+            internal static string GetNodeName1230(object node) {
                 return ((System.Xml.XmlNode)node).Name;
             }
             
-            internal static string ToUpperName3(object value) {
+            internal static string Normalize14(object value) {
                 return ((string)(value)).ToUpper();
             }
             
-            internal static bool NamesEqual11(string first, string second) {
+            internal static bool MatchText28(string first, string second) {
                 return first == second;
             }
             
-            internal static bool NamesEqual12(string first, string second) {
+            internal static bool MatchText29(string first, string second) {
                 return first == second;
             }
             
-            internal static System.Xml.XmlNode GetNodeItem28(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt20(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem29(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt21(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem30(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt22(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
@@ -533,171 +533,171 @@ namespace XmlAccess {
             /// The value stays valid only while the list's parent node is unchanged. Removing a
             /// child lowers it by one.
             /// </summary>
-            internal static int NodeListCount53(object collection) {
+            internal static int Count13(object collection) {
                 return ((System.Xml.XmlNodeList)collection).Count;
             }
             
-            internal static System.Xml.XmlNode GetNodeItem31(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt23(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNodeList GetChildNodes823(object node) {
+            internal static System.Xml.XmlNodeList ChildNodeList211(object node) {
                 return ((System.Xml.XmlNode)node).ChildNodes;
             }
             
-            internal static System.Xml.XmlNode GetNodeItem32(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt24(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNodeList GetChildNodes924(object node) {
+            internal static System.Xml.XmlNodeList ChildNodeList212(object node) {
                 return ((System.Xml.XmlNode)node).ChildNodes;
             }
             
-            internal static System.Xml.XmlNode GetNodeItem33(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt25(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNodeList GetChildNodes1036(object node) {
+            internal static System.Xml.XmlNodeList ChildNodeList223(object node) {
                 return ((System.Xml.XmlNode)node).ChildNodes;
             }
             
-            internal static System.Xml.XmlNode GetNodeItem34(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt26(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem35(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt27(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNodeList GetChildNodes1139(object node) {
+            internal static System.Xml.XmlNodeList ChildNodeList234(object node) {
                 return ((System.Xml.XmlNode)node).ChildNodes;
             }
             
-            internal static System.Xml.XmlNode GetNodeItem36(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt28(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem37(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt29(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNodeList GetChildNodes1235(object node) {
+            internal static System.Xml.XmlNodeList ChildNodeList242(object node) {
                 return ((System.Xml.XmlNode)node).ChildNodes;
             }
             
-            internal static System.Xml.XmlNode GetNodeItem38(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt3(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem39(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt30(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNodeList GetChildNodes1336(object node) {
+            internal static System.Xml.XmlNodeList ChildNodeList252(object node) {
                 return ((System.Xml.XmlNode)node).ChildNodes;
             }
             
-            internal static System.Xml.XmlNode GetNodeItem40(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt31(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem41(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt32(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNodeList GetChildNodes1435(object node) {
+            internal static System.Xml.XmlNodeList ChildNodeList263(object node) {
                 return ((System.Xml.XmlNode)node).ChildNodes;
             }
             
-            internal static System.Xml.XmlNode GetNodeItem42(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt33(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem43(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt34(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNodeList GetChildNodes1538(object node) {
+            internal static System.Xml.XmlNodeList ChildNodeList272(object node) {
                 return ((System.Xml.XmlNode)node).ChildNodes;
             }
             
-            internal static System.Xml.XmlNode GetNodeItem44(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt35(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem45(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt36(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNodeList GetChildNodes1637(object node) {
+            internal static System.Xml.XmlNodeList ChildNodeList282(object node) {
                 return ((System.Xml.XmlNode)node).ChildNodes;
             }
             
-            internal static System.Xml.XmlNode GetNodeItem46(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt37(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem47(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt38(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNodeList GetChildNodes1738(object node) {
+            internal static System.Xml.XmlNodeList ChildNodeList293(object node) {
                 return ((System.Xml.XmlNode)node).ChildNodes;
             }
             
-            internal static System.Xml.XmlNode GetNodeItem48(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt39(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem49(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt4(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNodeList GetChildNodes1837(object node) {
+            internal static System.Xml.XmlNodeList ChildNodeList302(object node) {
                 return ((System.Xml.XmlNode)node).ChildNodes;
             }
             
-            internal static System.Xml.XmlNode GetNodeItem50(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt40(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem51(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt41(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNodeList GetChildNodes1936(object node) {
+            internal static System.Xml.XmlNodeList ChildNodeList310(object node) {
                 return ((System.Xml.XmlNode)node).ChildNodes;
             }
             
-            internal static System.Xml.XmlNode GetNodeItem52(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt42(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem53(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt43(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNodeList GetChildNodes2035(object node) {
+            internal static System.Xml.XmlNodeList ChildNodeList312(object node) {
                 return ((System.Xml.XmlNode)node).ChildNodes;
             }
             
-            internal static System.Xml.XmlNode GetNodeItem54(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt44(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem55(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt46(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNodeList GetChildNodes2138(object node) {
+            internal static System.Xml.XmlNodeList ChildNodeList323(object node) {
                 return ((System.Xml.XmlNode)node).ChildNodes;
             }
             
-            internal static System.Xml.XmlNode GetNodeItem56(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt47(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem57(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt48(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
@@ -705,38 +705,38 @@ namespace XmlAccess {
             /// Qualified name with prefix, as in GetNodeName1141. An empty-prefix element gives
             /// just its local name.
             /// </summary>
-            internal static string GetNodeName1539(object node) {
+            internal static string GetNodeName126(object node) {
                 return ((System.Xml.XmlNode)node).Name;
             }
             
             /// <summary>
             /// null == null is true, so two missing names count as a match here.
             /// </summary>
-            internal static bool NamesEqual13(string first, string second) {
+            internal static bool MatchText3(string first, string second) {
                 return first == second;
             }
             
-            internal static bool NamesEqual14(string first, string second) {
+            internal static bool MatchText30(string first, string second) {
                 return first == second;
             }
             
-            internal static bool NamesEqual15(string first, string second) {
+            internal static bool MatchText31(string first, string second) {
                 return first == second;
             }
             
-            internal static bool NamesEqual16(string first, string second) {
+            internal static bool MatchText32(string first, string second) {
                 return first == second;
             }
             
-            internal static bool NamesEqual17(string first, string second) {
+            internal static bool MatchText33(string first, string second) {
                 return first == second;
             }
             
-            internal static System.Xml.XmlNode GetNodeItem58(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt49(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static string GetNodeName1638(object node) {
+            internal static string GetNodeName13(object node) {
                 return ((System.Xml.XmlNode)node).Name;
             }
             
@@ -744,27 +744,27 @@ namespace XmlAccess {
             /// A null value throws NullReferenceException here, not an empty result. Check names
             /// for null before upper-casing.
             /// </summary>
-            internal static string ToUpperName4(object value) {
+            internal static string Normalize15(object value) {
                 return ((string)(value)).ToUpper();
             }
             
-            internal static bool NamesEqual18(string first, string second) {
+            internal static bool MatchText34(string first, string second) {
                 return first == second;
             }
             
-            internal static bool NamesEqual19(string first, string second) {
+            internal static bool MatchText35(string first, string second) {
                 return first == second;
             }
             
-            internal static bool NamesEqual20(string first, string second) {
+            internal static bool MatchText36(string first, string second) {
                 return first == second;
             }
             
-            internal static bool NamesEqual21(string first, string second) {
+            internal static bool MatchText37(string first, string second) {
                 return first == second;
             }
             
-            internal static bool NamesEqual22(string first, string second) {
+            internal static bool MatchText38(string first, string second) {
                 return first == second;
             }
             
@@ -772,43 +772,43 @@ namespace XmlAccess {
             /// Count of a live list. Reusing a value read before the tree changed can index past
             /// the end, and that index then gives null.
             /// </summary>
-            internal static int NodeListCount63(object collection) {
+            internal static int Count14(object collection) {
                 return ((System.Xml.XmlNodeList)collection).Count;
             }
             
-            internal static System.Xml.XmlNode GetNodeItem59(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt5(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static string GetNodeName1740(object node) {
+            internal static string GetNodeName132(object node) {
                 return ((System.Xml.XmlNode)node).Name;
             }
             
-            internal static bool NamesEqual23(string first, string second) {
+            internal static bool MatchText39(string first, string second) {
                 return first == second;
             }
             
-            internal static bool NamesEqual24(string first, string second) {
+            internal static bool MatchText4(string first, string second) {
                 return first == second;
             }
             
-            internal static bool NamesEqual25(string first, string second) {
+            internal static bool MatchText40(string first, string second) {
                 return first == second;
             }
             
-            internal static bool NamesEqual26(string first, string second) {
+            internal static bool MatchText41(string first, string second) {
                 return first == second;
             }
             
-            internal static bool NamesEqual27(string first, string second) {
+            internal static bool MatchText42(string first, string second) {
                 return first == second;
             }
             
-            internal static System.Xml.XmlNode GetNodeItem60(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt50(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static string GetNodeName1838(object node) {
+            internal static string GetNodeName1325(object node) {
                 return ((System.Xml.XmlNode)node).Name;
             }
             
@@ -816,143 +816,143 @@ namespace XmlAccess {
             /// Culture-dependent upper-casing, as in ToUpperName1. Results for non-ASCII names vary
             /// with the current culture.
             /// </summary>
-            internal static string ToUpperName5(object value) {
+            internal static string Normalize16(object value) {
                 return ((string)(value)).ToUpper();
             }
             
-            internal static bool NamesEqual28(string first, string second) {
+            internal static bool MatchText43(string first, string second) {
                 return first == second;
             }
             
-            internal static bool NamesEqual29(string first, string second) {
+            internal static bool MatchText44(string first, string second) {
                 return first == second;
             }
             
-            internal static bool NamesEqual30(string first, string second) {
+            internal static bool MatchText45(string first, string second) {
                 return first == second;
             }
             
-            internal static bool NamesEqual31(string first, string second) {
+            internal static bool MatchText46(string first, string second) {
                 return first == second;
             }
             
-            internal static bool NamesEqual32(string first, string second) {
+            internal static bool MatchText47(string first, string second) {
                 return first == second;
             }
             
-            internal static System.Xml.XmlNode GetNodeItem61(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt51(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem62(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt52(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem63(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt53(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem64(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt54(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem65(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt56(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem66(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt57(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem67(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt58(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem68(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt6(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem69(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt60(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem70(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt61(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem71(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt62(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem72(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt64(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem73(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt65(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem74(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt66(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem75(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt68(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem76(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt69(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem77(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt7(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem78(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt70(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem79(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt72(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem80(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt73(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem81(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt74(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem82(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt76(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem83(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt77(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem84(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt78(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem85(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt79(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem86(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt8(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem87(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt80(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static bool NamesEqual33(string first, string second) {
+            internal static bool MatchText48(string first, string second) {
                 return first == second;
             }
             
-            internal static bool NamesEqual34(string first, string second) {
+            internal static bool MatchText49(string first, string second) {
                 return first == second;
             }
             
@@ -960,286 +960,286 @@ namespace XmlAccess {
             /// Upper-cases by the current culture. An already upper-case ASCII name comes back
             /// unchanged in content.
             /// </summary>
-            internal static string ToUpperName6(object value) {
+            internal static string Normalize17(object value) {
                 return ((string)(value)).ToUpper();
             }
             
-            internal static bool NamesEqual35(string first, string second) {
+            internal static bool MatchText5(string first, string second) {
                 return first == second;
             }
             
-            internal static string ToUpperName7(object value) {
+            internal static string Normalize18(object value) {
                 return ((string)(value)).ToUpper();
             }
             
-            internal static bool NamesEqual36(string first, string second) {
+            internal static bool MatchText50(string first, string second) {
                 return first == second;
             }
             
-            internal static System.Xml.XmlNode GetNodeItem88(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt81(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem89(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt82(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem90(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt83(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem91(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt84(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem92(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt86(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem93(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt87(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem94(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt88(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem95(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt9(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem96(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt90(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem97(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt91(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem98(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt92(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem99(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt94(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem100(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt95(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem101(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt96(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem102(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt98(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem103(object collection, int index) {
+            internal static System.Xml.XmlNode GetItemAt99(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem104(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode1(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem105(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode102(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem106(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode103(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem107(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode110(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem108(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode112(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem109(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode113(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem110(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode122(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem111(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode123(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem112(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode132(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem113(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode133(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem114(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode142(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem115(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode143(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem116(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode152(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem117(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode153(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem118(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode162(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem119(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode163(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem120(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode172(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem121(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode173(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem122(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode182(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem123(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode183(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem124(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode192(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem125(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode193(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem126(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode2(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem127(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode202(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem128(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode203(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem129(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode210(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static bool NamesEqual37(string first, string second) {
+            internal static bool MatchText51(string first, string second) {
                 return first == second;
             }
             
-            internal static bool NamesEqual38(string first, string second) {
+            internal static bool MatchText52(string first, string second) {
                 return first == second;
             }
             
             /// <summary>
             /// A value that is not a string throws InvalidCastException before ToUpper runs.
             /// </summary>
-            internal static string ToUpperName8(object value) {
+            internal static string Normalize19(object value) {
                 return ((string)(value)).ToUpper();
             }
             
-            internal static bool NamesEqual39(string first, string second) {
+            internal static bool MatchText53(string first, string second) {
                 return first == second;
             }
             
-            internal static string ToUpperName9(object value) {
+            internal static string Normalize2(object value) {
                 return ((string)(value)).ToUpper();
             }
             
-            internal static bool NamesEqual40(string first, string second) {
+            internal static bool MatchText54(string first, string second) {
                 return first == second;
             }
             
-            internal static System.Xml.XmlNode GetNodeItem130(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode212(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem131(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode213(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem132(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode222(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem133(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode223(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem134(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode232(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem135(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode233(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem136(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode242(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem137(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode243(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem138(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode252(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem139(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode253(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem140(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode262(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem141(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode263(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem142(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode272(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem143(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode273(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem144(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode282(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem145(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode283(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem146(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode292(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
-            internal static System.Xml.XmlNode GetNodeItem147(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode293(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
@@ -1247,18 +1247,18 @@ namespace XmlAccess {
             /// Reads Count at call time. A list from ChildNodes reflects children added or removed
             /// since it was obtained.
             /// </summary>
-            internal static int NodeListCount73(object collection) {
+            internal static int Count15(object collection) {
                 return ((System.Xml.XmlNodeList)collection).Count;
             }
             
-            internal static System.Xml.XmlNode GetNodeItem148(object collection, int index) {
+            internal static System.Xml.XmlNode GetListNode3(object collection, int index) {
                 return ((System.Xml.XmlNodeList)collection)[index];
             }
             
             /// <summary>
             /// Never returns null. A node without children gives an empty, live list.
             /// </summary>
-            internal static System.Xml.XmlNodeList GetChildNodes2237(object node) {
+            internal static System.Xml.XmlNodeList ChildNodeList332(object node) {
                 return ((System.Xml.XmlNode)node).ChildNodes;
             }
         }

@@ -1,6 +1,6 @@
 namespace XmlAccess
 {
-    using ModelTypes;
+    using static ModelTypes;
 
     /// <summary>
     /// Holds the state of one export: the header, input and output details, the settings and the

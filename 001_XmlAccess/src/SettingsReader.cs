@@ -96,7 +96,7 @@ namespace XmlAccess
         ///<summary>
         ///全階モード/単独階モード 等
         ///</summary>
-        internal static ModelTypes.Toggle CurrentMode = ModelTypes.Toggle.On;
+        internal static ModelTypes.Toggle CurrentMode = ModelTypes.Toggle.ToggleValue1;
 
         ///<summary>
         ///ｆｍライブラリ

@@ -89,20 +89,20 @@ namespace XmlAccess
     private void InitializeLanguageRules()
     {
 
-      SettingsReader.CurrentReportSettings.Model.aoj.bbg = new Rules();
+      SettingsReader.CurrentReportSettings.Model.DefinitionData.bbg = new Rules();
 
-      SettingsReader.CurrentReportSettings.Model.aoj.bbg.dau = new List<Rules.AndKeywords>();
-      SettingsReader.CurrentReportSettings.Model.aoj.bbg.das = new List<Rules.OrKeywords>();
-      SettingsReader.CurrentReportSettings.Model.aoj.bbg.dba = new List<Rules.NotKeywords>();
-      SettingsReader.CurrentReportSettings.Model.aoj.bbg.daz = new List<Rules.NewKeywords>();
-      SettingsReader.CurrentReportSettings.Model.aoj.bbg.dav = new List<Rules.ForKeywords>();
-      SettingsReader.CurrentReportSettings.Model.aoj.bbg.dat = new List<Rules.AddKeywords>();
-      SettingsReader.CurrentReportSettings.Model.aoj.bbg.dax = new List<Rules.IntKeywords>();
-      SettingsReader.CurrentReportSettings.Model.aoj.bbg.dar = new List<Rules.OnKeywords>();
-      SettingsReader.CurrentReportSettings.Model.aoj.bbg.day = new List<Rules.LetKeywords>();
-      SettingsReader.CurrentReportSettings.Model.aoj.bbg.daw = new List<Rules.GetKeywords>();
+      SettingsReader.CurrentReportSettings.Model.DefinitionData.bbg.dau = new List<Rules.AndKeywords>();
+      SettingsReader.CurrentReportSettings.Model.DefinitionData.bbg.das = new List<Rules.OrKeywords>();
+      SettingsReader.CurrentReportSettings.Model.DefinitionData.bbg.dba = new List<Rules.NotKeywords>();
+      SettingsReader.CurrentReportSettings.Model.DefinitionData.bbg.daz = new List<Rules.NewKeywords>();
+      SettingsReader.CurrentReportSettings.Model.DefinitionData.bbg.dav = new List<Rules.ForKeywords>();
+      SettingsReader.CurrentReportSettings.Model.DefinitionData.bbg.dat = new List<Rules.AddKeywords>();
+      SettingsReader.CurrentReportSettings.Model.DefinitionData.bbg.dax = new List<Rules.IntKeywords>();
+      SettingsReader.CurrentReportSettings.Model.DefinitionData.bbg.dar = new List<Rules.OnKeywords>();
+      SettingsReader.CurrentReportSettings.Model.DefinitionData.bbg.day = new List<Rules.LetKeywords>();
+      SettingsReader.CurrentReportSettings.Model.DefinitionData.bbg.daw = new List<Rules.GetKeywords>();
 
-      SettingsReader.CurrentReportSettings.Model.aoj.bbg.dbb = new List<Rules.OutKeywords>();
+      SettingsReader.CurrentReportSettings.Model.DefinitionData.bbg.dbb = new List<Rules.OutKeywords>();
     }
 
     internal bool PrepareInstall()
@@ -274,41 +274,41 @@ namespace XmlAccess
         rest = rest.Substring(kind.Length + 1);
         if (kind == StringTable.DecodeText21452Len12())
         {
-          entry.kind = ModelTypes.Condition.ThreadedRod;
+          entry.kind = ModelTypes.Condition.ConditionValue0;
 
         }
         else if (kind == StringTable.DecodeText24394Len14())
         {
-          entry.kind = ModelTypes.Condition.RoundBar;
+          entry.kind = ModelTypes.Condition.ConditionValue1;
 
         }
         else if (kind == StringTable.DecodeText18952Len12())
         {
-          entry.kind = ModelTypes.Condition.DoubleAngle;
+          entry.kind = ModelTypes.Condition.ConditionValue2;
 
         }
         else if (kind == StringTable.DecodeText23402Len10())
         {
-          entry.kind = ModelTypes.Condition.Angle;
+          entry.kind = ModelTypes.Condition.ConditionValue3;
 
         }
         else if (kind == StringTable.DecodeText24394Len26())
         {
-          entry.kind = ModelTypes.Condition.Circle;
+          entry.kind = ModelTypes.Condition.ConditionValue4;
 
         }
         else if (kind == StringTable.DecodeText24782Len24())
         {
-          entry.kind = ModelTypes.Condition.HShape;
+          entry.kind = ModelTypes.Condition.ConditionValue5;
 
         }
         else if (kind == StringTable.DecodeText23402Len22())
         {
-          entry.kind = ModelTypes.Condition.IShape;
+          entry.kind = ModelTypes.Condition.ConditionValue6;
 
         }
 
-        if (entry.kind == ModelTypes.Condition.ThreadedRod)
+        if (entry.kind == ModelTypes.Condition.ConditionValue0)
         {
 
           // Same length-prefixed form as in ParseProfileRecords: a length, a space, that many
@@ -320,12 +320,12 @@ namespace XmlAccess
           entry.text = field;
 
         }
-        else if ((entry.kind == ModelTypes.Condition.DoubleAngle) || (entry.kind == ModelTypes.Condition.RoundBar) || (entry.kind == ModelTypes.Condition.Angle))
+        else if ((entry.kind == ModelTypes.Condition.ConditionValue2) || (entry.kind == ModelTypes.Condition.ConditionValue1) || (entry.kind == ModelTypes.Condition.ConditionValue3))
         {
 
           field = rest.Substring(0, rest.IndexOf(','));
           rest = rest.Substring(field.Length + 1);
-          double.TryParse(field, out entry.qf);
+          double.TryParse(field, out entry.value);
 
         }
         else
@@ -678,7 +678,7 @@ namespace XmlAccess
             // The direction starts as a point that is length units along X from the origin. It is
             // then turned by the angle about the origin.
             axis = new Point3(1, 0, 0);
-            direction = Point3.wg(origin, Point3.wg(axis, length));
+            direction = Point3.wg(origin, Point3.Scale(axis, length));
             GeometryUtils.mc(origin, angle, ref direction);
 
             marker = new Label(group, kind, title, number, text, origin, direction);
@@ -973,7 +973,7 @@ namespace XmlAccess
         {
           // A missing settings file is reported to the user, but it still counts as success, with
           // empty profile settings.
-          SettingsReader.NotifySettingChanged(LookupTable.TextDfk, path + LookupTable.TextDfq, ModelTypes.CutAxis.Z);
+          SettingsReader.NotifySettingChanged(LookupTable.TextDfk, path + LookupTable.TextDfq, ModelTypes.CutAxis.CutAxisValue3);
         }
       }
       catch

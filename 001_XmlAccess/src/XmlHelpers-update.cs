@@ -11,7 +11,7 @@ namespace XmlAccess
 	public partial class XmlHelpers
 	{
 		/// <summary>
-		/// Reads every item node into a new CatalogItem appended to AppState.Session.CatalogItems,
+		/// Reads every item node into a new CatalogItem appended to Model.DefinitionData.CatalogItems,
 		/// then makes a second pass over the same nodes that only reports unrecognised attributes
 		/// and child elements through AddMessage. The second pass changes no model data, so
 		/// messages never stop an import.
@@ -27,9 +27,9 @@ namespace XmlAccess
 			{
 				// The list is created only when absent, so repeated imports add to earlier items
 				// instead of replacing them.
-				if (AppState.Session.CatalogItems == null)
+				if (Model.DefinitionData.CatalogItems == null)
 				{
-					AppState.Session.CatalogItems = new List<CatalogItem>();
+					Model.DefinitionData.CatalogItems = new List<CatalogItem>();
 				}
 				for (int i = 0; i < items.Count; i++)
 				{
@@ -751,7 +751,7 @@ namespace XmlAccess
 					}
 					// The item is appended even when none of its children were recognised. Items
 					// are never merged or deduplicated against ones already in the list.
-					AppState.Session.CatalogItems.Add(item);
+					Model.DefinitionData.CatalogItems.Add(item);
 				}
 				// This reporting pass compares names with string.Compare(..., true), which ignores
 				// case. So it accepts any casing, even when ExtendedLookup is true and the reading

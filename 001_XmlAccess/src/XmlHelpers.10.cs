@@ -6,7 +6,7 @@ namespace XmlAccess
     public partial class XmlHelpers
     {
         /// <summary>
-        /// Loads every record matched by the records XPath into AppState.Session.Charts, one Chart
+        /// Loads every record matched by the records XPath into Model.DefinitionData.Charts, one Chart
         /// per record, then runs a second pass over the same records that only logs unrecognised
         /// attributes and child elements. The second pass never changes the charts built in the
         /// first. If the XPath matches nothing, this method reports only the 0% step, adds no
@@ -28,9 +28,9 @@ namespace XmlAccess
                 // Charts from earlier loads are kept and new charts are appended after them. The
                 // list is only created when it is missing, so loading twice adds duplicate entries
                 // instead of replacing them.
-                if (AppState.Session.Charts == null)
+                if (Model.DefinitionData.Charts == null)
                 {
-                    AppState.Session.Charts = new List<ImportModel.Definitions.Chart>();
+                    Model.DefinitionData.Charts = new List<ImportModel.Definitions.Chart>();
                 }
                 for (int recordIndex = 0; recordIndex < NodeAccessors.CountOf2(records); recordIndex++)
                 {
@@ -385,7 +385,7 @@ namespace XmlAccess
                         }
                     }
                     // The chart is added only after all of its sections have been parsed.
-                    AppState.Session.Charts.Add(chart);
+                    Model.DefinitionData.Charts.Add(chart);
                 }
                 // Checking pass: walks the records again and logs each attribute or child name not
                 // in the known set. The comparisons pass true, so names are matched without regard

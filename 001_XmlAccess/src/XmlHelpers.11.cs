@@ -17,8 +17,8 @@ namespace XmlAccess
 			{
 				// The session list is created only when it is null, so items from earlier imports
 				// are kept.
-				if (AppState.Session.Items == null)
-					AppState.Session.Items = new List<ImportModel.Definitions.Item>();
+				if (Model.DefinitionData.Items == null)
+					Model.DefinitionData.Items = new List<ImportModel.Definitions.Item>();
 				for (int itemIndex = 0; itemIndex < items.Count; itemIndex++)
 				{
 					// Progress is the share of items started, rounded down by the int cast. For
@@ -391,7 +391,7 @@ namespace XmlAccess
 					}
 					// Items are appended. Items already in the session list are kept, and a second
 					// import adds its items after them.
-					AppState.Session.Items.Add(item);
+					Model.DefinitionData.Items.Add(item);
 				}
 
 				// These name lists drive the warning pass below. Each list must name every

@@ -7,7 +7,7 @@ namespace XmlAccess {
     public partial class XmlHelpers {
 
         /// <summary>
-        /// Copies every record entry in the document into AppState.Session.Records, one Record per
+        /// Copies every record entry in the document into Model.DefinitionData.Records, one Record per
         /// matching node, in document order. A second pass then logs each attribute and child
         /// element the reader does not recognise, so unrecognised content is reported but never
         /// stops the import.
@@ -25,9 +25,9 @@ namespace XmlAccess {
             {
                 // An existing list is appended to, not replaced, so loading a second document adds
                 // its records after the ones already in the session.
-                if (AppState.Session.Records == null)
+                if (Model.DefinitionData.Records == null)
                 {
-                    AppState.Session.Records = new List<ImportModel.Definitions.Record>();
+                    Model.DefinitionData.Records = new List<ImportModel.Definitions.Record>();
                 }
                 for (int i = 0; i < NodeAccessors.GetNodeCount3(records); i++)
                 {
@@ -379,7 +379,7 @@ namespace XmlAccess {
                     }
                     // Every record is added whether or not it had a seal. A record without one
                     // keeps Seal as null.
-                    AppState.Session.Records.Add(record);
+                    Model.DefinitionData.Records.Add(record);
                 }
                 // This validation pass runs only after all records are in the session. It only
                 // adds messages and never changes the imported data.

@@ -21,9 +21,9 @@ namespace XmlAccess
 			{
 				// The list is created only when absent. Entries already in the session are kept
 				// and the new ones are appended after them.
-				if (this.Model.Session.SchemaEntries == null)
+				if (this.Model.DefinitionData.SchemaEntries == null)
 				{
-					this.Model.Session.SchemaEntries = new System.Collections.Generic.List<XmlHelpers.ImportModel.Definitions.SchemaEntry>();
+					this.Model.DefinitionData.SchemaEntries = new System.Collections.Generic.List<XmlHelpers.ImportModel.Definitions.SchemaEntry>();
 				}
 				int i;
 				i = 0;
@@ -58,7 +58,7 @@ namespace XmlAccess
 						if ( ! ExtendedLookup)
 						{
 							string altChildName;
-							if ((altChildName = NodeAccessors.NameOf2(NodeAccessors.AttributesOf1(NodeAccessors.ItemAt9(NodeAccessors.ChildrenOf3(NodeAccessors.ItemAt10(nodes, i)), j)))) != null)
+							if ((altChildName = NodeAccessors.GetNodeName1415(NodeAccessors.AttributesOf1(NodeAccessors.ItemAt9(NodeAccessors.ChildrenOf3(NodeAccessors.ItemAt10(nodes, i)), j)))) != null)
 							{
 								if (NodeAccessors.TextEquals2(altChildName, StringTable.DecodeText26726_48()))
 								{
@@ -101,7 +101,7 @@ namespace XmlAccess
 						if ( ! ExtendedLookup)
 						{
 							string altPartName;
-							if ((altPartName = NodeAccessors.NameOf4(NodeAccessors.AttributesOf2(NodeAccessors.ItemAt14(NodeAccessors.ChildrenOf6(NodeAccessors.ItemAt15(nodes, i)), k)))) != null)
+							if ((altPartName = NodeAccessors.GetNodeName1515(NodeAccessors.AttributesOf2(NodeAccessors.ItemAt14(NodeAccessors.ChildrenOf6(NodeAccessors.ItemAt15(nodes, i)), k)))) != null)
 							{
 								if (NodeAccessors.TextEquals4(altPartName, StringTable.DecodeText26726_48()))
 								{
@@ -151,7 +151,7 @@ namespace XmlAccess
 								if ( ! ExtendedLookup)
 								{
 									string altSideKind;
-									if ((altSideKind = NodeAccessors.NameOf6(NodeAccessors.AttributesOf3(NodeAccessors.ItemAt21(sides, s)))) != null)
+									if ((altSideKind = NodeAccessors.GetNodeName1615(NodeAccessors.AttributesOf3(NodeAccessors.ItemAt21(sides, s)))) != null)
 									{
 										if (NodeAccessors.TextEquals8(altSideKind, StringTable.DecodeText22366_46()))
 										{
@@ -283,7 +283,7 @@ namespace XmlAccess
 					}
 					// The entry is added whether or not any details were read, so consumers may
 					// see entries whose Parameters or Returns are null.
-					this.Model.Session.SchemaEntries.Add(entry);
+					this.Model.DefinitionData.SchemaEntries.Add(entry);
 					i++;
 				}
 				// This second pass only adds messages for child names and attributes that the
@@ -306,7 +306,7 @@ namespace XmlAccess
 						{
 							unmatched = false;
 						}
-						if (NodeAccessors.CompareName2(NodeAccessors.NameOf8(NodeAccessors.ItemAt45(NodeAccessors.ChildrenOf20(NodeAccessors.ItemAt46(nodes, n)), t)), StringTable.SegmentAt7810Len8(), true) == 0)
+						if (NodeAccessors.CompareName2(NodeAccessors.GetNodeName1716(NodeAccessors.ItemAt45(NodeAccessors.ChildrenOf20(NodeAccessors.ItemAt46(nodes, n)), t)), StringTable.SegmentAt7810Len8(), true) == 0)
 						{
 							unmatched = false;
 						}

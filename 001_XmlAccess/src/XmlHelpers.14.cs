@@ -6,7 +6,7 @@ namespace XmlAccess
 	{
 		/// <summary>
 		/// Reads every record node into a new EntryRecord2 and appends it to
-		/// AppState.Session.EntryRecords, then walks the same nodes a second time to report
+		/// Model.DefinitionData.EntryRecords2, then walks the same nodes a second time to report
 		/// unrecognised attributes and child elements through AddMessage. Nothing happens when no
 		/// record nodes are found, and the closing progress report at 100 is then never sent.
 		/// </summary>
@@ -24,9 +24,9 @@ namespace XmlAccess
 			{
 				// Records are appended to an existing list rather than replacing it, so importing
 				// several times accumulates entries from each document.
-				if (AppState.Session.EntryRecords == null)
+				if (Model.DefinitionData.EntryRecords2 == null)
 				{
-					AppState.Session.EntryRecords = new List<ImportModel.Definitions.EntryRecord2>();
+					Model.DefinitionData.EntryRecords2 = new List<ImportModel.Definitions.EntryRecord2>();
 				}
 				for (var recordIndex = 0; recordIndex < NodeAccessors.ListCount8(records); recordIndex++)
 				{
@@ -647,7 +647,7 @@ namespace XmlAccess
 					
 					// The record is added even when some of its groups or slots are still null, so
 					// anything reading EntryRecords has to allow for partial records.
-					AppState.Session.EntryRecords.Add(record);
+					Model.DefinitionData.EntryRecords2.Add(record);
 				}
 				
 				// The checks below use case-insensitive comparison (the trailing true argument),
@@ -835,11 +835,11 @@ namespace XmlAccess
 								{
 									unknown = false;
 								}
-								if (NodeAccessors.CompareNames992(NodeAccessors.NameOf98(NodeAccessors.NodeAt97(NodeAccessors.ChildNodesOf96(NodeAccessors.NodeAt95(NodeAccessors.ChildNodesOf942(NodeAccessors.NodeAt932(records, recordIdx)), sectionIdx)), groupIdx)), StringTable.SegmentAt3246Len42(), true) == 0)
+								if (NodeAccessors.CompareNames992(NodeAccessors.NameOf98(NodeAccessors.GetNodeListItem243(NodeAccessors.ChildNodesOf96(NodeAccessors.NodeAt95(NodeAccessors.ChildNodesOf942(NodeAccessors.NodeAt932(records, recordIdx)), sectionIdx)), groupIdx)), StringTable.SegmentAt3246Len42(), true) == 0)
 								{
 									unknown = false;
 								}
-								if (NodeAccessors.CompareNames1063(NodeAccessors.NameOf1052(NodeAccessors.NodeAt104(NodeAccessors.ChildNodesOf1032(NodeAccessors.NodeAt1023(NodeAccessors.ChildNodesOf1012(NodeAccessors.NodeAt1002(records, recordIdx)), sectionIdx)), groupIdx)), StringTable.SegmentAt2288Len44(), true) == 0)
+								if (NodeAccessors.CompareNames1063(NodeAccessors.NameOf1052(NodeAccessors.GetNodeListItem253(NodeAccessors.ChildNodesOf1032(NodeAccessors.NodeAt1023(NodeAccessors.ChildNodesOf1012(NodeAccessors.NodeAt1002(records, recordIdx)), sectionIdx)), groupIdx)), StringTable.SegmentAt2288Len44(), true) == 0)
 								{
 									unknown = false;
 								}

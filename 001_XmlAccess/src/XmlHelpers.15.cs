@@ -6,7 +6,7 @@ namespace XmlAccess
 	public partial class XmlHelpers
 	{
 		/// <summary>
-		/// Imports every matching definition node into AppState.Session.Rows in two passes: the
+		/// Imports every matching definition node into Model.DefinitionData.Rows in two passes: the
 		/// first builds one Row per node, the second only reports unrecognised attributes and child
 		/// elements through AddMessage. Rows are appended to any list already in the session, so
 		/// importing the same document twice yields duplicate rows.
@@ -21,9 +21,9 @@ namespace XmlAccess
 			if (nodes.Count > 0)
 			{
 				// The list is created lazily so rows from earlier imports are kept.
-				if (AppState.Session.Rows == null)
+				if (Model.DefinitionData.Rows == null)
 				{
-					AppState.Session.Rows = new List<ImportModel.Definitions.Row>();
+					Model.DefinitionData.Rows = new List<ImportModel.Definitions.Row>();
 				}
 				for (int i = 0; i < nodes.Count; i++)
 				{
@@ -352,7 +352,7 @@ namespace XmlAccess
 							row.Listing.Value = FindDouble(section, StringTable.SegmentAt780Len10());
 						}
 					}
-					AppState.Session.Rows.Add(row);
+					Model.DefinitionData.Rows.Add(row);
 				}
 				// The validation pass only produces messages and never changes the rows built
 				// above. Name checks here use string.Compare with ignoreCase true, which is looser

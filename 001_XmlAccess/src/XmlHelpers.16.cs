@@ -9,7 +9,7 @@ namespace XmlAccess
     {
         /// <summary>
         /// Reads every sheet node of the document into a SheetSpec and appends it to
-        /// AppState.Session.SheetSpecs. It then walks the same nodes again to log unrecognised
+        /// Model.DefinitionData.SheetSpecs. It then walks the same nodes again to log unrecognised
         /// attributes and elements through AddMessage. Each sheet's children are read in two
         /// passes, the first creating containers and the second filling them. Parameter entries
         /// likewise get their arrays allocated before any slot is written.
@@ -31,7 +31,7 @@ namespace XmlAccess
             {
                 // The list is created only when missing, so specs from an earlier import stay and
                 // the new ones are appended after them.
-                if (AppState.Session.SheetSpecs == null) AppState.Session.SheetSpecs = new List<ImportModel.Definitions.SheetSpec>();
+                if (Model.DefinitionData.SheetSpecs == null) Model.DefinitionData.SheetSpecs = new List<ImportModel.Definitions.SheetSpec>();
                 for (int sheetIndex = 0; sheetIndex < NodeAccessors.NodeListCount33(sheetNodes); ++sheetIndex)
                 {
                     // Progress is the share of sheets started, truncated by the int cast; with 3
@@ -822,7 +822,7 @@ namespace XmlAccess
                     }
                     // The spec is added even when the sheet had no recognised sections, in which
                     // case Field and Parameters stay null.
-                    AppState.Session.SheetSpecs.Add(spec);
+                    Model.DefinitionData.SheetSpecs.Add(spec);
                 }
                 // Second walk over all sheets, run after every spec has been added. It changes
                 // nothing in the session and only logs names it does not accept. The accepted

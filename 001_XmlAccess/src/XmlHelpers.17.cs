@@ -3,7 +3,7 @@ namespace XmlAccess
 	public partial class XmlHelpers
 	{
 		/// <summary>
-		/// Reads every definition node that FindNodes returns into AppState.Session.BadgeSpecs,
+		/// Reads every definition node that FindNodes returns into Model.DefinitionData.BadgeSpecs,
 		/// then checks the same nodes again and logs each attribute or child name that no branch
 		/// recognises. Nothing happens when FindNodes returns no nodes: the list is not created, no
 		/// definitions are added and the closing 100 report is never sent.
@@ -24,9 +24,9 @@ namespace XmlAccess
 				// The list is created only when it is null. Definitions from an earlier import
 				// stay in place and the new ones are added after them, so calling this twice for
 				// the same document adds every definition twice.
-				if (AppState.Session.BadgeSpecs == null)
+				if (Model.DefinitionData.BadgeSpecs == null)
 				{
-					AppState.Session.BadgeSpecs = new System.Collections.Generic.List<ImportModel.Definitions.BadgeSpec>();
+					Model.DefinitionData.BadgeSpecs = new System.Collections.Generic.List<ImportModel.Definitions.BadgeSpec>();
 				}
 				// Builds one spec per node, in document order, and adds each spec to the session
 				// list after all of its parts are read.
@@ -624,7 +624,7 @@ namespace XmlAccess
 					}
 					// The spec is added even when none of its parts were recognised. In that case
 					// Primary and Secondary stay null.
-					AppState.Session.BadgeSpecs.Add(spec);
+					Model.DefinitionData.BadgeSpecs.Add(spec);
 				}
 				// Check pass: it runs after every spec has been added, so an unknown name only
 				// produces a message and never stops or changes the import. The third argument

@@ -306,19 +306,19 @@ namespace XmlAccess
                         // first match, and that changes nothing because they only ever clear the
                         // flag.
                         bool unexpected = true;
-                        if (NodeAccessors.CompareValues1(NodeAccessors.Property02(NodeAccessors.ItemAt02(NodeAccessors.Property01(NodeAccessors.ItemAt01(documentNodes, i)), j)), StringTable.SegmentAt7810Len8(), true) == 0)
+                        if (NodeAccessors.CompareValues1(NodeAccessors.GetNodeName2119(NodeAccessors.ItemAt02(NodeAccessors.Property01(NodeAccessors.ItemAt01(documentNodes, i)), j)), StringTable.SegmentAt7810Len8(), true) == 0)
                         {
                             unexpected = false;
                         }
-                        if (NodeAccessors.CompareValues2(NodeAccessors.Property04(NodeAccessors.ItemAt04(NodeAccessors.Property03(NodeAccessors.ItemAt03(documentNodes, i)), j)), StringTable.ReadSegment13642Of24(), true) == 0)
+                        if (NodeAccessors.CompareValues2(NodeAccessors.GetNodeName2315(NodeAccessors.ItemAt04(NodeAccessors.Property03(NodeAccessors.ItemAt03(documentNodes, i)), j)), StringTable.ReadSegment13642Of24(), true) == 0)
                         {
                             unexpected = false;
                         }
-                        if (NodeAccessors.CompareValues3(NodeAccessors.Property06(NodeAccessors.ItemAt06(NodeAccessors.Property05(NodeAccessors.ItemAt05(documentNodes, i)), j)), StringTable.ReadSegment13012Of16(), true) == 0)
+                        if (NodeAccessors.CompareValues3(NodeAccessors.GetNodeName2416(NodeAccessors.ItemAt06(NodeAccessors.Property05(NodeAccessors.ItemAt05(documentNodes, i)), j)), StringTable.ReadSegment13012Of16(), true) == 0)
                         {
                             unexpected = false;
                         }
-                        if (NodeAccessors.CompareValues4(NodeAccessors.Property08(NodeAccessors.ItemAt08(NodeAccessors.Property07(NodeAccessors.ItemAt07(documentNodes, i)), j)), StringTable.SegmentAt7724Len34(), true) == 0)
+                        if (NodeAccessors.CompareValues4(NodeAccessors.GetNodeName2515(NodeAccessors.ItemAt08(NodeAccessors.Property07(NodeAccessors.ItemAt07(documentNodes, i)), j)), StringTable.SegmentAt7724Len34(), true) == 0)
                         {
                             unexpected = false;
                         }
@@ -326,7 +326,7 @@ namespace XmlAccess
                         // and a fixed suffix, so each message names the file it came from.
                         if (unexpected)
                         {
-                            this.AddMessage(NodeAccessors.ConcatPath1(this.sourcePath, StringTable.ReadSegment8352Of32(), NodeAccessors.Property10(NodeAccessors.ItemAt10(NodeAccessors.Property09(NodeAccessors.ItemAt09(documentNodes, i)), j)), StringTable.ReadSegment4076Of2()));
+                            this.AddMessage(NodeAccessors.ConcatPath1(this.sourcePath, StringTable.ReadSegment8352Of32(), NodeAccessors.GetNodeName2615(NodeAccessors.GetAttributeAt1872(NodeAccessors.Property09(NodeAccessors.ItemAt09(documentNodes, i)), j)), StringTable.ReadSegment4076Of2()));
                         }
                     }
                     // Second level: the child elements of the document node. Only two element
@@ -335,11 +335,11 @@ namespace XmlAccess
                     for (int j = 0; j < NodeAccessors.Count35(NodeAccessors.Property23(NodeAccessors.ItemAt29(documentNodes, i))); j++)
                     {
                         bool unexpected = true;
-                        if (NodeAccessors.CompareValues5(NodeAccessors.Property13(NodeAccessors.ItemAt13(NodeAccessors.Property12(NodeAccessors.ItemAt12(documentNodes, i)), j)), StringTable.ReadSegment7620Of56(), true) == 0)
+                        if (NodeAccessors.CompareValues5(NodeAccessors.GetNodeName2715(NodeAccessors.GetAttributeAt2102(NodeAccessors.Property12(NodeAccessors.ItemAt12(documentNodes, i)), j)), StringTable.ReadSegment7620Of56(), true) == 0)
                         {
                             unexpected = false;
                         }
-                        if (NodeAccessors.CompareValues6(NodeAccessors.Property15(NodeAccessors.ItemAt15(NodeAccessors.Property14(NodeAccessors.ItemAt14(documentNodes, i)), j)), StringTable.DecodeText15414_44(), true) == 0)
+                        if (NodeAccessors.CompareValues6(NodeAccessors.GetNodeName2813(NodeAccessors.GetAttributeAt219(NodeAccessors.Property14(NodeAccessors.ItemAt14(documentNodes, i)), j)), StringTable.DecodeText15414_44(), true) == 0)
                         {
                             unexpected = false;
                         }
@@ -347,23 +347,23 @@ namespace XmlAccess
                         {
                             // An unknown child is reported, but the descent checks below still run
                             // for it; they simply match nothing.
-                            this.AddMessage(NodeAccessors.ConcatPath2(this.sourcePath, StringTable.ReadSegment5192Of34(), NodeAccessors.Property17(NodeAccessors.ItemAt17(NodeAccessors.Property16(NodeAccessors.ItemAt16(documentNodes, i)), j)), StringTable.ReadSegment4076Of2()));
+                            this.AddMessage(NodeAccessors.ConcatPath2(this.sourcePath, StringTable.ReadSegment5192Of34(), NodeAccessors.GetNodeName299(NodeAccessors.GetAttributeAt228(NodeAccessors.Property16(NodeAccessors.ItemAt16(documentNodes, i)), j)), StringTable.ReadSegment4076Of2()));
                         }
                         // Inside the header collection, each child is expected to carry the same
                         // name that was used to find header items, and its attributes may only be
                         // the item's name and value fields.
-                        if (NodeAccessors.CompareValues7(NodeAccessors.Property19(NodeAccessors.ItemAt19(NodeAccessors.Property18(NodeAccessors.ItemAt18(documentNodes, i)), j)), StringTable.ReadSegment7620Of56(), true) == 0)
+                        if (NodeAccessors.CompareValues7(NodeAccessors.GetNodeName307(NodeAccessors.GetAttributeAt237(NodeAccessors.Property18(NodeAccessors.ItemAt18(documentNodes, i)), j)), StringTable.ReadSegment7620Of56(), true) == 0)
                         {
                             for (int k = 0; k < NodeAccessors.CountNodeList1(NodeAccessors.GetChildNodes12(NodeAccessors.NodeAt1611(NodeAccessors.GetChildNodes11(NodeAccessors.NodeAt1510(documentNodes, i)), j))); k++)
                             {
                                 unexpected = true;
-                                if (NodeAccessors.CompareValues8(NodeAccessors.Property22(NodeAccessors.ItemAt22(NodeAccessors.Property21(NodeAccessors.ItemAt21(NodeAccessors.Property20(NodeAccessors.ItemAt20(documentNodes, i)), j)), k)), StringTable.ReadSegment7620Of48(), true) == 0)
+                                if (NodeAccessors.CompareValues8(NodeAccessors.GetNodeName1815(NodeAccessors.GetAttributeItem110(NodeAccessors.Property21(NodeAccessors.GetAttributeItem210(NodeAccessors.Property20(NodeAccessors.ItemAt20(documentNodes, i)), j)), k)), StringTable.ReadSegment7620Of48(), true) == 0)
                                 {
                                     unexpected = false;
                                 }
                                 if (unexpected)
                                 {
-                                    this.AddMessage(NodeAccessors.JoinFourStrings1(this.sourcePath, StringTable.ReadSegment5192Of34(), NodeAccessors.GetNodeName1(NodeAccessors.NodeAt230(NodeAccessors.GetChildNodes2(NodeAccessors.NodeAt131(NodeAccessors.GetChildNodes1(NodeAccessors.ItemAt23(documentNodes, i)), j)), k)), StringTable.ReadSegment4076Of2()));
+                                    this.AddMessage(NodeAccessors.JoinFourStrings1(this.sourcePath, StringTable.ReadSegment5192Of34(), NodeAccessors.GetNodeName1(NodeAccessors.NodeAt230(NodeAccessors.GetChildNodes2(NodeAccessors.GetNodeListItem263(NodeAccessors.GetChildNodes1(NodeAccessors.ItemAt23(documentNodes, i)), j)), k)), StringTable.ReadSegment4076Of2()));
                                 }
                                 // The accepted attribute names are the same strings passed to
                                 // FindString for HeaderItem.Name and HeaderItem.Value. Adding a
@@ -381,7 +381,7 @@ namespace XmlAccess
                                     }
                                     if (unexpected)
                                     {
-                                        this.AddMessage(NodeAccessors.JoinFourStrings2(this.sourcePath, StringTable.ReadSegment8352Of32(), NodeAccessors.GetNodeName4(NodeAccessors.AttributeAt317(NodeAccessors.GetAttributes3(NodeAccessors.NodeAt1111(NodeAccessors.GetChildNodes8(NodeAccessors.NodeAt108(NodeAccessors.GetChildNodes7(NodeAccessors.NodeAt910(documentNodes, i)), j)), k)), l)), StringTable.ReadSegment4076Of2()));
+                                        this.AddMessage(NodeAccessors.JoinFourStrings2(this.sourcePath, StringTable.ReadSegment8352Of32(), NodeAccessors.GetNodeName4(NodeAccessors.AttributeAt317(NodeAccessors.GetAttributes3(NodeAccessors.NodeAt1111(NodeAccessors.GetChildNodes8(NodeAccessors.GetNodeListItem273(NodeAccessors.GetChildNodes7(NodeAccessors.NodeAt910(documentNodes, i)), j)), k)), l)), StringTable.ReadSegment4076Of2()));
                                     }
                                 }
                             }
@@ -394,7 +394,7 @@ namespace XmlAccess
                             // The child and attribute collections are fetched again for every
                             // comparison rather than cached, so the cost grows with the number of
                             // kinds times the number of attributes per child.
-                            for (int k = 0; k < NodeAccessors.Count36(NodeAccessors.Property25(NodeAccessors.ItemAt28(NodeAccessors.Property24(NodeAccessors.ItemAt27(documentNodes, i)), j))); k++)
+                            for (int k = 0; k < NodeAccessors.Count36(NodeAccessors.Property25(NodeAccessors.GetAttributeItem310(NodeAccessors.Property24(NodeAccessors.ItemAt27(documentNodes, i)), j))); k++)
                             {
                                 unexpected = true;
                                 if (NodeAccessors.CompareStrings4(NodeAccessors.GetNodeName6(NodeAccessors.NodeAt2111(NodeAccessors.GetChildNodes15(NodeAccessors.NodeAt2011(NodeAccessors.GetChildNodes14(NodeAccessors.NodeAt1911(documentNodes, i)), j)), k)), StringTable.DecodeText32358_62(), true) == 0)
@@ -881,7 +881,7 @@ namespace XmlAccess
                                 }
                                 // Divider attributes: Enabled and Amount. Divider is the last
                                 // kind, so after this the pass moves on to the next body child.
-                                for (int l = 0; l < NodeAccessors.Count37(NodeAccessors.Property28(NodeAccessors.ItemAt26(NodeAccessors.Property27(NodeAccessors.ItemAt25(NodeAccessors.Property26(NodeAccessors.ItemAt24(documentNodes, i)), j)), k))); l++)
+                                for (int l = 0; l < NodeAccessors.Count37(NodeAccessors.Property28(NodeAccessors.GetAttributeItem44(NodeAccessors.Property27(NodeAccessors.GetAttributeItem52(NodeAccessors.Property26(NodeAccessors.ItemAt24(documentNodes, i)), j)), k))); l++)
                                 {
                                     unexpected = true;
                                     if (NodeAccessors.CompareText237(NodeAccessors.NodeNameOf236(NodeAccessors.AttributeAt235(NodeAccessors.AttributesOf234(NodeAccessors.NodeAt233(NodeAccessors.ChildNodesOf232(NodeAccessors.NodeAt231(NodeAccessors.ChildNodesOf230(NodeAccessors.NodeAt229(documentNodes, i)), j)), k)), l)), StringTable.DecodeText15726_22(), true) == 0)
@@ -894,7 +894,7 @@ namespace XmlAccess
                                     }
                                     if (unexpected)
                                     {
-                                        this.AddMessage(NodeAccessors.ConcatPath3(this.sourcePath, StringTable.ReadSegment8352Of32(), NodeAccessors.Property29(NodeAccessors.AttributeAt253(NodeAccessors.AttributesOf252(NodeAccessors.NodeAt251(NodeAccessors.ChildNodesOf250(NodeAccessors.NodeAt249(NodeAccessors.ChildNodesOf248(NodeAccessors.NodeAt247(documentNodes, i)), j)), k)), l)), StringTable.ReadSegment4076Of2()));
+                                        this.AddMessage(NodeAccessors.ConcatPath3(this.sourcePath, StringTable.ReadSegment8352Of32(), NodeAccessors.GetNodeName1915(NodeAccessors.AttributeAt253(NodeAccessors.AttributesOf252(NodeAccessors.NodeAt251(NodeAccessors.ChildNodesOf250(NodeAccessors.NodeAt249(NodeAccessors.ChildNodesOf248(NodeAccessors.NodeAt247(documentNodes, i)), j)), k)), l)), StringTable.ReadSegment4076Of2()));
                                     }
                                 }
                             }

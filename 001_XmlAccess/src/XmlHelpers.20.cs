@@ -24,9 +24,9 @@ namespace XmlAccess
             {
                 // The list is created only when absent, so entries from earlier calls are kept and
                 // this section's entries are appended after them.
-                if (Model.Data.Entries == null)
+                if (Model.DefinitionData.Entries == null)
                 {
-                    Model.Data.Entries = new List<ImportModel.Definitions.Entry>();
+                    Model.DefinitionData.Entries = new List<ImportModel.Definitions.Entry>();
                 }
                 // Progress is the 1-based index over the node count, truncated to an int: with 4
                 // nodes it reports 25, 50, 75 and 100. Division happens in double, so a count of 1
@@ -283,7 +283,7 @@ namespace XmlAccess
                     }
                     // The entry is added even when no group child was found, in which case Group
                     // keeps whatever a new Entry holds by default.
-                    Model.Data.Entries.Add(cls_dataItem);
+                    Model.DefinitionData.Entries.Add(cls_dataItem);
                 }
                 // The validation pass runs only after all entries are imported, so unknown names
                 // never stop or change the import; they are only reported through AddMessage.

@@ -28,11 +28,11 @@ namespace XmlAccess
 			{
 				// Existing rules are kept and new entries are appended to them, so importing the
 				// same document twice duplicates every entry.
-				if (AppState.Session.KeywordRules == null)
+				if (Model.DefinitionData.KeywordRules == null)
 				{
-					AppState.Session.KeywordRules = new LanguageRules();
+					Model.DefinitionData.KeywordRules = new LanguageRules();
 				}
-				LanguageRules rules = AppState.Session.KeywordRules;
+				LanguageRules rules = Model.DefinitionData.KeywordRules;
 
 				// The three name arrays and allowedAttributes are parallel: position n in each
 				// describes the same keyword kind. Reordering one without the others matches the

@@ -217,7 +217,7 @@ namespace XmlAccess
                     this.ownerForm = owner;
                     // The stopwatch runs only when a form is given. The finally block reads it
                     // only in that same case.
-                    NodeAccessors.StartStopwatch(stopwatch);
+                    NodeAccessors.StartTimer(stopwatch);
                     this.AddMessage();
                 }
                 // An existing file is deleted before the document is built. If a later step fails,
@@ -311,7 +311,7 @@ namespace XmlAccess
             {
                 // The error text combines two descriptions of the exception with separators taken
                 // from the string table.
-                result = NodeAccessors.ConcatObjects(new object[] { StringTable.ReadSegment36124Of16(), NodeAccessors.DescribeException01(ex), StringTable.ReadSegment868Of4(), NodeAccessors.DescribeException02(ex) });
+                result = NodeAccessors.ConcatObjects(new object[] { StringTable.ReadSegment36124Of16(), NodeAccessors.GetExceptionMessage(ex), StringTable.ReadSegment868Of4(), NodeAccessors.GetExceptionStackTrace(ex) });
                 // The stage name is added only when one is set. A failure before the first stage
                 // is named gives the plain exception text.
                 if (NodeAccessors.AreStringsDifferent01(this.sourcePath, ""))
@@ -330,8 +330,8 @@ namespace XmlAccess
                     {
                         NodeAccessors.DoEvents();
                     }
-                    while (NodeAccessors.GetElapsedMilliseconds(stopwatch) <= 1000);
-                    NodeAccessors.StopStopwatch(stopwatch);
+                    while (NodeAccessors.GetElapsedMs(stopwatch) <= 1000);
+                    NodeAccessors.StopTimer(stopwatch);
                     // The view is refreshed only when a form was given, which matches the
                     // condition under which ownerForm was set.
                     this.RefreshView();
@@ -419,16 +419,16 @@ namespace XmlAccess
         /// </summary>
         private void RefreshView()
         {
-            NodeAccessors.UpdateForm(this.ownerForm);
-            Control[] found = NodeAccessors.FindControls(NodeAccessors.GetControls01(this.ownerForm), (string)StringTable.SegmentAt36286Len10(), false);
+            NodeAccessors.SuspendControlLayout2(this.ownerForm);
+            Control[] found = NodeAccessors.FindControlsByName3(NodeAccessors.GetControls4(this.ownerForm), (string)StringTable.SegmentAt36286Len10(), false);
             // If no such control exists, nothing is removed and the form state is left as it is.
             if (found.Length == 0)
             {
                 return;
             }
             // Only the first match is removed. Any other controls with the same name stay.
-            NodeAccessors.RemoveControl(NodeAccessors.GetControls02(this.ownerForm), found[0]);
-            NodeAccessors.SetFormState(this.ownerForm, false);
+            NodeAccessors.RemoveControl(NodeAccessors.GetControls5(this.ownerForm), found[0]);
+            NodeAccessors.ResumeControlLayout2(this.ownerForm, false);
         }
         /// <summary>
         /// Holds a single counter, which starts at 0.
@@ -446,7 +446,7 @@ namespace XmlAccess
         /// strings. Items and Layout stay null until they are assigned, and WriteSettingsNode needs
         /// Items.
         /// </summary>
-        public class DocumentSettings
+        public partial class DocumentSettings
         {
             public string Caption = "";
             public string Author = "";
@@ -462,14 +462,14 @@ namespace XmlAccess
             /// Entries is not created by the constructor, so it must be assigned before settings
             /// are written.
             /// </summary>
-            public class HeaderSection
+            public partial class HeaderSection
             {
                 public List<XmlHelpers.DocumentSettings.HeaderSection.HeaderItem> Entries;
                 public HeaderSection()
                 {
                 }
 
-                public class HeaderItem
+                public partial class HeaderItem
                 {
 
                     public string Name = "";
@@ -485,7 +485,7 @@ namespace XmlAccess
             /// <summary>
             /// None of the lists is created by the constructor. Each one stays null until assigned.
             /// </summary>
-            public class BodySection
+            public partial class BodySection
             {
                 public List<XmlHelpers.DocumentSettings.BodySection.Paragraph> Paragraphs;
                 public List<XmlHelpers.DocumentSettings.BodySection.Table> Tables;
@@ -506,7 +506,7 @@ namespace XmlAccess
                 {
                 }
 
-                public class Paragraph
+                public partial class Paragraph
                 {
                     public bool Enabled = false;
                     public double Value1 = 0f;
@@ -519,7 +519,7 @@ namespace XmlAccess
 
                 }
 
-                public class Table
+                public partial class Table
                 {
                     public bool Enabled = false;
                     public string Text = "";
@@ -532,7 +532,7 @@ namespace XmlAccess
 
                 }
 
-                public class Image2
+                public partial class Image2
                 {
                     public bool Enabled = false;
                     public double Value1 = 0f;
@@ -545,7 +545,7 @@ namespace XmlAccess
 
                 }
 
-                public class Hyperlink
+                public partial class Hyperlink
                 {
                     public bool Enabled = false;
                     public string Text = "";
@@ -558,7 +558,7 @@ namespace XmlAccess
 
                 }
 
-                public class BulletList
+                public partial class BulletList
                 {
                     public bool Enabled = false;
                     public double Value1 = 0f;
@@ -573,7 +573,7 @@ namespace XmlAccess
 
                 }
 
-                public class Heading
+                public partial class Heading
                 {
                     public bool Enabled = false;
                     public string Text = "";
@@ -584,7 +584,7 @@ namespace XmlAccess
 
                 }
 
-                public class BoxField
+                public partial class BoxField
                 {
                     public bool Enabled = false;
                     public string Text = "";
@@ -596,7 +596,7 @@ namespace XmlAccess
 
                 }
 
-                public class Quote
+                public partial class Quote
                 {
                     public bool Enabled = false;
                     public double Value1 = 0f;
@@ -611,7 +611,7 @@ namespace XmlAccess
 
                 }
 
-                public class Chart
+                public partial class Chart
                 {
                     public bool Enabled = false;
                     public string Text = "";
@@ -622,7 +622,7 @@ namespace XmlAccess
 
                 }
 
-                public class BarcodeField
+                public partial class BarcodeField
                 {
                     public bool Enabled = false;
                     public string Text = "";
@@ -634,7 +634,7 @@ namespace XmlAccess
 
                 }
 
-                public class Caption
+                public partial class Caption
                 {
                     public bool Enabled = false;
                     public double Value = 0f;
@@ -644,7 +644,7 @@ namespace XmlAccess
 
                 }
 
-                public class Figure
+                public partial class Figure
                 {
 
                     public bool Enabled = false;
@@ -655,7 +655,7 @@ namespace XmlAccess
 
                 }
 
-                public class CodeBlock
+                public partial class CodeBlock
                 {
                     public bool Enabled = false;
                     public double Value = 0f;
@@ -665,7 +665,7 @@ namespace XmlAccess
 
                 }
 
-                public class Formula
+                public partial class Formula
                 {
 
                     public bool Enabled = false;
@@ -676,7 +676,7 @@ namespace XmlAccess
 
                 }
 
-                public class Divider
+                public partial class Divider
                 {
                     public bool Enabled = false;
                     public double Value = 0f;
@@ -710,14 +710,14 @@ namespace XmlAccess
             {
             }
 
-            public class ConfigHeader
+            public partial class ConfigHeader
             {
                 public List<XmlHelpers.ImportModel.ConfigHeader.ConfigHeaderItem> Cells;
                 public ConfigHeader()
                 {
                 }
 
-                public class ConfigHeaderItem
+                public partial class ConfigHeaderItem
                 {
 
                     public int Id = 0;
@@ -734,14 +734,14 @@ namespace XmlAccess
 
                 }
 
-                public class CellStyle
+                public partial class CellStyle
                 {
                     public List<XmlHelpers.ImportModel.ConfigHeader.CellStyle.StyleItem> Items;
                     public CellStyle()
                     {
                     }
 
-                    public class StyleItem
+                    public partial class StyleItem
                     {
                         public int Value = 0;
                         public StyleItem()
@@ -756,7 +756,7 @@ namespace XmlAccess
                 /// Values starts as an empty list, unlike the other list fields here, so adding to
                 /// it needs no prior assignment.
                 /// </summary>
-                public class IntList
+                public partial class IntList
                 {
                     public List<int> Values = new List<int>();
                     public IntList()
@@ -767,7 +767,7 @@ namespace XmlAccess
 
             }
 
-            public class BodySection
+            public partial class BodySection
             {
                 public List<XmlHelpers.ImportModel.BodySection.BodyRow> Rows;
                 public List<XmlHelpers.ImportModel.BodySection.ConfigOption> Options;
@@ -777,7 +777,7 @@ namespace XmlAccess
                 {
                 }
 
-                public class BodyRow
+                public partial class BodyRow
                 {
 
                     public string Name = "";
@@ -789,7 +789,7 @@ namespace XmlAccess
                     {
                     }
 
-                    public class BodyCell
+                    public partial class BodyCell
                     {
 
                         public string Name = "";
@@ -861,7 +861,7 @@ namespace XmlAccess
 
                 }
 
-                public class ConfigMapping
+                public partial class ConfigMapping
                 {
 
                     public string Name = "";
@@ -877,7 +877,7 @@ namespace XmlAccess
 
             }
 
-            public class Annotation
+            public partial class Annotation
             {
                 public int Id = 0;
                 public string Name = "";
@@ -893,7 +893,7 @@ namespace XmlAccess
 
             }
 
-            public class ConfigIndex
+            public partial class ConfigIndex
             {
                 public List<XmlHelpers.ImportModel.ConfigIndex.BaseRecord> BaseRecords;
                 public List<XmlHelpers.ImportModel.ConfigIndex.BaseRecord2> BaseRecords2;
@@ -976,7 +976,7 @@ namespace XmlAccess
 
                 }
 
-                public class DetailRecord
+                public partial class DetailRecord
                 {
                     public int Id = 0;
                     public string Name = "";
@@ -1058,7 +1058,7 @@ namespace XmlAccess
 
                 }
 
-                public class ProductRecord
+                public partial class ProductRecord
                 {
                     public int Id = 0;
                     public string Name = "";
@@ -1087,7 +1087,7 @@ namespace XmlAccess
 
                 }
 
-                public class ItemRecord
+                public partial class ItemRecord
                 {
                     public int Id = 0;
                     public string Name = "";
@@ -1110,14 +1110,14 @@ namespace XmlAccess
                     {
                     }
 
-                    public class AttributeGroup
+                    public partial class AttributeGroup
                     {
                         public List<XmlHelpers.ImportModel.ConfigIndex.ItemRecord.AttributeGroup.AttributeValue> Items;
                         public AttributeGroup()
                         {
                         }
 
-                        public class AttributeValue
+                        public partial class AttributeValue
                         {
                             public int Id = 0;
                             public double Value1 = 0f;
@@ -1131,14 +1131,14 @@ namespace XmlAccess
 
                     }
 
-                    public class LinkGroup
+                    public partial class LinkGroup
                     {
                         public List<XmlHelpers.ImportModel.ConfigIndex.ItemRecord.LinkGroup.LinkEntry> Items;
                         public LinkGroup()
                         {
                         }
 
-                        public class LinkEntry
+                        public partial class LinkEntry
                         {
                             public int Id = 0;
                             public LinkEntry()
@@ -1151,7 +1151,7 @@ namespace XmlAccess
 
                 }
 
-                public class ItemRecord2
+                public partial class ItemRecord2
                 {
                     public int Id = 0;
                     public string Name = "";
@@ -1175,14 +1175,14 @@ namespace XmlAccess
                     {
                     }
 
-                    public class ItemDetails
+                    public partial class ItemDetails
                     {
                         public List<XmlHelpers.ImportModel.ConfigIndex.ItemRecord2.ItemDetails.ItemDetail> Items;
                         public ItemDetails()
                         {
                         }
 
-                        public class ItemDetail
+                        public partial class ItemDetail
                         {
                             public int Id = 0;
                             public double Value1 = 0f;
@@ -1196,14 +1196,14 @@ namespace XmlAccess
 
                     }
 
-                    public class ItemExtras
+                    public partial class ItemExtras
                     {
                         public List<XmlHelpers.ImportModel.ConfigIndex.ItemRecord2.ItemExtras.ItemExtra> Items;
                         public ItemExtras()
                         {
                         }
 
-                        public class ItemExtra
+                        public partial class ItemExtra
                         {
                             public int Id = 0;
                             public ItemExtra()
@@ -1216,7 +1216,7 @@ namespace XmlAccess
 
                 }
 
-                public class SecondaryRecord
+                public partial class SecondaryRecord
                 {
                     public int Id = 0;
                     public string Name = "";
@@ -1239,7 +1239,7 @@ namespace XmlAccess
 
                 }
 
-                public class TertiaryRecord
+                public partial class TertiaryRecord
                 {
                     public int Id = 0;
                     public string Name = "";
@@ -1386,7 +1386,7 @@ namespace XmlAccess
                     {
                     }
 
-                    public class FormHeader
+                    public partial class FormHeader
                     {
                         public XmlHelpers.ImportModel.Definitions.Annotations.FormHeader.HeaderLabel Label;
                         public XmlHelpers.ImportModel.Definitions.Annotations.FormHeader.HeaderValue Value;
@@ -1442,7 +1442,7 @@ namespace XmlAccess
                         {
                         }
 
-                        public class ClassDescriptor
+                        public partial class ClassDescriptor
                         {
                             public string Text1 = "";
                             public string Text2 = "";
@@ -1476,7 +1476,7 @@ namespace XmlAccess
 
                         }
 
-                        public class GridRow
+                        public partial class GridRow
                         {
                             /// <summary>
                             /// Text1 has no initializer and starts as null, while the other text
@@ -1515,7 +1515,7 @@ namespace XmlAccess
 
                         }
 
-                        public class ConstructorDescriptor
+                        public partial class ConstructorDescriptor
                         {
                             public string Text1 = "";
                             public string Text2 = "";

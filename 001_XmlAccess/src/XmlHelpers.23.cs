@@ -34,7 +34,7 @@ namespace XmlAccess
        public string BindId="";
        public string NamespaceUri="";
      }
-     public class EntryTag
+     public partial class EntryTag
      {
        public string Name="";
        public string Types="";
@@ -79,7 +79,7 @@ namespace XmlAccess
        public string NamespaceText="";
      }
    }
-   public class ItemTertiary
+   public partial class ItemTertiary
    {
      public double Projection;
      public double LandingAngle;
@@ -95,7 +95,7 @@ namespace XmlAccess
      public XmlHelpers.ImportModel.Definitions.CatalogItem.ItemTertiary.TertiaryOptionB[] OptionsB;
      public XmlHelpers.ImportModel.Definitions.CatalogItem.ItemTertiary.TertiaryOptionD[] OptionsD;
 
-     public class TertiaryHeader
+     public partial class TertiaryHeader
      {
        public string Name="";
        public string Code="";
@@ -105,7 +105,7 @@ namespace XmlAccess
      /// The four option classes have identical fields but are distinct types. An array of one
      /// cannot be stored in a field typed for another without converting each element.
      /// </summary>
-     public class TertiaryOptionA
+     public partial class TertiaryOptionA
      {
        /// <summary>
        /// Number and Name start null while Kind, Position and Note start empty, so readers must
@@ -117,7 +117,7 @@ namespace XmlAccess
        public string Position="";
        public string Note="";
      }
-     public class TertiaryOptionB
+     public partial class TertiaryOptionB
      {
        public string Number;
        public string Name;
@@ -125,7 +125,7 @@ namespace XmlAccess
        public string Position="";
        public string Note="";
      }
-     public class TertiaryOptionC
+     public partial class TertiaryOptionC
      {
        public string Number;
        public string Name;
@@ -133,7 +133,7 @@ namespace XmlAccess
        public string Position="";
        public string Note="";
      }
-     public class TertiaryOptionD
+     public partial class TertiaryOptionD
      {
        public string Number;
        public string Name;
@@ -157,7 +157,7 @@ namespace XmlAccess
      }
    }
  }
- public class SchemaEntry
+ public partial class SchemaEntry
  {
    public string Name="";
    public string Material="";
@@ -169,7 +169,7 @@ namespace XmlAccess
    /// </summary>
    public XmlHelpers.ImportModel.Definitions.SchemaEntry.EntryDetails Details;
 
-   public class EntryDetails
+   public partial class EntryDetails
    {
      public int StepCount;
      public int LandingCount;
@@ -177,20 +177,20 @@ namespace XmlAccess
      public XmlHelpers.ImportModel.Definitions.SchemaEntry.EntryDetails.ParameterInfo[] Parameters;
      public XmlHelpers.ImportModel.Definitions.SchemaEntry.EntryDetails.ReturnInfo[] Returns;
 
-     public class ExtendedDetail
+     public partial class ExtendedDetail
      {
        public string Number="";
        public string RiserHeight="";
        public string NumberingMethod="";
      }
-     public class ParameterInfo
+     public partial class ParameterInfo
      {
        public string Number="";
        public string Depth="";
        public string TreadAngle="";
        public string OpeningAngle="";
      }
-     public class ReturnInfo
+     public partial class ReturnInfo
      {
        public string Number="";
        public string Depth="";
@@ -199,7 +199,7 @@ namespace XmlAccess
      }
    }
  }
- public class EntryRecord2
+ public partial class EntryRecord2
  {
    public string Name="";
    public string Material="";
@@ -214,28 +214,28 @@ namespace XmlAccess
    public bool RestAgainstBuildingPart;
    public XmlHelpers.ImportModel.Definitions.EntryRecord2.ActionGroup Actions;
 
-   public class ContentGroup
+   public partial class ContentGroup
    {
      public XmlHelpers.ImportModel.Definitions.EntryRecord2.ContentGroup.GroupItem Item;
      public XmlHelpers.ImportModel.Definitions.EntryRecord2.ContentGroup.GroupSlot[] Slots;
      public XmlHelpers.ImportModel.Definitions.EntryRecord2.ContentGroup.GroupSlotExtra[] ExtraSlots;
 
-     public class GroupItem
+     public partial class GroupItem
      {
        public double Projection;
      }
-     public class GroupSlot
+     public partial class GroupSlot
      {
        public double RiserHeight;
        public string Number="";
      }
-     public class GroupSlotExtra
+     public partial class GroupSlotExtra
      {
        public double RiserHeight;
        public string Number="";
      }
    }
-   public class ActionGroup
+   public partial class ActionGroup
    {
      public double FloorHeightDifference;
      public double SizeX;
@@ -244,28 +244,28 @@ namespace XmlAccess
      public XmlHelpers.ImportModel.Definitions.EntryRecord2.ActionGroup.ActionItemC[] ItemsC;
      public XmlHelpers.ImportModel.Definitions.EntryRecord2.ActionGroup.ActionItemD[] ItemsD;
 
-     public class ActionItemA
+     public partial class ActionItemA
      {
        public double Thickness;
        public string ConvertLandingToTread="";
        public string RestAgainstBuildingPart="";
        public string RestAgainstWall="";
      }
-     public class ActionItemB
+     public partial class ActionItemB
      {
        public double PostDistanceX;
        public string ConvertLandingToTread="";
        public string RestAgainstBuildingPart="";
        public string RestAgainstWall="";
      }
-     public class ActionItemC
+     public partial class ActionItemC
      {
        public double WindingAngle;
        public string Number="";
        public string TurnPost="";
        public string Steepness="";
      }
-     public class ActionItemD
+     public partial class ActionItemD
      {
        public double PreviousSegmentAngle;
        public string Number="";
@@ -274,7 +274,7 @@ namespace XmlAccess
      }
    }
  }
- public class Row2
+ public partial class Row2
  {
    public string Name="";
    public string Material="";
@@ -288,16 +288,16 @@ namespace XmlAccess
    public XmlHelpers.ImportModel.Definitions.Row2.ListBlock Listing=null;
    public XmlHelpers.ImportModel.Definitions.Row2.ScalarBlock Scalar=null;
 
-   public class InlineBlock
+   public partial class InlineBlock
    {
      public XmlHelpers.ImportModel.Definitions.Row2.InlineBlock.InlineItem Item;
 
-     public class InlineItem
+     public partial class InlineItem
      {
        public double Depth;
      }
    }
-   public class ListBlock
+   public partial class ListBlock
    {
      public double ExtentToOtherSide;
      public double ExtentToOwnSide;
@@ -305,21 +305,21 @@ namespace XmlAccess
      public XmlHelpers.ImportModel.Definitions.Row2.ListBlock.ListItemB[] ItemsB;
      public XmlHelpers.ImportModel.Definitions.Row2.ListBlock.ListItemC[] ItemsC;
 
-     public class ListItemA
+     public partial class ListItemA
      {
        public double Height;
        public string Number="";
        public string Up="";
        public string Wall="";
      }
-     public class ListItemB
+     public partial class ListItemB
      {
        public double Height;
        public string Number="";
        public string Up="";
        public string Wall="";
      }
-     public class ListItemC
+     public partial class ListItemC
      {
        public double DepthCut;
        public string Number="";
@@ -327,14 +327,14 @@ namespace XmlAccess
        public string OwnSide="";
      }
    }
-   public class ScalarBlock
+   public partial class ScalarBlock
    {
      public double HeightDifference;
      public string LandingPoints="";
      public string TreadPoints="";
    }
  }
- public class Row
+ public partial class Row
  {
    public string Name="";
    public string Material="";
@@ -348,37 +348,37 @@ namespace XmlAccess
    public XmlHelpers.ImportModel.Definitions.Row.ComplexPart Complex=null;
    public XmlHelpers.ImportModel.Definitions.Row.ListPart Listing=null;
 
-   public class SimplePart
+   public partial class SimplePart
    {
      public XmlHelpers.ImportModel.Definitions.Row.SimplePart.SubItem Item;
 
-     public class SubItem
+     public partial class SubItem
      {
        public double Height;
      }
    }
-   public class ComplexPart
+   public partial class ComplexPart
    {
      public double Width;
      public XmlHelpers.ImportModel.Definitions.Row.ComplexPart.FieldSlot[] Fields;
      public XmlHelpers.ImportModel.Definitions.Row.ComplexPart.ArgSlot[] Args;
      public XmlHelpers.ImportModel.Definitions.Row.ComplexPart.CallSlot[] Calls;
 
-     public class FieldSlot
+     public partial class FieldSlot
      {
        public double Diameter;
        public string Number="";
        public string Situation="";
        public string DecorationPillar="";
      }
-     public class ArgSlot
+     public partial class ArgSlot
      {
        public double Diameter;
        public string Number="";
        public string Situation="";
        public string DecorationPillar="";
      }
-     public class CallSlot
+     public partial class CallSlot
      {
        public double Diameter;
        public string Number="";
@@ -386,7 +386,7 @@ namespace XmlAccess
        public string DecorationPillar="";
      }
    }
-   public class ListPart
+   public partial class ListPart
    {
      public double Thickness;
      public string Situation="";
@@ -394,7 +394,7 @@ namespace XmlAccess
      public string SituationX="";
    }
  }
- public class SheetSpec
+ public partial class SheetSpec
  {
    public string Name="";
    public string Material="";
@@ -403,16 +403,16 @@ namespace XmlAccess
    public XmlHelpers.ImportModel.Definitions.SheetSpec.FieldDefinition Field;
    public XmlHelpers.ImportModel.Definitions.SheetSpec.ParameterSet Parameters;
 
-   public class FieldDefinition
+   public partial class FieldDefinition
    {
      public XmlHelpers.ImportModel.Definitions.SheetSpec.FieldDefinition.AttributeDefinition Attribute;
 
-     public class AttributeDefinition
+     public partial class AttributeDefinition
      {
        public double Thickness;
      }
    }
-   public class ParameterSet
+   public partial class ParameterSet
    {
      public double SizeX;
      public double SizeY;
@@ -423,28 +423,28 @@ namespace XmlAccess
      public XmlHelpers.ImportModel.Definitions.SheetSpec.ParameterSet.StrokeMark[] StrokeMarks;
      public XmlHelpers.ImportModel.Definitions.SheetSpec.ParameterSet.StrokeWidth[] StrokeWidths;
 
-     public class InParameter
+     public partial class InParameter
      {
        public double PartHeight;
        public string Upper="";
        public string Middle="";
        public string Lower="";
      }
-     public class OutParameter
+     public partial class OutParameter
      {
        public double PartWidth;
        public string Left="";
        public string Middle="";
        public string Right="";
      }
-     public class RefParameter
+     public partial class RefParameter
      {
        public double Depth;
        public string Left="";
        public string Middle="";
        public string Right="";
      }
-     public class SetterParameter
+     public partial class SetterParameter
      {
        public double Depth;
        public string Upper="";
@@ -452,14 +452,14 @@ namespace XmlAccess
        public string Lower="";
        public string Count="";
      }
-     public class StrokeMark
+     public partial class StrokeMark
      {
        public int PaneNumber;
        public string Group="";
        public string Number="";
        public string DoorFrame="";
      }
-     public class StrokeWidth
+     public partial class StrokeWidth
      {
        public int FlatNumber;
        public double FlatStep;
@@ -469,7 +469,7 @@ namespace XmlAccess
      }
    }
  }
- public class BadgeSpec
+ public partial class BadgeSpec
  {
    public string Name="";
    public string Material="";
@@ -537,7 +537,7 @@ namespace XmlAccess
        public string Note="";
      }
    }
-   public class Paragraph
+   public partial class Paragraph
    {
      public double CenterLineDistance;
      public double DistanceA;
@@ -578,7 +578,7 @@ namespace XmlAccess
      }
    }
  }
- public class TypeDefinition
+ public partial class TypeDefinition
  {
    public string Name="";
    public string Material="";
@@ -590,7 +590,7 @@ namespace XmlAccess
    public XmlHelpers.ImportModel.Definitions.TypeDefinition.MethodDefinition Method=null;
    public XmlHelpers.ImportModel.Definitions.TypeDefinition.PropertyDefinition Property=null;
 
-   public class MethodDefinition
+   public partial class MethodDefinition
    {
      public double CenterX;
      public double CenterY;
@@ -600,24 +600,24 @@ namespace XmlAccess
      public XmlHelpers.ImportModel.Definitions.TypeDefinition.MethodDefinition.FieldDefinition Handrail;
      public string CenterZ="";
 
-     public class ReturnDefinition
+     public partial class ReturnDefinition
      {
        public double Height;
      }
-     public class ParameterDefinition
+     public partial class ParameterDefinition
      {
        public double Width;
        public double Thickness;
        public double ThicknessRequired;
        public double OutsideThicknessRequired;
      }
-     public class EventDefinition
+     public partial class EventDefinition
      {
        public double Width;
        public double Thickness;
        public double ProjectionHeight;
      }
-     public class FieldDefinition
+     public partial class FieldDefinition
      {
        public double Diameter;
        public double RadiusA;
@@ -627,7 +627,7 @@ namespace XmlAccess
        public double FirstJoint;
      }
    }
-   public class PropertyDefinition
+   public partial class PropertyDefinition
    {
      public double FrameWidth;
      public double FrameHeight;
@@ -636,7 +636,7 @@ namespace XmlAccess
      public XmlHelpers.ImportModel.Definitions.TypeDefinition.PropertyDefinition.AccessorPair[] FrontFrames;
      public XmlHelpers.ImportModel.Definitions.TypeDefinition.PropertyDefinition.EventAccessor[] SideFrames;
 
-     public class GetAccessor
+     public partial class GetAccessor
      {
        public string LeftRightOperator="";
        public string LeftRightClassification="";
@@ -651,7 +651,7 @@ namespace XmlAccess
        public int UpperLowerClass;
        public double LeftRightDifference;
      }
-     public class AccessorPair
+     public partial class AccessorPair
      {
        public int PlaneClass;
        public int LeftRightClass;
@@ -669,7 +669,7 @@ namespace XmlAccess
        public string UpperLowerOperator="";
        public string UpperLowerLateral="";
      }
-     public class EventAccessor
+     public partial class EventAccessor
      {
        public int PlaneClass;
        public int LeftRightClass;
@@ -689,20 +689,20 @@ namespace XmlAccess
      }
    }
  }
- public class GroupItem
+ public partial class GroupItem
  {
    public string Name="";
    public string Material="";
    public int Id;
    public XmlHelpers.ImportModel.Definitions.GroupItem.RuleSet Rules;
 
-   public class RuleSet
+   public partial class RuleSet
    {
      public XmlHelpers.ImportModel.Definitions.GroupItem.RuleSet.PrimaryRule Primary;
      public XmlHelpers.ImportModel.Definitions.GroupItem.RuleSet.SecondaryRule Secondary;
      public XmlHelpers.ImportModel.Definitions.GroupItem.RuleSet.TertiaryRule Tertiary;
 
-     public class PrimaryRule
+     public partial class PrimaryRule
      {
        public int Number;
        public string Upper="";
@@ -712,7 +712,7 @@ namespace XmlAccess
        public double Height;
        public string DecorativeForm="";
      }
-     public class SecondaryRule
+     public partial class SecondaryRule
      {
        public int Number;
        public string DepthText="";
@@ -723,7 +723,7 @@ namespace XmlAccess
        public double BottomWidth;
        public string Note="";
      }
-     public class TertiaryRule
+     public partial class TertiaryRule
      {
        public int Number;
        public string TopView="";
@@ -736,14 +736,14 @@ namespace XmlAccess
      }
    }
  }
- public class EntryRecord
+ public partial class EntryRecord
  {
    public string Name="";
    public string Material="";
    public int Id;
    public XmlHelpers.ImportModel.Definitions.EntryRecord.KeywordSet Keywords;
 
-   public class KeywordSet
+   public partial class KeywordSet
    {
      public XmlHelpers.ImportModel.Definitions.EntryRecord.KeywordSet.AndClause AndItem;
      public XmlHelpers.ImportModel.Definitions.EntryRecord.KeywordSet.ForClause ForItem;
@@ -754,7 +754,7 @@ namespace XmlAccess
      public XmlHelpers.ImportModel.Definitions.EntryRecord.KeywordSet.NotClause NotItem;
      public XmlHelpers.ImportModel.Definitions.EntryRecord.KeywordSet.OutClause OutItem;
 
-     public class AndClause
+     public partial class AndClause
      {
        public int Number;
        public double WidthTopBottom;
@@ -768,7 +768,7 @@ namespace XmlAccess
        public string WidthBottom="";
        public string JointLineText="";
      }
-     public class ForClause
+     public partial class ForClause
      {
        public int Number;
        public double BoxZ;
@@ -784,7 +784,7 @@ namespace XmlAccess
        public string ProjectionAngleText="";
        public string ConcaveText="";
      }
-     public class GetClause
+     public partial class GetClause
      {
        public int Number;
        public double WidthTop;
@@ -797,7 +797,7 @@ namespace XmlAccess
        public string SplayTopText="";
        public string SplayBottomText="";
      }
-     public class IntClause
+     public partial class IntClause
      {
        public int Number;
        public double StartY;
@@ -814,7 +814,7 @@ namespace XmlAccess
        public string Projection="";
        public string Extra="";
      }
-     public class LetClause
+     public partial class LetClause
      {
        public int Number;
        public double StartZ;
@@ -831,7 +831,7 @@ namespace XmlAccess
        public string Projection="";
        public string Extra="";
      }
-     public class NewClause
+     public partial class NewClause
      {
        public int Number;
        public double StartZ;
@@ -846,7 +846,7 @@ namespace XmlAccess
        public string ProjectionAngle="";
        public string Extra="";
      }
-     public class NotClause
+     public partial class NotClause
      {
        public int Number;
        public double MainY;
@@ -864,7 +864,7 @@ namespace XmlAccess
        public string TrapezoidSection="";
        public string ProjectionAngleText="";
      }
-     public class OutClause
+     public partial class OutClause
      {
        public int Number;
        public double MainY;
@@ -884,7 +884,7 @@ namespace XmlAccess
      }
    }
  }
- public class Entry
+ public partial class Entry
  {
    public string Name="";
    public string Material="";
@@ -894,12 +894,12 @@ namespace XmlAccess
    /// </summary>
    public XmlHelpers.ImportModel.Definitions.Entry.EntryGroup Group=null;
 
-   public class EntryGroup
+   public partial class EntryGroup
    {
      public XmlHelpers.ImportModel.Definitions.Entry.EntryGroup.Field[] Fields;
      public XmlHelpers.ImportModel.Definitions.Entry.EntryGroup.Variant[] Variants;
 
-     public class Field
+     public partial class Field
      {
        public int Number;
        public double Projection;
@@ -907,7 +907,7 @@ namespace XmlAccess
        public string Arrangement="";
        public string StyleClass="";
      }
-     public class Variant
+     public partial class Variant
      {
        public int Number;
        public double Wall;
@@ -917,7 +917,7 @@ namespace XmlAccess
      }
    }
  }
- public class TypeEntry
+ public partial class TypeEntry
  {
    public string Name="";
    public string Material="";
@@ -929,13 +929,13 @@ namespace XmlAccess
    public XmlHelpers.ImportModel.Definitions.TypeEntry.PropertyBlock Properties=null;
    public XmlHelpers.ImportModel.Definitions.TypeEntry.MethodBlock Methods=null;
 
-   public class PropertyBlock
+   public partial class PropertyBlock
    {
      public XmlHelpers.ImportModel.Definitions.TypeEntry.PropertyBlock.GetterAccessor Getter;
      public XmlHelpers.ImportModel.Definitions.TypeEntry.PropertyBlock.SetterAccessor Setter;
      public XmlHelpers.ImportModel.Definitions.TypeEntry.PropertyBlock.ResetAccessor Reset;
 
-     public class GetterAccessor
+     public partial class GetterAccessor
      {
        public double X1;
        public double Y1;
@@ -943,7 +943,7 @@ namespace XmlAccess
        public double X2;
        public double Y2;
      }
-     public class SetterAccessor
+     public partial class SetterAccessor
      {
        public double X1;
        public double Y1;
@@ -952,13 +952,13 @@ namespace XmlAccess
        public double Y2;
        public double Z2;
      }
-     public class ResetAccessor
+     public partial class ResetAccessor
      {
        public double SizeX;
        public double SizeXZ;
      }
    }
-   public class MethodBlock
+   public partial class MethodBlock
    {
      public double SizeX;
      public double SizeY;
@@ -969,28 +969,28 @@ namespace XmlAccess
      public XmlHelpers.ImportModel.Definitions.TypeEntry.MethodBlock.DelegateOption[] Delegates;
      public XmlHelpers.ImportModel.Definitions.TypeEntry.MethodBlock.EnumOption[] Enums;
 
-     public class ValueOption
+     public partial class ValueOption
      {
        public double Value;
        public string BeginX="";
        public string BeginY="";
        public string EndX="";
      }
-     public class CommandOption
+     public partial class CommandOption
      {
        public double Value;
        public string BeginX="";
        public string BeginY="";
        public string EndX="";
      }
-     public class EventOption
+     public partial class EventOption
      {
        public double Value;
        public string BeginX="";
        public string BeginY="";
        public string EndY="";
      }
-     public class DelegateOption
+     public partial class DelegateOption
      {
        public double DimensionX;
        public int DimensionZ;
@@ -998,7 +998,7 @@ namespace XmlAccess
        public string DimensionText="";
        public string ZText="";
      }
-     public class EnumOption
+     public partial class EnumOption
      {
        public int Number;
        public string Name="";
@@ -1007,7 +1007,7 @@ namespace XmlAccess
      }
    }
  }
- public class LanguageRules
+ public partial class LanguageRules
  {
    /// <summary>
    /// Every list starts null rather than empty. Code that adds items must create the list first,
@@ -1025,7 +1025,7 @@ namespace XmlAccess
    public List<XmlHelpers.ImportModel.Definitions.LanguageRules.NotKeywords> NotItems=null;
    public List<XmlHelpers.ImportModel.Definitions.LanguageRules.OutKeywords> OutItems=null;
 
-   public class OnKeywords
+   public partial class OnKeywords
    {
      public double X1;
      public double Y1;
@@ -1035,7 +1035,7 @@ namespace XmlAccess
      public string IssueLine="";
      public string Use="";
    }
-   public class OrKeywords
+   public partial class OrKeywords
    {
      public double Level;
      public double Z;
@@ -1043,7 +1043,7 @@ namespace XmlAccess
      public double Y;
      public string Use="";
    }
-   public class AddKeywords
+   public partial class AddKeywords
    {
      public double X1;
      public double Y1;
@@ -1052,7 +1052,7 @@ namespace XmlAccess
      public string Use="";
      public string Comment="";
    }
-   public class AndKeywords
+   public partial class AndKeywords
    {
      public double X1;
      public double Y1;
@@ -1060,13 +1060,13 @@ namespace XmlAccess
      public double Y2;
      public string Use="";
    }
-   public class ForKeywords
+   public partial class ForKeywords
    {
      public double Level;
      public double Height;
      public string FloorName="";
    }
-   public class GetKeywords
+   public partial class GetKeywords
    {
      public double X1;
      public double Y1;
@@ -1076,7 +1076,7 @@ namespace XmlAccess
      public string Use="";
      public string Dimension="";
    }
-   public class IntKeywords
+   public partial class IntKeywords
    {
      public double X1;
      public double Y1;
@@ -1087,7 +1087,7 @@ namespace XmlAccess
      public string Use="";
      public string Dimension="";
    }
-   public class LetKeywords
+   public partial class LetKeywords
    {
      public double X1;
      public double Y1;
@@ -1098,7 +1098,7 @@ namespace XmlAccess
      public string Use="";
      public string Dimension="";
    }
-   public class NewKeywords
+   public partial class NewKeywords
    {
      public double X1;
      public double Y1;
@@ -1107,13 +1107,13 @@ namespace XmlAccess
      public string Use="";
      public string Dimension="";
    }
-   public class NotKeywords
+   public partial class NotKeywords
    {
      public double X1;
      public double Y1;
      public string Use="";
    }
-   public class OutKeywords
+   public partial class OutKeywords
    {
      public double Measure;
      public string Dimension="";
@@ -1127,7 +1127,7 @@ namespace XmlAccess
  public class ExportOptions
  {
  }
- public class ViewStateStore
+ public partial class ViewStateStore
  {
    /// <summary>
    /// Entries starts null; create the list before adding catalog entries.
@@ -1143,7 +1143,7 @@ namespace XmlAccess
      public string LogicalName="";
      public string Story="";
 
-     public class CatalogItem
+     public partial class CatalogItem
      {
        public List<XmlHelpers.ViewStateStore.CatalogEntry.CatalogItem.CatalogTag> Tags=null;
        public string FloorCategory="";
@@ -1172,7 +1172,7 @@ namespace XmlAccess
    /// <summary>
    /// A null operand acts as an empty string, so the result is never null.
    /// </summary>
-   internal static string Append(string text, string suffix){return text + suffix;}
+   internal static string ConcatStrings07(string text, string suffix){return text + suffix;}
    /// <summary>
    /// Start resumes timing without clearing what has already been measured. Two runs of 200 ms and
    /// 50 ms with a Stop between them read as 250 ms; the timer needs a reset to count from zero.
@@ -1183,7 +1183,7 @@ namespace XmlAccess
    /// "plan.xml", and a path ending in a separator gives an empty string.
    /// </summary>
    internal static string GetFileName(string path){return Path.GetFileName(path);}
-   internal static string AppendText(string text, string suffix){return text + suffix;}
+   internal static string ConcatStrings08(string text, string suffix){return text + suffix;}
    /// <summary>
    /// Load replaces whatever the document held before. Malformed XML throws XmlException, and a
    /// missing or unreadable file throws an IO exception, leaving earlier content unusable.
@@ -1197,18 +1197,18 @@ namespace XmlAccess
    /// This is the qualified name, so a prefixed element reads as "prefix:local", not just its local
    /// part.
    /// </summary>
-   internal static string GetNodeName50(object node){return ((XmlNode)node).Name;}
+   internal static string GetNodeName1326(object node){return ((XmlNode)node).Name;}
    /// <summary>
    /// ToUpper without an argument follows the current culture, so the same text can upper-case
    /// differently on machines with different regional settings. Comparing the result against fixed
    /// names depends on that setting.
    /// </summary>
-   internal static string ToUpperText37(object text){return ((string)text).ToUpper();}
+   internal static string Normalize20(object text){return ((string)text).ToUpper();}
    /// <summary>
    /// The != operator compares ordinally and case-sensitively, so "Floor" and "FLOOR" count as
    /// different. Two nulls count as equal.
    /// </summary>
-   internal static bool NotEqualsText(string left, string right){return left != right;}
+   internal static bool AreStringsDifferent01(string left, string right){return left != right;}
    internal static string JoinStrings(string text, string suffix){return text + suffix;}
    internal static XmlElement GetRootElement(object document){return ((XmlDocument)document).DocumentElement;}
    /// <summary>
@@ -1222,7 +1222,7 @@ namespace XmlAccess
    /// parts by position must allow for them.
    /// </summary>
    internal static string[] SplitByChars(object text, char[] separators){return ((string)text).Split(separators);}
-   internal static bool NotEqualsAlt(string left, string right){return left != right;}
+   internal static bool AreStringsDifferent02(string left, string right){return left != right;}
    /// <summary>
    /// Null elements in the array are treated as empty strings. A null array throws.
    /// </summary>
@@ -1233,11 +1233,24 @@ namespace XmlAccess
    /// </summary>
    internal static int GetHResult(object exception){return ((Exception)exception).HResult;}
    internal static string GetExceptionMessage(object exception){return ((Exception)exception).Message;}
+   internal static string GetExceptionStackTrace(object exception){return ((Exception)exception).StackTrace;}
+   internal static void DeleteFile(string path){System.IO.File.Delete(path);}
+   internal static System.Xml.XmlDeclaration CreateDeclaration(object document, string version, string encoding, string standalone){return ((System.Xml.XmlDocument)document).CreateXmlDeclaration(version, encoding, standalone);}
+   internal static void SaveDocument(object document, string path){((System.Xml.XmlDocument)document).Save(path);}
+   internal static string ConcatText1(string first, string second, string third, string fourth){return first + second + third + fourth;}
+   internal static string ConcatText2(string first, string second, string third, string fourth){return first + second + third + fourth;}
+   internal static string ConcatText3(string first, string second, string third, string fourth){return first + second + third + fourth;}
+   internal static string ConcatText4(string first, string second, string third, string fourth){return first + second + third + fourth;}
+   internal static string ConcatText5(string first, string second, string third, string fourth){return first + second + third + fourth;}
+   internal static string ConcatText6(string first, string second, string third, string fourth){return first + second + third + fourth;}
+   internal static string JoinText1(string first, string second, string third, string fourth){return first + second + third + fourth;}
+   internal static string JoinText2(string first, string second, string third, string fourth){return first + second + third + fourth;}
+   internal static string JoinText3(string first, string second, string third, string fourth){return first + second + third + fourth;}
    /// <summary>
    /// Each non-null element is turned into text through its ToString; null elements add nothing.
    /// </summary>
    internal static string ConcatObjects(object[] parts){return string.Concat(parts);}
-   internal static bool IsDifferent(string left, string right){return left != right;}
+   internal static bool AreStringsDifferent03(string left, string right){return left != right;}
    internal static string ConcatFour(string first, string second, string third, string fourth){return first + second + third + fourth;}
    /// <summary>
    /// Pending window messages for the calling thread are processed before this returns. Other event
@@ -1258,13 +1271,13 @@ namespace XmlAccess
    /// unreadable path.
    /// </summary>
    internal static bool FileExistsAt(string path){return File.Exists(path);}
-   internal static string JoinPair(string text, string suffix){return text + suffix;}
+   internal static string ConcatStrings09(string text, string suffix){return text + suffix;}
    internal static void LoadXmlDocument(object document, string path){((XmlDocument)document).Load(path);}
    internal static XmlElement GetDocRoot(object document){return ((XmlDocument)document).DocumentElement;}
-   internal static string GetNodeLabel(object node){return ((XmlNode)node).Name;}
-   internal static string UpperCase(object text){return ((string)text).ToUpper();}
+   internal static string GetNodeName1327(object node){return ((XmlNode)node).Name;}
+   internal static string Normalize21(object text){return ((string)text).ToUpper();}
    internal static bool NotEqualText(string left, string right){return left != right;}
-   internal static string ConcatPair(string text, string suffix){return text + suffix;}
+   internal static string ConcatTwo01(string text, string suffix){return text + suffix;}
    internal static XmlElement GetDocumentRoot(object document){return ((XmlDocument)document).DocumentElement;}
    internal static string[] SplitOnChars(object text, char[] separators){return ((string)text).Split(separators);}
    internal static string[] SplitOnCharSet(object text, char[] separators){return ((string)text).Split(separators);}
@@ -1278,47 +1291,47 @@ namespace XmlAccess
    /// <summary>
    /// Equality is ordinal and case-sensitive; a null and an empty string are not equal.
    /// </summary>
-   internal static bool EqualsText(string left, string right){return left == right;}
-   internal static string UpperText(object text){return ((string)text).ToUpper();}
+   internal static bool MatchText55(string left, string right){return left == right;}
+   internal static string Normalize22(object text){return ((string)text).ToUpper();}
    /// <summary>
    /// Same lookup as GetXmlAttribute. The name must match the attribute's qualified name exactly,
    /// including case.
    /// </summary>
    internal static string GetAttributeValue(object element, string name){return ((XmlElement)element).GetAttribute(name);}
-   internal static bool IsEqual(string left, string right){return left == right;}
+   internal static bool MatchText56(string left, string right){return left == right;}
    /// <summary>
    /// Lower-casing also follows the current culture, as the upper-casing helpers do.
    /// </summary>
    internal static string ToLowerText(object text){return ((string)text).ToLower();}
    internal static string GetAttributeText(object element, string name){return ((XmlElement)element).GetAttribute(name);}
-   internal static bool IsSameText(string left, string right){return left == right;}
+   internal static bool MatchText57(string left, string right){return left == right;}
    /// <summary>
    /// The collection is null for nodes that are not elements, such as text or comment nodes. Check
    /// for null before taking a count or indexing.
    /// </summary>
-   internal static XmlAttributeCollection GetAttributes30(object node){return ((XmlNode)node).Attributes;}
+   internal static XmlAttributeCollection AttributesOfNode31(object node){return ((XmlNode)node).Attributes;}
    /// <summary>
    /// Valid indexes run from zero to the attribute count minus one. An index outside that range
    /// throws instead of returning null, so check it against GetAttributeCount11 or the collection's
    /// Count first.
    /// </summary>
-   internal static XmlAttribute AttributeAtIndex(object attributes, int index){return ((XmlAttributeCollection)attributes)[index];}
-   internal static string GetName(object node){return ((XmlNode)node).Name;}
-   internal static string UpperName(object text){return ((string)text).ToUpper();}
-   internal static string UpperValue(object text){return ((string)text).ToUpper();}
-   internal static bool IsEqualValue(string left, string right){return left == right;}
-   internal static XmlAttributeCollection GetNodeAttributes(object node){return ((XmlNode)node).Attributes;}
-   internal static XmlAttribute AttributeAt(object attributes, int index){return ((XmlAttributeCollection)attributes)[index];}
+   internal static XmlAttribute AttributeItem8(object attributes, int index){return ((XmlAttributeCollection)attributes)[index];}
+   internal static string GetNodeName133(object node){return ((XmlNode)node).Name;}
+   internal static string Normalize23(object text){return ((string)text).ToUpper();}
+   internal static string Normalize24(object text){return ((string)text).ToUpper();}
+   internal static bool MatchText58(string left, string right){return left == right;}
+   internal static XmlAttributeCollection AttributesOfNode32(object node){return ((XmlNode)node).Attributes;}
+   internal static XmlAttribute AttributeItem9(object attributes, int index){return ((XmlAttributeCollection)attributes)[index];}
    /// <summary>
    /// Element nodes have a null Value; their text sits in child nodes. Attribute nodes return their
    /// text here.
    /// </summary>
    internal static string GetNodeValue(object node){return ((XmlNode)node).Value;}
-   internal static XmlAttributeCollection GetNodeAttrs(object node){return ((XmlNode)node).Attributes;}
+   internal static XmlAttributeCollection AttributesOfNode33(object node){return ((XmlNode)node).Attributes;}
    /// <summary>
    /// This is the number of attributes in the map; zero when the element has none.
    /// </summary>
-   internal static int GetAttributeCount11(object map){return ((XmlNamedNodeMap)map).Count;}
+   internal static int AttributeTotal4(object map){return ((XmlNamedNodeMap)map).Count;}
    /// <summary>
    /// Matching is on the qualified name and is case-sensitive. "*" matches every element. The
    /// returned list stays tied to the document, so its contents follow later edits to the tree.
@@ -1328,10 +1341,10 @@ namespace XmlAccess
    /// Because the list is live, its count can change if the document is edited while the list is
    /// being walked.
    /// </summary>
-   internal static int GetNodeListCount13(object nodes){return ((XmlNodeList)nodes).Count;}
-   internal static string UpperLabel(object text){return ((string)text).ToUpper();}
+   internal static int Count16(object nodes){return ((XmlNodeList)nodes).Count;}
+   internal static string Normalize25(object text){return ((string)text).ToUpper();}
    internal static XmlNodeList GetElementsByTag(object document, string tagName){return ((XmlDocument)document).GetElementsByTagName(tagName);}
-   internal static int GetNodeCount(object nodes){return ((XmlNodeList)nodes).Count;}
+   internal static int Count17(object nodes){return ((XmlNodeList)nodes).Count;}
  }
  }
 }

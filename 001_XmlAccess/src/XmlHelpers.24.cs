@@ -44,38 +44,38 @@ namespace XmlAccess
 			/// Count. A loop bound taken from a stale Count therefore yields null nodes instead of
 			/// an exception.
 			/// </summary>
-			internal static XmlNode NodeAt1101(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode302(object target, int index) { return ((XmlNodeList)target)[index]; }
 			/// <summary>
 			/// Name is the qualified name with any prefix, such as "x:Node". A text node gives
 			/// "#text" and a comment gives "#comment", so comparing names also separates elements
 			/// from other children.
 			/// </summary>
-			internal static string NodeName140(object target) { return ((XmlNode)target).Name; }
+			internal static string GetNodeName136(object target) { return ((XmlNode)target).Name; }
 			/// <summary>
 			/// ToUpper uses the current culture's casing rules. Under a Turkish culture "i" becomes
 			/// a dotted capital I, so a name upper-cased here may no longer equal a plain ASCII
 			/// literal.
 			/// </summary>
-			internal static string ToUpperText117(object target) { return ((string)target).ToUpper(); }
-			internal static string ToUpperText214(object target) { return ((string)target).ToUpper(); }
+			internal static string Normalize26(object target) { return ((string)target).ToUpper(); }
+			internal static string Normalize27(object target) { return ((string)target).ToUpper(); }
 			/// <summary>
 			/// String == is ordinal and case-sensitive, so "Ralnevan" and "RALNEVAN" differ. Case-insensitive
 			/// matching needs both sides upper-cased first, for example with the ToUpperText
 			/// helpers. Two nulls are equal, and null never equals an empty string.
 			/// </summary>
-			internal static bool TextEquals119(string text, string other) { return text == other; }
+			internal static bool MatchText59(string text, string other) { return text == other; }
 			internal static XmlElement DocumentElement2(object target) { return ((XmlDocument)target).DocumentElement; }
-			internal static XmlNode NodeAt261(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static string NodeName231(object target) { return ((XmlNode)target).Name; }
+			internal static XmlNode GetListNode303(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static string GetNodeName14(object target) { return ((XmlNode)target).Name; }
 			/// <summary>
 			/// This searches only the descendants of this element. The element itself is not
 			/// included even when its own name matches.
 			/// </summary>
 			internal static XmlNodeList FindElementsByTagName2(object target, string tagName) { return ((XmlElement)target).GetElementsByTagName(tagName); }
-			internal static XmlNode NodeAt319(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode310(object target, int index) { return ((XmlNodeList)target)[index]; }
 			internal static XmlNodeList ChildNodes2(object target) { return ((XmlNode)target).ChildNodes; }
 			internal static int NodeCount2(object target) { return ((XmlNodeList)target).Count; }
-			internal static XmlNode NodeAt421(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode312(object target, int index) { return ((XmlNodeList)target)[index]; }
 			internal static XmlNodeList ChildNodes3(object target) { return ((XmlNode)target).ChildNodes; }
 			internal static int NodeCount3(object target) { return ((XmlNodeList)target).Count; }
 			/// <summary>
@@ -83,69 +83,69 @@ namespace XmlAccess
 			/// whitespace nodes taken from ChildNodes. It must be null-checked before it is indexed
 			/// or counted for those nodes.
 			/// </summary>
-			internal static XmlAttributeCollection NodeAttributes118(object target) { return ((XmlNode)target).Attributes; }
+			internal static XmlAttributeCollection AttributesOfNode34(object target) { return ((XmlNode)target).Attributes; }
 			/// <summary>
 			/// GetNamedItem matches the qualified name exactly and case-sensitively. It returns
 			/// null when no attribute of that name exists, rather than throwing.
 			/// </summary>
 			internal static XmlNode NamedItem1(object target, string name) { return ((XmlNamedNodeMap)target).GetNamedItem(name); }
-			internal static XmlAttributeCollection NodeAttributes218(object target) { return ((XmlNode)target).Attributes; }
-			internal static string ToUpperText38(object target) { return ((string)target).ToUpper(); }
+			internal static XmlAttributeCollection AttributesOfNode35(object target) { return ((XmlNode)target).Attributes; }
+			internal static string Normalize28(object target) { return ((string)target).ToUpper(); }
 			internal static XmlNode NamedItem2(object target, string name) { return ((XmlNamedNodeMap)target).GetNamedItem(name); }
-			internal static XmlAttributeCollection NodeAttributes310(object target) { return ((XmlNode)target).Attributes; }
+			internal static XmlAttributeCollection AttributesOfNode36(object target) { return ((XmlNode)target).Attributes; }
 			internal static string ToLowerText2(object target) { return ((string)target).ToLower(); }
 			internal static XmlNode NamedItem3(object target, string name) { return ((XmlNamedNodeMap)target).GetNamedItem(name); }
-			internal static XmlAttributeCollection NodeAttributes45(object target) { return ((XmlNode)target).Attributes; }
+			internal static XmlAttributeCollection AttributesOfNode37(object target) { return ((XmlNode)target).Attributes; }
 			/// <summary>
 			/// The attribute collection's integer indexer behaves differently from the node list's.
 			/// It throws IndexOutOfRangeException for an index outside 0 to Count - 1 instead of
 			/// returning null.
 			/// </summary>
-			internal static XmlAttribute AttributeAt160(object target, int index) { return ((XmlAttributeCollection)target)[index]; }
-			internal static string NodeName318(object target) { return ((XmlNode)target).Name; }
-			internal static string ToUpperText46(object target) { return ((string)target).ToUpper(); }
-			internal static string ToUpperText56(object target) { return ((string)target).ToUpper(); }
-			internal static bool TextEquals216(string text, string other) { return text == other; }
-			internal static XmlAttributeCollection NodeAttributes57(object target) { return ((XmlNode)target).Attributes; }
-			internal static XmlAttributeCollection NodeAttributes67(object target) { return ((XmlNode)target).Attributes; }
-			internal static XmlAttribute AttributeAt238(object target, int index) { return ((XmlAttributeCollection)target)[index]; }
-			internal static string NodeName412(object target) { return ((XmlNode)target).Name; }
+			internal static XmlAttribute EnumAttributeAt1(object target, int index) { return ((XmlAttributeCollection)target)[index]; }
+			internal static string GetNodeName142(object target) { return ((XmlNode)target).Name; }
+			internal static string Normalize29(object target) { return ((string)target).ToUpper(); }
+			internal static string Normalize3(object target) { return ((string)target).ToUpper(); }
+			internal static bool MatchText6(string text, string other) { return text == other; }
+			internal static XmlAttributeCollection AttributesOfNode38(object target) { return ((XmlNode)target).Attributes; }
+			internal static XmlAttributeCollection AttributesOfNode39(object target) { return ((XmlNode)target).Attributes; }
+			internal static XmlAttribute EnumAttributeAt2(object target, int index) { return ((XmlAttributeCollection)target)[index]; }
+			internal static string GetNodeName1426(object target) { return ((XmlNode)target).Name; }
 			internal static XmlNode NamedItem4(object target, string name) { return ((XmlNamedNodeMap)target).GetNamedItem(name); }
-			internal static XmlAttributeCollection NodeAttributes76(object target) { return ((XmlNode)target).Attributes; }
+			internal static XmlAttributeCollection AttributesOfNode40(object target) { return ((XmlNode)target).Attributes; }
 			/// <summary>
 			/// This is the number of attributes in the map. It is 0 for an element without
 			/// attributes, so a loop bounded by it runs no times.
 			/// </summary>
-			internal static int MapCount1(object target) { return ((XmlNamedNodeMap)target).Count; }
+			internal static int Count34(object target) { return ((XmlNamedNodeMap)target).Count; }
 			/// <summary>
 			/// Value is the text of an attribute or text node, but it is null for an element.
 			/// Reading it from an element node therefore gives null, not the element's content;
 			/// NodeInnerText returns that.
 			/// </summary>
 			internal static string NodeValue1(object target) { return ((XmlNode)target).Value; }
-			internal static string ToUpperText65(object target) { return ((string)target).ToUpper(); }
-			internal static bool TextEquals316(string text, string other) { return text == other; }
-			internal static XmlAttributeCollection NodeAttributes88(object target) { return ((XmlNode)target).Attributes; }
+			internal static string Normalize30(object target) { return ((string)target).ToUpper(); }
+			internal static bool MatchText60(string text, string other) { return text == other; }
+			internal static XmlAttributeCollection AttributesOfNode41(object target) { return ((XmlNode)target).Attributes; }
 			internal static XmlNode NamedItem5(object target, string name) { return ((XmlNamedNodeMap)target).GetNamedItem(name); }
-			internal static XmlAttributeCollection NodeAttributes96(object target) { return ((XmlNode)target).Attributes; }
-			internal static string ToUpperText75(object target) { return ((string)target).ToUpper(); }
+			internal static XmlAttributeCollection AttributesOfNode42(object target) { return ((XmlNode)target).Attributes; }
+			internal static string Normalize31(object target) { return ((string)target).ToUpper(); }
 			internal static XmlNode NamedItem6(object target, string name) { return ((XmlNamedNodeMap)target).GetNamedItem(name); }
-			internal static XmlAttributeCollection NodeAttributes107(object target) { return ((XmlNode)target).Attributes; }
+			internal static XmlAttributeCollection AttributesOfNode43(object target) { return ((XmlNode)target).Attributes; }
 			internal static string ToLowerText3(object target) { return ((string)target).ToLower(); }
 			internal static XmlNode NamedItem7(object target, string name) { return ((XmlNamedNodeMap)target).GetNamedItem(name); }
-			internal static XmlAttributeCollection NodeAttributes1110(object target) { return ((XmlNode)target).Attributes; }
-			internal static XmlAttribute AttributeAt320(object target, int index) { return ((XmlAttributeCollection)target)[index]; }
-			internal static string NodeName512(object target) { return ((XmlNode)target).Name; }
-			internal static string ToUpperText85(object target) { return ((string)target).ToUpper(); }
-			internal static string ToUpperText94(object target) { return ((string)target).ToUpper(); }
-			internal static bool TextEquals415(string text, string other) { return text == other; }
-			internal static XmlAttributeCollection NodeAttributes127(object target) { return ((XmlNode)target).Attributes; }
-			internal static XmlAttributeCollection NodeAttributes137(object target) { return ((XmlNode)target).Attributes; }
-			internal static XmlAttribute AttributeAt415(object target, int index) { return ((XmlAttributeCollection)target)[index]; }
-			internal static string NodeName610(object target) { return ((XmlNode)target).Name; }
+			internal static XmlAttributeCollection EnumAttributes0(object target) { return ((XmlNode)target).Attributes; }
+			internal static XmlAttribute EnumAttributeAt3(object target, int index) { return ((XmlAttributeCollection)target)[index]; }
+			internal static string GetNodeName1427(object target) { return ((XmlNode)target).Name; }
+			internal static string Normalize32(object target) { return ((string)target).ToUpper(); }
+			internal static string Normalize33(object target) { return ((string)target).ToUpper(); }
+			internal static bool MatchText61(string text, string other) { return text == other; }
+			internal static XmlAttributeCollection EnumAttributes1(object target) { return ((XmlNode)target).Attributes; }
+			internal static XmlAttributeCollection EnumAttributes2(object target) { return ((XmlNode)target).Attributes; }
+			internal static XmlAttribute EnumAttributeAt4(object target, int index) { return ((XmlAttributeCollection)target)[index]; }
+			internal static string GetNodeName143(object target) { return ((XmlNode)target).Name; }
 			internal static XmlNode NamedItem8(object target, string name) { return ((XmlNamedNodeMap)target).GetNamedItem(name); }
-			internal static XmlAttributeCollection NodeAttributes146(object target) { return ((XmlNode)target).Attributes; }
-			internal static int MapCount2(object target) { return ((XmlNamedNodeMap)target).Count; }
+			internal static XmlAttributeCollection EnumAttributes3(object target) { return ((XmlNode)target).Attributes; }
+			internal static int Count35(object target) { return ((XmlNamedNodeMap)target).Count; }
 			internal static string NodeValue2(object target) { return ((XmlNode)target).Value; }
 			/// <summary>
 			/// double.TryParse here uses the current culture and its default number styles, which
@@ -156,27 +156,27 @@ namespace XmlAccess
 			/// throwing.
 			/// </summary>
 			internal static bool TryParseDouble(string text, out double result) { return double.TryParse(text, out result); }
-			internal static XmlAttributeCollection NodeAttributes157(object target) { return ((XmlNode)target).Attributes; }
+			internal static XmlAttributeCollection EnumAttributes4(object target) { return ((XmlNode)target).Attributes; }
 			internal static XmlNode NamedItem9(object target, string name) { return ((XmlNamedNodeMap)target).GetNamedItem(name); }
-			internal static XmlAttributeCollection NodeAttributes166(object target) { return ((XmlNode)target).Attributes; }
-			internal static string ToUpperText104(object target) { return ((string)target).ToUpper(); }
+			internal static XmlAttributeCollection EventAttributes0(object target) { return ((XmlNode)target).Attributes; }
+			internal static string Normalize34(object target) { return ((string)target).ToUpper(); }
 			internal static XmlNode NamedItem10(object target, string name) { return ((XmlNamedNodeMap)target).GetNamedItem(name); }
-			internal static XmlAttributeCollection NodeAttributes176(object target) { return ((XmlNode)target).Attributes; }
+			internal static XmlAttributeCollection EventAttributes1(object target) { return ((XmlNode)target).Attributes; }
 			internal static string ToLowerText4(object target) { return ((string)target).ToLower(); }
 			internal static XmlNode NamedItem11(object target, string name) { return ((XmlNamedNodeMap)target).GetNamedItem(name); }
-			internal static XmlAttributeCollection NodeAttributes188(object target) { return ((XmlNode)target).Attributes; }
-			internal static XmlAttribute AttributeAt514(object target, int index) { return ((XmlAttributeCollection)target)[index]; }
-			internal static string NodeName711(object target) { return ((XmlNode)target).Name; }
-			internal static string ToUpperText118(object target) { return ((string)target).ToUpper(); }
-			internal static string ToUpperText124(object target) { return ((string)target).ToUpper(); }
-			internal static bool TextEquals514(string text, string other) { return text == other; }
-			internal static XmlAttributeCollection NodeAttributes199(object target) { return ((XmlNode)target).Attributes; }
-			internal static XmlAttributeCollection NodeAttributes208(object target) { return ((XmlNode)target).Attributes; }
-			internal static XmlAttribute AttributeAt613(object target, int index) { return ((XmlAttributeCollection)target)[index]; }
-			internal static string NodeName810(object target) { return ((XmlNode)target).Name; }
+			internal static XmlAttributeCollection EventAttributes10(object target) { return ((XmlNode)target).Attributes; }
+			internal static XmlAttribute EventAttributeAt1(object target, int index) { return ((XmlAttributeCollection)target)[index]; }
+			internal static string GetNodeName146(object target) { return ((XmlNode)target).Name; }
+			internal static string Normalize35(object target) { return ((string)target).ToUpper(); }
+			internal static string Normalize4(object target) { return ((string)target).ToUpper(); }
+			internal static bool MatchText62(string text, string other) { return text == other; }
+			internal static XmlAttributeCollection EventAttributes11(object target) { return ((XmlNode)target).Attributes; }
+			internal static XmlAttributeCollection EventAttributes12(object target) { return ((XmlNode)target).Attributes; }
+			internal static XmlAttribute EventAttributeAt10(object target, int index) { return ((XmlAttributeCollection)target)[index]; }
+			internal static string GetNodeName15(object target) { return ((XmlNode)target).Name; }
 			internal static XmlNode NamedItem12(object target, string name) { return ((XmlNamedNodeMap)target).GetNamedItem(name); }
-			internal static XmlAttributeCollection NodeAttributes219(object target) { return ((XmlNode)target).Attributes; }
-			internal static int MapCount3(object target) { return ((XmlNamedNodeMap)target).Count; }
+			internal static XmlAttributeCollection EventAttributes13(object target) { return ((XmlNode)target).Attributes; }
+			internal static int Count36(object target) { return ((XmlNamedNodeMap)target).Count; }
 			internal static string NodeValue3(object target) { return ((XmlNode)target).Value; }
 			/// <summary>
 			/// int.TryParse accepts only digits with an optional sign and surrounding white space,
@@ -184,27 +184,27 @@ namespace XmlAccess
 			/// -2147483648 to 2147483647 also returns false instead of overflowing.
 			/// </summary>
 			internal static bool TryParseInt(string text, out int result) { return int.TryParse(text, out result); }
-			internal static XmlAttributeCollection NodeAttributes224(object target) { return ((XmlNode)target).Attributes; }
+			internal static XmlAttributeCollection EventAttributes14(object target) { return ((XmlNode)target).Attributes; }
 			internal static XmlNode NamedItem13(object target, string name) { return ((XmlNamedNodeMap)target).GetNamedItem(name); }
-			internal static XmlAttributeCollection NodeAttributes236(object target) { return ((XmlNode)target).Attributes; }
-			internal static string ToUpperText134(object target) { return ((string)target).ToUpper(); }
+			internal static XmlAttributeCollection EventAttributes2(object target) { return ((XmlNode)target).Attributes; }
+			internal static string Normalize5(object target) { return ((string)target).ToUpper(); }
 			internal static XmlNode NamedItem14(object target, string name) { return ((XmlNamedNodeMap)target).GetNamedItem(name); }
-			internal static XmlAttributeCollection NodeAttributes243(object target) { return ((XmlNode)target).Attributes; }
+			internal static XmlAttributeCollection EventAttributes3(object target) { return ((XmlNode)target).Attributes; }
 			internal static string ToLowerText5(object target) { return ((string)target).ToLower(); }
 			internal static XmlNode NamedItem15(object target, string name) { return ((XmlNamedNodeMap)target).GetNamedItem(name); }
-			internal static XmlAttributeCollection NodeAttributes253(object target) { return ((XmlNode)target).Attributes; }
-			internal static XmlAttribute AttributeAt713(object target, int index) { return ((XmlAttributeCollection)target)[index]; }
-			internal static string NodeName911(object target) { return ((XmlNode)target).Name; }
-			internal static string ToUpperText144(object target) { return ((string)target).ToUpper(); }
-			internal static string ToUpperText154(object target) { return ((string)target).ToUpper(); }
-			internal static bool TextEquals614(string text, string other) { return text == other; }
-			internal static XmlAttributeCollection NodeAttributes263(object target) { return ((XmlNode)target).Attributes; }
-			internal static XmlAttributeCollection NodeAttributes273(object target) { return ((XmlNode)target).Attributes; }
-			internal static XmlAttribute AttributeAt811(object target, int index) { return ((XmlAttributeCollection)target)[index]; }
-			internal static string NodeName1013(object target) { return ((XmlNode)target).Name; }
+			internal static XmlAttributeCollection EventAttributes4(object target) { return ((XmlNode)target).Attributes; }
+			internal static XmlAttribute EventAttributeAt11(object target, int index) { return ((XmlAttributeCollection)target)[index]; }
+			internal static string GetNodeName152(object target) { return ((XmlNode)target).Name; }
+			internal static string Normalize6(object target) { return ((string)target).ToUpper(); }
+			internal static string Normalize7(object target) { return ((string)target).ToUpper(); }
+			internal static bool MatchText63(string text, string other) { return text == other; }
+			internal static XmlAttributeCollection EventAttributes5(object target) { return ((XmlNode)target).Attributes; }
+			internal static XmlAttributeCollection EventAttributes6(object target) { return ((XmlNode)target).Attributes; }
+			internal static XmlAttribute EventAttributeAt12(object target, int index) { return ((XmlAttributeCollection)target)[index]; }
+			internal static string GetNodeName1527(object target) { return ((XmlNode)target).Name; }
 			internal static XmlNode NamedItem16(object target, string name) { return ((XmlNamedNodeMap)target).GetNamedItem(name); }
-			internal static XmlAttributeCollection NodeAttributes284(object target) { return ((XmlNode)target).Attributes; }
-			internal static int MapCount4(object target) { return ((XmlNamedNodeMap)target).Count; }
+			internal static XmlAttributeCollection EventAttributes7(object target) { return ((XmlNode)target).Attributes; }
+			internal static int Count37(object target) { return ((XmlNamedNodeMap)target).Count; }
 			internal static string NodeValue4(object target) { return ((XmlNode)target).Value; }
 			/// <summary>
 			/// InnerText joins the text of all descendant nodes with no separator, so
@@ -217,7 +217,6 @@ namespace XmlAccess
 			/// middle one, and an empty string gives one empty item. A null or empty separators
 			/// array splits on white space instead.
 			/// </summary>
-			internal static string[] SplitText(object target, char[] separators) { return ((string)target).Split(separators); }
 			/// <summary>
 			/// The same rules as TryParseInt apply. Because result is 0 on failure, the returned
 			/// bool must be checked before a 0 is taken as a value read from the file.
@@ -227,167 +226,167 @@ namespace XmlAccess
 			/// String concatenation treats a null operand as empty, so the result is never null.
 			/// ConcatText(null, null) gives "".
 			/// </summary>
-			internal static string ConcatText(string text, string other) { return text + other; }
+			internal static string ConcatTwo02(string text, string other) { return text + other; }
 			internal static int NodeCount4(object target) { return ((XmlNodeList)target).Count; }
-			internal static XmlNode NodeAt519(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt620(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt720(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt820(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode313(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode322(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode323(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode332(object target, int index) { return ((XmlNodeList)target)[index]; }
 			internal static int NodeCount5(object target) { return ((XmlNodeList)target).Count; }
-			internal static XmlNode NodeAt918(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt1014(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode333(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode342(object target, int index) { return ((XmlNodeList)target)[index]; }
 			internal static int NodeCount6(object target) { return ((XmlNodeList)target).Count; }
 			internal static int NodeCount7(object target) { return ((XmlNodeList)target).Count; }
-			internal static XmlNode NodeAt1117(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt1215(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt1315(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt1414(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt1514(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode343(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode352(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode353(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode362(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode363(object target, int index) { return ((XmlNodeList)target)[index]; }
 			internal static int NodeCount8(object target) { return ((XmlNodeList)target).Count; }
-			internal static int NodeCount9(object target) { return ((XmlNodeList)target).Count; }
-			internal static XmlNode NodeAt1614(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt1717(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt1815(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt1916(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt2015(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static int NodeCount10(object target) { return ((XmlNodeList)target).Count; }
-			internal static int NodeCount11(object target) { return ((XmlNodeList)target).Count; }
-			internal static XmlNode NodeAt2115(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt2216(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt2314(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt2413(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt2514(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static int NodeCount12(object target) { return ((XmlNodeList)target).Count; }
-			internal static int NodeCount13(object target) { return ((XmlNodeList)target).Count; }
-			internal static XmlNode NodeAt2610(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt279(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt288(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt298(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt308(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static int NodeCount14(object target) { return ((XmlNodeList)target).Count; }
-			internal static int NodeCount15(object target) { return ((XmlNodeList)target).Count; }
-			internal static XmlNode NodeAt3110(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt327(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt336(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt347(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt358(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt367(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static int NodeCount16(object target) { return ((XmlNodeList)target).Count; }
-			internal static int NodeCount17(object target) { return ((XmlNodeList)target).Count; }
-			internal static XmlNode NodeAt379(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt387(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt398(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static int NodeCount18(object target) { return ((XmlNodeList)target).Count; }
-			internal static int NodeCount19(object target) { return ((XmlNodeList)target).Count; }
-			internal static XmlNode NodeAt407(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt4111(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt426(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt437(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static int NodeCount20(object target) { return ((XmlNodeList)target).Count; }
-			internal static int NodeCount21(object target) { return ((XmlNodeList)target).Count; }
-			internal static XmlNode NodeAt447(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt457(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt469(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt477(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt488(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt497(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt507(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static int NodeCount22(object target) { return ((XmlNodeList)target).Count; }
-			internal static int NodeCount23(object target) { return ((XmlNodeList)target).Count; }
-			internal static XmlNode NodeAt5110(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt527(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt537(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static int NodeCount24(object target) { return ((XmlNodeList)target).Count; }
-			internal static int NodeCount25(object target) { return ((XmlNodeList)target).Count; }
-			internal static XmlNode NodeAt547(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt558(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt567(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt579(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static int NodeCount26(object target) { return ((XmlNodeList)target).Count; }
-			internal static int NodeCount27(object target) { return ((XmlNodeList)target).Count; }
-			internal static XmlNode NodeAt586(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt598(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static int NodeCount28(object target) { return ((XmlNodeList)target).Count; }
-			internal static int NodeCount29(object target) { return ((XmlNodeList)target).Count; }
-			internal static XmlNode NodeAt606(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt6110(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static int NodeCount30(object target) { return ((XmlNodeList)target).Count; }
-			internal static int NodeCount31(object target) { return ((XmlNodeList)target).Count; }
-			internal static XmlNode NodeAt628(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt636(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static int NodeCount32(object target) { return ((XmlNodeList)target).Count; }
-			internal static int NodeCount33(object target) { return ((XmlNodeList)target).Count; }
-			internal static XmlNode NodeAt649(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt656(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static int NodeCount34(object target) { return ((XmlNodeList)target).Count; }
-			internal static int NodeCount35(object target) { return ((XmlNodeList)target).Count; }
-			internal static XmlNode NodeAt669(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlNode NodeAt676(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static int NodeCount36(object target) { return ((XmlNodeList)target).Count; }
-			internal static XmlNode NodeAt687(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlAttributeCollection NodeAttributes293(object target) { return ((XmlNode)target).Attributes; }
-			internal static XmlAttribute AttributeAt911(object target, int index) { return ((XmlAttributeCollection)target)[index]; }
-			internal static string NodeName1114(object target) { return ((XmlNode)target).Name; }
+			internal static int Count18(object target) { return ((XmlNodeList)target).Count; }
+			internal static XmlNode GetListNode372(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode373(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode382(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode383(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode392(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static int Count19(object target) { return ((XmlNodeList)target).Count; }
+			internal static int Count20(object target) { return ((XmlNodeList)target).Count; }
+			internal static XmlNode GetListNode393(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode4(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode402(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode403(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode410(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static int Count21(object target) { return ((XmlNodeList)target).Count; }
+			internal static int Count22(object target) { return ((XmlNodeList)target).Count; }
+			internal static XmlNode GetListNode412(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode413(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode422(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode423(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode432(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static int Count23(object target) { return ((XmlNodeList)target).Count; }
+			internal static int Count24(object target) { return ((XmlNodeList)target).Count; }
+			internal static XmlNode GetListNode433(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode442(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode443(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode452(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode453(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode463(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static int Count25(object target) { return ((XmlNodeList)target).Count; }
+			internal static int Count26(object target) { return ((XmlNodeList)target).Count; }
+			internal static XmlNode GetListNode473(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode483(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode493(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static int Count27(object target) { return ((XmlNodeList)target).Count; }
+			internal static int Count28(object target) { return ((XmlNodeList)target).Count; }
+			internal static XmlNode GetListNode5(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode503(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode510(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode513(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static int Count29(object target) { return ((XmlNodeList)target).Count; }
+			internal static int Count30(object target) { return ((XmlNodeList)target).Count; }
+			internal static XmlNode GetListNode523(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode533(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode543(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode553(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode563(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode573(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode583(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static int Count31(object target) { return ((XmlNodeList)target).Count; }
+			internal static int Count32(object target) { return ((XmlNodeList)target).Count; }
+			internal static XmlNode GetListNode593(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode6(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode603(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static int Count33(object target) { return ((XmlNodeList)target).Count; }
+			internal static int Count38(object target) { return ((XmlNodeList)target).Count; }
+			internal static XmlNode GetListNode610(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode613(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode623(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode633(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static int CountListNodes1(object target) { return ((XmlNodeList)target).Count; }
+			internal static int CountListNodes2(object target) { return ((XmlNodeList)target).Count; }
+			internal static XmlNode GetListNode643(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode653(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static int CountListNodes3(object target) { return ((XmlNodeList)target).Count; }
+			internal static int CountNodeList1(object target) { return ((XmlNodeList)target).Count; }
+			internal static XmlNode GetListNode663(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode673(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static int GetChildCount43(object target) { return ((XmlNodeList)target).Count; }
+			internal static int GetChildCount53(object target) { return ((XmlNodeList)target).Count; }
+			internal static XmlNode GetListNode683(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode693(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static int GetChildCount63(object target) { return ((XmlNodeList)target).Count; }
+			internal static int GetChildCount72(object target) { return ((XmlNodeList)target).Count; }
+			internal static XmlNode GetListNode7(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode703(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static int GetChildCount82(object target) { return ((XmlNodeList)target).Count; }
+			internal static int GetChildCount92(object target) { return ((XmlNodeList)target).Count; }
+			internal static XmlNode GetListNode710(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode713(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static int GetChildNodeCount09(object target) { return ((XmlNodeList)target).Count; }
+			internal static XmlNode GetListNode723(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlAttributeCollection EventAttributes8(object target) { return ((XmlNode)target).Attributes; }
+			internal static XmlAttribute EventAttributeAt13(object target, int index) { return ((XmlAttributeCollection)target)[index]; }
+			internal static string GetNodeName1528(object target) { return ((XmlNode)target).Name; }
 			/// <summary>
 			/// string.Compare with a bool compares by the current culture, not ordinally, and
 			/// returns 0 on a match. With ignoreCase true, "Node" and "NODE" give 0. A null sorts
 			/// before any non-null string, and two nulls compare equal without throwing.
 			/// </summary>
-			internal static int CompareText(string text, string other, bool ignoreCase) { return string.Compare(text, other, ignoreCase); }
-			internal static XmlNode NodeAt697(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlAttributeCollection NodeAttributes302(object target) { return ((XmlNode)target).Attributes; }
-			internal static XmlAttribute AttributeAt1016(object target, int index) { return ((XmlAttributeCollection)target)[index]; }
-			internal static string NodeName1213(object target) { return ((XmlNode)target).Name; }
-			internal static int CompareText230(string text, string other, bool ignoreCase) { return string.Compare(text, other, ignoreCase); }
-			internal static XmlNode NodeAt706(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlAttributeCollection NodeAttributes312(object target) { return ((XmlNode)target).Attributes; }
-			internal static XmlAttribute AttributeAt1116(object target, int index) { return ((XmlAttributeCollection)target)[index]; }
-			internal static string NodeName1312(object target) { return ((XmlNode)target).Name; }
-			internal static int CompareText315(string text, string other, bool ignoreCase) { return string.Compare(text, other, ignoreCase); }
-			internal static XmlNode NodeAt7111(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlAttributeCollection NodeAttributes322(object target) { return ((XmlNode)target).Attributes; }
-			internal static XmlAttribute AttributeAt1214(object target, int index) { return ((XmlAttributeCollection)target)[index]; }
-			internal static string NodeName1411(object target) { return ((XmlNode)target).Name; }
-			internal static int CompareText411(string text, string other, bool ignoreCase) { return string.Compare(text, other, ignoreCase); }
-			internal static XmlNode NodeAt727(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlAttributeCollection NodeAttributes333(object target) { return ((XmlNode)target).Attributes; }
-			internal static XmlAttribute AttributeAt1314(object target, int index) { return ((XmlAttributeCollection)target)[index]; }
-			internal static string NodeName1513(object target) { return ((XmlNode)target).Name; }
+			internal static int CompareStrings10(string text, string other, bool ignoreCase) { return string.Compare(text, other, ignoreCase); }
+			internal static XmlNode GetListNode733(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlAttributeCollection EventAttributes9(object target) { return ((XmlNode)target).Attributes; }
+			internal static XmlAttribute EventAttributeAt14(object target, int index) { return ((XmlAttributeCollection)target)[index]; }
+			internal static string GetNodeName153(object target) { return ((XmlNode)target).Name; }
+			internal static int CompareStrings1016(string text, string other, bool ignoreCase) { return string.Compare(text, other, ignoreCase); }
+			internal static XmlNode GetListNode743(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlAttributeCollection GetAttributeCollection01(object target) { return ((XmlNode)target).Attributes; }
+			internal static XmlAttribute EventAttributeAt2(object target, int index) { return ((XmlAttributeCollection)target)[index]; }
+			internal static string GetNodeName1543(object target) { return ((XmlNode)target).Name; }
+			internal static int CompareStrings1017(string text, string other, bool ignoreCase) { return string.Compare(text, other, ignoreCase); }
+			internal static XmlNode GetListNode753(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlAttributeCollection GetAttributeCollection02(object target) { return ((XmlNode)target).Attributes; }
+			internal static XmlAttribute EventAttributeAt3(object target, int index) { return ((XmlAttributeCollection)target)[index]; }
+			internal static string GetNodeName156(object target) { return ((XmlNode)target).Name; }
+			internal static int CompareStrings1018(string text, string other, bool ignoreCase) { return string.Compare(text, other, ignoreCase); }
+			internal static XmlNode GetListNode763(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlAttributeCollection GetAttributeCollection03(object target) { return ((XmlNode)target).Attributes; }
+			internal static XmlAttribute EventAttributeAt4(object target, int index) { return ((XmlAttributeCollection)target)[index]; }
+			internal static string GetNodeName16(object target) { return ((XmlNode)target).Name; }
 			/// <summary>
 			/// The same null rule applies to each part, so ("a", null, "b", null) gives "ab".
 			/// </summary>
-			internal static string ConcatFour12(string first, string second, string third, string fourth) { return first + second + third + fourth; }
-			internal static XmlNode NodeAt738(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static XmlAttributeCollection NodeAttributes342(object target) { return ((XmlNode)target).Attributes; }
-			internal static int MapCount5(object target) { return ((XmlNamedNodeMap)target).Count; }
-			internal static XmlNode NodeAt746(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static string JoinFour1(string first, string second, string third, string fourth) { return first + second + third + fourth; }
+			internal static XmlNode GetListNode773(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlAttributeCollection GetAttributeCollection04(object target) { return ((XmlNode)target).Attributes; }
+			internal static int CountAttributes1(object target) { return ((XmlNamedNodeMap)target).Count; }
+			internal static XmlNode GetListNode783(object target, int index) { return ((XmlNodeList)target)[index]; }
 			internal static XmlNodeList ChildNodes4(object target) { return ((XmlNode)target).ChildNodes; }
-			internal static XmlNode NodeAt758(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static string NodeName1611(object target) { return ((XmlNode)target).Name; }
-			internal static int CompareText512(string text, string other, bool ignoreCase) { return string.Compare(text, other, ignoreCase); }
-			internal static XmlNode NodeAt768(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode793(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static string GetNodeName162(object target) { return ((XmlNode)target).Name; }
+			internal static int CompareStrings102(string text, string other, bool ignoreCase) { return string.Compare(text, other, ignoreCase); }
+			internal static XmlNode GetListNode8(object target, int index) { return ((XmlNodeList)target)[index]; }
 			internal static XmlNodeList ChildNodes5(object target) { return ((XmlNode)target).ChildNodes; }
-			internal static XmlNode NodeAt776(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static string NodeName1712(object target) { return ((XmlNode)target).Name; }
-			internal static int CompareText610(string text, string other, bool ignoreCase) { return string.Compare(text, other, ignoreCase); }
-			internal static XmlNode NodeAt787(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode803(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static string GetNodeName1626(object target) { return ((XmlNode)target).Name; }
+			internal static int CompareStrings103(string text, string other, bool ignoreCase) { return string.Compare(text, other, ignoreCase); }
+			internal static XmlNode GetListNode813(object target, int index) { return ((XmlNodeList)target)[index]; }
 			internal static XmlNodeList ChildNodes6(object target) { return ((XmlNode)target).ChildNodes; }
-			internal static XmlNode NodeAt796(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static string NodeName1812(object target) { return ((XmlNode)target).Name; }
-			internal static string ConcatFour24(string first, string second, string third, string fourth) { return first + second + third + fourth; }
-			internal static XmlNode NodeAt809(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode823(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static string GetNodeName1627(object target) { return ((XmlNode)target).Name; }
+			internal static string JoinFour110(string first, string second, string third, string fourth) { return first + second + third + fourth; }
+			internal static XmlNode GetListNode833(object target, int index) { return ((XmlNodeList)target)[index]; }
 			internal static XmlNodeList ChildNodes7(object target) { return ((XmlNode)target).ChildNodes; }
-			internal static XmlNode NodeAt8110(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static string NodeName1911(object target) { return ((XmlNode)target).Name; }
-			internal static int CompareText710(string text, string other, bool ignoreCase) { return string.Compare(text, other, ignoreCase); }
-			internal static XmlNode NodeAt829(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode843(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static string GetNodeName163(object target) { return ((XmlNode)target).Name; }
+			internal static int CompareStrings11(string text, string other, bool ignoreCase) { return string.Compare(text, other, ignoreCase); }
+			internal static XmlNode GetListNode853(object target, int index) { return ((XmlNodeList)target)[index]; }
 			internal static XmlNodeList ChildNodes8(object target) { return ((XmlNode)target).ChildNodes; }
-			internal static XmlNode NodeAt838(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode863(object target, int index) { return ((XmlNodeList)target)[index]; }
 			internal static XmlNodeList ChildNodes9(object target) { return ((XmlNode)target).ChildNodes; }
-			internal static XmlNode NodeAt848(object target, int index) { return ((XmlNodeList)target)[index]; }
-			internal static string NodeName2013(object target) { return ((XmlNode)target).Name; }
-			internal static int CompareText810(string text, string other, bool ignoreCase) { return string.Compare(text, other, ignoreCase); }
-			internal static XmlNode NodeAt856(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static XmlNode GetListNode872(object target, int index) { return ((XmlNodeList)target)[index]; }
+			internal static string GetNodeName1642(object target) { return ((XmlNode)target).Name; }
+			internal static int CompareStrings110(string text, string other, bool ignoreCase) { return string.Compare(text, other, ignoreCase); }
+			internal static XmlNode GetListNode88(object target, int index) { return ((XmlNodeList)target)[index]; }
 		}
 	}
 

@@ -48,7 +48,7 @@ namespace XmlAccess
 			/// appears later, where that null is dereferenced. The list comes from ChildNodes, so
 			/// it is live and reflects children added or removed after it was fetched.
 			/// </summary>
-			internal static XmlNode ChildAt1(object list, int index)
+			internal static XmlNode GetListNode882(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
@@ -59,7 +59,7 @@ namespace XmlAccess
 			/// passing the result to AttributeAt or AttributeCount. Otherwise those helpers fail
 			/// with NullReferenceException rather than reporting zero attributes.
 			/// </summary>
-			internal static XmlAttributeCollection NodeAttributes1(object node)
+			internal static XmlAttributeCollection GetAttributeCollection05(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
@@ -79,12 +79,12 @@ namespace XmlAccess
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode ChildAt2(object list, int index)
+			internal static XmlNode GetListNode89(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection NodeAttributes2(object node)
+			internal static XmlAttributeCollection GetAttributeCollection06(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
@@ -104,17 +104,17 @@ namespace XmlAccess
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode ChildAt3(object list, int index)
+			internal static XmlNode GetListNode9(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection NodeAttributes3(object node)
+			internal static XmlAttributeCollection GetAttributeCollection07(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute AttributeAt42(object attributes, int index)
+			internal static XmlAttribute EventAttributeAt5(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
@@ -129,17 +129,17 @@ namespace XmlAccess
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode ChildAt4(object list, int index)
+			internal static XmlNode GetListNode90(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection NodeAttributes4(object node)
+			internal static XmlAttributeCollection GetAttributeCollection08(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute AttributeAt5(object attributes, int index)
+			internal static XmlAttribute EventAttributeAt6(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
@@ -154,17 +154,17 @@ namespace XmlAccess
 			/// example, "A", null, "-", "1" gives "A-1". An all-null call returns an empty string,
 			/// not null.
 			/// </summary>
-			internal static string JoinFour12(string first, string second, string third, string fourth)
+			internal static string JoinFour112(string first, string second, string third, string fourth)
 			{
 				return first + second + third + fourth;
 			}
 
-			internal static XmlNode ChildAt5(object list, int index)
+			internal static XmlNode GetListNode91(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection NodeAttributes5(object node)
+			internal static XmlAttributeCollection GetAttributeCollection09(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
@@ -174,12 +174,12 @@ namespace XmlAccess
 			/// as well. For an element without attributes the count is 0, but a null map, as
 			/// returned for non-element nodes, throws NullReferenceException.
 			/// </summary>
-			internal static int AttributeCount1(object map)
+			internal static int CountAttributes2(object map)
 			{
 				return ((XmlNamedNodeMap)map).Count;
 			}
 
-			internal static XmlNode ChildAt6(object list, int index)
+			internal static XmlNode GetListNode92(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
@@ -189,12 +189,12 @@ namespace XmlAccess
 			/// shifts the positions of later nodes. A leaf node gives an empty list with Count 0,
 			/// not null.
 			/// </summary>
-			internal static XmlNodeList NodeChildren1(object node)
+			internal static XmlNodeList ChildNodeList342(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode ChildAt7(object list, int index)
+			internal static XmlNode GetListNode922(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
@@ -209,17 +209,17 @@ namespace XmlAccess
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode ChildAt8(object list, int index)
+			internal static XmlNode GetNodeAt106(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList NodeChildren2(object node)
+			internal static XmlNodeList ChildNodeList353(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode ChildAt9(object list, int index)
+			internal static XmlNode GetNodeAt108(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
@@ -229,32 +229,32 @@ namespace XmlAccess
 				return ((XmlNode)node).Name;
 			}
 
-			internal static string JoinFour22(string first, string second, string third, string fourth)
+			internal static string JoinFour113(string first, string second, string third, string fourth)
 			{
 				return first + second + third + fourth;
 			}
 
-			internal static XmlNode ChildAt10(object list, int index)
+			internal static XmlNode GetNodeAt1110(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList NodeChildren3(object node)
+			internal static XmlNodeList ChildNodeList362(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode ChildAt11(object list, int index)
+			internal static XmlNode GetNodeAt116(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList NodeChildren4(object node)
+			internal static XmlNodeList ChildNodeList372(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode ChildAt12(object list, int index)
+			internal static XmlNode GetNodeAt117(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
@@ -264,32 +264,32 @@ namespace XmlAccess
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareText62(string left, string right, bool ignoreCase)
+			internal static int CompareStrings1119(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode ChildAt13(object list, int index)
+			internal static XmlNode GetNodeAt120(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList NodeChildren5(object node)
+			internal static XmlNodeList ChildNodeList383(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode ChildAt14(object list, int index)
+			internal static XmlNode GetNodeAt126(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList NodeChildren6(object node)
+			internal static XmlNodeList ChildNodeList392(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode ChildAt15(object list, int index)
+			internal static XmlNode GetNodeAt128(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
@@ -299,42 +299,42 @@ namespace XmlAccess
 				return ((XmlNode)node).Name;
 			}
 
-			internal static string JoinFour32(string first, string second, string third, string fourth)
+			internal static string JoinFour2(string first, string second, string third, string fourth)
 			{
 				return first + second + third + fourth;
 			}
 
-			internal static XmlNode ChildAt16(object list, int index)
+			internal static XmlNode GetNodeAt136(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList NodeChildren7(object node)
+			internal static XmlNodeList ChildNodeList402(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode ChildAt17(object list, int index)
+			internal static XmlNode GetNodeAt138(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList NodeChildren8(object node)
+			internal static XmlNodeList ChildNodeList410(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode ChildAt18(object list, int index)
+			internal static XmlNode GetNodeAt146(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection NodeAttributes6(object node)
+			internal static XmlAttributeCollection GetAttributeCollection10(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute AttributeAt6(object attributes, int index)
+			internal static XmlAttribute EventAttributeAt7(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
@@ -349,37 +349,37 @@ namespace XmlAccess
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode ChildAt19(object list, int index)
+			internal static XmlNode GetNodeAt148(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList NodeChildren9(object node)
+			internal static XmlNodeList ChildNodeList413(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode ChildAt20(object list, int index)
+			internal static XmlNode GetNodeAt156(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList NodeChildren10(object node)
+			internal static XmlNodeList ChildNodeList422(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode ChildAt21(object list, int index)
+			internal static XmlNode GetNodeAt158(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection NodeAttributes7(object node)
+			internal static XmlAttributeCollection GetAttributeCollection106(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute AttributeAt7(object attributes, int index)
+			internal static XmlAttribute EventAttributeAt8(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
@@ -389,62 +389,62 @@ namespace XmlAccess
 				return ((XmlNode)node).Name;
 			}
 
-			internal static string JoinFour42(string first, string second, string third, string fourth)
+			internal static string JoinFour210(string first, string second, string third, string fourth)
 			{
 				return first + second + third + fourth;
 			}
 
-			internal static XmlNode ChildAt22(object list, int index)
+			internal static XmlNode GetNodeAt166(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList NodeChildren11(object node)
+			internal static XmlNodeList ChildNodeList432(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode ChildAt23(object list, int index)
+			internal static XmlNode GetNodeAt168(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList NodeChildren12(object node)
+			internal static XmlNodeList ChildNodeList443(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode ChildAt24(object list, int index)
+			internal static XmlNode GetNodeAt176(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection NodeAttributes8(object node)
+			internal static XmlAttributeCollection GetAttributeCollection11(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static int AttributeCount2(object map)
+			internal static int CountAttributes3(object map)
 			{
 				return ((XmlNamedNodeMap)map).Count;
 			}
 
-			internal static XmlNode ChildAt25(object list, int index)
+			internal static XmlNode GetNodeAt178(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList NodeChildren13(object node)
+			internal static XmlNodeList ChildNodeList452(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode ChildAt26(object list, int index)
+			internal static XmlNode GetNodeAt186(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList NodeChildren14(object node)
+			internal static XmlNodeList ChildNodeList54(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
@@ -459,22 +459,22 @@ namespace XmlAccess
 				return ((XmlNodeList)list).Count;
 			}
 
-			internal static XmlNode ChildAt27(object list, int index)
+			internal static XmlNode GetNodeAt188(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList NodeChildren15(object node)
+			internal static XmlNodeList ChildNodeList62(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static int ChildCount2(object list)
+			internal static int GetChildNodeCount10(object list)
 			{
 				return ((XmlNodeList)list).Count;
 			}
 
-			internal static int ChildCount3(object list)
+			internal static int GetChildNodeCount11(object list)
 			{
 				return ((XmlNodeList)list).Count;
 			}
@@ -493,157 +493,157 @@ namespace XmlAccess
 				return first + second;
 			}
 
-			internal static int ChildCount4(object list)
+			internal static int GetItemCount1(object list)
 			{
 				return ((XmlNodeList)list).Count;
 			}
 
-			internal static string JoinTwo3(string first, string second)
+			internal static string ConcatTwo03(string first, string second)
 			{
 				return first + second;
 			}
 
-			internal static int ChildCount5(object list)
+			internal static int GetItemCount2(object list)
 			{
 				return ((XmlNodeList)list).Count;
 			}
 
-			internal static XmlNode ChildAt28(object list, int index)
+			internal static XmlNode GetNodeAt196(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode ChildAt29(object list, int index)
+			internal static XmlNode GetNodeAt198(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode ChildAt30(object list, int index)
+			internal static XmlNode GetNodeAt206(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode ChildAt31(object list, int index)
+			internal static XmlNode GetNodeAt208(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode ChildAt32(object list, int index)
+			internal static XmlNode GetNodeAt2110(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode ChildAt33(object list, int index)
+			internal static XmlNode GetNodeAt216(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode ChildAt34(object list, int index)
+			internal static XmlNode GetNodeAt217(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode ChildAt35(object list, int index)
+			internal static XmlNode GetNodeAt220(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode ChildAt36(object list, int index)
+			internal static XmlNode GetNodeAt226(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode ChildAt37(object list, int index)
+			internal static XmlNode GetNodeAt228(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode ChildAt38(object list, int index)
+			internal static XmlNode GetNodeAt236(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode ChildAt39(object list, int index)
+			internal static XmlNode GetNodeAt238(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode ChildAt40(object list, int index)
+			internal static XmlNode GetNodeAt246(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode ChildAt41(object list, int index)
+			internal static XmlNode GetNodeAt248(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode ChildAt42(object list, int index)
+			internal static XmlNode GetNodeAt256(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode ChildAt43(object list, int index)
+			internal static XmlNode GetNodeAt258(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode ChildAt44(object list, int index)
+			internal static XmlNode GetNodeAt266(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode ChildAt45(object list, int index)
+			internal static XmlNode GetNodeAt268(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode ChildAt46(object list, int index)
+			internal static XmlNode GetNodeAt276(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode ChildAt47(object list, int index)
+			internal static XmlNode GetNodeAt278(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode ChildAt48(object list, int index)
+			internal static XmlNode GetNodeAt286(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode ChildAt49(object list, int index)
+			internal static XmlNode GetNodeAt288(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode ChildAt50(object list, int index)
+			internal static XmlNode GetNodeAt296(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode ChildAt51(object list, int index)
+			internal static XmlNode GetNodeAt298(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static int ChildCount6(object list)
+			internal static int GetItemCount3(object list)
 			{
 				return ((XmlNodeList)list).Count;
 			}
 
-			internal static XmlNode ChildAt52(object list, int index)
+			internal static XmlNode GetNodeAt306(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection NodeAttributes9(object node)
+			internal static XmlAttributeCollection GetAttributeCollection111(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute AttributeAt8(object attributes, int index)
+			internal static XmlAttribute EventAttributeAt9(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
@@ -658,17 +658,17 @@ namespace XmlAccess
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode ChildAt53(object list, int index)
+			internal static XmlNode GetNodeAt308(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection NodeAttributes10(object node)
+			internal static XmlAttributeCollection GetAttributeCollection116(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute AttributeAt9(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt1015(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
@@ -683,17 +683,17 @@ namespace XmlAccess
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode ChildAt54(object list, int index)
+			internal static XmlNode GetNodeAt3110(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection NodeAttributes11(object node)
+			internal static XmlAttributeCollection GetAttributeCollection12(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute AttributeAt102(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt1016(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
@@ -708,17 +708,17 @@ namespace XmlAccess
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode ChildAt55(object list, int index)
+			internal static XmlNode GetNodeAt316(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection NodeAttributes12(object node)
+			internal static XmlAttributeCollection GetAttributeCollection126(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute AttributeAt112(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt1023(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
@@ -733,17 +733,17 @@ namespace XmlAccess
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode ChildAt56(object list, int index)
+			internal static XmlNode GetNodeAt317(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection NodeAttributes13(object node)
+			internal static XmlAttributeCollection GetAttributeCollection13(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute AttributeAt122(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt1118(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
@@ -758,17 +758,17 @@ namespace XmlAccess
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode ChildAt57(object list, int index)
+			internal static XmlNode GetNodeAt320(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection NodeAttributes14(object node)
+			internal static XmlAttributeCollection GetAttributeCollection136(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute AttributeAt133(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt1119(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
@@ -783,17 +783,17 @@ namespace XmlAccess
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode ChildAt58(object list, int index)
+			internal static XmlNode GetNodeAt326(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection NodeAttributes15(object node)
+			internal static XmlAttributeCollection GetAttributeCollection14(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute AttributeAt142(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt1127(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
@@ -808,17 +808,17 @@ namespace XmlAccess
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode ChildAt59(object list, int index)
+			internal static XmlNode GetNodeAt328(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection NodeAttributes16(object node)
+			internal static XmlAttributeCollection GetAttributeCollection146(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute AttributeAt152(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt1217(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
@@ -833,17 +833,17 @@ namespace XmlAccess
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode ChildAt60(object list, int index)
+			internal static XmlNode GetNodeAt336(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection NodeAttributes17(object node)
+			internal static XmlAttributeCollection GetAttributeCollection15(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute AttributeAt162(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt1317(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
@@ -858,17 +858,17 @@ namespace XmlAccess
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode ChildAt61(object list, int index)
+			internal static XmlNode GetNodeAt338(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection NodeAttributes18(object node)
+			internal static XmlAttributeCollection GetAttributeCollection16(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute AttributeAt172(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt14(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
@@ -883,17 +883,17 @@ namespace XmlAccess
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode ChildAt62(object list, int index)
+			internal static XmlNode GetNodeAt346(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection NodeAttributes19(object node)
+			internal static XmlAttributeCollection GetAttributeCollection17(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute AttributeAt182(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt1417(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
@@ -908,17 +908,17 @@ namespace XmlAccess
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode ChildAt63(object list, int index)
+			internal static XmlNode GetNodeAt348(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection NodeAttributes20(object node)
+			internal static XmlAttributeCollection GetAttributeCollection18(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute AttributeAt192(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt15(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
@@ -933,17 +933,17 @@ namespace XmlAccess
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode ChildAt64(object list, int index)
+			internal static XmlNode GetNodeAt356(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection NodeAttributes21(object node)
+			internal static XmlAttributeCollection GetAttributeCollection19(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute AttributeAt202(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt150(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
@@ -958,17 +958,17 @@ namespace XmlAccess
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode ChildAt65(object list, int index)
+			internal static XmlNode GetNodeAt358(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection NodeAttributes22(object node)
+			internal static XmlAttributeCollection GetAttributeCollection20(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute AttributeAt21(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt1517(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
@@ -983,17 +983,17 @@ namespace XmlAccess
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode ChildAt66(object list, int index)
+			internal static XmlNode GetNodeAt366(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection NodeAttributes23(object node)
+			internal static XmlAttributeCollection GetAttributeCollection21(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute AttributeAt22(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt16(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
@@ -1008,17 +1008,17 @@ namespace XmlAccess
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode ChildAt67(object list, int index)
+			internal static XmlNode GetNodeAt368(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection NodeAttributes24(object node)
+			internal static XmlAttributeCollection GetAttributeCollection211(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute AttributeAt23(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt161(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
@@ -1033,17 +1033,17 @@ namespace XmlAccess
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode ChildAt68(object list, int index)
+			internal static XmlNode GetNodeAt376(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection NodeAttributes25(object node)
+			internal static XmlAttributeCollection GetAttributeCollection22(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute AttributeAt24(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt1618(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
@@ -1058,17 +1058,17 @@ namespace XmlAccess
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode ChildAt69(object list, int index)
+			internal static XmlNode GetNodeAt378(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection NodeAttributes26(object node)
+			internal static XmlAttributeCollection GetAttributeCollection23(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute AttributeAt25(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt17(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
@@ -1083,17 +1083,17 @@ namespace XmlAccess
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode ChildAt70(object list, int index)
+			internal static XmlNode GetNodeAt386(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection NodeAttributes27(object node)
+			internal static XmlAttributeCollection GetAttributeCollection24(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute AttributeAt26(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt1717(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
@@ -1108,17 +1108,17 @@ namespace XmlAccess
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode ChildAt71(object list, int index)
+			internal static XmlNode GetNodeAt388(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection NodeAttributes28(object node)
+			internal static XmlAttributeCollection GetAttributeCollection25(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute AttributeAt27(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt18(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
@@ -1133,17 +1133,17 @@ namespace XmlAccess
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode ChildAt72(object list, int index)
+			internal static XmlNode GetNodeAt396(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection NodeAttributes29(object node)
+			internal static XmlAttributeCollection GetAttributeCollection26(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute AttributeAt28(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt1817(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
@@ -1153,22 +1153,22 @@ namespace XmlAccess
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareText28(string left, string right, bool ignoreCase)
+			internal static int CompareStrings112(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode ChildAt73(object list, int index)
+			internal static XmlNode GetNodeAt398(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection NodeAttributes30(object node)
+			internal static XmlAttributeCollection GetAttributeCollection27(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute AttributeAt29(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt19(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
@@ -1178,22 +1178,22 @@ namespace XmlAccess
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareText292(string left, string right, bool ignoreCase)
+			internal static int CompareStrings1120(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode ChildAt74(object list, int index)
+			internal static XmlNode GetNodeAt406(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection NodeAttributes31(object node)
+			internal static XmlAttributeCollection GetAttributeCollection28(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute AttributeAt30(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt191(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
@@ -1203,22 +1203,22 @@ namespace XmlAccess
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareText30(string left, string right, bool ignoreCase)
+			internal static int CompareStrings1121(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode ChildAt75(object list, int index)
+			internal static XmlNode GetNodeAt408(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection NodeAttributes32(object node)
+			internal static XmlAttributeCollection GetAttributeCollection29(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute AttributeAt31(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt1916(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
@@ -1228,42 +1228,42 @@ namespace XmlAccess
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareText31(string left, string right, bool ignoreCase)
+			internal static int CompareStrings113(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode ChildAt76(object list, int index)
+			internal static XmlNode GetNodeAt4110(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection NodeAttributes33(object node)
+			internal static XmlAttributeCollection GetAttributeCollection30(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute AttributeAt32(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt20(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
 
-			internal static string NodeName36(object node)
+			internal static string GetNodeName166(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static string JoinFour52(string first, string second, string third, string fourth)
+			internal static string JoinFour211(string first, string second, string third, string fourth)
 			{
 				return first + second + third + fourth;
 			}
 
-			internal static XmlNode ChildAt77(object list, int index)
+			internal static XmlNode GetNodeAt416(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection NodeAttributes34(object node)
+			internal static XmlAttributeCollection GetAttributeCollection31(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
@@ -1272,7 +1272,7 @@ namespace XmlAccess
 			/// This behaves the same as AttributeCount1 and AttributeCount2: 0 for an element
 			/// without attributes, and it throws on a null map.
 			/// </summary>
-			internal static int AttributeCount3(object map)
+			internal static int CountNamedNodes1(object map)
 			{
 				return ((XmlNamedNodeMap)map).Count;
 			}
@@ -1281,97 +1281,97 @@ namespace XmlAccess
 			/// This behaves the same as ChildCount1. The count is read at call time, so it can go
 			/// stale if the list changes before the loop that uses it ends.
 			/// </summary>
-			internal static int ChildCount7(object list)
+			internal static int GetItemCount4(object list)
 			{
 				return ((XmlNodeList)list).Count;
 			}
 
-			internal static string JoinTwo4(string first, string second)
+			internal static string ConcatTwo05(string first, string second)
 			{
 				return first + second;
 			}
 
-			internal static string JoinTwo5(string first, string second)
+			internal static string ConcatTwo06(string first, string second)
 			{
 				return first + second;
 			}
 
-			internal static int ChildCount8(object list)
+			internal static int GetListCount1(object list)
 			{
 				return ((XmlNodeList)list).Count;
 			}
 
-			internal static string JoinTwo6(string first, string second)
+			internal static string ConcatTwoStrings05(string first, string second)
 			{
 				return first + second;
 			}
 
-			internal static int ChildCount9(object list)
+			internal static int GetListCount2(object list)
 			{
 				return ((XmlNodeList)list).Count;
 			}
 
-			internal static XmlNode ChildAt78(object list, int index)
+			internal static XmlNode GetNodeAt417(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode ChildAt79(object list, int index)
+			internal static XmlNode GetNodeAt420(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode ChildAt80(object list, int index)
+			internal static XmlNode GetNodeAt426(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode ChildAt81(object list, int index)
+			internal static XmlNode GetNodeAt428(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode ChildAt82(object list, int index)
+			internal static XmlNode GetNodeAt436(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode ChildAt83(object list, int index)
+			internal static XmlNode GetNodeAt438(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode ChildAt84(object list, int index)
+			internal static XmlNode GetNodeAt446(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode ChildAt85(object list, int index)
+			internal static XmlNode GetNodeAt448(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode ChildAt86(object list, int index)
+			internal static XmlNode GetNodeAt456(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode ChildAt87(object list, int index)
+			internal static XmlNode GetNodeAt458(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode ChildAt88(object list, int index)
+			internal static XmlNode GetNodeAt466(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode ChildAt89(object list, int index)
+			internal static XmlNode GetNodeAt468(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode ChildAt90(object list, int index)
+			internal static XmlNode GetNodeAt476(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}

@@ -13,7 +13,7 @@ namespace XmlAccess
 			/// range. For a list of 4 nodes, index 4 or -1 yields null, so the result needs a null
 			/// check unless the index came from the same list's Count.
 			/// </summary>
-			internal static XmlNode GetNodeListItem001(object list, int index)
+			internal static XmlNode GetNodeAt478(object list, int index)
 			{
 				// The cast runs before the indexer. A null list passes the cast and then throws
 				// NullReferenceException here, while an object of any other type throws
@@ -25,52 +25,52 @@ namespace XmlAccess
 			/// Same contract as GetNodeListItem001: an out-of-range index gives null, not an
 			/// exception.
 			/// </summary>
-			internal static XmlNode GetNodeListItem002(object list, int index)
+			internal static XmlNode GetNodeAt486(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode GetNodeListItem003(object list, int index)
+			internal static XmlNode GetNodeAt488(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode GetNodeListItem004(object list, int index)
+			internal static XmlNode GetNodeAt496(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode GetNodeListItem005(object list, int index)
+			internal static XmlNode GetNodeAt498(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode GetNodeListItem006(object list, int index)
+			internal static XmlNode GetNodeAt506(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode GetNodeListItem007(object list, int index)
+			internal static XmlNode GetNodeAt508(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode GetNodeListItem008(object list, int index)
+			internal static XmlNode GetNodeAt51(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode GetNodeListItem009(object list, int index)
+			internal static XmlNode GetNodeAt517(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode GetNodeListItem010(object list, int index)
+			internal static XmlNode GetNodeAt518(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode GetNodeListItem011(object list, int index)
+			internal static XmlNode GetNodeAt52(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
@@ -80,12 +80,12 @@ namespace XmlAccess
 			/// document at the moment of the call. Removing nodes after reading it shifts later
 			/// items down, so an index that was valid when counted can later return null.
 			/// </summary>
-			internal static int GetNodeListCount1(object list)
+			internal static int GetListCount3(object list)
 			{
 				return ((XmlNodeList)list).Count;
 			}
 
-			internal static XmlNode GetNodeListItem012(object list, int index)
+			internal static XmlNode GetNodeAt520(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
@@ -95,7 +95,7 @@ namespace XmlAccess
 			/// document node. Callers must check for null before passing the result on, because
 			/// every helper that casts it would throw.
 			/// </summary>
-			internal static XmlAttributeCollection GetNodeAttributes001(object node)
+			internal static XmlAttributeCollection GetAttributeCollection311(object node)
 			{
 				// An element with no attributes returns an empty collection with Count 0, not
 				// null. Null therefore means the wrong kind of node, not an element without
@@ -109,7 +109,7 @@ namespace XmlAccess
 			/// bounded by GetNamedNodeCount on the same collection. For an element with 3
 			/// attributes, indexes 0 to 2 are valid and index 3 throws.
 			/// </summary>
-			internal static XmlAttribute GetAttributeAt001(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt2019(object attributes, int index)
 			{
 				// A null collection passes the cast and then fails here with
 				// NullReferenceException. Check the result of a GetNodeAttributes helper for null
@@ -122,7 +122,7 @@ namespace XmlAccess
 			/// reports "xsi:type", not "type". Non-element nodes report fixed names such as "#text"
 			/// or "#comment", so a match against an element or attribute name fails for them.
 			/// </summary>
-			internal static string GetNodeName001(object node)
+			internal static string GetNodeName17(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
@@ -132,7 +132,7 @@ namespace XmlAccess
 			/// Equality must be tested with == 0. Null sorts before every string, and two nulls
 			/// compare as 0.
 			/// </summary>
-			internal static int CompareStrings001(string left, string right, bool ignoreCase)
+			internal static int CompareStrings12(string left, string right, bool ignoreCase)
 			{
 				// With ignoreCase true, case folding follows the current thread culture. Under a
 				// Turkish culture, "ID" and "id" do not compare equal, so results on the same file
@@ -146,7 +146,7 @@ namespace XmlAccess
 			/// needs a non-null collection, and the attribute index must stay below that
 			/// collection's Count.
 			/// </summary>
-			internal static XmlNode GetNodeListItem013(object list, int index)
+			internal static XmlNode GetNodeAt527(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
@@ -155,7 +155,7 @@ namespace XmlAccess
 			/// Null for non-element nodes, as with GetNodeAttributes001. Check before indexing or
 			/// counting.
 			/// </summary>
-			internal static XmlAttributeCollection GetNodeAttributes002(object node)
+			internal static XmlAttributeCollection GetAttributeCollection32(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
@@ -163,7 +163,7 @@ namespace XmlAccess
 			/// <summary>
 			/// Throws IndexOutOfRangeException outside 0 to Count-1, unlike the node list indexer.
 			/// </summary>
-			internal static XmlAttribute GetAttributeAt002(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt2117(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
@@ -171,7 +171,7 @@ namespace XmlAccess
 			/// <summary>
 			/// Returns the prefixed name, as with GetNodeName001.
 			/// </summary>
-			internal static string GetNodeName002(object node)
+			internal static string GetNodeName172(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
@@ -179,577 +179,577 @@ namespace XmlAccess
 			/// <summary>
 			/// Culture-sensitive and sign-only result, as with CompareStrings001. Test with == 0.
 			/// </summary>
-			internal static int CompareStrings002(string left, string right, bool ignoreCase)
+			internal static int CompareStrings1215(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem014(object list, int index)
+			internal static XmlNode GetNodeAt53(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes003(object node)
+			internal static XmlAttributeCollection GetAttributeCollection33(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute GetAttributeAt003(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt2215(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
 
-			internal static string GetNodeName003(object node)
+			internal static string GetNodeName1728(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings003(string left, string right, bool ignoreCase)
+			internal static int CompareStrings1216(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem015(object list, int index)
+			internal static XmlNode GetNodeAt537(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes004(object node)
+			internal static XmlAttributeCollection GetAttributeCollection34(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute GetAttributeAt004(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt240(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
 
-			internal static string GetNodeName004(object node)
+			internal static string GetNodeName1729(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings004(string left, string right, bool ignoreCase)
+			internal static int CompareStrings122(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem016(object list, int index)
+			internal static XmlNode GetNodeAt54(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes005(object node)
+			internal static XmlAttributeCollection GetAttributeCollection35(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute GetAttributeAt005(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt241(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
 
-			internal static string GetNodeName005(object node)
+			internal static string GetNodeName173(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings005(string left, string right, bool ignoreCase)
+			internal static int CompareStrings123(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem017(object list, int index)
+			internal static XmlNode GetNodeAt547(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes006(object node)
+			internal static XmlAttributeCollection GetAttributeCollection36(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute GetAttributeAt006(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt270(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
 
-			internal static string GetNodeName006(object node)
+			internal static string GetNodeName1744(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings006(string left, string right, bool ignoreCase)
+			internal static int CompareStrings13(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem018(object list, int index)
+			internal static XmlNode GetNodeAt55(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes007(object node)
+			internal static XmlAttributeCollection GetAttributeCollection37(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute GetAttributeAt007(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt312(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
 
-			internal static string GetNodeName007(object node)
+			internal static string GetNodeName176(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings007(string left, string right, bool ignoreCase)
+			internal static int CompareStrings131(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem019(object list, int index)
+			internal static XmlNode GetNodeAt557(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes008(object node)
+			internal static XmlAttributeCollection GetAttributeCollection38(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute GetAttributeAt008(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt313(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
 
-			internal static string GetNodeName008(object node)
+			internal static string GetNodeName18(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings008(string left, string right, bool ignoreCase)
+			internal static int CompareStrings1317(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem020(object list, int index)
+			internal static XmlNode GetNodeAt56(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes009(object node)
+			internal static XmlAttributeCollection GetAttributeCollection39(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute GetAttributeAt009(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt319(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
 
-			internal static string GetNodeName009(object node)
+			internal static string GetNodeName182(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings009(string left, string right, bool ignoreCase)
+			internal static int CompareStrings1318(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem021(object list, int index)
+			internal static XmlNode GetNodeAt567(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes010(object node)
+			internal static XmlAttributeCollection GetAttributeCollection40(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute GetAttributeAt010(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt372(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
 
-			internal static string GetNodeName010(object node)
+			internal static string GetNodeName1826(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings010(string left, string right, bool ignoreCase)
+			internal static int CompareStrings132(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem022(object list, int index)
+			internal static XmlNode GetNodeAt57(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes011(object node)
+			internal static XmlAttributeCollection GetAttributeCollection41(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute GetAttributeAt011(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt410(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
 
-			internal static string GetNodeName011(object node)
+			internal static string GetNodeName1827(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings011(string left, string right, bool ignoreCase)
+			internal static int CompareStrings133(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem023(object list, int index)
+			internal static XmlNode GetNodeAt577(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes012(object node)
+			internal static XmlAttributeCollection GetAttributeCollection42(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute GetAttributeAt012(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt411(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
 
-			internal static string GetNodeName012(object node)
+			internal static string GetNodeName183(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings012(string left, string right, bool ignoreCase)
+			internal static int CompareStrings14(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem024(object list, int index)
+			internal static XmlNode GetNodeAt58(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes013(object node)
+			internal static XmlAttributeCollection GetAttributeCollection43(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute GetAttributeAt013(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt417(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
 
-			internal static string GetNodeName013(object node)
+			internal static string GetNodeName1842(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings013(string left, string right, bool ignoreCase)
+			internal static int CompareStrings140(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem025(object list, int index)
+			internal static XmlNode GetNodeAt587(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes014(object node)
+			internal static XmlAttributeCollection GetAttributeCollection44(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute GetAttributeAt014(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt511(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
 
-			internal static string GetNodeName014(object node)
+			internal static string GetNodeName186(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings014(string left, string right, bool ignoreCase)
+			internal static int CompareStrings141(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem026(object list, int index)
+			internal static XmlNode GetNodeAt59(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes015(object node)
+			internal static XmlAttributeCollection GetAttributeCollection45(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute GetAttributeAt015(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt512(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
 
-			internal static string GetNodeName015(object node)
+			internal static string GetNodeName19(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings015(string left, string right, bool ignoreCase)
+			internal static int CompareStrings1415(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem027(object list, int index)
+			internal static XmlNode GetNodeAt597(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes016(object node)
+			internal static XmlAttributeCollection GetAttributeCollection47(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute GetAttributeAt016(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt518(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
 
-			internal static string GetNodeName016(object node)
+			internal static string GetNodeName192(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings016(string left, string right, bool ignoreCase)
+			internal static int CompareStrings1416(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem028(object list, int index)
+			internal static XmlNode GetNodeAt60(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes017(object node)
+			internal static XmlAttributeCollection GetAttributeCollection53(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute GetAttributeAt017(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt610(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
 
-			internal static string GetNodeName017(object node)
+			internal static string GetNodeName1928(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings017(string left, string right, bool ignoreCase)
+			internal static int CompareStrings142(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem029(object list, int index)
+			internal static XmlNode GetNodeAt607(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes018(object node)
+			internal static XmlAttributeCollection GetAttributeCollection63(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute GetAttributeAt018(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt611(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
 
-			internal static string GetNodeName018(object node)
+			internal static string GetNodeName1929(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings018(string left, string right, bool ignoreCase)
+			internal static int CompareStrings143(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem030(object list, int index)
+			internal static XmlNode GetNodeAt61(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes019(object node)
+			internal static XmlAttributeCollection GetAttributeCollection73(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute GetAttributeAt019(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt617(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
 
-			internal static string GetNodeName019(object node)
+			internal static string GetNodeName193(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings019(string left, string right, bool ignoreCase)
+			internal static int CompareStrings15(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem031(object list, int index)
+			internal static XmlNode GetNodeAt617(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes020(object node)
+			internal static XmlAttributeCollection GetAttributeCollection83(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute GetAttributeAt020(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt711(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
 
-			internal static string GetNodeName020(object node)
+			internal static string GetNodeName1944(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings020(string left, string right, bool ignoreCase)
+			internal static int CompareStrings1515(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem032(object list, int index)
+			internal static XmlNode GetNodeAt618(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes021(object node)
+			internal static XmlAttributeCollection GetAttributeCollection93(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute GetAttributeAt021(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt712(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
 
-			internal static string GetNodeName021(object node)
+			internal static string GetNodeName196(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings021(string left, string right, bool ignoreCase)
+			internal static int CompareStrings1516(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem033(object list, int index)
+			internal static XmlNode GetNodeAt62(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes022(object node)
+			internal static XmlAttributeCollection GetAttributes1(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute GetAttributeAt022(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt718(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
 
-			internal static string GetNodeName022(object node)
+			internal static string GetNodeName2(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings022(string left, string right, bool ignoreCase)
+			internal static int CompareStrings152(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem034(object list, int index)
+			internal static XmlNode GetNodeAt620(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes023(object node)
+			internal static XmlAttributeCollection GetAttributes10(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute GetAttributeAt023(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt811(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
 
-			internal static string GetNodeName023(object node)
+			internal static string GetNodeName20(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings023(string left, string right, bool ignoreCase)
+			internal static int CompareStrings153(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem035(object list, int index)
+			internal static XmlNode GetNodeAt627(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes024(object node)
+			internal static XmlAttributeCollection GetAttributes1012(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute GetAttributeAt024(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt813(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
 
-			internal static string GetNodeName024(object node)
+			internal static string GetNodeName202(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings024(string left, string right, bool ignoreCase)
+			internal static int CompareStrings16(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem036(object list, int index)
+			internal static XmlNode GetNodeAt63(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes025(object node)
+			internal static XmlAttributeCollection GetAttributes102(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute GetAttributeAt025(object attributes, int index)
+			internal static XmlAttribute GetAttributeAt819(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
 
-			internal static string GetNodeName025(object node)
+			internal static string GetNodeName2027(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
@@ -759,17 +759,13 @@ namespace XmlAccess
 			/// throwing. "Beam" + null + "-" + "7" gives "Beam-7". Each call allocates a new
 			/// string, so building long text in a loop this way costs a copy per step.
 			/// </summary>
-			internal static string ConcatFour(string first, string second, string third, string fourth)
-			{
-				return first + second + third + fourth;
-			}
 
-			internal static XmlNode GetNodeListItem037(object list, int index)
+			internal static XmlNode GetNodeAt637(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes026(object node)
+			internal static XmlAttributeCollection GetAttributes11(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
@@ -779,7 +775,7 @@ namespace XmlAccess
 			/// returned by the GetNodeAttributes helpers. Namespace declarations count as
 			/// attributes here. An element carrying xmlns and one other attribute gives 2.
 			/// </summary>
-			internal static int GetNamedNodeCount(object map)
+			internal static int CountNamedNodes2(object map)
 			{
 				// A null map, as returned by Attributes for a non-element node, throws
 				// NullReferenceException after the cast. Check for null first.
@@ -790,7 +786,7 @@ namespace XmlAccess
 			/// Same as GetNodeListCount1. On a live list the value can go stale once the document
 			/// changes.
 			/// </summary>
-			internal static int GetNodeListCount2(object list)
+			internal static int GetNodeCount12(object list)
 			{
 				return ((XmlNodeList)list).Count;
 			}
@@ -799,7 +795,7 @@ namespace XmlAccess
 			/// A null operand is treated as empty. "Node" + null gives "Node", so a missing value
 			/// is not signalled by an exception here.
 			/// </summary>
-			internal static string ConcatTwo001(string first, string second)
+			internal static string ConcatTwoStrings06(string first, string second)
 			{
 				return first + second;
 			}

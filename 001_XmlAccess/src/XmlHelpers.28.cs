@@ -348,7 +348,7 @@ namespace XmlAccess
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes1017(object node)
+            internal static System.Xml.XmlAttributeCollection GetAttributes110(object node)
             {
                 return ((System.Xml.XmlNode)node).Attributes;
             }
@@ -421,7 +421,7 @@ namespace XmlAccess
             /// String concatenation allocates a new string each call. A loop that grows a string
             /// with it copies the whole prefix every time.
             /// </summary>
-            internal static string ConcatTwo2(string first, string second)
+            internal static string JoinTwo13(string first, string second)
             {
                 return first + second;
             }
@@ -430,122 +430,122 @@ namespace XmlAccess
             /// Count is re-read from the live list, so it reflects children added or removed since
             /// the list was obtained.
             /// </summary>
-            internal static int GetChildCount23(object nodes)
+            internal static int GetNodeCount22(object nodes)
             {
                 return ((System.Xml.XmlNodeList)nodes).Count;
             }
 
-            internal static string ConcatTwo3(string first, string second)
+            internal static string JoinTwoParts2(string first, string second)
             {
                 return first + second;
             }
 
-            internal static int GetChildCount33(object nodes)
+            internal static int GetNodeCount32(object nodes)
             {
                 return ((System.Xml.XmlNodeList)nodes).Count;
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt1217(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt64(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt1317(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt647(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt1420(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt65(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt1517(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt657(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt1618(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt66(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt1716(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt667(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt1819(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt67(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt1917(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt677(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt2017(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt68(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt2117(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt687(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt2216(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt69(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt2318(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt697(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt2416(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt70(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt2517(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt707(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt2613(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt71(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt2715(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt717(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt2813(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt718(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt2913(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt72(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt3015(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt720(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt3115(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt727(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt3216(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt73(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
@@ -554,502 +554,502 @@ namespace XmlAccess
             /// Count is 0 for an element without children, and a loop of 0..Count-1 then runs zero
             /// times.
             /// </summary>
-            internal static int GetChildCount42(object nodes)
+            internal static int GetNodeListCount01(object nodes)
             {
                 return ((System.Xml.XmlNodeList)nodes).Count;
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt3313(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt737(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes1118(object node)
+            internal static System.Xml.XmlAttributeCollection GetAttributes1113(object node)
             {
                 return ((System.Xml.XmlNode)node).Attributes;
             }
 
-            internal static System.Xml.XmlAttribute GetAttributeAt1225(object attributes, int index)
+            internal static System.Xml.XmlAttribute GetAttributeAt913(object attributes, int index)
             {
                 return ((System.Xml.XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName1240(object node)
+            internal static string GetNodeName2028(object node)
             {
                 return ((System.Xml.XmlNode)node).Name;
             }
 
-            internal static int CompareStrings1128(string strA, string strB, bool ignoreCase)
+            internal static int CompareStrings1616(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt3416(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt74(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes1215(object node)
+            internal static System.Xml.XmlAttributeCollection GetAttributes112(object node)
             {
                 return ((System.Xml.XmlNode)node).Attributes;
             }
 
-            internal static System.Xml.XmlAttribute GetAttributeAt1324(object attributes, int index)
+            internal static System.Xml.XmlAttribute GetAttributeAt914(object attributes, int index)
             {
                 return ((System.Xml.XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName1337(object node)
+            internal static string GetNodeName203(object node)
             {
                 return ((System.Xml.XmlNode)node).Name;
             }
 
-            internal static int CompareStrings1224(string strA, string strB, bool ignoreCase)
+            internal static int CompareStrings1617(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt3513(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt747(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes1315(object node)
+            internal static System.Xml.XmlAttributeCollection GetAttributes12(object node)
             {
                 return ((System.Xml.XmlNode)node).Attributes;
             }
 
-            internal static System.Xml.XmlAttribute GetAttributeAt1425(object attributes, int index)
+            internal static System.Xml.XmlAttribute GetAttributeAt920(object attributes, int index)
             {
                 return ((System.Xml.XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName1438(object node)
+            internal static string GetNodeName2043(object node)
             {
                 return ((System.Xml.XmlNode)node).Name;
             }
 
-            internal static int CompareStrings1325(string strA, string strB, bool ignoreCase)
+            internal static int CompareStrings162(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt3614(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt75(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes1415(object node)
+            internal static System.Xml.XmlAttributeCollection GetAttributes1213(object node)
             {
                 return ((System.Xml.XmlNode)node).Attributes;
             }
 
-            internal static System.Xml.XmlAttribute GetAttributeAt1524(object attributes, int index)
+            internal static System.Xml.XmlAttribute GetAttributeItem01(object attributes, int index)
             {
                 return ((System.Xml.XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName1538(object node)
+            internal static string GetNodeName206(object node)
             {
                 return ((System.Xml.XmlNode)node).Name;
             }
 
-            internal static int CompareStrings1423(string strA, string strB, bool ignoreCase)
+            internal static int CompareStrings163(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt3714(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt757(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes1516(object node)
+            internal static System.Xml.XmlAttributeCollection GetAttributes122(object node)
             {
                 return ((System.Xml.XmlNode)node).Attributes;
             }
 
-            internal static System.Xml.XmlAttribute GetAttributeAt1625(object attributes, int index)
+            internal static System.Xml.XmlAttribute GetAttributeItem012(object attributes, int index)
             {
                 return ((System.Xml.XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName1637(object node)
+            internal static string GetNodeName21(object node)
             {
                 return ((System.Xml.XmlNode)node).Name;
             }
 
-            internal static int CompareStrings1524(string strA, string strB, bool ignoreCase)
+            internal static int CompareStrings17(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt3813(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt76(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes1615(object node)
+            internal static System.Xml.XmlAttributeCollection GetAttributes13(object node)
             {
                 return ((System.Xml.XmlNode)node).Attributes;
             }
 
-            internal static System.Xml.XmlAttribute GetAttributeAt1723(object attributes, int index)
+            internal static System.Xml.XmlAttribute GetAttributeItem02(object attributes, int index)
             {
                 return ((System.Xml.XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName1739(object node)
+            internal static string GetNodeName212(object node)
             {
                 return ((System.Xml.XmlNode)node).Name;
             }
 
-            internal static int CompareStrings1625(string strA, string strB, bool ignoreCase)
+            internal static int CompareStrings1715(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt3915(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt767(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes1715(object node)
+            internal static System.Xml.XmlAttributeCollection GetAttributes130(object node)
             {
                 return ((System.Xml.XmlNode)node).Attributes;
             }
 
-            internal static System.Xml.XmlAttribute GetAttributeAt1823(object attributes, int index)
+            internal static System.Xml.XmlAttribute GetAttributeItem022(object attributes, int index)
             {
                 return ((System.Xml.XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName1837(object node)
+            internal static string GetNodeName213(object node)
             {
                 return ((System.Xml.XmlNode)node).Name;
             }
 
-            internal static int CompareStrings1723(string strA, string strB, bool ignoreCase)
+            internal static int CompareStrings1716(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt4013(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt77(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes1815(object node)
+            internal static System.Xml.XmlAttributeCollection GetAttributes1313(object node)
             {
                 return ((System.Xml.XmlNode)node).Attributes;
             }
 
-            internal static System.Xml.XmlAttribute GetAttributeAt1922(object attributes, int index)
+            internal static System.Xml.XmlAttribute GetAttributeItem03(object attributes, int index)
             {
                 return ((System.Xml.XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName1940(object node)
+            internal static string GetNodeName2130(object node)
             {
                 return ((System.Xml.XmlNode)node).Name;
             }
 
-            internal static int CompareStrings1824(string strA, string strB, bool ignoreCase)
+            internal static int CompareStrings172(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt4116(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt777(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes1916(object node)
+            internal static System.Xml.XmlAttributeCollection GetAttributes132(object node)
             {
                 return ((System.Xml.XmlNode)node).Attributes;
             }
 
-            internal static System.Xml.XmlAttribute GetAttributeAt2024(object attributes, int index)
+            internal static System.Xml.XmlAttribute GetAttributeItem032(object attributes, int index)
             {
                 return ((System.Xml.XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName2038(object node)
+            internal static string GetNodeName2131(object node)
             {
                 return ((System.Xml.XmlNode)node).Name;
             }
 
-            internal static int CompareStrings1924(string strA, string strB, bool ignoreCase)
+            internal static int CompareStrings173(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt4213(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt78(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes2016(object node)
+            internal static System.Xml.XmlAttributeCollection GetAttributes14(object node)
             {
                 return ((System.Xml.XmlNode)node).Attributes;
             }
 
-            internal static System.Xml.XmlAttribute GetAttributeAt2124(object attributes, int index)
+            internal static System.Xml.XmlAttribute GetAttributeItem04(object attributes, int index)
             {
                 return ((System.Xml.XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName2142(object node)
+            internal static string GetNodeName2146(object node)
             {
                 return ((System.Xml.XmlNode)node).Name;
             }
 
-            internal static int CompareStrings2025(string strA, string strB, bool ignoreCase)
+            internal static int CompareStrings18(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt4315(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt787(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes2116(object node)
+            internal static System.Xml.XmlAttributeCollection GetAttributes1413(object node)
             {
                 return ((System.Xml.XmlNode)node).Attributes;
             }
 
-            internal static System.Xml.XmlAttribute GetAttributeAt2220(object attributes, int index)
+            internal static System.Xml.XmlAttribute GetAttributeItem042(object attributes, int index)
             {
                 return ((System.Xml.XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName2238(object node)
+            internal static string GetNodeName216(object node)
             {
                 return ((System.Xml.XmlNode)node).Name;
             }
 
-            internal static int CompareStrings2123(string strA, string strB, bool ignoreCase)
+            internal static int CompareStrings1815(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt4413(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt79(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes2212(object node)
+            internal static System.Xml.XmlAttributeCollection GetAttributes142(object node)
             {
                 return ((System.Xml.XmlNode)node).Attributes;
             }
 
-            internal static System.Xml.XmlAttribute GetAttributeAt2318(object attributes, int index)
+            internal static System.Xml.XmlAttribute GetAttributeItem05(object attributes, int index)
             {
                 return ((System.Xml.XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName2337(object node)
+            internal static string GetNodeName22(object node)
             {
                 return ((System.Xml.XmlNode)node).Name;
             }
 
-            internal static int CompareStrings2220(string strA, string strB, bool ignoreCase)
+            internal static int CompareStrings1816(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt4514(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt797(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes2312(object node)
+            internal static System.Xml.XmlAttributeCollection GetAttributes15(object node)
             {
                 return ((System.Xml.XmlNode)node).Attributes;
             }
 
-            internal static System.Xml.XmlAttribute GetAttributeAt2414(object attributes, int index)
+            internal static System.Xml.XmlAttribute GetAttributeItem052(object attributes, int index)
             {
                 return ((System.Xml.XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName2437(object node)
+            internal static string GetNodeName222(object node)
             {
                 return ((System.Xml.XmlNode)node).Name;
             }
 
-            internal static int CompareStrings2319(string strA, string strB, bool ignoreCase)
+            internal static int CompareStrings182(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt4614(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt80(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes248(object node)
+            internal static System.Xml.XmlAttributeCollection GetAttributes1513(object node)
             {
                 return ((System.Xml.XmlNode)node).Attributes;
             }
 
-            internal static System.Xml.XmlAttribute GetAttributeAt2513(object attributes, int index)
+            internal static System.Xml.XmlAttribute GetAttributeItem06(object attributes, int index)
             {
                 return ((System.Xml.XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName2536(object node)
+            internal static string GetNodeName2227(object node)
             {
                 return ((System.Xml.XmlNode)node).Name;
             }
 
-            internal static int CompareStrings2418(string strA, string strB, bool ignoreCase)
+            internal static int CompareStrings183(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt4713(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt807(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes256(object node)
+            internal static System.Xml.XmlAttributeCollection GetAttributes152(object node)
             {
                 return ((System.Xml.XmlNode)node).Attributes;
             }
 
-            internal static System.Xml.XmlAttribute GetAttributeAt2610(object attributes, int index)
+            internal static System.Xml.XmlAttribute GetAttributeItem062(object attributes, int index)
             {
                 return ((System.Xml.XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName2635(object node)
+            internal static string GetNodeName2228(object node)
             {
                 return ((System.Xml.XmlNode)node).Name;
             }
 
-            internal static int CompareStrings2515(string strA, string strB, bool ignoreCase)
+            internal static int CompareStrings19(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt4816(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt81(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes264(object node)
+            internal static System.Xml.XmlAttributeCollection GetAttributes16(object node)
             {
                 return ((System.Xml.XmlNode)node).Attributes;
             }
 
-            internal static System.Xml.XmlAttribute GetAttributeAt274(object attributes, int index)
+            internal static System.Xml.XmlAttribute GetAttributeItem07(object attributes, int index)
             {
                 return ((System.Xml.XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName2734(object node)
+            internal static string GetNodeName223(object node)
             {
                 return ((System.Xml.XmlNode)node).Name;
             }
 
-            internal static int CompareStrings2613(string strA, string strB, bool ignoreCase)
+            internal static int CompareStrings1915(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt4913(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt817(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes274(object node)
+            internal static System.Xml.XmlAttributeCollection GetAttributes1612(object node)
             {
                 return ((System.Xml.XmlNode)node).Attributes;
             }
 
-            internal static System.Xml.XmlAttribute GetAttributeAt283(object attributes, int index)
+            internal static System.Xml.XmlAttribute GetAttributeItem072(object attributes, int index)
             {
                 return ((System.Xml.XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName2830(object node)
+            internal static string GetNodeName2242(object node)
             {
                 return ((System.Xml.XmlNode)node).Name;
             }
 
-            internal static int CompareStrings2711(string strA, string strB, bool ignoreCase)
+            internal static int CompareStrings1916(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt5016(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt818(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes286(object node)
+            internal static System.Xml.XmlAttributeCollection GetAttributes162(object node)
             {
                 return ((System.Xml.XmlNode)node).Attributes;
             }
 
-            internal static System.Xml.XmlAttribute GetAttributeAt294(object attributes, int index)
+            internal static System.Xml.XmlAttribute GetAttributeItem08(object attributes, int index)
             {
                 return ((System.Xml.XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName2921(object node)
+            internal static string GetNodeName226(object node)
             {
                 return ((System.Xml.XmlNode)node).Name;
             }
 
-            internal static int CompareStrings284(string strA, string strB, bool ignoreCase)
+            internal static int CompareStrings192(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt5115(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt82(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes292(object node)
+            internal static System.Xml.XmlAttributeCollection GetAttributes17(object node)
             {
                 return ((System.Xml.XmlNode)node).Attributes;
             }
 
-            internal static System.Xml.XmlAttribute GetAttributeAt304(object attributes, int index)
+            internal static System.Xml.XmlAttribute GetAttributeItem082(object attributes, int index)
             {
                 return ((System.Xml.XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName3017(object node)
+            internal static string GetNodeName23(object node)
             {
                 return ((System.Xml.XmlNode)node).Name;
             }
 
-            internal static int CompareStrings295(string strA, string strB, bool ignoreCase)
+            internal static int CompareStrings193(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt5215(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt820(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes302(object node)
+            internal static System.Xml.XmlAttributeCollection GetAttributes1713(object node)
             {
                 return ((System.Xml.XmlNode)node).Attributes;
             }
 
-            internal static System.Xml.XmlAttribute GetAttributeAt3110(object attributes, int index)
+            internal static System.Xml.XmlAttribute GetAttributeItem09(object attributes, int index)
             {
                 return ((System.Xml.XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName3118(object node)
+            internal static string GetNodeName232(object node)
             {
                 return ((System.Xml.XmlNode)node).Name;
             }
@@ -1058,12 +1058,12 @@ namespace XmlAccess
             /// Null parts become empty, so ("p", null, null, "q") gives "pq". The result's length
             /// is the sum of the non-null lengths.
             /// </summary>
-            internal static string ConcatFour25(string first, string second, string third, string fourth)
+            internal static string JoinFour29(string first, string second, string third, string fourth)
             {
                 return first + second + third + fourth;
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt5313(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt827(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
@@ -1072,7 +1072,7 @@ namespace XmlAccess
             /// This gives null for non-element nodes, so GetAttributeCount216 must not receive it
             /// unchecked.
             /// </summary>
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes317(object node)
+            internal static System.Xml.XmlAttributeCollection GetAttributes172(object node)
             {
                 return ((System.Xml.XmlNode)node).Attributes;
             }
@@ -1081,12 +1081,12 @@ namespace XmlAccess
             /// The result is 0 for an element with no attributes. A loop of 0..Count-1 then never
             /// calls GetAttributeAt.
             /// </summary>
-            internal static int GetAttributeCount216(object map)
+            internal static int CountNamedNodes3(object map)
             {
                 return ((System.Xml.XmlNamedNodeMap)map).Count;
             }
 
-            internal static int GetChildCount52(object nodes)
+            internal static int GetNodeListCount012(object nodes)
             {
                 return ((System.Xml.XmlNodeList)nodes).Count;
             }
@@ -1095,97 +1095,97 @@ namespace XmlAccess
             /// (null, "y") gives "y". The result is never null, so a later null check on it is
             /// never true.
             /// </summary>
-            internal static string ConcatTwo4(string first, string second)
+            internal static string JoinTwoParts3(string first, string second)
             {
                 return first + second;
             }
 
-            internal static string ConcatTwo5(string first, string second)
+            internal static string ProgressText1(string first, string second)
             {
                 return first + second;
             }
 
-            internal static int GetChildCount62(object nodes)
+            internal static int GetNodeListCount02(object nodes)
             {
                 return ((System.Xml.XmlNodeList)nodes).Count;
             }
 
-            internal static string ConcatTwo6(string first, string second)
+            internal static string ProgressText2(string first, string second)
             {
                 return first + second;
             }
 
-            internal static int GetChildCount7(object nodes)
+            internal static int GetNodeListCount022(object nodes)
             {
                 return ((System.Xml.XmlNodeList)nodes).Count;
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt5413(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt83(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt5514(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt837(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt5613(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt84(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt5716(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt847(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt5813(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt85(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt5916(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt857(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt6013(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt86(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt6115(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt866(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt6213(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt87(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt6313(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt876(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt6415(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt88(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt6514(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt885(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt6617(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt89(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt6713(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt893(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
@@ -1194,12 +1194,12 @@ namespace XmlAccess
             /// ChildNodes is never null; a node without children gives an empty list. The list is
             /// live, so adding or removing children later changes its Count and shifts indexes.
             /// </summary>
-            internal static System.Xml.XmlNodeList GetChildNodeList111(object node)
+            internal static System.Xml.XmlNodeList ChildNodeList72(object node)
             {
                 return ((System.Xml.XmlNode)node).ChildNodes;
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt6816(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt90(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
@@ -1208,7 +1208,7 @@ namespace XmlAccess
             /// Child nodes fetched by index may be text nodes, whose name here is "#text" rather
             /// than an element name.
             /// </summary>
-            internal static string GetNodeName3213(object node)
+            internal static string GetNodeName2326(object node)
             {
                 return ((System.Xml.XmlNode)node).Name;
             }
@@ -1218,7 +1218,7 @@ namespace XmlAccess
             /// differ. CompareStrings with ignoreCase true returns 0 for them. Two nulls are equal,
             /// and null never equals "".
             /// </summary>
-            internal static bool TextEquals120(string left, string right)
+            internal static bool MatchText64(string left, string right)
             {
                 return left == right;
             }
@@ -1227,17 +1227,17 @@ namespace XmlAccess
             /// This comparison is case-sensitive. Compare against text that has already been
             /// through ToUpperText if case should be ignored.
             /// </summary>
-            internal static bool TextEquals217(string left, string right)
+            internal static bool MatchText65(string left, string right)
             {
                 return left == right;
             }
 
-            internal static bool TextEquals317(string left, string right)
+            internal static bool MatchText66(string left, string right)
             {
                 return left == right;
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt6913(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt902(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
@@ -1246,12 +1246,12 @@ namespace XmlAccess
             /// The list is never null. Reading Count on it is always safe once the node itself is
             /// non-null.
             /// </summary>
-            internal static System.Xml.XmlNodeList GetChildNodeList211(object node)
+            internal static System.Xml.XmlNodeList ChildNodeList83(object node)
             {
                 return ((System.Xml.XmlNode)node).ChildNodes;
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt7015(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt91(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
@@ -1260,7 +1260,7 @@ namespace XmlAccess
             /// This is the raw name. Upper-case it with ToUpperText before comparing it against
             /// upper-case literals.
             /// </summary>
-            internal static string GetNodeName3312(object node)
+            internal static string GetNodeName2327(object node)
             {
                 return ((System.Xml.XmlNode)node).Name;
             }
@@ -1270,7 +1270,7 @@ namespace XmlAccess
             /// settings. Under a Turkish culture "id" becomes "İD" rather than "ID". A null or
             /// non-string argument throws.
             /// </summary>
-            internal static string ToUpperText119(object text)
+            internal static string Normalize8(object text)
             {
                 return ((string)text).ToUpper();
             }
@@ -1278,22 +1278,22 @@ namespace XmlAccess
             /// <summary>
             /// A null on one side only gives false, and no exception is thrown.
             /// </summary>
-            internal static bool TextEquals416(string left, string right)
+            internal static bool MatchText67(string left, string right)
             {
                 return left == right;
             }
 
-            internal static bool TextEquals515(string left, string right)
+            internal static bool MatchText68(string left, string right)
             {
                 return left == right;
             }
 
-            internal static bool TextEquals615(string left, string right)
+            internal static bool MatchText69(string left, string right)
             {
                 return left == right;
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt7115(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt94(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
@@ -1302,7 +1302,7 @@ namespace XmlAccess
             /// Each call returns the same live view of the children, so indexes shift if the tree
             /// changes between calls.
             /// </summary>
-            internal static System.Xml.XmlNodeList GetChildNodeList311(object node)
+            internal static System.Xml.XmlNodeList ChildNodeList92(object node)
             {
                 return ((System.Xml.XmlNode)node).ChildNodes;
             }
@@ -1311,12 +1311,12 @@ namespace XmlAccess
             /// Includes non-element children. The number of elements can be smaller than this
             /// count.
             /// </summary>
-            internal static int GetChildCount8(object nodes)
+            internal static int GetNodeListCount03(object nodes)
             {
                 return ((System.Xml.XmlNodeList)nodes).Count;
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt7214(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeAt96(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
@@ -1324,17 +1324,17 @@ namespace XmlAccess
             /// <summary>
             /// A leaf element still gives an empty list here, not null.
             /// </summary>
-            internal static System.Xml.XmlNodeList GetChildNodeList411(object node)
+            internal static System.Xml.XmlNodeList ChildNodes10(object node)
             {
                 return ((System.Xml.XmlNode)node).ChildNodes;
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt7314(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeListItem01(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static string GetNodeName3410(object node)
+            internal static string GetNodeName233(object node)
             {
                 return ((System.Xml.XmlNode)node).Name;
             }
@@ -1343,27 +1343,27 @@ namespace XmlAccess
             /// Ordinal comparison: two strings that look alike but differ in any character are
             /// unequal.
             /// </summary>
-            internal static bool TextEquals710(string left, string right)
+            internal static bool MatchText7(string left, string right)
             {
                 return left == right;
             }
 
-            internal static bool TextEquals86(string left, string right)
+            internal static bool MatchText8(string left, string right)
             {
                 return left == right;
             }
 
-            internal static bool TextEquals96(string left, string right)
+            internal static bool MatchText9(string left, string right)
             {
                 return left == right;
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt7413(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeListItem02(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static string GetNodeName356(object node)
+            internal static string GetNodeName2341(object node)
             {
                 return ((System.Xml.XmlNode)node).Name;
             }
@@ -1372,32 +1372,32 @@ namespace XmlAccess
             /// Upper-casing follows the current culture here as well. A name that matches a literal
             /// on one machine can fail to match it on another.
             /// </summary>
-            internal static string ToUpperText215(object text)
+            internal static string Normalize9(object text)
             {
                 return ((string)text).ToUpper();
             }
 
-            internal static bool TextEquals107(string left, string right)
+            internal static bool MatchesText1(string left, string right)
             {
                 return left == right;
             }
 
-            internal static bool TextEquals1110(string left, string right)
+            internal static bool MatchesText10(string left, string right)
             {
                 return left == right;
             }
 
-            internal static bool TextEquals126(string left, string right)
+            internal static bool MatchesText11(string left, string right)
             {
                 return left == right;
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt7516(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeListItem03(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt7613(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeListItem04(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
@@ -1406,37 +1406,37 @@ namespace XmlAccess
             /// The list is live. Removing a child while looping forward over it skips the next
             /// node.
             /// </summary>
-            internal static System.Xml.XmlNodeList GetChildNodeList510(object node)
+            internal static System.Xml.XmlNodeList ChildNodes11(object node)
             {
                 return ((System.Xml.XmlNode)node).ChildNodes;
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt7716(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeListItem05(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlNodeList GetChildNodeList63(object node)
+            internal static System.Xml.XmlNodeList ChildNodes12(object node)
             {
                 return ((System.Xml.XmlNode)node).ChildNodes;
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt7813(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeListItem06(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt7914(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeListItem07(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt8012(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeListItem08(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt8113(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeListItem09(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
@@ -1445,52 +1445,52 @@ namespace XmlAccess
             /// A list with Count n accepts indexes 0 through n-1. Index n returns null from
             /// GetChildNodeAt.
             /// </summary>
-            internal static int GetChildCount9(object nodes)
+            internal static int GetNodeListCount032(object nodes)
             {
                 return ((System.Xml.XmlNodeList)nodes).Count;
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt8213(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeListItem102(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlNodeList GetChildNodeList73(object node)
+            internal static System.Xml.XmlNodeList ChildNodes13(object node)
             {
                 return ((System.Xml.XmlNode)node).ChildNodes;
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt8312(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeListItem112(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static int GetChildCount10(object nodes)
+            internal static int GetNodeListCount04(object nodes)
             {
                 return ((System.Xml.XmlNodeList)nodes).Count;
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt8415(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeListItem122(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlNodeList GetChildNodeList83(object node)
+            internal static System.Xml.XmlNodeList ChildNodes14(object node)
             {
                 return ((System.Xml.XmlNode)node).ChildNodes;
             }
 
-            internal static int GetChildCount11(object nodes)
+            internal static int GetNodeListCount042(object nodes)
             {
                 return ((System.Xml.XmlNodeList)nodes).Count;
             }
 
-            internal static int GetChildCount122(object nodes)
+            internal static int GetNodeListCount05(object nodes)
             {
                 return ((System.Xml.XmlNodeList)nodes).Count;
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt8510(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeListItem132(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
@@ -1498,7 +1498,7 @@ namespace XmlAccess
             /// <summary>
             /// Only element nodes give a collection. Other node types give null here.
             /// </summary>
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes322(object node)
+            internal static System.Xml.XmlAttributeCollection GetAttributes18(object node)
             {
                 return ((System.Xml.XmlNode)node).Attributes;
             }
@@ -1507,12 +1507,12 @@ namespace XmlAccess
             /// Throws IndexOutOfRangeException for an index equal to Count, e.g. index 2 on a node
             /// with two attributes.
             /// </summary>
-            internal static System.Xml.XmlAttribute GetAttributeAt322(object attributes, int index)
+            internal static System.Xml.XmlAttribute GetAttributeItem092(object attributes, int index)
             {
                 return ((System.Xml.XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName364(object node)
+            internal static string GetNodeName236(object node)
             {
                 return ((System.Xml.XmlNode)node).Name;
             }
@@ -1521,32 +1521,32 @@ namespace XmlAccess
             /// A return of 0 is the only equality signal. Negative and positive values carry order,
             /// not magnitude.
             /// </summary>
-            internal static int CompareStrings303(string strA, string strB, bool ignoreCase)
+            internal static int CompareStrings2(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static System.Xml.XmlNode GetChildNodeAt8612(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeListItem142(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes332(object node)
+            internal static System.Xml.XmlAttributeCollection GetAttributes1811(object node)
             {
                 return ((System.Xml.XmlNode)node).Attributes;
             }
 
-            internal static System.Xml.XmlAttribute GetAttributeAt332(object attributes, int index)
+            internal static System.Xml.XmlAttribute GetAttributeItem10(object attributes, int index)
             {
                 return ((System.Xml.XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName375(object node)
+            internal static string GetNodeName24(object node)
             {
                 return ((System.Xml.XmlNode)node).Name;
             }
 
-            internal static int CompareStrings3110(string strA, string strB, bool ignoreCase)
+            internal static int CompareStrings20(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
@@ -1554,12 +1554,12 @@ namespace XmlAccess
             /// <summary>
             /// An out-of-range index returns null here rather than throwing.
             /// </summary>
-            internal static System.Xml.XmlNode GetChildNodeAt877(object nodes, int index)
+            internal static System.Xml.XmlNode GetNodeListItem152(object nodes, int index)
             {
                 return ((System.Xml.XmlNodeList)nodes)[index];
             }
 
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes342(object node)
+            internal static System.Xml.XmlAttributeCollection GetAttributes182(object node)
             {
                 return ((System.Xml.XmlNode)node).Attributes;
             }
@@ -1567,7 +1567,7 @@ namespace XmlAccess
             /// <summary>
             /// The index must be below the collection's Count, or the indexer throws.
             /// </summary>
-            internal static System.Xml.XmlAttribute GetAttributeAt342(object attributes, int index)
+            internal static System.Xml.XmlAttribute GetAttributeItem103(object attributes, int index)
             {
                 return ((System.Xml.XmlAttributeCollection)attributes)[index];
             }
@@ -1575,7 +1575,7 @@ namespace XmlAccess
             /// <summary>
             /// The result is the qualified name, prefix included.
             /// </summary>
-            internal static string GetNodeName385(object node)
+            internal static string GetNodeName242(object node)
             {
                 return ((System.Xml.XmlNode)node).Name;
             }

@@ -15,7 +15,7 @@ namespace XmlAccess
 			/// sign only. A null sorts before any string, and two nulls compare as 0, so null never
 			/// throws here.
 			/// </summary>
-			internal static int CompareStrings111(string left, string right, bool ignoreCase)
+			internal static int CompareStrings2018(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
@@ -25,7 +25,7 @@ namespace XmlAccess
 			/// or not below Count. For example, index 3 on a list of three nodes gives null, and
 			/// the caller's next member access on it will throw.
 			/// </summary>
-			internal static XmlNode GetNodeListItem1(object list, int index)
+			internal static XmlNode GetNodeListItem162(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
@@ -35,7 +35,7 @@ namespace XmlAccess
 			/// document nodes. An element with no attributes gives an empty collection instead.
 			/// Check for null before indexing or counting the result.
 			/// </summary>
-			internal static XmlAttributeCollection GetNodeAttributes1(object node)
+			internal static XmlAttributeCollection GetAttributes19(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
@@ -45,7 +45,7 @@ namespace XmlAccess
 			/// IndexOutOfRangeException for an index outside 0 to Count - 1. It does not return
 			/// null, so keep indexes bounded by the attribute count.
 			/// </summary>
-			internal static XmlAttribute GetAttributeItem1(object attributes, int index)
+			internal static XmlAttribute GetAttributeItem11(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
@@ -55,92 +55,92 @@ namespace XmlAccess
 			/// local name. Non-element nodes report fixed names such as "#text" and "#comment", so
 			/// name comparisons against element names never match them.
 			/// </summary>
-			internal static string GetNodeName111(object node)
+			internal static string GetNodeName2426(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings210(string left, string right, bool ignoreCase)
+			internal static int CompareStrings2019(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem2(object list, int index)
+			internal static XmlNode GetNodeListItem172(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes2(object node)
+			internal static XmlAttributeCollection GetAttributes1912(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute GetAttributeItem2(object attributes, int index)
+			internal static XmlAttribute GetAttributeItem113(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
 
-			internal static string GetNodeName210(object node)
+			internal static string GetNodeName2427(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings310(string left, string right, bool ignoreCase)
+			internal static int CompareStrings202(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem3(object list, int index)
+			internal static XmlNode GetNodeListItem182(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes3(object node)
+			internal static XmlAttributeCollection GetAttributes192(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute GetAttributeItem3(object attributes, int index)
+			internal static XmlAttribute GetAttributeItem12(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
 
-			internal static string GetNodeName310(object node)
+			internal static string GetNodeName243(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings44(string left, string right, bool ignoreCase)
+			internal static int CompareStrings203(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem4(object list, int index)
+			internal static XmlNode GetNodeListItem192(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes4(object node)
+			internal static XmlAttributeCollection GetAttributes2(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute GetAttributeItem4(object attributes, int index)
+			internal static XmlAttribute GetAttributeItem123(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
 
-			internal static string GetNodeName44(object node)
+			internal static string GetNodeName2441(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings53(string left, string right, bool ignoreCase)
+			internal static int CompareStrings21(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem5(object list, int index)
+			internal static XmlNode GetNodeListItem202(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
@@ -150,162 +150,162 @@ namespace XmlAccess
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute GetAttributeItem5(object attributes, int index)
+			internal static XmlAttribute GetAttributeItem13(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
 
-			internal static string GetNodeName53(object node)
+			internal static string GetNodeName246(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings63(string left, string right, bool ignoreCase)
+			internal static int CompareStrings2115(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem6(object list, int index)
+			internal static XmlNode GetNodeListItem212(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes5(object node)
+			internal static XmlAttributeCollection GetAttributes20(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute GetAttributeItem6(object attributes, int index)
+			internal static XmlAttribute GetAttributeItem133(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
 
-			internal static string GetNodeName63(object node)
+			internal static string GetNodeName25(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings73(string left, string right, bool ignoreCase)
+			internal static int CompareStrings2116(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem7(object list, int index)
+			internal static XmlNode GetNodeListItem222(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes6(object node)
+			internal static XmlAttributeCollection GetAttributes2012(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute GetAttributeItem7(object attributes, int index)
+			internal static XmlAttribute GetAttributeItem14(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
 
-			internal static string GetNodeName73(object node)
+			internal static string GetNodeName252(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings83(string left, string right, bool ignoreCase)
+			internal static int CompareStrings22(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem8(object list, int index)
+			internal static XmlNode GetNodeListItem232(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes7(object node)
+			internal static XmlAttributeCollection GetAttributes202(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute GetAttributeItem8(object attributes, int index)
+			internal static XmlAttribute GetAttributeItem143(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
 
-			internal static string GetNodeName83(object node)
+			internal static string GetNodeName2525(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings93(string left, string right, bool ignoreCase)
+			internal static int CompareStrings2214(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem9(object list, int index)
+			internal static XmlNode GetNodeListItem242(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes8(object node)
+			internal static XmlAttributeCollection GetAttributes21(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute GetAttributeItem9(object attributes, int index)
+			internal static XmlAttribute GetAttributeItem15(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
 
-			internal static string GetNodeName93(object node)
+			internal static string GetNodeName2526(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings104(string left, string right, bool ignoreCase)
+			internal static int CompareStrings222(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem10(object list, int index)
+			internal static XmlNode GetNodeListItem252(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes9(object node)
+			internal static XmlAttributeCollection GetAttributes2113(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute GetAttributeItem102(object attributes, int index)
+			internal static XmlAttribute GetAttributeItem153(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
 
-			internal static string GetNodeName104(object node)
+			internal static string GetNodeName253(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings114(string left, string right, bool ignoreCase)
+			internal static int CompareStrings23(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem11(object list, int index)
+			internal static XmlNode GetNodeListItem262(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes10(object node)
+			internal static XmlAttributeCollection GetAttributes212(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute GetAttributeItem112(object attributes, int index)
+			internal static XmlAttribute GetAttributeItem16(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
 
-			internal static string GetNodeName114(object node)
+			internal static string GetNodeName2539(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
@@ -314,17 +314,17 @@ namespace XmlAccess
 			/// The + operator treats a null argument as an empty string, so this never throws and
 			/// never yields null. For example, "a", null, "b", "c" gives "abc".
 			/// </summary>
-			internal static string ConcatFourStrings1(string first, string second, string third, string fourth)
+			internal static string JoinFour3(string first, string second, string third, string fourth)
 			{
 				return first + second + third + fourth;
 			}
 
-			internal static XmlNode GetNodeListItem12(object list, int index)
+			internal static XmlNode GetNodeListItem272(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes11(object node)
+			internal static XmlAttributeCollection GetAttributes22(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
@@ -334,12 +334,12 @@ namespace XmlAccess
 			/// node map is accepted. The count is 0 for an element without attributes. A null from
 			/// Attributes on a non-element node throws here rather than giving 0.
 			/// </summary>
-			internal static int GetAttributeCount12(object attributes)
+			internal static int EnumAttributeCount(object attributes)
 			{
 				return ((XmlNamedNodeMap)attributes).Count;
 			}
 
-			internal static XmlNode GetNodeListItem13(object list, int index)
+			internal static XmlNode GetNodeListItem282(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
@@ -349,497 +349,497 @@ namespace XmlAccess
 			/// inserting or removing children changes its Count and shifts later indexes while a
 			/// loop is walking it.
 			/// </summary>
-			internal static XmlNodeList GetChildNodes111(object node)
+			internal static XmlNodeList ChildNodesOf1012(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode GetNodeListItem14(object list, int index)
+			internal static XmlNode GetNodeListItem292(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static string GetNodeName124(object node)
+			internal static string GetNodeName256(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings124(string left, string right, bool ignoreCase)
+			internal static int CompareStrings2313(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem15(object list, int index)
+			internal static XmlNode GetNodeListItem302(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList GetChildNodes211(object node)
+			internal static XmlNodeList ChildNodesOf1032(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode GetNodeListItem16(object list, int index)
+			internal static XmlNode GetNodeListItem312(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static string GetNodeName134(object node)
+			internal static string GetNodeName26(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings134(string left, string right, bool ignoreCase)
+			internal static int CompareStrings24(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem17(object list, int index)
+			internal static XmlNode GetNodeListItem322(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList GetChildNodes311(object node)
+			internal static XmlNodeList ChildNodesOf1083(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode GetNodeListItem18(object list, int index)
+			internal static XmlNode GetNodeListItem332(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static string GetNodeName144(object node)
+			internal static string GetNodeName262(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings144(string left, string right, bool ignoreCase)
+			internal static int CompareStrings2412(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem19(object list, int index)
+			internal static XmlNode GetNodeListItem342(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList GetChildNodes411(object node)
+			internal static XmlNodeList ChildNodesOf1103(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode GetNodeListItem20(object list, int index)
+			internal static XmlNode GetNodeListItem352(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static string GetNodeName154(object node)
+			internal static string GetNodeName2625(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static string ConcatFourStrings2(string first, string second, string third, string fourth)
+			internal static string JoinFour310(string first, string second, string third, string fourth)
 			{
 				return first + second + third + fourth;
 			}
 
-			internal static XmlNode GetNodeListItem21(object list, int index)
+			internal static XmlNode GetNodeListItem362(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList GetChildNodes511(object node)
+			internal static XmlNodeList ChildNodesOf1153(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode GetNodeListItem22(object list, int index)
+			internal static XmlNode GetNodeListItem372(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static string GetNodeName164(object node)
+			internal static string GetNodeName263(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings154(string left, string right, bool ignoreCase)
+			internal static int CompareStrings25(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem23(object list, int index)
+			internal static XmlNode GetNodeListItem382(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList GetChildNodes65(object node)
+			internal static XmlNodeList ChildNodesOf1173(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode GetNodeListItem24(object list, int index)
+			internal static XmlNode GetNodeListItem392(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static string GetNodeName174(object node)
+			internal static string GetNodeName2638(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings164(string left, string right, bool ignoreCase)
+			internal static int CompareStrings2511(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem25(object list, int index)
+			internal static XmlNode GetNodeListItem402(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList GetChildNodes73(object node)
+			internal static XmlNodeList ChildNodesOf1211(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode GetNodeListItem26(object list, int index)
+			internal static XmlNode GetNodeListItem412(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList GetChildNodes83(object node)
+			internal static XmlNodeList ChildNodesOf1223(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode GetNodeListItem27(object list, int index)
+			internal static XmlNode GetNodeListItem422(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static string GetNodeName184(object node)
+			internal static string GetNodeName266(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings174(string left, string right, bool ignoreCase)
+			internal static int CompareStrings26(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem28(object list, int index)
+			internal static XmlNode GetNodeListItem432(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList GetChildNodes93(object node)
+			internal static XmlNodeList ChildNodesOf1243(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode GetNodeListItem29(object list, int index)
+			internal static XmlNode GetNodeListItem442(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList GetChildNodes103(object node)
+			internal static XmlNodeList ChildNodesOf1292(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode GetNodeListItem30(object list, int index)
+			internal static XmlNode GetNodeListItem452(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static string GetNodeName194(object node)
+			internal static string GetNodeName27(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static string ConcatFourStrings3(string first, string second, string third, string fourth)
+			internal static string JoinFour311(string first, string second, string third, string fourth)
 			{
 				return first + second + third + fourth;
 			}
 
-			internal static XmlNode GetNodeListItem31(object list, int index)
+			internal static XmlNode GetNodeListItem462(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList GetChildNodes113(object node)
+			internal static XmlNodeList ChildNodesOf1312(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode GetNodeListItem32(object list, int index)
+			internal static XmlNode GetNodeListItem472(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList GetChildNodes123(object node)
+			internal static XmlNodeList ChildNodesOf1382(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode GetNodeListItem33(object list, int index)
+			internal static XmlNode GetNodeListItem482(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes12(object node)
+			internal static XmlAttributeCollection GetAttributes2212(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute GetAttributeItem122(object attributes, int index)
+			internal static XmlAttribute GetAttributeItem163(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
 
-			internal static string GetNodeName204(object node)
+			internal static string GetNodeName270(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings184(string left, string right, bool ignoreCase)
+			internal static int CompareStrings260(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem34(object list, int index)
+			internal static XmlNode GetNodeListItem492(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList GetChildNodes133(object node)
+			internal static XmlNodeList ChildNodesOf1402(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode GetNodeListItem35(object list, int index)
+			internal static XmlNode GetNodeListItem502(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList GetChildNodes143(object node)
+			internal static XmlNodeList ChildNodesOf1410(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode GetNodeListItem36(object list, int index)
+			internal static XmlNode GetNodeListItem512(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes13(object node)
+			internal static XmlAttributeCollection GetAttributes222(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute GetAttributeItem132(object attributes, int index)
+			internal static XmlAttribute GetAttributeItem17(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
 
-			internal static string GetNodeName214(object node)
+			internal static string GetNodeName271(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings194(string left, string right, bool ignoreCase)
+			internal static int CompareStrings261(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem37(object list, int index)
+			internal static XmlNode GetNodeListItem522(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList GetChildNodes153(object node)
+			internal static XmlNodeList ChildNodesOf1472(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode GetNodeListItem38(object list, int index)
+			internal static XmlNode GetNodeListItem532(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList GetChildNodes163(object node)
+			internal static XmlNodeList ChildNodesOf1492(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode GetNodeListItem39(object list, int index)
+			internal static XmlNode GetNodeListItem542(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes14(object node)
+			internal static XmlAttributeCollection GetAttributes23(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute GetAttributeItem142(object attributes, int index)
+			internal static XmlAttribute GetAttributeItem173(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
 
-			internal static string GetNodeName224(object node)
+			internal static string GetNodeName272(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings204(string left, string right, bool ignoreCase)
+			internal static int CompareStrings2611(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem40(object list, int index)
+			internal static XmlNode GetNodeListItem552(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList GetChildNodes173(object node)
+			internal static XmlNodeList ChildNodesOf1562(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode GetNodeListItem41(object list, int index)
+			internal static XmlNode GetNodeListItem562(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList GetChildNodes183(object node)
+			internal static XmlNodeList ChildNodesOf1582(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode GetNodeListItem42(object list, int index)
+			internal static XmlNode GetNodeListItem572(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes15(object node)
+			internal static XmlAttributeCollection GetAttributes230(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute GetAttributeItem152(object attributes, int index)
+			internal static XmlAttribute GetAttributeItem18(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
 
-			internal static string GetNodeName234(object node)
+			internal static string GetNodeName2724(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings212(string left, string right, bool ignoreCase)
+			internal static int CompareStrings27(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem43(object list, int index)
+			internal static XmlNode GetNodeListItem582(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList GetChildNodes193(object node)
+			internal static XmlNodeList ChildNodesOf1652(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode GetNodeListItem44(object list, int index)
+			internal static XmlNode GetNodeListItem592(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList GetChildNodes203(object node)
+			internal static XmlNodeList ChildNodesOf1672(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode GetNodeListItem45(object list, int index)
+			internal static XmlNode GetNodeListItem602(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes16(object node)
+			internal static XmlAttributeCollection GetAttributes2311(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute GetAttributeItem162(object attributes, int index)
+			internal static XmlAttribute GetAttributeItem183(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
 
-			internal static string GetNodeName244(object node)
+			internal static string GetNodeName273(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static string ConcatFourStrings4(string first, string second, string third, string fourth)
+			internal static string JoinFour39(string first, string second, string third, string fourth)
 			{
 				return first + second + third + fourth;
 			}
 
-			internal static XmlNode GetNodeListItem46(object list, int index)
+			internal static XmlNode GetNodeListItem612(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList GetChildNodes213(object node)
+			internal static XmlNodeList ChildNodesOf1742(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode GetNodeListItem47(object list, int index)
+			internal static XmlNode GetNodeListItem622(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList GetChildNodes223(object node)
+			internal static XmlNodeList ChildNodesOf1763(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode GetNodeListItem48(object list, int index)
+			internal static XmlNode GetNodeListItem632(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes17(object node)
+			internal static XmlAttributeCollection GetAttributes232(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static int GetAttributeCount22(object attributes)
+			internal static int EventAttributeCount(object attributes)
 			{
 				return ((XmlNamedNodeMap)attributes).Count;
 			}
 
-			internal static XmlNode GetNodeListItem49(object list, int index)
+			internal static XmlNode GetNodeListItem642(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList GetChildNodes233(object node)
+			internal static XmlNodeList ChildNodesOf181(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode GetNodeListItem50(object list, int index)
+			internal static XmlNode GetNodeListItem652(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList GetChildNodes243(object node)
+			internal static XmlNodeList ChildNodesOf1832(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
@@ -849,272 +849,272 @@ namespace XmlAccess
 			/// a count taken before the tree is edited can exceed the current length, and indexing
 			/// up to it then yields null items.
 			/// </summary>
-			internal static int GetNodeListCount12(object list)
+			internal static int GetNodeListCount06(object list)
 			{
 				return ((XmlNodeList)list).Count;
 			}
 
-			internal static XmlNode GetNodeListItem51(object list, int index)
+			internal static XmlNode GetNodeListItem662(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList GetChildNodes253(object node)
+			internal static XmlNodeList ChildNodesOf1882(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode GetNodeListItem52(object list, int index)
+			internal static XmlNode GetNodeListItem672(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static string GetNodeName254(object node)
+			internal static string GetNodeName276(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings223(string left, string right, bool ignoreCase)
+			internal static int CompareStrings270(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem53(object list, int index)
+			internal static XmlNode GetNodeListItem682(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList GetChildNodes263(object node)
+			internal static XmlNodeList ChildNodesOf190(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode GetNodeListItem54(object list, int index)
+			internal static XmlNode GetNodeListItem692(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList GetChildNodes273(object node)
+			internal static XmlNodeList ChildNodesOf1910(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode GetNodeListItem55(object list, int index)
+			internal static XmlNode GetNodeListItem702(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static string GetNodeName264(object node)
+			internal static string GetNodeName28(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings232(string left, string right, bool ignoreCase)
+			internal static int CompareStrings272(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem56(object list, int index)
+			internal static XmlNode GetNodeListItem712(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList GetChildNodes283(object node)
+			internal static XmlNodeList ChildNodesOf1972(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode GetNodeListItem57(object list, int index)
+			internal static XmlNode GetNodeListItem722(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList GetChildNodes293(object node)
+			internal static XmlNodeList ChildNodesOf1992(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode GetNodeListItem58(object list, int index)
+			internal static XmlNode GetNodeListItem732(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static string GetNodeName274(object node)
+			internal static string GetNodeName280(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static string ConcatFourStrings5(string first, string second, string third, string fourth)
+			internal static string JoinFour4(string first, string second, string third, string fourth)
 			{
 				return first + second + third + fourth;
 			}
 
-			internal static XmlNode GetNodeListItem59(object list, int index)
+			internal static XmlNode GetNodeListItem742(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList GetChildNodes303(object node)
+			internal static XmlNodeList ChildNodesOf2062(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode GetNodeListItem60(object list, int index)
+			internal static XmlNode GetNodeListItem752(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList GetChildNodes313(object node)
+			internal static XmlNodeList ChildNodesOf2082(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode GetNodeListItem61(object list, int index)
+			internal static XmlNode GetNodeListItem762(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes18(object node)
+			internal static XmlAttributeCollection GetAttributes24(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute GetAttributeItem172(object attributes, int index)
+			internal static XmlAttribute GetAttributeItem19(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
 
-			internal static string GetNodeName283(object node)
+			internal static string GetNodeName282(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static int CompareStrings242(string left, string right, bool ignoreCase)
+			internal static int CompareStrings28(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
 
-			internal static XmlNode GetNodeListItem62(object list, int index)
+			internal static XmlNode GetNodeListItem772(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList GetChildNodes323(object node)
+			internal static XmlNodeList ChildNodesOf2111(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode GetNodeListItem63(object list, int index)
+			internal static XmlNode GetNodeListItem782(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList GetChildNodes333(object node)
+			internal static XmlNodeList ChildNodesOf2152(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode GetNodeListItem64(object list, int index)
+			internal static XmlNode GetNodeListItem792(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes19(object node)
+			internal static XmlAttributeCollection GetAttributes2410(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static XmlAttribute GetAttributeItem182(object attributes, int index)
+			internal static XmlAttribute GetAttributeItem192(object attributes, int index)
 			{
 				return ((XmlAttributeCollection)attributes)[index];
 			}
 
-			internal static string GetNodeName292(object node)
+			internal static string GetNodeName2823(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static string ConcatFourStrings6(string first, string second, string third, string fourth)
+			internal static string JoinFour48(string first, string second, string third, string fourth)
 			{
 				return first + second + third + fourth;
 			}
 
-			internal static XmlNode GetNodeListItem65(object list, int index)
+			internal static XmlNode GetNodeListItem802(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList GetChildNodes343(object node)
+			internal static XmlNodeList ChildNodesOf2172(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode GetNodeListItem66(object list, int index)
+			internal static XmlNode GetNodeListItem812(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList GetChildNodes353(object node)
+			internal static XmlNodeList ChildNodesOf2242(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode GetNodeListItem67(object list, int index)
+			internal static XmlNode GetNodeListItem822(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlAttributeCollection GetNodeAttributes20(object node)
+			internal static XmlAttributeCollection GetAttributes259(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
 
-			internal static int GetAttributeCount32(object attributes)
+			internal static int GetAttributeCount1(object attributes)
 			{
 				return ((XmlNamedNodeMap)attributes).Count;
 			}
 
-			internal static XmlNode GetNodeListItem68(object list, int index)
+			internal static XmlNode GetNodeListItem832(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList GetChildNodes363(object node)
+			internal static XmlNodeList ChildNodesOf2262(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode GetNodeListItem69(object list, int index)
+			internal static XmlNode GetNodeListItem842(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList GetChildNodes373(object node)
+			internal static XmlNodeList ChildNodesOf2332(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static int GetNodeListCount22(object list)
+			internal static int GetNodeListCount07(object list)
 			{
 				return ((XmlNodeList)list).Count;
 			}
 
-			internal static XmlNode GetNodeListItem70(object list, int index)
+			internal static XmlNode GridNodeAt1(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList GetChildNodes383(object node)
+			internal static XmlNodeList ChildNodesOf2352(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static int GetNodeListCount32(object list)
+			internal static int GetNodeListCount08(object list)
 			{
 				return ((XmlNodeList)list).Count;
 			}
 
-			internal static int GetNodeListCount42(object list)
+			internal static int GetNodeListCount09(object list)
 			{
 				return ((XmlNodeList)list).Count;
 			}
@@ -1123,7 +1123,7 @@ namespace XmlAccess
 			/// As with the four-part join, null parts count as empty, so the result is never null.
 			/// Both null gives an empty string.
 			/// </summary>
-			internal static string ConcatTwoStrings1(string first, string second)
+			internal static string ProgressText3(string first, string second)
 			{
 				return first + second;
 			}
@@ -1133,7 +1133,7 @@ namespace XmlAccess
 				return first + second;
 			}
 
-			internal static int GetNodeListCount52(object list)
+			internal static int GetNodeListCount10(object list)
 			{
 				return ((XmlNodeList)list).Count;
 			}
@@ -1143,102 +1143,102 @@ namespace XmlAccess
 				return first + second;
 			}
 
-			internal static int GetNodeListCount6(object list)
+			internal static int GetNodeListCount11(object list)
 			{
 				return ((XmlNodeList)list).Count;
 			}
 
-			internal static XmlNode GetNodeListItem71(object list, int index)
+			internal static XmlNode GridRootNode(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode GetNodeListItem72(object list, int index)
+			internal static XmlNode GridSectionNode(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode GetNodeListItem73(object list, int index)
+			internal static XmlNode ItemAt01(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode GetNodeListItem74(object list, int index)
+			internal static XmlNode ItemAt03(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode GetNodeListItem75(object list, int index)
+			internal static XmlNode ItemAt05(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode GetNodeListItem76(object list, int index)
+			internal static XmlNode ItemAt07(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode GetNodeListItem77(object list, int index)
+			internal static XmlNode ItemAt09(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode GetNodeListItem78(object list, int index)
+			internal static XmlNode ItemAt1(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode GetNodeListItem79(object list, int index)
+			internal static XmlNode ItemAt10(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode GetNodeListItem80(object list, int index)
+			internal static XmlNode ItemAt100(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode GetNodeListItem81(object list, int index)
+			internal static XmlNode ItemAt101(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode GetNodeListItem82(object list, int index)
+			internal static XmlNode ItemAt102(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode GetNodeListItem83(object list, int index)
+			internal static XmlNode ItemAt103(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode GetNodeListItem84(object list, int index)
+			internal static XmlNode ItemAt104(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode GetNodeListItem85(object list, int index)
+			internal static XmlNode ItemAt105(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode GetNodeListItem86(object list, int index)
+			internal static XmlNode ItemAt106(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList GetChildNodes393(object node)
+			internal static XmlNodeList ChildNodesOf240(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode GetNodeListItem87(object list, int index)
+			internal static XmlNode ItemAt107(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static string GetNodeName302(object node)
+			internal static string GetNodeName285(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
@@ -1248,117 +1248,117 @@ namespace XmlAccess
 			/// culture, unlike the string.Compare helpers with their ignoreCase flag. Two nulls are
 			/// equal, and null never equals an empty string.
 			/// </summary>
-			internal static bool AreStringsEqual1(string left, string right)
+			internal static bool MatchesText12(string left, string right)
 			{
 				return left == right;
 			}
 
-			internal static bool AreStringsEqual2(string left, string right)
+			internal static bool MatchesText13(string left, string right)
 			{
 				return left == right;
 			}
 
-			internal static bool AreStringsEqual3(string left, string right)
+			internal static bool MatchesText14(string left, string right)
 			{
 				return left == right;
 			}
 
-			internal static XmlNode GetNodeListItem88(object list, int index)
+			internal static XmlNode ItemAt108(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList GetChildNodes403(object node)
+			internal static XmlNodeList ChildNodesOf2422(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode GetNodeListItem89(object list, int index)
+			internal static XmlNode ItemAt109(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static string GetNodeName312(object node)
+			internal static string GetNodeName29(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static string ToUpperString1(object value)
+			internal static string NormalizeText1(object value)
 			{
 				return ((string)value).ToUpper();
 			}
 
-			internal static bool AreStringsEqual4(string left, string right)
+			internal static bool MatchesText15(string left, string right)
 			{
 				return left == right;
 			}
 
-			internal static bool AreStringsEqual5(string left, string right)
+			internal static bool MatchesText16(string left, string right)
 			{
 				return left == right;
 			}
 
-			internal static bool AreStringsEqual6(string left, string right)
+			internal static bool MatchesText17(string left, string right)
 			{
 				return left == right;
 			}
 
-			internal static XmlNode GetNodeListItem90(object list, int index)
+			internal static XmlNode ItemAt11(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList GetChildNodes413(object node)
+			internal static XmlNodeList ChildNodesOf2472(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static int GetNodeListCount7(object list)
+			internal static int GetNodeListCount122(object list)
 			{
 				return ((XmlNodeList)list).Count;
 			}
 
-			internal static XmlNode GetNodeListItem91(object list, int index)
+			internal static XmlNode ItemAt110(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNodeList GetChildNodes423(object node)
+			internal static XmlNodeList ChildNodesOf2492(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
-			internal static XmlNode GetNodeListItem92(object list, int index)
+			internal static XmlNode ItemAt111(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static string GetNodeName323(object node)
+			internal static string GetNodeName2916(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
-			internal static bool AreStringsEqual7(string left, string right)
+			internal static bool MatchesText18(string left, string right)
 			{
 				return left == right;
 			}
 
-			internal static bool AreStringsEqual8(string left, string right)
+			internal static bool MatchesText19(string left, string right)
 			{
 				return left == right;
 			}
 
-			internal static bool AreStringsEqual9(string left, string right)
+			internal static bool MatchesText2(string left, string right)
 			{
 				return left == right;
 			}
 
-			internal static XmlNode GetNodeListItem93(object list, int index)
+			internal static XmlNode ItemAt112(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static string GetNodeName332(object node)
+			internal static string GetNodeName294(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
@@ -1368,32 +1368,32 @@ namespace XmlAccess
 			/// helper. Comparing its result with == mixes a culture-sensitive step with an ordinal
 			/// test.
 			/// </summary>
-			internal static string ToUpperString2(object value)
+			internal static string NormalizeText2(object value)
 			{
 				return ((string)value).ToUpper();
 			}
 
-			internal static bool AreStringsEqual10(string left, string right)
+			internal static bool MatchesText20(string left, string right)
 			{
 				return left == right;
 			}
 
-			internal static bool AreStringsEqual11(string left, string right)
+			internal static bool MatchesText21(string left, string right)
 			{
 				return left == right;
 			}
 
-			internal static bool AreStringsEqual12(string left, string right)
+			internal static bool MatchesText22(string left, string right)
 			{
 				return left == right;
 			}
 
-			internal static XmlNode GetNodeListItem94(object list, int index)
+			internal static XmlNode ItemAt113(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
-			internal static XmlNode GetNodeListItem95(object list, int index)
+			internal static XmlNode ItemAt114(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}

@@ -1035,7 +1035,7 @@ namespace XmlAccess
             return string.Compare(left, right, ignoreCase);
         }
 
-        internal static System.Xml.XmlNode GetChildNodeAt6414(object list, int index)
+        internal static System.Xml.XmlNode ItemAt115(object list, int index)
         {
             return (( System.Xml.XmlNodeList ) list)[index];
         }
@@ -1045,7 +1045,7 @@ namespace XmlAccess
             return (( System.Xml.XmlNode ) node).ChildNodes;
         }
 
-        internal static System.Xml.XmlNode GetChildNodeAt6513(object list, int index)
+        internal static System.Xml.XmlNode ItemAt116(object list, int index)
         {
             return (( System.Xml.XmlNodeList ) list)[index];
         }
@@ -1055,7 +1055,7 @@ namespace XmlAccess
             return (( System.Xml.XmlNode ) node).ChildNodes;
         }
 
-        internal static System.Xml.XmlNode GetChildNodeAt6616(object list, int index)
+        internal static System.Xml.XmlNode ItemAt117(object list, int index)
         {
             return (( System.Xml.XmlNodeList ) list)[index];
         }

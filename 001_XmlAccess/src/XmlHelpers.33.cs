@@ -12,7 +12,7 @@ namespace XmlAccess
             /// ChildNodes is read. The returned list is live: adding or removing children
             /// afterwards changes its Count and shifts the index of later children.
             /// </summary>
-            internal static XmlNodeList GetChildNodesA(object node)
+            internal static XmlNodeList ChildNodesOf287(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -21,7 +21,7 @@ namespace XmlAccess
             /// instead of throwing, so check the result before reading Name or ChildNodes from it.
             /// For example, a node with 3 children has them at 0, 1 and 2, and index 3 yields null.
             /// </summary>
-            internal static XmlNode SelectChildNodeA(object list, int index)
+            internal static XmlNode ItemAt118(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
@@ -29,11 +29,11 @@ namespace XmlAccess
             /// The same live-list rule applies: the list tracks later changes to the node's
             /// children.
             /// </summary>
-            internal static XmlNodeList GetChildNodesB(object node)
+            internal static XmlNodeList ChildNodesOf306(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeB(object list, int index)
+            internal static XmlNode ItemAt119(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
@@ -42,7 +42,7 @@ namespace XmlAccess
             /// whitespace nodes, so a child picked by index can give null here. An element with no
             /// attributes gives an empty collection with Count 0.
             /// </summary>
-            internal static XmlAttributeCollection GetAttributesA(object node)
+            internal static XmlAttributeCollection GetAttributes268(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
@@ -51,7 +51,7 @@ namespace XmlAccess
             /// Count - 1, unlike the child-list indexer, which returns null. Check the index
             /// against the attribute count first.
             /// </summary>
-            internal static XmlAttribute SelectAttributeA(object attributes, int index)
+            internal static XmlAttribute GetAttributeItem20(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
@@ -60,7 +60,7 @@ namespace XmlAccess
             /// reports "s:Beam", not "Beam". Non-element nodes report fixed names such as "#text"
             /// or "#comment", which never match an element name.
             /// </summary>
-            internal static string GetNodeNameA(object node)
+            internal static string GetNodeName3(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -70,30 +70,30 @@ namespace XmlAccess
             /// matters, so test for zero rather than for -1 or 1. A null sorts before any string,
             /// and two nulls compare equal.
             /// </summary>
-            internal static int CompareStringsA(string left, string right, bool ignoreCase)
+            internal static int CompareStrings282(string left, string right, bool ignoreCase)
             {
                 return string.Compare(left, right, ignoreCase);
             }
             /// <summary>
             /// Returns null, not an exception, for an out-of-range index.
             /// </summary>
-            internal static XmlNode SelectChildNodeC(object list, int index)
+            internal static XmlNode ItemAt12(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesC(object node)
+            internal static XmlNodeList ChildNodesOf376(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeD(object list, int index)
+            internal static XmlNode ItemAt120(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesD(object node)
+            internal static XmlNodeList ChildNodesOf396(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeE(object list, int index)
+            internal static XmlNode ItemAt121(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
@@ -101,48 +101,48 @@ namespace XmlAccess
             /// Null for text, comment and other non-element nodes; empty for an element without
             /// attributes.
             /// </summary>
-            internal static XmlAttributeCollection GetAttributesB(object node)
+            internal static XmlAttributeCollection GetAttributes3(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
             /// <summary>
             /// Throws IndexOutOfRangeException when the index is not below the attribute count.
             /// </summary>
-            internal static XmlAttribute SelectAttributeB(object attributes, int index)
+            internal static XmlAttribute GetAttributeItem202(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
             /// <summary>
             /// Includes any namespace prefix; non-element nodes give names starting with "#".
             /// </summary>
-            internal static string GetNodeNameB(object node)
+            internal static string GetNodeName30(object node)
             {
                 return ((XmlNode)node).Name;
             }
             /// <summary>
             /// Current-culture comparison; only zero means equal, and null sorts first.
             /// </summary>
-            internal static int CompareStringsB(string left, string right, bool ignoreCase)
+            internal static int CompareStrings29(string left, string right, bool ignoreCase)
             {
                 return string.Compare(left, right, ignoreCase);
             }
-            internal static XmlNode SelectChildNodeF(object list, int index)
+            internal static XmlNode ItemAt122(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesE(object node)
+            internal static XmlNodeList ChildNodesOf466(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeG(object list, int index)
+            internal static XmlNode ItemAt123(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesF(object node)
+            internal static XmlNodeList ChildNodesOf486(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeH(object list, int index)
+            internal static XmlNode ItemAt124(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
@@ -150,495 +150,495 @@ namespace XmlAccess
             /// Check for null before counting or indexing, since non-elements have no attribute
             /// collection.
             /// </summary>
-            internal static XmlAttributeCollection GetAttributesC(object node)
+            internal static XmlAttributeCollection GetAttributes32(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
             /// <summary>
             /// An index equal to Count throws here rather than returning null.
             /// </summary>
-            internal static XmlAttribute SelectAttributeC(object attributes, int index)
+            internal static XmlAttribute GetAttributeItem21(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
             /// <summary>
             /// A prefixed element never matches its bare local name under ordinal equality.
             /// </summary>
-            internal static string GetNodeNameC(object node)
+            internal static string GetNodeName3013(object node)
             {
                 return ((XmlNode)node).Name;
             }
             /// <summary>
             /// The sign of the result, not its size, carries the ordering.
             /// </summary>
-            internal static int CompareStringsC(string left, string right, bool ignoreCase)
+            internal static int CompareStrings292(string left, string right, bool ignoreCase)
             {
                 return string.Compare(left, right, ignoreCase);
             }
-            internal static XmlNode SelectChildNodeI(object list, int index)
+            internal static XmlNode ItemAt125(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesG(object node)
+            internal static XmlNodeList ChildNodesOf515(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeJ(object list, int index)
+            internal static XmlNode ItemAt126(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesH(object node)
+            internal static XmlNodeList ChildNodesOf535(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeK(object list, int index)
+            internal static XmlNode ItemAt127(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
             /// <summary>
             /// May return null for non-element nodes.
             /// </summary>
-            internal static XmlAttributeCollection GetAttributesD(object node)
+            internal static XmlAttributeCollection GetAttributes39(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
             /// <summary>
             /// Out-of-range indexes throw, so loop only to Count - 1.
             /// </summary>
-            internal static XmlAttribute SelectAttributeD(object attributes, int index)
+            internal static XmlAttribute GetAttributeItem212(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
-            internal static string GetNodeNameD(object node)
+            internal static string GetNodeName304(object node)
             {
                 return ((XmlNode)node).Name;
             }
             /// <summary>
             /// Culture-sensitive, so an ignoreCase result can depend on regional settings.
             /// </summary>
-            internal static int CompareStringsD(string left, string right, bool ignoreCase)
+            internal static int CompareStrings3(string left, string right, bool ignoreCase)
             {
                 return string.Compare(left, right, ignoreCase);
             }
-            internal static XmlNode SelectChildNodeL(object list, int index)
+            internal static XmlNode ItemAt128(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesI(object node)
+            internal static XmlNodeList ChildNodesOf555(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeM(object list, int index)
+            internal static XmlNode ItemAt129(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesJ(object node)
+            internal static XmlNodeList ChildNodesOf584(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeN(object list, int index)
+            internal static XmlNode ItemAt13(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
             /// <summary>
             /// Null unless the node is an element.
             /// </summary>
-            internal static XmlAttributeCollection GetAttributesE(object node)
+            internal static XmlAttributeCollection GetAttributes4(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
             /// <summary>
             /// Valid indexes run from 0 to Count - 1; anything else throws.
             /// </summary>
-            internal static XmlAttribute SelectAttributeE(object attributes, int index)
+            internal static XmlAttribute GetAttributeItem22(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
-            internal static string GetNodeNameE(object node)
+            internal static string GetNodeName31(object node)
             {
                 return ((XmlNode)node).Name;
             }
             /// <summary>
             /// Returns 0 for two nulls; null is less than any non-null string.
             /// </summary>
-            internal static int CompareStringsE(string left, string right, bool ignoreCase)
+            internal static int CompareStrings30(string left, string right, bool ignoreCase)
             {
                 return string.Compare(left, right, ignoreCase);
             }
-            internal static XmlNode SelectChildNodeO(object list, int index)
+            internal static XmlNode ItemAt130(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesK(object node)
+            internal static XmlNodeList ChildNodesOf633(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeP(object list, int index)
+            internal static XmlNode ItemAt131(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesL(object node)
+            internal static XmlNodeList ChildNodesOf702(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeQ(object list, int index)
+            internal static XmlNode ItemAt132(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
             /// <summary>
             /// Empty collection, not null, for an element with no attributes.
             /// </summary>
-            internal static XmlAttributeCollection GetAttributesF(object node)
+            internal static XmlAttributeCollection GetAttributes42(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
             /// <summary>
             /// Throws on an index past the end instead of yielding null.
             /// </summary>
-            internal static XmlAttribute SelectAttributeF(object attributes, int index)
+            internal static XmlAttribute GetAttributeItem222(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
-            internal static string GetNodeNameF(object node)
+            internal static string GetNodeName3115(object node)
             {
                 return ((XmlNode)node).Name;
             }
             /// <summary>
             /// Test the result against zero; other values only give direction.
             /// </summary>
-            internal static int CompareStringsF(string left, string right, bool ignoreCase)
+            internal static int CompareStrings302(string left, string right, bool ignoreCase)
             {
                 return string.Compare(left, right, ignoreCase);
             }
-            internal static XmlNode SelectChildNodeR(object list, int index)
+            internal static XmlNode ItemAt133(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesM(object node)
+            internal static XmlNodeList ChildNodesOf76(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeS(object list, int index)
+            internal static XmlNode ItemAt134(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesN(object node)
+            internal static XmlNodeList ChildNodesOf822(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeT(object list, int index)
+            internal static XmlNode ItemAt135(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
             /// <summary>
             /// Non-element nodes give null here.
             /// </summary>
-            internal static XmlAttributeCollection GetAttributesG(object node)
+            internal static XmlAttributeCollection GetAttributes49(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
             /// <summary>
             /// An out-of-range index throws IndexOutOfRangeException.
             /// </summary>
-            internal static XmlAttribute SelectAttributeG(object attributes, int index)
+            internal static XmlAttribute GetAttributeItem23(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
-            internal static string GetNodeNameG(object node)
+            internal static string GetNodeName314(object node)
             {
                 return ((XmlNode)node).Name;
             }
-            internal static int CompareStringsG(string left, string right, bool ignoreCase)
+            internal static int CompareStrings31(string left, string right, bool ignoreCase)
             {
                 return string.Compare(left, right, ignoreCase);
             }
-            internal static XmlNode SelectChildNodeU(object list, int index)
+            internal static XmlNode ItemAt136(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesO(object node)
+            internal static XmlNodeList ChildNodesOf87(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeV(object list, int index)
+            internal static XmlNode ItemAt137(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesP(object node)
+            internal static XmlNodeList ChildNodesOf89(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeW(object list, int index)
+            internal static XmlNode ItemAt138(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
             /// <summary>
             /// Null for text and comment nodes, so guard before use.
             /// </summary>
-            internal static XmlAttributeCollection GetAttributesH(object node)
+            internal static XmlAttributeCollection GetAttributes5(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
             /// <summary>
             /// Index must be below the attribute count.
             /// </summary>
-            internal static XmlAttribute SelectAttributeH(object attributes, int index)
+            internal static XmlAttribute GetAttributeItem232(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
-            internal static string GetNodeNameH(object node)
+            internal static string GetNodeName32(object node)
             {
                 return ((XmlNode)node).Name;
             }
-            internal static int CompareStringsH(string left, string right, bool ignoreCase)
+            internal static int CompareStrings312(string left, string right, bool ignoreCase)
             {
                 return string.Compare(left, right, ignoreCase);
             }
-            internal static XmlNode SelectChildNodeX(object list, int index)
+            internal static XmlNode ItemAt139(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesQ(object node)
+            internal static XmlNodeList ChildNodesOf942(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeY(object list, int index)
+            internal static XmlNode ItemAt14(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesR(object node)
+            internal static XmlNodeList ChildNodesOf96(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeZ(object list, int index)
+            internal static XmlNode ItemAt140(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
             /// <summary>
             /// Null for anything but an element.
             /// </summary>
-            internal static XmlAttributeCollection GetAttributesI(object node)
+            internal static XmlAttributeCollection GetAttributes52(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
             /// <summary>
             /// Throws rather than returning null for a bad index.
             /// </summary>
-            internal static XmlAttribute SelectAttributeI(object attributes, int index)
+            internal static XmlAttribute GetAttributeItem24(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
-            internal static string GetNodeNameI(object node)
+            internal static string GetNodeName3210(object node)
             {
                 return ((XmlNode)node).Name;
             }
-            internal static int CompareStringsI(string left, string right, bool ignoreCase)
+            internal static int CompareStrings316(string left, string right, bool ignoreCase)
             {
                 return string.Compare(left, right, ignoreCase);
             }
-            internal static XmlNode SelectChildNodeAa(object list, int index)
+            internal static XmlNode ItemAt141(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesS(object node)
+            internal static XmlNodeList Children1(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeAb(object list, int index)
+            internal static XmlNode ItemAt142(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesT(object node)
+            internal static XmlNodeList Children10(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeAc(object list, int index)
+            internal static XmlNode ItemAt143(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
             /// <summary>
             /// May be null when the node is not an element.
             /// </summary>
-            internal static XmlAttributeCollection GetAttributesJ(object node)
+            internal static XmlAttributeCollection GetAttributes59(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
             /// <summary>
             /// An index at or past Count throws.
             /// </summary>
-            internal static XmlAttribute SelectAttributeJ(object attributes, int index)
+            internal static XmlAttribute GetAttributeItem242(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
-            internal static string GetNodeNameJ(object node)
+            internal static string GetNodeName322(object node)
             {
                 return ((XmlNode)node).Name;
             }
-            internal static int CompareStringsJ(string left, string right, bool ignoreCase)
+            internal static int CompareStrings317(string left, string right, bool ignoreCase)
             {
                 return string.Compare(left, right, ignoreCase);
             }
-            internal static XmlNode SelectChildNodeAd(object list, int index)
+            internal static XmlNode ItemAt144(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesU(object node)
+            internal static XmlNodeList Children11(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeAe(object list, int index)
+            internal static XmlNode ItemAt145(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesV(object node)
+            internal static XmlNodeList Children12(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeAf(object list, int index)
+            internal static XmlNode ItemAt146(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
             /// <summary>
             /// Null for non-elements; Count is 0 for an element with no attributes.
             /// </summary>
-            internal static XmlAttributeCollection GetAttributesK(object node)
+            internal static XmlAttributeCollection GetAttributes6(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
             /// <summary>
             /// Bound indexes by the attribute count to avoid an exception.
             /// </summary>
-            internal static XmlAttribute SelectAttributeK(object attributes, int index)
+            internal static XmlAttribute GetAttributeItem25(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
-            internal static string GetNodeNameK(object node)
+            internal static string GetNodeName325(object node)
             {
                 return ((XmlNode)node).Name;
             }
-            internal static int CompareStringsK(string left, string right, bool ignoreCase)
+            internal static int CompareStrings318(string left, string right, bool ignoreCase)
             {
                 return string.Compare(left, right, ignoreCase);
             }
-            internal static XmlNode SelectChildNodeAg(object list, int index)
+            internal static XmlNode ItemAt147(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesW(object node)
+            internal static XmlNodeList Children13(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeAh(object list, int index)
+            internal static XmlNode ItemAt148(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesX(object node)
+            internal static XmlNodeList Children14(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeAi(object list, int index)
+            internal static XmlNode ItemAt149(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
             /// <summary>
             /// Guard against null before reading Count.
             /// </summary>
-            internal static XmlAttributeCollection GetAttributesL(object node)
+            internal static XmlAttributeCollection GetAttributes62(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
             /// <summary>
             /// Throws on an out-of-range index.
             /// </summary>
-            internal static XmlAttribute SelectAttributeL(object attributes, int index)
+            internal static XmlAttribute GetAttributeItem252(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
-            internal static string GetNodeNameL(object node)
+            internal static string GetNodeName33(object node)
             {
                 return ((XmlNode)node).Name;
             }
-            internal static int CompareStringsL(string left, string right, bool ignoreCase)
+            internal static int CompareStrings32(string left, string right, bool ignoreCase)
             {
                 return string.Compare(left, right, ignoreCase);
             }
-            internal static XmlNode SelectChildNodeAj(object list, int index)
+            internal static XmlNode ItemAt15(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesY(object node)
+            internal static XmlNodeList Children15(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeAk(object list, int index)
+            internal static XmlNode ItemAt150(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesZ(object node)
+            internal static XmlNodeList Children16(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeAl(object list, int index)
+            internal static XmlNode ItemAt151(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
             /// <summary>
             /// Non-element nodes have no attributes and give null.
             /// </summary>
-            internal static XmlAttributeCollection GetAttributesM(object node)
+            internal static XmlAttributeCollection GetAttributes69(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
             /// <summary>
             /// Index range is 0 to Count - 1.
             /// </summary>
-            internal static XmlAttribute SelectAttributeM(object attributes, int index)
+            internal static XmlAttribute GetAttributeItem26(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
-            internal static string GetNodeNameM(object node)
+            internal static string GetNodeName334(object node)
             {
                 return ((XmlNode)node).Name;
             }
-            internal static int CompareStringsM(string left, string right, bool ignoreCase)
+            internal static int CompareStrings322(string left, string right, bool ignoreCase)
             {
                 return string.Compare(left, right, ignoreCase);
             }
-            internal static XmlNode SelectChildNodeAm(object list, int index)
+            internal static XmlNode ItemAt152(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesAa(object node)
+            internal static XmlNodeList Children17(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeAn(object list, int index)
+            internal static XmlNode ItemAt153(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesAb(object node)
+            internal static XmlNodeList Children18(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeAo(object list, int index)
+            internal static XmlNode ItemAt154(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
             /// <summary>
             /// Null for non-element nodes.
             /// </summary>
-            internal static XmlAttributeCollection GetAttributesN(object node)
+            internal static XmlAttributeCollection GetAttributes7(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
             /// <summary>
             /// An out-of-range index throws here.
             /// </summary>
-            internal static XmlAttribute SelectAttributeN(object attributes, int index)
+            internal static XmlAttribute GetAttributeItem262(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
-            internal static string GetNodeNameN(object node)
+            internal static string GetNodeName336(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -646,34 +646,34 @@ namespace XmlAccess
             /// Null arguments count as empty strings, so the result is never null: "A" + null + "B"
             /// + null gives "AB".
             /// </summary>
-            internal static string JoinFourA2(string first, string second, string third, string fourth)
+            internal static string JoinFour49(string first, string second, string third, string fourth)
             {
                 return first + second + third + fourth;
             }
-            internal static XmlNode SelectChildNodeAp(object list, int index)
+            internal static XmlNode ItemAt155(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesAc(object node)
+            internal static XmlNodeList Children19(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeAq(object list, int index)
+            internal static XmlNode ItemAt156(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesAd(object node)
+            internal static XmlNodeList Children2(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeAr(object list, int index)
+            internal static XmlNode ItemAt157(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
             /// <summary>
             /// Returns null for non-elements, which the attribute counters cannot take.
             /// </summary>
-            internal static XmlAttributeCollection GetAttributesO(object node)
+            internal static XmlAttributeCollection GetAttributes72(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
@@ -682,262 +682,262 @@ namespace XmlAccess
             /// collection is accepted. A null from an attribute getter on a non-element node throws
             /// NullReferenceException here, so check it first.
             /// </summary>
-            internal static int CountAttributesA(object attributes)
+            internal static int GetAttributeCount17(object attributes)
             {
                 return ((XmlNamedNodeMap)attributes).Count;
             }
-            internal static XmlNode SelectChildNodeAs(object list, int index)
+            internal static XmlNode ItemAt158(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesAe(object node)
+            internal static XmlNodeList Children20(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeAt(object list, int index)
+            internal static XmlNode ItemAt159(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesAf(object node)
+            internal static XmlNodeList Children21(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeAu(object list, int index)
+            internal static XmlNode ItemAt16(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static string GetNodeNameO(object node)
+            internal static string GetNodeName337(object node)
             {
                 return ((XmlNode)node).Name;
             }
             /// <summary>
             /// Culture-sensitive; only a zero result means equal.
             /// </summary>
-            internal static int CompareStringsN(string left, string right, bool ignoreCase)
+            internal static int CompareStrings323(string left, string right, bool ignoreCase)
             {
                 return string.Compare(left, right, ignoreCase);
             }
-            internal static XmlNode SelectChildNodeAv(object list, int index)
+            internal static XmlNode ItemAt160(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesAg(object node)
+            internal static XmlNodeList Children22(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeAw(object list, int index)
+            internal static XmlNode ItemAt161(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesAh(object node)
+            internal static XmlNodeList Children23(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeAx(object list, int index)
+            internal static XmlNode ItemAt162(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
             /// <summary>
             /// Null for non-element nodes.
             /// </summary>
-            internal static XmlAttributeCollection GetAttributesP(object node)
+            internal static XmlAttributeCollection GetAttributes79(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
             /// <summary>
             /// Throws for an index outside the collection.
             /// </summary>
-            internal static XmlAttribute SelectAttributeO(object attributes, int index)
+            internal static XmlAttribute GetAttributeItem27(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
-            internal static string GetNodeNameP(object node)
+            internal static string GetNodeName338(object node)
             {
                 return ((XmlNode)node).Name;
             }
             /// <summary>
             /// Null sorts before every string; two nulls give 0.
             /// </summary>
-            internal static int CompareStringsO(string left, string right, bool ignoreCase)
+            internal static int CompareStrings33(string left, string right, bool ignoreCase)
             {
                 return string.Compare(left, right, ignoreCase);
             }
-            internal static XmlNode SelectChildNodeAy(object list, int index)
+            internal static XmlNode ItemAt163(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesAi(object node)
+            internal static XmlNodeList Children24(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeAz(object list, int index)
+            internal static XmlNode ItemAt164(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesAj(object node)
+            internal static XmlNodeList Children25(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeBa(object list, int index)
+            internal static XmlNode ItemAt165(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
             /// <summary>
             /// May be null; check before indexing.
             /// </summary>
-            internal static XmlAttributeCollection GetAttributesQ(object node)
+            internal static XmlAttributeCollection GetAttributes8(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
             /// <summary>
             /// Index must lie within 0 to Count - 1.
             /// </summary>
-            internal static XmlAttribute SelectAttributeP(object attributes, int index)
+            internal static XmlAttribute GetAttributeItem272(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
-            internal static string GetNodeNameQ(object node)
+            internal static string GetNodeName34(object node)
             {
                 return ((XmlNode)node).Name;
             }
-            internal static int CompareStringsP(string left, string right, bool ignoreCase)
+            internal static int CompareStrings332(string left, string right, bool ignoreCase)
             {
                 return string.Compare(left, right, ignoreCase);
             }
-            internal static XmlNode SelectChildNodeBb(object list, int index)
+            internal static XmlNode ItemAt166(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesAk(object node)
+            internal static XmlNodeList Children26(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeBc(object list, int index)
+            internal static XmlNode ItemAt167(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesAl(object node)
+            internal static XmlNodeList Children27(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeBd(object list, int index)
+            internal static XmlNode ItemAt168(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
             /// <summary>
             /// Null unless the node is an element.
             /// </summary>
-            internal static XmlAttributeCollection GetAttributesR(object node)
+            internal static XmlAttributeCollection GetAttributes811(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
             /// <summary>
             /// An index past the end throws rather than giving null.
             /// </summary>
-            internal static XmlAttribute SelectAttributeQ(object attributes, int index)
+            internal static XmlAttribute GetAttributeItem28(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
-            internal static string GetNodeNameR(object node)
+            internal static string GetNodeName343(object node)
             {
                 return ((XmlNode)node).Name;
             }
-            internal static int CompareStringsQ(string left, string right, bool ignoreCase)
+            internal static int CompareStrings34(string left, string right, bool ignoreCase)
             {
                 return string.Compare(left, right, ignoreCase);
             }
-            internal static XmlNode SelectChildNodeBe(object list, int index)
+            internal static XmlNode ItemAt169(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesAm(object node)
+            internal static XmlNodeList Children28(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeBf(object list, int index)
+            internal static XmlNode ItemAt17(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesAn(object node)
+            internal static XmlNodeList Children29(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeBg(object list, int index)
+            internal static XmlNode ItemAt170(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
             /// <summary>
             /// Null for text and comment nodes.
             /// </summary>
-            internal static XmlAttributeCollection GetAttributesS(object node)
+            internal static XmlAttributeCollection GetAttributes82(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
             /// <summary>
             /// Throws IndexOutOfRangeException on a bad index.
             /// </summary>
-            internal static XmlAttribute SelectAttributeR(object attributes, int index)
+            internal static XmlAttribute GetAttributeItem282(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
-            internal static string GetNodeNameS(object node)
+            internal static string GetNodeName35(object node)
             {
                 return ((XmlNode)node).Name;
             }
             /// <summary>
             /// Nulls become empty strings; the result is never null.
             /// </summary>
-            internal static string JoinFourB2(string first, string second, string third, string fourth)
+            internal static string JoinFour5(string first, string second, string third, string fourth)
             {
                 return first + second + third + fourth;
             }
-            internal static XmlNode SelectChildNodeBh(object list, int index)
+            internal static XmlNode ItemAt171(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesAo(object node)
+            internal static XmlNodeList Children3(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeBi(object list, int index)
+            internal static XmlNode ItemAt172(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesAp(object node)
+            internal static XmlNodeList Children30(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeBj(object list, int index)
+            internal static XmlNode ItemAt173(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
             /// <summary>
             /// Null for non-elements, which the attribute counter below cannot take.
             /// </summary>
-            internal static XmlAttributeCollection GetAttributesT(object node)
+            internal static XmlAttributeCollection GetAttributes9(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
             /// <summary>
             /// Throws NullReferenceException when given the null returned for a non-element.
             /// </summary>
-            internal static int CountAttributesB(object attributes)
+            internal static int GetAttributeCount18(object attributes)
             {
                 return ((XmlNamedNodeMap)attributes).Count;
             }
-            internal static XmlNode SelectChildNodeBk(object list, int index)
+            internal static XmlNode ItemAt174(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesAq(object node)
+            internal static XmlNodeList Children31(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeBl(object list, int index)
+            internal static XmlNode ItemAt175(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesAr(object node)
+            internal static XmlNodeList Children32(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -945,26 +945,26 @@ namespace XmlAccess
             /// A node with no children gives 0. Because the list is live, this count changes if
             /// children are added or removed inside a loop bounded by it.
             /// </summary>
-            internal static int CountChildNodesA(object list)
+            internal static int GridChildCount(object list)
             {
                 return ((XmlNodeList)list).Count;
             }
-            internal static XmlNode SelectChildNodeBm(object list, int index)
+            internal static XmlNode ItemAt176(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesAs(object node)
+            internal static XmlNodeList Children33(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
             /// <summary>
             /// Zero for a childless node; tracks later child changes.
             /// </summary>
-            internal static int CountChildNodesB(object list)
+            internal static int ItemCount1(object list)
             {
                 return ((XmlNodeList)list).Count;
             }
-            internal static int CountChildNodesC(object list)
+            internal static int ItemCount2(object list)
             {
                 return ((XmlNodeList)list).Count;
             }
@@ -983,7 +983,7 @@ namespace XmlAccess
             {
                 return first + second;
             }
-            internal static int CountChildNodesD(object list)
+            internal static int ItemCount3(object list)
             {
                 return ((XmlNodeList)list).Count;
             }
@@ -994,50 +994,50 @@ namespace XmlAccess
             {
                 return first + second;
             }
-            internal static int CountChildNodesE(object list)
+            internal static int ItemCount4(object list)
             {
                 return ((XmlNodeList)list).Count;
             }
-            internal static XmlNode SelectChildNodeBn(object list, int index)
+            internal static XmlNode ItemAt177(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNode SelectChildNodeBo(object list, int index)
+            internal static XmlNode ItemAt178(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNode SelectChildNodeBp(object list, int index)
+            internal static XmlNode ItemAt179(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNode SelectChildNodeBq(object list, int index)
+            internal static XmlNode ItemAt18(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNode SelectChildNodeBr(object list, int index)
+            internal static XmlNode ItemAt180(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNode SelectChildNodeBs(object list, int index)
+            internal static XmlNode ItemAt181(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNode SelectChildNodeBt(object list, int index)
+            internal static XmlNode ItemAt182(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesAt(object node)
+            internal static XmlNodeList Children34(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeBu(object list, int index)
+            internal static XmlNode ItemAt183(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
             /// <summary>
             /// Whitespace and text children report "#whitespace" or "#text", not an element name.
             /// </summary>
-            internal static string GetNodeNameT(object node)
+            internal static string GetNodeName352(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -1046,203 +1046,203 @@ namespace XmlAccess
             /// unequal, and the CompareStrings helpers with ignoreCase set are the ones that ignore
             /// case. Two nulls are equal; null and an empty string are not.
             /// </summary>
-            internal static bool StringsEqualA(string left, string right)
+            internal static bool MatchesText23(string left, string right)
             {
                 return left == right;
             }
-            internal static bool StringsEqualB(string left, string right)
+            internal static bool MatchesText24(string left, string right)
             {
                 return left == right;
             }
-            internal static bool StringsEqualC(string left, string right)
+            internal static bool MatchesText25(string left, string right)
             {
                 return left == right;
             }
-            internal static XmlNode SelectChildNodeBv(object list, int index)
+            internal static XmlNode ItemAt184(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesAu(object node)
+            internal static XmlNodeList Children35(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeBw(object list, int index)
+            internal static XmlNode ItemAt185(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
             /// <summary>
             /// Includes the prefix, so it must be compared with the prefixed form.
             /// </summary>
-            internal static string GetNodeNameU(object node)
+            internal static string GetNodeName36(object node)
             {
                 return ((XmlNode)node).Name;
             }
-            internal static string ToUpperA(object value)
+            internal static string NormalizeText3(object value)
             {
                 return ((string)value).ToUpper();
             }
             /// <summary>
             /// Case-sensitive and ordinal; null equals only null.
             /// </summary>
-            internal static bool StringsEqualD(string left, string right)
+            internal static bool MatchesText26(string left, string right)
             {
                 return left == right;
             }
-            internal static bool StringsEqualE(string left, string right)
+            internal static bool MatchesText27(string left, string right)
             {
                 return left == right;
             }
-            internal static bool StringsEqualF(string left, string right)
+            internal static bool MatchesText28(string left, string right)
             {
                 return left == right;
             }
-            internal static XmlNode SelectChildNodeBx(object list, int index)
+            internal static XmlNode ItemAt186(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesAv(object node)
+            internal static XmlNodeList Children4(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
             /// <summary>
             /// Zero for a node with no children.
             /// </summary>
-            internal static int CountChildNodesF(object list)
+            internal static int ItemCount5(object list)
             {
                 return ((XmlNodeList)list).Count;
             }
-            internal static XmlNode SelectChildNodeBy(object list, int index)
+            internal static XmlNode ItemAt187(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesAw(object node)
+            internal static XmlNodeList Children5(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeBz(object list, int index)
+            internal static XmlNode ItemAt188(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static string GetNodeNameV(object node)
+            internal static string GetNodeName362(object node)
             {
                 return ((XmlNode)node).Name;
             }
-            internal static bool StringsEqualG(string left, string right)
+            internal static bool MatchesText3(string left, string right)
             {
                 return left == right;
             }
-            internal static bool StringsEqualH(string left, string right)
+            internal static bool MatchesText4(string left, string right)
             {
                 return left == right;
             }
-            internal static bool StringsEqualI(string left, string right)
+            internal static bool MatchesText5(string left, string right)
             {
                 return left == right;
             }
-            internal static XmlNode SelectChildNodeCa(object list, int index)
+            internal static XmlNode ItemAt189(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesAx(object node)
+            internal static XmlNodeList Children6(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeCb(object list, int index)
+            internal static XmlNode ItemAt19(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static string GetNodeNameW(object node)
+            internal static string GetNodeName37(object node)
             {
                 return ((XmlNode)node).Name;
             }
             /// <summary>
             /// Current-culture upper-casing; null throws NullReferenceException.
             /// </summary>
-            internal static string ToUpperB(object value)
+            internal static string NormalizeText4(object value)
             {
                 return ((string)value).ToUpper();
             }
-            internal static bool StringsEqualJ(string left, string right)
+            internal static bool MatchesText6(string left, string right)
             {
                 return left == right;
             }
-            internal static bool StringsEqualK(string left, string right)
+            internal static bool MatchesText7(string left, string right)
             {
                 return left == right;
             }
-            internal static bool StringsEqualL(string left, string right)
+            internal static bool MatchesText8(string left, string right)
             {
                 return left == right;
             }
-            internal static XmlNode SelectChildNodeCc(object list, int index)
+            internal static XmlNode ItemAt190(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesAy(object node)
+            internal static XmlNodeList Children7(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeCd(object list, int index)
+            internal static XmlNode ItemAt191(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNode SelectChildNodeCe(object list, int index)
+            internal static XmlNode ItemAt192(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesAz(object node)
+            internal static XmlNodeList Children8(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeCf(object list, int index)
+            internal static XmlNode ItemAt193(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesBa(object node)
+            internal static XmlNodeList Children9(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeCg(object list, int index)
+            internal static XmlNode ItemAt194(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static string GetNodeNameX(object node)
+            internal static string GetNodeName372(object node)
             {
                 return ((XmlNode)node).Name;
             }
-            internal static bool StringsEqualM(string left, string right)
+            internal static bool MatchesText9(string left, string right)
             {
                 return left == right;
             }
-            internal static bool StringsEqualN(string left, string right)
+            internal static bool SameText1(string left, string right)
             {
                 return left == right;
             }
-            internal static bool StringsEqualO(string left, string right)
+            internal static bool SameText10(string left, string right)
             {
                 return left == right;
             }
-            internal static XmlNode SelectChildNodeCh(object list, int index)
+            internal static XmlNode ItemAt195(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesBb(object node)
+            internal static XmlNodeList ChildrenOf1(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeCi(object list, int index)
+            internal static XmlNode ItemAt196(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesBc(object node)
+            internal static XmlNodeList ChildrenOf10(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeCj(object list, int index)
+            internal static XmlNode ItemAt197(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static string GetNodeNameY(object node)
+            internal static string GetNodeName38(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -1250,43 +1250,43 @@ namespace XmlAccess
             /// The result depends on the current culture; non-string input throws
             /// InvalidCastException.
             /// </summary>
-            internal static string ToUpperC(object value)
+            internal static string NormalizeText5(object value)
             {
                 return ((string)value).ToUpper();
             }
-            internal static bool StringsEqualP(string left, string right)
+            internal static bool SameText11(string left, string right)
             {
                 return left == right;
             }
-            internal static bool StringsEqualQ(string left, string right)
+            internal static bool SameText12(string left, string right)
             {
                 return left == right;
             }
-            internal static bool StringsEqualR(string left, string right)
+            internal static bool SameText13(string left, string right)
             {
                 return left == right;
             }
-            internal static XmlNode SelectChildNodeCk(object list, int index)
+            internal static XmlNode ItemAt198(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesBd(object node)
+            internal static XmlNodeList ChildrenOf11(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeCl(object list, int index)
+            internal static XmlNode ItemAt199(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNodeList GetChildNodesBe(object node)
+            internal static XmlNodeList ChildrenOf12(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
-            internal static XmlNode SelectChildNodeCm(object list, int index)
+            internal static XmlNode ItemAt2(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static XmlNode SelectChildNodeCn(object list, int index)
+            internal static XmlNode ItemAt20(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }

@@ -6,159 +6,159 @@ namespace XmlAccess
 	{
 		internal partial class NodeAccessors
 		{
-			internal static XmlNode GetNodeAt013(object list, int index)
+			internal static XmlNode ItemAt200(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt023(object list, int index)
+			internal static XmlNode ItemAt201(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static bool ValueEquals01(string left, string right)
+			internal static bool SameText14(string left, string right)
 			{
 				return left == right;
 			}
-			internal static bool ValueEquals02(string left, string right)
+			internal static bool SameText15(string left, string right)
 			{
 				return left == right;
 			}
-			internal static string ToUpperValue01(object value)
+			internal static string TextOf2(object value)
 			{
 				return ((string)value).ToUpper();
 			}
-			internal static bool ValueEquals03(string left, string right)
+			internal static bool SameText16(string left, string right)
 			{
 				return left == right;
 			}
-			internal static string ToUpperValue02(object value)
+			internal static string TextOf4(object value)
 			{
 				return ((string)value).ToUpper();
 			}
-			internal static bool ValueEquals04(string left, string right)
+			internal static bool SameText17(string left, string right)
 			{
 				return left == right;
 			}
-			internal static XmlNode GetNodeAt033(object list, int index)
+			internal static XmlNode ItemAt202(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt043(object list, int index)
+			internal static XmlNode ItemAt203(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt053(object list, int index)
+			internal static XmlNode ItemAt21(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt063(object list, int index)
+			internal static XmlNode ItemAt22(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static bool ValueEquals05(string left, string right)
+			internal static bool SameText18(string left, string right)
 			{
 				return left == right;
 			}
-			internal static bool ValueEquals06(string left, string right)
+			internal static bool SameText19(string left, string right)
 			{
 				return left == right;
 			}
-			internal static bool ValueEquals07(string left, string right)
+			internal static bool SameText2(string left, string right)
 			{
 				return left == right;
 			}
-			internal static string ToUpperValue03(object value)
+			internal static string TextOf7(object value)
 			{
 				return ((string)value).ToUpper();
 			}
-			internal static bool ValueEquals08(string left, string right)
+			internal static bool SameText20(string left, string right)
 			{
 				return left == right;
 			}
-			internal static string ToUpperValue04(object value)
+			internal static string TextOf9(object value)
 			{
 				return ((string)value).ToUpper();
 			}
-			internal static bool ValueEquals09(string left, string right)
+			internal static bool SameText21(string left, string right)
 			{
 				return left == right;
 			}
-			internal static string ToUpperValue05(object value)
+			internal static string ToAlternateKey(object value)
 			{
 				return ((string)value).ToUpper();
 			}
-			internal static bool ValueEquals10(string left, string right)
+			internal static bool SameText22(string left, string right)
 			{
 				return left == right;
 			}
-			internal static XmlNode GetNodeAt073(object list, int index)
+			internal static XmlNode ItemAt23(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt083(object list, int index)
+			internal static XmlNode ItemAt24(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt093(object list, int index)
+			internal static XmlNode ItemAt25(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static int GetNodeCount01(object list)
+			internal static int ItemCount6(object list)
 			{
 				return ((XmlNodeList)list).Count;
 			}
-			internal static XmlNode GetNodeAt109(object list, int index)
+			internal static XmlNode ItemAt26(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNodeList GetChildNodes0113(object node)
+			internal static XmlNodeList ChildrenOf13(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
-			internal static XmlNode GetNodeAt1111(object list, int index)
+			internal static XmlNode ItemAt27(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt129(object list, int index)
+			internal static XmlNode ItemAt28(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNodeList GetChildNodes0213(object node)
+			internal static XmlNodeList ChildrenOf14(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
-			internal static XmlNode GetNodeAt139(object list, int index)
+			internal static XmlNode ItemAt29(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt149(object list, int index)
+			internal static XmlNode ItemAt3(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNodeList GetChildNodes0313(object node)
+			internal static XmlNodeList ChildrenOf15(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
-			internal static XmlNode GetNodeAt159(object list, int index)
+			internal static XmlNode ItemAt30(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static string GetNodeName0122(object node)
+			internal static string GetNodeName382(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
-			internal static bool ValueEquals11(string left, string right)
+			internal static bool SameText23(string left, string right)
 			{
 				return left == right;
 			}
-			internal static bool ValueEquals12(string left, string right)
+			internal static bool SameText24(string left, string right)
 			{
 				return left == right;
 			}
-			internal static bool ValueEquals13(string left, string right)
+			internal static bool SameText25(string left, string right)
 			{
 				return left == right;
 			}
-			internal static XmlNode GetNodeAt169(object list, int index)
+			internal static XmlNode ItemAt31(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
@@ -166,803 +166,787 @@ namespace XmlAccess
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
-			internal static XmlNode GetNodeAt179(object list, int index)
+			internal static XmlNode ItemAt32(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static string GetNodeName0222(object node)
+			internal static string GetNodeName39(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
-			internal static string ToUpperValue06(object value)
+			internal static string ToUpperText103(object value)
 			{
 				return ((string)value).ToUpper();
 			}
-			internal static bool ValueEquals14(string left, string right)
+			internal static bool SameText26(string left, string right)
 			{
 				return left == right;
 			}
-			internal static bool ValueEquals15(string left, string right)
+			internal static bool SameText27(string left, string right)
 			{
 				return left == right;
 			}
-			internal static bool ValueEquals16(string left, string right)
+			internal static bool SameText28(string left, string right)
 			{
 				return left == right;
 			}
-			internal static XmlNode GetNodeAt189(object list, int index)
+			internal static XmlNode ItemAt33(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNodeList GetChildNodes0413(object node)
+			internal static XmlNodeList ChildrenOf16(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
-			internal static XmlNode GetNodeAt199(object list, int index)
+			internal static XmlNode ItemAt34(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNodeList GetChildNodes0513(object node)
+			internal static XmlNodeList ChildrenOf17(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
-			internal static XmlNode GetNodeAt209(object list, int index)
+			internal static XmlNode ItemAt35(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt2111(object list, int index)
+			internal static XmlNode ItemAt36(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt229(object list, int index)
+			internal static XmlNode ItemAt37(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt239(object list, int index)
+			internal static XmlNode ItemAt38(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt249(object list, int index)
+			internal static XmlNode ItemAt39(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt259(object list, int index)
+			internal static XmlNode ItemAt4(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt269(object list, int index)
+			internal static XmlNode ItemAt40(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt279(object list, int index)
+			internal static XmlNode ItemAt41(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt289(object list, int index)
+			internal static XmlNode ItemAt42(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt299(object list, int index)
+			internal static XmlNode ItemAt43(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt309(object list, int index)
+			internal static XmlNode ItemAt44(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt3111(object list, int index)
+			internal static XmlNode ItemAt45(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt329(object list, int index)
+			internal static XmlNode ItemAt46(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt339(object list, int index)
+			internal static XmlNode ItemAt47(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt349(object list, int index)
+			internal static XmlNode ItemAt48(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt359(object list, int index)
+			internal static XmlNode ItemAt49(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt369(object list, int index)
+			internal static XmlNode ItemAt5(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt379(object list, int index)
+			internal static XmlNode ItemAt50(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt389(object list, int index)
+			internal static XmlNode ItemAt51(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt399(object list, int index)
+			internal static XmlNode ItemAt52(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt409(object list, int index)
+			internal static XmlNode ItemAt53(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt4111(object list, int index)
+			internal static XmlNode ItemAt54(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt429(object list, int index)
+			internal static XmlNode ItemAt55(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt439(object list, int index)
+			internal static XmlNode ItemAt56(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt449(object list, int index)
+			internal static XmlNode ItemAt57(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt459(object list, int index)
+			internal static XmlNode ItemAt58(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt469(object list, int index)
+			internal static XmlNode ItemAt59(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt479(object list, int index)
+			internal static XmlNode ItemAt6(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt489(object list, int index)
+			internal static XmlNode ItemAt60(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt499(object list, int index)
+			internal static XmlNode ItemAt61(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt509(object list, int index)
+			internal static XmlNode ItemAt62(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt5111(object list, int index)
+			internal static XmlNode ItemAt63(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt529(object list, int index)
+			internal static XmlNode ItemAt64(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt539(object list, int index)
+			internal static XmlNode ItemAt65(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt549(object list, int index)
+			internal static XmlNode ItemAt66(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt559(object list, int index)
+			internal static XmlNode ItemAt67(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNode GetNodeAt569(object list, int index)
+			internal static XmlNode ItemAt68(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNodeList GetChildNodes0613(object node)
+			internal static XmlNodeList ChildrenOf18(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
-			internal static int GetNodeCount02(object list)
+			internal static int ListCount07(object list)
 			{
 				return ((XmlNodeList)list).Count;
 			}
-			internal static int GetNodeCount03(object list)
+			internal static int ListCount08(object list)
 			{
 				return ((XmlNodeList)list).Count;
 			}
-			internal static XmlNode GetNodeAt579(object list, int index)
+			internal static XmlNode ItemAt69(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlAttributeCollection GetAttributes015(object node)
+			internal static XmlAttributeCollection GetAttributes910(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
-			internal static XmlAttribute GetAttributeAt0115(object attributes, int index)
+			internal static XmlAttribute GetAttributeItem29(object attributes, int index)
 			{
 				return (XmlAttribute)((XmlAttributeCollection)attributes)[index];
 			}
-			internal static string GetNodeName0322(object node)
+			internal static string GetNodeName4(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
-			internal static int CompareValues01(string left, string right, bool ignoreCase)
+			internal static int CompareStrings342(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
-			internal static XmlNode GetNodeAt589(object list, int index)
+			internal static XmlNode ItemAt7(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlAttributeCollection GetAttributes025(object node)
+			internal static XmlAttributeCollection GetAttributes92(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
-			internal static XmlAttribute GetAttributeAt0215(object attributes, int index)
+			internal static XmlAttribute GetAttributeItem292(object attributes, int index)
 			{
 				return (XmlAttribute)((XmlAttributeCollection)attributes)[index];
 			}
-			internal static string GetNodeName0414(object node)
+			internal static string GetNodeName40(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
-			internal static int CompareValues02(string left, string right, bool ignoreCase)
+			internal static int CompareStrings35(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
-			internal static XmlNode GetNodeAt599(object list, int index)
+			internal static XmlNode ItemAt70(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlAttributeCollection GetAttributes035(object node)
+			internal static XmlAttributeCollection GetItemAttributes1(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
-			internal static XmlAttribute GetAttributeAt0315(object attributes, int index)
+			internal static XmlAttribute GetAttributeItem30(object attributes, int index)
 			{
 				return (XmlAttribute)((XmlAttributeCollection)attributes)[index];
 			}
-			internal static string GetNodeName0514(object node)
+			internal static string GetNodeName41(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
-			internal static int CompareValues03(string left, string right, bool ignoreCase)
+			internal static int CompareStrings352(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
-			internal static XmlNode GetNodeAt609(object list, int index)
+			internal static XmlNode ItemAt71(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlAttributeCollection GetAttributes045(object node)
+			internal static XmlAttributeCollection GetItemAttributes10(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
-			internal static XmlAttribute GetAttributeAt047(object attributes, int index)
+			internal static XmlAttribute GetAttributeItem302(object attributes, int index)
 			{
 				return (XmlAttribute)((XmlAttributeCollection)attributes)[index];
 			}
-			internal static string GetNodeName0614(object node)
+			internal static string GetNodeName418(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
-			internal static int CompareValues04(string left, string right, bool ignoreCase)
+			internal static int CompareStrings36(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
-			internal static XmlNode GetNodeAt6111(object list, int index)
+			internal static XmlNode ItemAt72(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlAttributeCollection GetAttributes055(object node)
+			internal static XmlAttributeCollection GetItemAttributes11(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
-			internal static XmlAttribute GetAttributeAt057(object attributes, int index)
+			internal static XmlAttribute GetAttributeItem31(object attributes, int index)
 			{
 				return (XmlAttribute)((XmlAttributeCollection)attributes)[index];
 			}
-			internal static string GetNodeName0714(object node)
+			internal static string GetNodeName419(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
-			internal static int CompareValues05(string left, string right, bool ignoreCase)
+			internal static int CompareStrings362(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
-			internal static XmlNode GetNodeAt629(object list, int index)
+			internal static XmlNode ItemAt73(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlAttributeCollection GetAttributes065(object node)
+			internal static XmlAttributeCollection GetItemAttributes12(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
-			internal static XmlAttribute GetAttributeAt067(object attributes, int index)
+			internal static XmlAttribute GetAttributeItem312(object attributes, int index)
 			{
 				return (XmlAttribute)((XmlAttributeCollection)attributes)[index];
 			}
-			internal static string GetNodeName0814(object node)
+			internal static string GetNodeName42(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
-			internal static int CompareValues06(string left, string right, bool ignoreCase)
+			internal static int CompareStrings37(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
-			internal static XmlNode GetNodeAt639(object list, int index)
+			internal static XmlNode ItemAt74(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlAttributeCollection GetAttributes075(object node)
+			internal static XmlAttributeCollection GetItemAttributes13(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
-			internal static XmlAttribute GetAttributeAt077(object attributes, int index)
+			internal static XmlAttribute GetAttributeItem32(object attributes, int index)
 			{
 				return (XmlAttribute)((XmlAttributeCollection)attributes)[index];
 			}
-			internal static string GetNodeName0914(object node)
+			internal static string GetNodeName420(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
-			internal static string ConcatValues01(string first, string second, string third, string fourth)
+			internal static string JoinFour56(string first, string second, string third, string fourth)
 			{
 				return first + second + third + fourth;
 			}
-			internal static XmlNode GetNodeAt649(object list, int index)
+			internal static XmlNode ItemAt75(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlAttributeCollection GetAttributes085(object node)
+			internal static XmlAttributeCollection GetItemAttributes14(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
-			internal static int GetNamedNodeCount01(object map)
+			internal static int GetAttributeCount2(object map)
 			{
 				return ((XmlNamedNodeMap)map).Count;
 			}
-			internal static XmlNode GetNodeAt659(object list, int index)
+			internal static XmlNode ItemAt76(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNodeList GetChildNodes0713(object node)
+			internal static XmlNodeList ChildrenOf19(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
-			internal static XmlNode GetNodeAt669(object list, int index)
+			internal static XmlNode ItemAt77(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static string GetNodeName1041(object node)
+			internal static string GetNodeName422(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
-			internal static int CompareValues07(string left, string right, bool ignoreCase)
+			internal static int CompareStrings372(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
-			internal static XmlNode GetNodeAt679(object list, int index)
+			internal static XmlNode ItemAt78(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNodeList GetChildNodes0813(object node)
+			internal static XmlNodeList ChildrenOf2(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
-			internal static XmlNode GetNodeAt689(object list, int index)
+			internal static XmlNode ItemAt79(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static string GetNodeName1143(object node)
+			internal static string GetNodeName43(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
-			internal static int CompareValues08(string left, string right, bool ignoreCase)
+			internal static int CompareStrings38(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
-			internal static XmlNode GetNodeAt699(object list, int index)
+			internal static XmlNode ItemAt8(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNodeList GetChildNodes0913(object node)
+			internal static XmlNodeList ChildrenOf20(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
-			internal static XmlNode GetNodeAt709(object list, int index)
+			internal static XmlNode ItemAt80(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static string GetNodeName1242(object node)
+			internal static string GetNodeName5(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
-			internal static int CompareValues09(string left, string right, bool ignoreCase)
+			internal static int CompareStrings382(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
-			internal static XmlNode GetNodeAt7111(object list, int index)
+			internal static XmlNode ItemAt81(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNodeList GetChildNodes1037(object node)
+			internal static XmlNodeList ChildrenOf21(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
-			internal static XmlNode GetNodeAt729(object list, int index)
+			internal static XmlNode ItemAt82(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static string GetNodeName1339(object node)
+			internal static string GetNodeName517(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
-			internal static string ConcatValues02(string first, string second, string third, string fourth)
+			internal static string JoinFour6(string first, string second, string third, string fourth)
 			{
 				return first + second + third + fourth;
 			}
-			internal static XmlNode GetNodeAt739(object list, int index)
+			internal static XmlNode ItemAt83(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNodeList GetChildNodes1140(object node)
+			internal static XmlNodeList ChildrenOf22(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
-			internal static XmlNode GetNodeAt749(object list, int index)
+			internal static XmlNode ItemAt84(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static string GetNodeName1440(object node)
+			internal static string GetNodeName518(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
-			internal static int CompareValues10(string left, string right, bool ignoreCase)
+			internal static int CompareStrings39(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
-			internal static XmlNode GetNodeAt759(object list, int index)
+			internal static XmlNode ItemAt85(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNodeList GetChildNodes1236(object node)
+			internal static XmlNodeList ChildrenOf23(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
-			internal static XmlNode GetNodeAt769(object list, int index)
+			internal static XmlNode ItemAt86(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlAttributeCollection GetAttributes095(object node)
+			internal static XmlAttributeCollection GetItemAttributes15(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
-			internal static XmlAttribute GetAttributeAt08(object attributes, int index)
-			{
-				return (XmlAttribute)((XmlAttributeCollection)attributes)[index];
-			}
-			internal static string GetNodeName1540(object node)
+			internal static string GetNodeName519(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
-			internal static int CompareValues11(string left, string right, bool ignoreCase)
+			internal static int CompareStrings4(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
-			internal static XmlNode GetNodeAt779(object list, int index)
+			internal static XmlNode ItemAt87(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNodeList GetChildNodes1337(object node)
+			internal static XmlNodeList ChildrenOf24(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
-			internal static XmlNode GetNodeAt789(object list, int index)
+			internal static XmlNode ItemAt88(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlAttributeCollection GetAttributes1017(object node)
+			internal static XmlAttributeCollection GetItemAttributes16(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
-			internal static XmlAttribute GetNodeAt799(object attributes, int index)
+			internal static XmlAttribute GetAttributeItem322(object attributes, int index)
 			{
 				return (XmlAttribute)((XmlAttributeCollection)attributes)[index];
 			}
-			internal static string GetNodeName1639(object node)
+			internal static string GetNodeName52(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
-			internal static int CompareValues12(string left, string right, bool ignoreCase)
+			internal static int CompareStrings40(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
-			internal static XmlNode GetNodeAt809(object list, int index)
+			internal static XmlNode ItemAt89(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNodeList GetChildNodes1436(object node)
+			internal static XmlNodeList ChildrenOf25(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
-			internal static XmlNode GetNodeAt8111(object list, int index)
+			internal static XmlNode ItemAt9(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlAttributeCollection GetAttributes1218(object node)
+			internal static XmlAttributeCollection GetItemAttributes17(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
-			internal static XmlAttribute GetAttributeAt09(object attributes, int index)
-			{
-				return (XmlAttribute)((XmlAttributeCollection)attributes)[index];
-			}
-			internal static string GetNodeName1741(object node)
+			internal static string GetNodeName6(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
-			internal static int CompareValues13(string left, string right, bool ignoreCase)
+			internal static int CompareStrings41(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
-			internal static XmlNode GetNodeAt829(object list, int index)
+			internal static XmlNode ItemAt90(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNodeList GetChildNodes1539(object node)
+			internal static XmlNodeList ChildrenOf26(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
-			internal static XmlNode GetNodeAt839(object list, int index)
+			internal static XmlNode ItemAt91(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlAttributeCollection GetAttributes1118(object node)
+			internal static XmlAttributeCollection GetItemAttributes18(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
-			internal static XmlAttribute GetNodeAt849(object attributes, int index)
+			internal static XmlAttribute GetAttributeItem33(object attributes, int index)
 			{
 				return (XmlAttribute)((XmlAttributeCollection)attributes)[index];
 			}
-			internal static string GetNodeName1839(object node)
+			internal static string GetNodeName616(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
-			internal static string ConcatValues03(string first, string second, string third, string fourth)
+			internal static string JoinFour65(string first, string second, string third, string fourth)
 			{
 				return first + second + third + fourth;
 			}
-			internal static XmlNode GetNodeAt859(object list, int index)
+			internal static XmlNode ItemAt92(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNodeList GetChildNodes1638(object node)
+			internal static XmlNodeList ChildrenOf27(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
-			internal static XmlNode GetNodeAt868(object list, int index)
+			internal static XmlNode ItemAt93(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNodeList GetChildNodes1739(object node)
+			internal static XmlNodeList ChildrenOf28(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
-			internal static XmlNode GetNodeAt878(object list, int index)
+			internal static XmlNode ItemAt94(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static string GetNodeName1941(object node)
+			internal static string GetNodeName617(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
-			internal static int CompareValues14(string left, string right, bool ignoreCase)
+			internal static int CompareStrings411(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
-			internal static XmlNode GetNodeAt887(object list, int index)
+			internal static XmlNode ItemAt95(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNodeList GetChildNodes1838(object node)
+			internal static XmlNodeList ChildrenOf29(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
-			internal static XmlNode GetNodeAt895(object list, int index)
+			internal static XmlNode ItemAt96(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNodeList GetChildNodes1937(object node)
+			internal static XmlNodeList ChildrenOf3(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
-			internal static XmlNode GetNodeAt904(object list, int index)
+			internal static XmlNode ItemAt97(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static string GetNodeName2039(object node)
+			internal static string GetNodeName618(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
-			internal static int CompareValues15(string left, string right, bool ignoreCase)
+			internal static int CompareStrings412(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
-			internal static XmlNode GetNodeAt913(object list, int index)
+			internal static XmlNode ItemAt98(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNodeList GetChildNodes2036(object node)
+			internal static XmlNodeList ChildrenOf30(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
-			internal static XmlNode GetNodeAt923(object list, int index)
+			internal static XmlNode ItemAt99(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNodeList GetChildNodes2139(object node)
+			internal static XmlNodeList ChildrenOf31(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
-			internal static XmlNode GetNodeAt933(object list, int index)
+			internal static XmlNode ListItem01(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static string GetNodeName2143(object node)
+			internal static string GetNodeName62(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
-			internal static int CompareValues16(string left, string right, bool ignoreCase)
+			internal static int CompareStrings413(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
-			internal static XmlNode GetNodeAt942(object list, int index)
+			internal static XmlNode ListItem02(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNodeList GetChildNodes2238(object node)
+			internal static XmlNodeList ChildrenOf32(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
-			internal static XmlNode GetNodeAt952(object list, int index)
+			internal static XmlNode ListItem03(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNodeList GetChildNodes2336(object node)
+			internal static XmlNodeList ChildrenOf33(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
-			internal static XmlNode GetNodeAt962(object list, int index)
+			internal static XmlNode ListItem04(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static string GetNodeName2239(object node)
+			internal static string GetNodeName7(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
-			internal static string ConcatValues04(string first, string second, string third, string fourth)
+			internal static string JoinFour7(string first, string second, string third, string fourth)
 			{
 				return first + second + third + fourth;
 			}
-			internal static XmlNode GetNodeAt97(object list, int index)
+			internal static XmlNode ListItem05(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNodeList GetChildNodes2439(object node)
+			internal static XmlNodeList ChildrenOf34(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
-			internal static XmlNode GetNodeAt98(object list, int index)
+			internal static XmlNode ListItem06(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNodeList GetChildNodes2533(object node)
+			internal static XmlNodeList ChildrenOf35(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
-			internal static XmlNode GetNodeAt99(object list, int index)
+			internal static XmlNode ListItem07(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static string GetNodeName2338(object node)
+			internal static string GetNodeName716(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
-			internal static int CompareValues17(string left, string right, bool ignoreCase)
+			internal static int CompareStrings42(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
-			internal static XmlNode GetNodeAt100(object list, int index)
+			internal static XmlNode ListItem08(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNodeList GetChildNodes2634(object node)
+			internal static XmlNodeList ChildrenOf36(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
-			internal static XmlNode GetNodeAt101(object list, int index)
+			internal static XmlNode ListItem09(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNodeList GetChildNodes2733(object node)
+			internal static XmlNodeList ChildrenOf37(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
-			internal static XmlNode GetNodeAt1022(object list, int index)
+			internal static XmlNode ListNodeAt56(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlAttributeCollection GetAttributes1318(object node)
+			internal static XmlAttributeCollection GetItemAttributes19(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
-			internal static XmlAttribute GetAttributeAt10(object attributes, int index)
-			{
-				return (XmlAttribute)((XmlAttributeCollection)attributes)[index];
-			}
-			internal static string GetNodeName2438(object node)
+			internal static string GetNodeName717(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
-			internal static int CompareValues18(string left, string right, bool ignoreCase)
+			internal static int CompareStrings422(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
-			internal static XmlNode GetNodeAt1032(object list, int index)
+			internal static XmlNode ListNodeAt57(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNodeList GetChildNodes2832(object node)
+			internal static XmlNodeList ChildrenOf38(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
-			internal static XmlNode GetNodeAt1042(object list, int index)
+			internal static XmlNode ListNodeAt58(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNodeList GetChildNodes2932(object node)
+			internal static XmlNodeList ChildrenOf39(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
-			internal static XmlNode GetNodeAt1052(object list, int index)
+			internal static XmlNode ListNodeAt59(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlAttributeCollection GetAttributes1418(object node)
+			internal static XmlAttributeCollection GetItemAttributes2(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
-			internal static XmlAttribute GetAttributeAt11(object attributes, int index)
-			{
-				return (XmlAttribute)((XmlAttributeCollection)attributes)[index];
-			}
-			internal static string GetNodeName2537(object node)
+			internal static string GetNodeName718(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
-			internal static int CompareValues19(string left, string right, bool ignoreCase)
+			internal static int CompareStrings43(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
-			internal static XmlNode GetNodeAt1062(object list, int index)
+			internal static XmlNode ListNodeAt60(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNodeList GetChildNodes3032(object node)
+			internal static XmlNodeList ChildrenOf4(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
-			internal static XmlNode GetNodeAt1072(object list, int index)
+			internal static XmlNode ListNodeAt61(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNodeList GetChildNodes3137(object node)
+			internal static XmlNodeList ChildrenOf40(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
-			internal static XmlNode GetNodeAt1082(object list, int index)
+			internal static XmlNode ListNodeAt62(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlAttributeCollection GetAttributes1518(object node)
+			internal static XmlAttributeCollection GetItemAttributes20(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
@@ -970,35 +954,35 @@ namespace XmlAccess
 			{
 				return (XmlAttribute)((XmlAttributeCollection)attributes)[index];
 			}
-			internal static string GetNodeName2636(object node)
+			internal static string GetNodeName72(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
-			internal static int CompareValues20(string left, string right, bool ignoreCase)
+			internal static int CompareStrings5(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
-			internal static XmlNode GetNodeAt1092(object list, int index)
+			internal static XmlNode ListNodeAt63(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNodeList GetChildNodes3232(object node)
+			internal static XmlNodeList ChildrenOf41(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
-			internal static XmlNode GetNodeAt1102(object list, int index)
+			internal static XmlNode ListNodeAt64(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNodeList GetChildNodes3335(object node)
+			internal static XmlNodeList ChildrenOf42(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
-			internal static XmlNode GetNodeAt1112(object list, int index)
+			internal static XmlNode ListNodeAt65(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlAttributeCollection GetAttributes1617(object node)
+			internal static XmlAttributeCollection GetItemAttributes21(object node)
 			{
 				return ((XmlNode)node).Attributes;
 			}
@@ -1006,59 +990,59 @@ namespace XmlAccess
 			{
 				return (XmlAttribute)((XmlAttributeCollection)attributes)[index];
 			}
-			internal static string GetNodeName2735(object node)
+			internal static string GetNodeName8(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
-			internal static string ConcatValues05(string first, string second, string third, string fourth)
+			internal static string JoinFour8(string first, string second, string third, string fourth)
 			{
 				return first + second + third + fourth;
 			}
-			internal static XmlNode GetNodeAt1122(object list, int index)
+			internal static XmlNode ListNodeAt66(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNodeList GetChildNodes3433(object node)
+			internal static XmlNodeList ChildrenOf43(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
-			internal static XmlNode GetNodeAt1132(object list, int index)
+			internal static XmlNode ListNodeAt67(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNodeList GetChildNodes3533(object node)
+			internal static XmlNodeList ChildrenOf44(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
-			internal static XmlNode GetNodeAt1142(object list, int index)
+			internal static XmlNode ListNodeAt68(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static string GetNodeName2831(object node)
+			internal static string GetNodeName817(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
-			internal static int CompareValues21(string left, string right, bool ignoreCase)
+			internal static int CompareStrings510(string left, string right, bool ignoreCase)
 			{
 				return string.Compare(left, right, ignoreCase);
 			}
-			internal static XmlNode GetNodeAt1152(object list, int index)
+			internal static XmlNode ListNodeAt69(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNodeList GetChildNodes3632(object node)
+			internal static XmlNodeList ChildrenOf45(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
-			internal static XmlNode GetNodeAt1162(object list, int index)
+			internal static XmlNode ListNodeAt70(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}
-			internal static XmlNodeList GetChildNodes3732(object node)
+			internal static XmlNodeList ChildrenOf46(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
-			internal static XmlNode GetNodeAt1172(object list, int index)
+			internal static XmlNode ListNodeAt71(object list, int index)
 			{
 				return (XmlNode)((XmlNodeList)list)[index];
 			}

@@ -10,7 +10,7 @@ namespace XmlAccess
 			/// nodes, so callers must check for null before indexing or counting the result. The
 			/// cast throws InvalidCastException when the object is not an XmlNode.
 			/// </summary>
-			internal static System.Xml.XmlAttributeCollection GetNodeAttributes111(object node)
+			internal static System.Xml.XmlAttributeCollection GetItemAttributes22(object node)
 			{
 				// The cast and the property read both happen here, so a null node throws
 				// NullReferenceException at this point.
@@ -18,7 +18,7 @@ namespace XmlAccess
 			}
 
 			
-			internal static System.Xml.XmlAttribute GetAttributeAt29(object source, int index)
+			internal static System.Xml.XmlAttribute GetAttributeItem332(object source, int index)
 			{
 				// The integer indexer on XmlAttributeCollection throws for an index outside
 				// 0..Count-1, unlike the child-list accessors here, which return null. Attribute
@@ -28,7 +28,7 @@ namespace XmlAccess
 			}
 
 			
-			internal static string GetNodeName317(object node)
+			internal static string GetNodeName818(object node)
 			{
 				// Name is the qualified name, so a prefixed element comes back as "prefix:local".
 				// Text and comment nodes return fixed names beginning with '#', so name
@@ -43,13 +43,13 @@ namespace XmlAccess
 			/// nulls compare equal (0). Callers should test the result against 0 for equality, not
 			/// against 1 or -1.
 			/// </summary>
-			internal static int CompareNames43(string first, string second, bool ignoreCase)
+			internal static int CompareStrings511(string first, string second, bool ignoreCase)
 			{
 				return string.Compare(first, second, ignoreCase);
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt511(object source, int index)
+			internal static System.Xml.XmlNode ListNodeAt72(object source, int index)
 			{
 				// The XmlNodeList indexer returns null, rather than throwing, when the index is at
 				// or past Count. A loop that reads past the end therefore gets a null node, and
@@ -58,7 +58,7 @@ namespace XmlAccess
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes69(object node)
+			internal static System.Xml.XmlNodeList ChildrenOf47(object node)
 			{
 				// ChildNodes is a live list, so adding or removing children of the node while
 				// iterating shifts the indices and changes Count. It includes text, whitespace and
@@ -67,13 +67,13 @@ namespace XmlAccess
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt711(object source, int index)
+			internal static System.Xml.XmlNode ListNodeAt73(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes87(object node)
+			internal static System.Xml.XmlNodeList ChildrenOf48(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -85,13 +85,13 @@ namespace XmlAccess
 			}
 
 			
-			internal static System.Xml.XmlAttributeCollection GetNodeAttributes105(object node)
+			internal static System.Xml.XmlAttributeCollection GetItemAttributes3(object node)
 			{
 				return ((System.Xml.XmlNode)node).Attributes;
 			}
 
 			
-			internal static System.Xml.XmlAttribute GetAttributeAt115(object source, int index)
+			internal static System.Xml.XmlAttribute GetAttributeItem34(object source, int index)
 			{
 				// This behaves like the other positional attribute readers: an index outside
 				// 0..Count-1 throws.
@@ -99,13 +99,13 @@ namespace XmlAccess
 			}
 
 			
-			internal static string GetNodeName1210(object node)
+			internal static string GetNodeName819(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
 
 			
-			internal static int CompareNames135(string first, string second, bool ignoreCase)
+			internal static int CompareStrings512(string first, string second, bool ignoreCase)
 			{
 				// This uses the same culture-sensitive comparison as the other name comparers; a
 				// result of 0 means equal.
@@ -113,165 +113,165 @@ namespace XmlAccess
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt144(object source, int index)
+			internal static System.Xml.XmlNode ListNodeAt74(object source, int index)
 			{
 				// An index out of range gives null here, not an exception.
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes158(object node)
+			internal static System.Xml.XmlNodeList ChildrenOf49(object node)
 			{
 				// The list returned here is live and includes non-element children.
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt164(object source, int index)
+			internal static System.Xml.XmlNode ListNodeAt75(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes178(object node)
+			internal static System.Xml.XmlNodeList ChildrenOf5(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt184(object source, int index)
+			internal static System.Xml.XmlNode ListNodeAt76(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlAttributeCollection GetNodeAttributes195(object node)
+			internal static System.Xml.XmlAttributeCollection GetItemAttributes4(object node)
 			{
 				return ((System.Xml.XmlNode)node).Attributes;
 			}
 
 			
-			internal static System.Xml.XmlAttribute GetAttributeAt206(object source, int index)
+			internal static System.Xml.XmlAttribute GetAttributeItem342(object source, int index)
 			{
 				return ((System.Xml.XmlAttributeCollection)source)[index];
 			}
 
 			
-			internal static string GetNodeName2111(object node)
+			internal static string GetNodeName82(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
 
 			
-			internal static int CompareNames224(string first, string second, bool ignoreCase)
+			internal static int CompareStrings52(string first, string second, bool ignoreCase)
 			{
 				return string.Compare(first, second, ignoreCase);
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt234(object source, int index)
+			internal static System.Xml.XmlNode ListNodeAt77(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes248(object node)
+			internal static System.Xml.XmlNodeList ChildrenOf50(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt254(object source, int index)
+			internal static System.Xml.XmlNode ListNodeAt78(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes268(object node)
+			internal static System.Xml.XmlNodeList ChildrenOf51(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt274(object source, int index)
+			internal static System.Xml.XmlNode ListNodeAt79(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlAttributeCollection GetNodeAttributes283(object node)
+			internal static System.Xml.XmlAttributeCollection GetItemAttributes5(object node)
 			{
 				return ((System.Xml.XmlNode)node).Attributes;
 			}
 
 			
-			internal static System.Xml.XmlAttribute GetAttributeAt292(object source, int index)
+			internal static System.Xml.XmlAttribute GetAttributeItem35(object source, int index)
 			{
 				return ((System.Xml.XmlAttributeCollection)source)[index];
 			}
 
 			
-			internal static string GetNodeName305(object node)
+			internal static string GetNodeName9(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
 
 			
-			internal static int CompareNames31(string first, string second, bool ignoreCase)
+			internal static int CompareStrings6(string first, string second, bool ignoreCase)
 			{
 				return string.Compare(first, second, ignoreCase);
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt324(object source, int index)
+			internal static System.Xml.XmlNode ListNodeAt80(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes338(object node)
+			internal static System.Xml.XmlNodeList ChildrenOf52(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt344(object source, int index)
+			internal static System.Xml.XmlNode ListNodeAt81(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes358(object node)
+			internal static System.Xml.XmlNodeList ChildrenOf53(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt364(object source, int index)
+			internal static System.Xml.XmlNode NodeAt1(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlAttributeCollection GetNodeAttributes372(object node)
+			internal static System.Xml.XmlAttributeCollection GetItemAttributes6(object node)
 			{
 				return ((System.Xml.XmlNode)node).Attributes;
 			}
 
 			
-			internal static System.Xml.XmlAttribute GetAttributeAt38(object source, int index)
+			internal static System.Xml.XmlAttribute GetAttributeItem352(object source, int index)
 			{
 				return ((System.Xml.XmlAttributeCollection)source)[index];
 			}
 
 			
-			internal static string GetNodeName392(object node)
+			internal static string GetNodeName916(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
 
 			
-			internal static string JoinKeyParts40(string part1, string part2, string part3, string part4)
+			internal static string JoinFour9(string part1, string part2, string part3, string part4)
 			{
 				// A null part joins as empty text, so the result is never null. For example, "a" +
 				// null + "b" + "c" gives "abc". Because there is no separator, different splits
@@ -280,313 +280,313 @@ namespace XmlAccess
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt414(object source, int index)
+			internal static System.Xml.XmlNode NodeAt10(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes428(object node)
+			internal static System.Xml.XmlNodeList ChildrenOf54(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt434(object source, int index)
+			internal static System.Xml.XmlNode NodeAt1002(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes446(object node)
+			internal static System.Xml.XmlNodeList ChildrenOf55(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt454(object source, int index)
+			internal static System.Xml.XmlNode NodeAt1023(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static string GetNodeName462(object node)
+			internal static string GetNodeName917(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
 
 			
-			internal static int CompareNames47(string first, string second, bool ignoreCase)
+			internal static int CompareStrings610(string first, string second, bool ignoreCase)
 			{
 				return string.Compare(first, second, ignoreCase);
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt484(object source, int index)
+			internal static System.Xml.XmlNode NodeAt1073(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes496(object node)
+			internal static System.Xml.XmlNodeList ChildrenOf56(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt504(object source, int index)
+			internal static System.Xml.XmlNode NodeAt1092(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes519(object node)
+			internal static System.Xml.XmlNodeList ChildrenOf57(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt524(object source, int index)
+			internal static System.Xml.XmlNode NodeAt1111(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlAttributeCollection GetNodeAttributes53(object node)
+			internal static System.Xml.XmlAttributeCollection GetItemAttributes7(object node)
 			{
 				return ((System.Xml.XmlNode)node).Attributes;
 			}
 
 			
-			internal static System.Xml.XmlAttribute GetAttributeAt54(object source, int index)
+			internal static System.Xml.XmlAttribute GetAttributeItem36(object source, int index)
 			{
 				return ((System.Xml.XmlAttributeCollection)source)[index];
 			}
 
 			
-			internal static string GetNodeName552(object node)
+			internal static string GetNodeName918(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
 
 			
-			internal static int CompareNames56(string first, string second, bool ignoreCase)
+			internal static int CompareStrings611(string first, string second, bool ignoreCase)
 			{
 				return string.Compare(first, second, ignoreCase);
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt574(object source, int index)
+			internal static System.Xml.XmlNode NodeAt1112(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes585(object node)
+			internal static System.Xml.XmlNodeList ChildrenOf58(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt594(object source, int index)
+			internal static System.Xml.XmlNode NodeAt113(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes604(object node)
+			internal static System.Xml.XmlNodeList ChildrenOf59(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt614(object source, int index)
+			internal static System.Xml.XmlNode NodeAt1142(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlAttributeCollection GetNodeAttributes622(object node)
+			internal static System.Xml.XmlAttributeCollection GetItemAttributes8(object node)
 			{
 				return ((System.Xml.XmlNode)node).Attributes;
 			}
 
 			
-			internal static System.Xml.XmlAttribute GetAttributeAt632(object source, int index)
+			internal static System.Xml.XmlAttribute GetAttributeItem362(object source, int index)
 			{
 				return ((System.Xml.XmlAttributeCollection)source)[index];
 			}
 
 			
-			internal static string GetNodeName642(object node)
+			internal static string GetNodeName92(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
 
 			
-			internal static int CompareNames65(string first, string second, bool ignoreCase)
+			internal static int CompareStrings612(string first, string second, bool ignoreCase)
 			{
 				return string.Compare(first, second, ignoreCase);
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt664(object source, int index)
+			internal static System.Xml.XmlNode NodeAt115(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes672(object node)
+			internal static System.Xml.XmlNodeList ChildrenOf6(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt684(object source, int index)
+			internal static System.Xml.XmlNode NodeAt1163(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes692(object node)
+			internal static System.Xml.XmlNodeList ChildrenOf60(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt704(object source, int index)
+			internal static System.Xml.XmlNode NodeAt1182(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlAttributeCollection GetNodeAttributes71(object node)
+			internal static System.Xml.XmlAttributeCollection GetItemAttributes9(object node)
 			{
 				return ((System.Xml.XmlNode)node).Attributes;
 			}
 
 			
-			internal static System.Xml.XmlAttribute GetAttributeAt722(object source, int index)
+			internal static System.Xml.XmlAttribute GetAttributeItem37(object source, int index)
 			{
 				return ((System.Xml.XmlAttributeCollection)source)[index];
 			}
 
 			
-			internal static string GetNodeName732(object node)
+			internal static string InnerOf1(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
 
 			
-			internal static int CompareNames74(string first, string second, bool ignoreCase)
+			internal static int CompareStrings62(string first, string second, bool ignoreCase)
 			{
 				return string.Compare(first, second, ignoreCase);
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt754(object source, int index)
+			internal static System.Xml.XmlNode NodeAt12(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes762(object node)
+			internal static System.Xml.XmlNodeList ChildrenOf61(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt774(object source, int index)
+			internal static System.Xml.XmlNode NodeAt1210(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes78(object node)
+			internal static System.Xml.XmlNodeList ChildrenOf62(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt794(object source, int index)
+			internal static System.Xml.XmlNode NodeAt1212(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlAttributeCollection GetNodeAttributes80(object node)
+			internal static System.Xml.XmlAttributeCollection GetNodeAttributes01(object node)
 			{
 				return ((System.Xml.XmlNode)node).Attributes;
 			}
 
 			
-			internal static System.Xml.XmlAttribute GetAttributeAt81(object source, int index)
+			internal static System.Xml.XmlAttribute GetAttributeItem372(object source, int index)
 			{
 				return ((System.Xml.XmlAttributeCollection)source)[index];
 			}
 
 			
-			internal static string GetNodeName822(object node)
+			internal static string InnerOf2(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
 
 			
-			internal static int CompareNames83(string first, string second, bool ignoreCase)
+			internal static int CompareStrings7(string first, string second, bool ignoreCase)
 			{
 				return string.Compare(first, second, ignoreCase);
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt844(object source, int index)
+			internal static System.Xml.XmlNode NodeAt1232(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes852(object node)
+			internal static System.Xml.XmlNodeList ChildrenOf63(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt863(object source, int index)
+			internal static System.Xml.XmlNode NodeAt1252(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes872(object node)
+			internal static System.Xml.XmlNodeList ChildrenOf64(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt882(object source, int index)
+			internal static System.Xml.XmlNode NodeAt1282(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlAttributeCollection GetNodeAttributes89(object node)
+			internal static System.Xml.XmlAttributeCollection GetNodeAttributes02(object node)
 			{
 				return ((System.Xml.XmlNode)node).Attributes;
 			}
 
 			
-			internal static System.Xml.XmlAttribute GetAttributeAt90(object source, int index)
+			internal static System.Xml.XmlAttribute GetAttributeItem38(object source, int index)
 			{
 				return ((System.Xml.XmlAttributeCollection)source)[index];
 			}
 
 			
-			internal static string GetNodeName91(object node)
+			internal static string InnerOf3(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
 
 			
-			internal static string JoinKeyParts92(string part1, string part2, string part3, string part4)
+			internal static string JoinFourStrings1(string part1, string part2, string part3, string part4)
 			{
 				// A null part is joined as empty text, and no separator is inserted between the
 				// parts.
@@ -594,13 +594,13 @@ namespace XmlAccess
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt932(object source, int index)
+			internal static System.Xml.XmlNode NodeAt13(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes942(object node)
+			internal static System.Xml.XmlNodeList ChildrenOf65(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -612,7 +612,7 @@ namespace XmlAccess
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes962(object node)
+			internal static System.Xml.XmlNodeList ChildrenOf7(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -623,7 +623,7 @@ namespace XmlAccess
 			/// element holding two child elements with indentation between them can report 5, not
 			/// 2. A valid index runs from 0 to Count-1, and an empty element gives 0.
 			/// </summary>
-			internal static int GetChildNodeCount97(object nodes)
+			internal static int ListCount09(object nodes)
 			{
 				// The count is read at the time of the call. The live list can change if the node
 				// is edited after that.
@@ -631,25 +631,25 @@ namespace XmlAccess
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt98(object source, int index)
+			internal static System.Xml.XmlNode NodeAt1302(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes99(object node)
+			internal static System.Xml.XmlNodeList ChildrenOf8(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt100(object source, int index)
+			internal static System.Xml.XmlNode NodeAt1311(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlAttributeCollection GetNodeAttributes101(object node)
+			internal static System.Xml.XmlAttributeCollection GetNodeAttributes03(object node)
 			{
 				return ((System.Xml.XmlNode)node).Attributes;
 			}
@@ -660,279 +660,279 @@ namespace XmlAccess
 			/// non-element node returns from Attributes, makes this throw NullReferenceException,
 			/// not return 0.
 			/// </summary>
-			internal static int GetAttributeCount102(object attributes)
+			internal static int GetAttributeCount210(object attributes)
 			{
 				// A node with no attributes gives 0; only a null map throws.
 				return ((System.Xml.XmlNamedNodeMap)attributes).Count;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt1032(object source, int index)
+			internal static System.Xml.XmlNode NodeAt132(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes1042(object node)
+			internal static System.Xml.XmlNodeList ChildrenOf9(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt105(object source, int index)
+			internal static System.Xml.XmlNode NodeAt1322(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static string GetNodeName1062(object node)
+			internal static string InnerOf4(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
 
 			
-			internal static int CompareNames107(string first, string second, bool ignoreCase)
+			internal static int CompareStrings710(string first, string second, bool ignoreCase)
 			{
 				return string.Compare(first, second, ignoreCase);
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt108(object source, int index)
+			internal static System.Xml.XmlNode NodeAt1372(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes109(object node)
+			internal static System.Xml.XmlNodeList EnumCheckRootChildren(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt110(object source, int index)
+			internal static System.Xml.XmlNode NodeAt139(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlAttributeCollection GetNodeAttributes1112(object node)
+			internal static System.Xml.XmlAttributeCollection GetNodeAttributes04(object node)
 			{
 				return ((System.Xml.XmlNode)node).Attributes;
 			}
 
 			
-			internal static System.Xml.XmlAttribute GetAttributeAt1122(object source, int index)
+			internal static System.Xml.XmlAttribute GetAttributeItem382(object source, int index)
 			{
 				return ((System.Xml.XmlAttributeCollection)source)[index];
 			}
 
 			
-			internal static string GetNodeName1132(object node)
+			internal static string ItemKey1(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
 
 			
-			internal static int CompareNames1142(string first, string second, bool ignoreCase)
+			internal static int CompareStrings72(string first, string second, bool ignoreCase)
 			{
 				return string.Compare(first, second, ignoreCase);
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt115(object source, int index)
+			internal static System.Xml.XmlNode NodeAt14(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes1162(object node)
+			internal static System.Xml.XmlNodeList EnumCheckSectionChildren(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt117(object source, int index)
+			internal static System.Xml.XmlNode NodeAt141(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlAttributeCollection GetNodeAttributes118(object node)
+			internal static System.Xml.XmlAttributeCollection GetNodeAttributes05(object node)
 			{
 				return ((System.Xml.XmlNode)node).Attributes;
 			}
 
 			
-			internal static System.Xml.XmlAttribute GetAttributeAt119(object source, int index)
+			internal static System.Xml.XmlAttribute GetAttributeItem39(object source, int index)
 			{
 				return ((System.Xml.XmlAttributeCollection)source)[index];
 			}
 
 			
-			internal static string GetNodeName120(object node)
+			internal static string ItemKey2(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
 
 			
-			internal static int CompareNames121(string first, string second, bool ignoreCase)
+			internal static int CompareStrings78(string first, string second, bool ignoreCase)
 			{
 				return string.Compare(first, second, ignoreCase);
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt1222(object source, int index)
+			internal static System.Xml.XmlNode NodeAt1410(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes1232(object node)
+			internal static System.Xml.XmlNodeList EnumRootChildren0(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt124(object source, int index)
+			internal static System.Xml.XmlNode NodeAt1462(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlAttributeCollection GetNodeAttributes125(object node)
+			internal static System.Xml.XmlAttributeCollection GetNodeAttributes06(object node)
 			{
 				return ((System.Xml.XmlNode)node).Attributes;
 			}
 
 			
-			internal static System.Xml.XmlAttribute GetAttributeAt126(object source, int index)
+			internal static System.Xml.XmlAttribute GetAttributeItem40(object source, int index)
 			{
 				return ((System.Xml.XmlAttributeCollection)source)[index];
 			}
 
 			
-			internal static string GetNodeName1272(object node)
+			internal static string ItemKey3(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
 
 			
-			internal static int CompareNames128(string first, string second, bool ignoreCase)
+			internal static int CompareStrings79(string first, string second, bool ignoreCase)
 			{
 				return string.Compare(first, second, ignoreCase);
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt129(object source, int index)
+			internal static System.Xml.XmlNode NodeAt148(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes130(object node)
+			internal static System.Xml.XmlNodeList EnumRootChildren1(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt131(object source, int index)
+			internal static System.Xml.XmlNode NodeAt15(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlAttributeCollection GetNodeAttributes1322(object node)
+			internal static System.Xml.XmlAttributeCollection GetNodeAttributes07(object node)
 			{
 				return ((System.Xml.XmlNode)node).Attributes;
 			}
 
 			
-			internal static System.Xml.XmlAttribute GetAttributeAt1332(object source, int index)
+			internal static System.Xml.XmlAttribute GetAttributeItem41(object source, int index)
 			{
 				return ((System.Xml.XmlAttributeCollection)source)[index];
 			}
 
 			
-			internal static string GetNodeName1342(object node)
+			internal static string ItemName1(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
 
 			
-			internal static int CompareNames1352(string first, string second, bool ignoreCase)
+			internal static int CompareStrings8(string first, string second, bool ignoreCase)
 			{
 				return string.Compare(first, second, ignoreCase);
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt136(object source, int index)
+			internal static System.Xml.XmlNode NodeAt150(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes1372(object node)
+			internal static System.Xml.XmlNodeList EnumRootChildren2(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt138(object source, int index)
+			internal static System.Xml.XmlNode NodeAt1510(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlAttributeCollection GetNodeAttributes139(object node)
+			internal static System.Xml.XmlAttributeCollection GetNodeAttributes08(object node)
 			{
 				return ((System.Xml.XmlNode)node).Attributes;
 			}
 
 			
-			internal static System.Xml.XmlAttribute GetAttributeAt140(object source, int index)
+			internal static System.Xml.XmlAttribute GetAttributeItem42(object source, int index)
 			{
 				return ((System.Xml.XmlAttributeCollection)source)[index];
 			}
 
 			
-			internal static string GetNodeName141(object node)
+			internal static string ItemName2(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
 
 			
-			internal static string JoinKeyParts142(string part1, string part2, string part3, string part4)
+			internal static string JoinFourStrings12(string part1, string part2, string part3, string part4)
 			{
 				// The parts are concatenated in order, with no separator between them.
 				return part1 + part2 + part3 + part4;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt1432(object source, int index)
+			internal static System.Xml.XmlNode NodeAt1552(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes1442(object node)
+			internal static System.Xml.XmlNodeList EnumRootChildren3(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt145(object source, int index)
+			internal static System.Xml.XmlNode NodeAt157(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlAttributeCollection GetNodeAttributes146(object node)
+			internal static System.Xml.XmlAttributeCollection GetNodeAttributes09(object node)
 			{
 				return ((System.Xml.XmlNode)node).Attributes;
 			}
 
 			
-			internal static int GetAttributeCount147(object attributes)
+			internal static int GetAttributeCount28(object attributes)
 			{
 				// The count covers every attribute on the element, including namespace
 				// declarations.
@@ -940,651 +940,651 @@ namespace XmlAccess
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt148(object source, int index)
+			internal static System.Xml.XmlNode NodeAt1572(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes149(object node)
+			internal static System.Xml.XmlNodeList EnumRootChildren4(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt150(object source, int index)
+			internal static System.Xml.XmlNode NodeAt159(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static string GetNodeName151(object node)
+			internal static string ItemName3(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
 
 			
-			internal static int CompareNames1522(string first, string second, bool ignoreCase)
+			internal static int CompareStrings810(string first, string second, bool ignoreCase)
 			{
 				return string.Compare(first, second, ignoreCase);
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt1532(object source, int index)
+			internal static System.Xml.XmlNode NodeAt1611(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes1542(object node)
+			internal static System.Xml.XmlNodeList EnumSectionChildren0(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt155(object source, int index)
+			internal static System.Xml.XmlNode NodeAt1642(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlAttributeCollection GetNodeAttributes156(object node)
+			internal static System.Xml.XmlAttributeCollection GetNodeAttributes1011(object node)
 			{
 				return ((System.Xml.XmlNode)node).Attributes;
 			}
 
 			
-			internal static System.Xml.XmlAttribute GetAttributeAt157(object source, int index)
+			internal static System.Xml.XmlAttribute GetAttributeItem43(object source, int index)
 			{
 				return ((System.Xml.XmlAttributeCollection)source)[index];
 			}
 
 			
-			internal static string GetNodeName1582(object node)
+			internal static string KeyText1(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
 
 			
-			internal static int CompareNames159(string first, string second, bool ignoreCase)
+			internal static int CompareStrings811(string first, string second, bool ignoreCase)
 			{
 				return string.Compare(first, second, ignoreCase);
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt160(object source, int index)
+			internal static System.Xml.XmlNode NodeAt166(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes161(object node)
+			internal static System.Xml.XmlNodeList EnumSectionChildren1(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt1622(object source, int index)
+			internal static System.Xml.XmlNode NodeAt168(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlAttributeCollection GetNodeAttributes1632(object node)
+			internal static System.Xml.XmlAttributeCollection GetNodeAttributes102(object node)
 			{
 				return ((System.Xml.XmlNode)node).Attributes;
 			}
 
 			
-			internal static System.Xml.XmlAttribute GetAttributeAt1642(object source, int index)
+			internal static System.Xml.XmlAttribute GetItemAt101(object source, int index)
 			{
 				return ((System.Xml.XmlAttributeCollection)source)[index];
 			}
 
 			
-			internal static string GetNodeName1652(object node)
+			internal static string KeyText2(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
 
 			
-			internal static string JoinKeyParts166(string part1, string part2, string part3, string part4)
+			internal static string JoinFourStrings2(string part1, string part2, string part3, string part4)
 			{
 				// The parts are concatenated in order, with null parts treated as empty text.
 				return part1 + part2 + part3 + part4;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt167(object source, int index)
+			internal static System.Xml.XmlNode NodeAt17(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes168(object node)
+			internal static System.Xml.XmlNodeList EnumSectionChildren2(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt169(object source, int index)
+			internal static System.Xml.XmlNode NodeAt1711(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes170(object node)
+			internal static System.Xml.XmlNodeList EnumSectionChildren3(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt171(object source, int index)
+			internal static System.Xml.XmlNode NodeAt173(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static string GetNodeName1722(object node)
+			internal static string KeyText3(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
 
 			
-			internal static int CompareNames1732(string first, string second, bool ignoreCase)
+			internal static int CompareStrings82(string first, string second, bool ignoreCase)
 			{
 				return string.Compare(first, second, ignoreCase);
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt174(object source, int index)
+			internal static System.Xml.XmlNode NodeAt175(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes1752(object node)
+			internal static System.Xml.XmlNodeList EnumSectionChildren4(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt176(object source, int index)
+			internal static System.Xml.XmlNode NodeAt1772(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes1772(object node)
+			internal static System.Xml.XmlNodeList EventRootChildren0(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt178(object source, int index)
+			internal static System.Xml.XmlNode NodeAt180(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static string GetNodeName1792(object node)
+			internal static string KeyText4(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
 
 			
-			internal static int CompareNames180(string first, string second, bool ignoreCase)
+			internal static int CompareStrings88(string first, string second, bool ignoreCase)
 			{
 				return string.Compare(first, second, ignoreCase);
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt181(object source, int index)
+			internal static System.Xml.XmlNode NodeAt1811(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes1822(object node)
+			internal static System.Xml.XmlNodeList EventRootChildren1(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt1832(object source, int index)
+			internal static System.Xml.XmlNode NodeAt1822(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes1842(object node)
+			internal static System.Xml.XmlNodeList EventRootChildren10(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt185(object source, int index)
+			internal static System.Xml.XmlNode NodeAt1842(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static string GetNodeName1862(object node)
+			internal static string KeyText5(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
 
 			
-			internal static int CompareNames187(string first, string second, bool ignoreCase)
+			internal static int CompareStrings9(string first, string second, bool ignoreCase)
 			{
 				return string.Compare(first, second, ignoreCase);
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt188(object source, int index)
+			internal static System.Xml.XmlNode NodeAt187(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes189(object node)
+			internal static System.Xml.XmlNodeList EventRootChildren11(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt190(object source, int index)
+			internal static System.Xml.XmlNode NodeAt1872(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes191(object node)
+			internal static System.Xml.XmlNodeList EventRootChildren12(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt1922(object source, int index)
+			internal static System.Xml.XmlNode NodeAt189(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static string GetNodeName1932(object node)
+			internal static string KeyText6(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
 
 			
-			internal static string JoinKeyParts194(string part1, string part2, string part3, string part4)
+			internal static string JoinFourStrings23(string part1, string part2, string part3, string part4)
 			{
 				// The parts are concatenated in order, with no separator between them.
 				return part1 + part2 + part3 + part4;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt195(object source, int index)
+			internal static System.Xml.XmlNode NodeAt19(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes1962(object node)
+			internal static System.Xml.XmlNodeList EventRootChildren13(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt197(object source, int index)
+			internal static System.Xml.XmlNode NodeAt191(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes198(object node)
+			internal static System.Xml.XmlNodeList EventRootChildren14(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt199(object source, int index)
+			internal static System.Xml.XmlNode NodeAt1911(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static string GetNodeName200(object node)
+			internal static string KeyText7(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
 
 			
-			internal static int CompareNames201(string first, string second, bool ignoreCase)
+			internal static int CompareStrings910(string first, string second, bool ignoreCase)
 			{
 				return string.Compare(first, second, ignoreCase);
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt2022(object source, int index)
+			internal static System.Xml.XmlNode NodeAt196(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes2032(object node)
+			internal static System.Xml.XmlNodeList EventRootChildren2(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt204(object source, int index)
+			internal static System.Xml.XmlNode NodeAt198(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes2052(object node)
+			internal static System.Xml.XmlNodeList EventRootChildren3(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt206(object source, int index)
+			internal static System.Xml.XmlNode NodeAt200(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlAttributeCollection GetNodeAttributes207(object node)
+			internal static System.Xml.XmlAttributeCollection GetNodeAttributes1113(object node)
 			{
 				return ((System.Xml.XmlNode)node).Attributes;
 			}
 
 			
-			internal static System.Xml.XmlAttribute GetAttributeAt208(object source, int index)
+			internal static System.Xml.XmlAttribute GetItemAt105(object source, int index)
 			{
 				return ((System.Xml.XmlAttributeCollection)source)[index];
 			}
 
 			
-			internal static string GetNodeName2092(object node)
+			internal static string KeyText8(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
 
 			
-			internal static int CompareNames210(string first, string second, bool ignoreCase)
+			internal static int CompareStrings911(string first, string second, bool ignoreCase)
 			{
 				return string.Compare(first, second, ignoreCase);
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt211(object source, int index)
+			internal static System.Xml.XmlNode NodeAt2011(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes2122(object node)
+			internal static System.Xml.XmlNodeList EventRootChildren4(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt2132(object source, int index)
+			internal static System.Xml.XmlNode NodeAt205(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes2142(object node)
+			internal static System.Xml.XmlNodeList EventRootChildren5(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt215(object source, int index)
+			internal static System.Xml.XmlNode NodeAt2052(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlAttributeCollection GetNodeAttributes216(object node)
+			internal static System.Xml.XmlAttributeCollection GetNodeAttributes112(object node)
 			{
 				return ((System.Xml.XmlNode)node).Attributes;
 			}
 
 			
-			internal static System.Xml.XmlAttribute GetAttributeAt217(object source, int index)
+			internal static System.Xml.XmlAttribute GetItemAt115(object source, int index)
 			{
 				return ((System.Xml.XmlAttributeCollection)source)[index];
 			}
 
 			
-			internal static string GetNodeName2182(object node)
+			internal static string KeyText9(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
 
 			
-			internal static int CompareNames219(string first, string second, bool ignoreCase)
+			internal static int CompareStrings92(string first, string second, bool ignoreCase)
 			{
 				return string.Compare(first, second, ignoreCase);
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt220(object source, int index)
+			internal static System.Xml.XmlNode NodeAt207(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes221(object node)
+			internal static System.Xml.XmlNodeList EventRootChildren6(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt2222(object source, int index)
+			internal static System.Xml.XmlNode NodeAt209(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes2232(object node)
+			internal static System.Xml.XmlNodeList EventRootChildren7(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt224(object source, int index)
+			internal static System.Xml.XmlNode NodeAt21(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlAttributeCollection GetNodeAttributes225(object node)
+			internal static System.Xml.XmlAttributeCollection GetNodeAttributes121(object node)
 			{
 				return ((System.Xml.XmlNode)node).Attributes;
 			}
 
 			
-			internal static System.Xml.XmlAttribute GetAttributeAt226(object source, int index)
+			internal static System.Xml.XmlAttribute GetItemAt119(object source, int index)
 			{
 				return ((System.Xml.XmlAttributeCollection)source)[index];
 			}
 
 			
-			internal static string GetNodeName2272(object node)
+			internal static string NameOf1(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
 
 			
-			internal static int CompareNames228(string first, string second, bool ignoreCase)
+			internal static int CompareStrings98(string first, string second, bool ignoreCase)
 			{
 				return string.Compare(first, second, ignoreCase);
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt229(object source, int index)
+			internal static System.Xml.XmlNode NodeAt2111(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes230(object node)
+			internal static System.Xml.XmlNodeList EventRootChildren8(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt231(object source, int index)
+			internal static System.Xml.XmlNode NodeAt214(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes2322(object node)
+			internal static System.Xml.XmlNodeList EventRootChildren9(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt2332(object source, int index)
+			internal static System.Xml.XmlNode NodeAt216(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlAttributeCollection GetNodeAttributes234(object node)
+			internal static System.Xml.XmlAttributeCollection GetNodeAttributes1210(object node)
 			{
 				return ((System.Xml.XmlNode)node).Attributes;
 			}
 
 			
-			internal static System.Xml.XmlAttribute GetAttributeAt235(object source, int index)
+			internal static System.Xml.XmlAttribute GetItemAt123(object source, int index)
 			{
 				return ((System.Xml.XmlAttributeCollection)source)[index];
 			}
 
 			
-			internal static string GetNodeName2362(object node)
+			internal static string NameOf10(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
 
 			
-			internal static int CompareNames237(string first, string second, bool ignoreCase)
+			internal static int CompareText01(string first, string second, bool ignoreCase)
 			{
 				return string.Compare(first, second, ignoreCase);
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt238(object source, int index)
+			internal static System.Xml.XmlNode NodeAt218(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes239(object node)
+			internal static System.Xml.XmlNodeList EventSectionChildren0(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt240(object source, int index)
+			internal static System.Xml.XmlNode NodeAt22(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes241(object node)
+			internal static System.Xml.XmlNodeList EventSectionChildren1(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt2422(object source, int index)
+			internal static System.Xml.XmlNode NodeAt2210(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlAttributeCollection GetNodeAttributes243(object node)
+			internal static System.Xml.XmlAttributeCollection GetNodeAttributes122(object node)
 			{
 				return ((System.Xml.XmlNode)node).Attributes;
 			}
 
 			
-			internal static System.Xml.XmlAttribute GetAttributeAt244(object source, int index)
+			internal static System.Xml.XmlAttribute GetItemAt127(object source, int index)
 			{
 				return ((System.Xml.XmlAttributeCollection)source)[index];
 			}
 
 			
-			internal static string GetNodeName2452(object node)
+			internal static string NameOf1052(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
 
 			
-			internal static int CompareNames246(string first, string second, bool ignoreCase)
+			internal static int CompareText02(string first, string second, bool ignoreCase)
 			{
 				return string.Compare(first, second, ignoreCase);
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt247(object source, int index)
+			internal static System.Xml.XmlNode NodeAt2232(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes2482(object node)
+			internal static System.Xml.XmlNodeList EventSectionChildren10(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt249(object source, int index)
+			internal static System.Xml.XmlNode NodeAt225(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlNodeList GetChildNodes250(object node)
+			internal static System.Xml.XmlNodeList EventSectionChildren11(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
 
 			
-			internal static System.Xml.XmlNode GetChildNodeAt251(object source, int index)
+			internal static System.Xml.XmlNode NodeAt2252(object source, int index)
 			{
 				return ((System.Xml.XmlNodeList)source)[index];
 			}
 
 			
-			internal static System.Xml.XmlAttributeCollection GetNodeAttributes2522(object node)
+			internal static System.Xml.XmlAttributeCollection GetNodeAttributes1310(object node)
 			{
 				return ((System.Xml.XmlNode)node).Attributes;
 			}
 
 			
-			internal static System.Xml.XmlAttribute GetAttributeAt253(object source, int index)
+			internal static System.Xml.XmlAttribute GetItemAt131(object source, int index)
 			{
 				return ((System.Xml.XmlAttributeCollection)source)[index];
 			}
 
 			
-			internal static string GetNodeName2542(object node)
+			internal static string NameOf11(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
 
 			
-			internal static int CompareNames255(string first, string second, bool ignoreCase)
+			internal static int CompareText03(string first, string second, bool ignoreCase)
 			{
 				return string.Compare(first, second, ignoreCase);
 			}

@@ -13,7 +13,7 @@ namespace XmlAccess
             /// cast: anything other than an XmlNodeList throws InvalidCastException, and a null
             /// list throws NullReferenceException.
             /// </summary>
-            internal static XmlNode GetNodeAt110(object list, int index)
+            internal static XmlNode NodeAt227(object list, int index)
             {
                 // The node is returned by reference, so changes made through it apply to the
                 // loaded document itself.
@@ -25,7 +25,7 @@ namespace XmlAccess
             /// live, so removing children while walking it by index shifts the positions. With
             /// three children, removing index 0 moves the old index 1 to 0 and leaves Count at 2.
             /// </summary>
-            internal static XmlNodeList GetChildNodes120(object node)
+            internal static XmlNodeList EventSectionChildren12(object node)
             {
                 // Text and comment children are included, so an element's first child need not be
                 // an element.
@@ -36,7 +36,7 @@ namespace XmlAccess
             /// Out-of-range indexes give null here too; test the result before reading Name or
             /// ChildNodes from it.
             /// </summary>
-            internal static XmlNode GetNodeAt210(object list, int index)
+            internal static XmlNode NodeAt230(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
@@ -45,12 +45,12 @@ namespace XmlAccess
             /// Returns the live child list. Its Count can change between reads if the document is
             /// edited in between.
             /// </summary>
-            internal static XmlNodeList GetChildNodes220(object node)
+            internal static XmlNodeList EventSectionChildren13(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt310(object list, int index)
+            internal static XmlNode NodeAt2322(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
@@ -59,7 +59,7 @@ namespace XmlAccess
             /// Returns null for every node type except elements, so text, comment and whitespace
             /// children have no collection. Check for null before reading Count or indexing.
             /// </summary>
-            internal static XmlAttributeCollection GetAttributes115(object node)
+            internal static XmlAttributeCollection GetNodeAttributes132(object node)
             {
                 // When not null, the collection is live: attributes later added to or removed from
                 // the node show up here and shift the indexes.
@@ -71,7 +71,7 @@ namespace XmlAccess
             /// IndexOutOfRangeException instead of returning null. Bound the index by the
             /// collection's Count first.
             /// </summary>
-            internal static XmlAttribute GetAttributeAt111(object attributes, int index)
+            internal static XmlAttribute GetItemAt135(object attributes, int index)
             {
                 // If the collection came from a node that has none, this cast yields null and the
                 // indexer throws NullReferenceException.
@@ -83,7 +83,7 @@ namespace XmlAccess
             /// reports "ns:Member", not "Member". Text and comment nodes report "#text" and
             /// "#comment", so a name match against element names simply fails for them.
             /// </summary>
-            internal static string GetNodeName121(object node)
+            internal static string NameOf112(object node)
             {
                 // Never null for a node, so its result can go straight into the name comparison.
                 return ((XmlNode)node).Name;
@@ -95,7 +95,7 @@ namespace XmlAccess
             /// true, "i" and "I" are not treated as equal under Turkish culture. Only the sign of
             /// the result is meaningful: test for zero, never for -1 or 1.
             /// </summary>
-            internal static int CompareNames110(string strA, string strB, bool ignoreCase)
+            internal static int CompareText04(string strA, string strB, bool ignoreCase)
             {
                 // A null argument sorts before any string and two nulls compare equal, so a null
                 // node name gives a nonzero result rather than an exception. For example, ("Node",
@@ -103,27 +103,27 @@ namespace XmlAccess
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static XmlNode GetNodeAt410(object list, int index)
+            internal static XmlNode NodeAt234(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes320(object node)
+            internal static XmlNodeList EventSectionChildren14(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt510(object list, int index)
+            internal static XmlNode NodeAt236(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes420(object node)
+            internal static XmlNodeList EventSectionChildren2(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt610(object list, int index)
+            internal static XmlNode NodeAt237(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
@@ -132,7 +132,7 @@ namespace XmlAccess
             /// Non-element nodes give null here, so an attribute loop over mixed children must skip
             /// them.
             /// </summary>
-            internal static XmlAttributeCollection GetAttributes28(object node)
+            internal static XmlAttributeCollection GetNodeAttributes1410(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
@@ -141,7 +141,7 @@ namespace XmlAccess
             /// Throws on a bad index. Count of the collection from the matching attribute accessor
             /// is the upper bound, exclusive.
             /// </summary>
-            internal static XmlAttribute GetAttributeAt210(object attributes, int index)
+            internal static XmlAttribute GetItemAt45(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
@@ -150,7 +150,7 @@ namespace XmlAccess
             /// Includes the namespace prefix, so the same element under another prefix gives a
             /// different string.
             /// </summary>
-            internal static string GetNodeName221(object node)
+            internal static string NameOf119(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -158,27 +158,27 @@ namespace XmlAccess
             /// <summary>
             /// The result depends on culture and only its sign counts; compare with zero.
             /// </summary>
-            internal static int CompareNames211(string strA, string strB, bool ignoreCase)
+            internal static int CompareText05(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static XmlNode GetNodeAt710(object list, int index)
+            internal static XmlNode NodeAt239(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes520(object node)
+            internal static XmlNodeList EventSectionChildren3(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt810(object list, int index)
+            internal static XmlNode NodeAt24(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes610(object node)
+            internal static XmlNodeList EventSectionChildren4(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -186,7 +186,7 @@ namespace XmlAccess
             /// <summary>
             /// Past the last node, null is returned, not an exception.
             /// </summary>
-            internal static XmlNode GetNodeAt92(object list, int index)
+            internal static XmlNode NodeAt241(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
@@ -194,7 +194,7 @@ namespace XmlAccess
             /// <summary>
             /// Only elements have attributes; any other node type yields null.
             /// </summary>
-            internal static XmlAttributeCollection GetAttributes35(object node)
+            internal static XmlAttributeCollection GetNodeAttributes142(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
@@ -203,12 +203,12 @@ namespace XmlAccess
             /// An index equal to Count throws IndexOutOfRangeException; valid indexes run from 0 to
             /// Count - 1.
             /// </summary>
-            internal static XmlAttribute GetAttributeAt34(object attributes, int index)
+            internal static XmlAttribute GetItemAt55(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName318(object node)
+            internal static string NameOf12(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -217,32 +217,32 @@ namespace XmlAccess
             /// Treat zero as equal. For example, "Beam" against "beam" is 0 only when ignoreCase is
             /// true.
             /// </summary>
-            internal static int CompareNames33(string strA, string strB, bool ignoreCase)
+            internal static int CompareText06(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static XmlNode GetNodeAt102(object list, int index)
+            internal static XmlNode NodeAt243(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes77(object node)
+            internal static XmlNodeList EventSectionChildren5(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt112(object list, int index)
+            internal static XmlNode NodeAt245(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes88(object node)
+            internal static XmlNodeList EventSectionChildren6(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt122(object list, int index)
+            internal static XmlNode NodeAt246(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
@@ -251,7 +251,7 @@ namespace XmlAccess
             /// Null for non-element nodes; an element with no attributes gives an empty collection
             /// instead.
             /// </summary>
-            internal static XmlAttributeCollection GetAttributes45(object node)
+            internal static XmlAttributeCollection GetNodeAttributes1511(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
@@ -259,12 +259,12 @@ namespace XmlAccess
             /// <summary>
             /// Raises IndexOutOfRangeException for an index outside 0..Count-1.
             /// </summary>
-            internal static XmlAttribute GetAttributeAt44(object attributes, int index)
+            internal static XmlAttribute GetItemAt59(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName48(object node)
+            internal static string NameOf126(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -273,57 +273,57 @@ namespace XmlAccess
             /// A null name compares as less than any string, so the result is nonzero rather than
             /// an exception.
             /// </summary>
-            internal static int CompareNames44(string strA, string strB, bool ignoreCase)
+            internal static int CompareText07(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static XmlNode GetNodeAt132(object list, int index)
+            internal static XmlNode NodeAt248(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes97(object node)
+            internal static XmlNodeList EventSectionChildren7(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt142(object list, int index)
+            internal static XmlNode NodeAt250(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes108(object node)
+            internal static XmlNodeList EventSectionChildren8(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt152(object list, int index)
+            internal static XmlNode NodeAt254(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlAttributeCollection GetAttributes55(object node)
+            internal static XmlAttributeCollection GetNodeAttributes152(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
 
-            internal static XmlAttribute GetAttributeAt55(object attributes, int index)
+            internal static XmlAttribute GetItemAt63(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName57(object node)
+            internal static string NameOf13(object node)
             {
                 return ((XmlNode)node).Name;
             }
 
-            internal static int CompareNames53(string strA, string strB, bool ignoreCase)
+            internal static int CompareText08(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static XmlNode GetNodeAt162(object list, int index)
+            internal static XmlNode NodeAt26(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
@@ -331,22 +331,22 @@ namespace XmlAccess
             /// <summary>
             /// Never null: a leaf node gives an empty list with Count 0.
             /// </summary>
-            internal static XmlNodeList GetChildNodes1110(object node)
+            internal static XmlNodeList EventSectionChildren9(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt172(object list, int index)
+            internal static XmlNode NodeAt264(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes128(object node)
+            internal static XmlNodeList GetChildItems1(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt182(object list, int index)
+            internal static XmlNode NodeAt273(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
@@ -354,7 +354,7 @@ namespace XmlAccess
             /// <summary>
             /// Check for null before use, since only element nodes carry attributes.
             /// </summary>
-            internal static XmlAttributeCollection GetAttributes65(object node)
+            internal static XmlAttributeCollection GetNodeAttributes1610(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
@@ -362,187 +362,187 @@ namespace XmlAccess
             /// <summary>
             /// Throws rather than returning null when the index is out of range.
             /// </summary>
-            internal static XmlAttribute GetAttributeAt64(object attributes, int index)
+            internal static XmlAttribute GetItemAt67(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName67(object node)
+            internal static string NameOf135(object node)
             {
                 return ((XmlNode)node).Name;
             }
 
-            internal static int CompareNames63(string strA, string strB, bool ignoreCase)
+            internal static int CompareText09(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static XmlNode GetNodeAt192(object list, int index)
+            internal static XmlNode NodeAt275(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes138(object node)
+            internal static XmlNodeList GetChildItems10(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt202(object list, int index)
+            internal static XmlNode NodeAt28(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes148(object node)
+            internal static XmlNodeList GetChildItems11(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt212(object list, int index)
+            internal static XmlNode NodeAt284(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlAttributeCollection GetAttributes75(object node)
+            internal static XmlAttributeCollection GetNodeAttributes162(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
 
-            internal static XmlAttribute GetAttributeAt74(object attributes, int index)
+            internal static XmlAttribute GetItemAt71(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName77(object node)
+            internal static string NameOf14(object node)
             {
                 return ((XmlNode)node).Name;
             }
 
-            internal static int CompareNames73(string strA, string strB, bool ignoreCase)
+            internal static int CompareText103(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static XmlNode GetNodeAt222(object list, int index)
+            internal static XmlNode NodeAt29(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes159(object node)
+            internal static XmlNodeList GetChildItems12(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt232(object list, int index)
+            internal static XmlNode NodeAt292(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes169(object node)
+            internal static XmlNodeList GetChildItems13(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt242(object list, int index)
+            internal static XmlNode NodeAt294(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlAttributeCollection GetAttributes85(object node)
+            internal static XmlAttributeCollection GetNodeAttributes1710(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
 
-            internal static XmlAttribute GetAttributeAt84(object attributes, int index)
+            internal static XmlAttribute GetItemAt75(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName87(object node)
+            internal static string NameOf144(object node)
             {
                 return ((XmlNode)node).Name;
             }
 
-            internal static int CompareNames84(string strA, string strB, bool ignoreCase)
+            internal static int CompareText107(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static XmlNode GetNodeAt252(object list, int index)
+            internal static XmlNode NodeAt3(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes179(object node)
+            internal static XmlNodeList GetChildItems14(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt262(object list, int index)
+            internal static XmlNode NodeAt305(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes188(object node)
+            internal static XmlNodeList GetChildItems15(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt272(object list, int index)
+            internal static XmlNode NodeAt31(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlAttributeCollection GetAttributes95(object node)
+            internal static XmlAttributeCollection GetNodeAttributes172(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
 
-            internal static XmlAttribute GetAttributeAt94(object attributes, int index)
+            internal static XmlAttribute GetItemAt85(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName97(object node)
+            internal static string NameOf15(object node)
             {
                 return ((XmlNode)node).Name;
             }
 
-            internal static int CompareNames93(string strA, string strB, bool ignoreCase)
+            internal static int CompareText112(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static XmlNode GetNodeAt282(object list, int index)
+            internal static XmlNode NodeAt312(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes199(object node)
+            internal static XmlNodeList GetChildItems16(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt292(object list, int index)
+            internal static XmlNode NodeAt314(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes208(object node)
+            internal static XmlNodeList GetChildItems17(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt302(object list, int index)
+            internal static XmlNode NodeAt315(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlAttributeCollection GetAttributes105(object node)
+            internal static XmlAttributeCollection GetNodeAttributes1810(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
 
-            internal static XmlAttribute GetAttributeAt105(object attributes, int index)
+            internal static XmlAttribute GetItemAt89(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
@@ -550,7 +550,7 @@ namespace XmlAccess
             /// <summary>
             /// Text children answer "#text" here, which matches no element name.
             /// </summary>
-            internal static string GetNodeName1010(object node)
+            internal static string NameOf153(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -559,32 +559,32 @@ namespace XmlAccess
             /// A null argument is treated as an empty string and the result is never null. For
             /// example, ("a", null, "b", "c") gives "abc".
             /// </summary>
-            internal static string ConcatFour1(string first, string second, string third, string fourth)
+            internal static string JoinFourStrings3(string first, string second, string third, string fourth)
             {
                 return first + second + third + fourth;
             }
 
-            internal static XmlNode GetNodeAt312(object list, int index)
+            internal static XmlNode NodeAt324(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes2111(object node)
+            internal static XmlNodeList GetChildItems18(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt322(object list, int index)
+            internal static XmlNode NodeAt33(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes228(object node)
+            internal static XmlNodeList GetChildItems19(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt332(object list, int index)
+            internal static XmlNode NodeAt333(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
@@ -593,7 +593,7 @@ namespace XmlAccess
             /// A prefixed element reports "prefix:local" as its name, and the whole string takes
             /// part in any comparison.
             /// </summary>
-            internal static string GetNodeName1112(object node)
+            internal static string NameOf16(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -602,32 +602,32 @@ namespace XmlAccess
             /// Uses the culture-sensitive comparison; only equality to zero is reliable across
             /// cultures.
             /// </summary>
-            internal static int CompareNames105(string strA, string strB, bool ignoreCase)
+            internal static int CompareText118(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static XmlNode GetNodeAt342(object list, int index)
+            internal static XmlNode NodeAt344(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes238(object node)
+            internal static XmlNodeList GetChildItems2(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt352(object list, int index)
+            internal static XmlNode NodeAt35(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes249(object node)
+            internal static XmlNodeList GetChildItems20(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt362(object list, int index)
+            internal static XmlNode NodeAt354(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
@@ -635,7 +635,7 @@ namespace XmlAccess
             /// <summary>
             /// Null unless the node is an element.
             /// </summary>
-            internal static XmlAttributeCollection GetAttributes116(object node)
+            internal static XmlAttributeCollection GetNodeAttributes182(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
@@ -643,507 +643,507 @@ namespace XmlAccess
             /// <summary>
             /// Index must stay below Count of the same collection, or this throws.
             /// </summary>
-            internal static XmlAttribute GetAttributeAt116(object attributes, int index)
+            internal static XmlAttribute GetItemAt93(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName1211(object node)
+            internal static string NameOf162(object node)
             {
                 return ((XmlNode)node).Name;
             }
 
-            internal static int CompareNames115(string strA, string strB, bool ignoreCase)
+            internal static int CompareText119(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static XmlNode GetNodeAt372(object list, int index)
+            internal static XmlNode NodeAt36(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes258(object node)
+            internal static XmlNodeList GetChildItems21(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt382(object list, int index)
+            internal static XmlNode NodeAt362(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes269(object node)
+            internal static XmlNodeList GetChildItems22(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt392(object list, int index)
+            internal static XmlNode NodeAt364(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlAttributeCollection GetAttributes125(object node)
+            internal static XmlAttributeCollection GetNodeAttributes1911(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
 
-            internal static XmlAttribute GetAttributeAt127(object attributes, int index)
+            internal static XmlAttribute GetItemAt97(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName1310(object node)
+            internal static string NameOf1622(object node)
             {
                 return ((XmlNode)node).Name;
             }
 
-            internal static int CompareNames125(string strA, string strB, bool ignoreCase)
+            internal static int CompareText122(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static XmlNode GetNodeAt402(object list, int index)
+            internal static XmlNode NodeAt375(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes278(object node)
+            internal static XmlNodeList GetChildItems23(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt412(object list, int index)
+            internal static XmlNode NodeAt38(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes288(object node)
+            internal static XmlNodeList GetChildItems24(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt422(object list, int index)
+            internal static XmlNode NodeAt382(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlAttributeCollection GetAttributes135(object node)
+            internal static XmlAttributeCollection GetNodeAttributes192(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
 
-            internal static XmlAttribute GetAttributeAt136(object attributes, int index)
+            internal static XmlAttribute GetNodeAttribute1(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName1410(object node)
+            internal static string NameOf17(object node)
             {
                 return ((XmlNode)node).Name;
             }
 
-            internal static int CompareNames136(string strA, string strB, bool ignoreCase)
+            internal static int CompareText127(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static XmlNode GetNodeAt432(object list, int index)
+            internal static XmlNode NodeAt384(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes298(object node)
+            internal static XmlNodeList GetChildItems25(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt442(object list, int index)
+            internal static XmlNode NodeAt395(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes308(object node)
+            internal static XmlNodeList GetChildItems26(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt452(object list, int index)
+            internal static XmlNode NodeAt4(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlAttributeCollection GetAttributes145(object node)
+            internal static XmlAttributeCollection GetNodeAttributes2011(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
 
-            internal static XmlAttribute GetAttributeAt146(object attributes, int index)
+            internal static XmlAttribute GetNodeAttribute10(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName1510(object node)
+            internal static string NameOf171(object node)
             {
                 return ((XmlNode)node).Name;
             }
 
-            internal static int CompareNames145(string strA, string strB, bool ignoreCase)
+            internal static int CompareText132(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static XmlNode GetNodeAt462(object list, int index)
+            internal static XmlNode NodeAt402(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes3111(object node)
+            internal static XmlNodeList GetChildItems27(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt472(object list, int index)
+            internal static XmlNode NodeAt404(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes328(object node)
+            internal static XmlNodeList GetChildItems28(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt482(object list, int index)
+            internal static XmlNode NodeAt410(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlAttributeCollection GetAttributes155(object node)
+            internal static XmlAttributeCollection GetNodeAttributes202(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
 
-            internal static XmlAttribute GetAttributeAt156(object attributes, int index)
+            internal static XmlAttribute GetNodeAttribute11(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName1610(object node)
+            internal static string NameOf18(object node)
             {
                 return ((XmlNode)node).Name;
             }
 
-            internal static int CompareNames155(string strA, string strB, bool ignoreCase)
+            internal static int CompareText136(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static XmlNode GetNodeAt492(object list, int index)
+            internal static XmlNode NodeAt414(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes339(object node)
+            internal static XmlNodeList GetChildItems29(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt502(object list, int index)
+            internal static XmlNode NodeAt415(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes348(object node)
+            internal static XmlNodeList GetChildItems3(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt513(object list, int index)
+            internal static XmlNode NodeAt423(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlAttributeCollection GetAttributes165(object node)
+            internal static XmlAttributeCollection GetNodeAttributes2111(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
 
-            internal static XmlAttribute GetAttributeAt166(object attributes, int index)
+            internal static XmlAttribute GetNodeAttribute12(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName1710(object node)
+            internal static string NameOf185(object node)
             {
                 return ((XmlNode)node).Name;
             }
 
-            internal static int CompareNames165(string strA, string strB, bool ignoreCase)
+            internal static int CompareText142(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static XmlNode GetNodeAt523(object list, int index)
+            internal static XmlNode NodeAt43(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes359(object node)
+            internal static XmlNodeList GetChildItems30(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt533(object list, int index)
+            internal static XmlNode NodeAt433(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes368(object node)
+            internal static XmlNodeList GetChildItems31(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt543(object list, int index)
+            internal static XmlNode NodeAt444(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlAttributeCollection GetAttributes175(object node)
+            internal static XmlAttributeCollection GetNodeAttributes22(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
 
-            internal static XmlAttribute GetAttributeAt176(object attributes, int index)
+            internal static XmlAttribute GetNodeAttribute13(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName1810(object node)
+            internal static string NameOf19(object node)
             {
                 return ((XmlNode)node).Name;
             }
 
-            internal static int CompareNames175(string strA, string strB, bool ignoreCase)
+            internal static int CompareText146(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static XmlNode GetNodeAt553(object list, int index)
+            internal static XmlNode NodeAt45(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes378(object node)
+            internal static XmlNodeList GetChildItems32(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt563(object list, int index)
+            internal static XmlNode NodeAt452(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes388(object node)
+            internal static XmlNodeList GetChildItems33(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt573(object list, int index)
+            internal static XmlNode NodeAt454(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlAttributeCollection GetAttributes185(object node)
+            internal static XmlAttributeCollection GetNodeAttributes220(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
 
-            internal static XmlAttribute GetAttributeAt186(object attributes, int index)
+            internal static XmlAttribute GetNodeAttribute14(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName1910(object node)
+            internal static string NameOf194(object node)
             {
                 return ((XmlNode)node).Name;
             }
 
-            internal static int CompareNames185(string strA, string strB, bool ignoreCase)
+            internal static int CompareText152(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static XmlNode GetNodeAt583(object list, int index)
+            internal static XmlNode NodeAt465(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes398(object node)
+            internal static XmlNodeList GetChildItems34(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt593(object list, int index)
+            internal static XmlNode NodeAt47(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes408(object node)
+            internal static XmlNodeList GetChildItems35(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt603(object list, int index)
+            internal static XmlNode NodeAt472(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlAttributeCollection GetAttributes195(object node)
+            internal static XmlAttributeCollection GetNodeAttributes23(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
 
-            internal static XmlAttribute GetAttributeAt196(object attributes, int index)
+            internal static XmlAttribute GetNodeAttribute15(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName2010(object node)
+            internal static string NameOf20(object node)
             {
                 return ((XmlNode)node).Name;
             }
 
-            internal static int CompareNames195(string strA, string strB, bool ignoreCase)
+            internal static int CompareText156(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static XmlNode GetNodeAt613(object list, int index)
+            internal static XmlNode NodeAt474(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes4111(object node)
+            internal static XmlNodeList GetChildItems36(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt623(object list, int index)
+            internal static XmlNode NodeAt485(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes429(object node)
+            internal static XmlNodeList GetChildItems37(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt633(object list, int index)
+            internal static XmlNode NodeAt49(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlAttributeCollection GetAttributes205(object node)
+            internal static XmlAttributeCollection GetNodeAttributes24(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
 
-            internal static XmlAttribute GetAttributeAt207(object attributes, int index)
+            internal static XmlAttribute GetNodeAttribute16(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName2112(object node)
+            internal static string NameOf203(object node)
             {
                 return ((XmlNode)node).Name;
             }
 
-            internal static int CompareNames205(string strA, string strB, bool ignoreCase)
+            internal static int CompareText162(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static XmlNode GetNodeAt643(object list, int index)
+            internal static XmlNode NodeAt492(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes437(object node)
+            internal static XmlNodeList GetChildItems38(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt653(object list, int index)
+            internal static XmlNode NodeAt494(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes447(object node)
+            internal static XmlNodeList GetChildItems39(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt663(object list, int index)
+            internal static XmlNode NodeAt5(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlAttributeCollection GetAttributes215(object node)
+            internal static XmlAttributeCollection GetNodeAttributes25(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
 
-            internal static XmlAttribute GetAttributeAt215(object attributes, int index)
+            internal static XmlAttribute GetNodeAttribute17(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName2210(object node)
+            internal static string NameOf21(object node)
             {
                 return ((XmlNode)node).Name;
             }
 
-            internal static int CompareNames214(string strA, string strB, bool ignoreCase)
+            internal static int CompareText166(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static XmlNode GetNodeAt673(object list, int index)
+            internal static XmlNode NodeAt504(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes456(object node)
+            internal static XmlNodeList GetChildItems4(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt683(object list, int index)
+            internal static XmlNode NodeAt51(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes466(object node)
+            internal static XmlNodeList GetChildItems40(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt693(object list, int index)
+            internal static XmlNode NodeAt511(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlAttributeCollection GetAttributes225(object node)
+            internal static XmlAttributeCollection GetNodeAttributes26(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
 
-            internal static XmlAttribute GetAttributeAt225(object attributes, int index)
+            internal static XmlAttribute GetNodeAttribute18(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName2310(object node)
+            internal static string NameOf212(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -1152,32 +1152,32 @@ namespace XmlAccess
             /// Follows the same rule as ConcatFour1: null parts drop out and the result is never
             /// null. ("x", "", null, "y") gives "xy".
             /// </summary>
-            internal static string ConcatFour23(string first, string second, string third, string fourth)
+            internal static string JoinFourStrings32(string first, string second, string third, string fourth)
             {
                 return first + second + third + fourth;
             }
 
-            internal static XmlNode GetNodeAt703(object list, int index)
+            internal static XmlNode NodeAt513(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes476(object node)
+            internal static XmlNodeList GetChildItems41(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt713(object list, int index)
+            internal static XmlNode NodeAt522(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes486(object node)
+            internal static XmlNodeList GetChildItems42(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt723(object list, int index)
+            internal static XmlNode NodeAt524(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
@@ -1185,7 +1185,7 @@ namespace XmlAccess
             /// <summary>
             /// Comment nodes give "#comment", so they never compare equal to an element name.
             /// </summary>
-            internal static string GetNodeName2410(object node)
+            internal static string NameOf22(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -1193,32 +1193,32 @@ namespace XmlAccess
             /// <summary>
             /// Two null arguments compare equal and return zero.
             /// </summary>
-            internal static int CompareNames225(string strA, string strB, bool ignoreCase)
+            internal static int CompareText172(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static XmlNode GetNodeAt733(object list, int index)
+            internal static XmlNode NodeAt53(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes497(object node)
+            internal static XmlNodeList GetChildItems43(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt743(object list, int index)
+            internal static XmlNode NodeAt534(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes506(object node)
+            internal static XmlNodeList GetChildItems44(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt753(object list, int index)
+            internal static XmlNode NodeAt542(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
@@ -1226,7 +1226,7 @@ namespace XmlAccess
             /// <summary>
             /// For a non-element node, this returns null, not an empty collection.
             /// </summary>
-            internal static XmlAttributeCollection GetAttributes235(object node)
+            internal static XmlAttributeCollection GetNodeAttributes27(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
@@ -1234,22 +1234,22 @@ namespace XmlAccess
             /// <summary>
             /// An invalid index throws, so loop from 0 while below Count.
             /// </summary>
-            internal static XmlAttribute GetAttributeAt234(object attributes, int index)
+            internal static XmlAttribute GetNodeAttribute2(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName2510(object node)
+            internal static string NameOf221(object node)
             {
                 return ((XmlNode)node).Name;
             }
 
-            internal static int CompareNames234(string strA, string strB, bool ignoreCase)
+            internal static int CompareText178(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static XmlNode GetNodeAt763(object list, int index)
+            internal static XmlNode NodeAt544(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
@@ -1257,112 +1257,112 @@ namespace XmlAccess
             /// <summary>
             /// The list is live; appending children while walking it extends Count during the loop.
             /// </summary>
-            internal static XmlNodeList GetChildNodes5110(object node)
+            internal static XmlNodeList GetChildItems45(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt773(object list, int index)
+            internal static XmlNode NodeAt555(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes526(object node)
+            internal static XmlNodeList GetChildItems46(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt783(object list, int index)
+            internal static XmlNode NodeAt56(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlAttributeCollection GetAttributes244(object node)
+            internal static XmlAttributeCollection GetNodeAttributes28(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
 
-            internal static XmlAttribute GetAttributeAt245(object attributes, int index)
+            internal static XmlAttribute GetNodeAttribute3(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName2610(object node)
+            internal static string NameOf23(object node)
             {
                 return ((XmlNode)node).Name;
             }
 
-            internal static int CompareNames244(string strA, string strB, bool ignoreCase)
+            internal static int CompareText182(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static XmlNode GetNodeAt793(object list, int index)
+            internal static XmlNode NodeAt563(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes536(object node)
+            internal static XmlNodeList GetChildItems47(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt803(object list, int index)
+            internal static XmlNode NodeAt574(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes546(object node)
+            internal static XmlNodeList GetChildItems48(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt813(object list, int index)
+            internal static XmlNode NodeAt576(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlAttributeCollection GetAttributes254(object node)
+            internal static XmlAttributeCollection GetNodeAttributes29(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
 
-            internal static XmlAttribute GetAttributeAt254(object attributes, int index)
+            internal static XmlAttribute GetNodeAttribute4(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName2710(object node)
+            internal static string NameOf230(object node)
             {
                 return ((XmlNode)node).Name;
             }
 
-            internal static int CompareNames254(string strA, string strB, bool ignoreCase)
+            internal static int CompareText187(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static XmlNode GetNodeAt823(object list, int index)
+            internal static XmlNode NodeAt58(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes556(object node)
+            internal static XmlNodeList GetChildItems49(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt833(object list, int index)
+            internal static XmlNode NodeAt583(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes566(object node)
+            internal static XmlNodeList GetChildItems5(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt843(object list, int index)
+            internal static XmlNode NodeAt593(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
@@ -1370,7 +1370,7 @@ namespace XmlAccess
             /// <summary>
             /// Attribute collections exist only on elements; others give null.
             /// </summary>
-            internal static XmlAttributeCollection GetAttributes263(object node)
+            internal static XmlAttributeCollection GetNodeAttributes30(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
@@ -1378,12 +1378,12 @@ namespace XmlAccess
             /// <summary>
             /// Throws IndexOutOfRangeException outside 0..Count-1.
             /// </summary>
-            internal static XmlAttribute GetAttributeAt262(object attributes, int index)
+            internal static XmlAttribute GetNodeAttribute5(object attributes, int index)
             {
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName288(object node)
+            internal static string NameOf24(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -1391,27 +1391,27 @@ namespace XmlAccess
             /// <summary>
             /// Case folding follows the current culture when ignoreCase is true.
             /// </summary>
-            internal static int CompareNames263(string strA, string strB, bool ignoreCase)
+            internal static int CompareText192(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static XmlNode GetNodeAt853(object list, int index)
+            internal static XmlNode NodeAt595(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes575(object node)
+            internal static XmlNodeList GetChildItems50(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeAt862(object list, int index)
+            internal static XmlNode NodeAt6(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes586(object node)
+            internal static XmlNodeList GetChildItems51(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -1420,7 +1420,7 @@ namespace XmlAccess
             /// An index at or past Count yields null; a null list argument throws
             /// NullReferenceException.
             /// </summary>
-            internal static XmlNode GetNodeAt872(object list, int index)
+            internal static XmlNode NodeAt60(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }

@@ -13,7 +13,7 @@ namespace XmlAccess
 			/// indices 0, 1 and 2 return nodes. Index 3 returns null instead of throwing, so
 			/// callers must null-check or bound the index by Count.
 			/// </summary>
-			internal static XmlNode NodeListItem110(object list, int index)
+			internal static XmlNode NodeAt603(object list, int index)
 			{
 				// Passing a null list throws NullReferenceException on the indexer. If the list
 				// came from ChildNodes, it is live. Inserting or removing children of the parent
@@ -28,7 +28,7 @@ namespace XmlAccess
 			/// element, yields an empty list with Count 0. The list is live: later changes to the
 			/// node's children show up in it, so it is not a snapshot.
 			/// </summary>
-			internal static XmlNodeList ChildNodesOf110(object node)
+			internal static XmlNodeList GetChildItems52(object node)
 			{
 				// Children include every node type, not only elements: whitespace text, comments
 				// and processing instructions appear too, unless the document was loaded without
@@ -42,7 +42,7 @@ namespace XmlAccess
 			/// Same behaviour as NodeListItem110: zero-based, null past the end, cast failure for
 			/// non-lists.
 			/// </summary>
-			internal static XmlNode NodeListItem210(object list, int index)
+			internal static XmlNode NodeAt61(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
@@ -53,7 +53,7 @@ namespace XmlAccess
 			/// "ralnevan:Column" here, and only LocalName would give "Column". Name comparisons
 			/// therefore depend on the prefix the file uses.
 			/// </summary>
-			internal static string NodeName111(object node)
+			internal static string NameOf244(object node)
 			{
 				// Non-element nodes carry fixed names: text gives "#text", comments "#comment",
 				// CDATA "#cdata-section". So a child list scanned by Name for an element never
@@ -104,7 +104,7 @@ namespace XmlAccess
 			/// <summary>
 			/// Same behaviour as NodeListItem110; the live-list caution applies equally.
 			/// </summary>
-			internal static XmlNode NodeListItem310(object list, int index)
+			internal static XmlNode NodeAt610(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
@@ -114,7 +114,7 @@ namespace XmlAccess
 			/// Same qualified-name rule as NodeName111: the prefix is included and non-element
 			/// nodes have "#" names.
 			/// </summary>
-			internal static string NodeName211(object node)
+			internal static string NameOf25(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
@@ -126,7 +126,7 @@ namespace XmlAccess
 			/// with a dotted capital I, so it no longer equals "GIRDER" in any TextEquals helper.
 			/// Results depend on the machine's regional settings unless callers pin the culture.
 			/// </summary>
-			internal static string ToUpperText1(object text)
+			internal static string ToUpperText108(object text)
 			{
 				// A null argument casts to a null string and then throws NullReferenceException on
 				// ToUpper. A boxed value of any other type, such as an int or a node, throws
@@ -166,217 +166,217 @@ namespace XmlAccess
 			}
 
 
-			internal static XmlNode NodeListItem410(object list, int index)
+			internal static XmlNode NodeAt613(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem510(object list, int index)
+			internal static XmlNode NodeAt614(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem610(object list, int index)
+			internal static XmlNode NodeAt62(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem710(object list, int index)
+			internal static XmlNode NodeAt623(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem810(object list, int index)
+			internal static XmlNode NodeAt625(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem93(object list, int index)
+			internal static XmlNode NodeAt63(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem103(object list, int index)
+			internal static XmlNode NodeAt633(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem113(object list, int index)
+			internal static XmlNode NodeAt644(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem123(object list, int index)
+			internal static XmlNode NodeAt646(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem133(object list, int index)
+			internal static XmlNode NodeAt65(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem143(object list, int index)
+			internal static XmlNode NodeAt653(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem153(object list, int index)
+			internal static XmlNode NodeAt665(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem163(object list, int index)
+			internal static XmlNode NodeAt673(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem173(object list, int index)
+			internal static XmlNode NodeAt684(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem183(object list, int index)
+			internal static XmlNode NodeAt69(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem193(object list, int index)
+			internal static XmlNode NodeAt692(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem203(object list, int index)
+			internal static XmlNode NodeAt694(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem213(object list, int index)
+			internal static XmlNode NodeAt703(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem223(object list, int index)
+			internal static XmlNode NodeAt711(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem233(object list, int index)
+			internal static XmlNode NodeAt714(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem243(object list, int index)
+			internal static XmlNode NodeAt716(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem253(object list, int index)
+			internal static XmlNode NodeAt72(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem263(object list, int index)
+			internal static XmlNode NodeAt724(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem273(object list, int index)
+			internal static XmlNode NodeAt735(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem283(object list, int index)
+			internal static XmlNode NodeAt74(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem293(object list, int index)
+			internal static XmlNode NodeAt743(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem303(object list, int index)
+			internal static XmlNode NodeAt755(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem313(object list, int index)
+			internal static XmlNode NodeAt76(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem323(object list, int index)
+			internal static XmlNode NodeAt762(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem333(object list, int index)
+			internal static XmlNode NodeAt764(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem343(object list, int index)
+			internal static XmlNode NodeAt77(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem353(object list, int index)
+			internal static XmlNode NodeAt773(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem363(object list, int index)
+			internal static XmlNode NodeAt784(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem373(object list, int index)
+			internal static XmlNode NodeAt79(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem383(object list, int index)
+			internal static XmlNode NodeAt793(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem393(object list, int index)
+			internal static XmlNode NodeAt8(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
@@ -388,7 +388,7 @@ namespace XmlAccess
 			/// early rather than failing, while one using a cached count will reach indices that
 			/// now return null.
 			/// </summary>
-			internal static int NodeListCount12(object list)
+			internal static int ListCount1(object list)
 			{
 				// Count is 0 for an empty list, so a loop bounded by it runs no iterations. A null
 				// list throws NullReferenceException.
@@ -396,7 +396,7 @@ namespace XmlAccess
 			}
 
 
-			internal static XmlNode NodeListItem403(object list, int index)
+			internal static XmlNode NodeAt805(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
@@ -418,7 +418,7 @@ namespace XmlAccess
 			/// Culture-dependent upper-casing, the same as ToUpperText1, so the result for letters
 			/// such as "i" varies with the current culture.
 			/// </summary>
-			internal static string ToUpperText2(object text)
+			internal static string ToUpperText1112(object text)
 			{
 				return ((string)text).ToUpper();
 			}
@@ -430,7 +430,7 @@ namespace XmlAccess
 			}
 
 
-			internal static string ToUpperText3(object text)
+			internal static string ToUpperText113(object text)
 			{
 				return ((string)text).ToUpper();
 			}
@@ -442,7 +442,7 @@ namespace XmlAccess
 			}
 
 
-			internal static XmlNode NodeListItem413(object list, int index)
+			internal static XmlNode NodeAt81(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
@@ -451,19 +451,19 @@ namespace XmlAccess
 			/// <summary>
 			/// Live, never-null child list, as with ChildNodesOf110.
 			/// </summary>
-			internal static XmlNodeList ChildNodesOf2(object node)
+			internal static XmlNodeList GetChildItems53(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
 
-			internal static XmlNode NodeListItem423(object list, int index)
+			internal static XmlNode NodeAt811(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static string NodeName38(object node)
+			internal static string NameOf252(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
@@ -499,19 +499,19 @@ namespace XmlAccess
 			}
 
 
-			internal static XmlNode NodeListItem433(object list, int index)
+			internal static XmlNode NodeAt812(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static string NodeName43(object node)
+			internal static string NameOf26(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
 
-			internal static string ToUpperText4(object text)
+			internal static string ToUpperText114(object text)
 			{
 				return ((string)text).ToUpper();
 			}
@@ -547,217 +547,217 @@ namespace XmlAccess
 			}
 
 
-			internal static XmlNode NodeListItem443(object list, int index)
+			internal static XmlNode NodeAt814(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem453(object list, int index)
+			internal static XmlNode NodeAt825(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem463(object list, int index)
+			internal static XmlNode NodeAt83(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem473(object list, int index)
+			internal static XmlNode NodeAt832(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem483(object list, int index)
+			internal static XmlNode NodeAt834(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem493(object list, int index)
+			internal static XmlNode NodeAt84(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem503(object list, int index)
+			internal static XmlNode NodeAt844(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem513(object list, int index)
+			internal static XmlNode NodeAt853(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem523(object list, int index)
+			internal static XmlNode NodeAt862(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem533(object list, int index)
+			internal static XmlNode NodeAt864(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem543(object list, int index)
+			internal static XmlNode NodeAt873(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem553(object list, int index)
+			internal static XmlNode NodeAt88(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem563(object list, int index)
+			internal static XmlNode NodeAt882(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem573(object list, int index)
+			internal static XmlNode NodeAt884(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem583(object list, int index)
+			internal static XmlNode NodeAt894(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem593(object list, int index)
+			internal static XmlNode NodeAt90(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem603(object list, int index)
+			internal static XmlNode NodeAt903(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem613(object list, int index)
+			internal static XmlNode NodeAt910(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem623(object list, int index)
+			internal static XmlNode NodeAt913(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem633(object list, int index)
+			internal static XmlNode NodeAt92(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem643(object list, int index)
+			internal static XmlNode NodeAt923(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem653(object list, int index)
+			internal static XmlNode NodeAt932(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem663(object list, int index)
+			internal static XmlNode NodeAt95(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem673(object list, int index)
+			internal static XmlNode NodeItem1(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem683(object list, int index)
+			internal static XmlNode NodeItem10(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem693(object list, int index)
+			internal static XmlNode NodeItem100(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem703(object list, int index)
+			internal static XmlNode NodeItem101(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem713(object list, int index)
+			internal static XmlNode NodeItem102(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem723(object list, int index)
+			internal static XmlNode NodeItem103(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem733(object list, int index)
+			internal static XmlNode NodeItem104(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem743(object list, int index)
+			internal static XmlNode NodeItem105(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem753(object list, int index)
+			internal static XmlNode NodeItem106(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem763(object list, int index)
+			internal static XmlNode NodeItem107(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem773(object list, int index)
+			internal static XmlNode NodeItem108(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem783(object list, int index)
+			internal static XmlNode NodeItem109(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem793(object list, int index)
+			internal static XmlNode NodeItem11(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
@@ -766,13 +766,13 @@ namespace XmlAccess
 			/// <summary>
 			/// Live count, as with NodeListCount12; it is re-read on each call rather than cached.
 			/// </summary>
-			internal static int NodeListCount22(object list)
+			internal static int ListCount2(object list)
 			{
 				return ((XmlNodeList)list).Count;
 			}
 
 
-			internal static XmlNode NodeListItem803(object list, int index)
+			internal static XmlNode NodeItem110(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
@@ -804,7 +804,7 @@ namespace XmlAccess
 			/// literal assumes the literal is already upper case; "Girder" never equals an
 			/// upper-cased value.
 			/// </summary>
-			internal static string ToUpperText5(object text)
+			internal static string ToUpperText1210(object text)
 			{
 				return ((string)text).ToUpper();
 			}
@@ -816,7 +816,7 @@ namespace XmlAccess
 			}
 
 
-			internal static string ToUpperText6(object text)
+			internal static string ToUpperText123(object text)
 			{
 				return ((string)text).ToUpper();
 			}
@@ -828,7 +828,7 @@ namespace XmlAccess
 			}
 
 
-			internal static string ToUpperText7(object text)
+			internal static string ToUpperText129(object text)
 			{
 				return ((string)text).ToUpper();
 			}
@@ -840,25 +840,25 @@ namespace XmlAccess
 			}
 
 
-			internal static XmlNode NodeListItem813(object list, int index)
+			internal static XmlNode NodeItem111(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNodeList ChildNodesOf3(object node)
+			internal static XmlNodeList GetChildItems54(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
 
-			internal static XmlNode NodeListItem823(object list, int index)
+			internal static XmlNode NodeItem112(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static string NodeName53(object node)
+			internal static string NameOf27(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
@@ -894,19 +894,19 @@ namespace XmlAccess
 			}
 
 
-			internal static XmlNode NodeListItem833(object list, int index)
+			internal static XmlNode NodeItem113(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static string NodeName63(object node)
+			internal static string NameOf28(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
 
 
-			internal static string ToUpperText8(object text)
+			internal static string ToUpperText133(object text)
 			{
 				return ((string)text).ToUpper();
 			}
@@ -942,217 +942,217 @@ namespace XmlAccess
 			}
 
 
-			internal static XmlNode NodeListItem843(object list, int index)
+			internal static XmlNode NodeItem114(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem852(object list, int index)
+			internal static XmlNode NodeItem115(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem862(object list, int index)
+			internal static XmlNode NodeItem116(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem872(object list, int index)
+			internal static XmlNode NodeItem117(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem882(object list, int index)
+			internal static XmlNode NodeItem118(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem892(object list, int index)
+			internal static XmlNode NodeItem119(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem902(object list, int index)
+			internal static XmlNode NodeItem12(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem912(object list, int index)
+			internal static XmlNode NodeItem120(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem922(object list, int index)
+			internal static XmlNode NodeItem121(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem932(object list, int index)
+			internal static XmlNode NodeItem122(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem94(object list, int index)
+			internal static XmlNode NodeItem13(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem95(object list, int index)
+			internal static XmlNode NodeItem14(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem96(object list, int index)
+			internal static XmlNode NodeItem15(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem97(object list, int index)
+			internal static XmlNode NodeItem16(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem98(object list, int index)
+			internal static XmlNode NodeItem17(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem99(object list, int index)
+			internal static XmlNode NodeItem18(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem100(object list, int index)
+			internal static XmlNode NodeItem19(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem101(object list, int index)
+			internal static XmlNode NodeItem2(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem1022(object list, int index)
+			internal static XmlNode NodeItem20(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem1032(object list, int index)
+			internal static XmlNode NodeItem21(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem104(object list, int index)
+			internal static XmlNode NodeItem22(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem105(object list, int index)
+			internal static XmlNode NodeItem23(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem106(object list, int index)
+			internal static XmlNode NodeItem24(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem107(object list, int index)
+			internal static XmlNode NodeItem25(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem108(object list, int index)
+			internal static XmlNode NodeItem26(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem109(object list, int index)
+			internal static XmlNode NodeItem27(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem1102(object list, int index)
+			internal static XmlNode NodeItem28(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem111(object list, int index)
+			internal static XmlNode NodeItem29(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem1122(object list, int index)
+			internal static XmlNode NodeItem3(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem1132(object list, int index)
+			internal static XmlNode NodeItem30(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem114(object list, int index)
+			internal static XmlNode NodeItem31(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem115(object list, int index)
+			internal static XmlNode NodeItem32(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem116(object list, int index)
+			internal static XmlNode NodeItem33(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem117(object list, int index)
+			internal static XmlNode NodeItem34(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem118(object list, int index)
+			internal static XmlNode NodeItem35(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem119(object list, int index)
+			internal static XmlNode NodeItem36(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
@@ -1161,7 +1161,7 @@ namespace XmlAccess
 			/// <summary>
 			/// Live count, as with NodeListCount12.
 			/// </summary>
-			internal static int NodeListCount32(object list)
+			internal static int ListCount3(object list)
 			{
 				return ((XmlNodeList)list).Count;
 			}
@@ -1171,13 +1171,13 @@ namespace XmlAccess
 			/// Live count, as with NodeListCount12. A list obtained once and counted after edits to
 			/// its parent reports the new size.
 			/// </summary>
-			internal static int NodeListCount4(object list)
+			internal static int ListCount4(object list)
 			{
 				return ((XmlNodeList)list).Count;
 			}
 
 
-			internal static XmlNode NodeListItem120(object list, int index)
+			internal static XmlNode NodeItem37(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
@@ -1188,49 +1188,49 @@ namespace XmlAccess
 			/// Indexing it by fixed position assumes a known document layout: a single extra
 			/// whitespace node moves every element one place along.
 			/// </summary>
-			internal static XmlNodeList ChildNodesOf4(object node)
+			internal static XmlNodeList GetChildItems55(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
 
-			internal static XmlNode NodeListItem121(object list, int index)
+			internal static XmlNode NodeItem38(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem1222(object list, int index)
+			internal static XmlNode NodeItem39(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNodeList ChildNodesOf5(object node)
+			internal static XmlNodeList GetChildItems56(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
 
-			internal static XmlNode NodeListItem1232(object list, int index)
+			internal static XmlNode NodeItem4(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem124(object list, int index)
+			internal static XmlNode NodeItem40(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNodeList ChildNodesOf6(object node)
+			internal static XmlNodeList GetChildItems57(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
 
-			internal static XmlNode NodeListItem125(object list, int index)
+			internal static XmlNode NodeItem41(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
@@ -1239,7 +1239,7 @@ namespace XmlAccess
 			/// <summary>
 			/// Qualified name, as with NodeName111.
 			/// </summary>
-			internal static string NodeName73(object node)
+			internal static string NameOf3(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
@@ -1266,25 +1266,25 @@ namespace XmlAccess
 			}
 
 
-			internal static XmlNode NodeListItem126(object list, int index)
+			internal static XmlNode NodeItem42(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNodeList ChildNodesOf7(object node)
+			internal static XmlNodeList GetChildItems58(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
 
-			internal static XmlNode NodeListItem127(object list, int index)
+			internal static XmlNode NodeItem43(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static string NodeName83(object node)
+			internal static string NameOf30(object node)
 			{
 				return ((XmlNode)node).Name;
 			}
@@ -1293,7 +1293,7 @@ namespace XmlAccess
 			/// <summary>
 			/// Culture-dependent upper-casing, as with ToUpperText1.
 			/// </summary>
-			internal static string ToUpperText9(object text)
+			internal static string ToUpperText143(object text)
 			{
 				return ((string)text).ToUpper();
 			}
@@ -1317,397 +1317,397 @@ namespace XmlAccess
 			}
 
 
-			internal static XmlNode NodeListItem128(object list, int index)
+			internal static XmlNode NodeItem44(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNodeList ChildNodesOf82(object node)
+			internal static XmlNodeList GetChildItems59(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
 
-			internal static XmlNode NodeListItem129(object list, int index)
+			internal static XmlNode NodeItem45(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem130(object list, int index)
+			internal static XmlNode NodeItem46(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNodeList ChildNodesOf9(object node)
+			internal static XmlNodeList GetChildItems6(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
 
-			internal static XmlNode NodeListItem131(object list, int index)
+			internal static XmlNode NodeItem47(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem1322(object list, int index)
+			internal static XmlNode NodeItem48(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNodeList ChildNodesOf103(object node)
+			internal static XmlNodeList GetChildItems60(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
 
-			internal static XmlNode NodeListItem1332(object list, int index)
+			internal static XmlNode NodeItem49(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem134(object list, int index)
+			internal static XmlNode NodeItem5(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNodeList ChildNodesOf112(object node)
+			internal static XmlNodeList GetChildItems61(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
 
-			internal static XmlNode NodeListItem135(object list, int index)
+			internal static XmlNode NodeItem50(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem136(object list, int index)
+			internal static XmlNode NodeItem51(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNodeList ChildNodesOf123(object node)
+			internal static XmlNodeList GetChildItems62(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
 
-			internal static XmlNode NodeListItem137(object list, int index)
+			internal static XmlNode NodeItem52(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem138(object list, int index)
+			internal static XmlNode NodeItem53(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNodeList ChildNodesOf132(object node)
+			internal static XmlNodeList GetChildItems63(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
 
-			internal static XmlNode NodeListItem139(object list, int index)
+			internal static XmlNode NodeItem54(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem140(object list, int index)
+			internal static XmlNode NodeItem55(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNodeList ChildNodesOf142(object node)
+			internal static XmlNodeList GetChildItems7(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
 
-			internal static XmlNode NodeListItem141(object list, int index)
+			internal static XmlNode NodeItem56(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem1422(object list, int index)
+			internal static XmlNode NodeItem57(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNodeList ChildNodesOf153(object node)
+			internal static XmlNodeList GetChildItems8(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
 
-			internal static XmlNode NodeListItem1432(object list, int index)
+			internal static XmlNode NodeItem58(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem144(object list, int index)
+			internal static XmlNode NodeItem59(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNodeList ChildNodesOf162(object node)
+			internal static XmlNodeList GetChildItems9(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
 
-			internal static XmlNode NodeListItem145(object list, int index)
+			internal static XmlNode NodeItem6(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem146(object list, int index)
+			internal static XmlNode NodeItem60(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNodeList ChildNodesOf173(object node)
+			internal static XmlNodeList GetChildNodes1(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
 
-			internal static XmlNode NodeListItem147(object list, int index)
+			internal static XmlNode NodeItem61(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem148(object list, int index)
+			internal static XmlNode NodeItem62(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNodeList ChildNodesOf183(object node)
+			internal static XmlNodeList GetChildNodes10(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
 
-			internal static XmlNode NodeListItem149(object list, int index)
+			internal static XmlNode NodeItem63(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem150(object list, int index)
+			internal static XmlNode NodeItem64(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNodeList ChildNodesOf194(object node)
+			internal static XmlNodeList GetChildNodes102(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
 
-			internal static XmlNode NodeListItem151(object list, int index)
+			internal static XmlNode NodeItem65(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem1522(object list, int index)
+			internal static XmlNode NodeItem66(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNodeList ChildNodesOf203(object node)
+			internal static XmlNodeList GetChildNodes1024(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
 
-			internal static XmlNode NodeListItem1532(object list, int index)
+			internal static XmlNode NodeItem67(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem154(object list, int index)
+			internal static XmlNode NodeItem68(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNodeList ChildNodesOf212(object node)
+			internal static XmlNodeList GetChildNodes1025(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
 
-			internal static XmlNode NodeListItem155(object list, int index)
+			internal static XmlNode NodeItem69(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem156(object list, int index)
+			internal static XmlNode NodeItem7(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNodeList ChildNodesOf222(object node)
+			internal static XmlNodeList GetChildNodes1026(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
 
-			internal static XmlNode NodeListItem157(object list, int index)
+			internal static XmlNode NodeItem70(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem158(object list, int index)
+			internal static XmlNode NodeItem71(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNodeList ChildNodesOf233(object node)
+			internal static XmlNodeList GetChildNodes11(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
 
-			internal static XmlNode NodeListItem159(object list, int index)
+			internal static XmlNode NodeItem72(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem160(object list, int index)
+			internal static XmlNode NodeItem73(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNodeList ChildNodesOf243(object node)
+			internal static XmlNodeList GetChildNodes110(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
 
-			internal static XmlNode NodeListItem161(object list, int index)
+			internal static XmlNode NodeItem74(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem1622(object list, int index)
+			internal static XmlNode NodeItem75(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNodeList ChildNodesOf252(object node)
+			internal static XmlNodeList GetChildNodes1100(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
 
-			internal static XmlNode NodeListItem1632(object list, int index)
+			internal static XmlNode NodeItem76(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem164(object list, int index)
+			internal static XmlNode NodeItem77(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNodeList ChildNodesOf263(object node)
+			internal static XmlNodeList GetChildNodes1101(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
 
-			internal static XmlNode NodeListItem165(object list, int index)
+			internal static XmlNode NodeItem78(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem166(object list, int index)
+			internal static XmlNode NodeItem79(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNodeList ChildNodesOf272(object node)
+			internal static XmlNodeList GetChildNodes1103(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
 
-			internal static XmlNode NodeListItem167(object list, int index)
+			internal static XmlNode NodeItem8(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem168(object list, int index)
+			internal static XmlNode NodeItem80(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNodeList ChildNodesOf282(object node)
+			internal static XmlNodeList GetChildNodes112(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
 
-			internal static XmlNode NodeListItem169(object list, int index)
+			internal static XmlNode NodeItem81(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNode NodeListItem170(object list, int index)
+			internal static XmlNode NodeItem82(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}
 
 
-			internal static XmlNodeList ChildNodesOf292(object node)
+			internal static XmlNodeList GetChildNodes1128(object node)
 			{
 				return ((XmlNode)node).ChildNodes;
 			}
 
 
-			internal static XmlNode NodeListItem171(object list, int index)
+			internal static XmlNode NodeItem83(object list, int index)
 			{
 				return ((XmlNodeList)list)[index];
 			}

@@ -13,7 +13,7 @@ namespace XmlAccess
             /// text, comment or document node. Check the node type or the null before passing the
             /// result to the indexing or counting helpers.
             /// </summary>
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes115(object node)
+            internal static System.Xml.XmlAttributeCollection GetNodeAttributes31(object node)
             {
                 // A null argument passes the cast and then throws NullReferenceException on the
                 // property read. An argument that is not an XmlNode throws InvalidCastException.
@@ -24,7 +24,7 @@ namespace XmlAccess
             /// outside 0..Count-1 throws IndexOutOfRangeException, while the node list helpers
             /// return null instead, so bound loops here by the attribute count.
             /// </summary>
-            internal static System.Xml.XmlAttribute GetAttributeAt218(object attributes, int index)
+            internal static System.Xml.XmlAttribute GetNodeAttribute6(object attributes, int index)
             {
                 // A null collection, as returned for a non-element node, throws
                 // NullReferenceException before any index check.
@@ -35,7 +35,7 @@ namespace XmlAccess
             /// and "Node" do not compare equal. Text, comment and document nodes report fixed names
             /// such as "#text", "#comment" and "#document".
             /// </summary>
-            internal static string GetNodeName320(object node)
+            internal static string NameOf31(object node)
             {
                 return((System.Xml.XmlNode)node).Name;
             }
@@ -45,7 +45,7 @@ namespace XmlAccess
             /// current culture, so the case-insensitive result can vary with the machine's culture
             /// settings. A null sorts before any string, and two nulls compare as equal.
             /// </summary>
-            internal static int CompareStrings47(string left, string right, bool ignoreCase)
+            internal static int CompareText195(string left, string right, bool ignoreCase)
             {
                 return string.Compare(left, right, ignoreCase);
             }
@@ -53,7 +53,7 @@ namespace XmlAccess
             /// An index at or past Count yields null instead of throwing. A missing child therefore
             /// shows up later as a NullReferenceException where the result is used, not here.
             /// </summary>
-            internal static System.Xml.XmlNode GetChildNodeAt514(object nodes, int index)
+            internal static System.Xml.XmlNode NodeItem84(object nodes, int index)
             {
                 // The cast requires an XmlNodeList. Passing a single node or an attribute
                 // collection throws InvalidCastException.
@@ -64,7 +64,7 @@ namespace XmlAccess
             /// live, so its Count and positions change as soon as children are added or removed. A
             /// count read before such a change no longer matches the list afterwards.
             /// </summary>
-            internal static System.Xml.XmlNodeList GetChildNodes612(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes1129(object node)
             {
                 // Attributes are not children and do not appear in this list. Text, comment and
                 // CDATA nodes do appear, and so does whitespace if it was preserved on load. A
@@ -76,7 +76,7 @@ namespace XmlAccess
             /// Same contract as the other positional getters: null for an index at or past the end,
             /// InvalidCastException for an argument that is not a node list.
             /// </summary>
-            internal static System.Xml.XmlNode GetChildNodeAt714(object nodes, int index)
+            internal static System.Xml.XmlNode NodeItem85(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
@@ -85,7 +85,7 @@ namespace XmlAccess
             /// it after the tree changes gives the current children, not those present at the first
             /// call.
             /// </summary>
-            internal static System.Xml.XmlNodeList GetChildNodes810(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes1130(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
@@ -102,7 +102,7 @@ namespace XmlAccess
             /// A null node throws NullReferenceException. A non-element node returns null, which
             /// the attribute getters and GetAttributeCount cannot take.
             /// </summary>
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes106(object node)
+            internal static System.Xml.XmlAttributeCollection GetNodeAttributes313(object node)
             {
                 return((System.Xml.XmlNode)node).Attributes;
             }
@@ -110,7 +110,7 @@ namespace XmlAccess
             /// Attribute order is the order held by the collection, so an index only identifies a
             /// particular attribute if the source XML always writes attributes in the same order.
             /// </summary>
-            internal static System.Xml.XmlAttribute GetAttributeAt118(object attributes, int index)
+            internal static System.Xml.XmlAttribute GetNodeAttribute7(object attributes, int index)
             {
                 return((System.Xml.XmlAttributeCollection)attributes)[index];
             }
@@ -118,7 +118,7 @@ namespace XmlAccess
             /// The name of a text child is "#text", so a name test on a positional child fails when
             /// whitespace or text sits where an element was expected.
             /// </summary>
-            internal static string GetNodeName1213(object node)
+            internal static string NameOf34(object node)
             {
                 return((System.Xml.XmlNode)node).Name;
             }
@@ -127,11 +127,11 @@ namespace XmlAccess
             /// as different names. With ignoreCase false, ordering still follows the current
             /// culture rather than ordinal code points.
             /// </summary>
-            internal static int CompareStrings138(string left, string right, bool ignoreCase)
+            internal static int CompareText202(string left, string right, bool ignoreCase)
             {
                 return string.Compare(left, right, ignoreCase);
             }
-            internal static System.Xml.XmlNode GetChildNodeAt146(object nodes, int index)
+            internal static System.Xml.XmlNode NodeItem86(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
@@ -139,19 +139,19 @@ namespace XmlAccess
             /// The returned list is empty rather than null for leaf elements, attributes and text
             /// nodes. Indexing it at 0 then returns null.
             /// </summary>
-            internal static System.Xml.XmlNodeList GetChildNodes1511(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes12(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt165(object nodes, int index)
+            internal static System.Xml.XmlNode NodeItem87(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes1711(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes122(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt186(object nodes, int index)
+            internal static System.Xml.XmlNode NodeItem88(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
@@ -159,11 +159,11 @@ namespace XmlAccess
             /// Reading Attributes on an element always gives a collection, possibly with Count 0,
             /// so the null case arises only for non-element nodes.
             /// </summary>
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes196(object node)
+            internal static System.Xml.XmlAttributeCollection GetNodeAttributes32(object node)
             {
                 return((System.Xml.XmlNode)node).Attributes;
             }
-            internal static System.Xml.XmlAttribute GetAttributeAt2010(object attributes, int index)
+            internal static System.Xml.XmlAttribute GetNodeAttribute8(object attributes, int index)
             {
                 return((System.Xml.XmlAttributeCollection)attributes)[index];
             }
@@ -171,7 +171,7 @@ namespace XmlAccess
             /// An attribute node passed here reports its own qualified name, the same form as an
             /// element's name.
             /// </summary>
-            internal static string GetNodeName2114(object node)
+            internal static string NameOf35(object node)
             {
                 return((System.Xml.XmlNode)node).Name;
             }
@@ -180,7 +180,7 @@ namespace XmlAccess
             /// nulls give an empty string, never null. No separator is inserted: ("x", "1", "y",
             /// "2") gives "x1y2".
             /// </summary>
-            internal static string JoinFourStrings22(string first, string second, string third, string fourth)
+            internal static string JoinFourStrings4(string first, string second, string third, string fourth)
             {
                 return first + second + third + fourth;
             }
@@ -188,23 +188,23 @@ namespace XmlAccess
             /// Returns null for an index at or past Count. Check the result before reading Name or
             /// ChildNodes from it.
             /// </summary>
-            internal static System.Xml.XmlNode GetChildNodeAt235(object nodes, int index)
+            internal static System.Xml.XmlNode NodeItem89(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes2411(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes1223(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt255(object nodes, int index)
+            internal static System.Xml.XmlNode NodeItem9(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes2611(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes1224(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt275(object nodes, int index)
+            internal static System.Xml.XmlNode NodeItem90(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
@@ -212,7 +212,7 @@ namespace XmlAccess
             /// The value returned here is what GetAttributeCount29 expects. Pass it through
             /// unchanged, and only for element nodes.
             /// </summary>
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes284(object node)
+            internal static System.Xml.XmlAttributeCollection GetNodeAttributes33(object node)
             {
                 return((System.Xml.XmlNode)node).Attributes;
             }
@@ -221,29 +221,29 @@ namespace XmlAccess
             /// collection from GetNodeAttributes is accepted as is. A null from a non-element node
             /// throws NullReferenceException. An element without attributes gives 0.
             /// </summary>
-            internal static int GetAttributeCount29(object attributes)
+            internal static int GetAttributeCount3(object attributes)
             {
                 // Valid attribute indexes run from 0 to Count minus 1. For a Count of 3, the
                 // indexes are 0, 1 and 2, and index 3 throws in the attribute getters.
                 return((System.Xml.XmlNamedNodeMap)attributes).Count;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt304(object nodes, int index)
+            internal static System.Xml.XmlNode NodeItem91(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes3113(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes1225(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt325(object nodes, int index)
+            internal static System.Xml.XmlNode NodeItem92(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes3311(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes13(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt345(object nodes, int index)
+            internal static System.Xml.XmlNode NodeItem93(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
@@ -251,38 +251,38 @@ namespace XmlAccess
             /// Comparing this name against a literal is case-sensitive unless a caller passes
             /// ignoreCase true to the compare helpers.
             /// </summary>
-            internal static string GetNodeName353(object node)
+            internal static string NameOf36(object node)
             {
                 return((System.Xml.XmlNode)node).Name;
             }
             /// <summary>
             /// Treat only a result of exactly 0 as a match. Both 1 and -1 mean the strings differ.
             /// </summary>
-            internal static int CompareStrings363(string left, string right, bool ignoreCase)
+            internal static int CompareText205(string left, string right, bool ignoreCase)
             {
                 return string.Compare(left, right, ignoreCase);
             }
-            internal static System.Xml.XmlNode GetChildNodeAt374(object nodes, int index)
+            internal static System.Xml.XmlNode NodeItem94(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes3810(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes132(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt394(object nodes, int index)
+            internal static System.Xml.XmlNode NodeItem95(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes4010(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes1326(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt415(object nodes, int index)
+            internal static System.Xml.XmlNode NodeItem96(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes422(object node)
+            internal static System.Xml.XmlAttributeCollection GetNodeAttributes34(object node)
             {
                 return((System.Xml.XmlNode)node).Attributes;
             }
@@ -290,11 +290,11 @@ namespace XmlAccess
             /// Throws IndexOutOfRangeException for a negative index or one at or past Count. It
             /// never returns null for an out-of-range index.
             /// </summary>
-            internal static System.Xml.XmlAttribute GetAttributeAt432(object attributes, int index)
+            internal static System.Xml.XmlAttribute GetNodeAttribute9(object attributes, int index)
             {
                 return((System.Xml.XmlAttributeCollection)attributes)[index];
             }
-            internal static string GetNodeName442(object node)
+            internal static string NameOf37(object node)
             {
                 return((System.Xml.XmlNode)node).Name;
             }
@@ -302,11 +302,11 @@ namespace XmlAccess
             /// A null name compared with a non-null literal gives a negative result, never 0, so a
             /// null never matches.
             /// </summary>
-            internal static int CompareStrings452(string left, string right, bool ignoreCase)
+            internal static int CompareText212(string left, string right, bool ignoreCase)
             {
                 return string.Compare(left, right, ignoreCase);
             }
-            internal static System.Xml.XmlNode GetChildNodeAt464(object nodes, int index)
+            internal static System.Xml.XmlNode NodeItem97(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
@@ -314,19 +314,19 @@ namespace XmlAccess
             /// The list reflects the node's children at the moment each index is read, not at the
             /// moment this call returned.
             /// </summary>
-            internal static System.Xml.XmlNodeList GetChildNodes478(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes1327(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt485(object nodes, int index)
+            internal static System.Xml.XmlNode NodeItem98(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes499(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes1328(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt505(object nodes, int index)
+            internal static System.Xml.XmlNode NodeItem99(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
@@ -334,15 +334,15 @@ namespace XmlAccess
             /// A document node passed here returns null, because only elements carry attributes.
             /// Start from the document element to read root attributes.
             /// </summary>
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes51(object node)
+            internal static System.Xml.XmlAttributeCollection GetNodeAttributes35(object node)
             {
                 return((System.Xml.XmlNode)node).Attributes;
             }
-            internal static System.Xml.XmlAttribute GetAttributeAt522(object attributes, int index)
+            internal static System.Xml.XmlAttribute ItemAt02(object attributes, int index)
             {
                 return((System.Xml.XmlAttributeCollection)attributes)[index];
             }
-            internal static string GetNodeName532(object node)
+            internal static string NameOf38(object node)
             {
                 return((System.Xml.XmlNode)node).Name;
             }
@@ -350,39 +350,39 @@ namespace XmlAccess
             /// The result depends on the current culture, so an equality test built on it can give
             /// a different answer on a machine with other culture settings.
             /// </summary>
-            internal static int CompareStrings542(string left, string right, bool ignoreCase)
+            internal static int CompareText217(string left, string right, bool ignoreCase)
             {
                 return string.Compare(left, right, ignoreCase);
             }
-            internal static System.Xml.XmlNode GetChildNodeAt554(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem1011(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes568(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes14(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt575(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem1110(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes587(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes142(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt595(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem1212(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes60(object node)
+            internal static System.Xml.XmlAttributeCollection GetNodeAttributes36(object node)
             {
                 return((System.Xml.XmlNode)node).Attributes;
             }
-            internal static System.Xml.XmlAttribute GetAttributeAt61(object attributes, int index)
+            internal static System.Xml.XmlAttribute ItemAt04(object attributes, int index)
             {
                 return((System.Xml.XmlAttributeCollection)attributes)[index];
             }
-            internal static string GetNodeName622(object node)
+            internal static string NameOf39(object node)
             {
                 return((System.Xml.XmlNode)node).Name;
             }
@@ -390,67 +390,67 @@ namespace XmlAccess
             /// Two null strings compare as equal (result 0), so a null on both sides counts as a
             /// match.
             /// </summary>
-            internal static int CompareStrings632(string left, string right, bool ignoreCase)
+            internal static int CompareText218(string left, string right, bool ignoreCase)
             {
                 return string.Compare(left, right, ignoreCase);
             }
-            internal static System.Xml.XmlNode GetChildNodeAt644(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem1311(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes652(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes1424(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt665(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem1410(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes673(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes1425(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt685(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem1511(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes69(object node)
+            internal static System.Xml.XmlAttributeCollection GetNodeAttributes37(object node)
             {
                 return((System.Xml.XmlNode)node).Attributes;
             }
-            internal static System.Xml.XmlAttribute GetAttributeAt70(object attributes, int index)
+            internal static System.Xml.XmlAttribute ItemAt06(object attributes, int index)
             {
                 return((System.Xml.XmlAttributeCollection)attributes)[index];
             }
-            internal static string GetNodeName71(object node)
+            internal static string NameOf40(object node)
             {
                 return((System.Xml.XmlNode)node).Name;
             }
-            internal static int CompareStrings722(string left, string right, bool ignoreCase)
+            internal static int CompareText222(string left, string right, bool ignoreCase)
             {
                 return string.Compare(left, right, ignoreCase);
             }
-            internal static System.Xml.XmlNode GetChildNodeAt734(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem1611(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes742(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes1426(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt755(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem1710(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes763(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes15(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt775(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem178(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes78(object node)
+            internal static System.Xml.XmlAttributeCollection GetNodeAttributes38(object node)
             {
                 return((System.Xml.XmlNode)node).Attributes;
             }
@@ -458,11 +458,11 @@ namespace XmlAccess
             /// The attribute is returned by reference, so changes to its value change the document
             /// held in memory.
             /// </summary>
-            internal static System.Xml.XmlAttribute GetAttributeAt79(object attributes, int index)
+            internal static System.Xml.XmlAttribute ItemAt08(object attributes, int index)
             {
                 return((System.Xml.XmlAttributeCollection)attributes)[index];
             }
-            internal static string GetNodeName80(object node)
+            internal static string NameOf43(object node)
             {
                 return((System.Xml.XmlNode)node).Name;
             }
@@ -470,43 +470,43 @@ namespace XmlAccess
             /// Culture-sensitive and, when ignoreCase is set, case-insensitive. An exact XML name
             /// match would need ignoreCase false.
             /// </summary>
-            internal static int CompareStrings81(string left, string right, bool ignoreCase)
+            internal static int CompareText225(string left, string right, bool ignoreCase)
             {
                 return string.Compare(left, right, ignoreCase);
             }
-            internal static System.Xml.XmlNode GetChildNodeAt824(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem185(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes832(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes152(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt845(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem196(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes853(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes1527(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt864(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem205(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes87(object node)
+            internal static System.Xml.XmlAttributeCollection GetNodeAttributes39(object node)
             {
                 return((System.Xml.XmlNode)node).Attributes;
             }
-            internal static System.Xml.XmlAttribute GetAttributeAt88(object attributes, int index)
+            internal static System.Xml.XmlAttribute NodeAt104(object attributes, int index)
             {
                 return((System.Xml.XmlAttributeCollection)attributes)[index];
             }
-            internal static string GetNodeName89(object node)
+            internal static string NameOf5(object node)
             {
                 return((System.Xml.XmlNode)node).Name;
             }
-            internal static int CompareStrings90(string left, string right, bool ignoreCase)
+            internal static int CompareText232(string left, string right, bool ignoreCase)
             {
                 return string.Compare(left, right, ignoreCase);
             }
@@ -514,67 +514,67 @@ namespace XmlAccess
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes922(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes1528(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt933(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem217(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes943(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes1529(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt952(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem218(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes96(object node)
+            internal static System.Xml.XmlAttributeCollection GetNodeAttributes40(object node)
             {
                 return((System.Xml.XmlNode)node).Attributes;
             }
-            internal static System.Xml.XmlAttribute GetAttributeAt97(object attributes, int index)
+            internal static System.Xml.XmlAttribute NodeAt108(object attributes, int index)
             {
                 return((System.Xml.XmlAttributeCollection)attributes)[index];
             }
-            internal static string GetNodeName982(object node)
+            internal static string NameOf602(object node)
             {
                 return((System.Xml.XmlNode)node).Name;
             }
-            internal static int CompareStrings99(string left, string right, bool ignoreCase)
+            internal static int CompareText235(string left, string right, bool ignoreCase)
             {
                 return string.Compare(left, right, ignoreCase);
             }
-            internal static System.Xml.XmlNode GetChildNodeAt1002(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem228(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes101(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes16(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt1022(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem235(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes1032(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes162(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt104(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem246(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes1052(object node)
+            internal static System.Xml.XmlAttributeCollection GetNodeAttributes41(object node)
             {
                 return((System.Xml.XmlNode)node).Attributes;
             }
-            internal static System.Xml.XmlAttribute GetAttributeAt1062(object attributes, int index)
+            internal static System.Xml.XmlAttribute NodeAt131(object attributes, int index)
             {
                 return((System.Xml.XmlAttributeCollection)attributes)[index];
             }
-            internal static string GetNodeName1072(object node)
+            internal static string NameOf67(object node)
             {
                 return((System.Xml.XmlNode)node).Name;
             }
@@ -582,75 +582,75 @@ namespace XmlAccess
             /// A negative result means the left string sorts first, and a positive one means it
             /// sorts after. Neither sign means equal.
             /// </summary>
-            internal static int CompareStrings108(string left, string right, bool ignoreCase)
+            internal static int CompareText242(string left, string right, bool ignoreCase)
             {
                 return string.Compare(left, right, ignoreCase);
             }
-            internal static System.Xml.XmlNode GetChildNodeAt109(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem255(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes1102(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes1626(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt111(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem264(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes1122(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes1627(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt1132(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem276(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes1142(object node)
+            internal static System.Xml.XmlAttributeCollection GetNodeAttributes42(object node)
             {
                 return((System.Xml.XmlNode)node).Attributes;
             }
-            internal static System.Xml.XmlAttribute GetAttributeAt1152(object attributes, int index)
+            internal static System.Xml.XmlAttribute NodeAt40(object attributes, int index)
             {
                 return((System.Xml.XmlAttributeCollection)attributes)[index];
             }
-            internal static string GetNodeName1162(object node)
+            internal static string NameOf7(object node)
             {
                 return((System.Xml.XmlNode)node).Name;
             }
-            internal static int CompareStrings1172(string left, string right, bool ignoreCase)
+            internal static int CompareText252(string left, string right, bool ignoreCase)
             {
                 return string.Compare(left, right, ignoreCase);
             }
-            internal static System.Xml.XmlNode GetChildNodeAt118(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem285(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes1192(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes1628(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt120(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem294(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes121(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes17(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt1223(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem305(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes1232(object node)
+            internal static System.Xml.XmlAttributeCollection GetNodeAttributes46(object node)
             {
                 return((System.Xml.XmlNode)node).Attributes;
             }
-            internal static System.Xml.XmlAttribute GetAttributeAt1242(object attributes, int index)
+            internal static System.Xml.XmlAttribute NodeAt42(object attributes, int index)
             {
                 return((System.Xml.XmlAttributeCollection)attributes)[index];
             }
-            internal static string GetNodeName1252(object node)
+            internal static string NameOf74(object node)
             {
                 return((System.Xml.XmlNode)node).Name;
             }
@@ -658,247 +658,247 @@ namespace XmlAccess
             /// The sign of a non-zero result follows the culture's sort order, not the code point
             /// order of the characters.
             /// </summary>
-            internal static int CompareStrings1262(string left, string right, bool ignoreCase)
+            internal static int CompareText262(string left, string right, bool ignoreCase)
             {
                 return string.Compare(left, right, ignoreCase);
             }
-            internal static System.Xml.XmlNode GetChildNodeAt127(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem315(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes1282(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes172(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt1292(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem316(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes1302(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes1726(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt1312(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem325(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes1323(object node)
+            internal static System.Xml.XmlAttributeCollection GetNodeAttributes56(object node)
             {
                 return((System.Xml.XmlNode)node).Attributes;
             }
-            internal static System.Xml.XmlAttribute GetAttributeAt1333(object attributes, int index)
+            internal static System.Xml.XmlAttribute NodeAt44(object attributes, int index)
             {
                 return((System.Xml.XmlAttributeCollection)attributes)[index];
             }
-            internal static string GetNodeName1343(object node)
+            internal static string NameOf79(object node)
             {
                 return((System.Xml.XmlNode)node).Name;
             }
-            internal static int CompareStrings1352(string left, string right, bool ignoreCase)
+            internal static int CompareText272(string left, string right, bool ignoreCase)
             {
                 return string.Compare(left, right, ignoreCase);
             }
-            internal static System.Xml.XmlNode GetChildNodeAt1362(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem335(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes1373(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes1727(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt1382(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem345(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes1392(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes1728(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt140(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem355(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes141(object node)
+            internal static System.Xml.XmlAttributeCollection GetNodeAttributes65(object node)
             {
                 return((System.Xml.XmlNode)node).Attributes;
             }
-            internal static System.Xml.XmlAttribute GetAttributeAt1422(object attributes, int index)
+            internal static System.Xml.XmlAttribute NodeAt52(object attributes, int index)
             {
                 return((System.Xml.XmlAttributeCollection)attributes)[index];
             }
-            internal static string GetNodeName1432(object node)
+            internal static string NameOf9(object node)
             {
                 return((System.Xml.XmlNode)node).Name;
             }
-            internal static int CompareStrings1442(string left, string right, bool ignoreCase)
+            internal static int CompareText282(string left, string right, bool ignoreCase)
             {
                 return string.Compare(left, right, ignoreCase);
             }
-            internal static System.Xml.XmlNode GetChildNodeAt1452(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem365(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes1462(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes18(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt147(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem376(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes1482(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes182(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt149(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem384(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes150(object node)
+            internal static System.Xml.XmlAttributeCollection GetNodeAttributes75(object node)
             {
                 return((System.Xml.XmlNode)node).Attributes;
             }
-            internal static System.Xml.XmlAttribute GetAttributeAt151(object attributes, int index)
+            internal static System.Xml.XmlAttribute NodeAt54(object attributes, int index)
             {
                 return((System.Xml.XmlAttributeCollection)attributes)[index];
             }
-            internal static string GetNodeName1522(object node)
+            internal static string NameOf91(object node)
             {
                 return((System.Xml.XmlNode)node).Name;
             }
-            internal static int CompareStrings1532(string left, string right, bool ignoreCase)
+            internal static int CompareText293(string left, string right, bool ignoreCase)
             {
                 return string.Compare(left, right, ignoreCase);
             }
-            internal static System.Xml.XmlNode GetChildNodeAt154(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem395(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes1552(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes1827(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt156(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem406(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes1572(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes1828(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt158(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem414(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes159(object node)
+            internal static System.Xml.XmlAttributeCollection GetNodeAttributes85(object node)
             {
                 return((System.Xml.XmlNode)node).Attributes;
             }
-            internal static System.Xml.XmlAttribute GetAttributeAt160(object attributes, int index)
+            internal static System.Xml.XmlAttribute NodeAt67(object attributes, int index)
             {
                 return((System.Xml.XmlAttributeCollection)attributes)[index];
             }
-            internal static string GetNodeName161(object node)
+            internal static string NameOf98(object node)
             {
                 return((System.Xml.XmlNode)node).Name;
             }
-            internal static int CompareStrings1622(string left, string right, bool ignoreCase)
+            internal static int CompareText302(string left, string right, bool ignoreCase)
             {
                 return string.Compare(left, right, ignoreCase);
             }
-            internal static System.Xml.XmlNode GetChildNodeAt1632(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem415(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes1642(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes1829(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt1652(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem426(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes1662(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes19(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt1672(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem435(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes168(object node)
+            internal static System.Xml.XmlAttributeCollection GetNodeAttributes95(object node)
             {
                 return((System.Xml.XmlNode)node).Attributes;
             }
-            internal static System.Xml.XmlAttribute GetAttributeAt169(object attributes, int index)
+            internal static System.Xml.XmlAttribute NodeAt70(object attributes, int index)
             {
                 return((System.Xml.XmlAttributeCollection)attributes)[index];
             }
-            internal static string GetNodeName170(object node)
+            internal static string NameText1(object node)
             {
                 return((System.Xml.XmlNode)node).Name;
             }
-            internal static int CompareStrings171(string left, string right, bool ignoreCase)
+            internal static int CompareText310(string left, string right, bool ignoreCase)
             {
                 return string.Compare(left, right, ignoreCase);
             }
-            internal static System.Xml.XmlNode GetChildNodeAt1722(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem444(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes1732(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes192(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt1742(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem455(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes1753(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes1925(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt1762(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem464(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes177(object node)
+            internal static System.Xml.XmlAttributeCollection Property01(object node)
             {
                 return((System.Xml.XmlNode)node).Attributes;
             }
-            internal static System.Xml.XmlAttribute GetAttributeAt178(object attributes, int index)
+            internal static System.Xml.XmlAttribute NodeAt97(object attributes, int index)
             {
                 return((System.Xml.XmlAttributeCollection)attributes)[index];
             }
-            internal static string GetNodeName1793(object node)
+            internal static string NameText10(object node)
             {
                 return((System.Xml.XmlNode)node).Name;
             }
-            internal static int CompareStrings180(string left, string right, bool ignoreCase)
+            internal static int CompareText312(string left, string right, bool ignoreCase)
             {
                 return string.Compare(left, right, ignoreCase);
             }
-            internal static System.Xml.XmlNode GetChildNodeAt1812(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem476(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes1823(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes1926(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt1833(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem484(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes1843(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes1927(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt1852(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem494(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes186(object node)
+            internal static System.Xml.XmlAttributeCollection Property02(object node)
             {
                 return((System.Xml.XmlNode)node).Attributes;
             }
@@ -906,7 +906,7 @@ namespace XmlAccess
             {
                 return((System.Xml.XmlAttributeCollection)attributes)[index];
             }
-            internal static string GetNodeName1882(object node)
+            internal static string NameText11(object node)
             {
                 return((System.Xml.XmlNode)node).Name;
             }
@@ -914,31 +914,31 @@ namespace XmlAccess
             /// Concatenates in argument order with no separator. Null parts vanish, so ("A", null,
             /// null, "B") gives "AB", the same as ("A", "B", null, null).
             /// </summary>
-            internal static string JoinFourStrings189(string first, string second, string third, string fourth)
+            internal static string JoinFourStrings42(string first, string second, string third, string fourth)
             {
                 return first + second + third + fourth;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt1902(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem505(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes1912(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes2(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt1923(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem511(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes1932(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes20(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt194(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem514(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes1952(object node)
+            internal static System.Xml.XmlAttributeCollection Property03(object node)
             {
                 return((System.Xml.XmlNode)node).Attributes;
             }
@@ -946,59 +946,59 @@ namespace XmlAccess
             /// Returns the attribute count of an element, 0 when it has none. A null collection, as
             /// produced for a non-element node, throws NullReferenceException.
             /// </summary>
-            internal static int GetAttributeCount196(object attributes)
+            internal static int GetAttributeCount36(object attributes)
             {
                 return((System.Xml.XmlNamedNodeMap)attributes).Count;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt1972(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem526(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes1982(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes202(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt1992(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem534(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes200(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes2024(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt201(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem555(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static string GetNodeName2022(object node)
+            internal static string NameText12(object node)
             {
                 return((System.Xml.XmlNode)node).Name;
             }
-            internal static int CompareStrings2032(string left, string right, bool ignoreCase)
+            internal static int CompareText32(string left, string right, bool ignoreCase)
             {
                 return string.Compare(left, right, ignoreCase);
             }
-            internal static System.Xml.XmlNode GetChildNodeAt2042(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem564(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes2053(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes2025(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt2062(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem576(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes2072(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes2026(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt208(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem584(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes209(object node)
+            internal static System.Xml.XmlAttributeCollection Property04(object node)
             {
                 return((System.Xml.XmlNode)node).Attributes;
             }
@@ -1006,35 +1006,35 @@ namespace XmlAccess
             {
                 return((System.Xml.XmlAttributeCollection)attributes)[index];
             }
-            internal static string GetNodeName2115(object node)
+            internal static string NameText13(object node)
             {
                 return((System.Xml.XmlNode)node).Name;
             }
-            internal static int CompareStrings2122(string left, string right, bool ignoreCase)
+            internal static int CompareText33(string left, string right, bool ignoreCase)
             {
                 return string.Compare(left, right, ignoreCase);
             }
-            internal static System.Xml.XmlNode GetChildNodeAt2133(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem594(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes2143(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes21(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt2152(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem605(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes2162(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes210(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt217(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem614(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes218(object node)
+            internal static System.Xml.XmlAttributeCollection Property05(object node)
             {
                 return((System.Xml.XmlNode)node).Attributes;
             }
@@ -1042,35 +1042,35 @@ namespace XmlAccess
             {
                 return((System.Xml.XmlAttributeCollection)attributes)[index];
             }
-            internal static string GetNodeName2202(object node)
+            internal static string NameText14(object node)
             {
                 return((System.Xml.XmlNode)node).Name;
             }
-            internal static int CompareStrings221(string left, string right, bool ignoreCase)
+            internal static int CompareText34(string left, string right, bool ignoreCase)
             {
                 return string.Compare(left, right, ignoreCase);
             }
-            internal static System.Xml.XmlNode GetChildNodeAt2223(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem615(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes2233(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes212(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt2242(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem626(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes2252(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes2127(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt226(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem634(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes227(object node)
+            internal static System.Xml.XmlAttributeCollection Property06(object node)
             {
                 return((System.Xml.XmlNode)node).Attributes;
             }
@@ -1078,35 +1078,35 @@ namespace XmlAccess
             {
                 return((System.Xml.XmlAttributeCollection)attributes)[index];
             }
-            internal static string GetNodeName2292(object node)
+            internal static string NameText15(object node)
             {
                 return((System.Xml.XmlNode)node).Name;
             }
-            internal static int CompareStrings230(string left, string right, bool ignoreCase)
+            internal static int CompareText35(string left, string right, bool ignoreCase)
             {
                 return string.Compare(left, right, ignoreCase);
             }
-            internal static System.Xml.XmlNode GetChildNodeAt2312(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem645(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes2323(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes2128(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt2333(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem654(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes2342(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes2129(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt2352(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem664(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes236(object node)
+            internal static System.Xml.XmlAttributeCollection Property07(object node)
             {
                 return((System.Xml.XmlNode)node).Attributes;
             }
@@ -1114,7 +1114,7 @@ namespace XmlAccess
             {
                 return((System.Xml.XmlAttributeCollection)attributes)[index];
             }
-            internal static string GetNodeName2382(object node)
+            internal static string NameText16(object node)
             {
                 return((System.Xml.XmlNode)node).Name;
             }
@@ -1123,31 +1123,31 @@ namespace XmlAccess
             /// null. Its length equals the summed lengths of the non-null parts, so ("ab", "c",
             /// null, "de") gives length 5.
             /// </summary>
-            internal static string JoinFourStrings239(string first, string second, string third, string fourth)
+            internal static string JoinFourStrings5(string first, string second, string third, string fourth)
             {
                 return first + second + third + fourth;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt2402(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem676(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes2412(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes22(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt2423(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem684(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes2432(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes222(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt244(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem695(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlAttributeCollection GetNodeAttributes245(object node)
+            internal static System.Xml.XmlAttributeCollection Property08(object node)
             {
                 return((System.Xml.XmlNode)node).Attributes;
             }
@@ -1155,23 +1155,23 @@ namespace XmlAccess
             /// Read this count before indexing attributes. The attribute getters throw for any
             /// index at or past it.
             /// </summary>
-            internal static int GetAttributeCount246(object attributes)
+            internal static int GetAttributeCount37(object attributes)
             {
                 return((System.Xml.XmlNamedNodeMap)attributes).Count;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt2472(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem704(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes2483(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes2225(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
-            internal static System.Xml.XmlNode GetChildNodeAt2492(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem716(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }
-            internal static System.Xml.XmlNodeList GetChildNodes2502(object node)
+            internal static System.Xml.XmlNodeList GetChildNodes2226(object node)
             {
                 return((System.Xml.XmlNode)node).ChildNodes;
             }
@@ -1180,7 +1180,7 @@ namespace XmlAccess
             /// any preserved whitespace nodes, not only elements, and it changes if children are
             /// added or removed afterwards.
             /// </summary>
-            internal static int GetChildCount251(object nodes)
+            internal static int ListCount5(object nodes)
             {
                 // Valid positions for the node list getters run from 0 to this count minus 1. An
                 // index equal to the count returns null rather than throwing.
@@ -1190,7 +1190,7 @@ namespace XmlAccess
             /// An index at or past the count from GetChildCount251 returns null. A count read
             /// before the tree was changed can point past the current end.
             /// </summary>
-            internal static System.Xml.XmlNode GetChildNodeAt2522(object nodes, int index)
+            internal static System.Xml.XmlNode NodeListItem717(object nodes, int index)
             {
                 return((System.Xml.XmlNodeList)nodes)[index];
             }

@@ -12,7 +12,7 @@ namespace XmlAccess
             /// InvalidCastException from the cast. A null list gets through the cast and then fails
             /// with NullReferenceException on the indexer.
             /// </summary>
-            internal static XmlNode GetNodeListItem110(object list, int index)
+            internal static XmlNode NodeListItem725(object list, int index)
             {
                 // An index at or past Count gives null instead of throwing. For example, a list of
                 // 3 nodes read at index 3 yields null, so a loop bounded by Count never sees null
@@ -24,7 +24,7 @@ namespace XmlAccess
             /// ChildNodes is never null. A node without children returns an empty list, so Count
             /// can be tested without a null check.
             /// </summary>
-            internal static XmlNodeList GetChildNodes140(object node)
+            internal static XmlNodeList GetChildNodes2227(object node)
             {
                 // The list is live: adding or removing children of this node while walking it
                 // shifts the indices and changes Count in the middle of the loop.
@@ -35,7 +35,7 @@ namespace XmlAccess
             /// Every GetNodeListItem variant keeps the same contract: the cast can throw, and a
             /// past-end index returns null.
             /// </summary>
-            internal static XmlNode GetNodeListItem210(object list, int index)
+            internal static XmlNode NodeListItem734(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
@@ -44,12 +44,12 @@ namespace XmlAccess
             /// Besides elements, the list holds comment, text, CDATA and processing-instruction
             /// nodes, so index 0 is not necessarily the first child element.
             /// </summary>
-            internal static XmlNodeList GetChildNodes260(object node)
+            internal static XmlNodeList GetChildNodes23(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeListItem310(object list, int index)
+            internal static XmlNode NodeListItem745(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
@@ -59,7 +59,7 @@ namespace XmlAccess
             /// written that way, and "#text" or "#comment" for non-element nodes. A comparison
             /// against a bare element name therefore misses prefixed elements.
             /// </summary>
-            internal static string GetNodeName130(object node)
+            internal static string NameText17(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -69,7 +69,7 @@ namespace XmlAccess
             /// strictly -1 or 1, so callers should test against 0. Null sorts before any string,
             /// and two nulls compare equal.
             /// </summary>
-            internal static int CompareNames117(string strA, string strB, bool ignoreCase)
+            internal static int CompareText36(string strA, string strB, bool ignoreCase)
             {
                 // The comparison follows the current culture. With ignoreCase true, "Column" and
                 // "column" give 0; with false they differ. Under a Turkish culture "ID" and "id"
@@ -78,27 +78,27 @@ namespace XmlAccess
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static XmlNode GetNodeListItem410(object list, int index)
+            internal static XmlNode NodeListItem754(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes330(object node)
+            internal static XmlNodeList GetChildNodes232(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeListItem510(object list, int index)
+            internal static XmlNode NodeListItem765(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes430(object node)
+            internal static XmlNodeList GetChildNodes2325(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeListItem610(object list, int index)
+            internal static XmlNode NodeListItem775(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
@@ -108,7 +108,7 @@ namespace XmlAccess
             /// node taken from ChildNodes, so the result needs a null check before indexing or
             /// reading Count.
             /// </summary>
-            internal static XmlAttributeCollection GetAttributeCollection1(object node)
+            internal static XmlAttributeCollection Property09(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
@@ -128,7 +128,7 @@ namespace XmlAccess
             /// An XmlAttribute can be passed as well, since it derives from XmlNode, and its Name
             /// also carries the prefix.
             /// </summary>
-            internal static string GetNodeName231(object node)
+            internal static string NameText18(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -137,32 +137,32 @@ namespace XmlAccess
             /// The culture is read from the calling thread each time, so two threads with different
             /// CurrentCulture settings can get different results for the same pair of names.
             /// </summary>
-            internal static int CompareNames217(string strA, string strB, bool ignoreCase)
+            internal static int CompareText48(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static XmlNode GetNodeListItem710(object list, int index)
+            internal static XmlNode NodeListItem785(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes528(object node)
+            internal static XmlNodeList GetChildNodes2326(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeListItem810(object list, int index)
+            internal static XmlNode NodeListItem794(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes614(object node)
+            internal static XmlNodeList GetChildNodes2327(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeListItem96(object list, int index)
+            internal static XmlNode NodeListItem804(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
@@ -171,7 +171,7 @@ namespace XmlAccess
             /// This collection is live too: setting or removing an attribute on the element while
             /// looping over it changes Count and shifts the later indices.
             /// </summary>
-            internal static XmlAttributeCollection GetAttributeCollection2(object node)
+            internal static XmlAttributeCollection Property10(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
@@ -181,42 +181,42 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName326(object node)
+            internal static string NameText19(object node)
             {
                 return ((XmlNode)node).Name;
             }
 
-            internal static int CompareNames35(string strA, string strB, bool ignoreCase)
+            internal static int CompareText57(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static XmlNode GetNodeListItem103(object list, int index)
+            internal static XmlNode NodeListItem811(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes710(object node)
+            internal static XmlNodeList GetChildNodes24(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeListItem113(object list, int index)
+            internal static XmlNode NodeListItem815(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes811(object node)
+            internal static XmlNodeList GetChildNodes242(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeListItem123(object list, int index)
+            internal static XmlNode NodeListItem825(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlAttributeCollection GetAttributeCollection3(object node)
+            internal static XmlAttributeCollection Property11(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
@@ -226,42 +226,42 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName411(object node)
+            internal static string NameText2(object node)
             {
                 return ((XmlNode)node).Name;
             }
 
-            internal static int CompareNames46(string strA, string strB, bool ignoreCase)
+            internal static int CompareText66(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static XmlNode GetNodeListItem133(object list, int index)
+            internal static XmlNode NodeListItem835(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes910(object node)
+            internal static XmlNodeList GetChildNodes2427(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeListItem143(object list, int index)
+            internal static XmlNode NodeListItem844(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes1011(object node)
+            internal static XmlNodeList GetChildNodes2428(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeListItem153(object list, int index)
+            internal static XmlNode NodeListItem855(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlAttributeCollection GetAttributeCollection4(object node)
+            internal static XmlAttributeCollection Property12(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
@@ -271,42 +271,42 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName510(object node)
+            internal static string NameText20(object node)
             {
                 return ((XmlNode)node).Name;
             }
 
-            internal static int CompareNames55(string strA, string strB, bool ignoreCase)
+            internal static int CompareText76(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static XmlNode GetNodeListItem163(object list, int index)
+            internal static XmlNode NodeListItem863(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes1113(object node)
+            internal static XmlNodeList GetChildNodes2429(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeListItem173(object list, int index)
+            internal static XmlNode NodeListItem874(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes1210(object node)
+            internal static XmlNodeList GetChildNodes25(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeListItem183(object list, int index)
+            internal static XmlNode NodeListItem883(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlAttributeCollection GetAttributeCollection5(object node)
+            internal static XmlAttributeCollection Property13(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
@@ -316,42 +316,42 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName69(object node)
+            internal static string NameText21(object node)
             {
                 return ((XmlNode)node).Name;
             }
 
-            internal static int CompareNames67(string strA, string strB, bool ignoreCase)
+            internal static int CompareText85(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
 
-            internal static XmlNode GetNodeListItem193(object list, int index)
+            internal static XmlNode NodeListItem893(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes1311(object node)
+            internal static XmlNodeList GetChildNodes252(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeListItem203(object list, int index)
+            internal static XmlNode NodeListItem911(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes1411(object node)
+            internal static XmlNodeList GetChildNodes2523(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeListItem213(object list, int index)
+            internal static XmlNode RootNodeAt1(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlAttributeCollection GetAttributeCollection6(object node)
+            internal static XmlAttributeCollection Property14(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
@@ -361,7 +361,7 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName79(object node)
+            internal static string NameText22(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -370,27 +370,27 @@ namespace XmlAccess
             /// The + operator treats a null argument as empty, so the result is never null: ("a",
             /// null, "b", "c") yields "abc" and four nulls yield "".
             /// </summary>
-            internal static string ConcatFourStrings12(string first, string second, string third, string fourth)
+            internal static string JoinFourStrings52(string first, string second, string third, string fourth)
             {
                 return first + second + third + fourth;
             }
 
-            internal static XmlNode GetNodeListItem223(object list, int index)
+            internal static XmlNode SectionNodeAt1(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes1512(object node)
+            internal static XmlNodeList GetChildNodes2524(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
 
-            internal static XmlNode GetNodeListItem233(object list, int index)
+            internal static XmlNode SectionRootNode(object list, int index)
             {
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes1611(object node)
+            internal static XmlNodeList GetChildNodes2525(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -400,12 +400,12 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static string GetNodeName810(object node)
+            internal static string NameText23(object node)
             {
                 return ((XmlNode)node).Name;
             }
 
-            internal static int CompareNames77(string strA, string strB, bool ignoreCase)
+            internal static int CompareText97(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
@@ -415,7 +415,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes1712(object node)
+            internal static XmlNodeList GetChildNodes26(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -425,7 +425,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes1811(object node)
+            internal static XmlNodeList GetChildNodes262(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -435,7 +435,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlAttributeCollection GetAttributeCollection7(object node)
+            internal static XmlAttributeCollection Property15(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
@@ -445,12 +445,12 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName99(object node)
+            internal static string NameText24(object node)
             {
                 return ((XmlNode)node).Name;
             }
 
-            internal static int CompareNames86(string strA, string strB, bool ignoreCase)
+            internal static int CompareValues1(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
@@ -460,7 +460,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes1911(object node)
+            internal static XmlNodeList GetChildNodes2624(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -470,7 +470,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes2011(object node)
+            internal static XmlNodeList GetChildNodes2625(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -480,7 +480,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlAttributeCollection GetAttributeCollection8(object node)
+            internal static XmlAttributeCollection Property16(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
@@ -490,12 +490,12 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName1013(object node)
+            internal static string NameText25(object node)
             {
                 return ((XmlNode)node).Name;
             }
 
-            internal static int CompareNames96(string strA, string strB, bool ignoreCase)
+            internal static int CompareValues2(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
@@ -505,7 +505,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes2113(object node)
+            internal static XmlNodeList GetChildNodes2626(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -515,7 +515,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes2211(object node)
+            internal static XmlNodeList GetChildNodes27(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -525,7 +525,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlAttributeCollection GetAttributeCollection9(object node)
+            internal static XmlAttributeCollection Property17(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
@@ -535,12 +535,12 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName1114(object node)
+            internal static string NameText26(object node)
             {
                 return ((XmlNode)node).Name;
             }
 
-            internal static int CompareNames108(string strA, string strB, bool ignoreCase)
+            internal static int CompareValues3(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
@@ -550,7 +550,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes2311(object node)
+            internal static XmlNodeList GetChildNodes272(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -560,7 +560,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes2413(object node)
+            internal static XmlNodeList GetChildNodes2723(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -570,7 +570,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlAttributeCollection GetAttributeCollection102(object node)
+            internal static XmlAttributeCollection Property18(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
@@ -580,12 +580,12 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName1214(object node)
+            internal static string NameText27(object node)
             {
                 return ((XmlNode)node).Name;
             }
 
-            internal static int CompareNames118(string strA, string strB, bool ignoreCase)
+            internal static int CompareValues4(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
@@ -595,7 +595,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes2510(object node)
+            internal static XmlNodeList GetChildNodes2724(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -605,7 +605,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes2612(object node)
+            internal static XmlNodeList GetChildNodes2725(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -615,7 +615,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlAttributeCollection GetAttributeCollection112(object node)
+            internal static XmlAttributeCollection Property19(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
@@ -625,12 +625,12 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName1312(object node)
+            internal static string NameText28(object node)
             {
                 return ((XmlNode)node).Name;
             }
 
-            internal static int CompareNames129(string strA, string strB, bool ignoreCase)
+            internal static int CompareValues5(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
@@ -640,7 +640,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes2711(object node)
+            internal static XmlNodeList GetChildNodes28(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -650,7 +650,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes2810(object node)
+            internal static XmlNodeList GetChildNodes281(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -660,7 +660,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlAttributeCollection GetAttributeCollection122(object node)
+            internal static XmlAttributeCollection Property20(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
@@ -670,12 +670,12 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName1412(object node)
+            internal static string NameText29(object node)
             {
                 return ((XmlNode)node).Name;
             }
 
-            internal static int CompareNames138(string strA, string strB, bool ignoreCase)
+            internal static int CompareValues6(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
@@ -685,7 +685,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes2910(object node)
+            internal static XmlNodeList GetChildNodes282(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -695,7 +695,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes3010(object node)
+            internal static XmlNodeList GetChildNodes2822(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -705,7 +705,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlAttributeCollection GetAttributeCollection132(object node)
+            internal static XmlAttributeCollection Property21(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
@@ -715,12 +715,12 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName1512(object node)
+            internal static string NameText3(object node)
             {
                 return ((XmlNode)node).Name;
             }
 
-            internal static int CompareNames148(string strA, string strB, bool ignoreCase)
+            internal static int CompareValues7(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
@@ -730,7 +730,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes3114(object node)
+            internal static XmlNodeList GetChildNodes2823(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -740,7 +740,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes3210(object node)
+            internal static XmlNodeList GetChildNodes2824(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -750,7 +750,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlAttributeCollection GetAttributeCollection142(object node)
+            internal static XmlAttributeCollection Property22(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
@@ -760,12 +760,12 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName1612(object node)
+            internal static string NameText4(object node)
             {
                 return ((XmlNode)node).Name;
             }
 
-            internal static int CompareNames158(string strA, string strB, bool ignoreCase)
+            internal static int CompareValues8(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
@@ -775,7 +775,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes3312(object node)
+            internal static XmlNodeList GetChildNodes29(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -785,7 +785,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes3411(object node)
+            internal static XmlNodeList GetChildNodes290(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -795,7 +795,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlAttributeCollection GetAttributeCollection152(object node)
+            internal static XmlAttributeCollection Property23(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
@@ -805,12 +805,12 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName1713(object node)
+            internal static string NameText5(object node)
             {
                 return ((XmlNode)node).Name;
             }
 
-            internal static int CompareNames167(string strA, string strB, bool ignoreCase)
+            internal static int FindControls(string strA, string strB, bool ignoreCase)
             {
                 return string.Compare(strA, strB, ignoreCase);
             }
@@ -820,7 +820,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes3511(object node)
+            internal static XmlNodeList GetChildNodes291(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -830,7 +830,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes3610(object node)
+            internal static XmlNodeList GetChildNodes292(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -840,7 +840,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlAttributeCollection GetAttributeCollection162(object node)
+            internal static XmlAttributeCollection Property24(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
@@ -850,7 +850,7 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName1812(object node)
+            internal static string NameText6(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -865,7 +865,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes3710(object node)
+            internal static XmlNodeList GetChildNodes2922(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -875,7 +875,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes3811(object node)
+            internal static XmlNodeList GetChildNodes2923(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -885,7 +885,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlAttributeCollection GetAttributeCollection172(object node)
+            internal static XmlAttributeCollection Property25(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
@@ -895,7 +895,7 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName1912(object node)
+            internal static string NameText7(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -904,7 +904,7 @@ namespace XmlAccess
             /// Null arguments become empty here as well, so the joined result is never null even
             /// when every part is missing.
             /// </summary>
-            internal static string ConcatFourStrings22(string first, string second, string third, string fourth)
+            internal static string JoinFourStrings6(string first, string second, string third, string fourth)
             {
                 return first + second + third + fourth;
             }
@@ -914,7 +914,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes3910(object node)
+            internal static XmlNodeList GetChildNodes2924(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -924,7 +924,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes4011(object node)
+            internal static XmlNodeList GetChildNodes2936(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -934,7 +934,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static string GetNodeName2012(object node)
+            internal static string NameText8(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -949,7 +949,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes4114(object node)
+            internal static XmlNodeList GetChildNodes3(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -959,7 +959,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes4211(object node)
+            internal static XmlNodeList GetChildNodes30(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -969,7 +969,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlAttributeCollection GetAttributeCollection182(object node)
+            internal static XmlAttributeCollection Property26(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
@@ -979,7 +979,7 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName2116(object node)
+            internal static string NameText9(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -994,7 +994,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes4310(object node)
+            internal static XmlNodeList GetChildNodes302(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -1004,7 +1004,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes449(object node)
+            internal static XmlNodeList GetChildNodes3023(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -1014,7 +1014,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlAttributeCollection GetAttributeCollection192(object node)
+            internal static XmlAttributeCollection Property27(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
@@ -1024,7 +1024,7 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName2212(object node)
+            internal static string NodeName1010(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -1039,7 +1039,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes458(object node)
+            internal static XmlNodeList GetChildNodes3024(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -1049,7 +1049,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes468(object node)
+            internal static XmlNodeList GetChildNodes3036(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -1059,7 +1059,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlAttributeCollection GetAttributeCollection202(object node)
+            internal static XmlAttributeCollection Property28(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
@@ -1069,7 +1069,7 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName2312(object node)
+            internal static string NodeName1111(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -1084,7 +1084,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes479(object node)
+            internal static XmlNodeList GetChildNodes31(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -1094,7 +1094,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes489(object node)
+            internal static XmlNodeList GetChildNodes310(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -1104,7 +1104,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlAttributeCollection GetAttributeCollection212(object node)
+            internal static XmlAttributeCollection Property29(object node)
             {
                 return ((XmlNode)node).Attributes;
             }
@@ -1114,7 +1114,7 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName2413(object node)
+            internal static string NodeName120(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -1129,7 +1129,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes4910(object node)
+            internal static XmlNodeList GetChildNodes312(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -1139,7 +1139,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes509(object node)
+            internal static XmlNodeList GetChildNodes3128(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -1159,7 +1159,7 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName2512(object node)
+            internal static string NodeName129(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -1174,7 +1174,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes5112(object node)
+            internal static XmlNodeList GetChildNodes3129(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -1184,7 +1184,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes529(object node)
+            internal static XmlNodeList GetChildNodes3141(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -1204,7 +1204,7 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName2612(object node)
+            internal static string NodeName137(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -1219,7 +1219,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes538(object node)
+            internal static XmlNodeList GetChildNodes32(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -1229,7 +1229,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes548(object node)
+            internal static XmlNodeList GetChildNodes322(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -1249,7 +1249,7 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName2712(object node)
+            internal static string NodeName148(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -1264,7 +1264,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes559(object node)
+            internal static XmlNodeList GetChildNodes3223(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -1274,7 +1274,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes569(object node)
+            internal static XmlNodeList GetChildNodes3224(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -1294,7 +1294,7 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName2810(object node)
+            internal static string NodeName1510(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -1309,7 +1309,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes578(object node)
+            internal static XmlNodeList GetChildNodes3236(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -1319,7 +1319,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes588(object node)
+            internal static XmlNodeList GetChildNodes33(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -1339,7 +1339,7 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName296(object node)
+            internal static string NodeName168(object node)
             {
                 return ((XmlNode)node).Name;
             }

@@ -9,20 +9,10 @@ namespace XmlAccess
     {
 
         /// <summary>
-        /// Model must be set before either import runs. Model.Index is dereferenced without a check
-        /// as soon as at least one entry is found.
-        /// </summary>
-        public ImportModel Model;
-        /// <summary>
-        /// This field is shared by both import methods. Each sets it first, so progress text and
-        /// messages name the entry kind being read at that moment.
-        /// </summary>
-        private string sourcePath;
-        /// <summary>
         /// Reads every entry returned by one node query into an ItemRecord3, then checks each
         /// entry's attributes against the known names and adds a message for any others.
         /// </summary>
-        private void ImportItems2(System.Xml.XmlDocument document)
+        private void ImportIndexNodes(System.Xml.XmlDocument document)
         {
             
             sourcePath = (string)StringTable.ReadSegment29792Of26();
@@ -37,9 +27,9 @@ namespace XmlAccess
             {
                 // The list is created only when absent. Records are appended after any already
                 // present, so running this import twice on the same model holds each entry twice.
-                if (Model.Index.ItemRecord3List == null)
+                if (Model.IndexData.ItemRecord3List == null)
                 {
-                    Model.Index.ItemRecord3List = new System.Collections.Generic.List<ImportModel.ConfigIndex.ItemRecord3>();
+                    Model.IndexData.ItemRecord3List = new System.Collections.Generic.List<ImportModel.ConfigIndex.ItemRecord3>();
                 }
                 for (int index = 0; index < nodes.Count; index++)
                 {
@@ -76,7 +66,7 @@ namespace XmlAccess
                     record.Field24 = FindString(nodes[index], (string)StringTable.ReadSegment15748Of28());
                     // Records are added in the order the nodes come back, so a record's list
                     // position matches its node's position.
-                    Model.Index.ItemRecord3List.Add(record);
+                    Model.IndexData.ItemRecord3List.Add(record);
                 }
                 // This pass runs only after every record has been added. Each entry gives a record
                 // whether or not it carries unknown attributes, and the messages follow all the
@@ -208,15 +198,15 @@ namespace XmlAccess
         }
 
         /// <summary>
-        /// Does the same steps as ImportItems2 with its own label and node query, and fills
+        /// Does the same steps as ImportIndexNodes with its own label and node query, and fills
         /// ItemDetailRecordList with ItemDetailRecord. Both methods read the same attribute names
         /// into the same field numbers. A change to the names in one method needs the same change
         /// in the other, in both its loops.
         /// </summary>
-        private void ImportDetailItems(System.Xml.XmlDocument document)
+        private void ImportIndexNodes2(System.Xml.XmlDocument document)
         {
             
-            // This overwrites the value left by ImportItems2, so later messages name this entry
+            // This overwrites the value left by ImportIndexNodes, so later messages name this entry
             // kind.
             sourcePath = (string)StringTable.ReadSegment15258Of24();
             
@@ -228,16 +218,16 @@ namespace XmlAccess
             // 0 report.
             if (nodes.Count > 0)
             {
-                // Same rule as in ImportItems2: records are appended to an existing list, which is
+                // Same rule as in ImportIndexNodes: records are appended to an existing list, which is
                 // never cleared here.
-                if (Model.Index.ItemDetailRecordList == null)
+                if (Model.IndexData.ItemDetailRecordList == null)
                 {
-                    Model.Index.ItemDetailRecordList = new System.Collections.Generic.List<ImportModel.ConfigIndex.ItemDetailRecord>();
+                    Model.IndexData.ItemDetailRecordList = new System.Collections.Generic.List<ImportModel.ConfigIndex.ItemDetailRecord>();
                 }
                 for (int index = 0; index < nodes.Count; index++)
                 {
                     this.ReportProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / (double)nodes.Count * 100d));
-                    // Field numbering and the reader for each field match ImportItems2 one for
+                    // Field numbering and the reader for each field match ImportIndexNodes one for
                     // one.
                     ImportModel.ConfigIndex.ItemDetailRecord record = new ImportModel.ConfigIndex.ItemDetailRecord();
                     record.Field01 = FindInt(nodes[index], (string)StringTable.SegmentAt716Len4());
@@ -265,7 +255,7 @@ namespace XmlAccess
                     record.Field23 = FindString(nodes[index], (string)StringTable.ReadSegment16560Of34());
                     record.Field24 = FindString(nodes[index], (string)StringTable.ReadSegment15748Of28());
                     // Records are added in the order the nodes come back.
-                    Model.Index.ItemDetailRecordList.Add(record);
+                    Model.IndexData.ItemDetailRecordList.Add(record);
                 }
                 for (int i = 0; i < nodes.Count; i++)
                 {
@@ -274,7 +264,7 @@ namespace XmlAccess
                         string attributeName = nodes[i].Attributes[j].Name;
                         bool unknown = true;
                         // This name list must match the names read in the record loop above, the
-                        // same way as in ImportItems2. Matching ignores case.
+                        // same way as in ImportIndexNodes. Matching ignores case.
                         if (string.Compare(attributeName, (string)StringTable.SegmentAt716Len4(), true) == 0)
                         {
                             unknown = false;

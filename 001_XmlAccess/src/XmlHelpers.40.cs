@@ -33,7 +33,7 @@ namespace XmlAccess
 			/// <summary>
 			/// The argument must be an XmlNode, or the cast throws InvalidCastException.
 			/// </summary>
-			internal static System.Xml.XmlNodeList GetChildNodes012(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes332(object node)
 			{
 				// ChildNodes is never null. A node without children, such as an attribute-less
 				// empty element, gives a list with Count 0. The list is live: adding or removing
@@ -45,7 +45,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes022(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes3326(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -80,7 +80,7 @@ namespace XmlAccess
 			/// Reads the qualified name of a node, the form that the CompareStrings helpers take as
 			/// input.
 			/// </summary>
-			internal static string GetNodeName0112(object node)
+			internal static string NodeName178(object node)
 			{
 				// Name includes any namespace prefix, so an element written as "s:Beam" reports
 				// "s:Beam", not "Beam". Non-element nodes report fixed names such as "#text",
@@ -100,7 +100,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes032(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes3327(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -108,7 +108,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes042(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes3339(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -124,14 +124,14 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlAttributeCollection)attributes)[index];
 			}
-			internal static string GetNodeName0212(object node)
+			internal static string NodeName198(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
 			/// <summary>
 			/// Concatenates the four parts in argument order.
 			/// </summary>
-			internal static string JoinFourStrings01(string first, string second, string third, string fourth)
+			internal static string JoinFourStrings62(string first, string second, string third, string fourth)
 			{
 				// C# string concatenation treats a null operand as empty, so the result is never
 				// null. For example, ("Col", null, "_", "3") gives "Col_3", and four nulls give an
@@ -142,7 +142,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes052(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes34(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -150,7 +150,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes062(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes342(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -163,7 +163,7 @@ namespace XmlAccess
 			/// reported as "#text", or as "#whitespace" when whitespace is preserved as such. A
 			/// comparison against an element tag then fails for it rather than throwing.
 			/// </summary>
-			internal static string GetNodeName0312(object node)
+			internal static string NodeName2010(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
@@ -175,7 +175,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes072(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes3424(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -199,7 +199,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlAttributeCollection)attributes)[index];
 			}
-			internal static string GetNodeName044(object node)
+			internal static string NodeName2110(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
@@ -211,7 +211,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes082(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes3425(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -227,7 +227,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlAttributeCollection)attributes)[index];
 			}
-			internal static string GetNodeName054(object node)
+			internal static string NodeName220(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
@@ -235,7 +235,7 @@ namespace XmlAccess
 			/// Null parts become empty here as well, so a missing attribute value shortens the
 			/// joined text instead of raising an exception.
 			/// </summary>
-			internal static string JoinFourStrings02(string first, string second, string third, string fourth)
+			internal static string JoinFourStrings7(string first, string second, string third, string fourth)
 			{
 				return first + second + third + fourth;
 			}
@@ -243,7 +243,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes092(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes3437(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -255,7 +255,7 @@ namespace XmlAccess
 			/// Each call reads ChildNodes again from the node passed in. The returned list stays
 			/// tied to that node, so later changes to the tree show up in it.
 			/// </summary>
-			internal static System.Xml.XmlNodeList GetChildNodes1012(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes35(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -267,7 +267,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static string GetNodeName064(object node)
+			internal static string NodeName227(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
@@ -279,7 +279,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes1114(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes351(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -287,7 +287,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes1211(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes352(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -295,7 +295,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static string GetNodeName074(object node)
+			internal static string NodeName238(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
@@ -307,7 +307,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes1312(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes3524(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -315,7 +315,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes1412(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes3525(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -323,7 +323,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static string GetNodeName084(object node)
+			internal static string NodeName248(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
@@ -335,7 +335,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes1513(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes3537(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -343,7 +343,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes1613(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes36(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -351,7 +351,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static string GetNodeName094(object node)
+			internal static string NodeName258(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
@@ -363,7 +363,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes1713(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes360(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -371,7 +371,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes1812(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes361(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -379,7 +379,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static string GetNodeName1014(object node)
+			internal static string NodeName267(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
@@ -391,7 +391,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes1913(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes362(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -399,7 +399,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes2012(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes3623(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -407,11 +407,11 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static string GetNodeName1115(object node)
+			internal static string NodeName277(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
-			internal static string JoinFourStrings03(string first, string second, string third, string fourth)
+			internal static string JoinMessage1(string first, string second, string third, string fourth)
 			{
 				return first + second + third + fourth;
 			}
@@ -419,7 +419,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes2114(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes3624(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -427,7 +427,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes2212(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes3636(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -435,7 +435,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static string GetNodeName1215(object node)
+			internal static string NodeName285(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
@@ -451,7 +451,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes2312(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes37(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -459,7 +459,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes2414(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes372(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -475,7 +475,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlAttributeCollection)attributes)[index];
 			}
-			internal static string GetNodeName1313(object node)
+			internal static string NodeName295(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
@@ -487,7 +487,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes2511(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes3723(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -495,7 +495,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes2613(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes3724(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -511,7 +511,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlAttributeCollection)attributes)[index];
 			}
-			internal static string GetNodeName1413(object node)
+			internal static string NodeName311(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
@@ -523,7 +523,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes2712(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes3736(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -531,7 +531,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes2811(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes382(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -547,7 +547,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlAttributeCollection)attributes)[index];
 			}
-			internal static string GetNodeName1513(object node)
+			internal static string NodeName46(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
@@ -559,7 +559,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes2911(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes3824(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -567,7 +567,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes3011(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes3825(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -583,7 +583,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlAttributeCollection)attributes)[index];
 			}
-			internal static string GetNodeName1613(object node)
+			internal static string NodeName59(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
@@ -595,7 +595,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes3115(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes3836(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -603,7 +603,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes3211(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes39(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -619,7 +619,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlAttributeCollection)attributes)[index];
 			}
-			internal static string GetNodeName1714(object node)
+			internal static string NodeName67(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
@@ -631,7 +631,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes3313(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes392(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -639,7 +639,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes3412(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes3923(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -655,7 +655,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlAttributeCollection)attributes)[index];
 			}
-			internal static string GetNodeName1813(object node)
+			internal static string NodeName77(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
@@ -667,7 +667,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes3512(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes3924(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -675,7 +675,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes3611(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes3935(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -691,11 +691,11 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlAttributeCollection)attributes)[index];
 			}
-			internal static string GetNodeName1913(object node)
+			internal static string NodeName86(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
-			internal static string JoinFourStrings04(string first, string second, string third, string fourth)
+			internal static string JoinMessage2(string first, string second, string third, string fourth)
 			{
 				return first + second + third + fourth;
 			}
@@ -703,7 +703,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes3711(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes4(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -711,7 +711,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes3812(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes40(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -719,7 +719,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static string GetNodeName2013(object node)
+			internal static string NodeName96(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
@@ -731,7 +731,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes3911(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes402(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -739,7 +739,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes4012(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes4025(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -755,7 +755,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlAttributeCollection)attributes)[index];
 			}
-			internal static string GetNodeName2117(object node)
+			internal static string NodeNameOf29(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
@@ -767,7 +767,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes4115(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes4026(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -775,7 +775,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes4212(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes4037(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -791,7 +791,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlAttributeCollection)attributes)[index];
 			}
-			internal static string GetNodeName2213(object node)
+			internal static string NodeNameOf30(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
@@ -803,7 +803,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes4311(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes41(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -811,7 +811,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes4410(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes410(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -827,7 +827,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlAttributeCollection)attributes)[index];
 			}
-			internal static string GetNodeName2313(object node)
+			internal static string NodeNameOf31(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
@@ -839,7 +839,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes459(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes412(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -847,7 +847,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes469(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes4126(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -863,7 +863,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlAttributeCollection)attributes)[index];
 			}
-			internal static string GetNodeName2414(object node)
+			internal static string NodeNameOf32(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
@@ -875,7 +875,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes4710(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes4127(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -883,7 +883,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes4810(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes42(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -899,7 +899,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlAttributeCollection)attributes)[index];
 			}
-			internal static string GetNodeName2513(object node)
+			internal static string NodeNameOf33(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
@@ -911,7 +911,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes4911(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes422(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -919,7 +919,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes5010(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes4224(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -935,7 +935,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlAttributeCollection)attributes)[index];
 			}
-			internal static string GetNodeName2613(object node)
+			internal static string NodeNameOf34(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
@@ -947,7 +947,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes5113(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes4225(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -955,7 +955,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes5210(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes43(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -971,11 +971,11 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlAttributeCollection)attributes)[index];
 			}
-			internal static string GetNodeName2713(object node)
+			internal static string NodeNameOf352(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
-			internal static string JoinFourStrings05(string first, string second, string third, string fourth)
+			internal static string JoinMessage3(string first, string second, string third, string fourth)
 			{
 				return first + second + third + fourth;
 			}
@@ -983,7 +983,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes539(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes432(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -991,7 +991,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes549(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes4322(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -999,7 +999,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static string GetNodeName2811(object node)
+			internal static string NodeNameOf36(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
@@ -1011,7 +1011,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes5510(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes4323(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -1019,7 +1019,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes5610(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes44(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -1035,7 +1035,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlAttributeCollection)attributes)[index];
 			}
-			internal static string GetNodeName297(object node)
+			internal static string NodeNameOf37(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
@@ -1047,7 +1047,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes579(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes442(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -1055,7 +1055,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes589(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes4421(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -1071,7 +1071,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlAttributeCollection)attributes)[index];
 			}
-			internal static string GetNodeName306(object node)
+			internal static string NodeNameOf38(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}
@@ -1083,7 +1083,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes594(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes4422(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -1091,7 +1091,7 @@ namespace XmlAccess
 			{
 				return ((System.Xml.XmlNodeList)list)[index];
 			}
-			internal static System.Xml.XmlNodeList GetChildNodes605(object node)
+			internal static System.Xml.XmlNodeList GetChildNodes45(object node)
 			{
 				return ((System.Xml.XmlNode)node).ChildNodes;
 			}
@@ -1111,7 +1111,7 @@ namespace XmlAccess
 			/// Like every GetNodeName helper, this returns the prefixed qualified name. For a node
 			/// from the XmlAttributeCollection this is the attribute name, such as "id" or "x:id".
 			/// </summary>
-			internal static string GetNodeName3111(object node)
+			internal static string NodeNameOf39(object node)
 			{
 				return ((System.Xml.XmlNode)node).Name;
 			}

@@ -43,7 +43,7 @@ namespace XmlAccess
             /// The node argument must be an XmlNode or null. The returned list is shared with the
             /// node rather than built anew, so it reflects later edits to the tree.
             /// </summary>
-            internal static XmlNodeList GetChildNodes013(object node)
+            internal static XmlNodeList GetChildNodes452(object node)
             {
                 // ChildNodes is never null; a node with no children gives an empty list. The list
                 // is live. Children added or removed later change its Count and shift later
@@ -66,7 +66,7 @@ namespace XmlAccess
             /// Behaves like GetChildNodes013. The result is an empty list, not null, for a node
             /// without children.
             /// </summary>
-            internal static XmlNodeList GetChildNodes023(object node)
+            internal static XmlNodeList GetChildNodes4520(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -111,7 +111,7 @@ namespace XmlAccess
             /// The node argument must be an XmlNode or null. For an attribute node the result is
             /// the attribute's qualified name, and for the document node it is "#document".
             /// </summary>
-            internal static string GetNodeName0113(object node)
+            internal static string NodeNameOf40(object node)
             {
                 // Name is the qualified name including any prefix, so an element written as
                 // "x:Node" reports "x:Node", not "Node". A comparison against an unprefixed name
@@ -136,7 +136,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes033(object node)
+            internal static XmlNodeList GetChildNodes4521(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -146,7 +146,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes043(object node)
+            internal static XmlNodeList GetChildNodes46(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -177,7 +177,7 @@ namespace XmlAccess
             /// <summary>
             /// Behaves like GetNodeName0113. The prefix stays part of the returned name.
             /// </summary>
-            internal static string GetNodeName0213(object node)
+            internal static string NodeNameOf41(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -196,7 +196,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes053(object node)
+            internal static XmlNodeList GetChildNodes460(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -206,7 +206,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes063(object node)
+            internal static XmlNodeList GetChildNodes461(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -226,7 +226,7 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName0313(object node)
+            internal static string ResolveNode1(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -234,7 +234,7 @@ namespace XmlAccess
             /// <summary>
             /// The result is built from the four parts in argument order with nothing between them.
             /// </summary>
-            internal static string ConcatFour013(string first, string second, string third, string fourth)
+            internal static string JoinMessage4(string first, string second, string third, string fourth)
             {
                 // The + operator treats a null operand as an empty string and never returns null.
                 // For example, ("a", null, "b", "c") gives "abc". No separator is inserted between
@@ -247,7 +247,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes073(object node)
+            internal static XmlNodeList GetChildNodes4619(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -257,7 +257,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes083(object node)
+            internal static XmlNodeList GetChildNodes462(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -270,7 +270,7 @@ namespace XmlAccess
             /// <summary>
             /// Behaves like GetNodeName0113. Text and comment children give "#text" and "#comment".
             /// </summary>
-            internal static string GetNodeName045(object node)
+            internal static string ResolveNode2(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -285,7 +285,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes093(object node)
+            internal static XmlNodeList GetChildNodes4620(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -295,7 +295,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes1013(object node)
+            internal static XmlNodeList GetChildNodes47(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -315,7 +315,7 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName055(object node)
+            internal static string ResolveNode3(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -330,7 +330,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes1115(object node)
+            internal static XmlNodeList GetChildNodes470(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -340,7 +340,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes1212(object node)
+            internal static XmlNodeList GetChildNodes472(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -360,7 +360,7 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName065(object node)
+            internal static string ResolveNode4(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -375,7 +375,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes1313(object node)
+            internal static XmlNodeList GetChildNodes4720(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -385,7 +385,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes1413(object node)
+            internal static XmlNodeList GetChildNodes4721(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -405,7 +405,7 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName075(object node)
+            internal static string TextOf1(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -420,7 +420,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes1514(object node)
+            internal static XmlNodeList GetChildNodes48(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -430,7 +430,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes1614(object node)
+            internal static XmlNodeList GetChildNodes482(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -450,7 +450,7 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName085(object node)
+            internal static string TextOf10(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -465,7 +465,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes1714(object node)
+            internal static XmlNodeList GetChildNodes4820(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -475,7 +475,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes1813(object node)
+            internal static XmlNodeList GetChildNodes4821(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -495,7 +495,7 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName095(object node)
+            internal static string TextOf11(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -510,7 +510,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes1914(object node)
+            internal static XmlNodeList GetChildNodes49(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -520,7 +520,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes2013(object node)
+            internal static XmlNodeList GetChildNodes492(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -540,7 +540,7 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName1015(object node)
+            internal static string TextOf12(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -555,7 +555,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes2115(object node)
+            internal static XmlNodeList GetChildNodes4922(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -565,7 +565,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes2213(object node)
+            internal static XmlNodeList GetChildNodes4923(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -593,7 +593,7 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName1116(object node)
+            internal static string TextOf13(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -608,7 +608,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes2313(object node)
+            internal static XmlNodeList GetChildNodes5(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -618,7 +618,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes2415(object node)
+            internal static XmlNodeList GetChildNodes50(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -638,7 +638,7 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName1216(object node)
+            internal static string TextOf14(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -653,7 +653,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes2512(object node)
+            internal static XmlNodeList GetChildNodes502(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -663,7 +663,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes2614(object node)
+            internal static XmlNodeList GetChildNodes5020(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -683,7 +683,7 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName1314(object node)
+            internal static string TextOf15(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -698,7 +698,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes2713(object node)
+            internal static XmlNodeList GetChildNodes5021(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -708,7 +708,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes2812(object node)
+            internal static XmlNodeList GetChildNodes51(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -728,7 +728,7 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName1414(object node)
+            internal static string TextOf16(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -743,7 +743,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes2912(object node)
+            internal static XmlNodeList GetChildNodes510(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -753,7 +753,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes3012(object node)
+            internal static XmlNodeList GetChildNodes512(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -773,7 +773,7 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName1514(object node)
+            internal static string TextOf17(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -781,7 +781,7 @@ namespace XmlAccess
             /// <summary>
             /// Behaves like ConcatFour013. Null parts are dropped, and the result is never null.
             /// </summary>
-            internal static string ConcatFour023(string first, string second, string third, string fourth)
+            internal static string JoinMessage5(string first, string second, string third, string fourth)
             {
                 return first + second + third + fourth;
             }
@@ -791,7 +791,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes3116(object node)
+            internal static XmlNodeList GetChildNodes5124(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -801,7 +801,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes3212(object node)
+            internal static XmlNodeList GetChildNodes5125(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -811,7 +811,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static string GetNodeName1614(object node)
+            internal static string TextOf18(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -826,7 +826,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes3314(object node)
+            internal static XmlNodeList GetChildNodes52(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -836,7 +836,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes3413(object node)
+            internal static XmlNodeList GetChildNodes522(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -856,7 +856,7 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName1715(object node)
+            internal static string TextOf19(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -871,7 +871,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes3513(object node)
+            internal static XmlNodeList GetChildNodes5220(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -881,7 +881,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes3612(object node)
+            internal static XmlNodeList GetChildNodes5221(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -901,7 +901,7 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName1814(object node)
+            internal static string TextOf20(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -916,7 +916,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes3712(object node)
+            internal static XmlNodeList GetChildNodes53(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -926,7 +926,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes3813(object node)
+            internal static XmlNodeList GetChildNodes5319(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -946,7 +946,7 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName1914(object node)
+            internal static string TextOf21(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -961,7 +961,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes3912(object node)
+            internal static XmlNodeList GetChildNodes532(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -971,7 +971,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes4013(object node)
+            internal static XmlNodeList GetChildNodes5320(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -991,7 +991,7 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName2014(object node)
+            internal static string TextOf22(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -1006,7 +1006,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes4116(object node)
+            internal static XmlNodeList GetChildNodes54(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -1016,7 +1016,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes4213(object node)
+            internal static XmlNodeList GetChildNodes5418(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -1036,7 +1036,7 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName2118(object node)
+            internal static string TextOf23(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -1051,7 +1051,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes4312(object node)
+            internal static XmlNodeList GetChildNodes5419(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -1061,7 +1061,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes4411(object node)
+            internal static XmlNodeList GetChildNodes542(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -1081,7 +1081,7 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName2214(object node)
+            internal static string TextOf24(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -1096,7 +1096,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes4510(object node)
+            internal static XmlNodeList GetChildNodes55(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -1106,7 +1106,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes4610(object node)
+            internal static XmlNodeList GetChildNodes550(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -1126,7 +1126,7 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName2314(object node)
+            internal static string TextOf25(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -1141,7 +1141,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes4711(object node)
+            internal static XmlNodeList GetChildNodes551(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -1151,7 +1151,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes4811(object node)
+            internal static XmlNodeList GetChildNodes5517(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -1171,7 +1171,7 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName2415(object node)
+            internal static string TextOf26(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -1186,7 +1186,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes4912(object node)
+            internal static XmlNodeList GetChildNodes5518(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -1196,7 +1196,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes5011(object node)
+            internal static XmlNodeList GetChildNodes552(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -1216,7 +1216,7 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName2514(object node)
+            internal static string TextOf27(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -1231,7 +1231,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes5114(object node)
+            internal static XmlNodeList GetChildNodes56(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -1241,7 +1241,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes5211(object node)
+            internal static XmlNodeList GetChildNodes560(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -1261,7 +1261,7 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName2614(object node)
+            internal static string TextOf28(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -1276,7 +1276,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes5310(object node)
+            internal static XmlNodeList GetChildNodes5615(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -1286,7 +1286,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes5410(object node)
+            internal static XmlNodeList GetChildNodes5616(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -1306,7 +1306,7 @@ namespace XmlAccess
                 return ((XmlAttributeCollection)attributes)[index];
             }
 
-            internal static string GetNodeName2714(object node)
+            internal static string TextOf29(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -1314,7 +1314,7 @@ namespace XmlAccess
             /// <summary>
             /// Behaves like ConcatFour013. No separator is added between the parts.
             /// </summary>
-            internal static string ConcatFour033(string first, string second, string third, string fourth)
+            internal static string JoinMessage6(string first, string second, string third, string fourth)
             {
                 return first + second + third + fourth;
             }
@@ -1324,7 +1324,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes5511(object node)
+            internal static XmlNodeList GetChildNodes562(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -1334,7 +1334,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes5611(object node)
+            internal static XmlNodeList GetChildNodes57(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -1344,7 +1344,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static string GetNodeName2812(object node)
+            internal static string TextOf3(object node)
             {
                 return ((XmlNode)node).Name;
             }
@@ -1359,7 +1359,7 @@ namespace XmlAccess
                 return ((XmlNodeList)list)[index];
             }
 
-            internal static XmlNodeList GetChildNodes5710(object node)
+            internal static XmlNodeList GetChildNodes5714(object node)
             {
                 return ((XmlNode)node).ChildNodes;
             }
@@ -1383,7 +1383,7 @@ namespace XmlAccess
             /// Behaves like GetNodeName0113. The returned text is the qualified name, so it
             /// includes any prefix.
             /// </summary>
-            internal static string GetNodeName298(object node)
+            internal static string TextOf30(object node)
             {
                 return ((XmlNode)node).Name;
             }

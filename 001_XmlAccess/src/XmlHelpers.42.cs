@@ -35,7 +35,7 @@ namespace XmlAccess
 			/// shifts later indices, so a loop that edits the tree while indexing it can skip or
 			/// repeat nodes.
 			/// </summary>
-			internal static XmlNodeList GetChildNodes014(object A_0)
+			internal static XmlNodeList GetChildNodes572(object A_0)
 			{
 				// A node without children gives an empty list, not null, so a count of zero is the
 				// only empty case to handle.
@@ -75,7 +75,7 @@ namespace XmlAccess
 			/// Name is the qualified name and includes any namespace prefix, so "x:Beam" and "Beam"
 			/// do not compare equal.
 			/// </summary>
-			internal static string GetNodeName0114(object A_0)
+			internal static string TextOf31(object A_0)
 			{
 				// Non-element nodes report fixed names such as "#text", "#comment" or
 				// "#whitespace". Skip or filter those nodes before matching element names.
@@ -86,7 +86,7 @@ namespace XmlAccess
 			/// A null argument counts as an empty string, so the result is never null. For example,
 			/// "a", null, "b" and "c" give "abc".
 			/// </summary>
-			internal static string ConcatFourStrings13(string A_0, string A_1, string A_2, string A_3)
+			internal static string JoinParts120(string A_0, string A_1, string A_2, string A_3)
 			{
 				// Each call builds a new string. Joining many pieces in a loop through this method
 				// copies the text again on every pass.
@@ -105,7 +105,7 @@ namespace XmlAccess
 			/// The list reflects later edits to A_0. Take Count once only if the children are not
 			/// changed while they are read.
 			/// </summary>
-			internal static XmlNodeList GetChildNodes024(object A_0)
+			internal static XmlNodeList GetChildNodes58(object A_0)
 			{
 				return ((XmlNode)A_0).ChildNodes;
 			}
@@ -118,7 +118,7 @@ namespace XmlAccess
 			/// <summary>
 			/// The node must not be null. An element with no children still returns a list.
 			/// </summary>
-			internal static XmlNodeList GetChildNodes034(object A_0)
+			internal static XmlNodeList GetChildNodes5814(object A_0)
 			{
 				return ((XmlNode)A_0).ChildNodes;
 			}
@@ -132,7 +132,7 @@ namespace XmlAccess
 			/// The result includes the prefix. Compare it with a prefixed name when the document
 			/// uses one.
 			/// </summary>
-			internal static string GetNodeName0214(object A_0)
+			internal static string TextOf32(object A_0)
 			{
 				return ((XmlNode)A_0).Name;
 			}
@@ -151,7 +151,7 @@ namespace XmlAccess
 				return ((XmlNodeList)A_0)[A_1];
 			}
 
-			internal static XmlNodeList GetChildNodes044(object A_0)
+			internal static XmlNodeList GetChildNodes582(object A_0)
 			{
 				return ((XmlNode)A_0).ChildNodes;
 			}
@@ -161,7 +161,7 @@ namespace XmlAccess
 				return ((XmlNodeList)A_0)[A_1];
 			}
 
-			internal static XmlNodeList GetChildNodes054(object A_0)
+			internal static XmlNodeList GetChildNodes59(object A_0)
 			{
 				return ((XmlNode)A_0).ChildNodes;
 			}
@@ -175,7 +175,7 @@ namespace XmlAccess
 			/// A text or whitespace child yields a name beginning with '#'. Such a name never
 			/// matches an element name.
 			/// </summary>
-			internal static string GetNodeName0314(object A_0)
+			internal static string TextOf33(object A_0)
 			{
 				return ((XmlNode)A_0).Name;
 			}
@@ -193,7 +193,7 @@ namespace XmlAccess
 				return ((XmlNodeList)A_0)[A_1];
 			}
 
-			internal static XmlNodeList GetChildNodes064(object A_0)
+			internal static XmlNodeList GetChildNodes592(object A_0)
 			{
 				return ((XmlNode)A_0).ChildNodes;
 			}
@@ -203,7 +203,7 @@ namespace XmlAccess
 				return ((XmlNodeList)A_0)[A_1];
 			}
 
-			internal static XmlNodeList GetChildNodes074(object A_0)
+			internal static XmlNodeList GetChildNodes596(object A_0)
 			{
 				return ((XmlNode)A_0).ChildNodes;
 			}
@@ -213,7 +213,7 @@ namespace XmlAccess
 				return ((XmlNodeList)A_0)[A_1];
 			}
 
-			internal static string GetNodeName046(object A_0)
+			internal static string TextOf34(object A_0)
 			{
 				return ((XmlNode)A_0).Name;
 			}
@@ -228,7 +228,7 @@ namespace XmlAccess
 				return ((XmlNodeList)A_0)[A_1];
 			}
 
-			internal static XmlNodeList GetChildNodes084(object A_0)
+			internal static XmlNodeList GetChildNodes6(object A_0)
 			{
 				return ((XmlNode)A_0).ChildNodes;
 			}
@@ -238,7 +238,7 @@ namespace XmlAccess
 				return ((XmlNodeList)A_0)[A_1];
 			}
 
-			internal static XmlNodeList GetChildNodes094(object A_0)
+			internal static XmlNodeList GetChildNodes60(object A_0)
 			{
 				return ((XmlNode)A_0).ChildNodes;
 			}
@@ -248,7 +248,7 @@ namespace XmlAccess
 				return ((XmlNodeList)A_0)[A_1];
 			}
 
-			internal static string GetNodeName056(object A_0)
+			internal static string TextOf35(object A_0)
 			{
 				return ((XmlNode)A_0).Name;
 			}
@@ -263,7 +263,7 @@ namespace XmlAccess
 				return ((XmlNodeList)A_0)[A_1];
 			}
 
-			internal static XmlNodeList GetChildNodes1014(object A_0)
+			internal static XmlNodeList GetChildNodes602(object A_0)
 			{
 				return ((XmlNode)A_0).ChildNodes;
 			}
@@ -273,7 +273,7 @@ namespace XmlAccess
 				return ((XmlNodeList)A_0)[A_1];
 			}
 
-			internal static XmlNodeList GetChildNodes1116(object A_0)
+			internal static XmlNodeList GetChildNodes608(object A_0)
 			{
 				return ((XmlNode)A_0).ChildNodes;
 			}
@@ -283,7 +283,7 @@ namespace XmlAccess
 				return ((XmlNodeList)A_0)[A_1];
 			}
 
-			internal static string GetNodeName066(object A_0)
+			internal static string TextOf36(object A_0)
 			{
 				return ((XmlNode)A_0).Name;
 			}
@@ -298,7 +298,7 @@ namespace XmlAccess
 				return ((XmlNodeList)A_0)[A_1];
 			}
 
-			internal static XmlNodeList GetChildNodes1213(object A_0)
+			internal static XmlNodeList GetChildNodes61(object A_0)
 			{
 				return ((XmlNode)A_0).ChildNodes;
 			}
@@ -308,7 +308,7 @@ namespace XmlAccess
 				return ((XmlNodeList)A_0)[A_1];
 			}
 
-			internal static XmlNodeList GetChildNodes1314(object A_0)
+			internal static XmlNodeList GetChildNodes62(object A_0)
 			{
 				return ((XmlNode)A_0).ChildNodes;
 			}
@@ -318,7 +318,7 @@ namespace XmlAccess
 				return ((XmlNodeList)A_0)[A_1];
 			}
 
-			internal static string GetNodeName076(object A_0)
+			internal static string TextOf37(object A_0)
 			{
 				return ((XmlNode)A_0).Name;
 			}
@@ -326,7 +326,7 @@ namespace XmlAccess
 			/// <summary>
 			/// Nulls become empty text. For example, "x", "=", null and ";" give "x=;".
 			/// </summary>
-			internal static string ConcatFourStrings23(string A_0, string A_1, string A_2, string A_3)
+			internal static string JoinParts172(string A_0, string A_1, string A_2, string A_3)
 			{
 				return A_0 + A_1 + A_2 + A_3;
 			}
@@ -336,7 +336,7 @@ namespace XmlAccess
 				return ((XmlNodeList)A_0)[A_1];
 			}
 
-			internal static XmlNodeList GetChildNodes1414(object A_0)
+			internal static XmlNodeList GetChildNodes621(object A_0)
 			{
 				return ((XmlNode)A_0).ChildNodes;
 			}
@@ -346,7 +346,7 @@ namespace XmlAccess
 				return ((XmlNodeList)A_0)[A_1];
 			}
 
-			internal static XmlNodeList GetChildNodes1515(object A_0)
+			internal static XmlNodeList GetChildNodes623(object A_0)
 			{
 				return ((XmlNode)A_0).ChildNodes;
 			}
@@ -356,7 +356,7 @@ namespace XmlAccess
 				return ((XmlNodeList)A_0)[A_1];
 			}
 
-			internal static string GetNodeName086(object A_0)
+			internal static string TextOf38(object A_0)
 			{
 				return ((XmlNode)A_0).Name;
 			}
@@ -371,7 +371,7 @@ namespace XmlAccess
 				return ((XmlNodeList)A_0)[A_1];
 			}
 
-			internal static XmlNodeList GetChildNodes1615(object A_0)
+			internal static XmlNodeList GetChildNodes624(object A_0)
 			{
 				return ((XmlNode)A_0).ChildNodes;
 			}
@@ -381,7 +381,7 @@ namespace XmlAccess
 				return ((XmlNodeList)A_0)[A_1];
 			}
 
-			internal static XmlNodeList GetChildNodes1715(object A_0)
+			internal static XmlNodeList GetChildNodes63(object A_0)
 			{
 				return ((XmlNode)A_0).ChildNodes;
 			}
@@ -408,7 +408,7 @@ namespace XmlAccess
 				return ((XmlAttributeCollection)A_0)[A_1];
 			}
 
-			internal static string GetNodeName096(object A_0)
+			internal static string TextOf39(object A_0)
 			{
 				return ((XmlNode)A_0).Name;
 			}
@@ -423,7 +423,7 @@ namespace XmlAccess
 				return ((XmlNodeList)A_0)[A_1];
 			}
 
-			internal static XmlNodeList GetChildNodes1814(object A_0)
+			internal static XmlNodeList GetChildNodes64(object A_0)
 			{
 				return ((XmlNode)A_0).ChildNodes;
 			}
@@ -433,7 +433,7 @@ namespace XmlAccess
 				return ((XmlNodeList)A_0)[A_1];
 			}
 
-			internal static XmlNodeList GetChildNodes1915(object A_0)
+			internal static XmlNodeList GetChildNodes645(object A_0)
 			{
 				return ((XmlNode)A_0).ChildNodes;
 			}
@@ -460,7 +460,7 @@ namespace XmlAccess
 				return ((XmlAttributeCollection)A_0)[A_1];
 			}
 
-			internal static string GetNodeName1016(object A_0)
+			internal static string TextOf40(object A_0)
 			{
 				return ((XmlNode)A_0).Name;
 			}
@@ -475,7 +475,7 @@ namespace XmlAccess
 				return ((XmlNodeList)A_0)[A_1];
 			}
 
-			internal static XmlNodeList GetChildNodes2014(object A_0)
+			internal static XmlNodeList GetChildNodes7(object A_0)
 			{
 				return ((XmlNode)A_0).ChildNodes;
 			}
@@ -485,7 +485,7 @@ namespace XmlAccess
 				return ((XmlNodeList)A_0)[A_1];
 			}
 
-			internal static XmlNodeList GetChildNodes2116(object A_0)
+			internal static XmlNodeList GetChildNodes715(object A_0)
 			{
 				return ((XmlNode)A_0).ChildNodes;
 			}
@@ -512,7 +512,7 @@ namespace XmlAccess
 				return ((XmlAttributeCollection)A_0)[A_1];
 			}
 
-			internal static string GetNodeName1117(object A_0)
+			internal static string TextOf5(object A_0)
 			{
 				return ((XmlNode)A_0).Name;
 			}
@@ -531,7 +531,7 @@ namespace XmlAccess
 				return ((XmlNodeList)A_0)[A_1];
 			}
 
-			internal static XmlNodeList GetChildNodes2214(object A_0)
+			internal static XmlNodeList GetChildNodes716(object A_0)
 			{
 				return ((XmlNode)A_0).ChildNodes;
 			}
@@ -541,7 +541,7 @@ namespace XmlAccess
 				return ((XmlNodeList)A_0)[A_1];
 			}
 
-			internal static XmlNodeList GetChildNodes2314(object A_0)
+			internal static XmlNodeList GetChildNodes717(object A_0)
 			{
 				return ((XmlNode)A_0).ChildNodes;
 			}
@@ -567,7 +567,7 @@ namespace XmlAccess
 				return ((XmlAttributeCollection)A_0)[A_1];
 			}
 
-			internal static string GetNodeName1217(object A_0)
+			internal static string TextOf6(object A_0)
 			{
 				return ((XmlNode)A_0).Name;
 			}
@@ -582,7 +582,7 @@ namespace XmlAccess
 				return ((XmlNodeList)A_0)[A_1];
 			}
 
-			internal static XmlNodeList GetChildNodes2416(object A_0)
+			internal static XmlNodeList GetChildNodes72(object A_0)
 			{
 				return ((XmlNode)A_0).ChildNodes;
 			}
@@ -592,7 +592,7 @@ namespace XmlAccess
 				return ((XmlNodeList)A_0)[A_1];
 			}
 
-			internal static XmlNodeList GetChildNodes2513(object A_0)
+			internal static XmlNodeList GetChildNodes8(object A_0)
 			{
 				return ((XmlNode)A_0).ChildNodes;
 			}
@@ -612,7 +612,7 @@ namespace XmlAccess
 				return ((XmlAttributeCollection)A_0)[A_1];
 			}
 
-			internal static string GetNodeName1315(object A_0)
+			internal static string TextOf8(object A_0)
 			{
 				return ((XmlNode)A_0).Name;
 			}
@@ -627,7 +627,7 @@ namespace XmlAccess
 				return ((XmlNodeList)A_0)[A_1];
 			}
 
-			internal static XmlNodeList GetChildNodes2615(object A_0)
+			internal static XmlNodeList GetChildNodes816(object A_0)
 			{
 				return ((XmlNode)A_0).ChildNodes;
 			}
@@ -637,7 +637,7 @@ namespace XmlAccess
 				return ((XmlNodeList)A_0)[A_1];
 			}
 
-			internal static XmlNodeList GetChildNodes2714(object A_0)
+			internal static XmlNodeList GetChildNodes817(object A_0)
 			{
 				return ((XmlNode)A_0).ChildNodes;
 			}
@@ -672,7 +672,7 @@ namespace XmlAccess
 				return ((XmlNodeList)A_0)[A_1];
 			}
 
-			internal static XmlNodeList GetChildNodes2813(object A_0)
+			internal static XmlNodeList GetChildNodes818(object A_0)
 			{
 				return ((XmlNode)A_0).ChildNodes;
 			}
@@ -682,7 +682,7 @@ namespace XmlAccess
 				return ((XmlNodeList)A_0)[A_1];
 			}
 
-			internal static XmlNodeList GetChildNodes2913(object A_0)
+			internal static XmlNodeList GetChildNodes82(object A_0)
 			{
 				return ((XmlNode)A_0).ChildNodes;
 			}
@@ -711,7 +711,7 @@ namespace XmlAccess
 			/// Null pieces are dropped as empty text. For example, null, "a", null and "b" give
 			/// "ab".
 			/// </summary>
-			internal static string ConcatFourStrings32(string A_0, string A_1, string A_2, string A_3)
+			internal static string JoinParts231(string A_0, string A_1, string A_2, string A_3)
 			{
 				return A_0 + A_1 + A_2 + A_3;
 			}
@@ -721,7 +721,7 @@ namespace XmlAccess
 				return ((XmlNodeList)A_0)[A_1];
 			}
 
-			internal static XmlNodeList GetChildNodes3013(object A_0)
+			internal static XmlNodeList GetChildNodes9(object A_0)
 			{
 				return ((XmlNode)A_0).ChildNodes;
 			}
@@ -731,7 +731,7 @@ namespace XmlAccess
 				return ((XmlNodeList)A_0)[A_1];
 			}
 
-			internal static XmlNodeList GetChildNodes3117(object A_0)
+			internal static XmlNodeList GetChildNodes915(object A_0)
 			{
 				return ((XmlNode)A_0).ChildNodes;
 			}
@@ -759,7 +759,7 @@ namespace XmlAccess
 				return ((XmlNodeList)A_0)[A_1];
 			}
 
-			internal static XmlNodeList GetChildNodes3213(object A_0)
+			internal static XmlNodeList GetChildNodes916(object A_0)
 			{
 				return ((XmlNode)A_0).ChildNodes;
 			}
@@ -769,7 +769,7 @@ namespace XmlAccess
 				return ((XmlNodeList)A_0)[A_1];
 			}
 
-			internal static XmlNodeList GetChildNodes3315(object A_0)
+			internal static XmlNodeList GetChildNodes917(object A_0)
 			{
 				return ((XmlNode)A_0).ChildNodes;
 			}
@@ -804,7 +804,7 @@ namespace XmlAccess
 				return ((XmlNodeList)A_0)[A_1];
 			}
 
-			internal static XmlNodeList GetChildNodes3414(object A_0)
+			internal static XmlNodeList GetChildNodes92(object A_0)
 			{
 				return ((XmlNode)A_0).ChildNodes;
 			}
@@ -814,7 +814,7 @@ namespace XmlAccess
 				return ((XmlNodeList)A_0)[A_1];
 			}
 
-			internal static XmlNodeList GetChildNodes3514(object A_0)
+			internal static XmlNodeList GridChildNodes(object A_0)
 			{
 				return ((XmlNode)A_0).ChildNodes;
 			}
@@ -855,7 +855,7 @@ namespace XmlAccess
 				return ((XmlNodeList)A_0)[A_1];
 			}
 
-			internal static XmlNodeList GetChildNodes3613(object A_0)
+			internal static XmlNodeList GridSectionNodes(object A_0)
 			{
 				return ((XmlNode)A_0).ChildNodes;
 			}
@@ -865,7 +865,7 @@ namespace XmlAccess
 				return ((XmlNodeList)A_0)[A_1];
 			}
 
-			internal static XmlNodeList GetChildNodes3713(object A_0)
+			internal static XmlNodeList SectionItems1(object A_0)
 			{
 				return ((XmlNode)A_0).ChildNodes;
 			}
@@ -900,7 +900,7 @@ namespace XmlAccess
 				return ((XmlNodeList)A_0)[A_1];
 			}
 
-			internal static XmlNodeList GetChildNodes3814(object A_0)
+			internal static XmlNodeList SectionItems2(object A_0)
 			{
 				return ((XmlNode)A_0).ChildNodes;
 			}
@@ -910,7 +910,7 @@ namespace XmlAccess
 				return ((XmlNodeList)A_0)[A_1];
 			}
 
-			internal static XmlNodeList GetChildNodes3913(object A_0)
+			internal static XmlNodeList SectionNodes(object A_0)
 			{
 				return ((XmlNode)A_0).ChildNodes;
 			}
@@ -1074,7 +1074,7 @@ namespace XmlAccess
 			/// Never returns null, even when all four arguments are null. In that case the result
 			/// is an empty string.
 			/// </summary>
-			internal static string ConcatFourStrings42(string A_0, string A_1, string A_2, string A_3)
+			internal static string JoinParts32(string A_0, string A_1, string A_2, string A_3)
 			{
 				return A_0 + A_1 + A_2 + A_3;
 			}
@@ -1389,7 +1389,7 @@ namespace XmlAccess
 			/// <summary>
 			/// Arguments are joined left to right. For example, "1", "-", "2" and "" give "1-2".
 			/// </summary>
-			internal static string ConcatFourStrings52(string A_0, string A_1, string A_2, string A_3)
+			internal static string JoinParts44(string A_0, string A_1, string A_2, string A_3)
 			{
 				return A_0 + A_1 + A_2 + A_3;
 			}

@@ -518,7 +518,7 @@ namespace XmlAccess {
             /// The + operator treats a null operand as empty. ("a", null, "b", null) gives "ab",
             /// and the result is never null even when every argument is null.
             /// </summary>
-            internal static string JoinFourStrings012(string first, string second, string third, string fourth) {
+            internal static string JoinParts80(string first, string second, string third, string fourth) {
                 return first + second + third + fourth;
             }
 
@@ -1014,7 +1014,7 @@ namespace XmlAccess {
             /// Nulls are skipped as empty operands, so ("x", "y", null, "z") gives "xyz". Argument
             /// order is kept exactly as passed.
             /// </summary>
-            internal static string JoinFourStrings022(string first, string second, string third, string fourth) {
+            internal static string JoinText4(string first, string second, string third, string fourth) {
                 return first + second + third + fourth;
             }
 
@@ -1039,7 +1039,7 @@ namespace XmlAccess {
             /// stale if children are inserted or removed while a loop walks the list. For a count
             /// of 5, valid indices are 0 through 4, and index 5 returns null rather than throwing.
             /// </summary>
-            internal static int GetNodeListCount(object list) {
+            internal static int ListCount6(object list) {
                 return ((global::System.Xml.XmlNodeList)list).Count;
             }
 
@@ -1069,7 +1069,7 @@ namespace XmlAccess {
             /// Valid attribute indices run from 0 to Count minus 1, so a count of 4 allows 0
             /// through 3. A count of 0 means a loop over it runs no iterations.
             /// </summary>
-            internal static int GetAttributeMapCount(object map) {
+            internal static int GetAttributeCount4(object map) {
                 return ((global::System.Xml.XmlNamedNodeMap)map).Count;
             }
 

@@ -82,7 +82,7 @@ namespace XmlAccess
 			/// This comparison is ordinal and case-sensitive, so "Node" and "node" are not equal.
 			/// Two nulls are equal, null and "" are not, and no argument makes it throw.
 			/// </summary>
-			internal static bool TextEquals711(string left, string right)
+			internal static bool SameText29(string left, string right)
 			{
 				{
 					return left == right;
@@ -90,7 +90,7 @@ namespace XmlAccess
 
 			}
 
-			internal static bool TextEquals87(string left, string right)
+			internal static bool SameText3(string left, string right)
 			{
 				{
 					return left == right;
@@ -98,7 +98,7 @@ namespace XmlAccess
 
 			}
 
-			internal static bool TextEquals97(string left, string right)
+			internal static bool SameText30(string left, string right)
 			{
 				{
 					return left == right;
@@ -111,7 +111,7 @@ namespace XmlAccess
 			/// Under a Turkish culture "i" becomes "İ", not "I". A null argument throws
 			/// NullReferenceException, and a non-string throws InvalidCastException.
 			/// </summary>
-			internal static string ToUpperText105(object text)
+			internal static string ToUpperText153(object text)
 			{
 				{
 					return ((string)text).ToUpper();
@@ -123,7 +123,7 @@ namespace XmlAccess
 			/// Upper-cased text from ToUpperText compares equal here only to an argument in the
 			/// same case, because == never folds case.
 			/// </summary>
-			internal static bool TextEquals1112(string left, string right)
+			internal static bool SameText31(string left, string right)
 			{
 				{
 					return left == right;
@@ -131,7 +131,7 @@ namespace XmlAccess
 
 			}
 
-			internal static string ToUpperText125(object text)
+			internal static string ToUpperText163(object text)
 			{
 				{
 					return ((string)text).ToUpper();
@@ -139,7 +139,7 @@ namespace XmlAccess
 
 			}
 
-			internal static bool TextEquals136(string left, string right)
+			internal static bool SameText32(string left, string right)
 			{
 				{
 					return left == right;
@@ -147,7 +147,7 @@ namespace XmlAccess
 
 			}
 
-			internal static string ToUpperText145(object text)
+			internal static string ToUpperText173(object text)
 			{
 				{
 					return ((string)text).ToUpper();
@@ -155,7 +155,7 @@ namespace XmlAccess
 
 			}
 
-			internal static bool TextEquals156(string left, string right)
+			internal static bool SameText33(string left, string right)
 			{
 				{
 					return left == right;
@@ -216,7 +216,7 @@ namespace XmlAccess
 			/// stale if the children change afterwards. When Count is 0, every position helper
 			/// returns null for that list.
 			/// </summary>
-			internal static int NodeCount212(object list)
+			internal static int ListCount7(object list)
 			{
 				{
 					return ((System.Xml.XmlNodeList)list).Count;
@@ -285,7 +285,7 @@ namespace XmlAccess
 
 			}
 
-			internal static bool TextEquals294(string left, string right)
+			internal static bool SameText34(string left, string right)
 			{
 				{
 					return left == right;
@@ -293,7 +293,7 @@ namespace XmlAccess
 
 			}
 
-			internal static bool TextEquals304(string left, string right)
+			internal static bool SameText35(string left, string right)
 			{
 				{
 					return left == right;
@@ -301,7 +301,7 @@ namespace XmlAccess
 
 			}
 
-			internal static bool TextEquals318(string left, string right)
+			internal static bool SameText36(string left, string right)
 			{
 				{
 					return left == right;
@@ -321,7 +321,7 @@ namespace XmlAccess
 			/// An empty string stays empty. Case-insensitive matching built on this helper inherits
 			/// the culture dependence of ToUpper.
 			/// </summary>
-			internal static string ToUpperText332(object text)
+			internal static string ToUpperText183(object text)
 			{
 				{
 					return ((string)text).ToUpper();
@@ -329,7 +329,7 @@ namespace XmlAccess
 
 			}
 
-			internal static bool TextEquals344(string left, string right)
+			internal static bool SameText37(string left, string right)
 			{
 				{
 					return left == right;
@@ -337,7 +337,7 @@ namespace XmlAccess
 
 			}
 
-			internal static bool TextEquals354(string left, string right)
+			internal static bool SameText38(string left, string right)
 			{
 				{
 					return left == right;
@@ -345,7 +345,7 @@ namespace XmlAccess
 
 			}
 
-			internal static bool TextEquals364(string left, string right)
+			internal static bool SameText39(string left, string right)
 			{
 				{
 					return left == right;
@@ -373,7 +373,7 @@ namespace XmlAccess
 			/// The count is fresh on each call, so a loop bound read once before the loop does not
 			/// follow later changes to the children.
 			/// </summary>
-			internal static int NodeCount39(object list)
+			internal static int ListCount8(object list)
 			{
 				{
 					return ((System.Xml.XmlNodeList)list).Count;
@@ -381,7 +381,7 @@ namespace XmlAccess
 
 			}
 
-			internal static int NodeCount40(object list)
+			internal static int NodeListCount14(object list)
 			{
 				{
 					return ((System.Xml.XmlNodeList)list).Count;
@@ -761,7 +761,7 @@ namespace XmlAccess
 			/// value from AttributesOf is accepted as it stands. A null argument, which
 			/// AttributesOf gives for a non-element node, throws NullReferenceException.
 			/// </summary>
-			internal static int AttributeCount83(object attributes)
+			internal static int GetAttributeCount42(object attributes)
 			{
 				{
 					return ((System.Xml.XmlNamedNodeMap)attributes).Count;

@@ -333,9 +333,9 @@ namespace XmlAccess {
             /// </summary>
             internal static string ConcatTwo013(string first, string second) => first + second;
             internal static string ConcatTwo023(string first, string second) => first + second;
-            internal static int GetNodeListCount043(object list) => ((XmlNodeList)list).Count;
+            internal static int NodeListCount23(object list) => ((XmlNodeList)list).Count;
             internal static string ConcatTwo033(string first, string second) => first + second;
-            internal static int GetNodeListCount052(object list) => ((XmlNodeList)list).Count;
+            internal static int NodeListCount33(object list) => ((XmlNodeList)list).Count;
             /// <summary>
             /// Like the other GetChildNodeAt helpers, this returns null rather than throwing when
             /// the index is at or past the list's Count. A null result here marks the end of the

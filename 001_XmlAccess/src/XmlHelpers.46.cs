@@ -380,7 +380,7 @@ namespace XmlAccess {
                 return(((System.Xml.XmlNode)(node)).Attributes);
             }
 
-            internal static int GetAttributeCount13(object nodeMap)
+            internal static int GetItemCount5(object nodeMap)
             {
                 // The parameter is cast to the base type XmlNamedNodeMap, so the collection from
                 // any GetAttributes method fits. A null map from a non-element node throws
@@ -636,7 +636,7 @@ namespace XmlAccess {
                 return(((System.Xml.XmlNode)(node)).Attributes);
             }
 
-            internal static int GetAttributeCount24(object nodeMap)
+            internal static int GetItemCount6(object nodeMap)
             {
                 // For an element with three attributes this returns 3, and GetAttributeAt then
                 // accepts only 0, 1 and 2.
@@ -891,7 +891,7 @@ namespace XmlAccess {
                 return(((System.Xml.XmlNode)(node)).Attributes);
             }
 
-            internal static int GetAttributeCount33(object nodeMap)
+            internal static int GetItemCount7(object nodeMap)
             {
                 // The collection is the element's own attribute list, so the count reflects
                 // attributes added or removed after it was obtained.
@@ -922,7 +922,7 @@ namespace XmlAccess {
             /// Reads Count on each call, so a loop bound taken from it before editing the children
             /// can go stale.
             /// </summary>
-            internal static int GetChildNodeCount(object nodeList)
+            internal static int NodeListCount42(object nodeList)
             {
                 // Counts every kind of child node, including text and comments, not just elements,
                 // so it can exceed the number of child elements. Valid indexes for the

@@ -473,7 +473,7 @@ namespace XmlAccess
             /// GetAttributeList* result is accepted. Valid indexes for GetAttributeAt* run from 0
             /// to Count − 1. An element with no attributes gives 0, and any index then throws.
             /// </summary>
-            internal static int GetAttributeCount9(object attributes)
+            internal static int GetNamedNodeMapCount(object attributes)
             {
                 // A null collection, as returned for a non-element node, throws
                 // NullReferenceException here rather than yielding 0.

@@ -567,7 +567,7 @@ namespace XmlAccess
 			/// attributes gives 0. A null map, which is what non-element nodes give, throws
 			/// NullReferenceException.
 			/// </summary>
-			internal static int NamedNodeMapCount124(object map)
+			internal static int GetNamedNodeMapCount01(object map)
 			{
                 return ((System.Xml.XmlNamedNodeMap)map).Count;
 			}
@@ -735,7 +735,7 @@ namespace XmlAccess
 			{
                 return ((System.Xml.XmlNode)node).Attributes;
 			}
-			internal static int NamedNodeMapCount165(object map)
+			internal static int GetNamedNodeMapCount02(object map)
 			{
                 return ((System.Xml.XmlNamedNodeMap)map).Count;
 			}
@@ -761,7 +761,7 @@ namespace XmlAccess
 			/// the old second child to index 0, so reading index 1 next returns the old third
 			/// child.
 			/// </summary>
-			internal static int NodeListCount170(object list)
+			internal static int SectionCount(object list)
 			{
                 return ((System.Xml.XmlNodeList)list).Count;
 			}
@@ -854,7 +854,7 @@ namespace XmlAccess
             /// nulls are equal, and null never equals the empty string. When one side comes from
             /// UpperCase, the other side must already be upper case for a match.
             /// </summary>
-            internal static bool StringsEqual191(string first, string second)
+            internal static bool SameText4(string first, string second)
             {
                 return first == second;
             }
@@ -881,11 +881,11 @@ namespace XmlAccess
 			/// NullReferenceException and a non-string argument throws InvalidCastException. This
 			/// differs from CompareStrings, which accepts null.
 			/// </summary>
-			internal static string UpperCase196(object text)
+			internal static string ToUpperText193(object text)
 			{
                 return ((string)text).ToUpper();
 			}
-            internal static bool StringsEqual197(string first, string second)
+            internal static bool SameText40(string first, string second)
             {
                 return first == second;
             }
@@ -917,7 +917,7 @@ namespace XmlAccess
 			{
                 return ((System.Xml.XmlNode)node).Name;
 			}
-            internal static bool StringsEqual205(string first, string second)
+            internal static bool SameText41(string first, string second)
             {
                 return first == second;
             }
@@ -942,11 +942,11 @@ namespace XmlAccess
 			/// direction. For example, "Beam" becomes "BEAM" and then equals "BEAM", but it would
 			/// not equal "Beam". The literal on the other side must be written in capitals.
 			/// </summary>
-			internal static string UpperCase210(object text)
+			internal static string ToUpperText210(object text)
 			{
                 return ((string)text).ToUpper();
 			}
-            internal static bool StringsEqual211(string first, string second)
+            internal static bool SameText42(string first, string second)
             {
                 return first == second;
             }
@@ -986,23 +986,23 @@ namespace XmlAccess
 			{
                 return ((System.Xml.XmlNode)node).Name;
 			}
-            internal static bool StringsEqual221(string first, string second)
+            internal static bool SameText43(string first, string second)
             {
                 return first == second;
             }
-            internal static bool StringsEqual222(string first, string second)
+            internal static bool SameText44(string first, string second)
             {
                 return first == second;
             }
-            internal static bool StringsEqual223(string first, string second)
+            internal static bool SameText45(string first, string second)
             {
                 return first == second;
             }
-            internal static bool StringsEqual224(string first, string second)
+            internal static bool SameText46(string first, string second)
             {
                 return first == second;
             }
-            internal static bool StringsEqual225(string first, string second)
+            internal static bool SameText47(string first, string second)
             {
                 return first == second;
             }
@@ -1018,27 +1018,27 @@ namespace XmlAccess
 			/// This is culture-dependent like UpperCase196. The ordinal comparisons after it only
 			/// match literals already in upper case under the same culture.
 			/// </summary>
-			internal static string UpperCase228(object text)
+			internal static string ToUpperText219(object text)
 			{
                 return ((string)text).ToUpper();
 			}
-            internal static bool StringsEqual229(string first, string second)
+            internal static bool SameText48(string first, string second)
             {
                 return first == second;
             }
-            internal static bool StringsEqual230(string first, string second)
+            internal static bool SameText49(string first, string second)
             {
                 return first == second;
             }
-            internal static bool StringsEqual231(string first, string second)
+            internal static bool SameText5(string first, string second)
             {
                 return first == second;
             }
-            internal static bool StringsEqual232(string first, string second)
+            internal static bool SameText50(string first, string second)
             {
                 return first == second;
             }
-            internal static bool StringsEqual233(string first, string second)
+            internal static bool SameText51(string first, string second)
             {
                 return first == second;
             }
@@ -1058,27 +1058,27 @@ namespace XmlAccess
 			{
                 return ((System.Xml.XmlNodeList)list)[index];
 			}
-            internal static bool StringsEqual238(string first, string second)
+            internal static bool SameText52(string first, string second)
             {
                 return first == second;
             }
-            internal static bool StringsEqual239(string first, string second)
+            internal static bool SameText53(string first, string second)
             {
                 return first == second;
             }
-			internal static string UpperCase240(object text)
+			internal static string ToUpperText311(object text)
 			{
                 return ((string)text).ToUpper();
 			}
-            internal static bool StringsEqual241(string first, string second)
+            internal static bool SameText54(string first, string second)
             {
                 return first == second;
             }
-			internal static string UpperCase242(object text)
+			internal static string ToUpperText34(object text)
 			{
                 return ((string)text).ToUpper();
 			}
-            internal static bool StringsEqual243(string first, string second)
+            internal static bool SameText55(string first, string second)
             {
                 return first == second;
             }
@@ -1102,39 +1102,39 @@ namespace XmlAccess
 			{
                 return ((System.Xml.XmlNodeList)list)[index];
 			}
-            internal static bool StringsEqual249(string first, string second)
+            internal static bool SameText56(string first, string second)
             {
                 return first == second;
             }
-            internal static bool StringsEqual250(string first, string second)
+            internal static bool SameText57(string first, string second)
             {
                 return first == second;
             }
-            internal static bool StringsEqual251(string first, string second)
+            internal static bool SameText58(string first, string second)
             {
                 return first == second;
             }
-			internal static string UpperCase252(object text)
+			internal static string ToUpperText43(object text)
 			{
                 return ((string)text).ToUpper();
 			}
-            internal static bool StringsEqual253(string first, string second)
+            internal static bool SameText6(string first, string second)
             {
                 return first == second;
             }
-			internal static string UpperCase254(object text)
+			internal static string ToUpperText49(object text)
 			{
                 return ((string)text).ToUpper();
 			}
-            internal static bool StringsEqual255(string first, string second)
+            internal static bool SameText7(string first, string second)
             {
                 return first == second;
             }
-			internal static string UpperCase256(object text)
+			internal static string ToUpperText53(object text)
 			{
                 return ((string)text).ToUpper();
 			}
-            internal static bool StringsEqual257(string first, string second)
+            internal static bool SameText8(string first, string second)
             {
                 return first == second;
             }
@@ -1158,23 +1158,23 @@ namespace XmlAccess
 			{
                 return ((System.Xml.XmlNodeList)list)[index];
 			}
-            internal static bool StringsEqual263(string first, string second)
+            internal static bool SameText9(string first, string second)
             {
                 return first == second;
             }
-            internal static bool StringsEqual264(string first, string second)
+            internal static bool StringEquals1(string first, string second)
             {
                 return first == second;
             }
-            internal static bool StringsEqual265(string first, string second)
+            internal static bool StringEquals10(string first, string second)
             {
                 return first == second;
             }
-			internal static string UpperCase266(object text)
+			internal static string ToUpperText59(object text)
 			{
                 return ((string)text).ToUpper();
 			}
-            internal static bool StringsEqual267(string first, string second)
+            internal static bool StringEquals11(string first, string second)
             {
                 return first == second;
             }

@@ -13,7 +13,7 @@ namespace XmlAccess
         /// recognise. Rows are added before any warning is raised, so a record with unknown
         /// attributes still yields a row. Nothing is rejected or removed.
         /// </summary>
-        private void ImportReportRows(XmlDocument l)
+        private void ImportIndexNodes3(XmlDocument l)
         {
             // sourcePath is an instance field, not a local. It labels every progress text and
             // warning from this method, so it has to be set before the first ReportProgress call.
@@ -29,9 +29,9 @@ namespace XmlAccess
             {
                 // The list is created only when null and never cleared. A second import appends to
                 // the rows already there, and records read twice appear twice.
-                if (this.Model.Index.ReportRows == null)
+                if (this.Model.IndexData.ReportRows == null)
                 {
-                    this.Model.Index.ReportRows = new List<XmlHelpers.ImportModel.ConfigIndex.ReportRow>();
+                    this.Model.IndexData.ReportRows = new List<XmlHelpers.ImportModel.ConfigIndex.ReportRow>();
                 }
                 // Records are read in node-list order, so row n in ReportRows comes from the n-th
                 // record only when the list was empty beforehand.
@@ -84,7 +84,7 @@ namespace XmlAccess
                     row.Field33 = this.FindString(NodeAccessors.GetNodeListItem070(xmlNodeList, i), StringTable.ReadSegment38534Of28());
                     // The row is added as soon as it is filled, so rows already added stay in the
                     // list if a later record throws.
-                    this.Model.Index.ReportRows.Add(row);
+                    this.Model.IndexData.ReportRows.Add(row);
                 }
                 // Second pass over the same records. It checks each attribute name against the 33
                 // names read above, in the same order. Adding a field to the read block without
@@ -251,15 +251,15 @@ namespace XmlAccess
         }
 
         /// <summary>
-        /// Same shape as ImportReportRows, but it fills Model.Index.ReportDetailRows with
+        /// Same shape as ImportIndexNodes3, but it fills Model.Index.ReportDetailRows with
         /// ReportDetailRow objects. It reads the same 33 attribute names into the same field
         /// positions. The warning pass here accepts two further names that are not read into any
         /// field.
         /// </summary>
-        private void ImportDetailRows(XmlDocument l)
+        private void ImportIndexNodes4(XmlDocument l)
         {
             // Sets its own label in the shared sourcePath field, replacing the one set by
-            // ImportReportRows. Messages from each method therefore carry the label of whichever
+            // ImportIndexNodes3. Messages from each method therefore carry the label of whichever
             // method set it last.
             this.sourcePath = StringTable.ReadSegment38080Of24();
             this.ReportProgress(NodeAccessors.ConcatTwo02(this.sourcePath, StringTable.ReadSegment14108Of10()), 0);
@@ -270,9 +270,9 @@ namespace XmlAccess
             {
                 // The list is appended to and never cleared, so repeated imports accumulate detail
                 // rows.
-                if (this.Model.Index.ReportDetailRows == null)
+                if (this.Model.IndexData.ReportDetailRows == null)
                 {
-                    this.Model.Index.ReportDetailRows = new List<XmlHelpers.ImportModel.ConfigIndex.ReportDetailRow>();
+                    this.Model.IndexData.ReportDetailRows = new List<XmlHelpers.ImportModel.ConfigIndex.ReportDetailRow>();
                 }
                 for (int i = 0; i < NodeAccessors.GetNodeListCount04(xmlNodeList); i++)
                 {
@@ -315,7 +315,7 @@ namespace XmlAccess
                     detailRow.Field32 = this.FindString(NodeAccessors.GetChildNode51(xmlNodeList, i), StringTable.ReadSegment39196Of32());
                     detailRow.Field33 = this.FindString(NodeAccessors.GetChildNode52(xmlNodeList, i), StringTable.ReadSegment38534Of28());
                     // The detail row is added immediately, before any warning pass for its record.
-                    this.Model.Index.ReportDetailRows.Add(detailRow);
+                    this.Model.IndexData.ReportDetailRows.Add(detailRow);
                 }
                 // Warning pass over the detail records. Its name list is the 33 read names plus
                 // the two compared just after Field11's name.
@@ -324,7 +324,7 @@ namespace XmlAccess
                     for (int k = 0; k < NodeAccessors.GetAttributeCount114(NodeAccessors.GetNodeAttributes1016(NodeAccessors.GetChildNodeAt1118(xmlNodeList, j))); k++)
                     {
                         // The flag starts true and is cleared by any match, with no early exit, as
-                        // in ImportReportRows.
+                        // in ImportIndexNodes3.
                         bool flag = true;
                         if (NodeAccessors.CompareStrings193(NodeAccessors.GetNodeName193(NodeAccessors.GetAttributeItem19(NodeAccessors.GetAttributeCollection20(NodeAccessors.GetChildNode53(xmlNodeList, j)), k)), StringTable.SegmentAt716Len4(), true) == 0)
                         {

@@ -778,7 +778,7 @@ namespace XmlAccess
 			/// Use this count as the exclusive upper bound for positional attribute reads. With 3
 			/// attributes, valid positions are 0, 1 and 2, and position 3 throws.
 			/// </summary>
-			internal static int GetAttributeCount144(object map)
+			internal static int GetNamedNodeMapCount03(object map)
 			{
 				// The cast accepts an XmlAttributeCollection as well, since it derives from
 				// XmlNamedNodeMap. A null map, as returned by Attributes for a non-element node,

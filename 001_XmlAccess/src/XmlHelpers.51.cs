@@ -255,7 +255,7 @@ namespace XmlAccess
             /// any named node map. A null argument throws NullReferenceException, so callers must
             /// check first: AttributesOf on a non-element node returns null.
             /// </summary>
-            internal static int CountAttributes176(object attributes) { return ((XmlNamedNodeMap)attributes).Count; }
+            internal static int ItemCount7(object attributes) { return ((XmlNamedNodeMap)attributes).Count; }
             internal static XmlNode NodeAt177(object list, int index) { return ((XmlNodeList)list)[index]; }
             internal static XmlNodeList ChildNodesOf1782(object node) { return ((XmlNode)node).ChildNodes; }
             internal static XmlNode NodeAt179(object list, int index) { return ((XmlNodeList)list)[index]; }

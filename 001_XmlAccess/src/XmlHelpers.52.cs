@@ -432,7 +432,7 @@ public partial class XmlHelpers {
         /// An XmlAttributeCollection is an XmlNamedNodeMap, so a NodeAttributes result can be
         /// passed in directly. An element with no attributes gives 0, but a null map throws.
         /// </summary>
-        internal static int NamedNodeCount01(Object map) {
+        internal static int NamedNodeMapCount1(Object map) {
             return ((XmlNamedNodeMap)map).Count;
         }
         internal static XmlNode ListItemNode342(Object list, int index) {
@@ -695,7 +695,7 @@ public partial class XmlHelpers {
         /// Gives 0 for an element without attributes. A null map, which is what non-elements yield,
         /// throws.
         /// </summary>
-        internal static int NamedNodeCount02(Object map) {
+        internal static int NamedNodeMapCount2(Object map) {
             return ((XmlNamedNodeMap)map).Count;
         }
         internal static XmlNode ListItemNode582(Object list, int index) {
@@ -928,7 +928,7 @@ public partial class XmlHelpers {
         /// <summary>
         /// Namespace declaration attributes are included in this count.
         /// </summary>
-        internal static int NamedNodeCount03(Object map) {
+        internal static int NamedNodeMapCount3(Object map) {
             return ((XmlNamedNodeMap)map).Count;
         }
         internal static XmlNode ListItemNode822(Object list, int index) {

@@ -744,7 +744,7 @@ namespace XmlAccess
             /// result. That differs from CompareText with ignoreCase true. Mixing the two for the
             /// same name test can accept a name in one place and reject it in another.
             /// </summary>
-            internal static bool TextEquals131(string left, string right)
+            internal static bool StringEquals12(string left, string right)
             {
                 return left == right;
             }
@@ -775,7 +775,7 @@ namespace XmlAccess
             /// The argument must be a string or null. Any other type throws InvalidCastException,
             /// and null throws NullReferenceException.
             /// </summary>
-            internal static string ToUpperText136(object text)
+            internal static string ToUpperText63(object text)
             {
                 return ((string)text).ToUpper();
             }
@@ -785,7 +785,7 @@ namespace XmlAccess
             /// side must already be all upper-case to match: "Beam" upper-cased is "BEAM" and is
             /// not equal to "Beam". Two nulls are equal, while null and an empty string are not.
             /// </summary>
-            internal static bool TextEquals1372(string left, string right)
+            internal static bool StringEquals13(string left, string right)
             {
                 return left == right;
             }
@@ -825,7 +825,7 @@ namespace XmlAccess
                 return ((global::System.Xml.XmlNode)node).Name;
             }
 
-            internal static bool TextEquals1452(string left, string right)
+            internal static bool StringEquals14(string left, string right)
             {
                 return left == right;
             }
@@ -850,12 +850,12 @@ namespace XmlAccess
                 return ((global::System.Xml.XmlNode)node).Name;
             }
 
-            internal static string ToUpperText150(object text)
+            internal static string ToUpperText68(object text)
             {
                 return ((string)text).ToUpper();
             }
 
-            internal static bool TextEquals151(string left, string right)
+            internal static bool StringEquals15(string left, string right)
             {
                 return left == right;
             }
@@ -905,17 +905,17 @@ namespace XmlAccess
                 return ((global::System.Xml.XmlNode)node).Name;
             }
 
-            internal static bool TextEquals161(string left, string right)
+            internal static bool StringEquals16(string left, string right)
             {
                 return left == right;
             }
 
-            internal static bool TextEquals1622(string left, string right)
+            internal static bool StringEquals17(string left, string right)
             {
                 return left == right;
             }
 
-            internal static bool TextEquals1632(string left, string right)
+            internal static bool StringEquals18(string left, string right)
             {
                 return left == right;
             }
@@ -930,22 +930,22 @@ namespace XmlAccess
                 return ((global::System.Xml.XmlNode)node).Name;
             }
 
-            internal static string ToUpperText166(object text)
+            internal static string ToUpperText73(object text)
             {
                 return ((string)text).ToUpper();
             }
 
-            internal static bool TextEquals167(string left, string right)
+            internal static bool StringEquals19(string left, string right)
             {
                 return left == right;
             }
 
-            internal static bool TextEquals168(string left, string right)
+            internal static bool StringEquals2(string left, string right)
             {
                 return left == right;
             }
 
-            internal static bool TextEquals169(string left, string right)
+            internal static bool StringEquals20(string left, string right)
             {
                 return left == right;
             }
@@ -980,12 +980,12 @@ namespace XmlAccess
                 return ((global::System.Xml.XmlNodeList)list)[index];
             }
 
-            internal static bool TextEquals176(string left, string right)
+            internal static bool StringEquals21(string left, string right)
             {
                 return left == right;
             }
 
-            internal static bool TextEquals177(string left, string right)
+            internal static bool StringEquals22(string left, string right)
             {
                 return left == right;
             }
@@ -994,22 +994,22 @@ namespace XmlAccess
             /// Strings are immutable, so this returns a new string and leaves the node's stored
             /// name unchanged. Later reads of Name still see the original casing.
             /// </summary>
-            internal static string ToUpperText178(object text)
+            internal static string ToUpperText78(object text)
             {
                 return ((string)text).ToUpper();
             }
 
-            internal static bool TextEquals179(string left, string right)
+            internal static bool StringEquals23(string left, string right)
             {
                 return left == right;
             }
 
-            internal static string ToUpperText180(object text)
+            internal static string ToUpperText83(object text)
             {
                 return ((string)text).ToUpper();
             }
 
-            internal static bool TextEquals181(string left, string right)
+            internal static bool StringEquals24(string left, string right)
             {
                 return left == right;
             }
@@ -1083,47 +1083,47 @@ namespace XmlAccess
                 return ((global::System.Xml.XmlNodeList)list)[index];
             }
 
-            internal static bool TextEquals1952(string left, string right)
+            internal static bool StringEquals25(string left, string right)
             {
                 return left == right;
             }
 
-            internal static bool TextEquals196(string left, string right)
+            internal static bool StringEquals26(string left, string right)
             {
                 return left == right;
             }
 
-            internal static bool TextEquals197(string left, string right)
+            internal static bool StringEquals27(string left, string right)
             {
                 return left == right;
             }
 
-            internal static string ToUpperText198(object text)
+            internal static string ToUpperText88(object text)
             {
                 return ((string)text).ToUpper();
             }
 
-            internal static bool TextEquals199(string left, string right)
+            internal static bool StringEquals28(string left, string right)
             {
                 return left == right;
             }
 
-            internal static string ToUpperText200(object text)
+            internal static string ToUpperText93(object text)
             {
                 return ((string)text).ToUpper();
             }
 
-            internal static bool TextEquals201(string left, string right)
+            internal static bool StringEquals29(string left, string right)
             {
                 return left == right;
             }
 
-            internal static string ToUpperText2022(object text)
+            internal static string ToUpperText97(object text)
             {
                 return ((string)text).ToUpper();
             }
 
-            internal static bool TextEquals2032(string left, string right)
+            internal static bool StringEquals3(string left, string right)
             {
                 return left == right;
             }

@@ -14,15 +14,15 @@ namespace XmlAccess
             /// count as equal, and null against any non-null string is false. Unlike CompareText,
             /// no culture or case folding is involved.
             /// </summary>
-            internal static bool TextEquals129(string left, string right)
+            internal static bool StringEquals30(string left, string right)
             {
                 return left == right;
             }
-            internal static bool TextEquals220(string left, string right)
+            internal static bool StringEquals31(string left, string right)
             {
                 return left == right;
             }
-            internal static bool TextEquals320(string left, string right)
+            internal static bool StringEquals4(string left, string right)
             {
                 return left == right;
             }
@@ -40,7 +40,7 @@ namespace XmlAccess
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static bool TextEquals617(string left, string right)
+            internal static bool StringEquals5(string left, string right)
             {
                 return left == right;
             }
@@ -50,11 +50,11 @@ namespace XmlAccess
             /// capital. A null argument throws NullReferenceException, and a non-string argument
             /// throws InvalidCastException.
             /// </summary>
-            internal static string UpperText7(object text)
+            internal static string TransformText1(object text)
             {
                 return ((string)text).ToUpper();
             }
-            internal static bool TextEquals89(string left, string right)
+            internal static bool StringEquals6(string left, string right)
             {
                 return left == right;
             }
@@ -66,27 +66,27 @@ namespace XmlAccess
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static bool TextEquals1114(string left, string right)
+            internal static bool StringEquals7(string left, string right)
             {
                 return left == right;
             }
-            internal static bool TextEquals1210(string left, string right)
+            internal static bool StringEquals8(string left, string right)
             {
                 return left == right;
             }
-            internal static string UpperText13(object text)
+            internal static string TransformText10(object text)
             {
                 return ((string)text).ToUpper();
             }
-            internal static bool TextEquals147(string left, string right)
+            internal static bool StringEquals9(string left, string right)
             {
                 return left == right;
             }
-            internal static string UpperText15(object text)
+            internal static string TransformText11(object text)
             {
                 return ((string)text).ToUpper();
             }
-            internal static bool TextEquals1610(string left, string right)
+            internal static bool TextEquals1010(string left, string right)
             {
                 return left == right;
             }
@@ -161,19 +161,19 @@ namespace XmlAccess
             {
                 return ((XmlNode)node).Name;
             }
-            internal static bool TextEquals3111(string left, string right)
+            internal static bool TextEquals1116(string left, string right)
             {
                 return left == right;
             }
-            internal static bool TextEquals325(string left, string right)
+            internal static bool TextEquals1211(string left, string right)
             {
                 return left == right;
             }
-            internal static bool TextEquals335(string left, string right)
+            internal static bool TextEquals130(string left, string right)
             {
                 return left == right;
             }
-            internal static bool TextEquals346(string left, string right)
+            internal static bool TextEquals138(string left, string right)
             {
                 return left == right;
             }
@@ -185,23 +185,23 @@ namespace XmlAccess
             {
                 return ((XmlNode)node).Name;
             }
-            internal static string UpperText37(object text)
+            internal static string TransformText12(object text)
             {
                 return ((string)text).ToUpper();
             }
-            internal static bool TextEquals385(string left, string right)
+            internal static bool TextEquals148(string left, string right)
             {
                 return left == right;
             }
-            internal static bool TextEquals395(string left, string right)
+            internal static bool TextEquals158(string left, string right)
             {
                 return left == right;
             }
-            internal static bool TextEquals405(string left, string right)
+            internal static bool TextEquals1611(string left, string right)
             {
                 return left == right;
             }
-            internal static bool TextEquals419(string left, string right)
+            internal static bool TextEquals178(string left, string right)
             {
                 return left == right;
             }
@@ -213,147 +213,147 @@ namespace XmlAccess
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static bool TextEquals444(string left, string right)
+            internal static bool TextEquals186(string left, string right)
             {
                 return left == right;
             }
-            internal static bool TextEquals454(string left, string right)
+            internal static bool TextEquals198(string left, string right)
             {
                 return left == right;
             }
-            internal static bool TextEquals464(string left, string right)
+            internal static bool TextEquals206(string left, string right)
             {
                 return left == right;
             }
-            internal static bool TextEquals474(string left, string right)
+            internal static bool TextEquals2111(string left, string right)
             {
                 return left == right;
             }
-            internal static bool TextEquals483(string left, string right)
+            internal static bool TextEquals221(string left, string right)
             {
                 return left == right;
             }
-            internal static bool TextEquals493(string left, string right)
+            internal static bool TextEquals226(string left, string right)
             {
                 return left == right;
             }
-            internal static bool TextEquals503(string left, string right)
+            internal static bool TextEquals235(string left, string right)
             {
                 return left == right;
             }
-            internal static bool TextEquals517(string left, string right)
+            internal static bool TextEquals245(string left, string right)
             {
                 return left == right;
             }
-            internal static bool TextEquals524(string left, string right)
+            internal static bool TextEquals255(string left, string right)
             {
                 return left == right;
             }
-            internal static bool TextEquals533(string left, string right)
+            internal static bool TextEquals265(string left, string right)
             {
                 return left == right;
             }
-            internal static bool TextEquals543(string left, string right)
+            internal static bool TextEquals275(string left, string right)
             {
                 return left == right;
             }
-            internal static bool TextEquals553(string left, string right)
+            internal static bool TextEquals285(string left, string right)
             {
                 return left == right;
             }
-            internal static string UpperText56(object text)
+            internal static string TransformText13(object text)
             {
                 return ((string)text).ToUpper();
             }
-            internal static bool TextEquals573(string left, string right)
+            internal static bool TextEquals296(string left, string right)
             {
                 return left == right;
             }
-            internal static string UpperText58(object text)
+            internal static string TransformText14(object text)
             {
                 return ((string)text).ToUpper();
             }
-            internal static bool TextEquals593(string left, string right)
+            internal static bool TextEquals306(string left, string right)
             {
                 return left == right;
             }
-            internal static string UpperText60(object text)
+            internal static string TransformText15(object text)
             {
                 return ((string)text).ToUpper();
             }
-            internal static bool TextEquals618(string left, string right)
+            internal static bool TextEquals3112(string left, string right)
             {
                 return left == right;
             }
-            internal static string UpperText62(object text)
+            internal static string TransformText16(object text)
             {
                 return ((string)text).ToUpper();
             }
-            internal static bool TextEquals633(string left, string right)
+            internal static bool TextEquals321(string left, string right)
             {
                 return left == right;
             }
-            internal static string UpperText64(object text)
+            internal static string TransformText17(object text)
             {
                 return ((string)text).ToUpper();
             }
-            internal static bool TextEquals652(string left, string right)
+            internal static bool TextEquals326(string left, string right)
             {
                 return left == right;
             }
-            internal static string UpperText66(object text)
+            internal static string TransformText18(object text)
             {
                 return ((string)text).ToUpper();
             }
-            internal static bool TextEquals672(string left, string right)
+            internal static bool TextEquals336(string left, string right)
             {
                 return left == right;
             }
-            internal static string UpperText68(object text)
+            internal static string TransformText19(object text)
             {
                 return ((string)text).ToUpper();
             }
-            internal static bool TextEquals692(string left, string right)
+            internal static bool TextEquals347(string left, string right)
             {
                 return left == right;
             }
-            internal static string UpperText70(object text)
+            internal static string TransformText2(object text)
             {
                 return ((string)text).ToUpper();
             }
-            internal static bool TextEquals713(string left, string right)
+            internal static bool TextEquals356(string left, string right)
             {
                 return left == right;
             }
-            internal static string UpperText72(object text)
+            internal static string TransformText20(object text)
             {
                 return ((string)text).ToUpper();
             }
-            internal static bool TextEquals732(string left, string right)
+            internal static bool TextEquals366(string left, string right)
             {
                 return left == right;
             }
-            internal static string UpperText74(object text)
+            internal static string TransformText21(object text)
             {
                 return ((string)text).ToUpper();
             }
-            internal static bool TextEquals752(string left, string right)
+            internal static bool TextEquals375(string left, string right)
             {
                 return left == right;
             }
-            internal static string UpperText76(object text)
+            internal static string TransformText22(object text)
             {
                 return ((string)text).ToUpper();
             }
-            internal static bool TextEquals772(string left, string right)
+            internal static bool TextEquals386(string left, string right)
             {
                 return left == right;
             }
-            internal static string UpperText78(object text)
+            internal static string TransformText23(object text)
             {
                 return ((string)text).ToUpper();
             }
-            internal static bool TextEquals792(string left, string right)
+            internal static bool TextEquals396(string left, string right)
             {
                 return left == right;
             }
@@ -373,51 +373,51 @@ namespace XmlAccess
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static bool TextEquals842(string left, string right)
+            internal static bool TextEquals406(string left, string right)
             {
                 return left == right;
             }
-            internal static bool TextEquals852(string left, string right)
+            internal static bool TextEquals4110(string left, string right)
             {
                 return left == right;
             }
-            internal static bool TextEquals862(string left, string right)
+            internal static bool TextEquals420(string left, string right)
             {
                 return left == right;
             }
-            internal static bool TextEquals872(string left, string right)
+            internal static bool TextEquals425(string left, string right)
             {
                 return left == right;
             }
-            internal static string UpperText88(object text)
+            internal static string TransformText24(object text)
             {
                 return ((string)text).ToUpper();
             }
-            internal static bool TextEquals892(string left, string right)
+            internal static bool TextEquals434(string left, string right)
             {
                 return left == right;
             }
-            internal static string UpperText90(object text)
+            internal static string TransformText25(object text)
             {
                 return ((string)text).ToUpper();
             }
-            internal static bool TextEquals91(string left, string right)
+            internal static bool TextEquals445(string left, string right)
             {
                 return left == right;
             }
-            internal static string UpperText92(object text)
+            internal static string TransformText26(object text)
             {
                 return ((string)text).ToUpper();
             }
-            internal static bool TextEquals932(string left, string right)
+            internal static bool TextEquals455(string left, string right)
             {
                 return left == right;
             }
-            internal static string UpperText94(object text)
+            internal static string TransformText27(object text)
             {
                 return ((string)text).ToUpper();
             }
-            internal static bool TextEquals952(string left, string right)
+            internal static bool TextEquals465(string left, string right)
             {
                 return left == right;
             }
@@ -437,51 +437,51 @@ namespace XmlAccess
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static bool TextEquals100(string left, string right)
+            internal static bool TextEquals475(string left, string right)
             {
                 return left == right;
             }
-            internal static bool TextEquals101(string left, string right)
+            internal static bool TextEquals48(string left, string right)
             {
                 return left == right;
             }
-            internal static bool TextEquals1022(string left, string right)
+            internal static bool TextEquals484(string left, string right)
             {
                 return left == right;
             }
-            internal static bool TextEquals1032(string left, string right)
+            internal static bool TextEquals49(string left, string right)
             {
                 return left == right;
             }
-            internal static string UpperText104(object text)
+            internal static string TransformText3(object text)
             {
                 return ((string)text).ToUpper();
             }
-            internal static bool TextEquals1052(string left, string right)
+            internal static bool TextEquals494(string left, string right)
             {
                 return left == right;
             }
-            internal static string UpperText106(object text)
+            internal static string TransformText4(object text)
             {
                 return ((string)text).ToUpper();
             }
-            internal static bool TextEquals1072(string left, string right)
+            internal static bool TextEquals50(string left, string right)
             {
                 return left == right;
             }
-            internal static string UpperText108(object text)
+            internal static string TransformText5(object text)
             {
                 return ((string)text).ToUpper();
             }
-            internal static bool TextEquals1092(string left, string right)
+            internal static bool TextEquals504(string left, string right)
             {
                 return left == right;
             }
-            internal static string UpperText110(object text)
+            internal static string TransformText6(object text)
             {
                 return ((string)text).ToUpper();
             }
-            internal static bool TextEquals1115(string left, string right)
+            internal static bool TextEquals51(string left, string right)
             {
                 return left == right;
             }
@@ -501,75 +501,75 @@ namespace XmlAccess
             {
                 return ((XmlNodeList)list)[index];
             }
-            internal static bool TextEquals1162(string left, string right)
+            internal static bool TextEquals518(string left, string right)
             {
                 return left == right;
             }
-            internal static bool TextEquals1172(string left, string right)
+            internal static bool TextEquals519(string left, string right)
             {
                 return left == right;
             }
-            internal static bool TextEquals1182(string left, string right)
+            internal static bool TextEquals525(string left, string right)
             {
                 return left == right;
             }
-            internal static bool TextEquals1192(string left, string right)
+            internal static bool TextEquals53(string left, string right)
             {
                 return left == right;
             }
-            internal static bool TextEquals1202(string left, string right)
+            internal static bool TextEquals534(string left, string right)
             {
                 return left == right;
             }
-            internal static bool TextEquals1212(string left, string right)
+            internal static bool TextEquals54(string left, string right)
             {
                 return left == right;
             }
-            internal static string UpperText122(object text)
+            internal static string TransformText7(object text)
             {
                 return ((string)text).ToUpper();
             }
-            internal static bool TextEquals1232(string left, string right)
+            internal static bool TextEquals544(string left, string right)
             {
                 return left == right;
             }
-            internal static string UpperText124(object text)
+            internal static string TransformText8(object text)
             {
                 return ((string)text).ToUpper();
             }
-            internal static bool TextEquals1252(string left, string right)
+            internal static bool TextEquals55(string left, string right)
             {
                 return left == right;
             }
-            internal static string UpperText126(object text)
+            internal static string TransformText9(object text)
             {
                 return ((string)text).ToUpper();
             }
-            internal static bool TextEquals1272(string left, string right)
+            internal static bool TextEquals554(string left, string right)
             {
                 return left == right;
             }
-            internal static string UpperText128(object text)
+            internal static string UpperCase1(object text)
             {
                 return ((string)text).ToUpper();
             }
-            internal static bool TextEquals1292(string left, string right)
+            internal static bool TextEquals56(string left, string right)
             {
                 return left == right;
             }
-            internal static string UpperText130(object text)
+            internal static string UpperCase10(object text)
             {
                 return ((string)text).ToUpper();
             }
-            internal static bool TextEquals1312(string left, string right)
+            internal static bool TextEquals563(string left, string right)
             {
                 return left == right;
             }
-            internal static string UpperText132(object text)
+            internal static string UpperCase11(object text)
             {
                 return ((string)text).ToUpper();
             }
-            internal static bool TextEquals1332(string left, string right)
+            internal static bool TextEquals57(string left, string right)
             {
                 return left == right;
             }

@@ -420,7 +420,7 @@ namespace XmlAccess {
             /// equal. Null never equals an empty string. A case-insensitive match needs both sides
             /// upper-cased first or the comparison helper with ignoreCase set.
             /// </summary>
-            internal static bool EqualsText1(string left, string right) {
+            internal static bool TextEquals574(string left, string right) {
                 return left == right;
             }
 
@@ -428,7 +428,7 @@ namespace XmlAccess {
             /// String "==" compares contents, not references, so two separately built strings with
             /// equal text test true.
             /// </summary>
-            internal static bool EqualsText2(string left, string right) {
+            internal static bool TextEquals58(string left, string right) {
                 return left == right;
             }
 
@@ -454,15 +454,15 @@ namespace XmlAccess {
             /// against "I" then fails. A null text throws NullReferenceException, and a non-string
             /// throws InvalidCastException.
             /// </summary>
-            internal static string ToUpperText131(object text) {
+            internal static string UpperCase12(object text) {
                 return ((string)(text)).ToUpper();
             }
 
-            internal static bool EqualsText3(string left, string right) {
+            internal static bool TextEquals583(string left, string right) {
                 return left == right;
             }
 
-            internal static bool EqualsText4(string left, string right) {
+            internal static bool TextEquals59(string left, string right) {
                 return left == right;
             }
 
@@ -494,11 +494,11 @@ namespace XmlAccess {
                 return ((System.Xml.XmlNode)(node)).Name;
             }
 
-            internal static bool EqualsText5(string left, string right) {
+            internal static bool TextEquals594(string left, string right) {
                 return left == right;
             }
 
-            internal static bool EqualsText6(string left, string right) {
+            internal static bool TextEquals60(string left, string right) {
                 return left == right;
             }
 
@@ -522,15 +522,15 @@ namespace XmlAccess {
             /// Culture-dependent: the same input can give different output under a different
             /// current culture.
             /// </summary>
-            internal static string ToUpperText221(object text) {
+            internal static string UpperCase13(object text) {
                 return ((string)(text)).ToUpper();
             }
 
-            internal static bool EqualsText7(string left, string right) {
+            internal static bool TextEquals603(string left, string right) {
                 return left == right;
             }
 
-            internal static bool EqualsText8(string left, string right) {
+            internal static bool TextEquals61(string left, string right) {
                 return left == right;
             }
 
@@ -570,19 +570,19 @@ namespace XmlAccess {
                 return ((System.Xml.XmlNode)(node)).Name;
             }
 
-            internal static bool EqualsText9(string left, string right) {
+            internal static bool TextEquals6110(string left, string right) {
                 return left == right;
             }
 
-            internal static bool EqualsText10(string left, string right) {
+            internal static bool TextEquals619(string left, string right) {
                 return left == right;
             }
 
-            internal static bool EqualsText11(string left, string right) {
+            internal static bool TextEquals624(string left, string right) {
                 return left == right;
             }
 
-            internal static bool EqualsText12(string left, string right) {
+            internal static bool TextEquals63(string left, string right) {
                 return left == right;
             }
 
@@ -597,23 +597,23 @@ namespace XmlAccess {
             /// <summary>
             /// A null argument throws here, unlike the equality helpers, which accept null.
             /// </summary>
-            internal static string ToUpperText314(object text) {
+            internal static string UpperCase14(object text) {
                 return ((string)(text)).ToUpper();
             }
 
-            internal static bool EqualsText13(string left, string right) {
+            internal static bool TextEquals634(string left, string right) {
                 return left == right;
             }
 
-            internal static bool EqualsText14(string left, string right) {
+            internal static bool TextEquals64(string left, string right) {
                 return left == right;
             }
 
-            internal static bool EqualsText15(string left, string right) {
+            internal static bool TextEquals643(string left, string right) {
                 return left == right;
             }
 
-            internal static bool EqualsText16(string left, string right) {
+            internal static bool TextEquals65(string left, string right) {
                 return left == right;
             }
 
@@ -716,15 +716,15 @@ namespace XmlAccess {
                 return ((System.Xml.XmlNode)(node)).Name;
             }
 
-            internal static bool EqualsText17(string left, string right) {
+            internal static bool TextEquals653(string left, string right) {
                 return left == right;
             }
 
-            internal static bool EqualsText18(string left, string right) {
+            internal static bool TextEquals66(string left, string right) {
                 return left == right;
             }
 
-            internal static bool EqualsText19(string left, string right) {
+            internal static bool TextEquals662(string left, string right) {
                 return left == right;
             }
 
@@ -736,19 +736,19 @@ namespace XmlAccess {
                 return ((System.Xml.XmlNode)(node)).Name;
             }
 
-            internal static string ToUpperText411(object text) {
+            internal static string UpperCase15(object text) {
                 return ((string)(text)).ToUpper();
             }
 
-            internal static bool EqualsText20(string left, string right) {
+            internal static bool TextEquals67(string left, string right) {
                 return left == right;
             }
 
-            internal static bool EqualsText21(string left, string right) {
+            internal static bool TextEquals673(string left, string right) {
                 return left == right;
             }
 
-            internal static bool EqualsText22(string left, string right) {
+            internal static bool TextEquals68(string left, string right) {
                 return left == right;
             }
 
@@ -767,15 +767,15 @@ namespace XmlAccess {
                 return ((System.Xml.XmlNode)(node)).Name;
             }
 
-            internal static bool EqualsText23(string left, string right) {
+            internal static bool TextEquals682(string left, string right) {
                 return left == right;
             }
 
-            internal static bool EqualsText24(string left, string right) {
+            internal static bool TextEquals69(string left, string right) {
                 return left == right;
             }
 
-            internal static bool EqualsText25(string left, string right) {
+            internal static bool TextEquals693(string left, string right) {
                 return left == right;
             }
 
@@ -787,19 +787,19 @@ namespace XmlAccess {
                 return ((System.Xml.XmlNode)(node)).Name;
             }
 
-            internal static string ToUpperText511(object text) {
+            internal static string UpperCase16(object text) {
                 return ((string)(text)).ToUpper();
             }
 
-            internal static bool EqualsText26(string left, string right) {
+            internal static bool TextEquals70(string left, string right) {
                 return left == right;
             }
 
-            internal static bool EqualsText27(string left, string right) {
+            internal static bool TextEquals702(string left, string right) {
                 return left == right;
             }
 
-            internal static bool EqualsText28(string left, string right) {
+            internal static bool TextEquals71(string left, string right) {
                 return left == right;
             }
 
@@ -855,11 +855,11 @@ namespace XmlAccess {
                 return ((System.Xml.XmlNodeList)(list))[index];
             }
 
-            internal static bool EqualsText29(string left, string right) {
+            internal static bool TextEquals714(string left, string right) {
                 return left == right;
             }
 
-            internal static bool EqualsText30(string left, string right) {
+            internal static bool TextEquals715(string left, string right) {
                 return left == right;
             }
 
@@ -867,19 +867,19 @@ namespace XmlAccess {
             /// Upper-casing only one side of an ordinal equality test still leaves a case mismatch
             /// with lower-case text on the other side.
             /// </summary>
-            internal static string ToUpperText610(object text) {
+            internal static string UpperCase17(object text) {
                 return ((string)(text)).ToUpper();
             }
 
-            internal static bool EqualsText31(string left, string right) {
+            internal static bool TextEquals723(string left, string right) {
                 return left == right;
             }
 
-            internal static string ToUpperText710(object text) {
+            internal static string UpperCase18(object text) {
                 return ((string)(text)).ToUpper();
             }
 
-            internal static bool EqualsText32(string left, string right) {
+            internal static bool TextEquals73(string left, string right) {
                 return left == right;
             }
 
@@ -943,19 +943,19 @@ namespace XmlAccess {
                 return ((System.Xml.XmlNodeList)(list))[index];
             }
 
-            internal static bool EqualsText33(string left, string right) {
+            internal static bool TextEquals74(string left, string right) {
                 return left == right;
             }
 
-            internal static bool EqualsText34(string left, string right) {
+            internal static bool TextEquals810(string left, string right) {
                 return left == right;
             }
 
-            internal static bool EqualsText35(string left, string right) {
+            internal static bool TextEquals99(string left, string right) {
                 return left == right;
             }
 
-            internal static string ToUpperText810(object text) {
+            internal static string UpperCase19(object text) {
                 return ((string)(text)).ToUpper();
             }
 
@@ -963,7 +963,7 @@ namespace XmlAccess {
                 return left == right;
             }
 
-            internal static string ToUpperText99(object text) {
+            internal static string UpperCase2(object text) {
                 return ((string)(text)).ToUpper();
             }
 
@@ -971,7 +971,7 @@ namespace XmlAccess {
                 return left == right;
             }
 
-            internal static string ToUpperText1010(object text) {
+            internal static string UpperCase20(object text) {
                 return ((string)(text)).ToUpper();
             }
 

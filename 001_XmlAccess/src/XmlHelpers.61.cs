@@ -381,7 +381,7 @@ namespace XmlAccess
             /// machine's locale. Under a Turkish culture a lowercase i does not become the plain
             /// capital I.
             /// </summary>
-            internal static string ToUpperText139(object text)
+            internal static string UpperCase21(object text)
             {
                 // A null argument throws NullReferenceException after the cast, and an object that
                 // is not a string throws InvalidCastException.
@@ -451,7 +451,7 @@ namespace XmlAccess
             /// <summary>
             /// Upper-cases with the current culture. A null argument throws NullReferenceException.
             /// </summary>
-            internal static string ToUpperText225(object text)
+            internal static string UpperCase22(object text)
             {
                 return ((string)text).ToUpper();
             }
@@ -510,7 +510,7 @@ namespace XmlAccess
             /// Uses the current culture rather than the invariant one, so "beam" becomes "BEAM" on
             /// most locales.
             /// </summary>
-            internal static string ToUpperText315(object text)
+            internal static string UpperCase23(object text)
             {
                 return ((string)text).ToUpper();
             }

@@ -759,7 +759,7 @@ namespace XmlAccess
             /// culture, "i" becomes a dotted capital I, so an upper-cased name can fail an ordinal
             /// match against a fixed upper-case literal.
             /// </summary>
-            internal static string ToUpperText140(object text) {
+            internal static string UpperCase24(object text) {
                 return ((string)text).ToUpper();
             }
             /// <summary>
@@ -806,7 +806,7 @@ namespace XmlAccess
             internal static string NodeNameText24(object node) {
                 return ((XmlNode)node).Name;
             }
-            internal static string ToUpperText226(object text) {
+            internal static string UpperCase25(object text) {
                 return ((string)text).ToUpper();
             }
             internal static bool TextEquals421(string first, string second) {
@@ -836,7 +836,7 @@ namespace XmlAccess
             internal static string NodeNameText26(object node) {
                 return ((XmlNode)node).Name;
             }
-            internal static string ToUpperText316(object text) {
+            internal static string UpperCase26(object text) {
                 return ((string)text).ToUpper();
             }
             internal static XmlNode ListNodeItem89(object list, int index) {

@@ -1320,7 +1320,7 @@ namespace XmlAccess
 			/// ToUpper uses the current culture, so letters such as "i" can map differently under
 			/// some regional settings. A null A_0 throws NullReferenceException.
 			/// </summary>
-			internal static string ToUpperText(object A_0)
+			internal static string UpperCase27(object A_0)
 			{
 				// The original string is left unchanged, and a new upper-case string is returned.
 				return ((string)A_0).ToUpper();

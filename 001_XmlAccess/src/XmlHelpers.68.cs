@@ -71,7 +71,7 @@ namespace XmlAccess {
             /// on machines set to different languages. A null argument throws
             /// NullReferenceException, and a non-string one throws InvalidCastException.
             /// </summary>
-            internal static string ToUpperText30(object text) {
+            internal static string UpperCase28(object text) {
                 return ((string)text).ToUpper();
             }
 

@@ -29,8 +29,8 @@ namespace XmlAccess
 
 				// An existing list is kept and appended to, not cleared, so importing twice into
 				// the same model adds the records twice.
-				if (Model.aoi.aqx == null) {
-					Model.aoi.aqx = new List<ImportModel.ConfigIndex.ItemRecord2> ();
+				if (Model.DefinitionData.aqx == null) {
+					Model.DefinitionData.aqx = new List<ImportModel.ConfigIndex.ItemRecord2> ();
 				}
 
 				for (int i = 0; i < itemNodes.Count; i++) {
@@ -180,7 +180,7 @@ namespace XmlAccess
 						}
 					}
 
-					Model.aoi.aqx.Add (curItem);
+					Model.DefinitionData.aqx.Add (curItem);
 				}
 
 				// Checking pass. It runs after all records have been added, so every message
@@ -359,8 +359,8 @@ namespace XmlAccess
 			if (secondaryNodes.Count > 0) {
 
 				// Appends to any existing list rather than replacing it.
-				if (Model.aoi.aqy == null) {
-					Model.aoi.aqy = new List<ImportModel.ConfigIndex.SecondaryRecord> ();
+				if (Model.DefinitionData.aqy == null) {
+					Model.DefinitionData.aqy = new List<ImportModel.ConfigIndex.SecondaryRecord> ();
 				}
 
 				for (int i = 0; i < secondaryNodes.Count; i++) {
@@ -385,7 +385,7 @@ namespace XmlAccess
 					curSecondary.ayd = FindDouble (secondaryNodes[i], (string)StringTable.ReadSegment7048Of34 ());
 					curSecondary.aye = FindDouble (secondaryNodes[i], (string)StringTable.ReadSegment27760Of40 ());
 
-					Model.aoi.aqy.Add (curSecondary);
+					Model.DefinitionData.aqy.Add (curSecondary);
 				}
 
 				for (int i = 0; i < secondaryNodes.Count; i++) {
@@ -469,8 +469,8 @@ namespace XmlAccess
 			if (tertiaryNodes.Count > 0) {
 
 				// Existing entries are kept, and the new records are appended after them.
-				if (Model.aoi.aqz == null) {
-					Model.aoi.aqz = new List<ImportModel.ConfigIndex.TertiaryRecord> ();
+				if (Model.DefinitionData.aqz == null) {
+					Model.DefinitionData.aqz = new List<ImportModel.ConfigIndex.TertiaryRecord> ();
 				}
 
 				for (int i = 0; i < tertiaryNodes.Count; i++) {
@@ -490,7 +490,7 @@ namespace XmlAccess
 					curTertiary.ayo = FindDouble (tertiaryNodes[i], (string)StringTable.ReadSegment15832Of30 ());
 					curTertiary.ayp = FindDouble (tertiaryNodes[i], (string)StringTable.ReadSegment15282Of26 ());
 
-					Model.aoi.aqz.Add (curTertiary);
+					Model.DefinitionData.aqz.Add (curTertiary);
 				}
 
 				for (int i = 0; i < tertiaryNodes.Count; i++) {

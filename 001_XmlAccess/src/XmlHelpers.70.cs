@@ -19,31 +19,31 @@ namespace XmlAccess
             /// characters in the value, such as &amp; and &lt;, are escaped when the document is
             /// written.
             /// </summary>
-            internal static void SetElementAttribute01(object element, string name, string value)
+            internal static void SetAttribute01(object element, string name, string value)
             {
                 ((System.Xml.XmlElement)element).SetAttribute(name, value);
             }
-            internal static void SetElementAttribute02(object element, string name, string value)
+            internal static void SetAttribute02(object element, string name, string value)
             {
                 ((System.Xml.XmlElement)element).SetAttribute(name, value);
             }
-            internal static void SetElementAttribute03(object element, string name, string value)
+            internal static void SetAttribute03(object element, string name, string value)
             {
                 ((System.Xml.XmlElement)element).SetAttribute(name, value);
             }
-            internal static void SetElementAttribute04(object element, string name, string value)
+            internal static void SetAttribute04(object element, string name, string value)
             {
                 ((System.Xml.XmlElement)element).SetAttribute(name, value);
             }
-            internal static void SetElementAttribute05(object element, string name, string value)
+            internal static void SetAttribute05(object element, string name, string value)
             {
                 ((System.Xml.XmlElement)element).SetAttribute(name, value);
             }
-            internal static void SetElementAttribute06(object element, string name, string value)
+            internal static void SetAttribute06(object element, string name, string value)
             {
                 ((System.Xml.XmlElement)element).SetAttribute(name, value);
             }
-            internal static void SetElementAttribute07(object element, string name, string value)
+            internal static void SetAttributeValue(object element, string name, string value)
             {
                 ((System.Xml.XmlElement)element).SetAttribute(name, value);
             }
@@ -155,7 +155,7 @@ namespace XmlAccess
             /// keep building on it in the same expression. Every AppendChildNode method has this
             /// same body.
             /// </summary>
-            internal static System.Xml.XmlNode AppendChildNode01(object parent, System.Xml.XmlNode child)
+            internal static System.Xml.XmlNode AppendChild01(object parent, System.Xml.XmlNode child)
             {
                 // AppendChild always adds the child as the last child, so the order of these calls
                 // is the order of elements in the written file. If the child is already in a tree,
@@ -165,7 +165,7 @@ namespace XmlAccess
                 // XmlDocument also throws, because a document holds only one document element.
                 return ((System.Xml.XmlNode)parent).AppendChild(child);
             }
-            internal static System.Xml.XmlNode AppendChildNode02(object parent, System.Xml.XmlNode child)
+            internal static System.Xml.XmlNode AppendChild02(object parent, System.Xml.XmlNode child)
             {
                 return ((System.Xml.XmlNode)parent).AppendChild(child);
             }
@@ -190,7 +190,7 @@ namespace XmlAccess
             /// methods. Every CreateXmlElement method has this same body and follows the same
             /// rules.
             /// </summary>
-            internal static System.Xml.XmlElement CreateXmlElement01(object document, string name)
+            internal static System.Xml.XmlElement CreateElement01(object document, string name)
             {
                 // The new element belongs to the document but has no parent, so it does not appear
                 // in the saved output until it is passed to AppendChild. The name has no namespace
@@ -203,7 +203,7 @@ namespace XmlAccess
             {
                 return first + second;
             }
-            internal static System.Xml.XmlElement CreateXmlElement02(object document, string name)
+            internal static System.Xml.XmlElement CreateElement02(object document, string name)
             {
                 return ((System.Xml.XmlDocument)document).CreateElement(name);
             }
@@ -320,11 +320,11 @@ namespace XmlAccess
             {
                 ((System.Xml.XmlElement)element).SetAttribute(name, value);
             }
-            internal static System.Xml.XmlNode AppendChildNode03(object parent, System.Xml.XmlNode child)
+            internal static System.Xml.XmlNode AppendChild03(object parent, System.Xml.XmlNode child)
             {
                 return ((System.Xml.XmlNode)parent).AppendChild(child);
             }
-            internal static System.Xml.XmlNode AppendChildNode04(object parent, System.Xml.XmlNode child)
+            internal static System.Xml.XmlNode AppendChild04(object parent, System.Xml.XmlNode child)
             {
                 return ((System.Xml.XmlNode)parent).AppendChild(child);
             }
@@ -336,7 +336,7 @@ namespace XmlAccess
             {
                 return first + second;
             }
-            internal static System.Xml.XmlElement CreateXmlElement03(object document, string name)
+            internal static System.Xml.XmlElement CreateElement03(object document, string name)
             {
                 return ((System.Xml.XmlDocument)document).CreateElement(name);
             }
@@ -344,7 +344,7 @@ namespace XmlAccess
             {
                 return first + second;
             }
-            internal static System.Xml.XmlElement CreateXmlElement04(object document, string name)
+            internal static System.Xml.XmlElement CreateElement04(object document, string name)
             {
                 return ((System.Xml.XmlDocument)document).CreateElement(name);
             }
@@ -430,7 +430,7 @@ namespace XmlAccess
             /// Upper-cases text that arrives as object. The caller must pass an actual string,
             /// since there is no conversion from other types.
             /// </summary>
-            internal static string ToUpperText012(object text)
+            internal static string UpperCase29(object text)
             {
                 // ToUpper with no argument uses the current thread culture, so the result depends
                 // on the machine running the export. Under Turkish culture "i" becomes "İ" and not
@@ -460,7 +460,7 @@ namespace XmlAccess
             {
                 return first + second;
             }
-            internal static System.Xml.XmlElement CreateXmlElement05(object document, string name)
+            internal static System.Xml.XmlElement CreateElement05(object document, string name)
             {
                 return ((System.Xml.XmlDocument)document).CreateElement(name);
             }
@@ -477,15 +477,15 @@ namespace XmlAccess
             {
                 ((System.Xml.XmlNode)node).InnerText = text;
             }
-            internal static System.Xml.XmlNode AppendChildNode05(object parent, System.Xml.XmlNode child)
+            internal static System.Xml.XmlNode AppendChild05(object parent, System.Xml.XmlNode child)
             {
                 return ((System.Xml.XmlNode)parent).AppendChild(child);
             }
-            internal static System.Xml.XmlElement CreateXmlElement06(object document, string name)
+            internal static System.Xml.XmlElement CreateElement06(object document, string name)
             {
                 return ((System.Xml.XmlDocument)document).CreateElement(name);
             }
-            internal static System.Xml.XmlElement CreateXmlElement07(object document, string name)
+            internal static System.Xml.XmlElement CreateElement07(object document, string name)
             {
                 return ((System.Xml.XmlDocument)document).CreateElement(name);
             }
@@ -505,11 +505,11 @@ namespace XmlAccess
             {
                 ((System.Xml.XmlElement)element).SetAttribute(name, value);
             }
-            internal static System.Xml.XmlNode AppendChildNode06(object parent, System.Xml.XmlNode child)
+            internal static System.Xml.XmlNode AppendChild06(object parent, System.Xml.XmlNode child)
             {
                 return ((System.Xml.XmlNode)parent).AppendChild(child);
             }
-            internal static System.Xml.XmlNode AppendChildNode07(object parent, System.Xml.XmlNode child)
+            internal static System.Xml.XmlNode AppendChild07(object parent, System.Xml.XmlNode child)
             {
                 return ((System.Xml.XmlNode)parent).AppendChild(child);
             }
@@ -561,7 +561,7 @@ namespace XmlAccess
             {
                 ((System.Xml.XmlElement)element).SetAttribute(name, value);
             }
-            internal static System.Xml.XmlNode AppendChildNode08(object parent, System.Xml.XmlNode child)
+            internal static System.Xml.XmlNode AppendNode(object parent, System.Xml.XmlNode child)
             {
                 return ((System.Xml.XmlNode)parent).AppendChild(child);
             }
@@ -669,7 +669,7 @@ namespace XmlAccess
             /// Same body as ToUpperText012, so the result depends on the current culture in the
             /// same way, and null or non-string input throws.
             /// </summary>
-            internal static string ToUpperText022(object text)
+            internal static string UpperCase3(object text)
             {
                 return ((string)text).ToUpper();
             }

@@ -1079,7 +1079,7 @@ namespace XmlAccess
 			/// InvalidCastException instead of being converted. A null value passes the cast, but
 			/// the ToUpper call on it then throws NullReferenceException.
 			/// </summary>
-			internal static string ToUpperText31(object value)
+			internal static string UpperCase30(object value)
 			{
 				// ToUpper follows the current culture, so the same text can come out differently
 				// on different machines. Under a Turkish culture, "i" becomes "İ" rather than "I",

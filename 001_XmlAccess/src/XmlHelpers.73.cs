@@ -717,7 +717,7 @@ namespace XmlAccess {
             /// capital I), so the same input can give different attribute text on different
             /// machines.
             /// </summary>
-            internal static string ToUpperText014(object value) {
+            internal static string UpperCase4(object value) {
                 // An empty string returns an empty string. Only a null or a non-string argument
                 // throws.
                 return ((string)value).ToUpper();
@@ -730,7 +730,7 @@ namespace XmlAccess {
             /// throws InvalidCastException even though its ToString would work. A null passes the
             /// cast and then throws NullReferenceException.
             /// </summary>
-            internal static string ToUpperText024(object value) {
+            internal static string UpperCase5(object value) {
                 return ((string)value).ToUpper();
             }
             internal static void SetAttribute0992(object element, string name, string value) {
@@ -740,7 +740,7 @@ namespace XmlAccess {
             /// ToUpper returns a new string and leaves the argument unchanged. Callers must use the
             /// return value.
             /// </summary>
-            internal static string ToUpperText033(object value) {
+            internal static string UpperCase6(object value) {
                 return ((string)value).ToUpper();
             }
             internal static void SetAttribute1003(object element, string name, string value) {

@@ -8,7 +8,7 @@ namespace XmlAccess
         /// names read below. Nodes are appended in document order after anything already in the
         /// list. Running this twice on the same document therefore adds every entry twice.
         /// </summary>
-        private void ImportEntries2(System.Xml.XmlDocument document)
+        private void ImportIndexNodes5(System.Xml.XmlDocument document)
         {
             // sourcePath is a field shared by all the import methods, not a local. Every progress
             // and message line this method builds starts with it. Each import method overwrites
@@ -28,9 +28,9 @@ namespace XmlAccess
             {
                 // The list is created only when missing, so entries from an earlier import are
                 // kept and new ones go after them.
-                if (this.Model.Index.Entries == null)
+                if (this.Model.IndexData.Entries == null)
                 {
-                    this.Model.Index.Entries = new System.Collections.Generic.List<XmlHelpers.ImportModel.ConfigIndex.EntryRecord>();
+                    this.Model.IndexData.Entries = new System.Collections.Generic.List<XmlHelpers.ImportModel.ConfigIndex.EntryRecord>();
                 }
                 // First pass: builds and stores every record. Unknown attributes are checked only
                 // in the second pass, after all records are already in the list. An odd attribute
@@ -60,7 +60,7 @@ namespace XmlAccess
                     item.Value6 = this.FindDouble(XmlHelpers.NodeAccessors.ListNodeAt67((object)nodes, i), (string)StringTable.ReadSegment5896Of22());
                     // Added before the attribute checks run, so every matched node yields a record
                     // whatever attributes it carries.
-                    this.Model.Index.Entries.Add(item);
+                    this.Model.IndexData.Entries.Add(item);
                 }
                 // Second pass over the same nodes, only to report attributes. It changes no
                 // record, and a reported attribute does not remove or change the record already
@@ -146,7 +146,7 @@ namespace XmlAccess
         /// same twenty-three names. Groups from an earlier import are kept, and a repeated import
         /// appends duplicates.
         /// </summary>
-        private void ImportGroups(System.Xml.XmlDocument document)
+        private void ImportIndexNodes6(System.Xml.XmlDocument document)
         {
             // Overwrites the shared sourcePath, so messages from here on carry this method's
             // label.
@@ -159,9 +159,9 @@ namespace XmlAccess
             if (XmlHelpers.NodeAccessors.GetNodeListCount022((object)nodes) > 0)
             {
                 // Created only when missing; existing groups stay ahead of the new ones.
-                if (this.Model.Index.Groups == null)
+                if (this.Model.IndexData.Groups == null)
                 {
-                    this.Model.Index.Groups = new System.Collections.Generic.List<XmlHelpers.ImportModel.ConfigIndex.GroupRecord>();
+                    this.Model.IndexData.Groups = new System.Collections.Generic.List<XmlHelpers.ImportModel.ConfigIndex.GroupRecord>();
                 }
                 // Records are built and added before any attribute is checked, so an unexpected
                 // attribute never prevents a group from being stored.
@@ -174,7 +174,7 @@ namespace XmlAccess
                     XmlHelpers.ImportModel.ConfigIndex.GroupRecord item = new XmlHelpers.ImportModel.ConfigIndex.GroupRecord();
                     // The names for Id, Name, Guid, Order and Note are fetched with the same calls
                     // as in the other import methods. Level uses the same call as in
-                    // ImportSummaries.
+                    // ImportIndexNodes8.
                     item.Id = this.FindInt(XmlHelpers.NodeAccessors.GetNodeListItem01((object)nodes, i), (string)StringTable.SegmentAt716Len4());
                     item.Name = this.FindString(XmlHelpers.NodeAccessors.GetNodeListItem02((object)nodes, i), (string)StringTable.SegmentAt7810Len8());
                     item.Guid = this.FindString(XmlHelpers.NodeAccessors.GetNodeListItem03((object)nodes, i), (string)StringTable.SegmentAt11052Len8());
@@ -201,7 +201,7 @@ namespace XmlAccess
                     item.Value14 = this.FindDouble(XmlHelpers.NodeAccessors.GetNodeListItem222((object)nodes, i), (string)StringTable.ReadSegment40214Of48());
                     item.Value15 = this.FindDouble(XmlHelpers.NodeAccessors.GetNodeListItem232((object)nodes, i), (string)StringTable.ReadSegment39480Of44());
                     // Stored before the second pass, so every matched node becomes a group.
-                    this.Model.Index.Groups.Add(item);
+                    this.Model.IndexData.Groups.Add(item);
                 }
                 // Attribute-only pass; it reads nothing into the records built above.
                 for (int j = 0; j < XmlHelpers.NodeAccessors.GetNodeListCount05((object)nodes); j++)
@@ -326,7 +326,7 @@ namespace XmlAccess
         /// attributes read and eleven names checked per attribute. Existing details are kept, and a
         /// repeated import appends duplicates.
         /// </summary>
-        private void ImportDetails(System.Xml.XmlDocument document)
+        private void ImportIndexNodes7(System.Xml.XmlDocument document)
         {
             // Replaces the shared sourcePath label for this method's messages.
             this.sourcePath = (string)StringTable.DecodeText38892Len36();
@@ -338,9 +338,9 @@ namespace XmlAccess
             if (XmlHelpers.NodeAccessors.GetNodeListCount06((object)nodes) > 0)
             {
                 // Created only when missing, so earlier details remain at the front of the list.
-                if (this.Model.Index.Details == null)
+                if (this.Model.IndexData.Details == null)
                 {
-                    this.Model.Index.Details = new System.Collections.Generic.List<XmlHelpers.ImportModel.ConfigIndex.DetailRecord>();
+                    this.Model.IndexData.Details = new System.Collections.Generic.List<XmlHelpers.ImportModel.ConfigIndex.DetailRecord>();
                 }
                 // All details are stored before any attribute is checked.
                 for (int i = 0; i < XmlHelpers.NodeAccessors.GetNodeListCount08((object)nodes); i++)
@@ -367,7 +367,7 @@ namespace XmlAccess
                     item.Value2 = this.FindDouble(XmlHelpers.NodeAccessors.GetNodeListItem592((object)nodes, i), (string)StringTable.DecodeText4856Len10());
                     // Added before the second pass, so an unexpected attribute never drops a
                     // detail.
-                    this.Model.Index.Details.Add(item);
+                    this.Model.IndexData.Details.Add(item);
                 }
                 // Attribute-only pass; it changes no stored detail.
                 for (int j = 0; j < XmlHelpers.NodeAccessors.GetNodeListCount09((object)nodes); j++)
@@ -443,7 +443,7 @@ namespace XmlAccess
         /// attributes read and nine names checked. Existing summaries are kept, and a repeated
         /// import appends duplicates.
         /// </summary>
-        private void ImportSummaries(System.Xml.XmlDocument document)
+        private void ImportIndexNodes8(System.Xml.XmlDocument document)
         {
             // Replaces the shared sourcePath label used by the messages below.
             this.sourcePath = (string)StringTable.DecodeText36960Len24();
@@ -455,9 +455,9 @@ namespace XmlAccess
             if (XmlHelpers.NodeAccessors.GetNodeListCount10((object)nodes) > 0)
             {
                 // Created only when missing; earlier summaries stay first.
-                if (this.Model.Index.Summaries == null)
+                if (this.Model.IndexData.Summaries == null)
                 {
-                    this.Model.Index.Summaries = new System.Collections.Generic.List<XmlHelpers.ImportModel.ConfigIndex.SummaryRecord>();
+                    this.Model.IndexData.Summaries = new System.Collections.Generic.List<XmlHelpers.ImportModel.ConfigIndex.SummaryRecord>();
                 }
                 // Summaries are all stored before any attribute check runs.
                 for (int i = 0; i < XmlHelpers.NodeAccessors.GetNodeListCount122((object)nodes); i++)
@@ -478,7 +478,7 @@ namespace XmlAccess
                     item.Value4 = this.FindDouble(XmlHelpers.NodeAccessors.GetNodeListItem802((object)nodes, i), (string)StringTable.DecodeText35140Len16());
                     item.Level = this.FindDouble(XmlHelpers.NodeAccessors.GetNodeListItem812((object)nodes, i), (string)StringTable.DecodeText27338Len12());
                     // Added before the second pass, so every matched node becomes a summary.
-                    this.Model.Index.Summaries.Add(item);
+                    this.Model.IndexData.Summaries.Add(item);
                 }
                 // Attribute-only pass; records built above are not changed.
                 for (int j = 0; j < XmlHelpers.NodeAccessors.NodeListCount17((object)nodes); j++)

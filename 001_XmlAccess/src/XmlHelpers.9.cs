@@ -7,7 +7,7 @@ namespace XmlAccess
     public partial class XmlHelpers
     {
         /// <summary>
-        /// Reads every annotation node into AppState.Session.AnnotationList, then walks the same
+        /// Reads every annotation node into Model.DefinitionData.AnnotationList, then walks the same
         /// nodes a second time to log each element or attribute name it does not recognise. The
         /// second pass only adds messages. It never changes or drops data that was already read.
         /// </summary>
@@ -27,9 +27,9 @@ namespace XmlAccess
                 // The list is created only when it is missing. An existing list is appended to, so
                 // importing twice into the same session leaves the annotations of both imports in
                 // it.
-                if (AppState.Session.AnnotationList == null)
+                if (Model.DefinitionData.AnnotationList == null)
                 {
-                    AppState.Session.AnnotationList = new List<ImportModel.Definitions.Annotations>();
+                    Model.DefinitionData.AnnotationList = new List<ImportModel.Definitions.Annotations>();
                 }
                 // All loop variables are declared once here and reused, so every per-item flag
                 // must be reset at the top of its own loop. The resets below do that.
@@ -100,7 +100,7 @@ namespace XmlAccess
                         string childName;
                         // Children whose name comes back null are matched only by the key lookup
                         // below. When ExtendedLookup is set, they match nothing.
-                        if ((childName = NodeAccessors.ChildName1(NodeAccessors.AnnotationChildAt1(NodeAccessors.AnnotationChildren2(NodeAccessors.AnnotationAt8(nodes, nodeIndex)), childIndex))) != null)
+                        if ((childName = NodeAccessors.GetNodeName2015(NodeAccessors.AnnotationChildAt1(NodeAccessors.AnnotationChildren2(NodeAccessors.AnnotationAt8(nodes, nodeIndex)), childIndex))) != null)
                         {
                             // If a node has two header children, the second assignment replaces
                             // the first object. The section loop then writes both sections' values
@@ -143,7 +143,7 @@ namespace XmlAccess
                         isHeader = false;
                         isGrid = false;
                         string sectionName;
-                        if ((sectionName = NodeAccessors.ChildName2(NodeAccessors.AnnotationChildAt3(NodeAccessors.AnnotationChildren5(NodeAccessors.AnnotationAt11(nodes, nodeIndex)), sectionIndex))) != null)
+                        if ((sectionName = NodeAccessors.GetNodeName2215(NodeAccessors.AnnotationChildAt3(NodeAccessors.AnnotationChildren5(NodeAccessors.AnnotationAt11(nodes, nodeIndex)), sectionIndex))) != null)
                         {
                             if (NodeAccessors.TextEquals5(sectionName, StringTable.HeaderNode()))
                             {
@@ -318,7 +318,7 @@ namespace XmlAccess
                                 // flagged as enum is also handled when another flag is set.
                                 if (isClass)
                                 {
-                                    annotation.Grid.ClassInfo = new ImportModel.Definitions.Annotations.FormGrid.ClassDescriptor();
+                                    annotation.Grid.ClassData = new ImportModel.Definitions.Annotations.FormGrid.ClassDescriptor();
                                 }
                                 else if (isRow)
                                 {
@@ -330,7 +330,7 @@ namespace XmlAccess
                                 }
                                 else if (isConstructor)
                                 {
-                                    annotation.Grid.Constructor = new ImportModel.Definitions.Annotations.FormGrid.ConstructorDescriptor();
+                                    annotation.Grid.ConstructorData = new ImportModel.Definitions.Annotations.FormGrid.ConstructorDescriptor();
                                 }
                                 else if (isEvent)
                                 {
@@ -338,7 +338,7 @@ namespace XmlAccess
                                 }
                                 if (isEnum)
                                 {
-                                    annotation.Grid.Enumeration = new ImportModel.Definitions.Annotations.FormGrid.EnumDescriptor();
+                                    annotation.Grid.EnumData = new ImportModel.Definitions.Annotations.FormGrid.EnumDescriptor();
                                 }
                             }
                             // Fill pass over the same grid items. It relies on the allocation loop
@@ -411,32 +411,32 @@ namespace XmlAccess
                                 // class item's values win.
                                 if (hasClass)
                                 {
-                                    annotation.Grid.ClassInfo.Text1 = FindString(NodeAccessors.ItemAt10(items, entryIndex), StringTable.TextKey1());
-                                    annotation.Grid.ClassInfo.Text2 = FindString(NodeAccessors.ItemAt11(items, entryIndex), StringTable.TextKey2());
-                                    annotation.Grid.ClassInfo.Text3 = FindString(NodeAccessors.ItemAt12(items, entryIndex), StringTable.SegmentAt36452Len14());
-                                    annotation.Grid.ClassInfo.Text4 = FindString(NodeAccessors.ItemAt13(items, entryIndex), StringTable.SegmentAt35970Len12());
-                                    annotation.Grid.ClassInfo.Text5 = FindString(NodeAccessors.ItemAt14(items, entryIndex), StringTable.TextKey3());
-                                    annotation.Grid.ClassInfo.Text6 = FindString(NodeAccessors.ItemAt15(items, entryIndex), StringTable.TextKey4());
-                                    annotation.Grid.ClassInfo.Text7 = FindString(NodeAccessors.ItemAt16(items, entryIndex), StringTable.TextKey5());
-                                    annotation.Grid.ClassInfo.Text8 = FindString(NodeAccessors.ItemAt17(items, entryIndex), StringTable.TextKey6());
-                                    annotation.Grid.ClassInfo.Text9 = FindString(NodeAccessors.ItemAt18(items, entryIndex), StringTable.SegmentAt9150Len26());
-                                    annotation.Grid.ClassInfo.Text10 = FindString(NodeAccessors.ItemAt19(items, entryIndex), StringTable.TextKey7());
-                                    annotation.Grid.ClassInfo.Number1 = FindInt(NodeAccessors.ItemAt20(items, entryIndex), StringTable.NumberKey1());
-                                    annotation.Grid.ClassInfo.Number2 = FindInt(NodeAccessors.ItemAt21(items, entryIndex), StringTable.NumberKey2());
-                                    annotation.Grid.ClassInfo.Number3 = FindInt(NodeAccessors.ItemAt22(items, entryIndex), StringTable.NumberKey3());
-                                    annotation.Grid.ClassInfo.Number4 = FindInt(NodeAccessors.ItemAt23(items, entryIndex), StringTable.NumberKey4());
-                                    annotation.Grid.ClassInfo.Number5 = FindInt(NodeAccessors.ItemAt24(items, entryIndex), StringTable.NumberKey5());
-                                    annotation.Grid.ClassInfo.Number6 = FindInt(NodeAccessors.ItemAt25(items, entryIndex), StringTable.NumberKey6());
-                                    annotation.Grid.ClassInfo.Number7 = FindInt(NodeAccessors.ItemAt26(items, entryIndex), StringTable.NumberKey7());
-                                    annotation.Grid.ClassInfo.Number8 = FindInt(NodeAccessors.ItemAt27(items, entryIndex), StringTable.NumberKey8());
-                                    annotation.Grid.ClassInfo.Number9 = FindInt(NodeAccessors.ItemAt28(items, entryIndex), StringTable.NumberKey9());
-                                    annotation.Grid.ClassInfo.Number10 = FindInt(NodeAccessors.ItemAt29(items, entryIndex), StringTable.NumberKey10());
-                                    annotation.Grid.ClassInfo.Ratio1 = FindDouble(NodeAccessors.ItemAt30(items, entryIndex), StringTable.SegmentAt24238Len20());
-                                    annotation.Grid.ClassInfo.Number11 = FindInt(NodeAccessors.ItemAt31(items, entryIndex), StringTable.NumberKey11());
-                                    annotation.Grid.ClassInfo.Number12 = FindInt(NodeAccessors.ItemAt32(items, entryIndex), StringTable.NumberKey12());
-                                    annotation.Grid.ClassInfo.Ratio2 = FindDouble(NodeAccessors.ItemAt33(items, entryIndex), StringTable.RatioKey());
-                                    annotation.Grid.ClassInfo.Number13 = FindInt(NodeAccessors.ItemAt34(items, entryIndex), StringTable.NumberKey13());
-                                    annotation.Grid.ClassInfo.Number14 = FindInt(NodeAccessors.ItemAt35(items, entryIndex), StringTable.NumberKey14());
+                                    annotation.Grid.ClassData.Text1 = FindString(NodeAccessors.ItemAt10(items, entryIndex), StringTable.TextKey1());
+                                    annotation.Grid.ClassData.Text2 = FindString(NodeAccessors.ItemAt11(items, entryIndex), StringTable.TextKey2());
+                                    annotation.Grid.ClassData.Text3 = FindString(NodeAccessors.ItemAt12(items, entryIndex), StringTable.SegmentAt36452Len14());
+                                    annotation.Grid.ClassData.Text4 = FindString(NodeAccessors.ItemAt13(items, entryIndex), StringTable.SegmentAt35970Len12());
+                                    annotation.Grid.ClassData.Text5 = FindString(NodeAccessors.ItemAt14(items, entryIndex), StringTable.TextKey3());
+                                    annotation.Grid.ClassData.Text6 = FindString(NodeAccessors.ItemAt15(items, entryIndex), StringTable.TextKey4());
+                                    annotation.Grid.ClassData.Text7 = FindString(NodeAccessors.ItemAt16(items, entryIndex), StringTable.TextKey5());
+                                    annotation.Grid.ClassData.Text8 = FindString(NodeAccessors.ItemAt17(items, entryIndex), StringTable.TextKey6());
+                                    annotation.Grid.ClassData.Text9 = FindString(NodeAccessors.ItemAt18(items, entryIndex), StringTable.SegmentAt9150Len26());
+                                    annotation.Grid.ClassData.Text10 = FindString(NodeAccessors.ItemAt19(items, entryIndex), StringTable.TextKey7());
+                                    annotation.Grid.ClassData.Number1 = FindInt(NodeAccessors.ItemAt20(items, entryIndex), StringTable.NumberKey1());
+                                    annotation.Grid.ClassData.Number2 = FindInt(NodeAccessors.ItemAt21(items, entryIndex), StringTable.NumberKey2());
+                                    annotation.Grid.ClassData.Number3 = FindInt(NodeAccessors.ItemAt22(items, entryIndex), StringTable.NumberKey3());
+                                    annotation.Grid.ClassData.Number4 = FindInt(NodeAccessors.ItemAt23(items, entryIndex), StringTable.NumberKey4());
+                                    annotation.Grid.ClassData.Number5 = FindInt(NodeAccessors.ItemAt24(items, entryIndex), StringTable.NumberKey5());
+                                    annotation.Grid.ClassData.Number6 = FindInt(NodeAccessors.ItemAt25(items, entryIndex), StringTable.NumberKey6());
+                                    annotation.Grid.ClassData.Number7 = FindInt(NodeAccessors.ItemAt26(items, entryIndex), StringTable.NumberKey7());
+                                    annotation.Grid.ClassData.Number8 = FindInt(NodeAccessors.ItemAt27(items, entryIndex), StringTable.NumberKey8());
+                                    annotation.Grid.ClassData.Number9 = FindInt(NodeAccessors.ItemAt28(items, entryIndex), StringTable.NumberKey9());
+                                    annotation.Grid.ClassData.Number10 = FindInt(NodeAccessors.ItemAt29(items, entryIndex), StringTable.NumberKey10());
+                                    annotation.Grid.ClassData.Ratio1 = FindDouble(NodeAccessors.ItemAt30(items, entryIndex), StringTable.SegmentAt24238Len20());
+                                    annotation.Grid.ClassData.Number11 = FindInt(NodeAccessors.ItemAt31(items, entryIndex), StringTable.NumberKey11());
+                                    annotation.Grid.ClassData.Number12 = FindInt(NodeAccessors.ItemAt32(items, entryIndex), StringTable.NumberKey12());
+                                    annotation.Grid.ClassData.Ratio2 = FindDouble(NodeAccessors.ItemAt33(items, entryIndex), StringTable.RatioKey());
+                                    annotation.Grid.ClassData.Number13 = FindInt(NodeAccessors.ItemAt34(items, entryIndex), StringTable.NumberKey13());
+                                    annotation.Grid.ClassData.Number14 = FindInt(NodeAccessors.ItemAt35(items, entryIndex), StringTable.NumberKey14());
                                 }
                                 else if (hasRow)
                                 {
@@ -507,21 +507,21 @@ namespace XmlAccess
                                     // and row descriptors: it reads 8 texts and 5 integers. It
                                     // uses NumberKey15 and NumberKey16, which the class and row
                                     // descriptors do not read.
-                                    annotation.Grid.Constructor.Text1 = FindString(NodeAccessors.ItemAt63(items, entryIndex), StringTable.TextKey1());
-                                    annotation.Grid.Constructor.Text2 = FindString(NodeAccessors.ItemAt64(items, entryIndex), StringTable.SegmentAt36452Len14());
-                                    annotation.Grid.Constructor.Text3 = FindString(NodeAccessors.ItemAt65(items, entryIndex), StringTable.SegmentAt35970Len12());
-                                    annotation.Grid.Constructor.Text4 = FindString(NodeAccessors.ItemAt66(items, entryIndex), StringTable.TextKey3());
-                                    annotation.Grid.Constructor.Text5 = FindString(NodeAccessors.ItemAt67(items, entryIndex), StringTable.TextKey4());
-                                    annotation.Grid.Constructor.Text6 = FindString(NodeAccessors.ItemAt68(items, entryIndex), StringTable.TextKey6());
-                                    annotation.Grid.Constructor.Text7 = FindString(NodeAccessors.ItemAt69(items, entryIndex), StringTable.SegmentAt9150Len26());
-                                    annotation.Grid.Constructor.Text8 = FindString(NodeAccessors.ItemAt70(items, entryIndex), StringTable.TextKey7());
-                                    annotation.Grid.Constructor.Number1 = FindInt(NodeAccessors.ItemAt71(items, entryIndex), StringTable.NumberKey15());
-                                    annotation.Grid.Constructor.Number2 = FindInt(NodeAccessors.ItemAt72(items, entryIndex), StringTable.NumberKey10());
-                                    annotation.Grid.Constructor.Number3 = FindInt(NodeAccessors.ItemAt73(items, entryIndex), StringTable.NumberKey16());
-                                    annotation.Grid.Constructor.Ratio1 = FindDouble(NodeAccessors.ItemAt74(items, entryIndex), StringTable.SegmentAt24238Len20());
-                                    annotation.Grid.Constructor.Ratio2 = FindDouble(NodeAccessors.ItemAt75(items, entryIndex), StringTable.RatioKey());
-                                    annotation.Grid.Constructor.Number4 = FindInt(NodeAccessors.ItemAt76(items, entryIndex), StringTable.NumberKey13());
-                                    annotation.Grid.Constructor.Number5 = FindInt(NodeAccessors.ItemAt77(items, entryIndex), StringTable.NumberKey14());
+                                    annotation.Grid.ConstructorData.Text1 = FindString(NodeAccessors.ItemAt63(items, entryIndex), StringTable.TextKey1());
+                                    annotation.Grid.ConstructorData.Text2 = FindString(NodeAccessors.ItemAt64(items, entryIndex), StringTable.SegmentAt36452Len14());
+                                    annotation.Grid.ConstructorData.Text3 = FindString(NodeAccessors.ItemAt65(items, entryIndex), StringTable.SegmentAt35970Len12());
+                                    annotation.Grid.ConstructorData.Text4 = FindString(NodeAccessors.ItemAt66(items, entryIndex), StringTable.TextKey3());
+                                    annotation.Grid.ConstructorData.Text5 = FindString(NodeAccessors.ItemAt67(items, entryIndex), StringTable.TextKey4());
+                                    annotation.Grid.ConstructorData.Text6 = FindString(NodeAccessors.ItemAt68(items, entryIndex), StringTable.TextKey6());
+                                    annotation.Grid.ConstructorData.Text7 = FindString(NodeAccessors.ItemAt69(items, entryIndex), StringTable.SegmentAt9150Len26());
+                                    annotation.Grid.ConstructorData.Text8 = FindString(NodeAccessors.ItemAt70(items, entryIndex), StringTable.TextKey7());
+                                    annotation.Grid.ConstructorData.Number1 = FindInt(NodeAccessors.ItemAt71(items, entryIndex), StringTable.NumberKey15());
+                                    annotation.Grid.ConstructorData.Number2 = FindInt(NodeAccessors.ItemAt72(items, entryIndex), StringTable.NumberKey10());
+                                    annotation.Grid.ConstructorData.Number3 = FindInt(NodeAccessors.ItemAt73(items, entryIndex), StringTable.NumberKey16());
+                                    annotation.Grid.ConstructorData.Ratio1 = FindDouble(NodeAccessors.ItemAt74(items, entryIndex), StringTable.SegmentAt24238Len20());
+                                    annotation.Grid.ConstructorData.Ratio2 = FindDouble(NodeAccessors.ItemAt75(items, entryIndex), StringTable.RatioKey());
+                                    annotation.Grid.ConstructorData.Number4 = FindInt(NodeAccessors.ItemAt76(items, entryIndex), StringTable.NumberKey13());
+                                    annotation.Grid.ConstructorData.Number5 = FindInt(NodeAccessors.ItemAt77(items, entryIndex), StringTable.NumberKey14());
                                 }
                                 else if (hasEvent)
                                 {
@@ -575,16 +575,16 @@ namespace XmlAccess
                                 {
                                     // Total, Used and Reserved are read as integers. Reserved uses
                                     // NumberKey9, the same key name as the class and row Number9.
-                                    annotation.Grid.Enumeration.Total = FindInt(NodeAccessors.ItemAt94(items, entryIndex), StringTable.TotalKey());
-                                    annotation.Grid.Enumeration.Used = FindInt(NodeAccessors.ItemAt95(items, entryIndex), StringTable.UsedKey());
-                                    annotation.Grid.Enumeration.Reserved = FindInt(NodeAccessors.ItemAt96(items, entryIndex), StringTable.NumberKey9());
+                                    annotation.Grid.EnumData.Total = FindInt(NodeAccessors.ItemAt94(items, entryIndex), StringTable.TotalKey());
+                                    annotation.Grid.EnumData.Used = FindInt(NodeAccessors.ItemAt95(items, entryIndex), StringTable.UsedKey());
+                                    annotation.Grid.EnumData.Reserved = FindInt(NodeAccessors.ItemAt96(items, entryIndex), StringTable.NumberKey9());
                                 }
                             }
                         }
                     }
                     // The annotation is added even when it had no recognised sections. In that
                     // case Header and Grid are left as they were after construction.
-                    AppState.Session.AnnotationList.Add(annotation);
+                    Model.DefinitionData.AnnotationList.Add(annotation);
                 }
                 // Validation pass. It walks every annotation node again and reports unknown names
                 // through AddMessage. Each message is built from sourcePath, a fixed prefix text,

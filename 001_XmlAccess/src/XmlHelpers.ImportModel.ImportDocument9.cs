@@ -17,8 +17,8 @@ namespace XmlAccess
 
             XmlNodeList nodes = FindNodes(document, StringTable.SegmentAt286Len24());
             if (nodes.Count > 0) {
-                if (Model.Data.GroupItems == null) {
-                    Model.Data.GroupItems = new List<ImportModel.Definitions.GroupItem>();
+                if (Model.DefinitionData.GroupItems == null) {
+                    Model.DefinitionData.GroupItems = new List<ImportModel.Definitions.GroupItem>();
                 }
                 for (int i = 0; i < nodes.Count; i++) {
                     // The percentage is based on entries done so far. For example, with 4 entries
@@ -142,7 +142,7 @@ namespace XmlAccess
                     // Each entry is added even when it has no rules or its attributes are missing.
                     // Whatever FindInt, FindString and FindDouble return for an absent attribute
                     // is stored as it is.
-                    Model.Data.GroupItems.Add(group);
+                    Model.DefinitionData.GroupItems.Add(group);
                 }
                 // The checks use a case-insensitive comparison, while the import above matched
                 // current names with exact case. So a current name written in another case is not

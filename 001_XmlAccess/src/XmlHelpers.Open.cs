@@ -6,7 +6,7 @@ namespace XmlAccess
     public partial class XmlHelpers
     {
     /// <summary>
-    /// Loads every type entry in the document into AppState.Session.TypeEntries, then checks the
+    /// Loads every type entry in the document into Model.DefinitionData.TypeEntries, then checks the
     /// same nodes again and reports each attribute or child element it does not recognise. Both
     /// passes read the same node list, so the checks come after the load and never stop it.
     /// </summary>
@@ -25,9 +25,9 @@ namespace XmlAccess
         {
             // An existing list is kept and the new entries are appended to it, so entries loaded
             // earlier stay in the session.
-            if (AppState.Session.TypeEntries == null)
+            if (Model.DefinitionData.TypeEntries == null)
             {
-                AppState.Session.TypeEntries = new List<ImportModel.Definitions.TypeEntry>();
+                Model.DefinitionData.TypeEntries = new List<ImportModel.Definitions.TypeEntry>();
             }
 
             // Each entry is built completely and added to the session at the end of its iteration.
@@ -593,7 +593,7 @@ namespace XmlAccess
 
                 // The entry is added even if it had no property or method block, so an entry can
                 // reach the session with those blocks null.
-                AppState.Session.TypeEntries.Add(entry);
+                Model.DefinitionData.TypeEntries.Add(entry);
             }
 
             // Validation pass. It runs over every entry node after loading, changes nothing in the
@@ -607,22 +607,22 @@ namespace XmlAccess
                     bool unknownAttribute = true;
                     // The flag starts true and any match clears it. An attribute is reported only
                     // if it matches none of the names.
-                    if (NodeAccessors.CompareText1(NodeAccessors.NameText10(NodeAccessors.ItemAt52(NodeAccessors.AttributeList2(NodeAccessors.ItemAt53(entryNodes, checkIndex)), attributeIndex)), StringTable.SegmentAt716Len4(), true) == 0)
+                    if (NodeAccessors.CompareText1(NodeAccessors.NameText10(NodeAccessors.GetAttributeItem62(NodeAccessors.AttributeList2(NodeAccessors.ItemAt53(entryNodes, checkIndex)), attributeIndex)), StringTable.SegmentAt716Len4(), true) == 0)
                     {
                         unknownAttribute = false;
                     }
 
-                    if (NodeAccessors.CompareText2(NodeAccessors.NameText11(NodeAccessors.ItemAt54(NodeAccessors.AttributeList3(NodeAccessors.ItemAt55(entryNodes, checkIndex)), attributeIndex)), StringTable.SegmentAt11052Len8(), true) == 0)
+                    if (NodeAccessors.CompareText2(NodeAccessors.NameText11(NodeAccessors.GetAttributeItem72(NodeAccessors.AttributeList3(NodeAccessors.ItemAt55(entryNodes, checkIndex)), attributeIndex)), StringTable.SegmentAt11052Len8(), true) == 0)
                     {
                         unknownAttribute = false;
                     }
 
-                    if (NodeAccessors.CompareText3(NodeAccessors.NameText12(NodeAccessors.ItemAt56(NodeAccessors.AttributeList4(NodeAccessors.ItemAt57(entryNodes, checkIndex)), attributeIndex)), StringTable.SegmentAt7810Len8(), true) == 0)
+                    if (NodeAccessors.CompareText3(NodeAccessors.NameText12(NodeAccessors.GetAttributeItem82(NodeAccessors.AttributeList4(NodeAccessors.ItemAt57(entryNodes, checkIndex)), attributeIndex)), StringTable.SegmentAt7810Len8(), true) == 0)
                     {
                         unknownAttribute = false;
                     }
 
-                    if (NodeAccessors.CompareText4(NodeAccessors.NameText13(NodeAccessors.ItemAt58(NodeAccessors.AttributeList5(NodeAccessors.ItemAt59(entryNodes, checkIndex)), attributeIndex)), StringTable.SegmentAt7724Len34(), true) == 0)
+                    if (NodeAccessors.CompareText4(NodeAccessors.NameText13(NodeAccessors.GetAttributeItem92(NodeAccessors.AttributeList5(NodeAccessors.ItemAt59(entryNodes, checkIndex)), attributeIndex)), StringTable.SegmentAt7724Len34(), true) == 0)
                     {
                         unknownAttribute = false;
                     }
@@ -632,7 +632,7 @@ namespace XmlAccess
                         // The message consists of sourcePath, a fixed text, the unrecognised name
                         // and a closing text. Attribute messages and element messages use
                         // different fixed texts.
-                        AddMessage(NodeAccessors.Concat1(sourcePath, StringTable.ReadSegment8352Of32(), NodeAccessors.NameText14(NodeAccessors.ItemAt60(NodeAccessors.AttributeList6(NodeAccessors.ItemAt61(entryNodes, checkIndex)), attributeIndex)), StringTable.ReadSegment4076Of2()));
+                        AddMessage(NodeAccessors.Concat1(sourcePath, StringTable.ReadSegment8352Of32(), NodeAccessors.NameText14(NodeAccessors.GetAttributeItem104(NodeAccessors.AttributeList6(NodeAccessors.ItemAt61(entryNodes, checkIndex)), attributeIndex)), StringTable.ReadSegment4076Of2()));
                     }
                 }
 
@@ -694,34 +694,34 @@ namespace XmlAccess
                                 for (int getterAttributeIndex = 0; getterAttributeIndex < NodeAccessors.GetAttributeCount112(NodeAccessors.GetNodeAttributes131(NodeAccessors.GetListNodeAt1(NodeAccessors.Children22(NodeAccessors.ItemAt85(NodeAccessors.Children23(NodeAccessors.ItemAt86(entryNodes, checkIndex)), nodeIndex)), accessorIndex))); getterAttributeIndex++)
                                 {
                                     unknown = true;
-                                    if (NodeAccessors.CompareText12(NodeAccessors.NameText24(NodeAccessors.ItemAt87(NodeAccessors.AttributeList7(NodeAccessors.ItemAt88(NodeAccessors.Children24(NodeAccessors.ItemAt89(NodeAccessors.Children25(NodeAccessors.ItemAt90(entryNodes, checkIndex)), nodeIndex)), accessorIndex)), getterAttributeIndex)), StringTable.SegmentAt21568Len6(), true) == 0)
+                                    if (NodeAccessors.CompareText12(NodeAccessors.NameText24(NodeAccessors.GetAttributeItem114(NodeAccessors.AttributeList7(NodeAccessors.ItemAt88(NodeAccessors.Children24(NodeAccessors.ItemAt89(NodeAccessors.Children25(NodeAccessors.ItemAt90(entryNodes, checkIndex)), nodeIndex)), accessorIndex)), getterAttributeIndex)), StringTable.SegmentAt21568Len6(), true) == 0)
                                     {
                                         unknown = false;
                                     }
 
-                                    if (NodeAccessors.CompareText13(NodeAccessors.NameText25(NodeAccessors.ItemAt91(NodeAccessors.AttributeList8(NodeAccessors.ItemAt92(NodeAccessors.Children26(NodeAccessors.ItemAt93(NodeAccessors.Children27(NodeAccessors.ItemAt94(entryNodes, checkIndex)), nodeIndex)), accessorIndex)), getterAttributeIndex)), StringTable.SegmentAt8044Len14(), true) == 0)
+                                    if (NodeAccessors.CompareText13(NodeAccessors.NameText25(NodeAccessors.GetAttributeItem124(NodeAccessors.AttributeList8(NodeAccessors.ItemAt92(NodeAccessors.Children26(NodeAccessors.ItemAt93(NodeAccessors.Children27(NodeAccessors.ItemAt94(entryNodes, checkIndex)), nodeIndex)), accessorIndex)), getterAttributeIndex)), StringTable.SegmentAt8044Len14(), true) == 0)
                                     {
                                         unknown = false;
                                     }
 
-                                    if (NodeAccessors.CompareText14(NodeAccessors.NameText26(NodeAccessors.ItemAt95(NodeAccessors.AttributeList9(NodeAccessors.ItemAt96(NodeAccessors.Children28(NodeAccessors.ItemAt97(NodeAccessors.Children29(NodeAccessors.ItemAt98(entryNodes, checkIndex)), nodeIndex)), accessorIndex)), getterAttributeIndex)), StringTable.SegmentAt33886Len8(), true) == 0)
+                                    if (NodeAccessors.CompareText14(NodeAccessors.NameText26(NodeAccessors.GetAttributeItem134(NodeAccessors.AttributeList9(NodeAccessors.ItemAt96(NodeAccessors.Children28(NodeAccessors.ItemAt97(NodeAccessors.Children29(NodeAccessors.ItemAt98(entryNodes, checkIndex)), nodeIndex)), accessorIndex)), getterAttributeIndex)), StringTable.SegmentAt33886Len8(), true) == 0)
                                     {
                                         unknown = false;
                                     }
 
-                                    if (NodeAccessors.CompareText15(NodeAccessors.NameText27(NodeAccessors.ItemAt99(NodeAccessors.AttributeList10(NodeAccessors.ItemAt100(NodeAccessors.Children30(NodeAccessors.ItemAt101(NodeAccessors.Children31(NodeAccessors.ItemAt102(entryNodes, checkIndex)), nodeIndex)), accessorIndex)), getterAttributeIndex)), StringTable.SegmentAt12788Len16(), true) == 0)
+                                    if (NodeAccessors.CompareText15(NodeAccessors.NameText27(NodeAccessors.GetAttributeItem144(NodeAccessors.AttributeList10(NodeAccessors.ItemAt100(NodeAccessors.Children30(NodeAccessors.ItemAt101(NodeAccessors.Children31(NodeAccessors.ItemAt102(entryNodes, checkIndex)), nodeIndex)), accessorIndex)), getterAttributeIndex)), StringTable.SegmentAt12788Len16(), true) == 0)
                                     {
                                         unknown = false;
                                     }
 
-                                    if (NodeAccessors.CompareText16(NodeAccessors.NameText28(NodeAccessors.ItemAt103(NodeAccessors.AttributeList11(NodeAccessors.ItemAt104(NodeAccessors.Children32(NodeAccessors.ItemAt105(NodeAccessors.Children33(NodeAccessors.ItemAt106(entryNodes, checkIndex)), nodeIndex)), accessorIndex)), getterAttributeIndex)), StringTable.SegmentAt15242Len16(), true) == 0)
+                                    if (NodeAccessors.CompareText16(NodeAccessors.NameText28(NodeAccessors.GetAttributeItem154(NodeAccessors.AttributeList11(NodeAccessors.ItemAt104(NodeAccessors.Children32(NodeAccessors.ItemAt105(NodeAccessors.Children33(NodeAccessors.ItemAt106(entryNodes, checkIndex)), nodeIndex)), accessorIndex)), getterAttributeIndex)), StringTable.SegmentAt15242Len16(), true) == 0)
                                     {
                                         unknown = false;
                                     }
 
                                     if (unknown)
                                     {
-                                        AddMessage(NodeAccessors.Concat4(sourcePath, StringTable.ReadSegment8352Of32(), NodeAccessors.NameText29(NodeAccessors.ItemAt107(NodeAccessors.AttributeList12(NodeAccessors.ItemAt108(NodeAccessors.Children34(NodeAccessors.ItemAt109(NodeAccessors.Children35(NodeAccessors.ItemAt110(entryNodes, checkIndex)), nodeIndex)), accessorIndex)), getterAttributeIndex)), StringTable.ReadSegment4076Of2()));
+                                        AddMessage(NodeAccessors.Concat4(sourcePath, StringTable.ReadSegment8352Of32(), NodeAccessors.NameText29(NodeAccessors.GetAttributeItem164(NodeAccessors.AttributeList12(NodeAccessors.ItemAt108(NodeAccessors.Children34(NodeAccessors.ItemAt109(NodeAccessors.Children35(NodeAccessors.ItemAt110(entryNodes, checkIndex)), nodeIndex)), accessorIndex)), getterAttributeIndex)), StringTable.ReadSegment4076Of2()));
                                     }
                                 }
                             }

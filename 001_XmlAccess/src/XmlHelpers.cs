@@ -74,8 +74,8 @@ namespace XmlAccess
             Model.Body.Filters = new List<ImportModel.BodySection.ConfigFilter>();
             Model.Body.Mappings = new List<ImportModel.BodySection.ConfigMapping>();
             Model.Annotations = new List<ImportModel.Annotation>();
-            Model.Index = new ImportModel.ConfigIndex();
-            Model.Definitions = new ImportModel.Definitions();
+            Model.IndexData = new ImportModel.ConfigIndex();
+            Model.DefinitionData = new ImportModel.Definitions();
             TableData = new ViewStateStore();
             ownerForm = null;
             hasChanges = false;
@@ -156,7 +156,7 @@ namespace XmlAccess
                         this.ImportRegions(document);
                         // Index is rebuilt just before the index steps, so nodes from an earlier
                         // load are not kept.
-                        Model.Index = new ImportModel.ConfigIndex();
+                        Model.IndexData = new ImportModel.ConfigIndex();
                         this.ImportIndexNodes(document);
                         this.ImportIndexNodes2(document);
                         this.ImportIndexNodes3(document);
@@ -172,7 +172,7 @@ namespace XmlAccess
                         this.ImportIndexNodes8(document);
                         // Definitions are recreated just before the definition steps, for the same
                         // reason.
-                        Model.Definitions = new ImportModel.Definitions();
+                        Model.DefinitionData = new ImportModel.Definitions();
                         this.ImportDocument5(document);
                         this.ImportDocument(document);
                         this.LoadReport(document);

@@ -783,7 +783,7 @@ namespace XmlAccess
             /// Only a real string passes the cast: any other object throws InvalidCastException
             /// instead of being converted, and null throws NullReferenceException.
             /// </summary>
-            internal static string ToUpperText130(object text)
+            internal static string UpperCase7(object text)
             {
                 return ((string)text).ToUpper();
             }
@@ -881,7 +881,7 @@ namespace XmlAccess
             /// Upper-casing returns a new string and leaves the input unchanged, since strings are
             /// immutable.
             /// </summary>
-            internal static string ToUpperText220(object text)
+            internal static string UpperCase8(object text)
             {
                 return ((string)text).ToUpper();
             }
@@ -1183,7 +1183,7 @@ namespace XmlAccess
             /// Upper-casing both sides before == gives a case-insensitive match for ASCII names
             /// such as "beam" and "BEAM", except under Turkish or Azeri culture.
             /// </summary>
-            internal static string ToUpperText312(object text)
+            internal static string UpperCase9(object text)
             {
                 return ((string)text).ToUpper();
             }
@@ -1259,7 +1259,7 @@ namespace XmlAccess
             /// <summary>
             /// An empty string comes back empty, while null throws before any comparison.
             /// </summary>
-            internal static string ToUpperText410(object text)
+            internal static string UpperCaseText10(object text)
             {
                 return ((string)text).ToUpper();
             }
@@ -1318,7 +1318,7 @@ namespace XmlAccess
             /// The parameter is typed object, but a boxed number or an XmlNode still throws
             /// InvalidCastException.
             /// </summary>
-            internal static string ToUpperText510(object text)
+            internal static string UpperCaseText11(object text)
             {
                 return ((string)text).ToUpper();
             }
@@ -1328,7 +1328,7 @@ namespace XmlAccess
                 return first == second;
             }
 
-            internal static string ToUpperText69(object text)
+            internal static string UpperCaseText12(object text)
             {
                 return ((string)text).ToUpper();
             }
@@ -1338,7 +1338,7 @@ namespace XmlAccess
                 return first == second;
             }
 
-            internal static string ToUpperText79(object text)
+            internal static string UpperCaseText13(object text)
             {
                 return ((string)text).ToUpper();
             }
@@ -1348,7 +1348,7 @@ namespace XmlAccess
                 return first == second;
             }
 
-            internal static string ToUpperText89(object text)
+            internal static string UpperCaseText14(object text)
             {
                 return ((string)text).ToUpper();
             }
@@ -1358,7 +1358,7 @@ namespace XmlAccess
                 return first == second;
             }
 
-            internal static string ToUpperText98(object text)
+            internal static string UpperCaseText6(object text)
             {
                 return ((string)text).ToUpper();
             }
@@ -1388,7 +1388,7 @@ namespace XmlAccess
                 return ((System.Xml.XmlNodeList)list)[index];
             }
 
-            internal static string ToUpperText109(object text)
+            internal static string UpperCaseText7(object text)
             {
                 return ((string)text).ToUpper();
             }
@@ -1398,7 +1398,7 @@ namespace XmlAccess
                 return first == second;
             }
 
-            internal static string ToUpperText1113(object text)
+            internal static string UpperCaseText8(object text)
             {
                 return ((string)text).ToUpper();
             }
@@ -1408,7 +1408,7 @@ namespace XmlAccess
                 return first == second;
             }
 
-            internal static string ToUpperText1211(object text)
+            internal static string UpperCaseText9(object text)
             {
                 return ((string)text).ToUpper();
             }

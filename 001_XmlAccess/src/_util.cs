@@ -46,7 +46,7 @@ namespace XmlAccess{
   /// The string fields start as "" and the nested parts start as null. MainFrame, Meter and
   /// Placement must be assigned before they are used.
   /// </summary>
-  public class EntityRecord
+  public partial class EntityRecord
   {
    public string Name = "";
 
@@ -66,7 +66,7 @@ namespace XmlAccess{
 
    public EntityRecord.PropertyRecord Placement;
 
-   public class Frame
+   public partial class Frame
    {
     public string Name = "";
 
@@ -97,7 +97,7 @@ namespace XmlAccess{
         return l;
     }
 
-    public class FrameHeader
+    public partial class FrameHeader
     {
      public string Label = "";
 
@@ -140,7 +140,7 @@ namespace XmlAccess{
     public double Scale;
    }
 
-   public class PropertyRecord
+   public partial class PropertyRecord
    {
     public double Angle;
 
@@ -153,7 +153,7 @@ namespace XmlAccess{
 
     public PropertyRecord.EventAccessorSet Zoom;
 
-    public class Bounds
+    public partial class Bounds
     {
      public string Label = "";
 
@@ -186,7 +186,7 @@ namespace XmlAccess{
      public double Bottom;
     }
 
-    public class IndexedPropertyRecord
+    public partial class IndexedPropertyRecord
     {
      public string Name = "";
 
@@ -211,7 +211,7 @@ namespace XmlAccess{
      public string Note = "";
     }
 
-    public class EventAccessorSet
+    public partial class EventAccessorSet
     {
      public string Mode = "";
 
@@ -239,7 +239,7 @@ namespace XmlAccess{
   /// <summary>
   /// The nested sections start as null. Only the chart section has a Clone method in this file.
   /// </summary>
-  public class ReportPage
+  public partial class ReportPage
   {
    public string Title = "";
 
@@ -263,7 +263,7 @@ namespace XmlAccess{
 
    public ReportPage.Axis2 Axis;
 
-   public class Outline
+   public partial class Outline
    {
     public Outline.HeaderVariable Start;
 
@@ -276,13 +276,13 @@ namespace XmlAccess{
      public double Y;
     }
 
-    public class HeaderArgument
+    public partial class HeaderArgument
     {
      public double Weight;
     }
    }
 
-   public class Grid
+   public partial class Grid
    {
     public string Name = "";
 
@@ -319,7 +319,7 @@ namespace XmlAccess{
 
     public Grid.GridColumn[] Columns;
 
-    public class GridCell
+    public partial class GridCell
     {
      public string Label = "";
 
@@ -374,7 +374,7 @@ namespace XmlAccess{
      public int Bottom;
     }
 
-    public class GridRow
+    public partial class GridRow
     {
      public string Text = "";
 
@@ -434,7 +434,7 @@ namespace XmlAccess{
      public int End;
     }
 
-    public class GridHeader
+    public partial class GridHeader
     {
      public string Label = "";
 
@@ -503,7 +503,7 @@ namespace XmlAccess{
     }
    }
 
-   public class ChartSection
+   public partial class ChartSection
    {
     public string Title = "";
 
@@ -606,7 +606,7 @@ namespace XmlAccess{
     /// Any number of these members may be set, but Clone copies only the first non-null one, in
     /// field order.
     /// </summary>
-    public class ChartSeries
+    public partial class ChartSeries
     {
      public ChartSeries.ChartSeriesLabel Text;
 
@@ -795,7 +795,7 @@ namespace XmlAccess{
     /// Any number of these parts may be set, but ChartSection.Clone copies only the first non-null
     /// one, in field order.
     /// </summary>
-    public class ChartPoint
+    public partial class ChartPoint
     {
      public string Name = "";
 
@@ -818,7 +818,7 @@ namespace XmlAccess{
       return new ChartPoint{Name=this.Name}; 
      }
 
-     public class ChartPointLabel
+     public partial class ChartPointLabel
      {
       public string Text = "";
 
@@ -848,7 +848,7 @@ namespace XmlAccess{
       }
      }
 
-     public class ChartPointValue
+     public partial class ChartPointValue
      {
       public string Value = "";
 
@@ -875,7 +875,7 @@ namespace XmlAccess{
       }
      }
 
-     public class ChartPointColor
+     public partial class ChartPointColor
      {
       public string Target = "";
 
@@ -902,7 +902,7 @@ namespace XmlAccess{
       }
      }
 
-     public class ChartPointFormat
+     public partial class ChartPointFormat
      {
       public string Name = "";
 
@@ -944,7 +944,7 @@ namespace XmlAccess{
       }
      }
 
-     public class ChartPointMarker
+     public partial class ChartPointMarker
      {
       public string Label = "";
 
@@ -991,7 +991,7 @@ namespace XmlAccess{
     /// Any number of these parts may be set, but ChartSection.Clone copies only the first non-null
     /// one, in field order.
     /// </summary>
-    public class ChartArea
+    public partial class ChartArea
     {
      public string Name = "";
 
@@ -1014,7 +1014,7 @@ namespace XmlAccess{
       return new ChartArea{Name=this.Name}; 
      }
 
-     public class ChartAreaBorder
+     public partial class ChartAreaBorder
      {
       public string Text = "";
 
@@ -1044,7 +1044,7 @@ namespace XmlAccess{
       }
      }
 
-     public class ChartAreaFill
+     public partial class ChartAreaFill
      {
       public string Start = "";
 
@@ -1071,7 +1071,7 @@ namespace XmlAccess{
       }
      }
 
-     public class ChartAreaGrid
+     public partial class ChartAreaGrid
      {
       public string Label = "";
 
@@ -1098,7 +1098,7 @@ namespace XmlAccess{
       }
      }
 
-     public class ChartAreaTick
+     public partial class ChartAreaTick
      {
       public string Label = "";
 
@@ -1140,7 +1140,7 @@ namespace XmlAccess{
       }
      }
 
-     public class ChartAreaScale
+     public partial class ChartAreaScale
      {
       public string Label = "";
 
@@ -1195,7 +1195,7 @@ namespace XmlAccess{
     public double Scale;
    }
 
-   public class Axis2
+   public partial class Axis2
    {
     public double Origin;
 
@@ -1205,7 +1205,7 @@ namespace XmlAccess{
 
     public Axis2.AxisLabel Labels;
 
-    public class AxisScale
+    public partial class AxisScale
     {
      public string Label = "";
 
@@ -1238,7 +1238,7 @@ namespace XmlAccess{
      public double Bottom;
     }
 
-    public class AxisTick
+    public partial class AxisTick
     {
      public string Text = "";
 
@@ -1263,7 +1263,7 @@ namespace XmlAccess{
      public int Index;
     }
 
-    public class AxisLabel
+    public partial class AxisLabel
     {
      public string Text = "";
 
@@ -1288,7 +1288,7 @@ namespace XmlAccess{
    }
   }
 
-  public class Chart
+  public partial class Chart
   {
    public string Title = "";
 
@@ -1310,7 +1310,7 @@ namespace XmlAccess{
 
    public Chart.CallSpec Plot;
 
-   public class ChartSeries
+   public partial class ChartSeries
    {
     public string Name = "";
 
@@ -1323,14 +1323,14 @@ namespace XmlAccess{
 
     public ChartSeries.Choice[] Lines;
 
-    public class Bounds
+    public partial class Bounds
     {
      public string Key = "";
 
      public string Value = "";
     }
 
-    public class Option
+    public partial class Option
     {
      public string X = "";
 
@@ -1360,7 +1360,7 @@ namespace XmlAccess{
     public double Weight;
    }
 
-   public class CallSpec
+   public partial class CallSpec
    {
     public double Scale;
 
@@ -1370,7 +1370,7 @@ namespace XmlAccess{
 
     public CallSpec.ArgSignature Markers;
 
-    public class PlotBounds
+    public partial class PlotBounds
     {
      public string Label = "";
 
@@ -1403,7 +1403,7 @@ namespace XmlAccess{
      public double Bottom;
     }
 
-    public class ExtendedSignature
+    public partial class ExtendedSignature
     {
      public string Color = "";
 
@@ -1428,7 +1428,7 @@ namespace XmlAccess{
      public int Minor;
     }
 
-    public class ArgSignature
+    public partial class ArgSignature
     {
      public string Shape = "";
 
@@ -1453,7 +1453,7 @@ namespace XmlAccess{
    }
   }
 
-  public class Item
+  public partial class Item
   {
    public string Title = "";
 
@@ -1477,7 +1477,7 @@ namespace XmlAccess{
 
    public Item.ItemBundle Body;
 
-   public class ItemOptions
+   public partial class ItemOptions
    {
     public ItemOptions.HeaderRange Range;
 
@@ -1495,7 +1495,7 @@ namespace XmlAccess{
      public double End;
     }
 
-    public class HeaderColumn
+    public partial class HeaderColumn
     {
      public string Label = "";
 
@@ -1504,7 +1504,7 @@ namespace XmlAccess{
      public double Offset;
     }
 
-    public class ColorOption
+    public partial class ColorOption
     {
      public string Label = "";
 
@@ -1514,7 +1514,7 @@ namespace XmlAccess{
     }
    }
 
-   public class ItemBundle
+   public partial class ItemBundle
    {
     public double MarginTop;
 
@@ -1549,7 +1549,7 @@ namespace XmlAccess{
 
     public ItemBundle.BodyFooter Footer;
 
-    public class BodyParagraph
+    public partial class BodyParagraph
     {
      public string Text = "";
 
@@ -1606,7 +1606,7 @@ namespace XmlAccess{
      public double Ratio;
     }
 
-    public class BodyCell
+    public partial class BodyCell
     {
      /// <summary>
      /// Key and Value have no initializer and start as null, while the other strings start as "".
@@ -1734,7 +1734,7 @@ namespace XmlAccess{
      public double Ratio;
     }
 
-    public class BodyFooter
+    public partial class BodyFooter
     {
      public int Count;
 
@@ -1743,7 +1743,7 @@ namespace XmlAccess{
    }
   }
 
-  public class Record
+  public partial class Record
   {
    public string Name = "";
 
@@ -1761,7 +1761,7 @@ namespace XmlAccess{
 
    public Record.RecordDetail Seal;
 
-   public class RecordDetail
+   public partial class RecordDetail
    {
     public int Width;
 
@@ -1789,7 +1789,7 @@ namespace XmlAccess{
         return new RecordDetail{Width=this.Width, Height=this.Height};
     }
 
-    public class DetailSegment
+    public partial class DetailSegment
     {
      public string Text = "";
 
@@ -1798,7 +1798,7 @@ namespace XmlAccess{
      public string Color = "";
     }
 
-    public class SealMark
+    public partial class SealMark
     {
      /// <summary>
      /// Key starts as null, while the other strings start as "".
@@ -1830,7 +1830,7 @@ namespace XmlAccess{
      public string Tag = "";
     }
 
-    public class OptionEntry
+    public partial class OptionEntry
     {
      /// <summary>
      /// Key starts as null, while the other strings start as "".
@@ -1890,7 +1890,7 @@ namespace XmlAccess{
 
    public CatalogItem.ItemTertiary Note;
 
-   public class ItemPrimary
+   public partial class ItemPrimary
    {
     public ItemPrimary.PrimaryLink Total;
 
@@ -1901,14 +1901,14 @@ namespace XmlAccess{
 
     public ItemPrimary.PrimaryAlternate[] Columns;
 
-    public class PrimaryLink
+    public partial class PrimaryLink
     {
      public double Sum;
 
      public double Average;
     }
 
-    public class PrimaryOption
+    public partial class PrimaryOption
     {
      public string Label = "";
 
@@ -1917,7 +1917,7 @@ namespace XmlAccess{
      public double Tax;
     }
 
-    public class PrimaryAlternate
+    public partial class PrimaryAlternate
     {
      public string Label = "";
 
@@ -1964,7 +1964,7 @@ namespace XmlAccess{
 
     public ItemSecondary.EntryTag[] Tags;
 
-    public class EntryDetail
+    public partial class EntryDetail
     {
      public string Text = "";
 
