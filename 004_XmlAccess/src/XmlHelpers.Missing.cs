@@ -5,11 +5,6 @@ namespace XmlAccess
 {
 	internal partial class XmlHelpers
 	{
-		private void ImportEntries(XmlDocument document) { throw new NotImplementedException(); }
-		private void ImportDocument5(XmlDocument document) { throw new NotImplementedException(); }
-		private void ProcessDocument(XmlDocument document) { throw new NotImplementedException(); }
-		private void LoadDocument(XmlDocument document) { throw new NotImplementedException(); }
-		private void ImportDocument6(XmlDocument document) { throw new NotImplementedException(); }
 		private void WriteStructure01(XmlDocument doc, XmlElement parent) { throw new NotImplementedException(); }
 		private void WriteStructure02(XmlDocument doc, XmlElement parent) { throw new NotImplementedException(); }
 		private void WriteStructure03(XmlDocument doc, XmlElement parent) { throw new NotImplementedException(); }

@@ -1,0 +1,317 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using XmlAccess;
+using Xunit;
+
+namespace Importer.Tests
+{
+    // Every test goes through the program's own code. None of them supplies the hidden string
+    // table: they stay on the paths that need none of its texts.
+    public class ImporterTests
+    {
+        private const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+        private static object Call(object target, string name, params object[] args)
+        {
+            Type type = target as Type ?? target.GetType();
+            MethodInfo method = type.GetMethods(Any).Single(m => m.Name == name && m.GetParameters().Length == args.Length
+                && m.GetParameters().Select(p => p.ParameterType).Zip(args, (p, a) => a == null || p.IsInstanceOfType(a) || (p.IsByRef && p.GetElementType().IsInstanceOfType(a))).All(ok => ok));
+            try
+            {
+                return method.Invoke(target is Type ? null : target, args);
+            }
+            catch (TargetInvocationException e)
+            {
+                throw e.InnerException;
+            }
+        }
+
+        private static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, Any).GetValue(target);
+        }
+
+        private static void SetField(object target, string name, object value)
+        {
+            target.GetType().GetField(name, Any).SetValue(target, value);
+        }
+
+        /// <summary>
+        /// The XmlHelpers constructor reads a hidden text, so the model is built on an instance
+        /// whose sections the test creates itself.
+        /// </summary>
+        private static XmlHelpers NewModel()
+        {
+            XmlHelpers model = (XmlHelpers)FormatterServices.GetUninitializedObject(typeof(XmlHelpers));
+            model.Context = new XmlHelpers.Catalog();
+            model.Context.Lines = new List<XmlHelpers.Catalog.Line>();
+            model.Context.Notes = new List<XmlHelpers.Catalog.GroupRecord>();
+            model.Context.Layout = new XmlHelpers.Catalog.ExtendedData();
+            model.Context.Content = new XmlHelpers.Catalog.Section2();
+            return model;
+        }
+
+        private static LayoutExporter NewExporter()
+        {
+            return new LayoutExporter(null);
+        }
+
+        [Fact]
+        public void DirectionAngleCoversAllFourQuadrants()
+        {
+            LayoutExporter exporter = NewExporter();
+            Assert.Equal(0d, (double)Call(exporter, "GetDirectionAngle", 0d, 0d, 5d, 0d), 6);
+            Assert.Equal(90d, (double)Call(exporter, "GetDirectionAngle", 0d, 0d, 0d, 5d), 6);
+            Assert.Equal(180d, (double)Call(exporter, "GetDirectionAngle", 0d, 0d, -5d, 0d), 6);
+            Assert.Equal(270d, (double)Call(exporter, "GetDirectionAngle", 0d, 0d, 0d, -5d), 6);
+            Assert.Equal(135d, (double)Call(exporter, "GetDirectionAngle", 0d, 0d, -1d, 1d), 6);
+            Assert.Equal(315d, (double)Call(exporter, "GetDirectionAngle", 0d, 0d, 1d, -1d), 6);
+        }
+
+        [Fact]
+        public void SlopeAngleFollowsTheRiseAndIsZeroWhenFlat()
+        {
+            LayoutExporter exporter = NewExporter();
+            double slope = 99;
+            object[] args = { 0d, 0d, 0d, 10d, 0d, 10d, slope };
+            Assert.Equal(1, (int)Call(exporter, "ComputeSlopeAngle", args));
+            Assert.Equal(45d, (double)args[6], 6);
+
+            args = new object[] { 0d, 0d, 10d, 10d, 0d, 0d, slope };
+            Call(exporter, "ComputeSlopeAngle", args);
+            Assert.Equal(-45d, (double)args[6], 6);
+
+            args = new object[] { 0d, 0d, 3d, 10d, 0d, 3d, slope };
+            Assert.Equal(0, (int)Call(exporter, "ComputeSlopeAngle", args));
+            Assert.Equal(0d, (double)args[6]);
+        }
+
+        [Fact]
+        public void RoundToRemovesNoiseBeforeRoundingHalvesAwayFromZero()
+        {
+            LayoutExporter exporter = NewExporter();
+            Assert.Equal(3d, (double)Call(exporter, "RoundTo", 2.4999999999d, 0));
+            Assert.Equal(-2.346d, (double)Call(exporter, "RoundTo", -2.3455d, 3));
+            Assert.Equal(1.5d, (double)Call(exporter, "RoundTo", 1.45d, 1));
+        }
+
+        [Fact]
+        public void NumberExtractionTakesTheFirstRunsOfDigits()
+        {
+            LayoutExporter exporter = NewExporter();
+            Assert.Equal("12", (string)Call(exporter, "ExtractNumber", "ab12c34"));
+            Assert.Equal("", (string)Call(exporter, "ExtractNumber", "abc"));
+
+            object[] args = { "H-300x150x6", "", "" };
+            Call(exporter, "ExtractNumbers", args);
+            Assert.Equal("300", args[1]);
+            Assert.Equal("150", args[2]);
+
+            args = new object[] { "X12", "", "" };
+            Call(exporter, "ExtractNumbers", args);
+            Assert.Equal("12", args[1]);
+            Assert.Equal("", args[2]);
+
+            Assert.Equal(2, (int)Call(exporter, "CountChar", "300x150x6", (int)'x'));
+        }
+
+        [Fact]
+        public void IntersectionFindsTheFootInsideTheSegmentOnly()
+        {
+            LayoutExporter exporter = NewExporter();
+            var point = new LayoutExporter.Vector3(5, 5, 7);
+            var start = new LayoutExporter.Vector3(0, 0, 0);
+            var end = new LayoutExporter.Vector3(10, 0, 0);
+            object[] args = { point, start, end, new LayoutExporter.Vector3() };
+            Assert.True((bool)Call(exporter, "TryIntersect", args));
+            var foot = (LayoutExporter.Vector3)args[3];
+            Assert.Equal(5d, foot.X2, 6);
+            Assert.Equal(0d, foot.Y2, 6);
+            Assert.Equal(7d, foot.Z2);
+
+            args = new object[] { new LayoutExporter.Vector3(20, 5, 0), start, end, new LayoutExporter.Vector3() };
+            Assert.False((bool)Call(exporter, "TryIntersect", args));
+
+            Assert.Equal(5d, (double)Call(exporter, "DistanceFromLine", start, end, point));
+            Assert.Equal(-5d, (double)Call(exporter, "DistanceFromLine", start, end, new LayoutExporter.Vector3(5, -5, 0)));
+            Assert.Equal(5d, (double)Call(exporter, "DistanceFromLine", start, start, new LayoutExporter.Vector3(3, 4, 0)));
+        }
+
+        [Fact]
+        public void FaceGroupsAndThreeEntryCheck()
+        {
+            LayoutExporter exporter = NewExporter();
+            Assert.True((bool)Call(exporter, "HasAtMostThree", new int[] { 1, 0, 2, 3, 0 }));
+            Assert.False((bool)Call(exporter, "HasAtMostThree", new int[] { 1, 2, 3, 4 }));
+
+            var first = new LayoutExporter.FaceGroup { Indices = new[] { 4, 5, 6 } };
+            var second = new LayoutExporter.FaceGroup { Indices = new[] { 7, 8 } };
+            SetField(exporter, "faceGroups", new[] { first, second });
+            Assert.Equal(4, (int)Call(exporter, "FindGroupHead", 6));
+            Assert.Equal(7, (int)Call(exporter, "FindGroupHead", 8));
+            Assert.Equal(0, (int)Call(exporter, "FindGroupHead", 99));
+        }
+
+        [Fact]
+        public void Vector3Arithmetic()
+        {
+            var a = new LayoutExporter.Vector3(3, 4, 0);
+            Assert.Equal(5d, a.Length(), 6);
+            var unit = a.Normalized();
+            Assert.Equal(0.6d, unit.X2, 6);
+            Assert.Equal(0.8d, unit.Y2, 6);
+            var cross = new LayoutExporter.Vector3(1, 0, 0).Cross(new LayoutExporter.Vector3(0, 1, 0));
+            Assert.Equal(1d, cross.Z2, 6);
+            Assert.Equal(0d, new LayoutExporter.Vector3(1, 0, 0).Dot(new LayoutExporter.Vector3(0, 1, 0)), 6);
+            var difference = LayoutExporter.Vector3.Subtract(a, new LayoutExporter.Vector3(1, 1, 1));
+            Assert.Equal(2d, difference.X2, 6);
+            Assert.Equal(-1d, difference.Z2, 6);
+            Assert.Equal(5d, a.DistanceTo(new LayoutExporter.Vector3(0, 0, 0)), 6);
+        }
+
+        [Fact]
+        public void EnsureListsAndBuildIndexesOnABuiltModel()
+        {
+            XmlHelpers model = NewModel();
+            model.Context.Notes.Add(new XmlHelpers.Catalog.GroupRecord { Title = "1F", Scale = 0, Refs = new List<XmlHelpers.ChildItem> { new XmlHelpers.ChildItem { Index = 11 } } });
+            model.Context.Notes.Add(new XmlHelpers.Catalog.GroupRecord { Title = "2F", Scale = 3000, Refs = new List<XmlHelpers.ChildItem> { new XmlHelpers.ChildItem { Index = 11 }, new XmlHelpers.ChildItem { Index = 12 } } });
+            model.Context.Lines.Add(new XmlHelpers.Catalog.Line { Number = 11, X = 1, Y = 2 });
+            model.Context.Lines.Add(new XmlHelpers.Catalog.Line { Number = 12, X = 3, Y = 4 });
+            model.Context.Content.Stripes = new List<XmlHelpers.Catalog.Section2.Customer> { new XmlHelpers.Catalog.Section2.Customer { Id = 40 }, new XmlHelpers.Catalog.Section2.Customer { Id = 41 } };
+
+            LayoutExporter exporter = NewExporter();
+            Call(exporter, "EnsureLists", model);
+            Assert.NotNull(model.Context.Layout.FontStyles);
+            Assert.Empty(model.Context.Layout.TableStyles);
+
+            Call(exporter, "BuildIndexes", model);
+            var notes = Field<Dictionary<int, int>>(exporter, "noteIndexByLine");
+            Assert.Equal(0, notes[11]);
+            Assert.Equal(1, notes[12]);
+            Assert.Equal(1, Field<Dictionary<int, int>>(exporter, "markeeTypeIndex")[41]);
+
+            // FindNote takes the note listed for the line, else the nearest by height.
+            object[] args = { model, 2900d, 99, 0, 0d };
+            Call(exporter, "FindNote", args);
+            Assert.Equal(1, (int)args[3]);
+            Assert.Equal(3000d, (double)args[4]);
+        }
+
+        [Fact]
+        public void LineHeightsComeFromParagraphsOfKnownStripes()
+        {
+            XmlHelpers model = NewModel();
+            model.Context.Lines.Add(new XmlHelpers.Catalog.Line { Number = 7 });
+            var contact = new XmlHelpers.Catalog.Section2.Customer.Condition { Address = new XmlHelpers.Catalog.Section2.Customer.Condition.Address2 { Postal = 50 } };
+            model.Context.Content.Stripes = new List<XmlHelpers.Catalog.Section2.Customer> { new XmlHelpers.Catalog.Section2.Customer { Id = 3, Contact = contact } };
+            LayoutExporter exporter = NewExporter();
+            Call(exporter, "EnsureLists", model);
+            model.Context.Layout.ParagraphStyles.Add(new XmlHelpers.Catalog.ExtendedData.ParagraphStyle { Lines = 3, ParagraphCount = 7, LineHeight = 1000, Margin = 20 });
+            model.Context.Layout.ParagraphStyles.Add(new XmlHelpers.Catalog.ExtendedData.ParagraphStyle { Lines = 3, ParagraphCount = 7, LineHeight = 900, Margin = 20 });
+            Call(exporter, "BuildIndexes", model);
+
+            Call(exporter, "CollectLineHeights", model);
+
+            Assert.Equal(970d, Field<Dictionary<int, double>>(exporter, "lineBaseHeights")[7]);
+        }
+
+        [Fact]
+        public void OutputFolderIsClearedOfEarlierFiles()
+        {
+            LayoutExporter exporter = NewExporter();
+            string folder = Path.Combine(Path.GetTempPath(), "importer-tests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            string[] names = { "outputPath1", "outputPath2", "outputPath3", "outputPath4", "outputPath5", "outputPath6", "outputPath7", "outputPath8", "slabPath", "foundationPath", "floorPath", "materialPath" };
+            foreach (string name in names)
+            {
+                SetField(exporter, name, Path.Combine(folder, name + ".txt"));
+            }
+            File.WriteAllText(Path.Combine(folder, "slabPath.txt"), "old");
+            File.WriteAllText(Path.Combine(folder, "outputPath8.txt"), "old");
+
+            Call(exporter, "lz");
+
+            Assert.Empty(Directory.GetFiles(folder));
+            Directory.Delete(folder);
+        }
+
+        [Fact]
+        public void ReadStringValueReadsOnlyAnExactNameAndGivesEmptyOtherwise()
+        {
+            string keyPath = "Software\\ImporterTests-" + Guid.NewGuid().ToString("N");
+            RegistryKey key = Registry.CurrentUser.CreateSubKey(keyPath);
+            try
+            {
+                key.SetValue("FilePath", "C:\\model.xml", RegistryValueKind.String);
+                Assert.Equal("C:\\model.xml", ImporterConfig.ReadStringValue(key, "FilePath"));
+                Assert.Equal("", ImporterConfig.ReadStringValue(key, "Missing"));
+            }
+            finally
+            {
+                key.Close();
+                Registry.CurrentUser.DeleteSubKeyTree(keyPath);
+            }
+        }
+
+        [Fact]
+        public void ProgressAreaIsShownDrawnAndRemovedFromTheOwner()
+        {
+            XmlHelpers model = NewModel();
+            using (Form owner = new Form { ClientSize = new System.Drawing.Size(500, 200) })
+            {
+                SetField(model, "ownerForm", owner);
+                Call(model, "ShowProgressBar");
+                var box = (PictureBox)owner.Controls.Find("builderButton1", false).Single();
+                Assert.Equal(300, box.Width);
+                Assert.Equal(38, box.Height);
+                Assert.Equal(100, box.Left);
+
+                Call(model, "ReportProgress", "stage", 50);
+                Assert.NotNull(box.Image);
+
+                Call(model, "RestoreFocus");
+                Assert.Empty(owner.Controls.Find("builderButton1", false));
+            }
+        }
+
+        [Fact]
+        public void MainFormShowsTheStoredPathAndCancelHandsBackZero()
+        {
+            string keyPath = (string)typeof(ImporterConfig).GetField("SettingsKeyPath", Any).GetValue(null);
+            RegistryKey existing = Registry.CurrentUser.OpenSubKey(keyPath);
+            bool existed = existing != null;
+            existing?.Close();
+            RegistryKey key = Registry.CurrentUser.CreateSubKey(keyPath);
+            try
+            {
+                key.SetValue("FilePath", "model.xml", RegistryValueKind.String);
+                key.SetValue("Result", 1, RegistryValueKind.DWord);
+                using (p form = new p())
+                {
+                    Assert.Equal("model.xml", Field<TextBox>(form, "pathBox").Text);
+                    Call(form, "CancelClick", null, EventArgs.Empty);
+                }
+                using (RegistryKey saved = Registry.CurrentUser.OpenSubKey(keyPath))
+                {
+                    Assert.Equal(0, (int)saved.GetValue("Result"));
+                    Assert.Equal(ImporterConfig.DefaultGridValue, (int)saved.GetValue("ConvGrid"));
+                    Assert.Equal("model.xml", (string)saved.GetValue("FilePath"));
+                }
+            }
+            finally
+            {
+                key.Close();
+                if (!existed)
+                {
+                    Registry.CurrentUser.DeleteSubKeyTree(keyPath);
+                }
+            }
+        }
+    }
+}
