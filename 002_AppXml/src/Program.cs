@@ -21,9 +21,9 @@ namespace App.Xml
 			{
 				// Rules are appended to the shared list and never cleared here, so loading a
 				// second document adds to the rules already imported.
-				if (AppState2.ImportState.Rules == null)
+				if (Model.Extras.Bands == null)
 				{
-					AppState2.ImportState.Rules = new List<Model2.Catalog.Rule>();
+					Model.Extras.Bands = new List<Model2.Catalog.Rule>();
 				}
 				for (int i = 0; i < xmlNodeList.Count; i++)
 				{
@@ -504,7 +504,7 @@ namespace App.Xml
 					}
 					// The rule is added even when it has no blocks. In that case Names, Elements
 					// and Flags stay unset.
-					AppState2.ImportState.Rules.Add(rule);
+					Model.Extras.Bands.Add(rule);
 				}
 				// The warning pass runs only after every rule has been imported, so an unknown
 				// name never stops reading. It walks the same node list again and compares names

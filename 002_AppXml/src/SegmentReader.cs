@@ -20,84 +20,84 @@ namespace App.Xml
 		/// <summary>
 		/// Each accessor decodes a fixed byte range: (offset, count) means bytes offset through
 		/// offset+count-1. A new string is built on every call, and nothing is cached. The result
-		/// is typed as object, so callers must cast it to string. If offset+count runs past the end
+		/// is a string, so == against it compares text. If offset+count runs past the end
 		/// of the blob, GetString throws ArgumentOutOfRangeException. The blob must therefore be at
 		/// least as long as the largest end used here: 44752+62 = 44814 bytes, from GetText199.
 		/// Every count in this class is even. Shifting an offset by one byte misaligns the decode
 		/// and yields different characters, not an error.
 		/// </summary>
-		internal static object GetText001()
+		internal static string GetText001()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 8526, 10);
 		}
 		
-		internal static object GetText002()
+		internal static string GetText002()
 		{
 			// Two bytes starting at 8396. This is one of the shortest slices, and several others
 			// here also have count 2.
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 8396, 2);
 		}
 		
-		internal static object GetText003()
+		internal static string GetText003()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 35500, 38);
 		}
 		
-		internal static object GetText004()
+		internal static string GetText004()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 31376, 10);
 		}
 		
-		internal static object GetText005()
+		internal static string GetText005()
 		{
 			// Reads 26 bytes from 12416, ending at 12441. GetText006 starts at the same offset, so
 			// the two slices share their first 24 bytes. Moving offset 12416 changes both results.
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 12416, 26);
 		}
 		
-		internal static object GetText006()
+		internal static string GetText006()
 		{
 			// Reads 24 bytes from 12416, ending at 12439. These are the first 24 bytes of the
 			// slice in GetText005.
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 12416, 24);
 		}
 		
-		internal static object GetText007()
+		internal static string GetText007()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 24954, 20);
 		}
 		
-		internal static object GetText008()
+		internal static string GetText008()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 34784, 22);
 		}
 		
-		internal static object GetText009()
+		internal static string GetText009()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 34578, 24);
 		}
 		
-		internal static object GetText010()
+		internal static string GetText010()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 33916, 20);
 		}
 		
-		internal static object GetText011()
+		internal static string GetText011()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 33714, 16);
 		}
 		
-		internal static object GetText012()
+		internal static string GetText012()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 33372, 28);
 		}
 		
-		internal static object GetText013()
+		internal static string GetText013()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 8338, 6);
 		}
 		
-		internal static object GetText014()
+		internal static string GetText014()
 		{
 			// Eight bytes from 728. The later slices at 664 (48 bytes, GetText201) and 702 (4
 			// bytes, GetText023) cover this same region: 664+48 = 712 and 702+4 = 706. Editing
@@ -105,34 +105,34 @@ namespace App.Xml
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 728, 8);
 		}
 		
-		internal static object GetText015()
+		internal static string GetText015()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 32630, 10);
 		}
 		
-		internal static object GetText016()
+		internal static string GetText016()
 		{
 			// Ends at 44662+34 = 44696. This is near the top of the blob, just below the largest
 			// end used, which is 44814 in GetText199.
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 44662, 34);
 		}
 		
-		internal static object GetText017()
+		internal static string GetText017()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 2828, 22);
 		}
 		
-		internal static object GetText018()
+		internal static string GetText018()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 44100, 24);
 		}
 		
-		internal static object GetText019()
+		internal static string GetText019()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 18676, 8);
 		}
 		
-		internal static object GetText020()
+		internal static string GetText020()
 		{
 			// Slices in this low range (20, 50, 74, 84, 98, 124, 130, 150, 252) are mostly two
 			// bytes long. GetText126 reads 16 bytes from 88 and so spans 88..103. That range
@@ -141,318 +141,318 @@ namespace App.Xml
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 150, 2);
 		}
 		
-		internal static object GetText021()
+		internal static string GetText021()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 130, 2);
 		}
 		
-		internal static object GetText022()
+		internal static string GetText022()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 35650, 4);
 		}
 		
-		internal static object GetText023()
+		internal static string GetText023()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 702, 4);
 		}
 		
-		internal static object GetText024()
+		internal static string GetText024()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 98, 2);
 		}
 		
-		internal static object GetText025()
+		internal static string GetText025()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 43728, 26);
 		}
 		
-		internal static object GetText026()
+		internal static string GetText026()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 43296, 28);
 		}
 		
-		internal static object GetText027()
+		internal static string GetText027()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 20, 2);
 		}
 		
-		internal static object GetText028()
+		internal static string GetText028()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 43932, 30);
 		}
 		
-		internal static object GetText029()
+		internal static string GetText029()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 42726, 20);
 		}
 		
-		internal static object GetText030()
+		internal static string GetText030()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 84, 2);
 		}
 		
-		internal static object GetText031()
+		internal static string GetText031()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 42544, 24);
 		}
 		
-		internal static object GetText032()
+		internal static string GetText032()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 42356, 24);
 		}
 		
-		internal static object GetText033()
+		internal static string GetText033()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 6324, 4);
 		}
 		
-		internal static object GetText034()
+		internal static string GetText034()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 6234, 4);
 		}
 		
-		internal static object GetText035()
+		internal static string GetText035()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 42094, 24);
 		}
 		
-		internal static object GetText036()
+		internal static string GetText036()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 41760, 20);
 		}
 		
-		internal static object GetText037()
+		internal static string GetText037()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 252, 2);
 		}
 		
-		internal static object GetText038()
+		internal static string GetText038()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 50, 2);
 		}
 		
-		internal static object GetText039()
+		internal static string GetText039()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 41610, 26);
 		}
 		
-		internal static object GetText040()
+		internal static string GetText040()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 41396, 28);
 		}
 		
-		internal static object GetText041()
+		internal static string GetText041()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 124, 2);
 		}
 		
-		internal static object GetText042()
+		internal static string GetText042()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 13566, 54);
 		}
 		
-		internal static object GetText043()
+		internal static string GetText043()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 9276, 32);
 		}
 		
-		internal static object GetText044()
+		internal static string GetText044()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 1374, 4);
 		}
 		
-		internal static object GetText045()
+		internal static string GetText045()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 5848, 8);
 		}
 		
-		internal static object GetText046()
+		internal static string GetText046()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 4506, 34);
 		}
 		
-		internal static object GetText047()
+		internal static string GetText047()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 12576, 44);
 		}
 		
-		internal static object GetText048()
+		internal static string GetText048()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 10228, 44);
 		}
 		
-		internal static object GetText049()
+		internal static string GetText049()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 3370, 6);
 		}
 		
-		internal static object GetText050()
+		internal static string GetText050()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 6476, 14);
 		}
 		
-		internal static object GetText051()
+		internal static string GetText051()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 34322, 8);
 		}
 		
-		internal static object GetText052()
+		internal static string GetText052()
 		{
 			// Reads 16 bytes from 6476. GetText050 reads the first 14 of these bytes, so the two
 			// share an offset and differ only in their last two bytes.
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 6476, 16);
 		}
 		
-		internal static object GetText053()
+		internal static string GetText053()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 34602, 16);
 		}
 		
-		internal static object GetText054()
+		internal static string GetText054()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 9692, 44);
 		}
 		
-		internal static object GetText055()
+		internal static string GetText055()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 34184, 16);
 		}
 		
-		internal static object GetText056()
+		internal static string GetText056()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 11914, 60);
 		}
 		
-		internal static object GetText057()
+		internal static string GetText057()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 39360, 38);
 		}
 		
-		internal static object GetText058()
+		internal static string GetText058()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 38938, 36);
 		}
 		
-		internal static object GetText059()
+		internal static string GetText059()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 7502, 18);
 		}
 		
-		internal static object GetText060()
+		internal static string GetText060()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 7210, 52);
 		}
 		
-		internal static object GetText061()
+		internal static string GetText061()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 16540, 6);
 		}
 		
-		internal static object GetText062()
+		internal static string GetText062()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 1282, 16);
 		}
 		
-		internal static object GetText063()
+		internal static string GetText063()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 4866, 10);
 		}
 		
-		internal static object GetText064()
+		internal static string GetText064()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 6594, 52);
 		}
 		
-		internal static object GetText065()
+		internal static string GetText065()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 5984, 58);
 		}
 		
-		internal static object GetText066()
+		internal static string GetText066()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 5262, 46);
 		}
 		
-		internal static object GetText067()
+		internal static string GetText067()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 74, 2);
 		}
 		
-		internal static object GetText068()
+		internal static string GetText068()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 4876, 48);
 		}
 		
-		internal static object GetText069()
+		internal static string GetText069()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 18520, 42);
 		}
 		
-		internal static object GetText070()
+		internal static string GetText070()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 17948, 26);
 		}
 		
-		internal static object GetText071()
+		internal static string GetText071()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 17562, 54);
 		}
 		
-		internal static object GetText072()
+		internal static string GetText072()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 16460, 42);
 		}
 		
-		internal static object GetText073()
+		internal static string GetText073()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 2552, 12);
 		}
 		
-		internal static object GetText074()
+		internal static string GetText074()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 15834, 42);
 		}
 		
-		internal static object GetText075()
+		internal static string GetText075()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 19314, 62);
 		}
 		
-		internal static object GetText076()
+		internal static string GetText076()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 18620, 36);
 		}
 		
-		internal static object GetText077()
+		internal static string GetText077()
 		{
 			// Reads 46 bytes from 13116. GetText101 starts at the same offset with 70 bytes, so
 			// this slice is a prefix of that one in bytes.
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 13116, 46);
 		}
 		
-		internal static object GetText078()
+		internal static string GetText078()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 18040, 54);
 		}
 		
-		internal static object GetText079()
+		internal static string GetText079()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 30858, 16);
 		}
 		
-		internal static object GetText080()
+		internal static string GetText080()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 30576, 22);
 		}
 		
-		internal static object GetText081()
+		internal static string GetText081()
 		{
 			// Starts at offset 0, the first byte of the blob. Any change to the blob's leading
 			// bytes shows up here first.
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 0, 8);
 		}
 		
-		internal static object GetText082()
+		internal static string GetText082()
 		{
 			// Reads 30 bytes from 32768, ending at 32797. The slices from GetText083
 			// (32492..32515) and GetText103/107 (from 32516) lie just below this one. Resizing any
@@ -460,386 +460,386 @@ namespace App.Xml
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 32768, 30);
 		}
 		
-		internal static object GetText083()
+		internal static string GetText083()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 32492, 24);
 		}
 		
-		internal static object GetText084()
+		internal static string GetText084()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 19776, 8);
 		}
 		
-		internal static object GetText085()
+		internal static string GetText085()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 35864, 8);
 		}
 		
-		internal static object GetText086()
+		internal static string GetText086()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 19614, 22);
 		}
 		
-		internal static object GetText087()
+		internal static string GetText087()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 17320, 52);
 		}
 		
-		internal static object GetText088()
+		internal static string GetText088()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 12174, 4);
 		}
 		
-		internal static object GetText089()
+		internal static string GetText089()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 11910, 4);
 		}
 		
-		internal static object GetText090()
+		internal static string GetText090()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 16700, 52);
 		}
 		
-		internal static object GetText091()
+		internal static string GetText091()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 4870, 4);
 		}
 		
-		internal static object GetText092()
+		internal static string GetText092()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 7730, 4);
 		}
 		
-		internal static object GetText093()
+		internal static string GetText093()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 4372, 26);
 		}
 		
-		internal static object GetText094()
+		internal static string GetText094()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 16264, 54);
 		}
 		
-		internal static object GetText095()
+		internal static string GetText095()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 11316, 10);
 		}
 		
-		internal static object GetText096()
+		internal static string GetText096()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 12036, 10);
 		}
 		
-		internal static object GetText097()
+		internal static string GetText097()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 11030, 24);
 		}
 		
-		internal static object GetText098()
+		internal static string GetText098()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 15402, 56);
 		}
 		
-		internal static object GetText099()
+		internal static string GetText099()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 14742, 68);
 		}
 		
-		internal static object GetText100()
+		internal static string GetText100()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 14044, 68);
 		}
 		
-		internal static object GetText101()
+		internal static string GetText101()
 		{
 			// Reads the longest slice starting at 13116, 70 bytes ending at 13185. GetText077 uses
 			// the first 46 of these bytes.
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 13116, 70);
 		}
 		
-		internal static object GetText102()
+		internal static string GetText102()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 35026, 36);
 		}
 		
-		internal static object GetText103()
+		internal static string GetText103()
 		{
 			// Reads 24 bytes from 32516. GetText107 starts at the same offset with 36 bytes, so
 			// this is the shorter prefix.
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 32516, 24);
 		}
 		
-		internal static object GetText104()
+		internal static string GetText104()
 		{
 			// Reads 36 bytes from 20020. GetText105 reads 54 bytes from the same start, so the
 			// first 36 bytes are shared.
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 20020, 36);
 		}
 		
-		internal static object GetText105()
+		internal static string GetText105()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 20020, 54);
 		}
 		
-		internal static object GetText106()
+		internal static string GetText106()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 32978, 46);
 		}
 		
-		internal static object GetText107()
+		internal static string GetText107()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 32516, 36);
 		}
 		
-		internal static object GetText108()
+		internal static string GetText108()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 3376, 40);
 		}
 		
-		internal static object GetText109()
+		internal static string GetText109()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 2744, 26);
 		}
 		
-		internal static object GetText110()
+		internal static string GetText110()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 2592, 38);
 		}
 		
-		internal static object GetText111()
+		internal static string GetText111()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 4540, 22);
 		}
 		
-		internal static object GetText112()
+		internal static string GetText112()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 4038, 12);
 		}
 		
-		internal static object GetText113()
+		internal static string GetText113()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 44426, 44);
 		}
 		
-		internal static object GetText114()
+		internal static string GetText114()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 44012, 52);
 		}
 		
-		internal static object GetText115()
+		internal static string GetText115()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 3856, 14);
 		}
 		
-		internal static object GetText116()
+		internal static string GetText116()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 11734, 30);
 		}
 		
-		internal static object GetText117()
+		internal static string GetText117()
 		{
 			// Reads 40 bytes from 2552. GetText073 reads only the first 12 of these bytes, from
 			// the same offset.
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 2552, 40);
 		}
 		
-		internal static object GetText118()
+		internal static string GetText118()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 16336, 50);
 		}
 		
-		internal static object GetText119()
+		internal static string GetText119()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 42746, 50);
 		}
 		
-		internal static object GetText120()
+		internal static string GetText120()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 44072, 28);
 		}
 		
-		internal static object GetText121()
+		internal static string GetText121()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 892, 48);
 		}
 		
-		internal static object GetText122()
+		internal static string GetText122()
 		{
 			// Reads 58 bytes from 42746. GetText119 uses the first 50 of them, so the two differ
 			// only in the last 8 bytes, 42796..42803.
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 42746, 58);
 		}
 		
-		internal static object GetText123()
+		internal static string GetText123()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 1298, 54);
 		}
 		
-		internal static object GetText124()
+		internal static string GetText124()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 302, 22);
 		}
 		
-		internal static object GetText125()
+		internal static string GetText125()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 21404, 30);
 		}
 		
-		internal static object GetText126()
+		internal static string GetText126()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 88, 16);
 		}
 		
-		internal static object GetText127()
+		internal static string GetText127()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 40152, 42);
 		}
 		
-		internal static object GetText128()
+		internal static string GetText128()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 41288, 48);
 		}
 		
-		internal static object GetText129()
+		internal static string GetText129()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 42930, 36);
 		}
 		
-		internal static object GetText130()
+		internal static string GetText130()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 40274, 22);
 		}
 		
-		internal static object GetText131()
+		internal static string GetText131()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 41424, 12);
 		}
 		
-		internal static object GetText132()
+		internal static string GetText132()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 42478, 48);
 		}
 		
-		internal static object GetText133()
+		internal static string GetText133()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 42046, 48);
 		}
 		
-		internal static object GetText134()
+		internal static string GetText134()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 41588, 22);
 		}
 		
-		internal static object GetText135()
+		internal static string GetText135()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 38872, 20);
 		}
 		
-		internal static object GetText136()
+		internal static string GetText136()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 44344, 62);
 		}
 		
-		internal static object GetText137()
+		internal static string GetText137()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 43484, 62);
 		}
 		
-		internal static object GetText138()
+		internal static string GetText138()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 42610, 26);
 		}
 		
-		internal static object GetText139()
+		internal static string GetText139()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 39808, 52);
 		}
 		
-		internal static object GetText140()
+		internal static string GetText140()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 39964, 20);
 		}
 		
-		internal static object GetText141()
+		internal static string GetText141()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 39688, 28);
 		}
 		
-		internal static object GetText142()
+		internal static string GetText142()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 39184, 64);
 		}
 		
-		internal static object GetText143()
+		internal static string GetText143()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 21520, 54);
 		}
 		
-		internal static object GetText144()
+		internal static string GetText144()
 		{
 			// Reads 38 bytes from 14204. GetText166 starts here too with 60 bytes and covers this
 			// whole range.
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 14204, 38);
 		}
 		
-		internal static object GetText145()
+		internal static string GetText145()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 20650, 50);
 		}
 		
-		internal static object GetText146()
+		internal static string GetText146()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 17514, 48);
 		}
 		
-		internal static object GetText147()
+		internal static string GetText147()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 24244, 14);
 		}
 		
-		internal static object GetText148()
+		internal static string GetText148()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 24148, 14);
 		}
 		
-		internal static object GetText149()
+		internal static string GetText149()
 		{
 			// Reads 10 bytes from 302. GetText124 reads 22 bytes from the same offset, so this is
 			// its leading part.
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 302, 10);
 		}
 		
-		internal static object GetText150()
+		internal static string GetText150()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 17012, 62);
 		}
 		
-		internal static object GetText151()
+		internal static string GetText151()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 25820, 20);
 		}
 		
-		internal static object GetText152()
+		internal static string GetText152()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 25596, 18);
 		}
 		
-		internal static object GetText153()
+		internal static string GetText153()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 16404, 56);
 		}
 		
-		internal static object GetText154()
+		internal static string GetText154()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 20474, 34);
 		}
 		
-		internal static object GetText155()
+		internal static string GetText155()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 13412, 20);
 		}
 		
-		internal static object GetText156()
+		internal static string GetText156()
 		{
 			// Three accessors start at 10272: this one with 26 bytes, GetText165 with 32 and
 			// GetText167 with 10. Their results share leading bytes, and moving this offset would
@@ -847,17 +847,17 @@ namespace App.Xml
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 10272, 26);
 		}
 		
-		internal static object GetText157()
+		internal static string GetText157()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 14810, 54);
 		}
 		
-		internal static object GetText158()
+		internal static string GetText158()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 12942, 32);
 		}
 		
-		internal static object GetText159()
+		internal static string GetText159()
 		{
 			// Several accessors in this run read exactly 32 bytes from different offsets. Each is
 			// independent, but the same count across them means a length change here does not
@@ -865,494 +865,494 @@ namespace App.Xml
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 12544, 32);
 		}
 		
-		internal static object GetText160()
+		internal static string GetText160()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 12062, 32);
 		}
 		
-		internal static object GetText161()
+		internal static string GetText161()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 11702, 32);
 		}
 		
-		internal static object GetText162()
+		internal static string GetText162()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 11508, 32);
 		}
 		
-		internal static object GetText163()
+		internal static string GetText163()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 11208, 32);
 		}
 		
-		internal static object GetText164()
+		internal static string GetText164()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 10646, 32);
 		}
 		
-		internal static object GetText165()
+		internal static string GetText165()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 10272, 32);
 		}
 		
-		internal static object GetText166()
+		internal static string GetText166()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 14204, 60);
 		}
 		
-		internal static object GetText167()
+		internal static string GetText167()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 10272, 10);
 		}
 		
-		internal static object GetText168()
+		internal static string GetText168()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 19834, 66);
 		}
 		
-		internal static object GetText169()
+		internal static string GetText169()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 21120, 36);
 		}
 		
-		internal static object GetText170()
+		internal static string GetText170()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 5078, 32);
 		}
 		
-		internal static object GetText171()
+		internal static string GetText171()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 9876, 54);
 		}
 		
-		internal static object GetText172()
+		internal static string GetText172()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 37184, 62);
 		}
 		
-		internal static object GetText173()
+		internal static string GetText173()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 9550, 62);
 		}
 		
-		internal static object GetText174()
+		internal static string GetText174()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 27528, 66);
 		}
 		
-		internal static object GetText175()
+		internal static string GetText175()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 35952, 40);
 		}
 		
-		internal static object GetText176()
+		internal static string GetText176()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 33400, 26);
 		}
 		
-		internal static object GetText177()
+		internal static string GetText177()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 35442, 38);
 		}
 		
-		internal static object GetText178()
+		internal static string GetText178()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 33400, 44);
 		}
 		
-		internal static object GetText179()
+		internal static string GetText179()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 35114, 54);
 		}
 		
-		internal static object GetText180()
+		internal static string GetText180()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 32430, 46);
 		}
 		
-		internal static object GetText181()
+		internal static string GetText181()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 31952, 46);
 		}
 		
-		internal static object GetText182()
+		internal static string GetText182()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 31386, 52);
 		}
 		
-		internal static object GetText183()
+		internal static string GetText183()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 25840, 32);
 		}
 		
-		internal static object GetText184()
+		internal static string GetText184()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 6450, 6);
 		}
 		
-		internal static object GetText185()
+		internal static string GetText185()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 24974, 30);
 		}
 		
-		internal static object GetText186()
+		internal static string GetText186()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 24686, 36);
 		}
 		
-		internal static object GetText187()
+		internal static string GetText187()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 24330, 34);
 		}
 		
-		internal static object GetText188()
+		internal static string GetText188()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 30894, 66);
 		}
 		
-		internal static object GetText189()
+		internal static string GetText189()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 26024, 8);
 		}
 		
-		internal static object GetText190()
+		internal static string GetText190()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 30178, 42);
 		}
 		
-		internal static object GetText191()
+		internal static string GetText191()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 20700, 10);
 		}
 		
-		internal static object GetText192()
+		internal static string GetText192()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 29866, 42);
 		}
 		
-		internal static object GetText193()
+		internal static string GetText193()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 21826, 62);
 		}
 		
-		internal static object GetText194()
+		internal static string GetText194()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 21268, 36);
 		}
 		
-		internal static object GetText195()
+		internal static string GetText195()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 33052, 24);
 		}
 		
-		internal static object GetText196()
+		internal static string GetText196()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 1150, 46);
 		}
 		
-		internal static object GetText197()
+		internal static string GetText197()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 20978, 28);
 		}
 		
-		internal static object GetText198()
+		internal static string GetText198()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 41126, 28);
 		}
 		
-		internal static object GetText199()
+		internal static string GetText199()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 44752, 62);
 		}
 		
-		internal static object GetText200()
+		internal static string GetText200()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 22184, 38);
 		}
 		
-		internal static object GetText201()
+		internal static string GetText201()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 664, 48);
 		}
 		
-		internal static object GetText202()
+		internal static string GetText202()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 39562, 48);
 		}
 		
-		internal static object GetText203()
+		internal static string GetText203()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 44184, 48);
 		}
 		
-		internal static object GetText204()
+		internal static string GetText204()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 37474, 24);
 		}
 		
-		internal static object GetText205()
+		internal static string GetText205()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 12442, 54);
 		}
 		
-		internal static object GetText206()
+		internal static string GetText206()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 8166, 28);
 		}
 		
-		internal static object GetText207()
+		internal static string GetText207()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 39502, 40);
 		}
 		
-		internal static object GetText208()
+		internal static string GetText208()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 8536, 44);
 		}
 		
-		internal static object GetText209()
+		internal static string GetText209()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 11152, 56);
 		}
 		
-		internal static object GetText210()
+		internal static string GetText210()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 6192, 42);
 		}
 		
-		internal static object GetText211()
+		internal static string GetText211()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 5806, 42);
 		}
 		
-		internal static object GetText212()
+		internal static string GetText212()
 		{
 			// Ends at 10318+42 = 10359. This overlaps the 10272 slices of GetText165 (through
 			// 10303) only if those grow, since the shown ranges do not meet.
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 10318, 42);
 		}
 		
-		internal static object GetText213()
+		internal static string GetText213()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 21186, 20);
 		}
 		
-		internal static object GetText214()
+		internal static string GetText214()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 31760, 44);
 		}
 		
-		internal static object GetText215()
+		internal static string GetText215()
 		{
 			// Reads 26 bytes from 18888. GetText221 reads 38 bytes from the same offset and covers
 			// this range.
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 18888, 26);
 		}
 		
-		internal static object GetText216()
+		internal static string GetText216()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 5902, 24);
 		}
 		
-		internal static object GetText217()
+		internal static string GetText217()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 33792, 18);
 		}
 		
-		internal static object GetText218()
+		internal static string GetText218()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 33530, 14);
 		}
 		
-		internal static object GetText219()
+		internal static string GetText219()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 31064, 38);
 		}
 		
-		internal static object GetText220()
+		internal static string GetText220()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 29336, 44);
 		}
 		
-		internal static object GetText221()
+		internal static string GetText221()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 18888, 38);
 		}
 		
-		internal static object GetText222()
+		internal static string GetText222()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 28548, 40);
 		}
 		
-		internal static object GetText223()
+		internal static string GetText223()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 18408, 54);
 		}
 		
-		internal static object GetText224()
+		internal static string GetText224()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 26486, 50);
 		}
 		
-		internal static object GetText225()
+		internal static string GetText225()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 26062, 42);
 		}
 		
-		internal static object GetText226()
+		internal static string GetText226()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 25746, 44);
 		}
 		
-		internal static object GetText227()
+		internal static string GetText227()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 25386, 44);
 		}
 		
-		internal static object GetText228()
+		internal static string GetText228()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 37846, 44);
 		}
 		
-		internal static object GetText229()
+		internal static string GetText229()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 37264, 26);
 		}
 		
-		internal static object GetText230()
+		internal static string GetText230()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 28980, 10);
 		}
 		
-		internal static object GetText231()
+		internal static string GetText231()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 36402, 20);
 		}
 		
-		internal static object GetText232()
+		internal static string GetText232()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 42636, 48);
 		}
 		
-		internal static object GetText233()
+		internal static string GetText233()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 10420, 28);
 		}
 		
-		internal static object GetText234()
+		internal static string GetText234()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 10102, 24);
 		}
 		
-		internal static object GetText235()
+		internal static string GetText235()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 35202, 46);
 		}
 		
-		internal static object GetText236()
+		internal static string GetText236()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 9190, 10);
 		}
 		
-		internal static object GetText237()
+		internal static string GetText237()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 12860, 26);
 		}
 		
-		internal static object GetText238()
+		internal static string GetText238()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 12504, 24);
 		}
 		
-		internal static object GetText239()
+		internal static string GetText239()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 34806, 52);
 		}
 		
-		internal static object GetText240()
+		internal static string GetText240()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 34200, 58);
 		}
 		
-		internal static object GetText241()
+		internal static string GetText241()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 9832, 44);
 		}
 		
-		internal static object GetText242()
+		internal static string GetText242()
 		{
 			// Reads 28 bytes from 5014. GetText248 reads 42 bytes from the same offset, so both
 			// begin with the same bytes.
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 5014, 28);
 		}
 		
-		internal static object GetText243()
+		internal static string GetText243()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 28716, 18);
 		}
 		
-		internal static object GetText244()
+		internal static string GetText244()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 23234, 14);
 		}
 		
-		internal static object GetText245()
+		internal static string GetText245()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 9016, 40);
 		}
 		
-		internal static object GetText246()
+		internal static string GetText246()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 6072, 46);
 		}
 		
-		internal static object GetText247()
+		internal static string GetText247()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 5570, 40);
 		}
 		
-		internal static object GetText248()
+		internal static string GetText248()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 5014, 42);
 		}
 		
-		internal static object GetText249()
+		internal static string GetText249()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 8704, 56);
 		}
 		
-		internal static object GetText250()
+		internal static string GetText250()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 2882, 44);
 		}
 		
-		internal static object GetText251()
+		internal static string GetText251()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 21214, 20);
 		}
 		
-		internal static object GetText252()
+		internal static string GetText252()
 		{
 			// Reads 26 bytes from 11316. GetText095 reads the first 10 of these bytes.
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 11316, 26);
 		}
 		
-		internal static object GetText253()
+		internal static string GetText253()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 23430, 12);
 		}
 		
-		internal static object GetText254()
+		internal static string GetText254()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 21634, 18);
 		}
 		
-		internal static object GetText255()
+		internal static string GetText255()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 21056, 10);
 		}
 		
-		internal static object GetText256()
+		internal static string GetText256()
 		{
 			// Ends at 19384+28 = 19411. This range lies inside the 62-byte slice that GetText075
 			// reads from 19314 (19314..19375) only up to 19375. From 19376 on, the bytes belong to
@@ -1360,59 +1360,59 @@ namespace App.Xml
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 19384, 28);
 		}
 		
-		internal static object GetText257()
+		internal static string GetText257()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 18860, 28);
 		}
 		
-		internal static object GetText258()
+		internal static string GetText258()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 18470, 28);
 		}
 		
-		internal static object GetText259()
+		internal static string GetText259()
 		{
 			// GetText259, GetText260 and GetText261 each read 34 bytes from different offsets. The
 			// ranges are separate here, so resizing one does not shift the others.
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 16554, 34);
 		}
 		
-		internal static object GetText260()
+		internal static string GetText260()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 15884, 34);
 		}
 		
-		internal static object GetText261()
+		internal static string GetText261()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 15328, 34);
 		}
 		
-		internal static object GetText262()
+		internal static string GetText262()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 17982, 36);
 		}
 		
-		internal static object GetText263()
+		internal static string GetText263()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 17418, 36);
 		}
 		
-		internal static object GetText264()
+		internal static string GetText264()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 16832, 36);
 		}
 		
-		internal static object GetText265()
+		internal static string GetText265()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 14872, 42);
 		}
 		
-		internal static object GetText266()
+		internal static string GetText266()
 		{
 			return ((Encoding)textEncoding).GetString((byte[])blobData, 14320, 42);
 		}
 		
-		internal static object GetText267()
+		internal static string GetText267()
 		{
 			// Reads 42 bytes from 13662. This range falls inside the 54-byte slice of GetText042,
 			// which runs from 13566 to 13619, only if that slice is extended. As shown, the two

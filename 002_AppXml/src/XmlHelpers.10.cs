@@ -473,13 +473,13 @@ namespace App.Xml
 								element.Watermark.Fill.Texture = 
 									GetString(items[0], SegmentReader.TextAt24580Len26());
 									
-								element.Watermark.Fill.Surface = 
+								element.Watermark.Fill.Material = 
 									GetString(items[0], SegmentReader.TextAt40054Len32());
 							}
 							else if (isOutline)
 							{
 								element.Watermark.Outline = new Model2.Catalog.Element.Branch.BranchTerminal();
-								element.Watermark.Outline.Weight = 
+								element.Watermark.Outline.Thickness = 
 									GetInt(items[0], SegmentReader.TextAt2504Len4());
 									
 								element.Watermark.Outline.DashLength = 
@@ -626,21 +626,20 @@ namespace App.Xml
 								System.Xml.XmlNode line = part.ChildNodes[c];
 								unknown = true;
 								
-								// Allowed line names come from TitleTag, SubtitleTag and
-								// CaptionTag, while the reading pass uses TextAt3914Len48,
-								// TextAt2828Len54 and TextAt10360Len60. Both sets must name the
-								// same tags for the warnings to match what is read.
-								if (string.Compare(line.Name, SegmentReader.TitleTag(), true) == 0)
+								// Allowed line names are the same TextAt3914Len48,
+								// TextAt2828Len54 and TextAt10360Len60 that the reading pass
+								// uses, so the warnings match what is read.
+								if (string.Compare(line.Name, SegmentReader.TextAt3914Len48(), true) == 0)
 								{
 									unknown = false;
 								}
 								
-								if (string.Compare(line.Name, SegmentReader.SubtitleTag(), true) == 0)
+								if (string.Compare(line.Name, SegmentReader.TextAt2828Len54(), true) == 0)
 								{
 									unknown = false;
 								}
 								
-								if (string.Compare(line.Name, SegmentReader.CaptionTag(), true) == 0)
+								if (string.Compare(line.Name, SegmentReader.TextAt10360Len60(), true) == 0)
 								{
 									unknown = false;
 								}
@@ -650,7 +649,7 @@ namespace App.Xml
 									AddWarningOnce(sourcePath + SegmentReader.DecodedText125() + line.Name + SegmentReader.DecodedText126());
 								}
 								
-								if (string.Compare(line.Name, SegmentReader.TitleTag(), true) == 0)
+								if (string.Compare(line.Name, SegmentReader.TextAt3914Len48(), true) == 0)
 								{
 									// Title lines allow three attributes. Subtitle and caption
 									// lines also allow the key attribute read by GetText061.
@@ -681,7 +680,7 @@ namespace App.Xml
 									}
 								}
 								
-								if (string.Compare(line.Name, SegmentReader.SubtitleTag(), true) == 0)
+								if (string.Compare(line.Name, SegmentReader.TextAt2828Len54(), true) == 0)
 								{
 									for (int d = 0; d < line.Attributes.Count; d = d + 1)
 									{
@@ -715,7 +714,7 @@ namespace App.Xml
 									}
 								}
 								
-								if (string.Compare(line.Name, SegmentReader.CaptionTag(), true) == 0)
+								if (string.Compare(line.Name, SegmentReader.TextAt10360Len60(), true) == 0)
 								{
 									for (int d = 0; d < line.Attributes.Count; d = d + 1)
 									{

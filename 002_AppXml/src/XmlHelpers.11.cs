@@ -8,7 +8,7 @@ namespace App.Xml
 	{
 		/// <summary>
 		/// Reads every entry node from the document into a new block and appends it to
-		/// AppState2.ImportState.AppendixBlocks. A second pass over the same nodes then warns about
+		/// Model.Extras.Labels. A second pass over the same nodes then warns about
 		/// unrecognised names. Blocks are appended to any list already present, so loading twice
 		/// adds the entries twice.
 		/// </summary>
@@ -21,9 +21,9 @@ namespace App.Xml
 
 			if( entryNodes.Count > 0 )
 			{
-				if( AppState2.ImportState.AppendixBlocks == null )
+				if( Model.Extras.Labels == null )
 				{
-					AppState2.ImportState.AppendixBlocks = new List<AppendixBlock>();
+					Model.Extras.Labels = new List<AppendixBlock>();
 				}
 
 				//--------------------------------------
@@ -341,7 +341,7 @@ namespace App.Xml
 						}
 					}
 
-					AppState2.ImportState.AppendixBlocks.Add( block );
+					Model.Extras.Labels.Add( block );
 				}
 
 				//--------------------------------------

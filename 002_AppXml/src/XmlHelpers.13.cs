@@ -190,7 +190,7 @@ namespace App.Xml
 								}
 								entry.Terms.Entries[index] = new Model2.Catalog.Entry2.Detail.Choice();
 								entry.Terms.Entries[index].Term = kind;
-								entry.Terms.Entries[index].Text = GetString(itemNode, SegmentReader.TextAt18668Len16());
+								entry.Terms.Entries[index].Reading = GetString(itemNode, SegmentReader.TextAt18668Len16());
 								entry.Terms.Entries[index].Category = GetString(itemNode, SegmentReader.GetText236());
 								entry.Terms.Entries[index].Language = GetString(itemNode, SegmentReader.GetText237());
 								entry.Terms.Entries[index].Source = GetString(itemNode, SegmentReader.GetText238());

@@ -86,16 +86,16 @@ namespace App.Xml
                         }
                         if (isBlock)
                         {
-                            page.Block = new Model2.Catalog.Page.Block();
+                            page.BlockInfo = new Model2.Catalog.Page.Block();
                         }
                         else if (isNote)
                         {
-                            page.Note = new Model2.Catalog.Page.Note();
+                            page.NoteInfo = new Model2.Catalog.Page.Note();
                         }
                     }
                     // Second pass over the same children fills in the records. It relies on the
-                    // first pass having created page.Block whenever a block child exists, because
-                    // the block branch below writes into page.Block without a null check. The name
+                    // first pass having created page.BlockInfo whenever a block child exists, because
+                    // the block branch below writes into page.BlockInfo without a null check. The name
                     // tests here must therefore stay identical to those in the first pass.
                     for (int sectionIndex = 0; sectionIndex < pageNode.ChildNodes.Count; sectionIndex++)
                     {
@@ -184,8 +184,8 @@ namespace App.Xml
                                 {
                                     // The header is recreated for each header part, so the last
                                     // header part in the section sets the value.
-                                    page.Block.Header = new Model2.Catalog.Page.Block.BlockHeader();
-                                    page.Block.Header.Value = GetDouble(parts[partIndex], SegmentReader.GetText149());
+                                    page.BlockInfo.Header = new Model2.Catalog.Page.Block.BlockHeader();
+                                    page.BlockInfo.Header.Value = GetDouble(parts[partIndex], SegmentReader.GetText149());
                                 }
                                 // Entries hold two slots. A part whose kind matches the first name
                                 // goes to slot 0, and any other kind goes to slot 1. Two entries
@@ -195,9 +195,9 @@ namespace App.Xml
                                 {
                                     // The array is created only on the first entry of the page, so
                                     // later entries add to it rather than discarding earlier ones.
-                                    if (page.Block.Entries == null)
+                                    if (page.BlockInfo.Entries == null)
                                     {
-                                        page.Block.Entries = new Model2.Catalog.Page.Block.BlockEntry[2];
+                                        page.BlockInfo.Entries = new Model2.Catalog.Page.Block.BlockEntry[2];
                                     }
                                     kind = GetString(parts[partIndex], SegmentReader.GetText061());
                                     int entrySlot = 1;
@@ -212,18 +212,18 @@ namespace App.Xml
                                     {
                                         entrySlot = 0;
                                     }
-                                    page.Block.Entries[entrySlot] = new Model2.Catalog.Page.Block.BlockEntry();
-                                    page.Block.Entries[entrySlot].Kind = kind;
-                                    page.Block.Entries[entrySlot].Value = GetDouble(parts[partIndex], SegmentReader.GetText149());
+                                    page.BlockInfo.Entries[entrySlot] = new Model2.Catalog.Page.Block.BlockEntry();
+                                    page.BlockInfo.Entries[entrySlot].Kind = kind;
+                                    page.BlockInfo.Entries[entrySlot].Value = GetDouble(parts[partIndex], SegmentReader.GetText149());
                                 }
                                 // Items hold three slots: 0 and 1 for the two named kinds, and 2
                                 // for every other kind. The array length of 3 must stay one more
                                 // than the highest slot assigned here.
                                 if (isItem)
                                 {
-                                    if (page.Block.Items == null)
+                                    if (page.BlockInfo.Items == null)
                                     {
-                                        page.Block.Items = new Model2.Catalog.Page.Block.BlockItem[3];
+                                        page.BlockInfo.Items = new Model2.Catalog.Page.Block.BlockItem[3];
                                     }
                                     kind = GetString(parts[partIndex], SegmentReader.GetText061());
                                     int itemSlot = 2;
@@ -246,9 +246,9 @@ namespace App.Xml
                                             itemSlot = 1;
                                         }
                                     }
-                                    page.Block.Items[itemSlot] = new Model2.Catalog.Page.Block.BlockItem();
-                                    page.Block.Items[itemSlot].Kind = kind;
-                                    page.Block.Items[itemSlot].Value = GetDouble(parts[partIndex], SegmentReader.GetText149());
+                                    page.BlockInfo.Items[itemSlot] = new Model2.Catalog.Page.Block.BlockItem();
+                                    page.BlockInfo.Items[itemSlot].Kind = kind;
+                                    page.BlockInfo.Items[itemSlot].Value = GetDouble(parts[partIndex], SegmentReader.GetText149());
                                 }
                             }
                         }
@@ -258,11 +258,11 @@ namespace App.Xml
                             // A fresh Note is created for each note section, replacing the one
                             // made in the first pass. With several note sections, only the values
                             // of the last one remain on the page.
-                            page.Note = new Model2.Catalog.Page.Note();
+                            page.NoteInfo = new Model2.Catalog.Page.Note();
                             // These two attributes of the note element are the only ones the
                             // validation pass accepts on it.
-                            page.Note.FirstValue = GetDouble(sectionNode, SegmentReader.GetText125());
-                            page.Note.SecondValue = GetDouble(sectionNode, SegmentReader.GetText169());
+                            page.NoteInfo.FirstValue = GetDouble(sectionNode, SegmentReader.GetText125());
+                            page.NoteInfo.SecondValue = GetDouble(sectionNode, SegmentReader.GetText169());
                             for (int partIndex = 0; partIndex < parts.Count; partIndex++)
                             {
                                 string partName = parts[partIndex].Name;
@@ -311,19 +311,19 @@ namespace App.Xml
                                     // that the matching loop below can assign to options, choices,
                                     // fields and details. Adding a kind there means enlarging the
                                     // array here, or the store throws IndexOutOfRangeException.
-                                    page.Note.Options = new Model2.Catalog.Page.Note.NoteOption[12];
+                                    page.NoteInfo.Options = new Model2.Catalog.Page.Note.NoteOption[12];
                                 }
                                 else if (isChoice)
                                 {
-                                    page.Note.Choices = new Model2.Catalog.Page.Note.NoteChoice[4];
+                                    page.NoteInfo.Choices = new Model2.Catalog.Page.Note.NoteChoice[4];
                                 }
                                 else if (isField)
                                 {
-                                    page.Note.Fields = new Model2.Catalog.Page.Note.NoteField[4];
+                                    page.NoteInfo.Fields = new Model2.Catalog.Page.Note.NoteField[4];
                                 }
                                 else if (isDetail)
                                 {
-                                    page.Note.Details = new Model2.Catalog.Page.Note.NoteDetail[6];
+                                    page.NoteInfo.Details = new Model2.Catalog.Page.Note.NoteDetail[6];
                                 }
                             }
                             for (int partIndex = 0; partIndex < parts.Count; partIndex++)
@@ -438,11 +438,11 @@ namespace App.Xml
                                     // label and value. These are the same four attribute names
                                     // that the validation pass accepts for note parts, and the two
                                     // lists must be kept in step.
-                                    page.Note.Options[slot] = new Model2.Catalog.Page.Note.NoteOption();
-                                    page.Note.Options[slot].Kind = kind;
-                                    page.Note.Options[slot].Text = GetString(parts[partIndex], SegmentReader.GetText062());
-                                    page.Note.Options[slot].Label = GetString(parts[partIndex], SegmentReader.GetText030());
-                                    page.Note.Options[slot].Value = GetDouble(parts[partIndex], SegmentReader.GetText063());
+                                    page.NoteInfo.Options[slot] = new Model2.Catalog.Page.Note.NoteOption();
+                                    page.NoteInfo.Options[slot].Kind = kind;
+                                    page.NoteInfo.Options[slot].Text = GetString(parts[partIndex], SegmentReader.GetText062());
+                                    page.NoteInfo.Options[slot].Label = GetString(parts[partIndex], SegmentReader.GetText030());
+                                    page.NoteInfo.Options[slot].Value = GetDouble(parts[partIndex], SegmentReader.GetText063());
                                 }
                                 else if (isChoice)
                                 {
@@ -485,11 +485,11 @@ namespace App.Xml
                                             slot = 3;
                                         }
                                     }
-                                    page.Note.Choices[slot] = new Model2.Catalog.Page.Note.NoteChoice();
-                                    page.Note.Choices[slot].Kind = kind;
-                                    page.Note.Choices[slot].Text = GetString(parts[partIndex], SegmentReader.GetText062());
-                                    page.Note.Choices[slot].Label = GetString(parts[partIndex], SegmentReader.GetText030());
-                                    page.Note.Choices[slot].Value = GetDouble(parts[partIndex], SegmentReader.GetText063());
+                                    page.NoteInfo.Choices[slot] = new Model2.Catalog.Page.Note.NoteChoice();
+                                    page.NoteInfo.Choices[slot].Kind = kind;
+                                    page.NoteInfo.Choices[slot].Text = GetString(parts[partIndex], SegmentReader.GetText062());
+                                    page.NoteInfo.Choices[slot].Label = GetString(parts[partIndex], SegmentReader.GetText030());
+                                    page.NoteInfo.Choices[slot].Value = GetDouble(parts[partIndex], SegmentReader.GetText063());
                                 }
                                 else if (isField)
                                 {
@@ -532,11 +532,11 @@ namespace App.Xml
                                             slot = 3;
                                         }
                                     }
-                                    page.Note.Fields[slot] = new Model2.Catalog.Page.Note.NoteField();
-                                    page.Note.Fields[slot].Kind = kind;
-                                    page.Note.Fields[slot].Text = GetString(parts[partIndex], SegmentReader.GetText062());
-                                    page.Note.Fields[slot].Label = GetString(parts[partIndex], SegmentReader.GetText030());
-                                    page.Note.Fields[slot].Value = GetDouble(parts[partIndex], SegmentReader.GetText063());
+                                    page.NoteInfo.Fields[slot] = new Model2.Catalog.Page.Note.NoteField();
+                                    page.NoteInfo.Fields[slot].Kind = kind;
+                                    page.NoteInfo.Fields[slot].Text = GetString(parts[partIndex], SegmentReader.GetText062());
+                                    page.NoteInfo.Fields[slot].Label = GetString(parts[partIndex], SegmentReader.GetText030());
+                                    page.NoteInfo.Fields[slot].Value = GetDouble(parts[partIndex], SegmentReader.GetText063());
                                 }
                                 else if (isDetail)
                                 {
@@ -596,11 +596,11 @@ namespace App.Xml
                                             slot = 5;
                                         }
                                     }
-                                    page.Note.Details[slot] = new Model2.Catalog.Page.Note.NoteDetail();
-                                    page.Note.Details[slot].Kind = kind;
-                                    page.Note.Details[slot].Text = GetString(parts[partIndex], SegmentReader.GetText062());
-                                    page.Note.Details[slot].Label = GetString(parts[partIndex], SegmentReader.GetText030());
-                                    page.Note.Details[slot].Value = GetDouble(parts[partIndex], SegmentReader.GetText063());
+                                    page.NoteInfo.Details[slot] = new Model2.Catalog.Page.Note.NoteDetail();
+                                    page.NoteInfo.Details[slot].Kind = kind;
+                                    page.NoteInfo.Details[slot].Text = GetString(parts[partIndex], SegmentReader.GetText062());
+                                    page.NoteInfo.Details[slot].Label = GetString(parts[partIndex], SegmentReader.GetText030());
+                                    page.NoteInfo.Details[slot].Value = GetDouble(parts[partIndex], SegmentReader.GetText063());
                                 }
                             }
                         }

@@ -19,7 +19,7 @@ namespace App.Xml
             sourcePath = (string)SegmentReader.GetText143();
             // The starting progress report is sent at 0 before the node query runs, so a document
             // with no matching nodes still shows this initial message.
-            ReportProgress(XmlHelpers.Calls.ConcatPair02(sourcePath, (string)SegmentReader.DecodedText111()), 0);
+            ReportProgress(XmlHelpers.Calls.ConcatTwo129(sourcePath, (string)SegmentReader.DecodedText111()), 0);
 
             // p holds every member node the query matched; both passes index into this same list
             // by position.
@@ -28,7 +28,7 @@ namespace App.Xml
             var w = 0;
             // With no matches, nothing below runs: the list is not created, no warnings are raised
             // and the closing 100 percent report is never sent.
-            if (Calls.NodeListCount042(p)> 0)
+            if (Calls.GetListCount130(p)> 0)
             {
                 // The list is created only when missing, so records from earlier calls are kept
                 // and the new ones are appended after them.
@@ -37,41 +37,41 @@ namespace App.Xml
                    Model.Extras.Dots = new System.Collections.Generic.List<XmlHelpers.Model2.Catalog.Column>();
                 }
                 
-                for (w = 0; Calls.GetNodeCount4(p)> w; w++)
+                for (w = 0; Calls.GetListCount132(p)> w; w++)
                 {
                     // Progress is (w + 1) / count * 100, computed in double and truncated to int.
                     // For example, with 3 nodes the values are 33, 66 and 100, so the last node
                     // already reports 100 before the closing report.
-                    ReportProgress(XmlHelpers.Calls.ConcatPair03(sourcePath, (string)SegmentReader.DecodedText111()) , (int)((double)(w + 1) / (double)Calls.NodeListCount052(p) * 100d));
+                    ReportProgress(XmlHelpers.Calls.ConcatTwo131(sourcePath, (string)SegmentReader.DecodedText111()) , (int)((double)(w + 1) / (double)Calls.GetListCount152(p) * 100d));
 
                     var r = new XmlHelpers.Model2.Catalog.Column();
 
                     // The four identity fields are read from the member node's own attributes. The
                     // second pass treats exactly these four names as known, so both places must
                     // change together.
-                    r.Id = GetInt(XmlHelpers.Calls.NodeListItem669(p, w), (string)SegmentReader.GetText044());
-                    r.Name = GetString(XmlHelpers.Calls.NodeListItem6710(p, w), (string)SegmentReader.GetText045());
-                    r.Label = GetString(XmlHelpers.Calls.NodeListItem689(p, w), (string)SegmentReader.GetText019());
-                    r.Code = GetString(XmlHelpers.Calls.NodeListItem699(p, w), (string)SegmentReader.GetText046());
+                    r.Id = GetInt(XmlHelpers.Calls.GetListNode1332(p, w), (string)SegmentReader.GetText044());
+                    r.Name = GetString(XmlHelpers.Calls.GetListNode1342(p, w), (string)SegmentReader.GetText045());
+                    r.Label = GetString(XmlHelpers.Calls.GetListNode135(p, w), (string)SegmentReader.GetText019());
+                    r.Code = GetString(XmlHelpers.Calls.GetListNode136(p, w), (string)SegmentReader.GetText046());
 
                     // The first child loop only decides which containers the record needs.
                     // Creating them here, before the second loop, lets the filling loop write into
                     // ConstraintData or ParameterData without creating them itself.
-                    for (int t = 0; Calls.NodeListCount062(Calls.ChildNodeList472(XmlHelpers.Calls.NodeListItem749(p, w))) > t; t++)
+                    for (int t = 0; Calls.GetListCount200(Calls.GetChildNodes1383(XmlHelpers.Calls.GetListNode137(p, w))) > t; t++)
                     {
                         // cat0 and cat1 are reset for every child, so each child can create at
                         // most one container. If a later child has the same name, it replaces the
                         // container made for an earlier one.
                         bool cat0 = false;
                         bool cat1 = false;
-                        var kind = XmlHelpers.Calls.NodeName1914(XmlHelpers.Calls.NodeListItem7112(XmlHelpers.Calls.ChildNodeList453(XmlHelpers.Calls.NodeListItem709(p,w)), t));
+                        var kind = XmlHelpers.Calls.GetNodeName1404(XmlHelpers.Calls.GetListNode1392(XmlHelpers.Calls.GetChildNodes1443(XmlHelpers.Calls.GetListNode1432(p,w)), t));
                         if (kind != null)
                         {
-                            if (XmlHelpers.Calls.EqualsText01(kind, (string)SegmentReader.GetText145()))
+                            if (XmlHelpers.Calls.AreEqual141(kind, (string)SegmentReader.GetText145()))
                             {
                                 cat0 = true;
                             }
-                            else if (XmlHelpers.Calls.EqualsText02(kind, (string)SegmentReader.GetText168()))
+                            else if (XmlHelpers.Calls.AreEqual142(kind, (string)SegmentReader.GetText168()))
                             {
                                 cat1 = true;
                             }
@@ -82,14 +82,14 @@ namespace App.Xml
                         // that matches both forms is still handled only once.
                         if (!SkipAttributes)
                         {
-                            var upperKind = XmlHelpers.Calls.ToUpperText014(XmlHelpers.Calls.NodeName2016(XmlHelpers.Calls.NodeListItem739(XmlHelpers.Calls.ChildNodeList463(XmlHelpers.Calls.NodeListItem7210(p,w)), t)));
+                            var upperKind = XmlHelpers.Calls.ToUpperText147(XmlHelpers.Calls.GetNodeName1462(XmlHelpers.Calls.GetListNode145(XmlHelpers.Calls.GetChildNodes15110(XmlHelpers.Calls.GetListNode150(p,w)), t)));
                             if (upperKind != null)
                             {
-                                if (XmlHelpers.Calls.EqualsText03(upperKind, (string)SegmentReader.DecodedText204()))
+                                if (XmlHelpers.Calls.AreEqual148(upperKind, (string)SegmentReader.DecodedText204()))
                                 {
                                     cat0 = true;
                                 }
-                                else if (XmlHelpers.Calls.EqualsText04(upperKind, (string)SegmentReader.DecodedText205()))
+                                else if (XmlHelpers.Calls.AreEqual149(upperKind, (string)SegmentReader.DecodedText205()))
                                 {
                                     cat1 = true;
                                 }
@@ -113,7 +113,7 @@ namespace App.Xml
                     // The second child loop walks the same children again and fills the containers
                     // created by the first loop. Both loops classify the names with the same
                     // tests, so any name added to one must be added to the other.
-                    for (int u = 0; Calls.GetNodeCount3(Calls.GetChildNodes471(XmlHelpers.Calls.GetNodeAt2511(p,w))) > u; u++)
+                    for (int u = 0; Calls.GetListCount219(Calls.GetChildNodes1543(XmlHelpers.Calls.GetListNode153(p,w))) > u; u++)
                     {
                         // nl2 and nod are declared per child and stay null unless one of the two
                         // recognised branches runs.
@@ -123,28 +123,28 @@ namespace App.Xml
                         bool cat2 = false;
                         bool cat3 = false;
 
-                        var kind = XmlHelpers.Calls.NodeName2116(XmlHelpers.Calls.NodeListItem769(XmlHelpers.Calls.ChildNodeList482(XmlHelpers.Calls.NodeListItem759(p,w)), u));
+                        var kind = XmlHelpers.Calls.GetNodeName1563(XmlHelpers.Calls.GetListNode155(XmlHelpers.Calls.GetChildNodes1602(XmlHelpers.Calls.GetListNode1592(p,w)), u));
                         if (kind != null)
                         {
-                            if (XmlHelpers.Calls.EqualsText05(kind, (string)SegmentReader.GetText145()))
+                            if (XmlHelpers.Calls.AreEqual157(kind, (string)SegmentReader.GetText145()))
                             {
                                 cat2 = true;
                             }
-                            else if (XmlHelpers.Calls.EqualsText06(kind, (string)SegmentReader.GetText168()))
+                            else if (XmlHelpers.Calls.AreEqual158(kind, (string)SegmentReader.GetText168()))
                             {
                                 cat3 = true;
                             }
                         }
                         if (!SkipAttributes)
                         {
-                            var upperKind = XmlHelpers.Calls.ToUpperText024(XmlHelpers.Calls.NodeName2214(XmlHelpers.Calls.NodeListItem789(XmlHelpers.Calls.ChildNodeList492(XmlHelpers.Calls.NodeListItem7710(p,w)), u)));
+                            var upperKind = XmlHelpers.Calls.ToUpperText1632(XmlHelpers.Calls.GetNodeName16210(XmlHelpers.Calls.GetListNode161(XmlHelpers.Calls.GetChildNodes1673(XmlHelpers.Calls.GetListNode166(p,w)), u)));
                             if (upperKind != null)
                             {
-                                if (XmlHelpers.Calls.EqualsText07(upperKind, (string)SegmentReader.DecodedText204()))
+                                if (XmlHelpers.Calls.AreEqual164(upperKind, (string)SegmentReader.DecodedText204()))
                                 {
                                     cat2 = true;
                                 }
-                                else if (XmlHelpers.Calls.EqualsText08(upperKind, (string)SegmentReader.DecodedText205()))
+                                else if (XmlHelpers.Calls.AreEqual165(upperKind, (string)SegmentReader.DecodedText205()))
                                 {
                                     cat3 = true;
                                 }
@@ -155,10 +155,10 @@ namespace App.Xml
                         // shape's object.
                         if (cat2)
                         {
-                            nl2 = XmlHelpers.Calls.ChildNodeList512(XmlHelpers.Calls.NodeListItem809(XmlHelpers.Calls.ChildNodeList502(XmlHelpers.Calls.NodeListItem799(p,w)), u));
-                            for (int n = 0; n < XmlHelpers.Calls.NodeListCount072(nl2); n++)
+                            nl2 = XmlHelpers.Calls.GetChildNodes1692(XmlHelpers.Calls.GetListNode168(XmlHelpers.Calls.GetChildNodes17110(XmlHelpers.Calls.GetListNode170(p,w)), u));
+                            for (int n = 0; n < XmlHelpers.Calls.NodeListCount13(nl2); n++)
                             {
-                                var shape = XmlHelpers.Calls.NodeName2314(XmlHelpers.Calls.NodeListItem8112(nl2, n));
+                                var shape = XmlHelpers.Calls.GetNodeName1743(XmlHelpers.Calls.GetListNode1723(nl2, n));
                                 // Grandchildren whose name comes back null are skipped before any
                                 // comparison, so the comparisons below never receive a null name.
                                 if (shape == null)
@@ -168,62 +168,62 @@ namespace App.Xml
                                 // Each shape reads its own fixed set of numeric attributes through
                                 // GetDouble. Several attribute names are shared between shapes,
                                 // for example the one read into ValueA and ValueB.
-                                if (XmlHelpers.Calls.EqualsText09(shape, (string)SegmentReader.GetText146()))
+                                if (XmlHelpers.Calls.AreEqual175(shape, (string)SegmentReader.GetText146()))
                                 {
                                     r.ConstraintData.PrimaryKey = new XmlHelpers.Model2.Catalog.Column.Constraints.PrimaryKeyConstraint();
-                                    r.ConstraintData.PrimaryKey.ValueA = GetDouble(XmlHelpers.Calls.NodeListItem8210(nl2, n), (string)SegmentReader.GetText147());
-                                    r.ConstraintData.PrimaryKey.ValueB = GetDouble(XmlHelpers.Calls.NodeListItem839(nl2, n), (string)SegmentReader.GetText148());
-                                    r.ConstraintData.PrimaryKey.ValueC = GetDouble(XmlHelpers.Calls.NodeListItem849(nl2, n), (string)SegmentReader.GetText149());
+                                    r.ConstraintData.PrimaryKey.ValueA = GetDouble(XmlHelpers.Calls.GetListNode1732(nl2, n), (string)SegmentReader.GetText147());
+                                    r.ConstraintData.PrimaryKey.ValueB = GetDouble(XmlHelpers.Calls.GetListNode1792(nl2, n), (string)SegmentReader.GetText148());
+                                    r.ConstraintData.PrimaryKey.ValueC = GetDouble(XmlHelpers.Calls.GetListNode1862(nl2, n), (string)SegmentReader.GetText149());
                                 }
-                                else if (XmlHelpers.Calls.EqualsText10(shape, (string)SegmentReader.GetText150()))
+                                else if (XmlHelpers.Calls.AreEqual176(shape, (string)SegmentReader.GetText150()))
                                 {
                                     r.ConstraintData.Unique = new XmlHelpers.Model2.Catalog.Column.Constraints.UniqueConstraint();
-                                    r.ConstraintData.Unique.ValueA = GetDouble(XmlHelpers.Calls.NodeListItem859(nl2, n), (string)SegmentReader.GetText147());
-                                    r.ConstraintData.Unique.ValueB = GetDouble(XmlHelpers.Calls.NodeListItem869(nl2, n), (string)SegmentReader.GetText148());
-                                    r.ConstraintData.Unique.ValueD = GetDouble(XmlHelpers.Calls.NodeListItem879(nl2, n), (string)SegmentReader.GetText151());
-                                    r.ConstraintData.Unique.ValueE = GetDouble(XmlHelpers.Calls.NodeListItem889(nl2, n), (string)SegmentReader.GetText152());
+                                    r.ConstraintData.Unique.ValueA = GetDouble(XmlHelpers.Calls.GetListNode187(nl2, n), (string)SegmentReader.GetText147());
+                                    r.ConstraintData.Unique.ValueB = GetDouble(XmlHelpers.Calls.GetListNode188(nl2, n), (string)SegmentReader.GetText148());
+                                    r.ConstraintData.Unique.ValueD = GetDouble(XmlHelpers.Calls.GetListNode1892(nl2, n), (string)SegmentReader.GetText151());
+                                    r.ConstraintData.Unique.ValueE = GetDouble(XmlHelpers.Calls.GetListNode1902(nl2, n), (string)SegmentReader.GetText152());
                                 }
-                                else if (XmlHelpers.Calls.EqualsText11(shape, (string)SegmentReader.GetText153()))
+                                else if (XmlHelpers.Calls.AreEqual177(shape, (string)SegmentReader.GetText153()))
                                 {
                                     r.ConstraintData.ForeignKey = new XmlHelpers.Model2.Catalog.Column.Constraints.ForeignKeyConstraint();
-                                    r.ConstraintData.ForeignKey.ValueA = GetDouble(XmlHelpers.Calls.NodeListItem897(nl2, n), (string)SegmentReader.GetText147());
-                                    r.ConstraintData.ForeignKey.ValueB = GetDouble(XmlHelpers.Calls.NodeListItem907(nl2, n), (string)SegmentReader.GetText148());
-                                    r.ConstraintData.ForeignKey.ValueC = GetDouble(XmlHelpers.Calls.NodeListItem9110(nl2, n), (string)SegmentReader.GetText149());
+                                    r.ConstraintData.ForeignKey.ValueA = GetDouble(XmlHelpers.Calls.GetListNode1912(nl2, n), (string)SegmentReader.GetText147());
+                                    r.ConstraintData.ForeignKey.ValueB = GetDouble(XmlHelpers.Calls.GetListNode1922(nl2, n), (string)SegmentReader.GetText148());
+                                    r.ConstraintData.ForeignKey.ValueC = GetDouble(XmlHelpers.Calls.GetListNode1932(nl2, n), (string)SegmentReader.GetText149());
                                 }
-                                else if (XmlHelpers.Calls.EqualsText12(shape, (string)SegmentReader.DecodedText206()))
+                                else if (XmlHelpers.Calls.AreEqual178(shape, (string)SegmentReader.DecodedText206()))
                                 {
                                     r.ConstraintData.Check = new XmlHelpers.Model2.Catalog.Column.Constraints.CheckConstraint();
-                                    r.ConstraintData.Check.ValueF = GetDouble(XmlHelpers.Calls.NodeListItem927(nl2, n), (string)SegmentReader.GetText155());
-                                    r.ConstraintData.Check.ValueG = GetDouble(XmlHelpers.Calls.NodeListItem936(nl2, n), (string)SegmentReader.GetText156());
-                                    r.ConstraintData.Check.ValueC = GetDouble(XmlHelpers.Calls.NodeListItem944(nl2, n), (string)SegmentReader.GetText149());
+                                    r.ConstraintData.Check.ValueF = GetDouble(XmlHelpers.Calls.GetListNode1942(nl2, n), (string)SegmentReader.GetText155());
+                                    r.ConstraintData.Check.ValueG = GetDouble(XmlHelpers.Calls.GetListNode1952(nl2, n), (string)SegmentReader.GetText156());
+                                    r.ConstraintData.Check.ValueC = GetDouble(XmlHelpers.Calls.GetListNode1962(nl2, n), (string)SegmentReader.GetText149());
                                 }
-                                else if (XmlHelpers.Calls.EqualsText13(shape, (string)SegmentReader.GetText157()))
+                                else if (XmlHelpers.Calls.AreEqual182(shape, (string)SegmentReader.GetText157()))
                                 {
                                     // This shape carries the longest attribute list: eleven
                                     // numeric values. The warning pass below lists the same eleven
                                     // names, and a new attribute has to be added in both places.
                                     r.ConstraintData.Index = new XmlHelpers.Model2.Catalog.Column.Constraints.IndexConstraint();
-                                    r.ConstraintData.Index.ValueA = GetDouble(XmlHelpers.Calls.NodeListItem954(nl2, n), (string)SegmentReader.GetText147());
-                                    r.ConstraintData.Index.ValueB = GetDouble(XmlHelpers.Calls.NodeListItem964(nl2, n), (string)SegmentReader.GetText148());
-                                    r.ConstraintData.Index.ValueH = GetDouble(XmlHelpers.Calls.NodeListItem974(nl2, n), (string)SegmentReader.GetText158());
-                                    r.ConstraintData.Index.ValueI = GetDouble(XmlHelpers.Calls.NodeListItem984(nl2, n), (string)SegmentReader.GetText159());
-                                    r.ConstraintData.Index.ValueJ = GetDouble(XmlHelpers.Calls.NodeListItem994(nl2, n), (string)SegmentReader.GetText160());
-                                    r.ConstraintData.Index.ValueK = GetDouble(XmlHelpers.Calls.NodeListItem1004(nl2, n), (string)SegmentReader.GetText161());
-                                    r.ConstraintData.Index.ValueL = GetDouble(XmlHelpers.Calls.NodeListItem1015(nl2, n), (string)SegmentReader.GetText162());
-                                    r.ConstraintData.Index.ValueM = GetDouble(XmlHelpers.Calls.NodeListItem1025(nl2, n), (string)SegmentReader.GetText163());
-                                    r.ConstraintData.Index.ValueN = GetDouble(XmlHelpers.Calls.NodeListItem1033(nl2, n), (string)SegmentReader.GetText164());
-                                    r.ConstraintData.Index.ValueO = GetDouble(XmlHelpers.Calls.NodeListItem1043(nl2, n), (string)SegmentReader.GetText165());
-                                    r.ConstraintData.Index.ValueC = GetDouble(XmlHelpers.Calls.NodeListItem1053(nl2, n), (string)SegmentReader.GetText149());
+                                    r.ConstraintData.Index.ValueA = GetDouble(XmlHelpers.Calls.GetListNode197(nl2, n), (string)SegmentReader.GetText147());
+                                    r.ConstraintData.Index.ValueB = GetDouble(XmlHelpers.Calls.GetListNode1982(nl2, n), (string)SegmentReader.GetText148());
+                                    r.ConstraintData.Index.ValueH = GetDouble(XmlHelpers.Calls.GetListNode1992(nl2, n), (string)SegmentReader.GetText158());
+                                    r.ConstraintData.Index.ValueI = GetDouble(XmlHelpers.Calls.GetListNode2012(nl2, n), (string)SegmentReader.GetText159());
+                                    r.ConstraintData.Index.ValueJ = GetDouble(XmlHelpers.Calls.GetListNode2033(nl2, n), (string)SegmentReader.GetText160());
+                                    r.ConstraintData.Index.ValueK = GetDouble(XmlHelpers.Calls.GetListNode204(nl2, n), (string)SegmentReader.GetText161());
+                                    r.ConstraintData.Index.ValueL = GetDouble(XmlHelpers.Calls.GetListNode206(nl2, n), (string)SegmentReader.GetText162());
+                                    r.ConstraintData.Index.ValueM = GetDouble(XmlHelpers.Calls.GetListNode2082(nl2, n), (string)SegmentReader.GetText163());
+                                    r.ConstraintData.Index.ValueN = GetDouble(XmlHelpers.Calls.GetListNode2132(nl2, n), (string)SegmentReader.GetText164());
+                                    r.ConstraintData.Index.ValueO = GetDouble(XmlHelpers.Calls.GetListNode220(nl2, n), (string)SegmentReader.GetText165());
+                                    r.ConstraintData.Index.ValueC = GetDouble(XmlHelpers.Calls.GetListNode225(nl2, n), (string)SegmentReader.GetText149());
                                 }
-                                else if (XmlHelpers.Calls.EqualsText14(shape, (string)SegmentReader.GetText166()))
+                                else if (XmlHelpers.Calls.AreEqual183(shape, (string)SegmentReader.GetText166()))
                                 {
                                     // Apart from the identity strings, this is the only shape that
                                     // also keeps a text value, Text, next to its numbers.
                                     r.ConstraintData.Default = new XmlHelpers.Model2.Catalog.Column.Constraints.DefaultConstraint();
-                                    r.ConstraintData.Default.ValueP = GetDouble(XmlHelpers.Calls.NodeListItem1063(nl2, n), (string)SegmentReader.GetText167());
-                                    r.ConstraintData.Default.ValueD = GetDouble(XmlHelpers.Calls.NodeListItem1073(nl2, n), (string)SegmentReader.GetText151());
-                                    r.ConstraintData.Default.ValueE = GetDouble(XmlHelpers.Calls.NodeListItem1083(nl2, n), (string)SegmentReader.GetText152());
-                                    r.ConstraintData.Default.Text = GetString(XmlHelpers.Calls.NodeListItem1093(nl2, n), (string)SegmentReader.GetText014());
+                                    r.ConstraintData.Default.ValueP = GetDouble(XmlHelpers.Calls.GetListNode231(nl2, n), (string)SegmentReader.GetText167());
+                                    r.ConstraintData.Default.ValueD = GetDouble(XmlHelpers.Calls.GetListNode2322(nl2, n), (string)SegmentReader.GetText151());
+                                    r.ConstraintData.Default.ValueE = GetDouble(XmlHelpers.Calls.GetListNode2332(nl2, n), (string)SegmentReader.GetText152());
+                                    r.ConstraintData.Default.Text = GetString(XmlHelpers.Calls.GetListNode234(nl2, n), (string)SegmentReader.GetText014());
                                 }
                             }
                         }
@@ -235,7 +235,7 @@ namespace App.Xml
                             {
                                 // The three scalar values come from the parameter element's own
                                 // attributes, before its tagged sub-lists are read.
-                                nod = XmlHelpers.Calls.GetNodeAt121(XmlHelpers.Calls.GetChildNodes1106(XmlHelpers.Calls.NodeListItem1103(p,w)), u);
+                                nod = XmlHelpers.Calls.GetListNode2353(XmlHelpers.Calls.GetChildNodes20210(XmlHelpers.Calls.GetListNode236(p,w)), u);
                                 r.ParameterData.PrimaryValue = GetDouble(nod, (string)SegmentReader.GetText125());
                                 r.ParameterData.SecondaryValue = GetDouble(nod, (string)SegmentReader.GetText169());
                                 r.ParameterData.TertiaryValue=  GetDouble(nod, (string)SegmentReader.GetText170());
@@ -248,56 +248,56 @@ namespace App.Xml
 
                                 // nl2 is the list of sub-list entries. It is walked twice: first
                                 // to size the arrays, then to fill them.
-                                nl2 = XmlHelpers.Calls.GetChildNodes390(XmlHelpers.Calls.GetNodeAt319(XmlHelpers.Calls.GetChildNodes2102(XmlHelpers.Calls.GetNodeAt251(p,w)), u));
+                                nl2 = XmlHelpers.Calls.GetChildNodes2052(XmlHelpers.Calls.GetListNode2373(XmlHelpers.Calls.GetChildNodes2072(XmlHelpers.Calls.GetListNode238(p,w)), u));
 
                                 // The first walk only allocates the arrays. Each array is created
                                 // on every matching entry, so an array is allocated again each
                                 // time its kind appears.
-                                for (int yy = 0; yy < XmlHelpers.Calls.GetNodeCount1(nl2); yy++)
+                                for (int yy = 0; yy < XmlHelpers.Calls.NodeListCount23(nl2); yy++)
                                 {
                                     bool cat4 = false;
                                     bool cat5 = false;
                                     bool cat6 = false;
                                     bool cat7 = false;
 
-                                    var listName = XmlHelpers.Calls.GetNodeName1100(XmlHelpers.Calls.GetNodeAt420(nl2, yy));
+                                    var listName = XmlHelpers.Calls.GetNodeName1802(XmlHelpers.Calls.GetListNode2393(nl2, yy));
                                     if (listName != null)
                                     {
-                                        if (XmlHelpers.Calls.NameEquals1(listName, (string)SegmentReader.GetText171()))
+                                        if (XmlHelpers.Calls.AreEqual184(listName, (string)SegmentReader.GetText171()))
                                         {
                                             cat4 = true;
                                         }
-                                        else if (XmlHelpers.Calls.NameEquals2(listName, (string)SegmentReader.GetText172()))
+                                        else if (XmlHelpers.Calls.AreEqual185(listName, (string)SegmentReader.GetText172()))
                                         {
                                             cat5 = true;
                                         }
-                                        else if (XmlHelpers.Calls.NameEquals3(listName, (string)SegmentReader.GetText173()))
+                                        else if (XmlHelpers.Calls.AreEqual210(listName, (string)SegmentReader.GetText173()))
                                         {
                                             cat6 = true;
                                         }
-                                        else if (XmlHelpers.Calls.NameEquals4(listName, (string)SegmentReader.GetText174()))
+                                        else if (XmlHelpers.Calls.AreEqual211(listName, (string)SegmentReader.GetText174()))
                                         {
                                             cat7 = true;
                                         }
                                     }
                                     if (!SkipAttributes)
                                     {
-                                        var upperName = XmlHelpers.Calls.ToUpperText111(XmlHelpers.Calls.GetNodeName2107(XmlHelpers.Calls.GetNodeAt520(nl2, yy)));
+                                        var upperName = XmlHelpers.Calls.ToUpperText181(XmlHelpers.Calls.GetNodeName2092(XmlHelpers.Calls.GetListNode240(nl2, yy)));
                                         if (upperName != null)
                                         {
-                                            if (XmlHelpers.Calls.NameEquals5(upperName, (string)SegmentReader.DecodedText207()))
+                                            if (XmlHelpers.Calls.AreEqual212(upperName, (string)SegmentReader.DecodedText207()))
                                             {
                                                 cat4 = true;
                                             }
-                                            else if (XmlHelpers.Calls.NameEquals6(upperName, (string)SegmentReader.DecodedText208()))
+                                            else if (XmlHelpers.Calls.AreEqual216(upperName, (string)SegmentReader.DecodedText208()))
                                             {
                                                 cat5 = true;
                                             }
-                                            else if (XmlHelpers.Calls.NameEquals7(upperName, (string)SegmentReader.DecodedText209()))
+                                            else if (XmlHelpers.Calls.AreEqual217(upperName, (string)SegmentReader.DecodedText209()))
                                             {
                                                 cat6 = true;
                                             }
-                                            else if (XmlHelpers.Calls.NameEquals8(upperName, (string)SegmentReader.DecodedText210()))
+                                            else if (XmlHelpers.Calls.AreEqual218(upperName, (string)SegmentReader.DecodedText210()))
                                             {
                                                 cat7 = true;
                                             }
@@ -334,51 +334,51 @@ namespace App.Xml
 
                                 // The second walk repeats the same classification and fills one
                                 // slot per entry.
-                                for (int yy = 0; yy < XmlHelpers.Calls.GetNodeCount2(nl2); yy++)
+                                for (int yy = 0; yy < XmlHelpers.Calls.NodeListCount33(nl2); yy++)
                                 {
                                     bool cat4 = false;
                                     bool cat5 = false;
                                     bool cat6 = false;
                                     bool cat7 = false;
 
-                                    var listName = XmlHelpers.Calls.GetNodeName349(XmlHelpers.Calls.GetNodeAt620(nl2, yy));
+                                    var listName = XmlHelpers.Calls.GetNodeName2142(XmlHelpers.Calls.GetListNode241(nl2, yy));
                                     if (listName != null)
                                     {
-                                        if (XmlHelpers.Calls.NameEquals9(listName, (string)SegmentReader.GetText171()))
+                                        if (XmlHelpers.Calls.AreEqual222(listName, (string)SegmentReader.GetText171()))
                                         {
                                             cat4 = true;
                                         }
-                                        else if (XmlHelpers.Calls.NameEquals10(listName, (string)SegmentReader.GetText172()))
+                                        else if (XmlHelpers.Calls.AreEqual223(listName, (string)SegmentReader.GetText172()))
                                         {
                                             cat5 = true;
                                         }
-                                        else if (XmlHelpers.Calls.NameEquals11(listName, (string)SegmentReader.GetText173()))
+                                        else if (XmlHelpers.Calls.AreEqual224(listName, (string)SegmentReader.GetText173()))
                                         {
                                             cat6 = true;
                                         }
-                                        else if (XmlHelpers.Calls.NameEquals12(listName, (string)SegmentReader.GetText174()))
+                                        else if (XmlHelpers.Calls.AreEqual228(listName, (string)SegmentReader.GetText174()))
                                         {
                                             cat7 = true;
                                         }
                                     }
                                     if (!SkipAttributes)
                                     {
-                                        var upperName = XmlHelpers.Calls.ToUpperText211(XmlHelpers.Calls.GetNodeName426(XmlHelpers.Calls.GetNodeAt721(nl2, yy)));
+                                        var upperName = XmlHelpers.Calls.ToUpperText215(XmlHelpers.Calls.GetNodeName22111(XmlHelpers.Calls.GetListNode2422(nl2, yy)));
                                         if (upperName != null)
                                         {
-                                            if (XmlHelpers.Calls.NameEquals13(upperName, (string)SegmentReader.DecodedText207()))
+                                            if (XmlHelpers.Calls.AreEqual229(upperName, (string)SegmentReader.DecodedText207()))
                                             {
                                                 cat4 = true;
                                             }
-                                            else if (XmlHelpers.Calls.NameEquals14(upperName, (string)SegmentReader.DecodedText208()))
+                                            else if (XmlHelpers.Calls.AreEqual230(upperName, (string)SegmentReader.DecodedText208()))
                                             {
                                                 cat5 = true;
                                             }
-                                            else if (XmlHelpers.Calls.NameEquals15(upperName, (string)SegmentReader.DecodedText209()))
+                                            else if (XmlHelpers.Calls.AreEqual244(upperName, (string)SegmentReader.DecodedText209()))
                                             {
                                                 cat6 = true;
                                             }
-                                            else if (XmlHelpers.Calls.NameEquals16(upperName, (string)SegmentReader.DecodedText210()))
+                                            else if (XmlHelpers.Calls.AreEqual245(upperName, (string)SegmentReader.DecodedText210()))
                                             {
                                                 cat7 = true;
                                             }
@@ -390,25 +390,25 @@ namespace App.Xml
                                         // separate ifs, not else-ifs, so when several tests match
                                         // the last one wins. A tag that matches none keeps the
                                         // previous y.
-                                        tagS = GetString(XmlHelpers.Calls.GetNodeAt818(nl2, yy), (string)SegmentReader.GetText061());
+                                        tagS = GetString(XmlHelpers.Calls.GetListNode243(nl2, yy), (string)SegmentReader.GetText061());
 
-                                        if (XmlHelpers.Calls.NameEquals17(tagS, (string)SegmentReader.DecodedText157()))
+                                        if (XmlHelpers.Calls.AreEqual247(tagS, (string)SegmentReader.DecodedText157()))
                                         {
                                             y = 0;
                                         }
-                                        if (XmlHelpers.Calls.NameEquals18(tagS, (string)SegmentReader.DecodedText158()))
+                                        if (XmlHelpers.Calls.AreEqual249(tagS, (string)SegmentReader.DecodedText158()))
                                         {
                                             y = 1;
                                         }
-                                        if (XmlHelpers.Calls.NameEquals19(tagS, (string)SegmentReader.DecodedText159()))
+                                        if (XmlHelpers.Calls.AreEqual265(tagS, (string)SegmentReader.DecodedText159()))
                                         {
                                             y = 2;
                                         }
-                                        if (XmlHelpers.Calls.NameEquals20(tagS, (string)SegmentReader.DecodedText160()))
+                                        if (XmlHelpers.Calls.AreEqual266(tagS, (string)SegmentReader.DecodedText160()))
                                         {
                                             y = 3;
                                         }
-                                        if (XmlHelpers.Calls.NameEquals21(tagS, (string)SegmentReader.DecodedText147()))
+                                        if (XmlHelpers.Calls.AreEqual267(tagS, (string)SegmentReader.DecodedText147()))
                                         {
                                             y = 4;
                                         }
@@ -417,23 +417,23 @@ namespace App.Xml
                                         // differently cased tags land in the same slots.
                                         if (!SkipAttributes)
                                         {
-                                            if (XmlHelpers.Calls.NameEquals22(XmlHelpers.Calls.ToUpperText36(tagS), (string)SegmentReader.DecodedText157()))
+                                            if (XmlHelpers.Calls.AreEqual269(XmlHelpers.Calls.ToUpperText227(tagS), (string)SegmentReader.DecodedText157()))
                                             {
                                                 y = 0;
                                             }
-                                            if (XmlHelpers.Calls.NameEquals23(XmlHelpers.Calls.ToUpperText46(tagS), (string)SegmentReader.DecodedText158()))
+                                            if (XmlHelpers.Calls.AreEqual271(XmlHelpers.Calls.ToUpperText246(tagS), (string)SegmentReader.DecodedText158()))
                                             {
                                                 y = 1;
                                             }
-                                            if (XmlHelpers.Calls.NameEquals24(XmlHelpers.Calls.ToUpperText55(tagS), (string)SegmentReader.DecodedText159()))
+                                            if (XmlHelpers.Calls.AreEqual273(XmlHelpers.Calls.ToUpperText248(tagS), (string)SegmentReader.DecodedText159()))
                                             {
                                                 y = 2;
                                             }
-                                            if (XmlHelpers.Calls.NameEquals25(XmlHelpers.Calls.ToUpperText65(tagS), (string)SegmentReader.DecodedText160()))
+                                            if (XmlHelpers.Calls.TextEquals119(XmlHelpers.Calls.ToUpperText268(tagS), (string)SegmentReader.DecodedText160()))
                                             {
                                                 y = 3;
                                             }
-                                            if (XmlHelpers.Calls.NameEquals26(XmlHelpers.Calls.ToUpperText74(tagS), (string)SegmentReader.DecodedText147()))
+                                            if (XmlHelpers.Calls.TextEquals218(XmlHelpers.Calls.ToUpperText270(tagS), (string)SegmentReader.DecodedText147()))
                                             {
                                                 y = 4;
                                             }
@@ -443,9 +443,9 @@ namespace App.Xml
                                         // two entries with the same tag keep only the later one.
                                         r.ParameterData.Inputs[y] = new XmlHelpers.Model2.Catalog.Column.Parameters.InputParameter();
                                         r.ParameterData.Inputs[y].Tag= tagS;
-                                        r.ParameterData.Inputs[y].Name = GetString(XmlHelpers.Calls.GetNodeAt915(nl2, yy), (string)SegmentReader.GetText062());
-                                        r.ParameterData.Inputs[y].Kind = GetString(XmlHelpers.Calls.GetNodeAt1012(nl2, yy), (string)SegmentReader.GetText030());
-                                        r.ParameterData.Inputs[y].Count = GetInt(XmlHelpers.Calls.GetNodeAt1112(nl2, yy), (string)SegmentReader.GetText067());
+                                        r.ParameterData.Inputs[y].Name = GetString(XmlHelpers.Calls.GetListNode250(nl2, yy), (string)SegmentReader.GetText062());
+                                        r.ParameterData.Inputs[y].Kind = GetString(XmlHelpers.Calls.GetListNode2512(nl2, yy), (string)SegmentReader.GetText030());
+                                        r.ParameterData.Inputs[y].Count = GetInt(XmlHelpers.Calls.GetListNode2522(nl2, yy), (string)SegmentReader.GetText067());
 
 
                                     }
@@ -456,47 +456,47 @@ namespace App.Xml
                                             // Unlike the inputs, output tags are compared only in
                                             // upper case. The SkipAttributes block below repeats
                                             // those same tests, so it never changes y.
-                                            tagS = GetString(XmlHelpers.Calls.GetNodeAt1211(nl2, yy), (string)SegmentReader.GetText061());
+                                            tagS = GetString(XmlHelpers.Calls.GetListNode2533(nl2, yy), (string)SegmentReader.GetText061());
 
-                                            if (XmlHelpers.Calls.NameEquals27(XmlHelpers.Calls.ToUpperText83(tagS), (string)SegmentReader.DecodedText211()))
+                                            if (XmlHelpers.Calls.TextEquals315(XmlHelpers.Calls.ToUpperText2722(tagS), (string)SegmentReader.DecodedText211()))
                                             {
                                                 y = 0;
                                             }
-                                            if (XmlHelpers.Calls.NameEquals28(XmlHelpers.Calls.ToUpperText93(tagS), (string)SegmentReader.DecodedText212()))
+                                            if (XmlHelpers.Calls.TextEquals416(XmlHelpers.Calls.UpperCaseText12(tagS), (string)SegmentReader.DecodedText212()))
                                             {
                                                 y = 1;
                                             }
-                                            if (XmlHelpers.Calls.NameEquals29(XmlHelpers.Calls.ToUpperText105(tagS), (string)SegmentReader.DecodedText213()))
+                                            if (XmlHelpers.Calls.TextEquals514(XmlHelpers.Calls.UpperCaseText22(tagS), (string)SegmentReader.DecodedText213()))
                                             {
                                                 y = 2;
                                             }
-                                            if (XmlHelpers.Calls.NameEquals30(XmlHelpers.Calls.ToUpperText114(tagS), (string)SegmentReader.DecodedText214()))
+                                            if (XmlHelpers.Calls.TextEquals614(XmlHelpers.Calls.UpperCaseText3(tagS), (string)SegmentReader.DecodedText214()))
                                             {
                                                 y = 3;
                                             }
-                                            if (XmlHelpers.Calls.NameEquals31(XmlHelpers.Calls.ToUpperText125(tagS), (string)SegmentReader.DecodedText147()))
+                                            if (XmlHelpers.NodeCalls.TextEquals01(XmlHelpers.Calls.UpperCaseText4(tagS), (string)SegmentReader.DecodedText147()))
                                             {
                                                 y = 4;
                                             }
                                             if (!SkipAttributes)
                                             {
-                                                if (XmlHelpers.Calls.NameEquals32(XmlHelpers.Calls.ToUpperText135(tagS), (string)SegmentReader.DecodedText211()))
+                                                if (XmlHelpers.NodeCalls.TextEquals02(XmlHelpers.Calls.UpperCaseText5(tagS), (string)SegmentReader.DecodedText211()))
                                                 {
                                                     y = 0;
                                                 }
-                                                if (XmlHelpers.Calls.NameEquals33(XmlHelpers.Calls.ToUpperText143(tagS), (string)SegmentReader.DecodedText212()))
+                                                if (XmlHelpers.NodeCalls.TextEquals03(XmlHelpers.Calls.UpperCaseText6(tagS), (string)SegmentReader.DecodedText212()))
                                                 {
                                                     y = 1;
                                                 }
-                                                if (XmlHelpers.Calls.NameEquals34(XmlHelpers.Calls.ToUpperText153(tagS), (string)SegmentReader.DecodedText213()))
+                                                if (XmlHelpers.NodeCalls.TextEquals04(XmlHelpers.Calls.UpperCaseText7(tagS), (string)SegmentReader.DecodedText213()))
                                                 {
                                                     y = 2;
                                                 }
-                                                if (XmlHelpers.Calls.NameEquals35(XmlHelpers.Calls.ToUpperText163(tagS), (string)SegmentReader.DecodedText214()))
+                                                if (XmlHelpers.NodeCalls.TextEquals05(XmlHelpers.Calls.UpperCaseText8(tagS), (string)SegmentReader.DecodedText214()))
                                                 {
                                                     y = 3;
                                                 }
-                                                if (XmlHelpers.Calls.NameEquals36(XmlHelpers.Calls.ToUpperText173(tagS), (string)SegmentReader.DecodedText147()))
+                                                if (XmlHelpers.NodeCalls.TextEquals06(XmlHelpers.Calls.UpperCaseText9(tagS), (string)SegmentReader.DecodedText147()))
                                                 {
                                                     y = 4;
                                                 }
@@ -504,9 +504,9 @@ namespace App.Xml
 
                                             r.ParameterData.Outputs[y] = new XmlHelpers.Model2.Catalog.Column.Parameters.OutputParameter();
                                             r.ParameterData.Outputs[y].Tag = tagS;
-                                            r.ParameterData.Outputs[y].Name = GetString(XmlHelpers.Calls.GetNodeAt1314(nl2, yy), (string)SegmentReader.GetText062());
-                                            r.ParameterData.Outputs[y].Kind = GetString(XmlHelpers.Calls.GetNodeAt1416(nl2, yy), (string)SegmentReader.GetText030());
-                                            r.ParameterData.Outputs[y].Count = GetInt(XmlHelpers.Calls.GetNodeAt1512(nl2, yy), (string)SegmentReader.GetText067());
+                                            r.ParameterData.Outputs[y].Name = GetString(XmlHelpers.Calls.GetListNode254(nl2, yy), (string)SegmentReader.GetText062());
+                                            r.ParameterData.Outputs[y].Kind = GetString(XmlHelpers.Calls.GetListNode2553(nl2, yy), (string)SegmentReader.GetText030());
+                                            r.ParameterData.Outputs[y].Count = GetInt(XmlHelpers.Calls.GetListNode256(nl2, yy), (string)SegmentReader.GetText067());
 
 
                                         }
@@ -517,47 +517,47 @@ namespace App.Xml
                                                 // References use the same slot scheme as outputs,
                                                 // except that slots 2 and 3 are matched by a
                                                 // different pair of texts.
-                                                tagS = GetString(XmlHelpers.Calls.GetNodeAt1614(nl2, yy), (string)SegmentReader.GetText061());
+                                                tagS = GetString(XmlHelpers.Calls.GetListNode2572(nl2, yy), (string)SegmentReader.GetText061());
 
-                                                if (XmlHelpers.Calls.NameEquals37(XmlHelpers.Calls.ToUpperText183(tagS), (string)SegmentReader.DecodedText211()))
+                                                if (XmlHelpers.NodeCalls.TextEquals07(XmlHelpers.Calls.UpperCaseText10(tagS), (string)SegmentReader.DecodedText211()))
                                                 {
                                                     y = 0;
                                                 }
-                                                if (XmlHelpers.Calls.NameEquals38(XmlHelpers.Calls.ToUpperText195(tagS), (string)SegmentReader.DecodedText212()))
+                                                if (XmlHelpers.NodeCalls.TextEquals08(XmlHelpers.Calls.UpperCaseText11(tagS), (string)SegmentReader.DecodedText212()))
                                                 {
                                                     y = 1;
                                                 }
-                                                if (XmlHelpers.Calls.NameEquals39(XmlHelpers.Calls.ToUpperText203(tagS), (string)SegmentReader.DecodedText215()))
+                                                if (XmlHelpers.NodeCalls.TextEquals09(XmlHelpers.Calls.UpperCaseText122(tagS), (string)SegmentReader.DecodedText215()))
                                                 {
                                                     y = 2;
                                                 }
-                                                if (XmlHelpers.Calls.NameEquals40(XmlHelpers.Calls.ToUpperText213(tagS), (string)SegmentReader.DecodedText216()))
+                                                if (XmlHelpers.NodeCalls.TextEquals10(XmlHelpers.Calls.UpperCaseText13(tagS), (string)SegmentReader.DecodedText216()))
                                                 {
                                                     y = 3;
                                                 }
-                                                if (XmlHelpers.Calls.NameEquals41(XmlHelpers.Calls.ToUpperText224(tagS), (string)SegmentReader.DecodedText147()))
+                                                if (XmlHelpers.NodeCalls.TextEquals11(XmlHelpers.Calls.UpperCaseText14(tagS), (string)SegmentReader.DecodedText147()))
                                                 {
                                                     y = 4;
                                                 }
                                                 if (!SkipAttributes)
                                                 {
-                                                    if (XmlHelpers.Calls.NameEquals42(XmlHelpers.Calls.ToUpperText234(tagS), (string)SegmentReader.DecodedText211()))
+                                                    if (XmlHelpers.NodeCalls.TextEquals12(XmlHelpers.Calls.UpperCaseText15(tagS), (string)SegmentReader.DecodedText211()))
                                                     {
                                                         y = 0;
                                                     }
-                                                    if (XmlHelpers.Calls.NameEquals43(XmlHelpers.Calls.ToUpperText244(tagS), (string)SegmentReader.DecodedText212()))
+                                                    if (XmlHelpers.XmlProxies.StringEquals110(XmlHelpers.Calls.UpperCaseText16(tagS), (string)SegmentReader.DecodedText212()))
                                                     {
                                                         y = 1;
                                                     }
-                                                    if (XmlHelpers.Calls.NameEquals44(XmlHelpers.Calls.ToUpperText253(tagS), (string)SegmentReader.DecodedText215()))
+                                                    if (XmlHelpers.XmlProxies.StringEquals210(XmlHelpers.NodeCalls.ToUpperText01(tagS), (string)SegmentReader.DecodedText215()))
                                                     {
                                                         y = 2;
                                                     }
-                                                    if (XmlHelpers.Calls.NameEquals45(XmlHelpers.Calls.ToUpperText263(tagS), (string)SegmentReader.DecodedText216()))
+                                                    if (XmlHelpers.XmlProxies.StringEquals310(XmlHelpers.NodeCalls.ToUpperText02(tagS), (string)SegmentReader.DecodedText216()))
                                                     {
                                                         y = 3;
                                                     }
-                                                    if (XmlHelpers.Calls.NameEquals46(XmlHelpers.Calls.ToUpperText274(tagS), (string)SegmentReader.DecodedText147()))
+                                                    if (XmlHelpers.XmlProxies.StringEquals42(XmlHelpers.NodeCalls.ToUpperText03(tagS), (string)SegmentReader.DecodedText147()))
                                                     {
                                                         y = 4;
                                                     }
@@ -565,9 +565,9 @@ namespace App.Xml
 
                                                 r.ParameterData.References[y] = new XmlHelpers.Model2.Catalog.Column.Parameters.ReferenceParameter();
                                                 r.ParameterData.References[y].Tag = tagS;
-                                                r.ParameterData.References[y].Name = GetString(XmlHelpers.Calls.GetNodeAt1711(nl2, yy), (string)SegmentReader.GetText062());
-                                                r.ParameterData.References[y].Kind = GetString(XmlHelpers.Calls.GetNodeAt1813(nl2, yy), (string)SegmentReader.GetText030());
-                                                r.ParameterData.References[y].Count = GetInt(XmlHelpers.Calls.GetNodeAt1910(nl2, yy), (string)SegmentReader.GetText067());
+                                                r.ParameterData.References[y].Name = GetString(XmlHelpers.Calls.GetListNode258(nl2, yy), (string)SegmentReader.GetText062());
+                                                r.ParameterData.References[y].Kind = GetString(XmlHelpers.Calls.GetListNode259(nl2, yy), (string)SegmentReader.GetText030());
+                                                r.ParameterData.References[y].Count = GetInt(XmlHelpers.Calls.GetListNode2603(nl2, yy), (string)SegmentReader.GetText067());
 
 
                                             }
@@ -577,47 +577,47 @@ namespace App.Xml
                                                 {
                                                     // Returns share the output tag texts and are the
                                                     // only kind that also reads Amount.
-                                                    tagS = GetString(XmlHelpers.Calls.GetNodeAt209(nl2, yy), (string)SegmentReader.GetText061());
+                                                    tagS = GetString(XmlHelpers.Calls.GetListNode261(nl2, yy), (string)SegmentReader.GetText061());
 
-                                                    if (XmlHelpers.Calls.NameEquals47(XmlHelpers.Calls.ToUpperText282(tagS), (string)SegmentReader.DecodedText211()))
+                                                    if (XmlHelpers.XmlProxies.StringEquals52(XmlHelpers.XmlProxies.UpperText15(tagS), (string)SegmentReader.DecodedText211()))
                                                     {
                                                         y = 0;
                                                     }
-                                                    if (XmlHelpers.Calls.NameEquals48(XmlHelpers.Calls.ToUpperText292(tagS), (string)SegmentReader.DecodedText212()))
+                                                    if (XmlHelpers.XmlProxies.StringEquals62(XmlHelpers.XmlProxies.UpperText23(tagS), (string)SegmentReader.DecodedText212()))
                                                     {
                                                         y = 1;
                                                     }
-                                                    if (XmlHelpers.Calls.NameEquals49(XmlHelpers.Calls.ToUpperText302(tagS), (string)SegmentReader.DecodedText213()))
+                                                    if (XmlHelpers.XmlProxies.StringEquals72(XmlHelpers.XmlProxies.UpperText3(tagS), (string)SegmentReader.DecodedText213()))
                                                     {
                                                         y = 2;
                                                     }
-                                                    if (XmlHelpers.Calls.NameEquals50(XmlHelpers.Calls.ToUpperText312(tagS), (string)SegmentReader.DecodedText214()))
+                                                    if (XmlHelpers.XmlProxies.StringEquals82(XmlHelpers.XmlProxies.UpperText4(tagS), (string)SegmentReader.DecodedText214()))
                                                     {
                                                         y = 3;
                                                     }
-                                                    if (XmlHelpers.Calls.NameEquals51(XmlHelpers.Calls.ToUpperText323(tagS), (string)SegmentReader.DecodedText147()))
+                                                    if (XmlHelpers.XmlProxies.StringEquals92(XmlHelpers.XmlProxies.UpperText5(tagS), (string)SegmentReader.DecodedText147()))
                                                     {
                                                         y = 4;
                                                     }
                                                     if (!SkipAttributes)
                                                     {
-                                                        if (XmlHelpers.Calls.NameEquals52(XmlHelpers.Calls.ToUpperText333(tagS), (string)SegmentReader.DecodedText211()))
+                                                        if (XmlHelpers.XmlProxies.StringEquals103(XmlHelpers.XmlProxies.UpperText6(tagS), (string)SegmentReader.DecodedText211()))
                                                         {
                                                             y = 0;
                                                         }
-                                                        if (XmlHelpers.Calls.NameEquals53(XmlHelpers.Calls.ToUpperText342(tagS), (string)SegmentReader.DecodedText212()))
+                                                        if (XmlHelpers.XmlProxies.StringEquals113(XmlHelpers.XmlProxies.UpperText7(tagS), (string)SegmentReader.DecodedText212()))
                                                         {
                                                             y = 1;
                                                         }
-                                                        if (XmlHelpers.Calls.NameEquals54(XmlHelpers.Calls.ToUpperText352(tagS), (string)SegmentReader.DecodedText213()))
+                                                        if (XmlHelpers.XmlProxies.StringEquals123(XmlHelpers.XmlProxies.UpperText8(tagS), (string)SegmentReader.DecodedText213()))
                                                         {
                                                             y = 2;
                                                         }
-                                                        if (XmlHelpers.Calls.NameEquals55(XmlHelpers.Calls.ToUpperText362(tagS), (string)SegmentReader.DecodedText214()))
+                                                        if (XmlHelpers.XmlProxies.StringEquals133(XmlHelpers.XmlProxies.UpperText9(tagS), (string)SegmentReader.DecodedText214()))
                                                         {
                                                             y = 3;
                                                         }
-                                                        if (XmlHelpers.Calls.NameEquals56(XmlHelpers.Calls.ToUpperText37(tagS), (string)SegmentReader.DecodedText147()))
+                                                        if (XmlHelpers.XmlProxies.StringEquals143(XmlHelpers.XmlProxies.UpperText102(tagS), (string)SegmentReader.DecodedText147()))
                                                         {
                                                             y = 4;
                                                         }
@@ -625,10 +625,10 @@ namespace App.Xml
 
                                                     r.ParameterData.Returns[y] = new XmlHelpers.Model2.Catalog.Column.Parameters.ReturnParameter();
                                                     r.ParameterData.Returns[y].Tag = tagS;
-                                                    r.ParameterData.Returns[y].Name = GetString(XmlHelpers.Calls.GetNodeAt2113(nl2, yy), (string)SegmentReader.GetText062());
-                                                    r.ParameterData.Returns[y].Kind = GetString(XmlHelpers.Calls.GetNodeAt2211(nl2, yy), (string)SegmentReader.GetText030());
-                                                    r.ParameterData.Returns[y].Count = GetInt(XmlHelpers.Calls.GetNodeAt2312(nl2, yy), (string)SegmentReader.GetText067());
-                                                    r.ParameterData.Returns[y].Amount = GetDouble(XmlHelpers.Calls.GetNodeAt2410(nl2, yy), (string)SegmentReader.GetText063());
+                                                    r.ParameterData.Returns[y].Name = GetString(XmlHelpers.Calls.GetListNode2623(nl2, yy), (string)SegmentReader.GetText062());
+                                                    r.ParameterData.Returns[y].Kind = GetString(XmlHelpers.Calls.GetListNode2632(nl2, yy), (string)SegmentReader.GetText030());
+                                                    r.ParameterData.Returns[y].Count = GetInt(XmlHelpers.Calls.GetListNode2642(nl2, yy), (string)SegmentReader.GetText067());
+                                                    r.ParameterData.Returns[y].Amount = GetDouble(XmlHelpers.Calls.GetListNode274(nl2, yy), (string)SegmentReader.GetText063());
 
                                                 }
                                             }
@@ -651,25 +651,25 @@ namespace App.Xml
                 {
                     // The member's attributes are checked against the four identity names read at
                     // the start of the first pass.
-                    for (int q = 0; q < XmlHelpers.Calls.GetAttributeCount16(XmlHelpers.Calls.GetAttributes617(XmlHelpers.Calls.GetNodeAt3110(p, hh))); q++)
+                    for (int q = 0; q < XmlHelpers.Calls.CountNamedMapItems(XmlHelpers.Calls.AttributesOf131(XmlHelpers.Calls.GetListNode275(p, hh))); q++)
                     {
                         // The flag starts true and any match clears it, so a warning is raised
                         // only when a name matches none of the listed texts.
                         bool cat67 = true;
 
-                        if (XmlHelpers.Calls.CompareText140(XmlHelpers.Calls.GetNodeName525(XmlHelpers.Calls.GetAttributeAt171(XmlHelpers.Calls.GetAttributes190(XmlHelpers.Calls.GetNodeAt268(p,hh)),q)), (string)SegmentReader.GetText044(), true) == 0)
+                        if (XmlHelpers.Calls.CompareText150(XmlHelpers.Calls.GetNodeName2263(XmlHelpers.Calls.AttributeAt151(XmlHelpers.Calls.AttributesOf256(XmlHelpers.Calls.GetListNode2762(p,hh)),q)), (string)SegmentReader.GetText044(), true) == 0)
                         {
                             cat67= false;
                         }
-                        if (XmlHelpers.Calls.CompareText249(XmlHelpers.Calls.GetNodeName625(XmlHelpers.Calls.GetAttributeAt271(XmlHelpers.Calls.GetAttributes277(XmlHelpers.Calls.GetNodeAt277(p,hh)),q)), (string)SegmentReader.GetText045(), true) == 0)
+                        if (XmlHelpers.Calls.CompareText260(XmlHelpers.Calls.NodeNameOf110(XmlHelpers.Calls.AttributeAt230(XmlHelpers.Calls.AttributesOf317(XmlHelpers.Calls.GetListNode277(p,hh)),q)), (string)SegmentReader.GetText045(), true) == 0)
                         {
                             cat67= false;
                         }
-                        if (XmlHelpers.Calls.CompareText311(XmlHelpers.Calls.GetNodeName725(XmlHelpers.Calls.GetAttributeAt326(XmlHelpers.Calls.GetAttributes317(XmlHelpers.Calls.GetNodeAt288(p,hh)),q)), (string)SegmentReader.GetText019(), true) == 0)
+                        if (XmlHelpers.Calls.CompareText313(XmlHelpers.Calls.NodeNameOf26(XmlHelpers.Calls.AttributeAt318(XmlHelpers.Calls.AttributesOf410(XmlHelpers.Calls.GetListNode278(p,hh)),q)), (string)SegmentReader.GetText019(), true) == 0)
                         {
                             cat67= false;
                         }
-                        if (XmlHelpers.Calls.CompareText412(XmlHelpers.Calls.GetNodeName821(XmlHelpers.Calls.GetAttributeAt421(XmlHelpers.Calls.GetAttributes417(XmlHelpers.Calls.GetNodeAt297(p,hh)),q)), (string)SegmentReader.GetText046(), true) == 0)
+                        if (XmlHelpers.Calls.CompareText414(XmlHelpers.Calls.NodeNameOf34(XmlHelpers.Calls.AttributeAt412(XmlHelpers.Calls.AttributesOf58(XmlHelpers.Calls.GetListNode279(p,hh)),q)), (string)SegmentReader.GetText046(), true) == 0)
                         {
                             cat67= false;
                         }
@@ -679,7 +679,7 @@ namespace App.Xml
                             // AddWarningOnce receives the source path, a prefix text, the
                             // offending name and a suffix text. Repeated unknown names should
                             // therefore produce one message each rather than one per occurrence.
-                            AddWarningOnce(XmlHelpers.Calls.Concat1(sourcePath, (string)SegmentReader.DecodedText128(), XmlHelpers.Calls.GetNodeName921(XmlHelpers.Calls.GetAttributeAt517(XmlHelpers.Calls.GetAttributes517(XmlHelpers.Calls.GetNodeAt309(p,hh)),q)), (string)SegmentReader.DecodedText126()));
+                            AddWarningOnce(XmlHelpers.Calls.ConcatFour16(sourcePath, (string)SegmentReader.DecodedText128(), XmlHelpers.Calls.NodeNameOf46(XmlHelpers.Calls.AttributeAt511(XmlHelpers.Calls.AttributesOf610(XmlHelpers.Calls.NodeListItem171(p,hh)),q)), (string)SegmentReader.DecodedText126()));
                         }
                     }
 
@@ -689,243 +689,243 @@ namespace App.Xml
                     for (int q = 0; q < XmlHelpers.Calls.GetListCount126(XmlHelpers.Calls.GetChildNodes1254(XmlHelpers.Calls.GetListNode1242(p,hh))); q++)
                     {
                         bool cat67 = true;
-                        if (XmlHelpers.Calls.CompareText511(XmlHelpers.Calls.GetNodeName1031(XmlHelpers.Calls.GetNodeAt337(XmlHelpers.Calls.GetChildNodes571(XmlHelpers.Calls.GetNodeAt329(p,hh)),q)), (string)SegmentReader.GetText145(), true) == 0)
+                        if (XmlHelpers.Calls.CompareText513(XmlHelpers.Calls.NodeNameOf54(XmlHelpers.Calls.NodeListItem230(XmlHelpers.Calls.ChildNodesOf1100(XmlHelpers.Calls.NodeListItem331(p,hh)),q)), (string)SegmentReader.GetText145(), true) == 0)
                         {
                             cat67= false;
                         }
-                        if (XmlHelpers.Calls.CompareText611(XmlHelpers.Calls.GetNodeName1130(XmlHelpers.Calls.GetNodeAt357(XmlHelpers.Calls.GetChildNodes635(XmlHelpers.Calls.GetNodeAt348(p,hh)),q)), (string)SegmentReader.GetText168(), true) == 0)
+                        if (XmlHelpers.Calls.CompareText613(XmlHelpers.Calls.NodeNameOf68(XmlHelpers.Calls.NodeListItem430(XmlHelpers.Calls.ChildNodesOf261(XmlHelpers.Calls.NodeListItem530(p,hh)),q)), (string)SegmentReader.GetText168(), true) == 0)
                         {
                             cat67= false;
                         }
 
                         if (cat67)
                         {
-                            AddWarningOnce(XmlHelpers.Calls.Concat2(sourcePath, (string)SegmentReader.DecodedText125(), XmlHelpers.Calls.GetNodeName1232(XmlHelpers.Calls.GetNodeAt379(XmlHelpers.Calls.GetChildNodes724(XmlHelpers.Calls.GetNodeAt367(p,hh)),q)), (string)SegmentReader.DecodedText126()));
+                            AddWarningOnce(XmlHelpers.Calls.ConcatFour27(sourcePath, (string)SegmentReader.DecodedText125(), XmlHelpers.Calls.NodeNameOf74(XmlHelpers.Calls.NodeListItem630(XmlHelpers.Calls.ChildNodesOf331(XmlHelpers.Calls.NodeListItem730(p,hh)),q)), (string)SegmentReader.DecodedText126()));
                         }
                         // Inside the constraints container, each shape's name is checked and then
                         // that shape's attributes are checked against the names the first pass
                         // reads for it.
-                        if (XmlHelpers.Calls.CompareText711(XmlHelpers.Calls.GetNodeName1329(XmlHelpers.Calls.GetNodeAt399(XmlHelpers.Calls.GetChildNodes828(XmlHelpers.Calls.GetNodeAt387(p,hh)),q)), (string)SegmentReader.GetText145(), true) == 0)
+                        if (XmlHelpers.Calls.CompareText713(XmlHelpers.Calls.NodeNameOf83(XmlHelpers.Calls.NodeListItem831(XmlHelpers.Calls.ChildNodesOf429(XmlHelpers.Calls.NodeListItem921(p,hh)),q)), (string)SegmentReader.GetText145(), true) == 0)
                         {
-                            for (int u = 0; u < XmlHelpers.Calls.ListNodeCount62(XmlHelpers.Calls.ChildNodesOf615(XmlHelpers.Calls.ListNodeAt604(XmlHelpers.Calls.ChildNodesOf596(XmlHelpers.Calls.ListNodeAt584(p,hh)),q))); u++)
+                            for (int u = 0; u < XmlHelpers.Calls.NodeListCount42(XmlHelpers.Calls.ChildNodesOf530(XmlHelpers.Calls.NodeListItem1019(XmlHelpers.Calls.ChildNodesOf610(XmlHelpers.Calls.NodeListItem1117(p,hh)),q))); u++)
                             {
                                 bool cat8 = true;
                                 // This list of six shape names must match the six shape branches
                                 // in the first pass.
-                                if (XmlHelpers.Calls.CompareText811(XmlHelpers.Calls.GetNodeName1431(XmlHelpers.Calls.GetNodeAt428(XmlHelpers.Calls.GetChildNodes1028(XmlHelpers.Calls.GetNodeAt4110(XmlHelpers.Calls.GetChildNodes924(XmlHelpers.Calls.GetNodeAt407(p,hh)),q)),u)), (string)SegmentReader.GetText146(), true) == 0)
+                                if (XmlHelpers.XmlProxies.CompareStrings(XmlHelpers.Calls.NodeNameOf93(XmlHelpers.Calls.NodeListItem1217(XmlHelpers.Calls.ChildNodesOf712(XmlHelpers.Calls.NodeListItem1314(XmlHelpers.Calls.ChildNodesOf811(XmlHelpers.Calls.NodeListItem1415(p,hh)),q)),u)), (string)SegmentReader.GetText146(), true) == 0)
                                 {
                                     cat8 = false;
                                 }
-                                if (XmlHelpers.Calls.CompareText911(XmlHelpers.Calls.GetNodeName1533(XmlHelpers.Calls.GetNodeAt457(XmlHelpers.Calls.GetChildNodes1230(XmlHelpers.Calls.GetNodeAt448(XmlHelpers.Calls.GetChildNodes1130(XmlHelpers.Calls.GetNodeAt437(p,hh)),q)),u)), (string)SegmentReader.GetText150(), true) == 0)
+                                if (XmlHelpers.XmlProxies.CompareStrings230(XmlHelpers.Calls.NodeNameOf105(XmlHelpers.Calls.NodeListItem1514(XmlHelpers.Calls.ChildNodesOf914(XmlHelpers.Calls.NodeListItem1614(XmlHelpers.Calls.ChildNodesOf1015(XmlHelpers.Calls.NodeListItem1715(p,hh)),q)),u)), (string)SegmentReader.GetText150(), true) == 0)
                                 {
                                     cat8 = false;
                                 }
-                                if (XmlHelpers.Calls.CompareText1013(XmlHelpers.Calls.GetNodeName1634(XmlHelpers.Calls.GetNodeAt488(XmlHelpers.Calls.GetChildNodes1424(XmlHelpers.Calls.GetNodeAt478(XmlHelpers.Calls.GetChildNodes1329(XmlHelpers.Calls.GetNodeAt468(p,hh)),q)),u)), (string)SegmentReader.GetText153(), true) == 0)
+                                if (XmlHelpers.XmlProxies.CompareStrings317(XmlHelpers.Calls.NodeNameOf114(XmlHelpers.Calls.NodeListItem1818(XmlHelpers.XmlProxies.GetChildNodes81(XmlHelpers.Calls.NodeListItem1919(XmlHelpers.XmlProxies.GetChildNodes2101(XmlHelpers.Calls.NodeListItem2013(p,hh)),q)),u)), (string)SegmentReader.GetText153(), true) == 0)
                                 {
                                     cat8 = false;
                                 }
-                                if (XmlHelpers.Calls.CompareText1115(XmlHelpers.Calls.GetNodeName1728(XmlHelpers.Calls.GetNodeAt5111(XmlHelpers.Calls.GetChildNodes1626(XmlHelpers.Calls.GetNodeAt508(XmlHelpers.Calls.GetChildNodes1528(XmlHelpers.Calls.GetNodeAt498(p,hh)),q)),u)), (string)SegmentReader.DecodedText206(), true) == 0)
+                                if (XmlHelpers.XmlProxies.CompareStrings411(XmlHelpers.Calls.NodeNameOf124(XmlHelpers.Calls.NodeListItem2117(XmlHelpers.XmlProxies.GetChildNodes381(XmlHelpers.Calls.NodeListItem2213(XmlHelpers.XmlProxies.GetChildNodes470(XmlHelpers.Calls.NodeListItem2312(p,hh)),q)),u)), (string)SegmentReader.DecodedText206(), true) == 0)
                                 {
                                     cat8 = false;
                                 }
-                                if (XmlHelpers.Calls.CompareText1214(XmlHelpers.Calls.GetNodeName1826(XmlHelpers.Calls.GetNodeAt548(XmlHelpers.Calls.GetChildNodes1828(XmlHelpers.Calls.GetNodeAt537(XmlHelpers.Calls.GetChildNodes1726(XmlHelpers.Calls.GetNodeAt527(p,hh)),q)),u)), (string)SegmentReader.GetText157(), true) == 0)
+                                if (XmlHelpers.XmlProxies.CompareStrings510(XmlHelpers.Calls.NodeNameOf136(XmlHelpers.Calls.NodeListItem2412(XmlHelpers.XmlProxies.GetChildNodes570(XmlHelpers.Calls.NodeListItem2512(XmlHelpers.XmlProxies.GetChildNodes633(XmlHelpers.Calls.NodeListItem2613(p,hh)),q)),u)), (string)SegmentReader.GetText157(), true) == 0)
                                 {
                                     cat8 = false;
                                 }
-                                if (XmlHelpers.Calls.CompareText1314(XmlHelpers.Calls.GetNodeName1929(XmlHelpers.Calls.GetNodeAt578(XmlHelpers.Calls.GetChildNodes2027(XmlHelpers.Calls.GetNodeAt568(XmlHelpers.Calls.GetChildNodes1927(XmlHelpers.Calls.GetNodeAt558(p,hh)),q)),u)), (string)SegmentReader.GetText166(), true) == 0)
+                                if (XmlHelpers.XmlProxies.CompareStrings611(XmlHelpers.Calls.NodeNameOf143(XmlHelpers.Calls.NodeListItem2712(XmlHelpers.XmlProxies.GetChildNodes723(XmlHelpers.Calls.NodeListItem2812(XmlHelpers.XmlProxies.GetChildNodes827(XmlHelpers.Calls.NodeListItem2911(p,hh)),q)),u)), (string)SegmentReader.GetText166(), true) == 0)
                                 {
                                     cat8 = false;
                                 }
                                 if (cat8)
                                 {
-                                    AddWarningOnce(XmlHelpers.Calls.Concat3(sourcePath, (string)SegmentReader.DecodedText125(), XmlHelpers.Calls.GetNodeName2027(XmlHelpers.Calls.GetNodeAt607(XmlHelpers.Calls.GetChildNodes2227(XmlHelpers.Calls.GetNodeAt598(XmlHelpers.Calls.GetChildNodes2129(XmlHelpers.Calls.GetNodeAt587(p,hh)),q)),u)), (string)SegmentReader.DecodedText126()));
+                                    AddWarningOnce(XmlHelpers.XmlProxies.ConcatStrings(sourcePath, (string)SegmentReader.DecodedText125(), XmlHelpers.Calls.NodeNameOf154(XmlHelpers.Calls.NodeListItem3012(XmlHelpers.XmlProxies.GetChildNodes923(XmlHelpers.Calls.NodeListItem3114(XmlHelpers.XmlProxies.GetChildNodes1027(XmlHelpers.Calls.NodeListItem3212(p,hh)),q)),u)), (string)SegmentReader.DecodedText126()));
                                 }
-                                if (XmlHelpers.Calls.CompareText1414(XmlHelpers.Calls.GetNodeName2130(XmlHelpers.Calls.GetNodeAt638(XmlHelpers.Calls.GetChildNodes2428(XmlHelpers.Calls.GetNodeAt627(XmlHelpers.Calls.GetChildNodes2326(XmlHelpers.Calls.GetNodeAt6110(p,hh)),q)),u)), (string)SegmentReader.GetText146(), true) == 0)
+                                if (XmlHelpers.XmlProxies.CompareStrings712(XmlHelpers.Calls.NodeNameOf163(XmlHelpers.Calls.NodeListItem3311(XmlHelpers.XmlProxies.GetChildNodes1129(XmlHelpers.Calls.NodeListItem3411(XmlHelpers.XmlProxies.GetChildNodes1229(XmlHelpers.Calls.NodeListItem3512(p,hh)),q)),u)), (string)SegmentReader.GetText146(), true) == 0)
                                 {
                                     // Only the three attributes read for the first shape are
                                     // accepted here.
-                                    for (int v = 0; v < XmlHelpers.Calls.GetAttributeCount27(XmlHelpers.Calls.GetAttributes1119(XmlHelpers.Calls.GetNodeAt788(XmlHelpers.Calls.GetChildNodes3423(XmlHelpers.Calls.GetNodeAt778(XmlHelpers.Calls.GetChildNodes3324(XmlHelpers.Calls.GetNodeAt768(p,hh)),q)),u))); v++)
+                                    for (int v = 0; v < XmlHelpers.Calls.CountAttributeMapEntries(XmlHelpers.Calls.AttributesOf710(XmlHelpers.Calls.NodeListItem3611(XmlHelpers.XmlProxies.GetChildNodes1328(XmlHelpers.Calls.NodeListItem3713(XmlHelpers.XmlProxies.GetChildNodes1423(XmlHelpers.Calls.NodeListItem3811(p,hh)),q)),u))); v++)
                                     {
                                         bool cat69 = true;
-                                        if (XmlHelpers.Calls.CompareText1514(XmlHelpers.Calls.GetNodeName2227(XmlHelpers.Calls.GetAttributeAt619(XmlHelpers.Calls.GetAttributes716(XmlHelpers.Calls.GetNodeAt668(XmlHelpers.Calls.GetChildNodes2626(XmlHelpers.Calls.GetNodeAt657(XmlHelpers.Calls.GetChildNodes2527(XmlHelpers.Calls.GetNodeAt648(p,hh)),q)),u)),v)), (string)SegmentReader.GetText147(), true) == 0)
+                                        if (XmlHelpers.XmlProxies.CompareStrings812(XmlHelpers.Calls.NodeNameOf172(XmlHelpers.Calls.AttributeAt612(XmlHelpers.Calls.AttributesOf89(XmlHelpers.Calls.NodeListItem3912(XmlHelpers.XmlProxies.GetChildNodes1527(XmlHelpers.Calls.NodeListItem4011(XmlHelpers.XmlProxies.GetChildNodes1625(XmlHelpers.Calls.NodeListItem4114(p,hh)),q)),u)),v)), (string)SegmentReader.GetText147(), true) == 0)
                                         {
                                             cat69 = false;
                                         }
-                                        if (XmlHelpers.Calls.CompareText1611(XmlHelpers.Calls.GetNodeName2327(XmlHelpers.Calls.GetAttributeAt718(XmlHelpers.Calls.GetAttributes815(XmlHelpers.Calls.GetNodeAt697(XmlHelpers.Calls.GetChildNodes2824(XmlHelpers.Calls.GetNodeAt689(XmlHelpers.Calls.GetChildNodes2723(XmlHelpers.Calls.GetNodeAt677(p,hh)),q)),u)),v)), (string)SegmentReader.GetText148(), true) == 0)
+                                        if (XmlHelpers.XmlProxies.CompareStrings910(XmlHelpers.Calls.NodeNameOf183(XmlHelpers.Calls.AttributeAt712(XmlHelpers.Calls.AttributesOf911(XmlHelpers.Calls.NodeListItem4212(XmlHelpers.XmlProxies.GetChildNodes1725(XmlHelpers.Calls.NodeListItem4311(XmlHelpers.XmlProxies.GetChildNodes1827(XmlHelpers.Calls.NodeListItem4412(p,hh)),q)),u)),v)), (string)SegmentReader.GetText148(), true) == 0)
                                         {
                                             cat69 = false;
                                         }
-                                        if (XmlHelpers.Calls.CompareText179(XmlHelpers.Calls.GetNodeName2427(XmlHelpers.Calls.GetAttributeAt816(XmlHelpers.Calls.GetAttributes915(XmlHelpers.Calls.GetNodeAt727(XmlHelpers.Calls.GetChildNodes3024(XmlHelpers.Calls.GetNodeAt7111(XmlHelpers.Calls.GetChildNodes2924(XmlHelpers.Calls.GetNodeAt708(p,hh)),q)),u)),v)), (string)SegmentReader.GetText149(), true) == 0)
+                                        if (XmlHelpers.XmlProxies.CompareStrings1011(XmlHelpers.Calls.NodeNameOf192(XmlHelpers.Calls.AttributeAt812(XmlHelpers.Calls.AttributesOf1016(XmlHelpers.Calls.NodeListItem4511(XmlHelpers.XmlProxies.GetChildNodes1926(XmlHelpers.Calls.NodeListItem4612(XmlHelpers.XmlProxies.GetChildNodes2026(XmlHelpers.Calls.NodeListItem4712(p,hh)),q)),u)),v)), (string)SegmentReader.GetText149(), true) == 0)
                                         {
                                             cat69 = false;
                                         }
                                         if (cat69)
                                         {
-                                            AddWarningOnce(XmlHelpers.Calls.Concat4(sourcePath, (string)SegmentReader.DecodedText128(), XmlHelpers.Calls.GetNodeName2527(XmlHelpers.Calls.GetAttributeAt918(XmlHelpers.Calls.GetAttributes1019(XmlHelpers.Calls.GetNodeAt758(XmlHelpers.Calls.GetChildNodes3222(XmlHelpers.Calls.GetNodeAt747(XmlHelpers.Calls.GetChildNodes3127(XmlHelpers.Calls.GetNodeAt738(p,hh)),q)),u)),v)), (string)SegmentReader.DecodedText126()));
+                                            AddWarningOnce(XmlHelpers.XmlProxies.ConcatStrings2(sourcePath, (string)SegmentReader.DecodedText128(), XmlHelpers.XmlProxies.GetNodeName71(XmlHelpers.Calls.AttributeAt912(XmlHelpers.Calls.AttributesOf1115(XmlHelpers.Calls.NodeListItem4812(XmlHelpers.XmlProxies.GetChildNodes2128(XmlHelpers.Calls.NodeListItem4911(XmlHelpers.XmlProxies.GetChildNodes2226(XmlHelpers.Calls.NodeListItem5011(p,hh)),q)),u)),v)), (string)SegmentReader.DecodedText126()));
                                         }
                                     }
                                 }
-                                if (XmlHelpers.Calls.CompareText1810(XmlHelpers.Calls.GetNodeName2626(XmlHelpers.Calls.GetNodeAt819(XmlHelpers.Calls.GetChildNodes3622(XmlHelpers.Calls.GetNodeAt806(XmlHelpers.Calls.GetChildNodes3523(XmlHelpers.Calls.GetNodeAt797(p,hh)),q)),u)), (string)SegmentReader.GetText150(), true) == 0)
+                                if (XmlHelpers.XmlProxies.CompareStrings1113(XmlHelpers.XmlProxies.GetNodeName2106(XmlHelpers.Calls.NodeListItem5114(XmlHelpers.XmlProxies.GetChildNodes2325(XmlHelpers.Calls.NodeListItem5212(XmlHelpers.XmlProxies.GetChildNodes2427(XmlHelpers.Calls.NodeListItem5312(p,hh)),q)),u)), (string)SegmentReader.GetText150(), true) == 0)
                                 {
                                     // Four attributes are accepted, matching the ValueA, ValueB,
                                     // ValueD and ValueE reads.
-                                    for (int v = 0; v < XmlHelpers.Calls.GetAttributeCount342(XmlHelpers.Calls.GetAttributes333(XmlHelpers.Calls.GetChildNodeAt3213(XmlHelpers.Calls.GetChildNodes3128(XmlHelpers.Calls.GetChildNodeAt3013(XmlHelpers.Calls.GetChildNodes2925(XmlHelpers.Calls.GetChildNodeAt2812(p,hh)),q)),u))); v++)
+                                    for (int v = 0; v < XmlHelpers.Calls.CountNamedMapEntries(XmlHelpers.Calls.AttributesOf1213(XmlHelpers.Calls.NodeListItem5411(XmlHelpers.XmlProxies.GetChildNodes2526(XmlHelpers.Calls.NodeListItem5512(XmlHelpers.XmlProxies.GetChildNodes2625(XmlHelpers.Calls.NodeListItem5611(p,hh)),q)),u))); v++)
                                     {
                                         bool cat69 = true;
-                                        if (XmlHelpers.Calls.CompareText1911(XmlHelpers.Calls.GetNodeName2721(XmlHelpers.Calls.GetAttributeAt1021(XmlHelpers.Calls.GetAttributes1217(XmlHelpers.Calls.GetNodeAt847(XmlHelpers.Calls.GetChildNodes3823(XmlHelpers.Calls.GetNodeAt837(XmlHelpers.Calls.GetChildNodes3722(XmlHelpers.Calls.GetNodeAt828(p,hh)),q)),u)),v)), (string)SegmentReader.GetText147(), true) == 0)
+                                        if (XmlHelpers.XmlProxies.CompareStrings1211(XmlHelpers.XmlProxies.GetNodeName348(XmlHelpers.Calls.AttributeAt1019(XmlHelpers.Calls.AttributesOf1313(XmlHelpers.Calls.NodeListItem5713(XmlHelpers.XmlProxies.GetChildNodes2722(XmlHelpers.Calls.NodeListItem5811(XmlHelpers.XmlProxies.GetChildNodes2823(XmlHelpers.Calls.NodeListItem5911(p,hh)),q)),u)),v)), (string)SegmentReader.GetText147(), true) == 0)
                                         {
                                             cat69= false;
                                         }
-                                        if (XmlHelpers.Calls.CompareText2011(XmlHelpers.Calls.GetNodeName2819(XmlHelpers.Calls.GetAttributeAt1124(XmlHelpers.Calls.GetAttributes1315(XmlHelpers.Calls.GetNodeAt875(XmlHelpers.Calls.GetChildNodes4022(XmlHelpers.Calls.GetNodeAt866(XmlHelpers.Calls.GetChildNodes3921(XmlHelpers.Calls.GetNodeAt857(p,hh)),q)),u)),v)), (string)SegmentReader.GetText148(), true) == 0)
+                                        if (XmlHelpers.XmlProxies.CompareStrings137(XmlHelpers.XmlProxies.GetNodeName425(XmlHelpers.Calls.AttributeAt1120(XmlHelpers.Calls.AttributesOf1412(XmlHelpers.Calls.NodeListItem6011(XmlHelpers.XmlProxies.GetChildNodes2923(XmlHelpers.Calls.NodeListItem6114(XmlHelpers.XmlProxies.GetChildNodes3023(XmlHelpers.Calls.NodeListItem6213(p,hh)),q)),u)),v)), (string)SegmentReader.GetText148(), true) == 0)
                                         {
                                             cat69= false;
                                         }
-                                        if (XmlHelpers.Calls.CompareStrings911(XmlHelpers.Calls.GetNodeName822(XmlHelpers.Calls.GetAttributeAt719(XmlHelpers.Calls.GetAttributes618(XmlHelpers.Calls.GetChildNodeAt530(XmlHelpers.Calls.GetChildNodes480(XmlHelpers.Calls.GetChildNodeAt331(XmlHelpers.Calls.GetChildNodes2103(XmlHelpers.Calls.GetChildNodeAt161(p,hh)),q)),u)),v)), (string)SegmentReader.GetText151(), true) == 0)
+                                        if (XmlHelpers.XmlProxies.CompareStrings1410(XmlHelpers.XmlProxies.GetNodeName524(XmlHelpers.Calls.AttributeAt1217(XmlHelpers.Calls.AttributesOf1513(XmlHelpers.Calls.NodeListItem6311(XmlHelpers.XmlProxies.GetChildNodes3126(XmlHelpers.Calls.NodeListItem6412(XmlHelpers.XmlProxies.GetChildNodes3221(XmlHelpers.Calls.NodeListItem6511(p,hh)),q)),u)),v)), (string)SegmentReader.GetText151(), true) == 0)
                                         {
                                             cat69= false;
                                         }
-                                        if (XmlHelpers.Calls.CompareStrings1810(XmlHelpers.Calls.GetNodeName1729(XmlHelpers.Calls.GetAttributeAt1619(XmlHelpers.Calls.GetAttributes1512(XmlHelpers.Calls.GetChildNodeAt1415(XmlHelpers.Calls.GetChildNodes1330(XmlHelpers.Calls.GetChildNodeAt1217(XmlHelpers.Calls.GetChildNodes1131(XmlHelpers.Calls.GetChildNodeAt1018(p,hh)),q)),u)),v)), (string)SegmentReader.GetText152(), true) == 0)
+                                        if (XmlHelpers.XmlProxies.CompareStrings159(XmlHelpers.XmlProxies.GetNodeName624(XmlHelpers.Calls.AttributeAt1315(XmlHelpers.Calls.AttributesOf1612(XmlHelpers.Calls.NodeListItem6612(XmlHelpers.XmlProxies.GetChildNodes3323(XmlHelpers.Calls.NodeListItem6712(XmlHelpers.XmlProxies.GetChildNodes3422(XmlHelpers.Calls.NodeListItem6811(p,hh)),q)),u)),v)), (string)SegmentReader.GetText152(), true) == 0)
                                         {
                                             cat69= false;
                                         }
                                         if (cat69)
                                         {
-                                            AddWarningOnce(XmlHelpers.Calls.JoinFourStrings27(sourcePath, (string)SegmentReader.DecodedText128(), XmlHelpers.Calls.GetNodeName2627(XmlHelpers.Calls.GetAttributeAt2510(XmlHelpers.Calls.GetAttributes2413(XmlHelpers.Calls.GetChildNodeAt2316(XmlHelpers.Calls.GetChildNodes2228(XmlHelpers.Calls.GetChildNodeAt2117(XmlHelpers.Calls.GetChildNodes2028(XmlHelpers.Calls.GetChildNodeAt1915(p,hh)),q)),u)),v)), (string)SegmentReader.DecodedText126()));
+                                            AddWarningOnce(XmlHelpers.XmlProxies.ConcatStrings3(sourcePath, (string)SegmentReader.DecodedText128(), XmlHelpers.XmlProxies.GetNodeName724(XmlHelpers.XmlProxies.GetAttributeAt60(XmlHelpers.Calls.AttributesOf1713(XmlHelpers.Calls.NodeListItem6911(XmlHelpers.XmlProxies.GetChildNodes3522(XmlHelpers.Calls.NodeListItem7011(XmlHelpers.XmlProxies.GetChildNodes3621(XmlHelpers.Calls.NodeListItem7115(p,hh)),q)),u)),v)), (string)SegmentReader.DecodedText126()));
                                         }
                                     }
                                 }
 
-                                if (XmlHelpers.Calls.CompareStrings412(XmlHelpers.Calls.GetNodeName403(XmlHelpers.Calls.GetChildNodeAt3913(XmlHelpers.Calls.GetChildNodes3824(XmlHelpers.Calls.GetChildNodeAt3713(XmlHelpers.Calls.GetChildNodes3623(XmlHelpers.Calls.GetChildNodeAt3513(p,hh)),q)),u)), (string)SegmentReader.GetText153(), true) == 0)
+                                if (XmlHelpers.XmlProxies.CompareStrings1610(XmlHelpers.XmlProxies.GetNodeName820(XmlHelpers.Calls.NodeListItem7212(XmlHelpers.XmlProxies.GetChildNodes3721(XmlHelpers.Calls.NodeListItem7312(XmlHelpers.XmlProxies.GetChildNodes3822(XmlHelpers.Calls.NodeListItem7411(p,hh)),q)),u)), (string)SegmentReader.GetText153(), true) == 0)
                                 {
-                                    for (int v = 0; v < XmlHelpers.Calls.GetAttributeCount84(XmlHelpers.Calls.GetAttributes832(XmlHelpers.Calls.GetChildNodeAt8212(XmlHelpers.Calls.GetChildNodes8110(XmlHelpers.Calls.GetChildNodeAt8013(XmlHelpers.Calls.GetChildNodes792(XmlHelpers.Calls.GetChildNodeAt7813(p,hh)),q)),u))); v++)
+                                    for (int v = 0; v < XmlHelpers.Calls.CountNamedMapMembers(XmlHelpers.Calls.AttributesOf1815(XmlHelpers.Calls.NodeListItem7512(XmlHelpers.XmlProxies.GetChildNodes3920(XmlHelpers.Calls.NodeListItem7611(XmlHelpers.XmlProxies.GetChildNodes4021(XmlHelpers.Calls.NodeListItem7712(p,hh)),q)),u))); v++)
                                     {
                                         bool cat69 = true;
-                                        if (XmlHelpers.Calls.CompareStrings50(XmlHelpers.Calls.GetNodeName492(XmlHelpers.Calls.GetAttributeAt482(XmlHelpers.Calls.GetAttributes472(XmlHelpers.Calls.GetChildNodeAt4613(XmlHelpers.Calls.GetChildNodes4519(XmlHelpers.Calls.GetChildNodeAt4413(XmlHelpers.Calls.GetChildNodes4319(XmlHelpers.Calls.GetChildNodeAt4212(p,hh)),q)),u)),v)), (string)SegmentReader.GetText147(), true) == 0)
+                                        if (XmlHelpers.XmlProxies.CompareStrings1711(XmlHelpers.XmlProxies.GetNodeName920(XmlHelpers.XmlProxies.GetAttributeAt270(XmlHelpers.Calls.AttributesOf1911(XmlHelpers.Calls.NodeListItem7811(XmlHelpers.XmlProxies.GetChildNodes4121(XmlHelpers.Calls.NodeListItem7911(XmlHelpers.XmlProxies.GetChildNodes4218(XmlHelpers.Calls.NodeListItem8012(p,hh)),q)),u)),v)), (string)SegmentReader.GetText147(), true) == 0)
                                         {
                                             cat69= false;
                                         }
-                                        if (XmlHelpers.Calls.CompareStrings592(XmlHelpers.Calls.GetNodeName583(XmlHelpers.Calls.GetAttributeAt572(XmlHelpers.Calls.GetAttributes562(XmlHelpers.Calls.GetChildNodeAt5513(XmlHelpers.Calls.GetChildNodes5418(XmlHelpers.Calls.GetChildNodeAt5312(XmlHelpers.Calls.GetChildNodes5218(XmlHelpers.Calls.GetChildNodeAt5115(p,hh)),q)),u)),v)), (string)SegmentReader.GetText148(), true) == 0)
+                                        if (XmlHelpers.XmlProxies.CompareStrings189(XmlHelpers.XmlProxies.GetNodeName1030(XmlHelpers.XmlProxies.GetAttributeAt325(XmlHelpers.Calls.AttributesOf2014(XmlHelpers.Calls.NodeListItem8114(XmlHelpers.XmlProxies.GetChildNodes4318(XmlHelpers.Calls.NodeListItem8213(XmlHelpers.XmlProxies.GetChildNodes4418(XmlHelpers.Calls.NodeListItem8311(p,hh)),q)),u)),v)), (string)SegmentReader.GetText148(), true) == 0)
                                         {
                                             cat69= false;
                                         }
-                                        if (XmlHelpers.Calls.CompareStrings682(XmlHelpers.Calls.GetNodeName672(XmlHelpers.Calls.GetAttributeAt662(XmlHelpers.Calls.GetAttributes652(XmlHelpers.Calls.GetChildNodeAt6412(XmlHelpers.Calls.GetChildNodes636(XmlHelpers.Calls.GetChildNodeAt6212(XmlHelpers.Calls.GetChildNodes6112(XmlHelpers.Calls.GetChildNodeAt6013(p,hh)),q)),u)),v)), (string)SegmentReader.GetText149(), true) == 0)
+                                        if (XmlHelpers.XmlProxies.CompareStrings198(XmlHelpers.XmlProxies.GetNodeName1129(XmlHelpers.XmlProxies.GetAttributeAt420(XmlHelpers.Calls.AttributesOf2113(XmlHelpers.Calls.NodeListItem8412(XmlHelpers.XmlProxies.GetChildNodes4518(XmlHelpers.XmlProxies.GetNodeAt100(XmlHelpers.XmlProxies.GetChildNodes4618(XmlHelpers.XmlProxies.GetNodeAt231(p,hh)),q)),u)),v)), (string)SegmentReader.GetText149(), true) == 0)
                                         {
                                             cat69= false;
                                         }
                                         if (cat69)
                                         {
-                                            AddWarningOnce(XmlHelpers.Calls.JoinFourStrings77(sourcePath, (string)SegmentReader.DecodedText128(), XmlHelpers.Calls.GetNodeName762(XmlHelpers.Calls.GetAttributeAt752(XmlHelpers.Calls.GetAttributes742(XmlHelpers.Calls.GetChildNodeAt7312(XmlHelpers.Calls.GetChildNodes725(XmlHelpers.Calls.GetChildNodeAt7115(XmlHelpers.Calls.GetChildNodes702(XmlHelpers.Calls.GetChildNodeAt6912(p,hh)),q)),u)),v)), (string)SegmentReader.DecodedText126()));
+                                            AddWarningOnce(XmlHelpers.XmlProxies.ConcatStrings4(sourcePath, (string)SegmentReader.DecodedText128(), XmlHelpers.XmlProxies.GetNodeName1231(XmlHelpers.XmlProxies.GetAttributeAt516(XmlHelpers.Calls.AttributesOf2210(XmlHelpers.XmlProxies.GetNodeAt317(XmlHelpers.XmlProxies.GetChildNodes4720(XmlHelpers.XmlProxies.GetNodeAt418(XmlHelpers.XmlProxies.GetChildNodes4818(XmlHelpers.XmlProxies.GetNodeAt519(p,hh)),q)),u)),v)), (string)SegmentReader.DecodedText126()));
                                         }
                                     }
                                 }
-                                if (XmlHelpers.Calls.CompareStrings912(XmlHelpers.Calls.GetNodeName90(XmlHelpers.Calls.GetChildNodeAt8910(XmlHelpers.Calls.GetChildNodes882(XmlHelpers.Calls.GetChildNodeAt8712(XmlHelpers.Calls.GetChildNodes862(XmlHelpers.Calls.GetChildNodeAt8513(p,hh)),q)),u)), (string)SegmentReader.DecodedText206(), true) == 0)
+                                if (XmlHelpers.XmlProxies.CompareStrings2010(XmlHelpers.XmlProxies.GetNodeName1328(XmlHelpers.XmlProxies.GetNodeAt618(XmlHelpers.XmlProxies.GetChildNodes4918(XmlHelpers.XmlProxies.GetNodeAt720(XmlHelpers.XmlProxies.GetChildNodes5017(XmlHelpers.XmlProxies.GetNodeAt816(p,hh)),q)),u)), (string)SegmentReader.DecodedText206(), true) == 0)
                                 {
                                     // The accepted names here are the ones read into ValueF,
                                     // ValueG and ValueC.
-                                    for (int v = 0; v < XmlHelpers.Calls.GetAttributeCount134(XmlHelpers.Calls.GetAttributes1332(XmlHelpers.Calls.GetChildNodeAt1322(XmlHelpers.Calls.GetChildNodes13110(XmlHelpers.Calls.GetChildNodeAt1302(XmlHelpers.Calls.GetChildNodes1292(XmlHelpers.Calls.GetChildNodeAt1283(p,hh)),q)),u))); v++)
+                                    for (int v = 0; v < XmlHelpers.Calls.CountNamedMapElements(XmlHelpers.Calls.AttributesOf2310(XmlHelpers.XmlProxies.GetNodeAt913(XmlHelpers.XmlProxies.GetChildNodes5120(XmlHelpers.XmlProxies.GetNodeAt1011(XmlHelpers.XmlProxies.GetChildNodes5217(XmlHelpers.XmlProxies.GetNodeAt1111(p,hh)),q)),u))); v++)
                                     {
                                         bool cat69 = true;
-                                        if (XmlHelpers.Calls.CompareStrings1002(XmlHelpers.Calls.GetNodeName992(XmlHelpers.Calls.GetAttributeAt982(XmlHelpers.Calls.GetAttributes972(XmlHelpers.Calls.GetChildNodeAt962(XmlHelpers.Calls.GetChildNodes952(XmlHelpers.Calls.GetChildNodeAt944(XmlHelpers.Calls.GetChildNodes932(XmlHelpers.Calls.GetChildNodeAt926(p,hh)),q)),u)),v)), (string)SegmentReader.GetText155(), true) == 0)
+                                        if (XmlHelpers.XmlProxies.CompareStrings2111(XmlHelpers.XmlProxies.GetNodeName1430(XmlHelpers.XmlProxies.GetAttributeAt618(XmlHelpers.Calls.AttributesOf2411(XmlHelpers.XmlProxies.GetNodeAt1210(XmlHelpers.XmlProxies.GetChildNodes5317(XmlHelpers.XmlProxies.GetNodeAt1313(XmlHelpers.XmlProxies.GetChildNodes5417(XmlHelpers.XmlProxies.GetNodeAt1415(p,hh)),q)),u)),v)), (string)SegmentReader.GetText155(), true) == 0)
                                         {
                                             cat69 = false;
                                         }
-                                        if (XmlHelpers.Calls.CompareStrings1093(XmlHelpers.Calls.GetNodeName1083(XmlHelpers.Calls.GetAttributeAt1073(XmlHelpers.Calls.GetAttributes1063(XmlHelpers.Calls.GetChildNodeAt1053(XmlHelpers.Calls.GetChildNodes1043(XmlHelpers.Calls.GetChildNodeAt1033(XmlHelpers.Calls.GetChildNodes1029(XmlHelpers.Calls.GetChildNodeAt1019(p,hh)),q)),u)),v)), (string)SegmentReader.GetText156(), true) == 0)
+                                        if (XmlHelpers.XmlProxies.CompareStrings2210(XmlHelpers.XmlProxies.GetNodeName1532(XmlHelpers.XmlProxies.GetAttributeAt717(XmlHelpers.Calls.AttributesOf257(XmlHelpers.XmlProxies.GetNodeAt1511(XmlHelpers.XmlProxies.GetChildNodes5518(XmlHelpers.XmlProxies.GetNodeAt1613(XmlHelpers.XmlProxies.GetChildNodes5617(XmlHelpers.XmlProxies.GetNodeAt1710(p,hh)),q)),u)),v)), (string)SegmentReader.GetText156(), true) == 0)
                                         {
                                             cat69 = false;
                                         }
-                                        if (XmlHelpers.Calls.CompareStrings1182(XmlHelpers.Calls.GetNodeName1172(XmlHelpers.Calls.GetAttributeAt1162(XmlHelpers.Calls.GetAttributes1152(XmlHelpers.Calls.GetChildNodeAt1143(XmlHelpers.Calls.GetChildNodes1132(XmlHelpers.Calls.GetChildNodeAt1123(XmlHelpers.Calls.GetChildNodes11110(XmlHelpers.Calls.GetChildNodeAt1104(p,hh)),q)),u)),v)), (string)SegmentReader.GetText149(), true) == 0)
+                                        if (XmlHelpers.XmlProxies.CompareStrings2310(XmlHelpers.XmlProxies.GetNodeName1633(XmlHelpers.XmlProxies.GetAttributeAt815(XmlHelpers.Calls.AttributesOf265(XmlHelpers.XmlProxies.GetNodeAt1812(XmlHelpers.XmlProxies.GetChildNodes5714(XmlHelpers.XmlProxies.GetNodeAt199(XmlHelpers.XmlProxies.GetChildNodes5813(XmlHelpers.XmlProxies.GetNodeAt208(p,hh)),q)),u)),v)), (string)SegmentReader.GetText149(), true) == 0)
                                         {
                                             cat69 = false;
                                         }
                                         if (cat69)
                                         {
-                                            AddWarningOnce(XmlHelpers.Calls.JoinFourStrings127(sourcePath, (string)SegmentReader.DecodedText128(), XmlHelpers.Calls.GetNodeName1262(XmlHelpers.Calls.GetAttributeAt1252(XmlHelpers.Calls.GetAttributes1242(XmlHelpers.Calls.GetChildNodeAt1233(XmlHelpers.Calls.GetChildNodes12210(XmlHelpers.Calls.GetChildNodeAt1218(XmlHelpers.Calls.GetChildNodes1202(XmlHelpers.Calls.GetChildNodeAt1193(p,hh)),q)),u)),v)), (string)SegmentReader.DecodedText126()));
+                                            AddWarningOnce(XmlHelpers.XmlProxies.ConcatStrings5(sourcePath, (string)SegmentReader.DecodedText128(), XmlHelpers.XmlProxies.GetNodeName1727(XmlHelpers.XmlProxies.GetAttributeAt917(XmlHelpers.Calls.AttributesOf274(XmlHelpers.XmlProxies.GetNodeAt2112(XmlHelpers.XmlProxies.GetChildNodes597(XmlHelpers.XmlProxies.GetNodeAt2210(XmlHelpers.XmlProxies.GetChildNodes605(XmlHelpers.XmlProxies.GetNodeAt2311(p,hh)),q)),u)),v)), (string)SegmentReader.DecodedText126()));
                                         }
                                     }
                                 }
-                                if (XmlHelpers.Calls.CompareStrings141(XmlHelpers.Calls.GetNodeName1403(XmlHelpers.Calls.GetChildNodeAt1392(XmlHelpers.Calls.GetChildNodes1382(XmlHelpers.Calls.GetChildNodeAt1373(XmlHelpers.Calls.GetChildNodes1363(XmlHelpers.Calls.GetChildNodeAt1353(p,hh)),q)),u)), (string)SegmentReader.GetText157(), true) == 0)
+                                if (XmlHelpers.XmlProxies.CompareStrings249(XmlHelpers.XmlProxies.GetNodeName1825(XmlHelpers.XmlProxies.GetNodeAt249(XmlHelpers.XmlProxies.GetChildNodes6111(XmlHelpers.XmlProxies.GetNodeAt2510(XmlHelpers.XmlProxies.GetChildNodes6210(XmlHelpers.XmlProxies.GetNodeAt267(p,hh)),q)),u)), (string)SegmentReader.GetText157(), true) == 0)
                                 {
                                     // The accepted names are the eleven read into the Index
                                     // values, ending with the one shared with ValueC.
-                                    for (int v = 0; v < XmlHelpers.Calls.GetAttributeCount256(XmlHelpers.Calls.GetAttributes2552(XmlHelpers.Calls.GetChildNodeAt2542(XmlHelpers.Calls.GetChildNodes2532(XmlHelpers.Calls.GetChildNodeAt2522(XmlHelpers.Calls.GetChildNodes25110(XmlHelpers.Calls.GetChildNodeAt2502(p,hh)),q)),u))); v++)
+                                    for (int v = 0; v < XmlHelpers.Calls.CountNamedMapNodes(XmlHelpers.Calls.AttributesOf283(XmlHelpers.XmlProxies.GetNodeAt276(XmlHelpers.XmlProxies.GetChildNodes634(XmlHelpers.XmlProxies.GetNodeAt287(XmlHelpers.NodeCalls.GetChildNodes01(XmlHelpers.XmlProxies.GetNodeAt296(p,hh)),q)),u))); v++)
                                     {
                                         bool cat69 = true;
-                                        if (XmlHelpers.Calls.CompareStrings150(XmlHelpers.Calls.GetNodeName1492(XmlHelpers.Calls.GetAttributeAt1482(XmlHelpers.Calls.GetAttributes1472(XmlHelpers.Calls.GetChildNodeAt1463(XmlHelpers.Calls.GetChildNodes1453(XmlHelpers.Calls.GetChildNodeAt1443(XmlHelpers.Calls.GetChildNodes1433(XmlHelpers.Calls.GetChildNodeAt1423(p,hh)),q)),u)),v)), (string)SegmentReader.GetText147(), true) == 0)
+                                        if (XmlHelpers.NodeCalls.CompareText01(XmlHelpers.XmlProxies.GetNodeName1928(XmlHelpers.XmlProxies.GetAttributeAt1020(XmlHelpers.Calls.AttributesOf295(XmlHelpers.XmlProxies.GetNodeAt308(XmlHelpers.NodeCalls.GetChildNodes02(XmlHelpers.XmlProxies.GetNodeAt318(XmlHelpers.NodeCalls.GetChildNodes03(XmlHelpers.XmlProxies.GetNodeAt328(p,hh)),q)),u)),v)), (string)SegmentReader.GetText147(), true) == 0)
                                         {
                                             cat69 = false;
                                         }
-                                        if (XmlHelpers.Calls.CompareStrings1592(XmlHelpers.Calls.GetNodeName1582(XmlHelpers.Calls.GetAttributeAt1572(XmlHelpers.Calls.GetAttributes1562(XmlHelpers.Calls.GetChildNodeAt1552(XmlHelpers.Calls.GetChildNodes1542(XmlHelpers.Calls.GetChildNodeAt1533(XmlHelpers.Calls.GetChildNodes1529(XmlHelpers.Calls.GetChildNodeAt1514(p,hh)),q)),u)),v)), (string)SegmentReader.GetText148(), true) == 0)
+                                        if (XmlHelpers.NodeCalls.CompareText02(XmlHelpers.XmlProxies.GetNodeName2026(XmlHelpers.XmlProxies.GetAttributeAt1123(XmlHelpers.Calls.AttributesOf303(XmlHelpers.XmlProxies.GetNodeAt336(XmlHelpers.NodeCalls.GetChildNodes04(XmlHelpers.XmlProxies.GetNodeAt347(XmlHelpers.NodeCalls.GetChildNodes05(XmlHelpers.XmlProxies.GetNodeAt356(p,hh)),q)),u)),v)), (string)SegmentReader.GetText148(), true) == 0)
                                         {
                                             cat69 = false;
                                         }
-                                        if (XmlHelpers.Calls.CompareStrings1682(XmlHelpers.Calls.GetNodeName1672(XmlHelpers.Calls.GetAttributeAt1662(XmlHelpers.Calls.GetAttributes1652(XmlHelpers.Calls.GetChildNodeAt1642(XmlHelpers.Calls.GetChildNodes1632(XmlHelpers.Calls.GetChildNodeAt1623(XmlHelpers.Calls.GetChildNodes16110(XmlHelpers.Calls.GetChildNodeAt1603(p,hh)),q)),u)),v)), (string)SegmentReader.GetText158(), true) == 0)
+                                        if (XmlHelpers.NodeCalls.CompareText03(XmlHelpers.XmlProxies.GetNodeName2129(XmlHelpers.XmlProxies.GetAttributeAt1220(XmlHelpers.Calls.AttributesOf318(XmlHelpers.XmlProxies.GetNodeAt366(XmlHelpers.NodeCalls.GetChildNodes06(XmlHelpers.XmlProxies.GetNodeAt378(XmlHelpers.NodeCalls.GetChildNodes07(XmlHelpers.XmlProxies.GetNodeAt386(p,hh)),q)),u)),v)), (string)SegmentReader.GetText158(), true) == 0)
                                         {
                                             cat69 = false;
                                         }
-                                        if (XmlHelpers.Calls.CompareStrings1772(XmlHelpers.Calls.GetNodeName1763(XmlHelpers.Calls.GetAttributeAt1752(XmlHelpers.Calls.GetAttributes1742(XmlHelpers.Calls.GetChildNodeAt1732(XmlHelpers.Calls.GetChildNodes1727(XmlHelpers.Calls.GetChildNodeAt1715(XmlHelpers.Calls.GetChildNodes1702(XmlHelpers.Calls.GetChildNodeAt1692(p,hh)),q)),u)),v)), (string)SegmentReader.GetText159(), true) == 0)
+                                        if (XmlHelpers.NodeCalls.CompareText04(XmlHelpers.XmlProxies.GetNodeName2226(XmlHelpers.XmlProxies.GetAttributeAt1317(XmlHelpers.Calls.AttributesOf323(XmlHelpers.XmlProxies.GetNodeAt398(XmlHelpers.NodeCalls.GetChildNodes08(XmlHelpers.XmlProxies.GetNodeAt406(XmlHelpers.NodeCalls.GetChildNodes09(XmlHelpers.XmlProxies.GetNodeAt419(p,hh)),q)),u)),v)), (string)SegmentReader.GetText159(), true) == 0)
                                         {
                                             cat69 = false;
                                         }
-                                        if (XmlHelpers.Calls.CompareStrings1862(XmlHelpers.Calls.GetNodeName1852(XmlHelpers.Calls.GetAttributeAt1842(XmlHelpers.Calls.GetAttributes1832(XmlHelpers.Calls.GetChildNodeAt1822(XmlHelpers.Calls.GetChildNodes18110(XmlHelpers.Calls.GetChildNodeAt1803(XmlHelpers.Calls.GetChildNodes1793(XmlHelpers.Calls.GetChildNodeAt1783(p,hh)),q)),u)),v)), (string)SegmentReader.GetText160(), true) == 0)
+                                        if (XmlHelpers.NodeCalls.CompareText05(XmlHelpers.XmlProxies.GetNodeName2326(XmlHelpers.XmlProxies.GetAttributeAt1419(XmlHelpers.Calls.AttributesOf333(XmlHelpers.XmlProxies.GetNodeAt427(XmlHelpers.NodeCalls.GetChildNodes102(XmlHelpers.XmlProxies.GetNodeAt436(XmlHelpers.NodeCalls.GetChildNodes112(XmlHelpers.XmlProxies.GetNodeAt447(p,hh)),q)),u)),v)), (string)SegmentReader.GetText160(), true) == 0)
                                         {
                                             cat69 = false;
                                         }
-                                        if (XmlHelpers.Calls.CompareStrings1952(XmlHelpers.Calls.GetNodeName1943(XmlHelpers.Calls.GetAttributeAt1932(XmlHelpers.Calls.GetAttributes1922(XmlHelpers.Calls.GetChildNodeAt191(XmlHelpers.Calls.GetChildNodes1902(XmlHelpers.Calls.GetChildNodeAt1893(XmlHelpers.Calls.GetChildNodes1884(XmlHelpers.Calls.GetChildNodeAt1873(p,hh)),q)),u)),v)), (string)SegmentReader.GetText161(), true) == 0)
+                                        if (XmlHelpers.NodeCalls.CompareText06(XmlHelpers.XmlProxies.GetNodeName2426(XmlHelpers.XmlProxies.GetAttributeAt1519(XmlHelpers.Calls.AttributesOf343(XmlHelpers.XmlProxies.GetNodeAt456(XmlHelpers.NodeCalls.GetChildNodes122(XmlHelpers.XmlProxies.GetNodeAt467(XmlHelpers.NodeCalls.GetChildNodes134(XmlHelpers.XmlProxies.GetNodeAt477(p,hh)),q)),u)),v)), (string)SegmentReader.GetText161(), true) == 0)
                                         {
                                             cat69 = false;
                                         }
-                                        if (XmlHelpers.Calls.CompareStrings2042(XmlHelpers.Calls.GetNodeName2033(XmlHelpers.Calls.GetAttributeAt2023(XmlHelpers.Calls.GetAttributes2014(XmlHelpers.Calls.GetChildNodeAt200(XmlHelpers.Calls.GetChildNodes1992(XmlHelpers.Calls.GetChildNodeAt1983(XmlHelpers.Calls.GetChildNodes1973(XmlHelpers.Calls.GetChildNodeAt1963(p,hh)),q)),u)),v)), (string)SegmentReader.GetText162(), true) == 0)
+                                        if (XmlHelpers.NodeCalls.CompareText07(XmlHelpers.XmlProxies.GetNodeName2526(XmlHelpers.XmlProxies.GetAttributeAt1618(XmlHelpers.XmlProxies.GetAttributes31(XmlHelpers.XmlProxies.GetNodeAt487(XmlHelpers.NodeCalls.GetChildNodes120(XmlHelpers.XmlProxies.GetNodeAt497(XmlHelpers.NodeCalls.GetChildNodes216(XmlHelpers.XmlProxies.GetNodeAt507(p,hh)),q)),u)),v)), (string)SegmentReader.GetText162(), true) == 0)
                                         {
                                             cat69 = false;
                                         }
-                                        if (XmlHelpers.Calls.CompareStrings2132(XmlHelpers.Calls.GetNodeName21210(XmlHelpers.Calls.GetAttributeAt2117(XmlHelpers.Calls.GetAttributes2102(XmlHelpers.Calls.GetChildNodeAt2092(XmlHelpers.Calls.GetChildNodes2082(XmlHelpers.Calls.GetChildNodeAt2073(XmlHelpers.Calls.GetChildNodes2063(XmlHelpers.Calls.GetChildNodeAt2053(p,hh)),q)),u)),v)), (string)SegmentReader.GetText163(), true) == 0)
+                                        if (XmlHelpers.NodeCalls.CompareText08(XmlHelpers.XmlProxies.GetNodeName2625(XmlHelpers.XmlProxies.GetAttributeAt1716(XmlHelpers.XmlProxies.GetAttributes276(XmlHelpers.XmlProxies.GetNodeAt5110(XmlHelpers.NodeCalls.GetChildNodes316(XmlHelpers.XmlProxies.GetNodeAt526(XmlHelpers.NodeCalls.GetChildNodes413(XmlHelpers.XmlProxies.GetNodeAt536(p,hh)),q)),u)),v)), (string)SegmentReader.GetText163(), true) == 0)
                                         {
                                             cat69 = false;
                                         }
-                                        if (XmlHelpers.Calls.CompareStrings2222(XmlHelpers.Calls.GetNodeName22110(XmlHelpers.Calls.GetAttributeAt2202(XmlHelpers.Calls.GetAttributes2192(XmlHelpers.Calls.GetChildNodeAt2182(XmlHelpers.Calls.GetChildNodes2172(XmlHelpers.Calls.GetChildNodeAt2163(XmlHelpers.Calls.GetChildNodes2153(XmlHelpers.Calls.GetChildNodeAt2143(p,hh)),q)),u)),v)), (string)SegmentReader.GetText164(), true) == 0)
+                                        if (XmlHelpers.NodeCalls.CompareText09(XmlHelpers.XmlProxies.GetNodeName2720(XmlHelpers.XmlProxies.GetAttributeAt1817(XmlHelpers.XmlProxies.GetAttributes316(XmlHelpers.XmlProxies.GetNodeAt547(XmlHelpers.NodeCalls.GetChildNodes511(XmlHelpers.XmlProxies.GetNodeAt557(XmlHelpers.NodeCalls.GetChildNodes69(XmlHelpers.XmlProxies.GetNodeAt567(p,hh)),q)),u)),v)), (string)SegmentReader.GetText164(), true) == 0)
                                         {
                                             cat69 = false;
                                         }
-                                        if (XmlHelpers.Calls.CompareStrings231(XmlHelpers.Calls.GetNodeName2303(XmlHelpers.Calls.GetAttributeAt2292(XmlHelpers.Calls.GetAttributes2282(XmlHelpers.Calls.GetChildNodeAt2272(XmlHelpers.Calls.GetChildNodes2262(XmlHelpers.Calls.GetChildNodeAt2253(XmlHelpers.Calls.GetChildNodes2243(XmlHelpers.Calls.GetChildNodeAt2233(p,hh)),q)),u)),v)), (string)SegmentReader.GetText165(), true) == 0)
+                                        if (XmlHelpers.NodeCalls.CompareText103(XmlHelpers.XmlProxies.GetNodeName2818(XmlHelpers.NodeCalls.GetAttributeAt01(XmlHelpers.XmlProxies.GetAttributes416(XmlHelpers.XmlProxies.GetNodeAt577(XmlHelpers.NodeCalls.GetChildNodes78(XmlHelpers.XmlProxies.GetNodeAt586(XmlHelpers.NodeCalls.GetChildNodes88(XmlHelpers.XmlProxies.GetNodeAt597(p,hh)),q)),u)),v)), (string)SegmentReader.GetText165(), true) == 0)
                                         {
                                             cat69 = false;
                                         }
-                                        if (XmlHelpers.Calls.CompareStrings240(XmlHelpers.Calls.GetNodeName2392(XmlHelpers.Calls.GetAttributeAt2382(XmlHelpers.Calls.GetAttributes2372(XmlHelpers.Calls.GetChildNodeAt2362(XmlHelpers.Calls.GetChildNodes2352(XmlHelpers.Calls.GetChildNodeAt2343(XmlHelpers.Calls.GetChildNodes2333(XmlHelpers.Calls.GetChildNodeAt2323(p,hh)),q)),u)),v)), (string)SegmentReader.GetText149(), true) == 0)
+                                        if (XmlHelpers.NodeCalls.CompareText114(XmlHelpers.XmlProxies.GetNodeName2914(XmlHelpers.NodeCalls.GetAttributeAt02(XmlHelpers.XmlProxies.GetAttributes516(XmlHelpers.XmlProxies.GetNodeAt606(XmlHelpers.NodeCalls.GetChildNodes95(XmlHelpers.XmlProxies.GetNodeAt619(XmlHelpers.NodeCalls.GetChildNodes109(XmlHelpers.XmlProxies.GetNodeAt626(p,hh)),q)),u)),v)), (string)SegmentReader.GetText149(), true) == 0)
                                         {
                                             cat69 = false;
                                         }
                                         if (cat69)
                                         {
-                                            AddWarningOnce(XmlHelpers.Calls.JoinFourStrings249(sourcePath, (string)SegmentReader.DecodedText128(), XmlHelpers.Calls.GetNodeName2482(XmlHelpers.Calls.GetAttributeAt2472(XmlHelpers.Calls.GetAttributes2462(XmlHelpers.Calls.GetChildNodeAt2452(XmlHelpers.Calls.GetChildNodes2442(XmlHelpers.Calls.GetChildNodeAt2433(XmlHelpers.Calls.GetChildNodes2429(XmlHelpers.Calls.GetChildNodeAt2417(p,hh)),q)),u)),v)), (string)SegmentReader.DecodedText126()));
+                                            AddWarningOnce(XmlHelpers.NodeCalls.JoinFour012(sourcePath, (string)SegmentReader.DecodedText128(), XmlHelpers.NodeCalls.GetNodeName012(XmlHelpers.NodeCalls.GetAttributeAt03(XmlHelpers.XmlProxies.GetAttributes616(XmlHelpers.XmlProxies.GetNodeAt637(XmlHelpers.NodeCalls.GetChildNodes1110(XmlHelpers.XmlProxies.GetNodeAt647(XmlHelpers.NodeCalls.GetChildNodes1210(XmlHelpers.XmlProxies.GetNodeAt656(p,hh)),q)),u)),v)), (string)SegmentReader.DecodedText126()));
                                         }
                                     }
                                 }
-                                if (XmlHelpers.Calls.CompareStrings511(XmlHelpers.Calls.NodeNameOf45(XmlHelpers.Calls.ListNodeAt310(XmlHelpers.Calls.ChildNodesOf260(XmlHelpers.Calls.ListNodeAt158(XmlHelpers.Calls.GetChildNodes2583(XmlHelpers.Calls.GetChildNodeAt2572(p,hh)),q)),u)), (string)SegmentReader.GetText166(), true) == 0)
+                                if (XmlHelpers.NodeCalls.CompareText124(XmlHelpers.NodeCalls.GetNodeName022(XmlHelpers.XmlProxies.GetNodeAt667(XmlHelpers.NodeCalls.GetChildNodes138(XmlHelpers.XmlProxies.GetNodeAt676(XmlHelpers.NodeCalls.GetChildNodes145(XmlHelpers.XmlProxies.GetNodeAt688(p,hh)),q)),u)), (string)SegmentReader.GetText166(), true) == 0)
                                 {
                                     // Default accepts its three numeric names and the text name
                                     // read into Text.
-                                    for (int v = 0; v < XmlHelpers.Calls.AttributeCount57(XmlHelpers.Calls.AttributesOf562(XmlHelpers.Calls.ListNodeAt553(XmlHelpers.Calls.ChildNodesOf548(XmlHelpers.Calls.ListNodeAt533(XmlHelpers.Calls.ChildNodesOf5210(XmlHelpers.Calls.ListNodeAt513(p,hh)),q)),u))); v++)
+                                    for (int v = 0; v < XmlHelpers.XmlProxies.GetAttributeCount8(XmlHelpers.XmlProxies.GetAttributes715(XmlHelpers.XmlProxies.GetNodeAt696(XmlHelpers.NodeCalls.GetChildNodes156(XmlHelpers.XmlProxies.GetNodeAt707(XmlHelpers.NodeCalls.GetChildNodes166(XmlHelpers.XmlProxies.GetNodeAt7110(p,hh)),q)),u))); v++)
                                     {
                                         bool cat69 = true;
-                                        if (XmlHelpers.Calls.CompareStrings1411(XmlHelpers.Calls.NodeNameOf134(XmlHelpers.Calls.AttributeAt1214(XmlHelpers.Calls.AttributesOf1113(XmlHelpers.Calls.ListNodeAt1011(XmlHelpers.Calls.ChildNodesOf912(XmlHelpers.Calls.ListNodeAt811(XmlHelpers.Calls.ChildNodesOf711(XmlHelpers.Calls.ListNodeAt610(p,hh)),q)),u)),v)), (string)SegmentReader.GetText167(), true) == 0)
+                                        if (XmlHelpers.NodeCalls.CompareText134(XmlHelpers.NodeCalls.GetNodeName032(XmlHelpers.NodeCalls.GetAttributeAt04(XmlHelpers.XmlProxies.GetAttributes814(XmlHelpers.XmlProxies.GetNodeAt726(XmlHelpers.NodeCalls.GetChildNodes175(XmlHelpers.XmlProxies.GetNodeAt737(XmlHelpers.NodeCalls.GetChildNodes189(XmlHelpers.XmlProxies.GetNodeAt746(p,hh)),q)),u)),v)), (string)SegmentReader.GetText167(), true) == 0)
                                         {
                                             cat69 = false;
                                         }
-                                        if (XmlHelpers.Calls.CompareStrings2311(XmlHelpers.Calls.NodeNameOf224(XmlHelpers.Calls.AttributeAt2114(XmlHelpers.Calls.AttributesOf2011(XmlHelpers.Calls.ListNodeAt194(XmlHelpers.Calls.ChildNodesOf1811(XmlHelpers.Calls.ListNodeAt174(XmlHelpers.Calls.ChildNodesOf1614(XmlHelpers.Calls.ListNodeAt159(p,hh)),q)),u)),v)), (string)SegmentReader.GetText151(), true) == 0)
+                                        if (XmlHelpers.NodeCalls.CompareText144(XmlHelpers.NodeCalls.GetNodeName042(XmlHelpers.NodeCalls.GetAttributeAt05(XmlHelpers.XmlProxies.GetAttributes914(XmlHelpers.XmlProxies.GetNodeAt757(XmlHelpers.NodeCalls.GetChildNodes196(XmlHelpers.XmlProxies.GetNodeAt767(XmlHelpers.NodeCalls.GetChildNodes207(XmlHelpers.XmlProxies.GetNodeAt777(p,hh)),q)),u)),v)), (string)SegmentReader.GetText151(), true) == 0)
                                         {
                                             cat69 = false;
                                         }
-                                        if (XmlHelpers.Calls.CompareStrings322(XmlHelpers.Calls.NodeNameOf312(XmlHelpers.Calls.AttributeAt302(XmlHelpers.Calls.AttributesOf294(XmlHelpers.Calls.ListNodeAt283(XmlHelpers.Calls.ChildNodesOf279(XmlHelpers.Calls.ListNodeAt264(XmlHelpers.Calls.ChildNodesOf2514(XmlHelpers.Calls.ListNodeAt245(p,hh)),q)),u)),v)), (string)SegmentReader.GetText152(), true) == 0)
+                                        if (XmlHelpers.NodeCalls.CompareText154(XmlHelpers.NodeCalls.GetNodeName052(XmlHelpers.NodeCalls.GetAttributeAt06(XmlHelpers.XmlProxies.GetAttributes1018(XmlHelpers.XmlProxies.GetNodeAt787(XmlHelpers.NodeCalls.GetChildNodes217(XmlHelpers.XmlProxies.GetNodeAt796(XmlHelpers.NodeCalls.GetChildNodes226(XmlHelpers.XmlProxies.GetNodeAt805(p,hh)),q)),u)),v)), (string)SegmentReader.GetText152(), true) == 0)
                                         {
                                             cat69 = false;
                                         }
-                                        if (XmlHelpers.Calls.CompareStrings413(XmlHelpers.Calls.NodeNameOf40(XmlHelpers.Calls.AttributeAt392(XmlHelpers.Calls.AttributesOf383(XmlHelpers.Calls.ListNodeAt373(XmlHelpers.Calls.ChildNodesOf369(XmlHelpers.Calls.ListNodeAt353(XmlHelpers.Calls.ChildNodesOf349(XmlHelpers.Calls.ListNodeAt334(p,hh)),q)),u)),v)), (string)SegmentReader.GetText014(), true) == 0)
+                                        if (XmlHelpers.NodeCalls.CompareText164(XmlHelpers.NodeCalls.GetNodeName062(XmlHelpers.NodeCalls.GetAttributeAt07(XmlHelpers.XmlProxies.GetAttributes1118(XmlHelpers.XmlProxies.GetNodeAt817(XmlHelpers.NodeCalls.GetChildNodes237(XmlHelpers.XmlProxies.GetNodeAt827(XmlHelpers.NodeCalls.GetChildNodes245(XmlHelpers.XmlProxies.GetNodeAt836(p,hh)),q)),u)),v)), (string)SegmentReader.GetText014(), true) == 0)
                                         {
                                             cat69 = false;
                                         }
                                         if (cat69)
                                         {
-                                            AddWarningOnce(XmlHelpers.Calls.ConcatFour50(sourcePath, (string)SegmentReader.DecodedText128(), XmlHelpers.Calls.NodeNameOf492(XmlHelpers.Calls.AttributeAt482(XmlHelpers.Calls.AttributesOf472(XmlHelpers.Calls.ListNodeAt463(XmlHelpers.Calls.ChildNodesOf459(XmlHelpers.Calls.ListNodeAt443(XmlHelpers.Calls.ChildNodesOf439(XmlHelpers.Calls.ListNodeAt424(p,hh)),q)),u)),v)), (string)SegmentReader.DecodedText126()));
+                                            AddWarningOnce(XmlHelpers.NodeCalls.JoinFour022(sourcePath, (string)SegmentReader.DecodedText128(), XmlHelpers.NodeCalls.GetNodeName072(XmlHelpers.NodeCalls.GetAttributeAt08(XmlHelpers.XmlProxies.GetAttributes1216(XmlHelpers.XmlProxies.GetNodeAt846(XmlHelpers.NodeCalls.GetChildNodes258(XmlHelpers.XmlProxies.GetNodeAt856(XmlHelpers.NodeCalls.GetChildNodes266(XmlHelpers.XmlProxies.GetNodeAt865(p,hh)),q)),u)),v)), (string)SegmentReader.DecodedText126()));
                                         }
                                     }
                                 }
@@ -934,20 +934,20 @@ namespace App.Xml
 
                         // Inside the parameters container, its own attributes are checked against
                         // the three scalar names.
-                        if (XmlHelpers.Calls.CompareStrings672(XmlHelpers.Calls.NodeNameOf66(XmlHelpers.Calls.ListNodeAt654(XmlHelpers.Calls.ChildNodesOf643(XmlHelpers.Calls.ListNodeAt634(p,hh)),q)), (string)SegmentReader.GetText168(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareText173(XmlHelpers.NodeCalls.GetNodeName082(XmlHelpers.XmlProxies.GetNodeAt874(XmlHelpers.NodeCalls.GetChildNodes275(XmlHelpers.XmlProxies.GetNodeAt884(p,hh)),q)), (string)SegmentReader.GetText168(), true) == 0)
                         {
-                            for (int u = 0; u < XmlHelpers.Calls.AttributeCount98(XmlHelpers.Calls.AttributesOf973(XmlHelpers.Calls.ListNodeAt963(XmlHelpers.Calls.ChildNodesOf953(XmlHelpers.Calls.ListNodeAt944(p,hh)),q))); u++)
+                            for (int u = 0; u < XmlHelpers.XmlProxies.GetAttributeCount26(XmlHelpers.XmlProxies.GetAttributes1314(XmlHelpers.XmlProxies.GetNodeAt894(XmlHelpers.NodeCalls.GetChildNodes285(XmlHelpers.XmlProxies.GetNodeAt904(p,hh)),q))); u++)
                             {
                                 bool cat68 = true;
-                                if (XmlHelpers.Calls.CompareStrings742(XmlHelpers.Calls.NodeNameOf732(XmlHelpers.Calls.AttributeAt722(XmlHelpers.Calls.AttributesOf71(XmlHelpers.Calls.ListNodeAt704(XmlHelpers.Calls.ChildNodesOf692(XmlHelpers.Calls.ListNodeAt684(p,hh)),q)),u)), (string)SegmentReader.GetText125(), true) == 0)
+                                if (XmlHelpers.NodeCalls.CompareText183(XmlHelpers.NodeCalls.GetNodeName092(XmlHelpers.NodeCalls.GetAttributeAt09(XmlHelpers.XmlProxies.GetAttributes1413(XmlHelpers.XmlProxies.GetNodeAt914(XmlHelpers.NodeCalls.GetChildNodes296(XmlHelpers.XmlProxies.GetNodeAt924(p,hh)),q)),u)), (string)SegmentReader.GetText125(), true) == 0)
                                 {
                                     cat68 = false;
                                 }
-                                if (XmlHelpers.Calls.CompareStrings813(XmlHelpers.Calls.NodeNameOf802(XmlHelpers.Calls.AttributeAt793(XmlHelpers.Calls.AttributesOf783(XmlHelpers.Calls.ListNodeAt774(XmlHelpers.Calls.ChildNodesOf763(XmlHelpers.Calls.ListNodeAt754(p,hh)),q)),u)), (string)SegmentReader.GetText169(), true) == 0)
+                                if (XmlHelpers.NodeCalls.CompareText193(XmlHelpers.NodeCalls.GetNodeName108(XmlHelpers.NodeCalls.GetAttributeAt104(XmlHelpers.XmlProxies.GetAttributes1511(XmlHelpers.XmlProxies.GetNodeAt933(XmlHelpers.NodeCalls.GetChildNodes305(XmlHelpers.XmlProxies.GetNodeAt942(p,hh)),q)),u)), (string)SegmentReader.GetText169(), true) == 0)
                                 {
                                     cat68 = false;
                                 }
-                                if (XmlHelpers.Calls.CompareStrings882(XmlHelpers.Calls.NodeNameOf87(XmlHelpers.Calls.AttributeAt862(XmlHelpers.Calls.AttributesOf852(XmlHelpers.Calls.ListNodeAt843(XmlHelpers.Calls.ChildNodesOf833(XmlHelpers.Calls.ListNodeAt824(p,hh)),q)),u)), (string)SegmentReader.GetText170(), true) == 0)
+                                if (XmlHelpers.NodeCalls.CompareText203(XmlHelpers.NodeCalls.GetNodeName116(XmlHelpers.NodeCalls.GetAttributeAt115(XmlHelpers.XmlProxies.GetAttributes1611(XmlHelpers.XmlProxies.GetNodeAt952(XmlHelpers.NodeCalls.GetChildNodes317(XmlHelpers.NodeCalls.ItemAt01(p,hh)),q)),u)), (string)SegmentReader.GetText170(), true) == 0)
                                 {
                                     cat68 = false;
                                 }
@@ -958,7 +958,7 @@ namespace App.Xml
                                     // own attributes at index u, not from the container's
                                     // attributes. So it names a member attribute, or the call may
                                     // receive no node when the member has fewer attributes.
-                                    AddWarningOnce(XmlHelpers.Calls.ConcatFour93(sourcePath, (string)SegmentReader.DecodedText128(), XmlHelpers.Calls.NodeNameOf92(XmlHelpers.Calls.AttributeAt91(XmlHelpers.Calls.AttributesOf90(XmlHelpers.Calls.ListNodeAt893(p,hh)),u)), (string)SegmentReader.DecodedText126()));
+                                    AddWarningOnce(XmlHelpers.NodeCalls.JoinFour03(sourcePath, (string)SegmentReader.DecodedText128(), XmlHelpers.NodeCalls.GetNodeName125(XmlHelpers.NodeCalls.GetAttributeAt124(XmlHelpers.XmlProxies.GetAttributes1712(XmlHelpers.NodeCalls.ItemAt02(p,hh)),u)), (string)SegmentReader.DecodedText126()));
                                 }
                             }
 
@@ -968,91 +968,91 @@ namespace App.Xml
                             for (int u = 0; u < XmlHelpers.Calls.GetListCount123(XmlHelpers.Calls.GetChildNodes12211(XmlHelpers.Calls.GetListNode121(XmlHelpers.Calls.GetChildNodes1203(XmlHelpers.Calls.GetListNode1192(p,hh)),q))); u++)
                             {
                                 cat67 = true;
-                                if (XmlHelpers.Calls.CompareStrings1052(XmlHelpers.Calls.NodeNameOf104(XmlHelpers.Calls.ListNodeAt1033(XmlHelpers.Calls.ChildNodesOf1025(XmlHelpers.Calls.ListNodeAt1013(XmlHelpers.Calls.ChildNodesOf1002(XmlHelpers.Calls.ListNodeAt993(p,hh)),q)),u)), (string)SegmentReader.GetText171(), true) == 0)
+                                if (XmlHelpers.NodeCalls.CompareText213(XmlHelpers.NodeCalls.GetNodeName135(XmlHelpers.NodeCalls.ItemAt03(XmlHelpers.NodeCalls.GetChildNodes325(XmlHelpers.NodeCalls.ItemAt04(XmlHelpers.NodeCalls.GetChildNodes335(XmlHelpers.NodeCalls.ItemAt05(p,hh)),q)),u)), (string)SegmentReader.GetText171(), true) == 0)
                                 {
                                     cat67= false;
                                 }
-                                if (XmlHelpers.Calls.CompareStrings1122(XmlHelpers.Calls.NodeNameOf111(XmlHelpers.Calls.ListNodeAt1103(XmlHelpers.Calls.ChildNodesOf1092(XmlHelpers.Calls.ListNodeAt1083(XmlHelpers.Calls.ChildNodesOf1072(XmlHelpers.Calls.ListNodeAt1063(p,hh)),q)),u)), (string)SegmentReader.GetText172(), true) == 0)
+                                if (XmlHelpers.NodeCalls.CompareText223(XmlHelpers.NodeCalls.GetNodeName146(XmlHelpers.NodeCalls.ItemAt06(XmlHelpers.NodeCalls.GetChildNodes346(XmlHelpers.NodeCalls.ItemAt07(XmlHelpers.NodeCalls.GetChildNodes355(XmlHelpers.NodeCalls.ItemAt08(p,hh)),q)),u)), (string)SegmentReader.GetText172(), true) == 0)
                                 {
                                     cat67= false;
                                 }
-                                if (XmlHelpers.Calls.CompareStrings1192(XmlHelpers.Calls.NodeNameOf118(XmlHelpers.Calls.ListNodeAt1173(XmlHelpers.Calls.ChildNodesOf1163(XmlHelpers.Calls.ListNodeAt1153(XmlHelpers.Calls.ChildNodesOf1142(XmlHelpers.Calls.ListNodeAt1133(p,hh)),q)),u)), (string)SegmentReader.GetText173(), true) == 0)
+                                if (XmlHelpers.NodeCalls.CompareText232(XmlHelpers.NodeCalls.GetNodeName156(XmlHelpers.NodeCalls.ItemAt09(XmlHelpers.NodeCalls.GetChildNodes365(XmlHelpers.NodeCalls.ItemAt10(XmlHelpers.NodeCalls.GetChildNodes375(XmlHelpers.NodeCalls.ItemAt11(p,hh)),q)),u)), (string)SegmentReader.GetText173(), true) == 0)
                                 {
                                     cat67= false;
                                 }
-                                if (XmlHelpers.Calls.CompareStrings1262(XmlHelpers.Calls.NodeNameOf125(XmlHelpers.Calls.ListNodeAt1243(XmlHelpers.Calls.ChildNodesOf1233(XmlHelpers.Calls.ListNodeAt1223(XmlHelpers.Calls.ChildNodesOf1213(XmlHelpers.Calls.ListNodeAt1203(p,hh)),q)),u)), (string)SegmentReader.GetText174(), true) == 0)
+                                if (XmlHelpers.NodeCalls.CompareText242(XmlHelpers.NodeCalls.GetNodeName166(XmlHelpers.NodeCalls.ItemAt12(XmlHelpers.NodeCalls.GetChildNodes386(XmlHelpers.NodeCalls.ItemAt13(XmlHelpers.NodeCalls.GetChildNodes394(XmlHelpers.NodeCalls.ItemAt14(p,hh)),q)),u)), (string)SegmentReader.GetText174(), true) == 0)
                                 {
                                     cat67= false;
                                 }
                                 if (cat67)
                                 {
-                                    AddWarningOnce(XmlHelpers.Calls.ConcatFour133(sourcePath, (string)SegmentReader.DecodedText125(), XmlHelpers.Calls.NodeNameOf1322(XmlHelpers.Calls.ListNodeAt1313(XmlHelpers.Calls.ChildNodesOf130(XmlHelpers.Calls.ListNodeAt1293(XmlHelpers.Calls.ChildNodesOf1282(XmlHelpers.Calls.ListNodeAt1273(p,hh)),q)),u)), (string)SegmentReader.DecodedText126()));
+                                    AddWarningOnce(XmlHelpers.NodeCalls.JoinFour15(sourcePath, (string)SegmentReader.DecodedText125(), XmlHelpers.NodeCalls.GetNodeName177(XmlHelpers.NodeCalls.ItemAt15(XmlHelpers.NodeCalls.GetChildNodes405(XmlHelpers.NodeCalls.ItemAt16(XmlHelpers.NodeCalls.GetChildNodes414(XmlHelpers.NodeCalls.ItemAt17(p,hh)),q)),u)), (string)SegmentReader.DecodedText126()));
                                 }
-                                if (XmlHelpers.Calls.CompareStrings140(XmlHelpers.Calls.NodeNameOf1392(XmlHelpers.Calls.ListNodeAt1383(XmlHelpers.Calls.ChildNodesOf1372(XmlHelpers.Calls.ListNodeAt1362(XmlHelpers.Calls.ChildNodesOf1353(XmlHelpers.Calls.ListNodeAt1343(p,hh)),q)),u)), (string)SegmentReader.GetText171(), true) == 0)
+                                if (XmlHelpers.NodeCalls.CompareText25(XmlHelpers.NodeCalls.GetNodeName185(XmlHelpers.NodeCalls.ItemAt18(XmlHelpers.NodeCalls.GetChildNodes424(XmlHelpers.NodeCalls.ItemAt19(XmlHelpers.NodeCalls.GetChildNodes433(XmlHelpers.NodeCalls.ItemAt20(p,hh)),q)),u)), (string)SegmentReader.GetText171(), true) == 0)
                                 {
                                     // Input entries accept tag, name, kind and count. Output and
                                     // reference entries accept the same four, and return entries
                                     // add Amount.
-                                    for (int v = 0; v < XmlHelpers.Calls.AttributeCount192(XmlHelpers.Calls.AttributesOf191(XmlHelpers.Calls.ListNodeAt190(XmlHelpers.Calls.ChildNodesOf1893(XmlHelpers.Calls.ListNodeAt188(XmlHelpers.Calls.ChildNodesOf1872(XmlHelpers.Calls.ListNodeAt1862(p,hh)),q)),u))); v++)
+                                    for (int v = 0; v < XmlHelpers.XmlProxies.GetAttributeCount35(XmlHelpers.XmlProxies.GetAttributes1811(XmlHelpers.NodeCalls.ItemAt21(XmlHelpers.NodeCalls.GetChildNodes443(XmlHelpers.NodeCalls.ItemAt22(XmlHelpers.NodeCalls.GetChildNodes454(XmlHelpers.NodeCalls.ItemAt23(p,hh)),q)),u))); v++)
                                     {
                                         bool cat69 = true;
-                                        if (XmlHelpers.Calls.CompareStrings1492(XmlHelpers.Calls.NodeNameOf148(XmlHelpers.Calls.AttributeAt1472(XmlHelpers.Calls.AttributesOf1463(XmlHelpers.Calls.ListNodeAt1453(XmlHelpers.Calls.ChildNodesOf1443(XmlHelpers.Calls.ListNodeAt1433(XmlHelpers.Calls.ChildNodesOf1424(XmlHelpers.Calls.ListNodeAt1413(p,hh)),q)),u)),v)), (string)SegmentReader.GetText061(), true) == 0)
+                                        if (XmlHelpers.NodeCalls.CompareText262(XmlHelpers.NodeCalls.GetNodeName196(XmlHelpers.NodeCalls.GetAttributeAt134(XmlHelpers.XmlProxies.GetAttributes1912(XmlHelpers.NodeCalls.ItemAt24(XmlHelpers.NodeCalls.GetChildNodes463(XmlHelpers.NodeCalls.ItemAt25(XmlHelpers.NodeCalls.GetChildNodes475(XmlHelpers.NodeCalls.ItemAt26(p,hh)),q)),u)),v)), (string)SegmentReader.GetText061(), true) == 0)
                                         {
                                             cat69 = false;
                                         }
-                                        if (XmlHelpers.Calls.CompareStrings1582(XmlHelpers.Calls.NodeNameOf157(XmlHelpers.Calls.AttributeAt1562(XmlHelpers.Calls.AttributesOf1552(XmlHelpers.Calls.ListNodeAt1542(XmlHelpers.Calls.ChildNodesOf1532(XmlHelpers.Calls.ListNodeAt1522(XmlHelpers.Calls.ChildNodesOf1513(XmlHelpers.Calls.ListNodeAt1503(p,hh)),q)),u)),v)), (string)SegmentReader.GetText062(), true) == 0)
+                                        if (XmlHelpers.NodeCalls.CompareText27(XmlHelpers.NodeCalls.GetNodeName206(XmlHelpers.NodeCalls.GetAttributeAt145(XmlHelpers.XmlProxies.GetAttributes2013(XmlHelpers.NodeCalls.ItemAt27(XmlHelpers.NodeCalls.GetChildNodes483(XmlHelpers.NodeCalls.ItemAt28(XmlHelpers.NodeCalls.GetChildNodes494(XmlHelpers.NodeCalls.ItemAt29(p,hh)),q)),u)),v)), (string)SegmentReader.GetText062(), true) == 0)
                                         {
                                             cat69 = false;
                                         }
-                                        if (XmlHelpers.Calls.CompareStrings1672(XmlHelpers.Calls.NodeNameOf1662(XmlHelpers.Calls.AttributeAt1653(XmlHelpers.Calls.AttributesOf1642(XmlHelpers.Calls.ListNodeAt1632(XmlHelpers.Calls.ChildNodesOf1622(XmlHelpers.Calls.ListNodeAt1612(XmlHelpers.Calls.ChildNodesOf1602(XmlHelpers.Calls.ListNodeAt1592(p,hh)),q)),u)),v)), (string)SegmentReader.GetText030(), true) == 0)
+                                        if (XmlHelpers.NodeCalls.CompareText28(XmlHelpers.NodeCalls.GetNodeName217(XmlHelpers.NodeCalls.GetAttributeAt155(XmlHelpers.XmlProxies.GetAttributes2116(XmlHelpers.NodeCalls.ItemAt30(XmlHelpers.NodeCalls.GetChildNodes503(XmlHelpers.NodeCalls.ItemAt31(XmlHelpers.NodeCalls.GetChildNodes514(XmlHelpers.NodeCalls.ItemAt32(p,hh)),q)),u)),v)), (string)SegmentReader.GetText030(), true) == 0)
                                         {
                                             cat69 = false;
                                         }
-                                        if (XmlHelpers.Calls.CompareStrings1762(XmlHelpers.Calls.NodeNameOf175(XmlHelpers.Calls.AttributeAt1742(XmlHelpers.Calls.AttributesOf1732(XmlHelpers.Calls.ListNodeAt1722(XmlHelpers.Calls.ChildNodesOf171(XmlHelpers.Calls.ListNodeAt170(XmlHelpers.Calls.ChildNodesOf1692(XmlHelpers.Calls.ListNodeAt168(p,hh)),q)),u)),v)), (string)SegmentReader.GetText067(), true) == 0)
+                                        if (XmlHelpers.NodeCalls.CompareText29(XmlHelpers.NodeCalls.GetNodeName226(XmlHelpers.NodeCalls.GetAttributeAt165(XmlHelpers.XmlProxies.GetAttributes2214(XmlHelpers.NodeCalls.ItemAt33(XmlHelpers.NodeCalls.GetChildNodes524(XmlHelpers.NodeCalls.ItemAt34(XmlHelpers.NodeCalls.GetChildNodes533(XmlHelpers.NodeCalls.ItemAt35(p,hh)),q)),u)),v)), (string)SegmentReader.GetText067(), true) == 0)
                                         {
                                             cat69 = false;
                                         }
                                         if (cat69)
                                         {
-                                            AddWarningOnce(XmlHelpers.Calls.ConcatFour185(sourcePath, (string)SegmentReader.DecodedText128(), XmlHelpers.Calls.NodeNameOf184(XmlHelpers.Calls.AttributeAt1832(XmlHelpers.Calls.AttributesOf1822(XmlHelpers.Calls.ListNodeAt1812(XmlHelpers.Calls.ChildNodesOf180(XmlHelpers.Calls.ListNodeAt179(XmlHelpers.Calls.ChildNodesOf1782(XmlHelpers.Calls.ListNodeAt177(p,hh)),q)),u)),v)), (string)SegmentReader.DecodedText126()));
+                                            AddWarningOnce(XmlHelpers.NodeCalls.JoinFour25(sourcePath, (string)SegmentReader.DecodedText128(), XmlHelpers.NodeCalls.GetNodeName236(XmlHelpers.NodeCalls.GetAttributeAt174(XmlHelpers.NodeCalls.GetNodeAttributes012(XmlHelpers.NodeCalls.ItemAt36(XmlHelpers.NodeCalls.GetChildNodes543(XmlHelpers.NodeCalls.ItemAt37(XmlHelpers.NodeCalls.GetChildNodes553(XmlHelpers.NodeCalls.ItemAt38(p,hh)),q)),u)),v)), (string)SegmentReader.DecodedText126()));
                                         }
                                     }
                                 }
 
-                                if (XmlHelpers.Calls.CompareStrings199(XmlHelpers.Calls.NodeNameOf1982(XmlHelpers.Calls.ListNodeAt197(XmlHelpers.Calls.ChildNodesOf1962(XmlHelpers.Calls.ListNodeAt195(XmlHelpers.Calls.ChildNodesOf1944(XmlHelpers.Calls.ListNodeAt1932(p,hh)),q)),u)), (string)SegmentReader.GetText172(), true) == 0)
+                                if (XmlHelpers.NodeCalls.CompareText30(XmlHelpers.NodeCalls.GetNodeName246(XmlHelpers.NodeCalls.ItemAt39(XmlHelpers.NodeCalls.GetChildNodes564(XmlHelpers.NodeCalls.ItemAt40(XmlHelpers.NodeCalls.GetChildNodes573(XmlHelpers.NodeCalls.ItemAt41(p,hh)),q)),u)), (string)SegmentReader.GetText172(), true) == 0)
                                 {
-                                    for (int v = 0; v < XmlHelpers.Calls.AttributeCount251(XmlHelpers.Calls.AttributesOf2502(XmlHelpers.Calls.ListNodeAt2492(XmlHelpers.Calls.ChildNodesOf2483(XmlHelpers.Calls.ListNodeAt2472(XmlHelpers.Calls.ChildNodesOf2465(XmlHelpers.Calls.ListNodeAt2452(p,hh)),q)),u))); v++)
+                                    for (int v = 0; v < XmlHelpers.XmlProxies.GetAttributeCount46(XmlHelpers.NodeCalls.GetNodeAttributes022(XmlHelpers.NodeCalls.ItemAt42(XmlHelpers.NodeCalls.GetChildNodes584(XmlHelpers.NodeCalls.ItemAt43(XmlHelpers.NodeCalls.GetChildNodes593(XmlHelpers.NodeCalls.ItemAt44(p,hh)),q)),u))); v++)
                                     {
                                         bool cat69 = true;
-                                        if (XmlHelpers.Calls.CompareStrings2082(XmlHelpers.Calls.NodeNameOf207(XmlHelpers.Calls.AttributeAt2062(XmlHelpers.Calls.AttributesOf2053(XmlHelpers.Calls.ListNodeAt2042(XmlHelpers.Calls.ChildNodesOf2034(XmlHelpers.Calls.ListNodeAt2022(XmlHelpers.Calls.ChildNodesOf2014(XmlHelpers.Calls.ListNodeAt200(p,hh)),q)),u)),v)), (string)SegmentReader.GetText061(), true) == 0)
+                                        if (XmlHelpers.NodeCalls.CompareNames117(XmlHelpers.NodeCalls.GetNodeName256(XmlHelpers.NodeCalls.GetAttributeAt184(XmlHelpers.NodeCalls.GetNodeAttributes032(XmlHelpers.NodeCalls.ItemAt45(XmlHelpers.XmlProxies.GetChildNodes1105(XmlHelpers.NodeCalls.ItemAt46(XmlHelpers.XmlProxies.GetChildNodes2100(XmlHelpers.NodeCalls.ItemAt47(p,hh)),q)),u)),v)), (string)SegmentReader.GetText061(), true) == 0)
                                         {
                                             cat69 = false;
                                         }
-                                        if (XmlHelpers.Calls.CompareStrings2172(XmlHelpers.Calls.NodeNameOf216(XmlHelpers.Calls.AttributeAt2152(XmlHelpers.Calls.AttributesOf2142(XmlHelpers.Calls.ListNodeAt213(XmlHelpers.Calls.ChildNodesOf2124(XmlHelpers.Calls.ListNodeAt2112(XmlHelpers.Calls.ChildNodesOf2106(XmlHelpers.Calls.ListNodeAt2092(p,hh)),q)),u)),v)), (string)SegmentReader.GetText062(), true) == 0)
+                                        if (XmlHelpers.NodeCalls.CompareNames216(XmlHelpers.NodeCalls.GetNodeName267(XmlHelpers.NodeCalls.GetAttributeAt195(XmlHelpers.NodeCalls.GetNodeAttributes042(XmlHelpers.NodeCalls.ItemAt48(XmlHelpers.XmlProxies.GetChildNodes380(XmlHelpers.NodeCalls.ItemAt49(XmlHelpers.XmlProxies.GetChildNodes461(XmlHelpers.NodeCalls.ItemAt50(p,hh)),q)),u)),v)), (string)SegmentReader.GetText062(), true) == 0)
                                         {
                                             cat69 = false;
                                         }
-                                        if (XmlHelpers.Calls.CompareStrings2262(XmlHelpers.Calls.NodeNameOf2252(XmlHelpers.Calls.AttributeAt2242(XmlHelpers.Calls.AttributesOf2232(XmlHelpers.Calls.ListNodeAt2222(XmlHelpers.Calls.ChildNodesOf2214(XmlHelpers.Calls.ListNodeAt220(XmlHelpers.Calls.ChildNodesOf2195(XmlHelpers.Calls.ListNodeAt218(p,hh)),q)),u)),v)), (string)SegmentReader.GetText030(), true) == 0)
+                                        if (XmlHelpers.NodeCalls.CompareNames310(XmlHelpers.NodeCalls.GetNodeName275(XmlHelpers.NodeCalls.GetAttributeAt205(XmlHelpers.NodeCalls.GetNodeAttributes052(XmlHelpers.NodeCalls.ItemAt51(XmlHelpers.XmlProxies.GetChildNodes561(XmlHelpers.NodeCalls.ItemAt52(XmlHelpers.XmlProxies.GetChildNodes631(XmlHelpers.NodeCalls.ItemAt53(p,hh)),q)),u)),v)), (string)SegmentReader.GetText030(), true) == 0)
                                         {
                                             cat69 = false;
                                         }
-                                        if (XmlHelpers.Calls.CompareStrings2352(XmlHelpers.Calls.NodeNameOf2342(XmlHelpers.Calls.AttributeAt2332(XmlHelpers.Calls.AttributesOf2323(XmlHelpers.Calls.ListNodeAt231(XmlHelpers.Calls.ChildNodesOf2302(XmlHelpers.Calls.ListNodeAt229(XmlHelpers.Calls.ChildNodesOf2284(XmlHelpers.Calls.ListNodeAt227(p,hh)),q)),u)),v)), (string)SegmentReader.GetText067(), true) == 0)
+                                        if (XmlHelpers.NodeCalls.CompareNames45(XmlHelpers.NodeCalls.GetNodeName285(XmlHelpers.NodeCalls.GetAttributeAt215(XmlHelpers.NodeCalls.GetNodeAttributes062(XmlHelpers.NodeCalls.ItemAt54(XmlHelpers.XmlProxies.GetChildNodes722(XmlHelpers.NodeCalls.ItemAt55(XmlHelpers.XmlProxies.GetChildNodes826(XmlHelpers.NodeCalls.ItemAt56(p,hh)),q)),u)),v)), (string)SegmentReader.GetText067(), true) == 0)
                                         {
                                             cat69 = false;
                                         }
                                         if (cat69)
                                         {
-                                            AddWarningOnce(XmlHelpers.Calls.ConcatFour244(sourcePath, (string)SegmentReader.DecodedText128(), XmlHelpers.Calls.NodeNameOf2433(XmlHelpers.Calls.AttributeAt2423(XmlHelpers.Calls.AttributesOf2413(XmlHelpers.Calls.ListNodeAt2402(XmlHelpers.Calls.ChildNodesOf2393(XmlHelpers.Calls.ListNodeAt238(XmlHelpers.Calls.ChildNodesOf2374(XmlHelpers.Calls.ListNodeAt236(p,hh)),q)),u)),v)), (string)SegmentReader.DecodedText126()));
+                                            AddWarningOnce(XmlHelpers.NodeCalls.JoinFour35(sourcePath, (string)SegmentReader.DecodedText128(), XmlHelpers.NodeCalls.GetNodeName295(XmlHelpers.NodeCalls.GetAttributeAt225(XmlHelpers.NodeCalls.GetNodeAttributes072(XmlHelpers.NodeCalls.ItemAt57(XmlHelpers.XmlProxies.GetChildNodes922(XmlHelpers.NodeCalls.ItemAt58(XmlHelpers.XmlProxies.GetChildNodes1026(XmlHelpers.NodeCalls.ItemAt59(p,hh)),q)),u)),v)), (string)SegmentReader.DecodedText126()));
                                         }
                                     }
                                 }
 
-                                if (XmlHelpers.Calls.CompareStrings258(XmlHelpers.Calls.NodeNameOf257(XmlHelpers.Calls.ListNodeAt2562(XmlHelpers.Calls.ChildNodesOf2553(XmlHelpers.Calls.ListNodeAt254(XmlHelpers.Calls.ChildNodesOf2533(XmlHelpers.Calls.ListNodeAt2522(p,hh)),q)),u)), (string)SegmentReader.GetText173(), true) == 0)
+                                if (XmlHelpers.NodeCalls.CompareNames55(XmlHelpers.NodeCalls.GetNodeName306(XmlHelpers.NodeCalls.ItemAt60(XmlHelpers.XmlProxies.GetChildNodes1128(XmlHelpers.NodeCalls.ItemAt61(XmlHelpers.XmlProxies.GetChildNodes1228(XmlHelpers.NodeCalls.ItemAt62(p,hh)),q)),u)), (string)SegmentReader.GetText173(), true) == 0)
                                 {
                                     for (int v = 0; v < XmlHelpers.Calls.GetAttributeCount50(XmlHelpers.Calls.GetAttributes493(XmlHelpers.Calls.GetListNode483(XmlHelpers.Calls.GetChildNodes4721(XmlHelpers.Calls.GetListNode463(XmlHelpers.Calls.GetChildNodes4520(XmlHelpers.Calls.GetListNode442(p,hh)),q)),u))); v++)
                                     {
                                         bool cat69 = true;
-                                        if (XmlHelpers.Calls.CompareIgnoreCase77(XmlHelpers.Calls.GetNodeName626(XmlHelpers.Calls.GetAttributeAt518(XmlHelpers.Calls.GetAttributes418(XmlHelpers.Calls.GetListNode310(XmlHelpers.Calls.GetChildNodes2104(XmlHelpers.Calls.GetListNode110(XmlHelpers.Calls.ChildNodesOf2602(XmlHelpers.Calls.ListNodeAt259(p,hh)),q)),u)),v)), (string)SegmentReader.GetText061(), true) == 0)
+                                        if (XmlHelpers.Calls.CompareIgnoreCase77(XmlHelpers.Calls.GetNodeName626(XmlHelpers.Calls.GetAttributeAt518(XmlHelpers.Calls.GetAttributes418(XmlHelpers.Calls.GetListNode310(XmlHelpers.Calls.GetChildNodes2104(XmlHelpers.Calls.GetListNode110(XmlHelpers.XmlProxies.GetChildNodes1327(XmlHelpers.NodeCalls.ItemAt63(p,hh)),q)),u)),v)), (string)SegmentReader.GetText061(), true) == 0)
                                         {
                                             cat69 = false;
                                         }

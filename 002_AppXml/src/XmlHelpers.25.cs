@@ -29,9 +29,9 @@ namespace App.Xml
 			{
 				// The container and its lists are created only when null. A second import
 				// therefore appends to whatever the previous one left, and nothing here clears it.
-				if (AppState2.ImportState.Declarations == null)
+				if (Model.Extras.Summary == null)
 				{
-					AppState2.ImportState.Declarations = new Model2.Catalog.Declarations();
+					Model.Extras.Summary = new Model2.Catalog.Declarations();
 				}
 				string[] typeNames = new string[]
 				{
@@ -96,49 +96,49 @@ namespace App.Xml
 								kinds[index] = true;
 							}
 						}
-						if (kinds[0] && AppState2.ImportState.Declarations.VariableDeclarations == null)
+						if (kinds[0] && Model.Extras.Summary.VariableDeclarations == null)
 						{
-							AppState2.ImportState.Declarations.VariableDeclarations = new List<Model2.Catalog.Declarations.VariableDeclaration>();
+							Model.Extras.Summary.VariableDeclarations = new List<Model2.Catalog.Declarations.VariableDeclaration>();
 						}
-						if (kinds[1] && AppState2.ImportState.Declarations.FieldDeclarations == null)
+						if (kinds[1] && Model.Extras.Summary.FieldDeclarations == null)
 						{
-							AppState2.ImportState.Declarations.FieldDeclarations = new List<Model2.Catalog.Declarations.FieldDeclaration>();
+							Model.Extras.Summary.FieldDeclarations = new List<Model2.Catalog.Declarations.FieldDeclaration>();
 						}
-						if (kinds[2] && AppState2.ImportState.Declarations.OutParameterDeclarations == null)
+						if (kinds[2] && Model.Extras.Summary.OutParameterDeclarations == null)
 						{
-							AppState2.ImportState.Declarations.OutParameterDeclarations = new List<Model2.Catalog.Declarations.OutParameterDeclaration>();
+							Model.Extras.Summary.OutParameterDeclarations = new List<Model2.Catalog.Declarations.OutParameterDeclaration>();
 						}
-						if (kinds[3] && AppState2.ImportState.Declarations.RefParameterDeclarations == null)
+						if (kinds[3] && Model.Extras.Summary.RefParameterDeclarations == null)
 						{
-							AppState2.ImportState.Declarations.RefParameterDeclarations = new List<Model2.Catalog.Declarations.RefParameterDeclaration>();
+							Model.Extras.Summary.RefParameterDeclarations = new List<Model2.Catalog.Declarations.RefParameterDeclaration>();
 						}
-						if (kinds[4] && AppState2.ImportState.Declarations.SetterDeclarations == null)
+						if (kinds[4] && Model.Extras.Summary.SetterDeclarations == null)
 						{
-							AppState2.ImportState.Declarations.SetterDeclarations = new List<Model2.Catalog.Declarations.SetterDeclaration>();
+							Model.Extras.Summary.SetterDeclarations = new List<Model2.Catalog.Declarations.SetterDeclaration>();
 						}
-						if (kinds[5] && AppState2.ImportState.Declarations.TryDeclarations == null)
+						if (kinds[5] && Model.Extras.Summary.TryDeclarations == null)
 						{
-							AppState2.ImportState.Declarations.TryDeclarations = new List<Model2.Catalog.Declarations.TryDeclaration>();
+							Model.Extras.Summary.TryDeclarations = new List<Model2.Catalog.Declarations.TryDeclaration>();
 						}
-						if (kinds[6] && AppState2.ImportState.Declarations.VarDeclarations == null)
+						if (kinds[6] && Model.Extras.Summary.VarDeclarations == null)
 						{
-							AppState2.ImportState.Declarations.VarDeclarations = new List<Model2.Catalog.Declarations.VarDeclaration>();
+							Model.Extras.Summary.VarDeclarations = new List<Model2.Catalog.Declarations.VarDeclaration>();
 						}
-						if (kinds[7] && AppState2.ImportState.Declarations.ArgumentDeclarations == null)
+						if (kinds[7] && Model.Extras.Summary.ArgumentDeclarations == null)
 						{
-							AppState2.ImportState.Declarations.ArgumentDeclarations = new List<Model2.Catalog.Declarations.ArgumentDeclaration>();
+							Model.Extras.Summary.ArgumentDeclarations = new List<Model2.Catalog.Declarations.ArgumentDeclaration>();
 						}
-						if (kinds[8] && AppState2.ImportState.Declarations.IndexDeclarations == null)
+						if (kinds[8] && Model.Extras.Summary.IndexDeclarations == null)
 						{
-							AppState2.ImportState.Declarations.IndexDeclarations = new List<Model2.Catalog.Declarations.IndexDeclaration>();
+							Model.Extras.Summary.IndexDeclarations = new List<Model2.Catalog.Declarations.IndexDeclaration>();
 						}
-						if (kinds[9] && AppState2.ImportState.Declarations.ForDeclarations == null)
+						if (kinds[9] && Model.Extras.Summary.ForDeclarations == null)
 						{
-							AppState2.ImportState.Declarations.ForDeclarations = new List<Model2.Catalog.Declarations.ForDeclaration>();
+							Model.Extras.Summary.ForDeclarations = new List<Model2.Catalog.Declarations.ForDeclaration>();
 						}
-						if (kinds[10] && AppState2.ImportState.Declarations.GetDeclarations == null)
+						if (kinds[10] && Model.Extras.Summary.GetDeclarations == null)
 						{
-							AppState2.ImportState.Declarations.GetDeclarations = new List<Model2.Catalog.Declarations.GetDeclaration>();
+							Model.Extras.Summary.GetDeclarations = new List<Model2.Catalog.Declarations.GetDeclaration>();
 						}
 					}
 					// Same matching as the first pass, so every kind selected here had its list
@@ -177,7 +177,7 @@ namespace App.Xml
 							variableDeclaration.Size3 = this.GetDouble(xmlNode, SegmentReader.GetText022());
 							variableDeclaration.Size4 = this.GetDouble(xmlNode, SegmentReader.GetText023());
 							variableDeclaration.Size5 = this.GetDouble(xmlNode, SegmentReader.GetText024());
-							AppState2.ImportState.Declarations.VariableDeclarations.Add(variableDeclaration);
+							Model.Extras.Summary.VariableDeclarations.Add(variableDeclaration);
 						}
 						else if (kinds[1])
 						{
@@ -187,7 +187,7 @@ namespace App.Xml
 							fieldDeclaration.Size2 = this.GetDouble(xmlNode, SegmentReader.GetText021());
 							fieldDeclaration.Size3 = this.GetDouble(xmlNode, SegmentReader.GetText022());
 							fieldDeclaration.Size4 = this.GetDouble(xmlNode, SegmentReader.GetText023());
-							AppState2.ImportState.Declarations.FieldDeclarations.Add(fieldDeclaration);
+							Model.Extras.Summary.FieldDeclarations.Add(fieldDeclaration);
 						}
 						else if (kinds[2])
 						{
@@ -198,7 +198,7 @@ namespace App.Xml
 							outParameterDeclaration.Size2 = this.GetDouble(xmlNode, SegmentReader.GetText021());
 							outParameterDeclaration.Size3 = this.GetDouble(xmlNode, SegmentReader.GetText027());
 							outParameterDeclaration.Size4 = this.GetDouble(xmlNode, SegmentReader.GetText024());
-							AppState2.ImportState.Declarations.OutParameterDeclarations.Add(outParameterDeclaration);
+							Model.Extras.Summary.OutParameterDeclarations.Add(outParameterDeclaration);
 						}
 						else if (kinds[3])
 						{
@@ -208,7 +208,7 @@ namespace App.Xml
 							refParameterDeclaration.Size2 = this.GetDouble(xmlNode, SegmentReader.GetText021());
 							refParameterDeclaration.Size3 = this.GetDouble(xmlNode, SegmentReader.GetText022());
 							refParameterDeclaration.Size4 = this.GetDouble(xmlNode, SegmentReader.GetText023());
-							AppState2.ImportState.Declarations.RefParameterDeclarations.Add(refParameterDeclaration);
+							Model.Extras.Summary.RefParameterDeclarations.Add(refParameterDeclaration);
 						}
 						else if (kinds[4])
 						{
@@ -216,7 +216,7 @@ namespace App.Xml
 							setterDeclaration.Name = this.GetString(xmlNode, SegmentReader.GetText019());
 							setterDeclaration.Size1 = this.GetDouble(xmlNode, SegmentReader.GetText030());
 							setterDeclaration.Size2 = this.GetDouble(xmlNode, SegmentReader.GetText027());
-							AppState2.ImportState.Declarations.SetterDeclarations.Add(setterDeclaration);
+							Model.Extras.Summary.SetterDeclarations.Add(setterDeclaration);
 						}
 						else if (kinds[5])
 						{
@@ -228,7 +228,7 @@ namespace App.Xml
 							tryDeclaration.Size3 = this.GetDouble(xmlNode, SegmentReader.GetText022());
 							tryDeclaration.Size4 = this.GetDouble(xmlNode, SegmentReader.GetText023());
 							tryDeclaration.Size5 = this.GetDouble(xmlNode, SegmentReader.GetText024());
-							AppState2.ImportState.Declarations.TryDeclarations.Add(tryDeclaration);
+							Model.Extras.Summary.TryDeclarations.Add(tryDeclaration);
 						}
 						else if (kinds[6])
 						{
@@ -241,7 +241,7 @@ namespace App.Xml
 							varDeclaration.Size4 = this.GetDouble(xmlNode, SegmentReader.GetText023());
 							varDeclaration.Size5 = this.GetDouble(xmlNode, SegmentReader.GetText033());
 							varDeclaration.Size6 = this.GetDouble(xmlNode, SegmentReader.GetText034());
-							AppState2.ImportState.Declarations.VarDeclarations.Add(varDeclaration);
+							Model.Extras.Summary.VarDeclarations.Add(varDeclaration);
 						}
 						else if (kinds[7])
 						{
@@ -254,7 +254,7 @@ namespace App.Xml
 							argumentDeclaration.Size4 = this.GetDouble(xmlNode, SegmentReader.GetText023());
 							argumentDeclaration.Size5 = this.GetDouble(xmlNode, SegmentReader.GetText033());
 							argumentDeclaration.Size6 = this.GetDouble(xmlNode, SegmentReader.GetText034());
-							AppState2.ImportState.Declarations.ArgumentDeclarations.Add(argumentDeclaration);
+							Model.Extras.Summary.ArgumentDeclarations.Add(argumentDeclaration);
 						}
 						else if (kinds[8])
 						{
@@ -265,7 +265,7 @@ namespace App.Xml
 							indexDeclaration.Size2 = this.GetDouble(xmlNode, SegmentReader.GetText020());
 							indexDeclaration.Size3 = this.GetDouble(xmlNode, SegmentReader.GetText038());
 							indexDeclaration.Size4 = this.GetDouble(xmlNode, SegmentReader.GetText027());
-							AppState2.ImportState.Declarations.IndexDeclarations.Add(indexDeclaration);
+							Model.Extras.Summary.IndexDeclarations.Add(indexDeclaration);
 						}
 						else if (kinds[9])
 						{
@@ -273,14 +273,14 @@ namespace App.Xml
 							forDeclaration.Name = this.GetString(xmlNode, SegmentReader.GetText019());
 							forDeclaration.Size1 = this.GetDouble(xmlNode, SegmentReader.GetText021());
 							forDeclaration.Size2 = this.GetDouble(xmlNode, SegmentReader.GetText027());
-							AppState2.ImportState.Declarations.ForDeclarations.Add(forDeclaration);
+							Model.Extras.Summary.ForDeclarations.Add(forDeclaration);
 						}
 						else if (kinds[10])
 						{
 							Model2.Catalog.Declarations.GetDeclaration getDeclaration = new Model2.Catalog.Declarations.GetDeclaration();
 							getDeclaration.Name = this.GetString(xmlNode, SegmentReader.GetText019());
 							getDeclaration.Size1 = this.GetDouble(xmlNode, SegmentReader.GetText041());
-							AppState2.ImportState.Declarations.GetDeclarations.Add(getDeclaration);
+							Model.Extras.Summary.GetDeclarations.Add(getDeclaration);
 						}
 					}
 				}

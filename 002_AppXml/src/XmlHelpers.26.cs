@@ -480,7 +480,7 @@ public partial class XmlHelpers
                 {
                     this.ProgressForm = owner;
                     watch.Start(        );
-                    this.AddWarningOnce(        );
+                    this.su(        );
                 }
                 // Any existing file is deleted before the document is built. A failure later on
                 // can therefore leave no file at all at the path.

@@ -17,16 +17,16 @@ namespace App.Xml
 						/// </summary>
 						public class DetailPrimary
 						{
-							public int Number1;
-							public int Number2;
-							public int Number3;
-							public int Number4;
-							public int Number5;
-							public int Number6;
-							public int Number7;
-							public int Number8;
-							public int Number9;
-							public int Number10;
+							public int Value1;
+							public int Value2;
+							public int Value3;
+							public int Value4;
+							public int Value5;
+							public int Value6;
+							public int Value7;
+							public int Value8;
+							public int Value9;
+							public int Value10;
 							public string Text1 = "";
 							public string Text2 = "";
 							public string Text3 = "";
@@ -37,13 +37,13 @@ namespace App.Xml
 							public string Text8 = "";
 							public string Text9 = "";
 							public string Text10 = "";
-							public int Number11;
-							public int Number12;
-							public int Number13;
-							public double Value1;
-							public int Number14;
-							public int Number15;
-							public double Value2;
+							public int Value11;
+							public int Value12;
+							public int Value13;
+							public double Ratio1;
+							public int Value14;
+							public int Value15;
+							public double Ratio2;
 						}
 						/// <summary>
 						/// Text1 and Text2 have no initializer and start as null, while the other
@@ -52,35 +52,35 @@ namespace App.Xml
 						/// </summary>
 						public class DetailOption
 						{
-							public string Text1;
-							public string Text2;
+							public string Label;
+							public string Key;
+							public string Text1 = "";
+							public string Text2 = "";
 							public string Text3 = "";
 							public string Text4 = "";
 							public string Text5 = "";
 							public string Text6 = "";
 							public string Text7 = "";
 							public string Text8 = "";
+							public int Value1;
+							public int Value2;
+							public int Value3;
+							public int Value4;
+							public int Value5;
+							public int Value6;
+							public int Value7;
+							public int Value8;
+							public int Value9;
+							public int Value10;
+							public int Value11;
+							public int Value12;
 							public string Text9 = "";
 							public string Text10 = "";
-							public int Number1;
-							public int Number2;
-							public int Number3;
-							public int Number4;
-							public int Number5;
-							public int Number6;
-							public int Number7;
-							public int Number8;
-							public int Number9;
-							public int Number10;
-							public int Number11;
-							public int Number12;
-							public string Text11 = "";
-							public string Text12 = "";
-							public int Number13;
-							public double Value1;
-							public int Number14;
-							public int Number15;
-							public double Value2;
+							public int Value13;
+							public double Ratio1;
+							public int Value14;
+							public int Value15;
+							public double Ratio2;
 						}
 						/// <summary>
 						/// As in DetailOption, Text1 and Text2 start as null and every other string
@@ -88,35 +88,35 @@ namespace App.Xml
 						/// </summary>
 						public class DetailAlternate
 						{
-							public string Text1;
-							public string Text2;
+							public string Label;
+							public string Key;
+							public string Text1 = "";
+							public string Text2 = "";
 							public string Text3 = "";
 							public string Text4 = "";
 							public string Text5 = "";
 							public string Text6 = "";
 							public string Text7 = "";
 							public string Text8 = "";
+							public int Value1;
+							public int Value2;
+							public int Value3;
+							public int Value4;
+							public int Value5;
+							public int Value6;
+							public int Value7;
+							public int Value8;
+							public int Value9;
+							public int Value10;
+							public int Value11;
+							public int Value12;
 							public string Text9 = "";
 							public string Text10 = "";
-							public int Number1;
-							public int Number2;
-							public int Number3;
-							public int Number4;
-							public int Number5;
-							public int Number6;
-							public int Number7;
-							public int Number8;
-							public int Number9;
-							public int Number10;
-							public int Number11;
-							public int Number12;
-							public string Text11 = "";
-							public string Text12 = "";
-							public int Number13;
-							public double Value1;
-							public int Number14;
-							public int Number15;
-							public double Value2;
+							public int Value13;
+							public double Ratio1;
+							public int Value14;
+							public int Value15;
+							public double Ratio2;
 						}
 					}
 					/// <summary>
@@ -127,8 +127,8 @@ namespace App.Xml
 					{
 						public double Value1;
 						public double Value2;
-						public int Number1;
-						public int Number2;
+						public int Value3;
+						public int Value4;
 						public class FooterSingle
 						{
 							public string Text1 = "";
@@ -141,45 +141,45 @@ namespace App.Xml
 						/// </summary>
 						public class FooterChoiceA
 						{
-							public string Text1;
-							public string Text2;
+							public string Label;
+							public string Key;
+							public string Text1 = "";
+							public string Text2 = "";
 							public string Text3 = "";
-							public string Text4 = "";
-							public string Text5 = "";
 						}
 						public class FooterChoiceB
 						{
-							public string Text1;
-							public string Text2;
+							public string Label;
+							public string Key;
+							public string Text1 = "";
+							public string Text2 = "";
 							public string Text3 = "";
-							public string Text4 = "";
-							public string Text5 = "";
 						}
 						public class FooterChoiceC
 						{
-							public string Text1;
-							public string Text2;
+							public string Label;
+							public string Key;
+							public string Text1 = "";
+							public string Text2 = "";
 							public string Text3 = "";
-							public string Text4 = "";
-							public string Text5 = "";
 						}
 						public class FooterChoiceD
 						{
-							public string Text1;
-							public string Text2;
+							public string Label;
+							public string Key;
+							public string Text1 = "";
+							public string Text2 = "";
 							public string Text3 = "";
-							public string Text4 = "";
-							public string Text5 = "";
 						}
 						/// <summary>
 						/// Null until assigned. Readers must test this and each array below before
 						/// use, because a null array and an empty array are different states.
 						/// </summary>
-						public FooterSingle SingleFooter;
-						public FooterChoiceA[] ChoiceAItems;
-						public FooterChoiceC[] ChoiceCItems;
-						public FooterChoiceB[] ChoiceBItems;
-						public FooterChoiceD[] ChoiceDItems;
+						public FooterSingle Single;
+						public FooterChoiceA[] ChoicesA;
+						public FooterChoiceC[] ChoicesC;
+						public FooterChoiceB[] ChoicesB;
+						public FooterChoiceD[] ChoicesD;
 						/// <summary>
 						/// Only the four scalar fields are carried over. SingleFooter and the four
 						/// choice arrays stay null in the returned object, so a caller that needs
@@ -193,8 +193,8 @@ namespace App.Xml
 							EntryFooter copy = new EntryFooter();
 							copy.Value1 = Value1;
 							copy.Value2 = Value2;
-							copy.Number1 = Number1;
-							copy.Number2 = Number2;
+							copy.Value3 = Value3;
+							copy.Value4 = Value4;
 							return copy;
 						}
 					}
@@ -209,40 +209,40 @@ namespace App.Xml
 					{
 						public class Tag
 						{
-							public string Text1 = "";
-							public string Text2 = "";
-							public string Text3 = "";
+							public string Shape = "";
+							public string Size = "";
+							public string Grade = "";
 						}
 						public class InlineSlot
 						{
-							public string Text1 = "";
-							public string Text2 = "";
-							public string Text3 = "";
-							public string Text4 = "";
+							public string Position = "";
+							public string Shape = "";
+							public string Size = "";
+							public string Grade = "";
 						}
 						public class BlockSlot
 						{
-							public string Text1 = "";
-							public string Text2 = "";
-							public string Text3 = "";
-							public string Text4 = "";
+							public string Position = "";
+							public string Shape = "";
+							public string Size = "";
+							public string Grade = "";
 						}
-						public int Number1;
-						public int Number2;
-						public Tag TagInfo;
+						public int Start;
+						public int End;
+						public Tag Label;
 						/// <summary>
 						/// InlineSlots and BlockSlots are separate arrays, so they keep no order
 						/// between inline and block slots.
 						/// </summary>
-						public InlineSlot[] InlineSlots;
-						public BlockSlot[] BlockSlots;
+						public InlineSlot[] Inlines;
+						public BlockSlot[] Blocks;
 					}
-					public int Number1;
-					public string Text1 = "";
-					public string Text2 = "";
-					public string Text3 = "";
-					public string Text4 = "";
-					public Section SectionInfo;
+					public int Id;
+					public string Name = "";
+					public string Group = "";
+					public string Category = "";
+					public string Description = "";
+					public Section Layout;
 				}
 				/// <summary>
 				/// BlockInfo and NoteInfo start null, and the three flags start false, so a new
@@ -254,17 +254,17 @@ namespace App.Xml
 					{
 						public class BlockHeader
 						{
-							public double Value1;
+							public double Value;
 						}
 						public class BlockEntry
 						{
-							public double Value1;
-							public string Text1 = "";
+							public double Value;
+							public string Kind = "";
 						}
 						public class BlockItem
 						{
-							public double Value1;
-							public string Text1 = "";
+							public double Value;
+							public string Kind = "";
 						}
 						/// <summary>
 						/// Header, Entries and Items all start null. A block read with no entries
@@ -278,34 +278,34 @@ namespace App.Xml
 					{
 						public class NoteOption
 						{
-							public double Value1;
-							public string Text1 = "";
-							public string Text2 = "";
-							public string Text3 = "";
+							public double Value;
+							public string Kind = "";
+							public string Text = "";
+							public string Label = "";
 						}
 						public class NoteChoice
 						{
-							public double Value1;
-							public string Text1 = "";
-							public string Text2 = "";
-							public string Text3 = "";
+							public double Value;
+							public string Kind = "";
+							public string Text = "";
+							public string Label = "";
 						}
 						public class NoteField
 						{
-							public double Value1;
-							public string Text1 = "";
-							public string Text2 = "";
-							public string Text3 = "";
+							public double Value;
+							public string Kind = "";
+							public string Text = "";
+							public string Label = "";
 						}
 						public class NoteDetail
 						{
-							public double Value1;
-							public string Text1 = "";
-							public string Text2 = "";
-							public string Text3 = "";
+							public double Value;
+							public string Kind = "";
+							public string Text = "";
+							public string Label = "";
 						}
-						public double Value1;
-						public double Value2;
+						public double FirstValue;
+						public double SecondValue;
 						/// <summary>
 						/// The four arrays start null and are independent of each other. An option,
 						/// a choice, a field and a detail share no ordering.
@@ -315,13 +315,13 @@ namespace App.Xml
 						public NoteField[] Fields;
 						public NoteDetail[] Details;
 					}
-					public int Number1;
-					public string Text1 = "";
-					public string Text2 = "";
-					public bool Flag1;
-					public bool Flag2;
-					public bool Flag3;
-					public string Text3 = "";
+					public int Number;
+					public string Name = "";
+					public string Title = "";
+					public bool IsPrimary;
+					public bool IsSecondary;
+					public bool IsTertiary;
+					public string Remark = "";
 					public Block BlockInfo;
 					public Note NoteInfo;
 				}
@@ -335,58 +335,58 @@ namespace App.Xml
 					{
 						public class AttributeEntry
 						{
-							public double Value1;
+							public double Value;
 						}
-						public AttributeEntry AttributeData;
+						public AttributeEntry Attribute;
 					}
 					public class MethodEntry
 					{
 						public class ParameterEntry
 						{
-							public double Value1;
-							public string Text1 = "";
-							public string Text2 = "";
-							public string Text3 = "";
+							public double Value;
+							public string Position = "";
+							public string Name = "";
+							public string Code = "";
 						}
 						public class FieldEntry
 						{
-							public double Value1;
-							public string Text1 = "";
-							public string Text2 = "";
-							public string Text3 = "";
+							public double Value;
+							public string Position = "";
+							public string Name = "";
+							public string Code = "";
 						}
 						public class ArgumentEntry
 						{
-							public double Value1;
-							public string Text1 = "";
-							public string Text2 = "";
-							public string Text3 = "";
+							public double Value;
+							public string Position = "";
+							public string Name = "";
+							public string Code = "";
 						}
 						/// <summary>
 						/// Both doubles start at 0. The three arrays start null and keep
 						/// parameters, fields and arguments apart, so their relative order is not
 						/// kept.
 						/// </summary>
-						public double Value1;
-						public double Value2;
+						public double Width;
+						public double Height;
 						public ParameterEntry[] Parameters;
 						public FieldEntry[] Fields;
 						public ArgumentEntry[] Arguments;
 					}
 					public class EventEntry
 					{
-						public double Value1;
-						public string Text1 = "";
-						public string Text2 = "";
+						public double Value;
+						public string Name = "";
+						public string Code = "";
 					}
-					public int Number1;
-					public string Text1 = "";
-					public string Text2 = "";
-					public string Text3 = "";
-					public string Text4 = "";
-					public ClassEntry ClassData;
-					public MethodEntry MethodData;
-					public EventEntry EventData;
+					public int Id;
+					public string Name = "";
+					public string Code = "";
+					public string Group = "";
+					public string Kind = "";
+					public ClassEntry ClassPart;
+					public MethodEntry MethodPart;
+					public EventEntry EventPart;
 				}
 				/// <summary>
 				/// NameData, ElementData and FlagData start null. Nothing here limits how many of
@@ -398,57 +398,57 @@ namespace App.Xml
 					{
 						public class NameEntry
 						{
-							public double Value1;
+							public double Value;
 						}
-						public NameEntry NameItem;
+						public NameEntry Entry;
 					}
 					public class ElementBlock
 					{
 						public class ElementSlot
 						{
-							public double Value1;
-							public string Text1 = "";
-							public string Text2 = "";
-							public string Text3 = "";
+							public double Value;
+							public string Key = "";
+							public string Name = "";
+							public string Kind = "";
 						}
 						public class ChoiceSlot
 						{
-							public double Value1;
-							public string Text1 = "";
-							public string Text2 = "";
-							public string Text3 = "";
+							public double Value;
+							public string Key = "";
+							public string Name = "";
+							public string Kind = "";
 						}
 						public class ValueSlot
 						{
-							public double Value1;
-							public string Text1 = "";
-							public string Text2 = "";
-							public string Text3 = "";
+							public double Value;
+							public string Key = "";
+							public string Name = "";
+							public string Kind = "";
 						}
 						/// <summary>
 						/// Value1 starts at 0. The three slot arrays start null and each holds only
 						/// its own slot type.
 						/// </summary>
-						public double Value1;
-						public ElementSlot[] ElementSlots;
-						public ChoiceSlot[] ChoiceSlots;
-						public ValueSlot[] ValueSlots;
+						public double Value;
+						public ElementSlot[] Slots;
+						public ChoiceSlot[] Choices;
+						public ValueSlot[] Values;
 					}
 					public class FlagBlock
 					{
-						public double Value1;
-						public string Text1 = "";
-						public string Text2 = "";
-						public string Text3 = "";
+						public double Value;
+						public string Name = "";
+						public string Kind = "";
+						public string Code = "";
 					}
-					public int Number1;
-					public string Text1 = "";
-					public string Text2 = "";
-					public string Text3 = "";
-					public string Text4 = "";
-					public NameBlock NameData;
-					public ElementBlock ElementData;
-					public FlagBlock FlagData;
+					public int Number;
+					public string Name = "";
+					public string Kind = "";
+					public string Code = "";
+					public string Comment = "";
+					public NameBlock Names;
+					public ElementBlock Elements;
+					public FlagBlock Flags;
 				}
 				/// <summary>
 				/// FunctionInfo and ProcedureInfo start null, and the three strings start empty.
@@ -539,49 +539,49 @@ namespace App.Xml
 					{
 						public class PrimaryKeyConstraint
 						{
-							public double Value1;
-							public double Value2;
-							public double Value3;
+							public double ValueA;
+							public double ValueB;
+							public double ValueC;
 						}
 						public class UniqueConstraint
 						{
-							public double Value1;
-							public double Value2;
-							public double Value3;
-							public double Value4;
+							public double ValueA;
+							public double ValueB;
+							public double ValueD;
+							public double ValueE;
 						}
 						public class ForeignKeyConstraint
 						{
-							public double Value1;
-							public double Value2;
-							public double Value3;
+							public double ValueA;
+							public double ValueB;
+							public double ValueC;
 						}
 						public class CheckConstraint
 						{
-							public double Value1;
-							public double Value2;
-							public double Value3;
+							public double ValueF;
+							public double ValueG;
+							public double ValueC;
 						}
 						public class IndexConstraint
 						{
-							public double Value1;
-							public double Value2;
-							public double Value3;
-							public double Value4;
-							public double Value5;
-							public double Value6;
-							public double Value7;
-							public double Value8;
-							public double Value9;
-							public double Value10;
-							public double Value11;
+							public double ValueA;
+							public double ValueB;
+							public double ValueH;
+							public double ValueI;
+							public double ValueJ;
+							public double ValueK;
+							public double ValueL;
+							public double ValueM;
+							public double ValueN;
+							public double ValueO;
+							public double ValueC;
 						}
 						public class DefaultConstraint
 						{
-							public double Value1;
-							public double Value2;
-							public double Value3;
-							public string Text1 = "";
+							public double ValueP;
+							public double ValueD;
+							public double ValueE;
+							public string Text = "";
 						}
 						/// <summary>
 						/// Each constraint slot holds at most one record of its type. Null means
@@ -592,55 +592,55 @@ namespace App.Xml
 						public ForeignKeyConstraint ForeignKey;
 						public CheckConstraint Check;
 						public IndexConstraint Index;
-						public DefaultConstraint DefaultSetting;
+						public DefaultConstraint Default;
 					}
 					public class Parameters
 					{
 						public class InputParameter
 						{
-							public int Number1;
-							public string Text1 = "";
-							public string Text2 = "";
-							public string Text3 = "";
+							public int Count;
+							public string Tag = "";
+							public string Name = "";
+							public string Kind = "";
 						}
 						public class OutputParameter
 						{
-							public int Number1;
-							public string Text1 = "";
-							public string Text2 = "";
-							public string Text3 = "";
+							public int Count;
+							public string Tag = "";
+							public string Name = "";
+							public string Kind = "";
 						}
 						public class ReferenceParameter
 						{
-							public int Number1;
-							public string Text1 = "";
-							public string Text2 = "";
-							public string Text3 = "";
+							public int Count;
+							public string Tag = "";
+							public string Name = "";
+							public string Kind = "";
 						}
 						public class ReturnParameter
 						{
-							public int Number1;
-							public double Value1;
-							public string Text1 = "";
-							public string Text2 = "";
-							public string Text3 = "";
+							public int Count;
+							public double Amount;
+							public string Tag = "";
+							public string Name = "";
+							public string Kind = "";
 						}
 						/// <summary>
 						/// The three doubles start at 0. Inputs, Outputs, References and Returns
 						/// start null and are filled independently.
 						/// </summary>
-						public double Value1;
-						public double Value2;
-						public double Value3;
+						public double PrimaryValue;
+						public double SecondaryValue;
+						public double TertiaryValue;
 						public InputParameter[] Inputs;
 						public OutputParameter[] Outputs;
 						public ReferenceParameter[] References;
 						public ReturnParameter[] Returns;
 					}
-					public int Number1;
-					public string Text1 = "";
-					public string Text2 = "";
-					public string Text3 = "";
+					public int Id;
+					public string Name = "";
+					public string Label = "";
+					public string Code = "";
 					public Constraints ConstraintData;
 					public Parameters ParameterData;
 				}
@@ -654,89 +654,89 @@ namespace App.Xml
 					{
 						public class GetAccessor
 						{
-							public double Value1;
+							public double Value;
 						}
 						public class AddAccessor
 						{
-							public double Value1;
-							public double Value2;
-							public double Value3;
-							public double Value4;
+							public double ValueA;
+							public double ValueB;
+							public double ValueC;
+							public double ValueD;
 						}
 						public class RemoveAccessor
 						{
-							public double Value1;
-							public double Value2;
-							public double Value3;
+							public double ValueA;
+							public double ValueB;
+							public double ValueC;
 						}
 						public class FullAccessor
 						{
-							public double Value1;
-							public double Value2;
-							public double Value3;
-							public double Value4;
-							public double Value5;
-							public double Value6;
+							public double ValueA;
+							public double ValueB;
+							public double ValueC;
+							public double ValueD;
+							public double ValueE;
+							public double ValueF;
 						}
 
-						public double Value1;
-						public double Value2;
-						public string Text1 = "";
-						public GetAccessor Getter;
-						public AddAccessor Adder;
-						public RemoveAccessor Remover;
-						public FullAccessor FullData;
+						public double ValueA;
+						public double ValueB;
+						public string Label = "";
+						public GetAccessor Get;
+						public AddAccessor Add;
+						public RemoveAccessor Remove;
+						public FullAccessor Full;
 					}
 					public class MethodInfo
 					{
 						public class ReturnInfo
 						{
-							public int Number1;
-							public int Number2;
+							public int NumberA;
+							public int NumberB;
 							public int Number3;
-							public double Value1;
-							public string Text1 = "";
-							public string Text2 = "";
-							public string Text3 = "";
-							public string Text4 = "";
-							public string Text5 = "";
-							public string Text6 = "";
+							public double Value;
+							public string TextA = "";
+							public string TextB = "";
+							public string TextC = "";
+							public string TextD = "";
+							public string TextE = "";
+							public string TextF = "";
 							public string Text7 = "";
 							public string Text8 = "";
 						}
 						public class RefParameter
 						{
-							public int Number1;
-							public int Number2;
+							public int NumberA;
+							public int NumberB;
 							public int Number3;
-							public double Value1;
+							public double Value;
 							public double Value2;
 							public double Value3;
-							public string Text1 = "";
-							public string Text2 = "";
-							public string Text3 = "";
-							public string Text4 = "";
-							public string Text5 = "";
-							public string Text6 = "";
-							public string Text7 = "";
+							public string Kind = "";
+							public string TextA = "";
+							public string TextB = "";
+							public string TextC = "";
+							public string TextD = "";
+							public string TextE = "";
+							public string TextF = "";
 							public string Text8 = "";
 							public string Text9 = "";
 						}
 						public class ValueParameter
 						{
-							public int Number1;
-							public int Number2;
+							public int NumberA;
+							public int NumberB;
 							public int Number3;
-							public double Value1;
+							public double Value;
 							public double Value2;
 							public double Value3;
-							public string Text1 = "";
-							public string Text2 = "";
-							public string Text3 = "";
-							public string Text4 = "";
-							public string Text5 = "";
-							public string Text6 = "";
-							public string Text7 = "";
+							public string Kind = "";
+							public string TextA = "";
+							public string TextB = "";
+							public string TextC = "";
+							public string TextD = "";
+							public string TextE = "";
+							public string TextF = "";
 							public string Text8 = "";
 							public string Text9 = "";
 						}
@@ -744,19 +744,19 @@ namespace App.Xml
 						/// Flag1 starts false. ReturnData and both parameter arrays start null, so
 						/// a method with no return record and no parameters keeps all three null.
 						/// </summary>
-						public double Value1;
-						public double Value2;
-						public bool Flag1;
-						public ReturnInfo ReturnData;
+						public double ValueA;
+						public double ValueB;
+						public bool Flag;
+						public ReturnInfo Return;
 						public RefParameter[] RefParameters;
 						public ValueParameter[] ValueParameters;
 					}
-					public int Number1;
-					public string Text1 = "";
-					public string Text2 = "";
-					public string Text3 = "";
-					public PropertyInfo PropertyData;
-					public MethodInfo MethodData;
+					public int Id;
+					public string Name = "";
+					public string Code = "";
+					public string Kind = "";
+					public PropertyInfo Property;
+					public MethodInfo Method;
 				}
 				/// <summary>
 				/// Options starts null. Inside it each of the three variant records also starts
@@ -768,43 +768,43 @@ namespace App.Xml
 					{
 						public class VariantA
 						{
-							public int Number1;
-							public double Value1;
-							public double Value2;
-							public double Value3;
-							public string Text1 = "";
-							public string Text2 = "";
-							public string Text3 = "";
+							public int Number;
+							public double Size1;
+							public double Size2;
+							public double Size3;
+							public string Name = "";
+							public string Code = "";
+							public string Remark = "";
 						}
 						public class VariantB
 						{
-							public int Number1;
-							public double Value1;
-							public double Value2;
-							public double Value3;
-							public double Value4;
-							public string Text1 = "";
-							public string Text2 = "";
-							public string Text3 = "";
+							public int Number;
+							public double Size1;
+							public double Size2;
+							public double Size3;
+							public double Size4;
+							public string Name = "";
+							public string Code = "";
+							public string Remark = "";
 						}
 						public class VariantC
 						{
-							public int Number1;
-							public double Value1;
-							public double Value2;
-							public double Value3;
-							public double Value4;
-							public string Text1 = "";
-							public string Text2 = "";
-							public string Text3 = "";
+							public int Number;
+							public double Size1;
+							public double Size2;
+							public double Size3;
+							public double Size4;
+							public string Name = "";
+							public string Code = "";
+							public string Remark = "";
 						}
-						public VariantA VariantAData;
-						public VariantB VariantBData;
-						public VariantC VariantCData;
+						public VariantA OptionA;
+						public VariantB OptionB;
+						public VariantC OptionC;
 					}
-					public int Number1;
-					public string Text1 = "";
-					public string Text2 = "";
+					public int Id;
+					public string Name = "";
+					public string Label = "";
 					public ItemOptions Options;
 				}
 				/// <summary>
@@ -817,145 +817,145 @@ namespace App.Xml
 					{
 						public class DetailA
 						{
-							public int Number1;
-							public double Value1;
-							public double Value2;
-							public double Value3;
-							public double Value4;
-							public int Number2;
-							public string Text1 = "";
-							public string Text2 = "";
-							public string Text3 = "";
-							public string Text4 = "";
+							public int Attr079;
+							public double Attr080;
+							public double Attr030;
+							public double Attr027;
+							public double Attr084;
+							public int Attr085;
+							public string Attr082 = "";
+							public string Attr083 = "";
+							public string Attr062 = "";
+							public string Attr086 = "";
 							public string Text5 = "";
 						}
 						public class DetailB
 						{
-							public int Number1;
-							public double Value1;
-							public double Value2;
-							public double Value3;
-							public double Value4;
-							public double Value5;
-							public double Value6;
-							public int Number2;
-							public string Text1 = "";
-							public string Text2 = "";
-							public string Text3 = "";
-							public string Text4 = "";
-							public string Text5 = "";
+							public int Attr079;
+							public double Attr080;
+							public double Attr088;
+							public double Attr089;
+							public double Attr022;
+							public double Attr023;
+							public double Attr084;
+							public int Attr085;
+							public string Attr082 = "";
+							public string Attr083 = "";
+							public string Attr081 = "";
+							public string Attr062 = "";
+							public string Attr086 = "";
 						}
 						public class DetailC
 						{
-							public int Number1;
-							public double Value1;
-							public double Value2;
-							public double Value3;
-							public double Value4;
-							public string Text1 = "";
-							public string Text2 = "";
-							public string Text3 = "";
-							public string Text4 = "";
-							public string Text5 = "";
+							public int Attr079;
+							public double Attr080;
+							public double Attr030;
+							public double Attr091;
+							public double Attr092;
+							public string Attr082 = "";
+							public string Attr083 = "";
+							public string Attr081 = "";
+							public string Attr062 = "";
+							public string Attr093 = "";
 						}
 						public class DetailD
 						{
-							public int Number1;
-							public double Value1;
-							public double Value2;
-							public double Value3;
-							public double Value4;
-							public int Number2;
-							public double Value5;
-							public int Number3;
-							public string Text1 = "";
-							public string Text2 = "";
-							public string Text3 = "";
-							public string Text4 = "";
-							public string Text5 = "";
-							public string Text6 = "";
+							public int Attr079;
+							public double Attr080;
+							public double Attr030;
+							public double Attr091;
+							public double Attr084;
+							public int Attr085;
+							public double Attr095;
+							public int Attr096;
+							public string Attr082 = "";
+							public string Attr083 = "";
+							public string Attr081 = "";
+							public string Attr062 = "";
+							public string Attr086 = "";
+							public string Attr097 = "";
 						}
 						public class DetailE
 						{
-							public int Number1;
-							public double Value1;
-							public double Value2;
-							public double Value3;
-							public double Value4;
-							public int Number2;
-							public double Value5;
-							public int Number3;
-							public string Text1 = "";
-							public string Text2 = "";
-							public string Text3 = "";
-							public string Text4 = "";
-							public string Text5 = "";
-							public string Text6 = "";
+							public int Attr079;
+							public double Attr080;
+							public double Attr030;
+							public double Attr091;
+							public double Attr084;
+							public int Attr085;
+							public double Attr095;
+							public int Attr096;
+							public string Attr082 = "";
+							public string Attr083 = "";
+							public string Attr081 = "";
+							public string Attr062 = "";
+							public string Attr086 = "";
+							public string Attr097 = "";
 						}
 						public class DetailF
 						{
-							public int Number1;
-							public double Value1;
-							public double Value2;
-							public double Value3;
-							public double Value4;
-							public double Value5;
-							public int Number2;
-							public string Text1 = "";
-							public string Text2 = "";
-							public string Text3 = "";
-							public string Text4 = "";
-							public string Text5 = "";
+							public int Attr079;
+							public double Attr080;
+							public double Attr088;
+							public double Attr089;
+							public double Attr027;
+							public double Attr084;
+							public int Attr085;
+							public string Attr082 = "";
+							public string Attr083 = "";
+							public string Attr081 = "";
+							public string Attr062 = "";
+							public string Attr086 = "";
 						}
 						public class DetailG
 						{
-							public int Number1;
-							public double Value1;
-							public double Value2;
-							public double Value3;
-							public double Value4;
-							public double Value5;
-							public int Number2;
-							public double Value6;
-							public int Number3;
-							public string Text1 = "";
-							public string Text2 = "";
-							public string Text3 = "";
-							public string Text4 = "";
-							public string Text5 = "";
-							public string Text6 = "";
+							public int Attr079;
+							public double Attr080;
+							public double Attr088;
+							public double Attr089;
+							public double Attr091;
+							public double Attr084;
+							public int Attr085;
+							public double Attr095;
+							public int Attr096;
+							public string Attr082 = "";
+							public string Attr083 = "";
+							public string Attr081 = "";
+							public string Attr062 = "";
+							public string Attr086 = "";
+							public string Attr097 = "";
 						}
 						public class DetailH
 						{
-							public int Number1;
-							public double Value1;
-							public double Value2;
-							public double Value3;
-							public double Value4;
-							public double Value5;
-							public int Number2;
-							public double Value6;
-							public int Number3;
-							public string Text1 = "";
-							public string Text2 = "";
-							public string Text3 = "";
-							public string Text4 = "";
-							public string Text5 = "";
-							public string Text6 = "";
+							public int Attr079;
+							public double Attr080;
+							public double Attr088;
+							public double Attr089;
+							public double Attr091;
+							public double Attr084;
+							public int Attr085;
+							public double Attr095;
+							public int Attr096;
+							public string Attr082 = "";
+							public string Attr083 = "";
+							public string Attr081 = "";
+							public string Attr062 = "";
+							public string Attr086 = "";
+							public string Attr097 = "";
 						}
-						public DetailA ItemA;
-						public DetailB ItemB;
-						public DetailC ItemC;
-						public DetailD ItemD;
-						public DetailE ItemE;
-						public DetailF ItemF;
-						public DetailG ItemG;
-						public DetailH ItemH;
+						public DetailA PartA;
+						public DetailB PartB;
+						public DetailC PartC;
+						public DetailD PartD;
+						public DetailE PartE;
+						public DetailF PartF;
+						public DetailG PartG;
+						public DetailH PartH;
 					}
-					public int Number1;
-					public string Text1 = "";
-					public string Text2 = "";
-					public Detail DetailData;
+					public int Attr044;
+					public string Attr045 = "";
+					public string Attr019 = "";
+					public Detail Details;
 				}
 				/// <summary>
 				/// AttributeData starts null, and inside it Entries and Choices also start null.
@@ -966,27 +966,27 @@ namespace App.Xml
 					{
 						public class AttributeEntry
 						{
-							public int Number1;
-							public double Value1;
-							public string Text1 = "";
-							public string Text2 = "";
-							public string Text3 = "";
+							public int Quantity;
+							public double Size;
+							public string Kind = "";
+							public string Spec = "";
+							public string Grade = "";
 						}
 						public class AttributeChoice
 						{
-							public int Number1;
-							public double Value1;
-							public string Text1 = "";
-							public string Text2 = "";
-							public string Text3 = "";
+							public int Quantity;
+							public double Size;
+							public string Kind = "";
+							public string Spec = "";
+							public string Grade = "";
 						}
 						public AttributeEntry[] Entries;
 						public AttributeChoice[] Choices;
 					}
-					public int Number1;
-					public string Text1 = "";
+					public int Id;
+					public string Name = "";
 					public string Text2 = "";
-					public RowAttributes AttributeData;
+					public RowAttributes Details;
 				}
 				/// <summary>
 				/// AttributeData and MethodData start null, as do the three attribute records
@@ -1018,47 +1018,47 @@ namespace App.Xml
 							public double Value1;
 							public double Value2;
 						}
-						public PropertyAttribute PropertyData;
-						public EventAttribute EventData;
-						public FieldAttribute FieldData;
+						public PropertyAttribute Property;
+						public EventAttribute Event;
+						public FieldAttribute Field;
 					}
 					public class MethodGroup
 					{
 						public class InParameter
 						{
-							public double Value1;
-							public string Text1 = "";
-							public string Text2 = "";
-							public string Text3 = "";
+							public double Value;
+							public string Text = "";
+							public string Code = "";
+							public string Label = "";
 						}
 						public class OutParameter
 						{
-							public double Value1;
-							public string Text1 = "";
-							public string Text2 = "";
-							public string Text3 = "";
+							public double Value;
+							public string Text = "";
+							public string Code = "";
+							public string Label = "";
 						}
 						public class RefParameter
 						{
-							public double Value1;
-							public string Text1 = "";
-							public string Text2 = "";
-							public string Text3 = "";
+							public double Value;
+							public string Text = "";
+							public string Code = "";
+							public string Label = "";
 						}
 						public class SetParameter
 						{
-							public double Value1;
-							public int Number1;
-							public string Text1 = "";
-							public string Text2 = "";
-							public string Text3 = "";
+							public double Value;
+							public int Count;
+							public string Text = "";
+							public string Code = "";
+							public string Label = "";
 						}
 						public class TryParameter
 						{
-							public int Number1;
-							public string Text1 = "";
-							public string Text2 = "";
-							public string Text3 = "";
+							public int Count;
+							public string Text = "";
+							public string Code = "";
+							public string Label = "";
 						}
 						/// <summary>
 						/// Flag1 starts false and both doubles start at 0. The five parameter
@@ -1066,114 +1066,114 @@ namespace App.Xml
 						/// </summary>
 						public double Value1;
 						public double Value2;
-						public bool Flag1;
+						public bool Flag;
 						public InParameter[] InParameters;
 						public OutParameter[] OutParameters;
 						public RefParameter[] RefParameters;
 						public SetParameter[] SetParameters;
 						public TryParameter[] TryParameters;
 					}
-					public int Number1;
-					public string Text1 = "";
-					public string Text2 = "";
-					public string Text3 = "";
-					public AttributeGroup AttributeData;
-					public MethodGroup MethodData;
+					public int Id;
+					public string Name = "";
+					public string Code = "";
+					public string Label = "";
+					public AttributeGroup Attributes;
+					public MethodGroup Methods;
 				}
 				public class Declarations
 				{
 					public class VariableDeclaration
 					{
-						public double Value1;
-						public double Value2;
-						public double Value3;
-						public double Value4;
-						public double Value5;
-						public string Text1 = "";
-						public string Text2 = "";
+						public double Size1;
+						public double Size2;
+						public double Size3;
+						public double Size4;
+						public double Size5;
+						public string Name = "";
+						public string Label = "";
 					}
 					public class FieldDeclaration
 					{
-						public double Value1;
-						public double Value2;
-						public double Value3;
-						public double Value4;
-						public string Text1 = "";
+						public double Size1;
+						public double Size2;
+						public double Size3;
+						public double Size4;
+						public string Name = "";
 					}
 					public class OutParameterDeclaration
 					{
-						public double Value1;
-						public double Value2;
-						public double Value3;
-						public double Value4;
-						public string Text1 = "";
-						public string Text2 = "";
+						public double Size1;
+						public double Size2;
+						public double Size3;
+						public double Size4;
+						public string Name = "";
+						public string Label = "";
 					}
 					public class RefParameterDeclaration
 					{
-						public double Value1;
-						public double Value2;
-						public double Value3;
-						public double Value4;
-						public string Text1 = "";
+						public double Size1;
+						public double Size2;
+						public double Size3;
+						public double Size4;
+						public string Name = "";
 					}
 					public class SetterDeclaration
 					{
-						public double Value1;
-						public double Value2;
-						public string Text1 = "";
+						public double Size1;
+						public double Size2;
+						public string Name = "";
 					}
 					public class TryDeclaration
 					{
-						public double Value1;
-						public double Value2;
-						public double Value3;
-						public double Value4;
-						public double Value5;
-						public string Text1 = "";
-						public string Text2 = "";
+						public double Size1;
+						public double Size2;
+						public double Size3;
+						public double Size4;
+						public double Size5;
+						public string Name = "";
+						public string Label = "";
 					}
 					public class VarDeclaration
 					{
-						public double Value1;
-						public double Value2;
-						public double Value3;
-						public double Value4;
-						public double Value5;
-						public double Value6;
-						public string Text1 = "";
-						public string Text2 = "";
+						public double Size1;
+						public double Size2;
+						public double Size3;
+						public double Size4;
+						public double Size5;
+						public double Size6;
+						public string Name = "";
+						public string Label = "";
 					}
 					public class ArgumentDeclaration
 					{
-						public double Value1;
-						public double Value2;
-						public double Value3;
-						public double Value4;
-						public double Value5;
-						public double Value6;
-						public string Text1 = "";
-						public string Text2 = "";
+						public double Size1;
+						public double Size2;
+						public double Size3;
+						public double Size4;
+						public double Size5;
+						public double Size6;
+						public string Name = "";
+						public string Label = "";
 					}
 					public class IndexDeclaration
 					{
-						public double Value1;
-						public double Value2;
-						public double Value3;
-						public double Value4;
-						public string Text1 = "";
-						public string Text2 = "";
+						public double Size1;
+						public double Size2;
+						public double Size3;
+						public double Size4;
+						public string Name = "";
+						public string Label = "";
 					}
 					public class ForDeclaration
 					{
-						public double Value1;
-						public double Value2;
-						public string Text1 = "";
+						public double Size1;
+						public double Size2;
+						public string Name = "";
 					}
 					public class GetDeclaration
 					{
-						public double Value1;
-						public string Text1 = "";
+						public double Size1;
+						public string Name = "";
 					}
 					/// <summary>
 					/// All eleven lists are null until assigned. Calling Add on one that was never
@@ -1201,34 +1201,34 @@ namespace App.Xml
 		{
 		}
 		/// <summary>
-		/// Entries, each entry's Details and each detail's Attributes are lists that start null. A
+		/// Groups, each group's Members and each member's Entries are lists that start null. A
 		/// new session therefore holds no lists at all, not empty ones.
 		/// </summary>
 		public class ProcessingSession
 		{
 			/// <summary>
-			/// This is a separate type from Model2.Catalog.Entry despite the shared name. Code
+			/// These are separate types from the model classes of the same names. Code
 			/// outside the enclosing class needs the qualified name to reach either one.
 			/// </summary>
-			public class Entry
+			public class Group
 			{
-				public class Detail
+				public class Member
 				{
-					public class Attribute
+					public class Entry
 					{
-						public string Text1 = "";
-						public string Text2 = "";
-						public string Text3 = "";
+						public string Name = "";
+						public string Value = "";
+						public string Unit = "";
 					}
-					public int Number1;
-					public string Text1 = "";
-					public System.Collections.Generic.List<Attribute> Attributes;
+					public int Id;
+					public string Name = "";
+					public System.Collections.Generic.List<Entry> Entries;
 				}
-				public string Text1 = "";
-				public string Text2 = "";
-				public System.Collections.Generic.List<Detail> Details;
+				public string Name = "";
+				public string Kind = "";
+				public System.Collections.Generic.List<Member> Members;
 			}
-			public System.Collections.Generic.List<Entry> Entries;
+			public System.Collections.Generic.List<Group> Groups;
 		}
 	}
 }

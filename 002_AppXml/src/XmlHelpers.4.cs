@@ -7,8 +7,6 @@ namespace App.Xml
 {
     public partial class XmlHelpers
     {
-        public Model2 Model;
-        private String sourcePath;
         /// <summary>
         /// Reads every catalog item node into Model.Rows, sorts the whole list, then warns about
         /// any attribute or child element the reader does not map. Progress runs from 0 to 100

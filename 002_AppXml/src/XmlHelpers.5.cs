@@ -20,7 +20,7 @@ namespace App.Xml
             // until the next import sets it again.
             sourcePath = (string)SegmentReader.DecodedText043();
 
-            UpdateProgress(sourcePath + (string)SegmentReader.DecodedText111(), 0);
+            ReportProgress(sourcePath + (string)SegmentReader.DecodedText111(), 0);
             // The selection path comes from SegmentReader, and only the nodes it returns are
             // imported. Nodes elsewhere in the document are ignored without a warning.
             XmlNodeList nodes =
@@ -44,7 +44,7 @@ namespace App.Xml
                     // give 0 until the last node. Using i + 1 makes the last node report exactly
                     // 100. Example: with 3 nodes the values are 33, 66 and 100, because 33.3 and
                     // 66.7 are truncated, not rounded.
-                    UpdateProgress(sourcePath + (string)SegmentReader.DecodedText111(),
+                    ReportProgress(sourcePath + (string)SegmentReader.DecodedText111(),
                        (int)((double)(i + 1) / nodes.Count * 100.0));
                     Model2.ImportTables.PrimaryRecord record =
                         new Model2.ImportTables.PrimaryRecord();
@@ -325,7 +325,7 @@ namespace App.Xml
                 // The loop already reported 100 for the last node. This second 100 is sent after
                 // the attribute check, so the bar ends full even if warnings were raised after the
                 // loop.
-                UpdateProgress(sourcePath + (string)SegmentReader.DecodedText111(), 100);
+                ReportProgress(sourcePath + (string)SegmentReader.DecodedText111(), 100);
             }
         }
 
@@ -339,7 +339,7 @@ namespace App.Xml
             // Set first because the progress text and every unknown-attribute warning below are
             // built from this field. A later import overwrites it.
             sourcePath = (string)SegmentReader.DecodedText032();
-            UpdateProgress(sourcePath + (string)SegmentReader.DecodedText111(), 0);
+            ReportProgress(sourcePath + (string)SegmentReader.DecodedText111(), 0);
             // Only nodes matched by this path are imported. A different element path for the
             // secondary kind means a separate selection here.
             XmlNodeList nodes =
@@ -360,7 +360,7 @@ namespace App.Xml
                 {
                     // Same progress formula as the primary import: (i + 1) / Count * 100 in
                     // double, truncated to int. With 4 nodes it reports 25, 50, 75 and 100.
-                    UpdateProgress(sourcePath + (string)SegmentReader.DecodedText111(),
+                    ReportProgress(sourcePath + (string)SegmentReader.DecodedText111(),
                        (int)((double)(i + 1) / nodes.Count * 100.0));
                     Model2.ImportTables.SecondaryRecord record =
                         new Model2.ImportTables.SecondaryRecord();
@@ -634,7 +634,7 @@ namespace App.Xml
                     }
                 }
                 // Final 100 after the attribute check, sent only when at least one node was found.
-                UpdateProgress(sourcePath + (string)SegmentReader.DecodedText111(), 100);
+                ReportProgress(sourcePath + (string)SegmentReader.DecodedText111(), 100);
             }
         }
     }

@@ -21,10 +21,10 @@ namespace App.Xml
             this.sourcePath = (string)SegmentReader.DecodedText016();
             // Progress starts at 0 before the query runs, so the caller sees this step begin even
             // when nothing is found.
-            this.UpdateProgress(XmlHelpers.Operations.JoinStrings05(this.sourcePath, (string)SegmentReader.DecodedText111()), 0);
+            this.ReportProgress(XmlHelpers.NodeCalls.JoinText03(this.sourcePath, (string)SegmentReader.DecodedText111()), 0);
             System.Xml.XmlNodeList nodes = this.SelectNodes(document, (string)SegmentReader.DecodedText018());
             // With no matching nodes the whole block is skipped, including the final 100 % report.
-            if (XmlHelpers.Operations.CountNodes06(nodes) > 0)
+            if (XmlHelpers.NodeCalls.GetNodeListCount01(nodes) > 0)
             {
                 // The list is created only when missing, so records from an earlier call stay in
                 // place and new ones are appended after them.
@@ -32,38 +32,38 @@ namespace App.Xml
                 {
                     this.Model.Structure.Tiles = new System.Collections.Generic.List<XmlHelpers.Model2.ImportTables.SimpleRecord>();
                 }
-                for (int i = 0; i < XmlHelpers.Operations.CountNodes08(nodes); i++)
+                for (int i = 0; i < XmlHelpers.NodeCalls.GetNodeListCount02(nodes); i++)
                 {
                     // Percent done is (i + 1) / count * 100, truncated by the int cast. With 3
                     // nodes this reports 33, 66 and 100. The last node always reaches 100 because
                     // i + 1 equals the count.
-                    this.UpdateProgress(XmlHelpers.Operations.JoinStrings06(this.sourcePath, (string)SegmentReader.DecodedText111()), (int)((double)((double)(i + 1) / (double)XmlHelpers.Operations.CountNodes07(nodes) * 100.0)));
+                    this.ReportProgress(XmlHelpers.NodeCalls.JoinText04(this.sourcePath, (string)SegmentReader.DecodedText111()), (int)((double)((double)(i + 1) / (double)XmlHelpers.NodeCalls.GetNodeListCount03(nodes) * 100.0)));
                     XmlHelpers.Model2.ImportTables.SimpleRecord record = new XmlHelpers.Model2.ImportTables.SimpleRecord();
                     // Each field takes its value from the attribute of the same node whose name is
                     // given as the second argument. The same names reappear in the check loop
                     // below, so a field added here needs its name added there too, or every file
                     // using it will get a warning.
-                    record.Index = this.GetInt(XmlHelpers.Operations.GetNodeItem74(nodes, i), (string)SegmentReader.GetText044());
-                    record.Caption = this.GetString(XmlHelpers.Operations.GetNodeItem75(nodes, i), (string)SegmentReader.GetText045());
-                    record.Title = this.GetString(XmlHelpers.Operations.GetNodeItem76(nodes, i), (string)SegmentReader.GetText019());
-                    record.Column = this.GetInt(XmlHelpers.Operations.GetNodeItem77(nodes, i), (string)SegmentReader.TextAt15936Len26());
-                    record.Span = this.GetInt(XmlHelpers.Operations.GetNodeItem78(nodes, i), (string)SegmentReader.TextAt15708Len22());
-                    record.Width = this.GetDouble(XmlHelpers.Operations.GetNodeItem79(nodes, i), (string)SegmentReader.TextAt21686Len12());
-                    record.Z = this.GetInt(XmlHelpers.Operations.GetNodeItem80(nodes, i), (string)SegmentReader.TextAt21606Len20());
-                    record.Note = this.GetString(XmlHelpers.Operations.GetNodeItem81(nodes, i), (string)SegmentReader.TextAt21434Len28());
-                    record.Left = this.GetDouble(XmlHelpers.Operations.GetNodeItem82(nodes, i), (string)SegmentReader.DecodedText019());
-                    record.Top = this.GetDouble(XmlHelpers.Operations.GetNodeItem83(nodes, i), (string)SegmentReader.DecodedText020());
-                    record.Right = this.GetDouble(XmlHelpers.Operations.GetNodeItem84(nodes, i), (string)SegmentReader.DecodedText021());
-                    record.Bottom = this.GetDouble(XmlHelpers.Operations.GetNodeItem85(nodes, i), (string)SegmentReader.DecodedText022());
-                    record.X1 = this.GetDouble(XmlHelpers.Operations.GetNodeItem86(nodes, i), (string)SegmentReader.DecodedText023());
-                    record.Y1 = this.GetDouble(XmlHelpers.Operations.GetNodeItem87(nodes, i), (string)SegmentReader.DecodedText024());
-                    record.Tag = this.GetString(XmlHelpers.Operations.GetNodeItem88(nodes, i), (string)SegmentReader.DecodedText025());
-                    record.Code = this.GetString(XmlHelpers.Operations.GetNodeItem89(nodes, i), (string)SegmentReader.DecodedText026());
-                    record.Unit = this.GetString(XmlHelpers.Operations.GetNodeItem90(nodes, i), (string)SegmentReader.DecodedText027());
-                    record.X2 = this.GetDouble(XmlHelpers.Operations.GetNodeItem91(nodes, i), (string)SegmentReader.DecodedText028());
-                    record.Y2 = this.GetDouble(XmlHelpers.Operations.GetNodeItem92(nodes, i), (string)SegmentReader.DecodedText029());
-                    record.Label = this.GetString(XmlHelpers.Operations.GetNodeItem93(nodes, i), (string)SegmentReader.DecodedText030());
-                    record.Header = this.GetString(XmlHelpers.Operations.GetNodeItem94(nodes, i), (string)SegmentReader.DecodedText031());
+                    record.Index = this.GetInt(XmlHelpers.NodeCalls.ChildNodeAt922(nodes, i), (string)SegmentReader.GetText044());
+                    record.Caption = this.GetString(XmlHelpers.NodeCalls.ChildNodeAt932(nodes, i), (string)SegmentReader.GetText045());
+                    record.Title = this.GetString(XmlHelpers.NodeCalls.ChildNodeAt942(nodes, i), (string)SegmentReader.GetText019());
+                    record.Column = this.GetInt(XmlHelpers.NodeCalls.ChildNodeAt952(nodes, i), (string)SegmentReader.TextAt15936Len26());
+                    record.Span = this.GetInt(XmlHelpers.NodeCalls.ItemAt01(nodes, i), (string)SegmentReader.TextAt15708Len22());
+                    record.Width = this.GetDouble(XmlHelpers.NodeCalls.ItemAt02(nodes, i), (string)SegmentReader.TextAt21686Len12());
+                    record.Z = this.GetInt(XmlHelpers.NodeCalls.ItemAt03(nodes, i), (string)SegmentReader.TextAt21606Len20());
+                    record.Note = this.GetString(XmlHelpers.NodeCalls.ItemAt04(nodes, i), (string)SegmentReader.TextAt21434Len28());
+                    record.Left = this.GetDouble(XmlHelpers.NodeCalls.ItemAt05(nodes, i), (string)SegmentReader.DecodedText019());
+                    record.Top = this.GetDouble(XmlHelpers.NodeCalls.ItemAt06(nodes, i), (string)SegmentReader.DecodedText020());
+                    record.Right = this.GetDouble(XmlHelpers.NodeCalls.ItemAt07(nodes, i), (string)SegmentReader.DecodedText021());
+                    record.Bottom = this.GetDouble(XmlHelpers.NodeCalls.ItemAt08(nodes, i), (string)SegmentReader.DecodedText022());
+                    record.X1 = this.GetDouble(XmlHelpers.NodeCalls.ItemAt09(nodes, i), (string)SegmentReader.DecodedText023());
+                    record.Y1 = this.GetDouble(XmlHelpers.NodeCalls.ItemAt10(nodes, i), (string)SegmentReader.DecodedText024());
+                    record.Tag = this.GetString(XmlHelpers.NodeCalls.ItemAt11(nodes, i), (string)SegmentReader.DecodedText025());
+                    record.Code = this.GetString(XmlHelpers.NodeCalls.ItemAt12(nodes, i), (string)SegmentReader.DecodedText026());
+                    record.Unit = this.GetString(XmlHelpers.NodeCalls.ItemAt13(nodes, i), (string)SegmentReader.DecodedText027());
+                    record.X2 = this.GetDouble(XmlHelpers.NodeCalls.ItemAt14(nodes, i), (string)SegmentReader.DecodedText028());
+                    record.Y2 = this.GetDouble(XmlHelpers.NodeCalls.ItemAt15(nodes, i), (string)SegmentReader.DecodedText029());
+                    record.Label = this.GetString(XmlHelpers.NodeCalls.ItemAt16(nodes, i), (string)SegmentReader.DecodedText030());
+                    record.Header = this.GetString(XmlHelpers.NodeCalls.ItemAt17(nodes, i), (string)SegmentReader.DecodedText031());
                     // Records are added in document order, so a record's position in Tiles follows
                     // the order of the nodes.
                     this.Model.Structure.Tiles.Add(record);
@@ -71,98 +71,98 @@ namespace App.Xml
                 // The warning pass runs only after every record has been built. A warning
                 // therefore never stops a record from being imported; unknown attributes are
                 // reported and otherwise ignored.
-                for (int j = 0; j < XmlHelpers.Operations.ChildCount(nodes); j++)
+                for (int j = 0; j < XmlHelpers.NodeCalls.GetNodeListCount04(nodes); j++)
                 {
                     // Every attribute of node j is tested against each known name in turn. Any
                     // single match clears the flag, so the order of the tests does not matter.
-                    for (int k = 0; k < XmlHelpers.Operations.AttributeCount(XmlHelpers.Operations.ReadAttributeSet(XmlHelpers.Operations.ReadListItem(nodes, j))); k++)
+                    for (int k = 0; k < XmlHelpers.NodeCalls.AttributeCountOf01(XmlHelpers.NodeCalls.AttributesOf013(XmlHelpers.NodeCalls.ItemAt18(nodes, j))); k++)
                     {
                         // The flag starts true and stays true only when no known name matched,
                         // meaning the attribute is not read into the record.
                         bool unknownAttribute = true;
-                        if (XmlHelpers.Operations.CompareNames(XmlHelpers.Operations.GetNodeName(XmlHelpers.Operations.GetAttributeItem39(XmlHelpers.Operations.GetNodeAttributes412(XmlHelpers.Operations.GetNodeItem95(nodes, j)), k)), (string)SegmentReader.GetText044(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareText01(XmlHelpers.NodeCalls.NodeNameOf132(XmlHelpers.NodeCalls.AttributeAt1016(XmlHelpers.NodeCalls.AttributesOf023(XmlHelpers.NodeCalls.ItemAt19(nodes, j)), k)), (string)SegmentReader.GetText044(), true) == 0)
                         {
                             unknownAttribute = false;
                         }
-                        if (XmlHelpers.Operations.CompareTexts(XmlHelpers.Operations.ReadNodeName(XmlHelpers.Operations.GetAttributeAt(XmlHelpers.Operations.GetAttributes(XmlHelpers.Operations.GetNodeAt(nodes, j)), k)), (string)SegmentReader.GetText045(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareText02(XmlHelpers.NodeCalls.NodeNameOf14(XmlHelpers.NodeCalls.AttributeAt1115(XmlHelpers.NodeCalls.AttributesOf033(XmlHelpers.NodeCalls.ItemAt20(nodes, j)), k)), (string)SegmentReader.GetText045(), true) == 0)
                         {
                             unknownAttribute = false;
                         }
-                        if (XmlHelpers.Operations.CompareKeys(XmlHelpers.Operations.FetchNodeName(XmlHelpers.Operations.ReadAttributeAt(XmlHelpers.Operations.ReadAttributes(XmlHelpers.Operations.ReadNodeAt(nodes, j)), k)), (string)SegmentReader.GetText019(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareText03(XmlHelpers.NodeCalls.NodeNameOf152(XmlHelpers.NodeCalls.AttributeAt1213(XmlHelpers.NodeCalls.AttributesOf043(XmlHelpers.NodeCalls.ItemAt21(nodes, j)), k)), (string)SegmentReader.GetText019(), true) == 0)
                         {
                             unknownAttribute = false;
                         }
-                        if (XmlHelpers.Operations.CompareTags(XmlHelpers.Operations.LookUpNodeName(XmlHelpers.Operations.FetchAttributeAt(XmlHelpers.Operations.FetchAttributes(XmlHelpers.Operations.FetchNodeAt(nodes, j)), k)), (string)SegmentReader.TextAt15936Len26(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareText04(XmlHelpers.NodeCalls.NodeNameOf16(XmlHelpers.NodeCalls.AttributeAt1312(XmlHelpers.NodeCalls.AttributesOf053(XmlHelpers.NodeCalls.ItemAt22(nodes, j)), k)), (string)SegmentReader.TextAt15936Len26(), true) == 0)
                         {
                             unknownAttribute = false;
                         }
-                        if (XmlHelpers.Operations.CompareValues(XmlHelpers.Operations.PeekNodeName(XmlHelpers.Operations.LookUpAttributeAt(XmlHelpers.Operations.LookUpAttributes(XmlHelpers.Operations.LookUpNodeAt(nodes, j)), k)), (string)SegmentReader.TextAt15708Len22(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareText05(XmlHelpers.NodeCalls.NodeNameOf17(XmlHelpers.NodeCalls.AttributeAt1411(XmlHelpers.NodeCalls.AttributesOf064(XmlHelpers.NodeCalls.ItemAt23(nodes, j)), k)), (string)SegmentReader.TextAt15708Len22(), true) == 0)
                         {
                             unknownAttribute = false;
                         }
-                        if (XmlHelpers.Operations.CompareLabels(XmlHelpers.Operations.ObtainNodeName(XmlHelpers.Operations.PeekAttributeAt(XmlHelpers.Operations.PeekAttributes(XmlHelpers.Operations.PeekNodeAt(nodes, j)), k)), (string)SegmentReader.TextAt21686Len12(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareText06(XmlHelpers.NodeCalls.NodeNameOf18(XmlHelpers.NodeCalls.AttributeAt1512(XmlHelpers.NodeCalls.AttributesOf074(XmlHelpers.NodeCalls.ItemAt24(nodes, j)), k)), (string)SegmentReader.TextAt21686Len12(), true) == 0)
                         {
                             unknownAttribute = false;
                         }
-                        if (XmlHelpers.Operations.ComparePrefixes(XmlHelpers.Operations.RetrieveNodeName(XmlHelpers.Operations.ObtainAttributeAt(XmlHelpers.Operations.ObtainAttributes(XmlHelpers.Operations.ObtainNodeAt(nodes, j)), k)), (string)SegmentReader.TextAt21606Len20(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareText07(XmlHelpers.NodeCalls.NodeNameOf19(XmlHelpers.NodeCalls.AttributeAt1613(XmlHelpers.NodeCalls.AttributesOf083(XmlHelpers.NodeCalls.ItemAt25(nodes, j)), k)), (string)SegmentReader.TextAt21606Len20(), true) == 0)
                         {
                             unknownAttribute = false;
                         }
-                        if (XmlHelpers.Operations.CompareSymbols(XmlHelpers.Operations.QueryNodeName(XmlHelpers.Operations.RetrieveAttributeAt(XmlHelpers.Operations.RetrieveAttributes(XmlHelpers.Operations.RetrieveNodeAt(nodes, j)), k)), (string)SegmentReader.TextAt21434Len28(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareText08(XmlHelpers.NodeCalls.NodeNameOf20(XmlHelpers.NodeCalls.AttributeAt1714(XmlHelpers.NodeCalls.AttributesOf093(XmlHelpers.NodeCalls.ItemAt26(nodes, j)), k)), (string)SegmentReader.TextAt21434Len28(), true) == 0)
                         {
                             unknownAttribute = false;
                         }
-                        if (XmlHelpers.Operations.CompareTokens(XmlHelpers.Operations.TakeNodeName(XmlHelpers.Operations.QueryAttributeAt(XmlHelpers.Operations.QueryAttributes(XmlHelpers.Operations.QueryNodeAt(nodes, j)), k)), (string)SegmentReader.DecodedText019(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareText09(XmlHelpers.NodeCalls.NodeNameOf21(XmlHelpers.NodeCalls.AttributeAt1812(XmlHelpers.NodeCalls.AttributesOf1012(XmlHelpers.NodeCalls.ItemAt27(nodes, j)), k)), (string)SegmentReader.DecodedText019(), true) == 0)
                         {
                             unknownAttribute = false;
                         }
-                        if (XmlHelpers.Operations.CompareMarkers(XmlHelpers.Operations.CollectNodeName(XmlHelpers.Operations.TakeAttributeAt(XmlHelpers.Operations.TakeAttributes(XmlHelpers.Operations.TakeNodeAt(nodes, j)), k)), (string)SegmentReader.DecodedText020(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareText103(XmlHelpers.NodeCalls.NodeNameOf222(XmlHelpers.NodeCalls.AttributeAt1913(XmlHelpers.NodeCalls.AttributesOf1112(XmlHelpers.NodeCalls.ItemAt28(nodes, j)), k)), (string)SegmentReader.DecodedText020(), true) == 0)
                         {
                             unknownAttribute = false;
                         }
-                        if (XmlHelpers.Operations.CompareWords(XmlHelpers.Operations.ReadTagName(XmlHelpers.Operations.CollectAttributeAt(XmlHelpers.Operations.CollectAttributes(XmlHelpers.Operations.CollectNodeAt(nodes, j)), k)), (string)SegmentReader.DecodedText021(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareText114(XmlHelpers.NodeCalls.NodeNameOf23(XmlHelpers.NodeCalls.AttributeAt2010(XmlHelpers.NodeCalls.AttributesOf1210(XmlHelpers.NodeCalls.ItemAt29(nodes, j)), k)), (string)SegmentReader.DecodedText021(), true) == 0)
                         {
                             unknownAttribute = false;
                         }
-                        if (XmlHelpers.Operations.CompareLiterals(XmlHelpers.Operations.GetTagName(XmlHelpers.Operations.GetAttrItemAt(XmlHelpers.Operations.GetAttributeMap(XmlHelpers.Operations.GetChildAt(nodes, j)), k)), (string)SegmentReader.DecodedText022(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareText124(XmlHelpers.NodeCalls.NodeNameOf242(XmlHelpers.NodeCalls.GetAttributeAt01(XmlHelpers.NodeCalls.AttributesOf1311(XmlHelpers.NodeCalls.ItemAt30(nodes, j)), k)), (string)SegmentReader.DecodedText022(), true) == 0)
                         {
                             unknownAttribute = false;
                         }
-                        if (XmlHelpers.Operations.CompareNamesOrdinal(XmlHelpers.Operations.FetchTagName(XmlHelpers.Operations.ReadAttrItemAt(XmlHelpers.Operations.ReadAttributeMap(XmlHelpers.Operations.ReadChildAt(nodes, j)), k)), (string)SegmentReader.DecodedText023(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareText134(XmlHelpers.NodeCalls.NodeNameOf25(XmlHelpers.NodeCalls.GetAttributeAt02(XmlHelpers.NodeCalls.AttributesOf1410(XmlHelpers.NodeCalls.ItemAt31(nodes, j)), k)), (string)SegmentReader.DecodedText023(), true) == 0)
                         {
                             unknownAttribute = false;
                         }
-                        if (XmlHelpers.Operations.CompareTextsOrdinal(XmlHelpers.Operations.LookUpTagName(XmlHelpers.Operations.FetchAttrItemAt(XmlHelpers.Operations.FetchAttributeMap(XmlHelpers.Operations.FetchChildAt(nodes, j)), k)), (string)SegmentReader.DecodedText024(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareText144(XmlHelpers.NodeCalls.GetNodeName012(XmlHelpers.NodeCalls.GetAttributeAt03(XmlHelpers.NodeCalls.AttributesOf1510(XmlHelpers.NodeCalls.ItemAt32(nodes, j)), k)), (string)SegmentReader.DecodedText024(), true) == 0)
                         {
                             unknownAttribute = false;
                         }
-                        if (XmlHelpers.Operations.CompareKeysOrdinal(XmlHelpers.Operations.PeekTagName(XmlHelpers.Operations.LookUpAttrItemAt(XmlHelpers.Operations.LookUpAttributeMap(XmlHelpers.Operations.LookUpChildAt(nodes, j)), k)), (string)SegmentReader.DecodedText025(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareText154(XmlHelpers.NodeCalls.GetNodeName022(XmlHelpers.NodeCalls.GetAttributeAt04(XmlHelpers.NodeCalls.AttributesOf1610(XmlHelpers.NodeCalls.ItemAt33(nodes, j)), k)), (string)SegmentReader.DecodedText025(), true) == 0)
                         {
                             unknownAttribute = false;
                         }
-                        if (XmlHelpers.Operations.CompareTagsOrdinal(XmlHelpers.Operations.ObtainTagName(XmlHelpers.Operations.PeekAttrItemAt(XmlHelpers.Operations.PeekAttributeMap(XmlHelpers.Operations.PeekChildAt(nodes, j)), k)), (string)SegmentReader.DecodedText026(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareText164(XmlHelpers.NodeCalls.GetNodeName032(XmlHelpers.NodeCalls.GetAttributeAt05(XmlHelpers.NodeCalls.AttributesOf1710(XmlHelpers.NodeCalls.ItemAt34(nodes, j)), k)), (string)SegmentReader.DecodedText026(), true) == 0)
                         {
                             unknownAttribute = false;
                         }
                         // The name tested here is not one of the names read into the record above,
                         // so an attribute with this name is accepted without being imported.
-                        if (XmlHelpers.Operations.CompareValuesOrdinal(XmlHelpers.Operations.RetrieveTagName(XmlHelpers.Operations.ObtainAttrItemAt(XmlHelpers.Operations.ObtainAttributeMap(XmlHelpers.Operations.ObtainChildAt(nodes, j)), k)), (string)SegmentReader.DecodedText415(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareText173(XmlHelpers.NodeCalls.GetNodeName042(XmlHelpers.NodeCalls.GetAttributeAt06(XmlHelpers.NodeCalls.AttributesOf1812(XmlHelpers.NodeCalls.ItemAt35(nodes, j)), k)), (string)SegmentReader.DecodedText415(), true) == 0)
                         {
                             unknownAttribute = false;
                         }
-                        if (XmlHelpers.Operations.CompareLabelsOrdinal(XmlHelpers.Operations.QueryTagName(XmlHelpers.Operations.RetrieveAttrItemAt(XmlHelpers.Operations.RetrieveAttributeMap(XmlHelpers.Operations.RetrieveChildAt(nodes, j)), k)), (string)SegmentReader.DecodedText030(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareText183(XmlHelpers.NodeCalls.GetNodeName052(XmlHelpers.NodeCalls.GetAttributeAt07(XmlHelpers.NodeCalls.AttributesOf199(XmlHelpers.NodeCalls.ItemAt36(nodes, j)), k)), (string)SegmentReader.DecodedText030(), true) == 0)
                         {
                             unknownAttribute = false;
                         }
-                        if (XmlHelpers.Operations.ComparePrefixesOrdinal(XmlHelpers.Operations.TakeTagName(XmlHelpers.Operations.QueryAttrItemAt(XmlHelpers.Operations.QueryAttributeMap(XmlHelpers.Operations.QueryChildAt(nodes, j)), k)), (string)SegmentReader.DecodedText031(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareText193(XmlHelpers.NodeCalls.GetNodeName062(XmlHelpers.NodeCalls.GetAttributeAt08(XmlHelpers.NodeCalls.AttributesOf2010(XmlHelpers.NodeCalls.ItemAt37(nodes, j)), k)), (string)SegmentReader.DecodedText031(), true) == 0)
                         {
                             unknownAttribute = false;
                         }
-                        if (XmlHelpers.Operations.CompareSymbolsOrdinal(XmlHelpers.Operations.CollectTagName(XmlHelpers.Operations.TakeAttrItemAt(XmlHelpers.Operations.TakeAttributeMap(XmlHelpers.Operations.TakeChildAt(nodes, j)), k)), (string)SegmentReader.DecodedText028(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareText203(XmlHelpers.NodeCalls.GetNodeName072(XmlHelpers.NodeCalls.GetAttributeAt09(XmlHelpers.NodeCalls.AttributesOf2111(XmlHelpers.NodeCalls.ItemAt38(nodes, j)), k)), (string)SegmentReader.DecodedText028(), true) == 0)
                         {
                             unknownAttribute = false;
                         }
-                        if (XmlHelpers.Operations.CompareTokensOrdinal(XmlHelpers.Operations.GetElementName(XmlHelpers.Operations.CollectAttrItemAt(XmlHelpers.Operations.CollectAttributeMap(XmlHelpers.Operations.CollectChildAt(nodes, j)), k)), (string)SegmentReader.DecodedText029(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareText213(XmlHelpers.NodeCalls.GetNodeName082(XmlHelpers.NodeCalls.GetAttributeAt104(XmlHelpers.NodeCalls.AttributesOf229(XmlHelpers.NodeCalls.ItemAt39(nodes, j)), k)), (string)SegmentReader.DecodedText029(), true) == 0)
                         {
                             unknownAttribute = false;
                         }
@@ -171,13 +171,13 @@ namespace App.Xml
                         // text, which AddWarningOnce reports once.
                         if (unknownAttribute)
                         {
-                            this.AddWarningOnce(XmlHelpers.Operations.ConcatQuad(this.sourcePath, (string)SegmentReader.DecodedText128(), XmlHelpers.Operations.ReadElementName(XmlHelpers.Operations.GetAttributeEntryAt(XmlHelpers.Operations.GetAttributeSet(XmlHelpers.Operations.GetListItem(nodes, j)), k)), (string)SegmentReader.DecodedText126()));
+                            this.AddWarningOnce(XmlHelpers.Γ.JoinFourStrings249(this.sourcePath, (string)SegmentReader.DecodedText128(), XmlHelpers.NodeCalls.GetNodeName092(XmlHelpers.NodeCalls.GetAttributeAt115(XmlHelpers.NodeCalls.AttributesOf238(XmlHelpers.NodeCalls.ItemAt40(nodes, j)), k)), (string)SegmentReader.DecodedText126()));
                         }
                     }
                 }
                 // Final progress is set to 100 explicitly, after the warning pass has finished as
                 // well.
-                this.UpdateProgress(XmlHelpers.Operations.ConcatPair(this.sourcePath, (string)SegmentReader.DecodedText111()), 100);
+                this.ReportProgress(XmlHelpers.NodeCalls.JoinText05(this.sourcePath, (string)SegmentReader.DecodedText111()), 100);
             }
         }
 
@@ -192,58 +192,58 @@ namespace App.Xml
             // sourcePath is reassigned here so that messages from this method carry their own
             // prefix rather than the one from ImportSimpleRecords.
             this.sourcePath = (string)SegmentReader.DecodedText004();
-            this.UpdateProgress(XmlHelpers.Operations.ConcatTexts(this.sourcePath, (string)SegmentReader.DecodedText111()), 0);
+            this.ReportProgress(XmlHelpers.NodeCalls.JoinText06(this.sourcePath, (string)SegmentReader.DecodedText111()), 0);
             System.Xml.XmlNodeList nodes = this.SelectNodes(document, (string)SegmentReader.DecodedText006());
-            if (XmlHelpers.Operations.ChildTotal(nodes) > 0)
+            if (XmlHelpers.NodeCalls.GetNodeListCount05(nodes) > 0)
             {
                 if (this.Model.Structure.Charts == null)
                 {
                     this.Model.Structure.Charts = new System.Collections.Generic.List<XmlHelpers.Model2.ImportTables.ChartUnit>();
                 }
                 this.Model.Structure.Charts = new System.Collections.Generic.List<XmlHelpers.Model2.ImportTables.ChartUnit>();
-                for (int i = 0; i < XmlHelpers.Operations.ListTotal(nodes); i++)
+                for (int i = 0; i < XmlHelpers.NodeCalls.GetNodeListCount06(nodes); i++)
                 {
                     // Progress for node i is (i + 1) / count * 100, truncated. With 8 nodes the
                     // sequence is 12, 25, 37, 50, 62, 75, 87, 100.
-                    this.UpdateProgress(XmlHelpers.Operations.ConcatStrings(this.sourcePath, (string)SegmentReader.DecodedText111()), (int)((double)((double)(i + 1) / (double)XmlHelpers.Operations.ChildSize(nodes) * 100.0)));
+                    this.ReportProgress(XmlHelpers.NodeCalls.JoinText07(this.sourcePath, (string)SegmentReader.DecodedText111()), (int)((double)((double)(i + 1) / (double)XmlHelpers.NodeCalls.GetNodeListCount07(nodes) * 100.0)));
                     XmlHelpers.Model2.ImportTables.ChartUnit chart = new XmlHelpers.Model2.ImportTables.ChartUnit();
-                    chart.Index = this.GetInt(XmlHelpers.Operations.FetchListItem(nodes, i), (string)SegmentReader.GetText044());
-                    chart.Caption = this.GetString(XmlHelpers.Operations.LookUpListItem(nodes, i), (string)SegmentReader.GetText045());
-                    chart.Title = this.GetString(XmlHelpers.Operations.PeekListItem(nodes, i), (string)SegmentReader.GetText019());
-                    chart.Column = this.GetInt(XmlHelpers.Operations.ObtainListItem(nodes, i), (string)SegmentReader.TextAt21606Len20());
-                    chart.Note = this.GetString(XmlHelpers.Operations.RetrieveListItem(nodes, i), (string)SegmentReader.TextAt21434Len28());
-                    chart.Tag = this.GetString(XmlHelpers.Operations.QueryListItem(nodes, i), (string)SegmentReader.DecodedText007());
-                    chart.Left = this.GetDouble(XmlHelpers.Operations.TakeListItem(nodes, i), (string)SegmentReader.DecodedText008());
-                    chart.Top = this.GetDouble(XmlHelpers.Operations.CollectListItem(nodes, i), (string)SegmentReader.TextAt27242Len40());
-                    chart.Code = this.GetString(XmlHelpers.Operations.GetItemAt(nodes, i), (string)SegmentReader.DecodedText010());
-                    chart.Right = this.GetDouble(XmlHelpers.Operations.ReadItemAt(nodes, i), (string)SegmentReader.DecodedText011());
-                    chart.Bottom = this.GetDouble(XmlHelpers.Operations.FetchItemAt(nodes, i), (string)SegmentReader.DecodedText012());
+                    chart.Index = this.GetInt(XmlHelpers.NodeCalls.ItemAt41(nodes, i), (string)SegmentReader.GetText044());
+                    chart.Caption = this.GetString(XmlHelpers.NodeCalls.ItemAt42(nodes, i), (string)SegmentReader.GetText045());
+                    chart.Title = this.GetString(XmlHelpers.NodeCalls.ItemAt43(nodes, i), (string)SegmentReader.GetText019());
+                    chart.Column = this.GetInt(XmlHelpers.NodeCalls.ItemAt44(nodes, i), (string)SegmentReader.TextAt21606Len20());
+                    chart.Note = this.GetString(XmlHelpers.NodeCalls.ItemAt45(nodes, i), (string)SegmentReader.TextAt21434Len28());
+                    chart.Tag = this.GetString(XmlHelpers.NodeCalls.ItemAt46(nodes, i), (string)SegmentReader.DecodedText007());
+                    chart.Left = this.GetDouble(XmlHelpers.NodeCalls.ItemAt47(nodes, i), (string)SegmentReader.DecodedText008());
+                    chart.Top = this.GetDouble(XmlHelpers.NodeCalls.ItemAt48(nodes, i), (string)SegmentReader.TextAt27242Len40());
+                    chart.Code = this.GetString(XmlHelpers.NodeCalls.ItemAt49(nodes, i), (string)SegmentReader.DecodedText010());
+                    chart.Right = this.GetDouble(XmlHelpers.NodeCalls.ItemAt50(nodes, i), (string)SegmentReader.DecodedText011());
+                    chart.Bottom = this.GetDouble(XmlHelpers.NodeCalls.ItemAt51(nodes, i), (string)SegmentReader.DecodedText012());
                     // Visible is read through IsTrueValue, unlike the other fields, so it depends
                     // on how that helper interprets the attribute text.
-                    chart.Visible = this.IsTrueValue(XmlHelpers.Operations.LookUpItemAt(nodes, i), (string)SegmentReader.GetText216());
-                    chart.Unit = this.GetString(XmlHelpers.Operations.PeekItemAt(nodes, i), (string)SegmentReader.DecodedText013());
+                    chart.Visible = this.IsTrueValue(XmlHelpers.NodeCalls.ItemAt52(nodes, i), (string)SegmentReader.GetText216());
+                    chart.Unit = this.GetString(XmlHelpers.NodeCalls.ItemAt53(nodes, i), (string)SegmentReader.DecodedText013());
                     // A first scan over the children decides which containers to create. A chart
                     // with no matching child keeps Data, Axes and Legend unset, so code using the
                     // chart has to allow for each of them being null.
                     bool hasIndexes = false;
                     bool hasAxes = false;
                     bool hasLegend = false;
-                    for (int j = 0; j < XmlHelpers.Operations.NodeCount(XmlHelpers.Operations.FetchChildNodes(XmlHelpers.Operations.CollectItemAt(nodes, i))); j++)
+                    for (int j = 0; j < XmlHelpers.NodeCalls.GetNodeListCount08(XmlHelpers.NodeCalls.GetChildNodes01(XmlHelpers.NodeCalls.ItemAt54(nodes, i))); j++)
                     {
-                        string childName = XmlHelpers.Operations.FetchElementName(XmlHelpers.Operations.RetrieveItemAt(XmlHelpers.Operations.GetChildNodes(XmlHelpers.Operations.ObtainItemAt(nodes, i)), j));
+                        string childName = XmlHelpers.NodeCalls.GetNodeName108(XmlHelpers.NodeCalls.ItemAt55(XmlHelpers.NodeCalls.GetChildNodes02(XmlHelpers.NodeCalls.ItemAt56(nodes, i)), j));
                         // Children whose name comes back null are not matched by name here. They
                         // can still be matched by the upper-cased test below.
                         if (childName != null)
                         {
-                            if (XmlHelpers.Operations.NamesEqual(childName, (string)SegmentReader.TextAt4438Len28()))
+                            if (XmlHelpers.XmlProxies.StringEquals53(childName, (string)SegmentReader.TextAt4438Len28()))
                             {
                                 hasIndexes = true;
                             }
-                            else if (XmlHelpers.Operations.TextsEqual(childName, (string)SegmentReader.DecodedText014()))
+                            else if (XmlHelpers.XmlProxies.StringEquals54(childName, (string)SegmentReader.DecodedText014()))
                             {
                                 hasAxes = true;
                             }
-                            else if (XmlHelpers.Operations.KeysEqual(childName, (string)SegmentReader.DecodedText002()))
+                            else if (XmlHelpers.XmlProxies.StringEquals55(childName, (string)SegmentReader.DecodedText002()))
                             {
                                 hasLegend = true;
                             }
@@ -253,18 +253,18 @@ namespace App.Xml
                         // flag, so both spellings lead to the same container.
                         if (!this.SkipAttributes)
                         {
-                            string upperName = XmlHelpers.Operations.ToUpperText(XmlHelpers.Operations.LookUpElementName(XmlHelpers.Operations.TakeItemAt(XmlHelpers.Operations.ReadChildNodes(XmlHelpers.Operations.QueryItemAt(nodes, i)), j)));
+                            string upperName = XmlHelpers.XmlProxies.UpperText21(XmlHelpers.NodeCalls.GetNodeName116(XmlHelpers.NodeCalls.ItemAt57(XmlHelpers.NodeCalls.GetChildNodes03(XmlHelpers.NodeCalls.ItemAt58(nodes, i)), j)));
                             if (upperName != null)
                             {
-                                if (XmlHelpers.Operations.TagsEqual(upperName, (string)SegmentReader.DecodedText411()))
+                                if (XmlHelpers.XmlProxies.StringEquals56(upperName, (string)SegmentReader.DecodedText411()))
                                 {
                                     hasIndexes = true;
                                 }
-                                else if (XmlHelpers.Operations.ValuesEqual(upperName, (string)SegmentReader.DecodedText414()))
+                                else if (XmlHelpers.XmlProxies.StringEquals57(upperName, (string)SegmentReader.DecodedText414()))
                                 {
                                     hasAxes = true;
                                 }
-                                else if (XmlHelpers.Operations.LabelsEqual(upperName, (string)SegmentReader.DecodedText413()))
+                                else if (XmlHelpers.XmlProxies.StringEquals58(upperName, (string)SegmentReader.DecodedText413()))
                                 {
                                     hasLegend = true;
                                 }
@@ -288,48 +288,48 @@ namespace App.Xml
                     }
                     // The fill loop repeats the name tests for each child, so the order of the
                     // children decides the order in which the parts are filled.
-                    for (int k = 0; k < XmlHelpers.Operations.ListCount(XmlHelpers.Operations.QueryChildNodes(XmlHelpers.Operations.FetchElementAt(nodes, i))); k++)
+                    for (int k = 0; k < XmlHelpers.NodeCalls.GetNodeListCount09(XmlHelpers.NodeCalls.GetChildNodes04(XmlHelpers.NodeCalls.ItemAt59(nodes, i))); k++)
                     {
                         // children is fetched again on every pass. The reassignments in the axes
                         // and legend branches therefore cannot affect the element read for the
                         // next k.
-                        System.Xml.XmlNodeList children = XmlHelpers.Operations.LookUpChildNodes(XmlHelpers.Operations.GetEntryAt(nodes, i));
+                        System.Xml.XmlNodeList children = XmlHelpers.NodeCalls.GetChildNodes05(XmlHelpers.NodeCalls.ItemAt60(nodes, i));
                         bool isIndexes = false;
                         bool isAxes = false;
                         bool isLegend = false;
                         // The name tests here must stay in step with the first scan above. A child
                         // that sets a flag here but set no flag there would find its container not
                         // yet created.
-                        string itemName = XmlHelpers.Operations.PeekElementName(XmlHelpers.Operations.ReadEntryAt(children, k));
+                        string itemName = XmlHelpers.NodeCalls.GetNodeName125(XmlHelpers.NodeCalls.ItemAt61(children, k));
                         if (itemName != null)
                         {
-                            if (XmlHelpers.Operations.PrefixesEqual(itemName, (string)SegmentReader.TextAt4438Len28()))
+                            if (XmlHelpers.XmlProxies.StringEquals59(itemName, (string)SegmentReader.TextAt4438Len28()))
                             {
                                 isIndexes = true;
                             }
-                            else if (XmlHelpers.Operations.SymbolsEqual(itemName, (string)SegmentReader.DecodedText014()))
+                            else if (XmlHelpers.XmlProxies.StringEquals60(itemName, (string)SegmentReader.DecodedText014()))
                             {
                                 isAxes = true;
                             }
-                            else if (XmlHelpers.Operations.TokensEqual(itemName, (string)SegmentReader.DecodedText002()))
+                            else if (XmlHelpers.XmlProxies.StringEquals61(itemName, (string)SegmentReader.DecodedText002()))
                             {
                                 isLegend = true;
                             }
                         }
                         if (!this.SkipAttributes)
                         {
-                            string upperItemName = XmlHelpers.Operations.ToUpperValue(XmlHelpers.Operations.ObtainElementName(XmlHelpers.Operations.FetchEntryAt(children, k)));
+                            string upperItemName = XmlHelpers.XmlProxies.UpperText222(XmlHelpers.NodeCalls.GetNodeName135(XmlHelpers.NodeCalls.ItemAt62(children, k)));
                             if (upperItemName != null)
                             {
-                                if (XmlHelpers.Operations.MarkersEqual(upperItemName, (string)SegmentReader.DecodedText411()))
+                                if (XmlHelpers.XmlProxies.StringEquals622(upperItemName, (string)SegmentReader.DecodedText411()))
                                 {
                                     isIndexes = true;
                                 }
-                                else if (XmlHelpers.Operations.WordsEqual(upperItemName, (string)SegmentReader.DecodedText414()))
+                                else if (XmlHelpers.XmlProxies.StringEquals63(upperItemName, (string)SegmentReader.DecodedText414()))
                                 {
                                     isAxes = true;
                                 }
-                                else if (XmlHelpers.Operations.LiteralsEqual(upperItemName, (string)SegmentReader.DecodedText413()))
+                                else if (XmlHelpers.XmlProxies.StringEquals64(upperItemName, (string)SegmentReader.DecodedText413()))
                                 {
                                     isLegend = true;
                                 }
@@ -345,42 +345,42 @@ namespace App.Xml
                             // The index text is split on single spaces into integers. The parsing
                             // rules for empty pieces or repeated spaces are those of
                             // SplitIntegers.
-                            chart.Data.Indexes = this.SplitIntegers(XmlHelpers.Operations.LookUpEntryAt(children, k), ' ');
+                            chart.Data.Indexes = this.SplitIntegers(XmlHelpers.NodeCalls.ItemAt63(children, k), ' ');
                         }
                         else if (isAxes)
                         {
                             // children now points at the grandchildren under child k, and the axis
                             // entries are read from them.
-                            children = XmlHelpers.Operations.ObtainChildNodes(XmlHelpers.Operations.ObtainEntryAt(XmlHelpers.Operations.PeekChildNodes(XmlHelpers.Operations.PeekEntryAt(nodes, i)), k));
+                            children = XmlHelpers.NodeCalls.GetChildNodes06(XmlHelpers.NodeCalls.ItemAt64(XmlHelpers.NodeCalls.GetChildNodes07(XmlHelpers.NodeCalls.ItemAt65(nodes, i)), k));
                             // The axis list is replaced for every axes child, so only the axes
                             // from the last such child are kept.
                             chart.Axes.Axes = new System.Collections.Generic.List<XmlHelpers.Model2.ImportTables.ChartUnit.AxisGroup.Axis>();
-                            for (int axisIndex = 0; axisIndex < XmlHelpers.Operations.NodeTotal(children); axisIndex++)
+                            for (int axisIndex = 0; axisIndex < XmlHelpers.NodeCalls.GetNodeListCount10(children); axisIndex++)
                             {
                                 XmlHelpers.Model2.ImportTables.ChartUnit.AxisGroup.Axis axis = new XmlHelpers.Model2.ImportTables.ChartUnit.AxisGroup.Axis();
                                 // Each axis reads Index, Min, Max and Step from attributes of its
                                 // own element. The names used here match the ones the axis check
                                 // further down accepts.
-                                axis.Index = this.GetInt(XmlHelpers.Operations.RetrieveEntryAt(children, axisIndex), (string)SegmentReader.TextAt1374Len14());
-                                axis.Min = this.GetDouble(XmlHelpers.Operations.QueryEntryAt(children, axisIndex), (string)SegmentReader.TextAt15224Len16());
-                                axis.Max = this.GetDouble(XmlHelpers.Operations.TakeEntryAt(children, axisIndex), (string)SegmentReader.TextAt14586Len16());
-                                axis.Step = this.GetDouble(XmlHelpers.Operations.CollectEntryAt(children, axisIndex), (string)SegmentReader.TextAt1230Len16());
+                                axis.Index = this.GetInt(XmlHelpers.NodeCalls.ItemAt66(children, axisIndex), (string)SegmentReader.TextAt1374Len14());
+                                axis.Min = this.GetDouble(XmlHelpers.NodeCalls.ItemAt67(children, axisIndex), (string)SegmentReader.TextAt15224Len16());
+                                axis.Max = this.GetDouble(XmlHelpers.NodeCalls.ItemAt68(children, axisIndex), (string)SegmentReader.TextAt14586Len16());
+                                axis.Step = this.GetDouble(XmlHelpers.NodeCalls.ItemAt69(children, axisIndex), (string)SegmentReader.TextAt1230Len16());
                                 chart.Axes.Axes.Add(axis);
                             }
                         }
                         else if (isLegend)
                         {
-                            children = XmlHelpers.Operations.RetrieveChildNodes(XmlHelpers.Operations.GetElementAt(nodes, i));
+                            children = XmlHelpers.NodeCalls.GetChildNodes08(XmlHelpers.NodeCalls.ItemAt70(nodes, i));
                             // The item list is replaced for every legend child, so only the
                             // entries from the last such child are kept.
                             chart.Legend.Items = new System.Collections.Generic.List<XmlHelpers.Model2.ImportTables.ChartUnit.AttributeGroup.AttributeItem>();
-                            for (int itemIndex = 0; itemIndex < XmlHelpers.Operations.NodeSize(children); itemIndex++)
+                            for (int itemIndex = 0; itemIndex < XmlHelpers.NodeCalls.GetNodeListCount11(children); itemIndex++)
                             {
                                 // Only Index is read for each item, using the same attribute name
                                 // as the chart's own Index.
                                 chart.Legend.Items.Add(new XmlHelpers.Model2.ImportTables.ChartUnit.AttributeGroup.AttributeItem
                                 {
-                                    Index = this.GetInt(XmlHelpers.Operations.ReadElementAt(children, itemIndex), (string)SegmentReader.GetText044())
+                                    Index = this.GetInt(XmlHelpers.NodeCalls.ItemAt71(children, itemIndex), (string)SegmentReader.GetText044())
                                 });
                             }
                         }
@@ -391,64 +391,64 @@ namespace App.Xml
                 }
                 // The check pass runs only after every chart has been built. Warnings never stop
                 // the import.
-                for (int n = 0; n < XmlHelpers.Operations.GetNodeCount128(nodes); n++)
+                for (int n = 0; n < XmlHelpers.NodeCalls.GetNodeListCount12(nodes); n++)
                 {
                     // The accepted attribute names are those read into ChartUnit above, plus one
                     // extra name that is accepted but not imported.
-                    for (int attr = 0; attr < XmlHelpers.Operations.AttributeTotal(XmlHelpers.Operations.RetrieveAttributeList(XmlHelpers.Operations.QueryMemberAt(nodes, n))); attr++)
+                    for (int attr = 0; attr < XmlHelpers.NodeCalls.AttributeCountOf02(XmlHelpers.NodeCalls.AttributesOf247(XmlHelpers.NodeCalls.ItemAt72(nodes, n))); attr++)
                     {
                         bool unknownAttribute = true;
-                        if (XmlHelpers.Operations.CompareMarkersOrdinal(XmlHelpers.Operations.RetrieveElementName(XmlHelpers.Operations.ReadAttributeEntryAt(XmlHelpers.Operations.FetchAttributeSet(XmlHelpers.Operations.LookUpElementAt(nodes, n)), attr)), (string)SegmentReader.GetText044(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareText223(XmlHelpers.NodeCalls.GetNodeName146(XmlHelpers.NodeCalls.GetAttributeAt124(XmlHelpers.Γ.GetAttributes2282(XmlHelpers.NodeCalls.ItemAt73(nodes, n)), attr)), (string)SegmentReader.GetText044(), true) == 0)
                         {
                             unknownAttribute = false;
                         }
-                        if (XmlHelpers.Operations.CompareWordsOrdinal(XmlHelpers.Operations.QueryElementName(XmlHelpers.Operations.FetchAttributeEntryAt(XmlHelpers.Operations.LookUpAttributeSet(XmlHelpers.Operations.PeekElementAt(nodes, n)), attr)), (string)SegmentReader.GetText045(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareText232(XmlHelpers.NodeCalls.GetNodeName156(XmlHelpers.NodeCalls.GetAttributeAt134(XmlHelpers.Γ.GetAttributes2372(XmlHelpers.NodeCalls.ItemAt74(nodes, n)), attr)), (string)SegmentReader.GetText045(), true) == 0)
                         {
                             unknownAttribute = false;
                         }
-                        if (XmlHelpers.Operations.CompareLiteralsOrdinal(XmlHelpers.Operations.TakeElementName(XmlHelpers.Operations.LookUpAttributeEntryAt(XmlHelpers.Operations.PeekAttributeSet(XmlHelpers.Operations.ObtainElementAt(nodes, n)), attr)), (string)SegmentReader.GetText019(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareText242(XmlHelpers.NodeCalls.GetNodeName166(XmlHelpers.NodeCalls.GetAttributeAt145(XmlHelpers.Γ.GetAttributes2462(XmlHelpers.NodeCalls.ItemAt75(nodes, n)), attr)), (string)SegmentReader.GetText019(), true) == 0)
                         {
                             unknownAttribute = false;
                         }
-                        if (XmlHelpers.Operations.CompareNamesCulture(XmlHelpers.Operations.CollectElementName(XmlHelpers.Operations.PeekAttributeEntryAt(XmlHelpers.Operations.ObtainAttributeSet(XmlHelpers.Operations.RetrieveElementAt(nodes, n)), attr)), (string)SegmentReader.TextAt21606Len20(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareText25(XmlHelpers.NodeCalls.GetNodeName177(XmlHelpers.NodeCalls.GetAttributeAt155(XmlHelpers.Γ.GetAttributes2552(XmlHelpers.NodeCalls.ItemAt76(nodes, n)), attr)), (string)SegmentReader.TextAt21606Len20(), true) == 0)
                         {
                             unknownAttribute = false;
                         }
-                        if (XmlHelpers.Operations.CompareTextsCulture(XmlHelpers.Operations.GetQualifiedName(XmlHelpers.Operations.ObtainAttributeEntryAt(XmlHelpers.Operations.RetrieveAttributeSet(XmlHelpers.Operations.QueryElementAt(nodes, n)), attr)), (string)SegmentReader.TextAt21434Len28(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareText262(XmlHelpers.NodeCalls.GetNodeName185(XmlHelpers.NodeCalls.GetAttributeAt165(XmlHelpers.LibraryCalls.GetAttributes01(XmlHelpers.NodeCalls.ItemAt77(nodes, n)), attr)), (string)SegmentReader.TextAt21434Len28(), true) == 0)
                         {
                             unknownAttribute = false;
                         }
-                        if (XmlHelpers.Operations.CompareKeysCulture(XmlHelpers.Operations.ReadQualifiedName(XmlHelpers.Operations.RetrieveAttributeEntryAt(XmlHelpers.Operations.QueryAttributeSet(XmlHelpers.Operations.TakeElementAt(nodes, n)), attr)), (string)SegmentReader.DecodedText007(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareText27(XmlHelpers.NodeCalls.GetNodeName196(XmlHelpers.NodeCalls.GetAttributeAt174(XmlHelpers.LibraryCalls.GetAttributes02(XmlHelpers.NodeCalls.ItemAt78(nodes, n)), attr)), (string)SegmentReader.DecodedText007(), true) == 0)
                         {
                             unknownAttribute = false;
                         }
                         // This name is not one of those read into the chart, so such an attribute
                         // causes no warning and is otherwise ignored.
-                        if (XmlHelpers.Operations.CompareTagsCulture(XmlHelpers.Operations.FetchQualifiedName(XmlHelpers.Operations.QueryAttributeEntryAt(XmlHelpers.Operations.TakeAttributeSet(XmlHelpers.Operations.CollectElementAt(nodes, n)), attr)), (string)SegmentReader.TextAt27632Len34(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareText28(XmlHelpers.NodeCalls.GetNodeName206(XmlHelpers.NodeCalls.GetAttributeAt184(XmlHelpers.LibraryCalls.GetAttributes03(XmlHelpers.NodeCalls.ItemAt79(nodes, n)), attr)), (string)SegmentReader.TextAt27632Len34(), true) == 0)
                         {
                             unknownAttribute = false;
                         }
-                        if (XmlHelpers.Operations.CompareValuesCulture(XmlHelpers.Operations.LookUpQualifiedName(XmlHelpers.Operations.TakeAttributeEntryAt(XmlHelpers.Operations.CollectAttributeSet(XmlHelpers.Operations.GetMemberAt(nodes, n)), attr)), (string)SegmentReader.TextAt27242Len40(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareText29(XmlHelpers.NodeCalls.GetNodeName217(XmlHelpers.NodeCalls.GetAttributeAt195(XmlHelpers.NodeCalls.GetNodeAttributes012(XmlHelpers.NodeCalls.ItemAt80(nodes, n)), attr)), (string)SegmentReader.TextAt27242Len40(), true) == 0)
                         {
                             unknownAttribute = false;
                         }
-                        if (XmlHelpers.Operations.CompareLabelsCulture(XmlHelpers.Operations.PeekQualifiedName(XmlHelpers.Operations.CollectAttributeEntryAt(XmlHelpers.Operations.GetAttributeList(XmlHelpers.Operations.ReadMemberAt(nodes, n)), attr)), (string)SegmentReader.DecodedText010(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareText30(XmlHelpers.NodeCalls.GetNodeName226(XmlHelpers.NodeCalls.GetAttributeAt205(XmlHelpers.NodeCalls.GetNodeAttributes022(XmlHelpers.NodeCalls.ItemAt81(nodes, n)), attr)), (string)SegmentReader.DecodedText010(), true) == 0)
                         {
                             unknownAttribute = false;
                         }
-                        if (XmlHelpers.Operations.ComparePrefixesCulture(XmlHelpers.Operations.ObtainQualifiedName(XmlHelpers.Operations.ResolveAttributeAt(XmlHelpers.Operations.ReadAttributeList(XmlHelpers.Operations.FetchMemberAt(nodes, n)), attr)), (string)SegmentReader.DecodedText011(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareNames117(XmlHelpers.NodeCalls.GetNodeName236(XmlHelpers.NodeCalls.GetAttributeAt215(XmlHelpers.NodeCalls.GetNodeAttributes032(XmlHelpers.NodeCalls.ItemAt82(nodes, n)), attr)), (string)SegmentReader.DecodedText011(), true) == 0)
                         {
                             unknownAttribute = false;
                         }
-                        if (XmlHelpers.Operations.CompareSymbolsCulture(XmlHelpers.Operations.RetrieveQualifiedName(XmlHelpers.Operations.SelectAttributeAt(XmlHelpers.Operations.FetchAttributeList(XmlHelpers.Operations.LookUpMemberAt(nodes, n)), attr)), (string)SegmentReader.DecodedText012(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareNames216(XmlHelpers.NodeCalls.GetNodeName246(XmlHelpers.NodeCalls.GetAttributeAt225(XmlHelpers.NodeCalls.GetNodeAttributes042(XmlHelpers.NodeCalls.ItemAt83(nodes, n)), attr)), (string)SegmentReader.DecodedText012(), true) == 0)
                         {
                             unknownAttribute = false;
                         }
-                        if (XmlHelpers.Operations.CompareTokensCulture(XmlHelpers.Operations.QueryQualifiedName(XmlHelpers.Operations.PickAttributeAt(XmlHelpers.Operations.LookUpAttributeList(XmlHelpers.Operations.PeekMemberAt(nodes, n)), attr)), (string)SegmentReader.GetText216(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareNames310(XmlHelpers.NodeCalls.GetNodeName256(XmlHelpers.NodeCalls.GetAttributeAt234(XmlHelpers.NodeCalls.GetNodeAttributes052(XmlHelpers.NodeCalls.ItemAt84(nodes, n)), attr)), (string)SegmentReader.GetText216(), true) == 0)
                         {
                             unknownAttribute = false;
                         }
-                        if (XmlHelpers.Operations.CompareMarkersCulture(XmlHelpers.Operations.TakeQualifiedName(XmlHelpers.Operations.FindAttributeAt(XmlHelpers.Operations.PeekAttributeList(XmlHelpers.Operations.ObtainMemberAt(nodes, n)), attr)), (string)SegmentReader.DecodedText013(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareNames45(XmlHelpers.NodeCalls.GetNodeName267(XmlHelpers.NodeCalls.GetAttributeAt244(XmlHelpers.NodeCalls.GetNodeAttributes062(XmlHelpers.NodeCalls.ItemAt85(nodes, n)), attr)), (string)SegmentReader.DecodedText013(), true) == 0)
                         {
                             unknownAttribute = false;
                         }
@@ -457,23 +457,23 @@ namespace App.Xml
                         // once.
                         if (unknownAttribute)
                         {
-                            this.AddWarningOnce(XmlHelpers.Operations.ConcatQuadTexts(this.sourcePath, (string)SegmentReader.DecodedText128(), XmlHelpers.Operations.CollectQualifiedName(XmlHelpers.Operations.SeekAttributeAt(XmlHelpers.Operations.ObtainAttributeList(XmlHelpers.Operations.RetrieveMemberAt(nodes, n)), attr)), (string)SegmentReader.DecodedText126()));
+                            this.AddWarningOnce(XmlHelpers.NodeCalls.JoinFour012(this.sourcePath, (string)SegmentReader.DecodedText128(), XmlHelpers.NodeCalls.GetNodeName275(XmlHelpers.NodeCalls.GetAttributeAt255(XmlHelpers.NodeCalls.GetNodeAttributes072(XmlHelpers.NodeCalls.ItemAt86(nodes, n)), attr)), (string)SegmentReader.DecodedText126()));
                         }
                     }
                     // Every child of the chart node must be one of three element names, which are
                     // the same names that select indexes, axes or legend during reading.
-                    for (int child = 0; child < XmlHelpers.Operations.GetNodeCount127(XmlHelpers.Operations.GetChildNodes126(XmlHelpers.Operations.GetNodeAt125(nodes, n))); child++)
+                    for (int child = 0; child < XmlHelpers.NodeCalls.GetNodeListCount13(XmlHelpers.NodeCalls.GetChildNodes09(XmlHelpers.NodeCalls.GetChildNodeAt110(nodes, n))); child++)
                     {
                         bool unknownChild = true;
-                        if (XmlHelpers.Operations.CompareWordsCulture(XmlHelpers.Operations.GetLocalName(XmlHelpers.Operations.CollectMemberAt(XmlHelpers.Operations.TakeChildNodes(XmlHelpers.Operations.TakeMemberAt(nodes, n)), child)), (string)SegmentReader.TextAt4438Len28(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareNames55(XmlHelpers.NodeCalls.GetNodeName285(XmlHelpers.NodeCalls.GetChildNodeAt211(XmlHelpers.NodeCalls.GetChildNodes102(XmlHelpers.NodeCalls.GetChildNodeAt311(nodes, n)), child)), (string)SegmentReader.TextAt4438Len28(), true) == 0)
                         {
                             unknownChild = false;
                         }
-                        if (XmlHelpers.Operations.CompareLiteralsCulture(XmlHelpers.Operations.ReadLocalName(XmlHelpers.Operations.SelectNodeAt(XmlHelpers.Operations.GetChildList(XmlHelpers.Operations.ResolveNodeAt(nodes, n)), child)), (string)SegmentReader.DecodedText014(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareNames65(XmlHelpers.NodeCalls.GetNodeName295(XmlHelpers.NodeCalls.GetChildNodeAt411(XmlHelpers.NodeCalls.GetChildNodes112(XmlHelpers.NodeCalls.GetChildNodeAt511(nodes, n)), child)), (string)SegmentReader.DecodedText014(), true) == 0)
                         {
                             unknownChild = false;
                         }
-                        if (XmlHelpers.Operations.CompareNamesRaw(XmlHelpers.Operations.FetchLocalName(XmlHelpers.Operations.FindNodeAt(XmlHelpers.Operations.CollectChildNodes(XmlHelpers.Operations.PickNodeAt(nodes, n)), child)), (string)SegmentReader.DecodedText002(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareNames75(XmlHelpers.NodeCalls.GetNodeName306(XmlHelpers.NodeCalls.GetChildNodeAt611(XmlHelpers.NodeCalls.GetChildNodes122(XmlHelpers.NodeCalls.GetChildNodeAt711(nodes, n)), child)), (string)SegmentReader.DecodedText002(), true) == 0)
                         {
                             unknownChild = false;
                         }
@@ -482,81 +482,81 @@ namespace App.Xml
                             // Unknown children use a different fixed piece from unknown
                             // attributes, so the two kinds of warning are told apart even when the
                             // names are the same.
-                            this.AddWarningOnce(XmlHelpers.Operations.ConcatQuadStrings(this.sourcePath, (string)SegmentReader.DecodedText125(), XmlHelpers.Operations.LookUpLocalName(XmlHelpers.Operations.LocateNodeAt(XmlHelpers.Operations.ReadChildList(XmlHelpers.Operations.SeekNodeAt(nodes, n)), child)), (string)SegmentReader.DecodedText126()));
+                            this.AddWarningOnce(XmlHelpers.NodeCalls.JoinFour022(this.sourcePath, (string)SegmentReader.DecodedText125(), XmlHelpers.NodeCalls.GetNodeName315(XmlHelpers.NodeCalls.GetChildNodeAt811(XmlHelpers.NodeCalls.GetChildNodes134(XmlHelpers.NodeCalls.GetChildNodeAt93(nodes, n)), child)), (string)SegmentReader.DecodedText126()));
                         }
                         // Only children named like the axes element are checked further. Index
                         // children have no nested elements or attributes checked at all.
-                        if (XmlHelpers.Operations.CompareNamesIgnoreCase4(XmlHelpers.Operations.GetNodeName310(XmlHelpers.Operations.GetNodeAt210(XmlHelpers.Operations.GetChildNodes1(XmlHelpers.Operations.AcquireNodeAt(nodes, n)), child)), (string)SegmentReader.DecodedText014(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareNames85(XmlHelpers.NodeCalls.GetNodeName325(XmlHelpers.NodeCalls.GetChildNodeAt105(XmlHelpers.NodeCalls.GetChildNodes120(XmlHelpers.NodeCalls.GetChildNodeAt113(nodes, n)), child)), (string)SegmentReader.DecodedText014(), true) == 0)
                         {
-                            for (int axisNode = 0; axisNode < XmlHelpers.Operations.GetNodeCount75(XmlHelpers.Operations.GetChildNodes74(XmlHelpers.Operations.GetNodeAt732(XmlHelpers.Operations.GetChildNodes72(XmlHelpers.Operations.GetNodeAt712(nodes, n)), child))); axisNode++)
+                            for (int axisNode = 0; axisNode < XmlHelpers.NodeCalls.ChildCountOf01(XmlHelpers.NodeCalls.GetChildNodes216(XmlHelpers.NodeCalls.GetChildNodeAt126(XmlHelpers.NodeCalls.GetChildNodes316(XmlHelpers.NodeCalls.GetChildNodeAt133(nodes, n)), child))); axisNode++)
                             {
                                 bool unknownAxes = true;
                                 // Every element inside the axes element must carry one expected
                                 // name. The same loop also checks that element's attributes,
                                 // whether or not its name matched.
-                                if (XmlHelpers.Operations.CompareNamesIgnoreCase11(XmlHelpers.Operations.GetNodeName105(XmlHelpers.Operations.GetNodeAt92(XmlHelpers.Operations.GetChildNodes8(XmlHelpers.Operations.GetNodeAt710(XmlHelpers.Operations.GetChildNodes62(XmlHelpers.Operations.GetNodeAt510(nodes, n)), child)), axisNode)), (string)SegmentReader.DecodedText015(), true) == 0)
+                                if (XmlHelpers.NodeCalls.CompareNames95(XmlHelpers.NodeCalls.GetNodeName335(XmlHelpers.NodeCalls.GetChildNodeAt144(XmlHelpers.NodeCalls.GetChildNodes413(XmlHelpers.NodeCalls.GetChildNodeAt153(XmlHelpers.NodeCalls.GetChildNodes511(XmlHelpers.NodeCalls.GetChildNodeAt163(nodes, n)), child)), axisNode)), (string)SegmentReader.DecodedText015(), true) == 0)
                                 {
                                     unknownAxes = false;
                                 }
                                 if (unknownAxes)
                                 {
-                                    this.AddWarningOnce(XmlHelpers.Operations.JoinFour18(this.sourcePath, (string)SegmentReader.DecodedText125(), XmlHelpers.Operations.GetNodeName175(XmlHelpers.Operations.GetNodeAt162(XmlHelpers.Operations.GetChildNodes15(XmlHelpers.Operations.GetNodeAt142(XmlHelpers.Operations.GetChildNodes132(XmlHelpers.Operations.GetNodeAt122(nodes, n)), child)), axisNode)), (string)SegmentReader.DecodedText126()));
+                                    this.AddWarningOnce(XmlHelpers.NodeCalls.JoinFour03(this.sourcePath, (string)SegmentReader.DecodedText125(), XmlHelpers.NodeCalls.GetNodeName345(XmlHelpers.NodeCalls.GetChildNodeAt173(XmlHelpers.NodeCalls.GetChildNodes69(XmlHelpers.NodeCalls.GetChildNodeAt188(XmlHelpers.NodeCalls.GetChildNodes78(XmlHelpers.NodeCalls.GetChildNodeAt195(nodes, n)), child)), axisNode)), (string)SegmentReader.DecodedText126()));
                                 }
                                 // The accepted attribute names are exactly the four read into each
                                 // Axis: Index, Min, Max and Step.
-                                for (int axisAttr = 0; axisAttr < XmlHelpers.Operations.GetAttributeCount70(XmlHelpers.Operations.GetAttributes69(XmlHelpers.Operations.GetNodeAt682(XmlHelpers.Operations.GetChildNodes67(XmlHelpers.Operations.GetNodeAt662(XmlHelpers.Operations.GetChildNodes65(XmlHelpers.Operations.GetNodeAt642(nodes, n)), child)), axisNode))); axisAttr++)
+                                for (int axisAttr = 0; axisAttr < XmlHelpers.NodeCalls.AttributeCountOf03(XmlHelpers.NodeCalls.GetNodeAttributes082(XmlHelpers.NodeCalls.GetChildNodeAt204(XmlHelpers.NodeCalls.GetChildNodes88(XmlHelpers.NodeCalls.GetChildNodeAt215(XmlHelpers.NodeCalls.GetChildNodes95(XmlHelpers.NodeCalls.GetChildNodeAt224(nodes, n)), child)), axisNode))); axisAttr++)
                                 {
                                     bool unknownAxis = true;
-                                    if (XmlHelpers.Operations.CompareNamesIgnoreCase27(XmlHelpers.Operations.GetNodeName264(XmlHelpers.Operations.GetAttributeAt253(XmlHelpers.Operations.GetAttributes24(XmlHelpers.Operations.GetNodeAt232(XmlHelpers.Operations.GetChildNodes22(XmlHelpers.Operations.GetNodeAt212(XmlHelpers.Operations.GetChildNodes202(XmlHelpers.Operations.GetNodeAt192(nodes, n)), child)), axisNode)), axisAttr)), (string)SegmentReader.TextAt1374Len14(), true) == 0)
+                                    if (XmlHelpers.NodeCalls.CompareNames107(XmlHelpers.NodeCalls.GetNodeName356(XmlHelpers.NodeCalls.GetAttributeAt263(XmlHelpers.NodeCalls.GetNodeAttributes092(XmlHelpers.NodeCalls.GetChildNodeAt234(XmlHelpers.NodeCalls.GetChildNodes109(XmlHelpers.NodeCalls.GetChildNodeAt246(XmlHelpers.NodeCalls.GetChildNodes1110(XmlHelpers.NodeCalls.GetChildNodeAt255(nodes, n)), child)), axisNode)), axisAttr)), (string)SegmentReader.TextAt1374Len14(), true) == 0)
                                     {
                                         unknownAxis = false;
                                     }
-                                    if (XmlHelpers.Operations.CompareNamesIgnoreCase36(XmlHelpers.Operations.GetNodeName353(XmlHelpers.Operations.GetAttributeAt342(XmlHelpers.Operations.GetAttributes33(XmlHelpers.Operations.GetNodeAt322(XmlHelpers.Operations.GetChildNodes31(XmlHelpers.Operations.GetNodeAt302(XmlHelpers.Operations.GetChildNodes29(XmlHelpers.Operations.GetNodeAt282(nodes, n)), child)), axisNode)), axisAttr)), (string)SegmentReader.TextAt15224Len16(), true) == 0)
+                                    if (XmlHelpers.NodeCalls.CompareNames118(XmlHelpers.NodeCalls.GetNodeName364(XmlHelpers.NodeCalls.GetAttributeAt273(XmlHelpers.NodeCalls.GetNodeAttributes106(XmlHelpers.NodeCalls.GetChildNodeAt264(XmlHelpers.NodeCalls.GetChildNodes1210(XmlHelpers.NodeCalls.GetChildNodeAt273(XmlHelpers.NodeCalls.GetChildNodes138(XmlHelpers.NodeCalls.GetChildNodeAt283(nodes, n)), child)), axisNode)), axisAttr)), (string)SegmentReader.TextAt15224Len16(), true) == 0)
                                     {
                                         unknownAxis = false;
                                     }
-                                    if (XmlHelpers.Operations.CompareNamesIgnoreCase45(XmlHelpers.Operations.GetNodeName442(XmlHelpers.Operations.GetAttributeAt432(XmlHelpers.Operations.GetAttributes42(XmlHelpers.Operations.GetNodeAt412(XmlHelpers.Operations.GetChildNodes402(XmlHelpers.Operations.GetNodeAt392(XmlHelpers.Operations.GetChildNodes38(XmlHelpers.Operations.GetNodeAt372(nodes, n)), child)), axisNode)), axisAttr)), (string)SegmentReader.TextAt14586Len16(), true) == 0)
+                                    if (XmlHelpers.NodeCalls.CompareNames127(XmlHelpers.NodeCalls.GetNodeName373(XmlHelpers.NodeCalls.GetAttributeAt283(XmlHelpers.NodeCalls.GetNodeAttributes116(XmlHelpers.NodeCalls.GetChildNodeAt293(XmlHelpers.NodeCalls.GetChildNodes145(XmlHelpers.NodeCalls.GetChildNodeAt304(XmlHelpers.NodeCalls.GetChildNodes156(XmlHelpers.NodeCalls.GetChildNodeAt314(nodes, n)), child)), axisNode)), axisAttr)), (string)SegmentReader.TextAt14586Len16(), true) == 0)
                                     {
                                         unknownAxis = false;
                                     }
-                                    if (XmlHelpers.Operations.CompareNamesIgnoreCase54(XmlHelpers.Operations.GetNodeName53(XmlHelpers.Operations.GetAttributeAt522(XmlHelpers.Operations.GetAttributes51(XmlHelpers.Operations.GetNodeAt502(XmlHelpers.Operations.GetChildNodes49(XmlHelpers.Operations.GetNodeAt482(XmlHelpers.Operations.GetChildNodes472(XmlHelpers.Operations.GetNodeAt462(nodes, n)), child)), axisNode)), axisAttr)), (string)SegmentReader.TextAt1230Len16(), true) == 0)
+                                    if (XmlHelpers.NodeCalls.CompareNames137(XmlHelpers.NodeCalls.GetNodeName383(XmlHelpers.NodeCalls.GetAttributeAt292(XmlHelpers.NodeCalls.GetNodeAttributes125(XmlHelpers.NodeCalls.GetChildNodeAt324(XmlHelpers.NodeCalls.GetChildNodes166(XmlHelpers.NodeCalls.GetChildNodeAt334(XmlHelpers.NodeCalls.GetChildNodes175(XmlHelpers.NodeCalls.GetChildNodeAt343(nodes, n)), child)), axisNode)), axisAttr)), (string)SegmentReader.TextAt1230Len16(), true) == 0)
                                     {
                                         unknownAxis = false;
                                     }
                                     if (unknownAxis)
                                     {
-                                        this.AddWarningOnce(XmlHelpers.Operations.JoinFour63(this.sourcePath, (string)SegmentReader.DecodedText128(), XmlHelpers.Operations.GetNodeName622(XmlHelpers.Operations.GetAttributeAt61(XmlHelpers.Operations.GetAttributes60(XmlHelpers.Operations.GetNodeAt592(XmlHelpers.Operations.GetChildNodes58(XmlHelpers.Operations.GetNodeAt572(XmlHelpers.Operations.GetChildNodes56(XmlHelpers.Operations.GetNodeAt552(nodes, n)), child)), axisNode)), axisAttr)), (string)SegmentReader.DecodedText126()));
+                                        this.AddWarningOnce(XmlHelpers.NodeCalls.JoinFour15(this.sourcePath, (string)SegmentReader.DecodedText128(), XmlHelpers.NodeCalls.GetNodeName130(XmlHelpers.NodeCalls.GetAttributeAt302(XmlHelpers.NodeCalls.GetNodeAttributes135(XmlHelpers.NodeCalls.GetChildNodeAt354(XmlHelpers.NodeCalls.GetChildNodes189(XmlHelpers.NodeCalls.GetChildNodeAt364(XmlHelpers.NodeCalls.GetChildNodes196(XmlHelpers.NodeCalls.GetChildNodeAt374(nodes, n)), child)), axisNode)), axisAttr)), (string)SegmentReader.DecodedText126()));
                                     }
                                 }
                             }
                         }
                         // Children named like the legend element have their own children checked
                         // against one expected name, with Index as the only accepted attribute.
-                        if (XmlHelpers.Operations.CompareNamesIgnoreCase80(XmlHelpers.Operations.GetNodeName79(XmlHelpers.Operations.GetNodeAt782(XmlHelpers.Operations.GetChildNodes77(XmlHelpers.Operations.GetNodeAt762(nodes, n)), child)), (string)SegmentReader.DecodedText002(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareNames147(XmlHelpers.NodeCalls.GetNodeName241(XmlHelpers.NodeCalls.GetChildNodeAt384(XmlHelpers.NodeCalls.GetChildNodes207(XmlHelpers.NodeCalls.GetChildNodeAt394(nodes, n)), child)), (string)SegmentReader.DecodedText002(), true) == 0)
                         {
-                            for (int groupNode = 0; groupNode < XmlHelpers.Operations.GetNodeCount124(XmlHelpers.Operations.GetChildNodes123(XmlHelpers.Operations.GetNodeAt1222(XmlHelpers.Operations.GetChildNodes121(XmlHelpers.Operations.GetNodeAt120(nodes, n)), child))); groupNode++)
+                            for (int groupNode = 0; groupNode < XmlHelpers.NodeCalls.ChildCountOf02(XmlHelpers.NodeCalls.GetChildNodes217(XmlHelpers.NodeCalls.GetChildNodeAt403(XmlHelpers.NodeCalls.GetChildNodes226(XmlHelpers.NodeCalls.GetChildNodeAt414(nodes, n)), child))); groupNode++)
                             {
                                 bool unknownGroup = true;
-                                if (XmlHelpers.Operations.CompareNamesIgnoreCase87(XmlHelpers.Operations.GetNodeName862(XmlHelpers.Operations.GetNodeAt85(XmlHelpers.Operations.GetChildNodes842(XmlHelpers.Operations.GetNodeAt83(XmlHelpers.Operations.GetChildNodes82(XmlHelpers.Operations.GetNodeAt81(nodes, n)), child)), groupNode)), (string)SegmentReader.DecodedText003(), true) == 0)
+                                if (XmlHelpers.NodeCalls.CompareNames157(XmlHelpers.NodeCalls.GetNodeName319(XmlHelpers.NodeCalls.GetChildNodeAt423(XmlHelpers.NodeCalls.GetChildNodes237(XmlHelpers.NodeCalls.GetChildNodeAt433(XmlHelpers.NodeCalls.GetChildNodes245(XmlHelpers.NodeCalls.GetChildNodeAt444(nodes, n)), child)), groupNode)), (string)SegmentReader.DecodedText003(), true) == 0)
                                 {
                                     unknownGroup = false;
                                 }
                                 if (unknownGroup)
                                 {
-                                    this.AddWarningOnce(XmlHelpers.Operations.JoinFour94(this.sourcePath, (string)SegmentReader.DecodedText125(), XmlHelpers.Operations.GetNodeName932(XmlHelpers.Operations.GetNodeAt922(XmlHelpers.Operations.GetChildNodes91(XmlHelpers.Operations.GetNodeAt90(XmlHelpers.Operations.GetChildNodes892(XmlHelpers.Operations.GetNodeAt88(nodes, n)), child)), groupNode)), (string)SegmentReader.DecodedText126()));
+                                    this.AddWarningOnce(XmlHelpers.NodeCalls.JoinFour25(this.sourcePath, (string)SegmentReader.DecodedText125(), XmlHelpers.NodeCalls.GetNodeName411(XmlHelpers.NodeCalls.GetChildNodeAt453(XmlHelpers.NodeCalls.GetChildNodes258(XmlHelpers.NodeCalls.GetChildNodeAt464(XmlHelpers.NodeCalls.GetChildNodes266(XmlHelpers.NodeCalls.GetChildNodeAt473(nodes, n)), child)), groupNode)), (string)SegmentReader.DecodedText126()));
                                 }
-                                for (int groupAttr = 0; groupAttr < XmlHelpers.Operations.GetAttributeCount119(XmlHelpers.Operations.GetAttributes118(XmlHelpers.Operations.GetNodeAt117(XmlHelpers.Operations.GetChildNodes116(XmlHelpers.Operations.GetNodeAt115(XmlHelpers.Operations.GetChildNodes114(XmlHelpers.Operations.GetNodeAt113(nodes, n)), child)), groupNode))); groupAttr++)
+                                for (int groupAttr = 0; groupAttr < XmlHelpers.NodeCalls.AttributeCountOf04(XmlHelpers.NodeCalls.GetNodeAttributes145(XmlHelpers.NodeCalls.GetChildNodeAt484(XmlHelpers.NodeCalls.GetChildNodes275(XmlHelpers.NodeCalls.GetChildNodeAt493(XmlHelpers.NodeCalls.GetChildNodes285(XmlHelpers.NodeCalls.GetChildNodeAt504(nodes, n)), child)), groupNode))); groupAttr++)
                                 {
                                     bool unknownItem = true;
                                     // Index is the only attribute read into an AttributeItem, so
                                     // any other attribute on a legend entry is reported.
-                                    if (XmlHelpers.Operations.CompareNamesIgnoreCase103(XmlHelpers.Operations.GetNodeName1022(XmlHelpers.Operations.GetAttributeAt101(XmlHelpers.Operations.GetAttributes100(XmlHelpers.Operations.GetNodeAt99(XmlHelpers.Operations.GetChildNodes98(XmlHelpers.Operations.GetNodeAt97(XmlHelpers.Operations.GetChildNodes962(XmlHelpers.Operations.GetNodeAt95(nodes, n)), child)), groupNode)), groupAttr)), (string)SegmentReader.GetText044(), true) == 0)
+                                    if (XmlHelpers.NodeCalls.CompareNames167(XmlHelpers.NodeCalls.GetNodeName510(XmlHelpers.NodeCalls.GetAttributeAt312(XmlHelpers.NodeCalls.GetNodeAttributes157(XmlHelpers.NodeCalls.GetChildNodeAt513(XmlHelpers.NodeCalls.GetChildNodes296(XmlHelpers.NodeCalls.GetChildNodeAt524(XmlHelpers.NodeCalls.GetChildNodes305(XmlHelpers.NodeCalls.GetChildNodeAt533(nodes, n)), child)), groupNode)), groupAttr)), (string)SegmentReader.GetText044(), true) == 0)
                                     {
                                         unknownItem = false;
                                     }
                                     if (unknownItem)
                                     {
-                                        this.AddWarningOnce(XmlHelpers.Operations.JoinFour112(this.sourcePath, (string)SegmentReader.DecodedText128(), XmlHelpers.Operations.GetNodeName111(XmlHelpers.Operations.GetAttributeAt1102(XmlHelpers.Operations.GetAttributes109(XmlHelpers.Operations.GetNodeAt108(XmlHelpers.Operations.GetChildNodes107(XmlHelpers.Operations.GetNodeAt106(XmlHelpers.Operations.GetChildNodes105(XmlHelpers.Operations.GetNodeAt104(nodes, n)), child)), groupNode)), groupAttr)), (string)SegmentReader.DecodedText126()));
+                                        this.AddWarningOnce(XmlHelpers.NodeCalls.JoinFour35(this.sourcePath, (string)SegmentReader.DecodedText128(), XmlHelpers.NodeCalls.GetNodeName610(XmlHelpers.NodeCalls.GetAttributeAt323(XmlHelpers.NodeCalls.GetNodeAttributes165(XmlHelpers.NodeCalls.GetChildNodeAt543(XmlHelpers.NodeCalls.GetChildNodes317(XmlHelpers.NodeCalls.GetChildNodeAt554(XmlHelpers.NodeCalls.GetChildNodes325(XmlHelpers.NodeCalls.GetChildNodeAt563(nodes, n)), child)), groupNode)), groupAttr)), (string)SegmentReader.DecodedText126()));
                                     }
                                 }
                             }
@@ -564,7 +564,7 @@ namespace App.Xml
                     }
                 }
                 // Progress is set to 100 only after all charts have been imported and checked.
-                this.UpdateProgress(XmlHelpers.Operations.JoinTwo129(this.sourcePath, (string)SegmentReader.DecodedText111()), 100);
+                this.ReportProgress(XmlHelpers.NodeCalls.JoinText08(this.sourcePath, (string)SegmentReader.DecodedText111()), 100);
             }
         }
     }

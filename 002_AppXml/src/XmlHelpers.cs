@@ -132,8 +132,8 @@ namespace App.Xml {
             System.Diagnostics.Stopwatch stopwatch = new System.Diagnostics.Stopwatch();
             // A path that fails this check returns at once, before any progress window opens or
             // the document is created.
-            if (false == Γ.cpe(filePath)) {
-                error = Γ.cpe((string)SegmentReader.ebw(), filePath);
+            if (false == LibraryCalls.FileExists01(filePath)) {
+                error = LibraryCalls.Concat01((string)SegmentReader.ebw(), filePath);
                 return error;
             }
             try {
@@ -143,18 +143,18 @@ namespace App.Xml {
                     // does no waiting either.
                     if (owner != null) {
                         this.ProgressForm = owner;
-                        Γ.cpe((object)stopwatch);
+                        LibraryCalls.StartStopwatch01((object)stopwatch);
                         this.su();
-                        this.sm(Γ.ilw(Γ.ils(filePath), (string)SegmentReader.ecb()), 0);
+                        this.ReportProgress(LibraryCalls.Concat02(LibraryCalls.GetFileName01(filePath), (string)SegmentReader.ecb()), 0);
                     }
                     System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
                     // With no resolver, the load does not fetch external DTDs or entities that the
                     // file refers to, so reading needs no network or extra files.
                     doc.XmlResolver = null;
                     this.sourcePath = "";
-                    Γ.cpe((object)doc, filePath);
-                    if (Γ.ilx(Γ.kvu((object)Γ.kvt((object)Γ.kvs((object)doc))), (string)SegmentReader.DecodedText102())) {
-                        error = Γ.ily((string)SegmentReader.ebx(), filePath);
+                    LibraryCalls.LoadDocument01((object)doc, filePath);
+                    if (LibraryCalls.NotEqual01(LibraryCalls.ToUpper01((object)LibraryCalls.GetNodeName01((object)LibraryCalls.GetDocumentElement01((object)doc))), (string)SegmentReader.DecodedText102())) {
+                        error = LibraryCalls.Concat03((string)SegmentReader.ebx(), filePath);
                     } else {
                         // The message list is replaced for every document, so warnings from an
                         // earlier file are not carried into this one.
@@ -163,23 +163,23 @@ namespace App.Xml {
                         // fails before this point it stays empty, and the catch block then decides
                         // whether to append location text based on that value.
                         this.sourcePath = (string)SegmentReader.DecodedText101();
-                        string rootName = this.ReadElementText(Γ.kvv((object)doc), (string)SegmentReader.DecodedText103());
+                        string rootName = this.ReadElementText(LibraryCalls.GetDocumentElement02((object)doc), (string)SegmentReader.DecodedText103());
                         string previousName = this.PreviousRootName;
                         char[] previousSeparators = new char[1];
                         previousSeparators[0] = '.';
-                        Γ.cpe((object)previousName, previousSeparators);
+                        LibraryCalls.Split01((object)previousName, previousSeparators);
                         string currentName = rootName;
                         char[] currentSeparators = new char[1];
                         currentSeparators[0] = '.';
-                        Γ.ablo((object)currentName, currentSeparators);
-                        if (Γ.ilz(this.PreviousRootName, rootName)) {
+                        LibraryCalls.Split02((object)currentName, currentSeparators);
+                        if (LibraryCalls.NotEqual02(this.PreviousRootName, rootName)) {
                             string[] warningParts = new string[5];
                             warningParts[0] = (string)SegmentReader.eby();
                             warningParts[1] = rootName;
                             warningParts[2] = (string)SegmentReader.ebz();
                             warningParts[3] = this.PreviousRootName;
                             warningParts[4] = (string)SegmentReader.eca();
-                            this.AddWarningOnce(Γ.cpe(warningParts));
+                            this.AddWarningOnce(LibraryCalls.ConcatArray01(warningParts));
                             // An empty entry follows the warning, which leaves a blank line after
                             // it in the message list.
                             this.AddWarningOnce("");
@@ -240,26 +240,26 @@ namespace App.Xml {
                     // rather than passed on to the caller.
                     object[] errorParts = new object[4];
                     errorParts[0] = SegmentReader.DecodedText107();
-                    errorParts[1] = Γ.kvw((object)ex);
+                    errorParts[1] = LibraryCalls.GetHResult01((object)ex);
                     errorParts[2] = SegmentReader.DecodedText108();
-                    errorParts[3] = Γ.kvx((object)ex);
-                    error = Γ.cpe(errorParts);
-                    if (Γ.ima(this.sourcePath, "")) {
-                        error = Γ.cpe(error, (string)SegmentReader.DecodedText109(), this.sourcePath, (string)SegmentReader.ecc());
+                    errorParts[3] = LibraryCalls.GetMessage01((object)ex);
+                    error = LibraryCalls.ConcatObjects01(errorParts);
+                    if (LibraryCalls.NotEqual03(this.sourcePath, "")) {
+                        error = LibraryCalls.ConcatFour01(error, (string)SegmentReader.DecodedText109(), this.sourcePath, (string)SegmentReader.ecc());
                     }
                 }
             } finally {
                 if (owner != null) {
-                    // The finally block waits, calling Γ.cpe() repeatedly, until the stopwatch
+                    // The finally block waits, calling LibraryCalls.DoEvents01() repeatedly, until the stopwatch
                     // reading passes 1000. This keeps the progress window open for a minimum span
                     // even when a small file finishes at once, and it runs on both success and
                     // failure.
                     do {
-                        Γ.cpe();
-                    } while (Γ.kvy((object)stopwatch) <= 1000L);
+                        LibraryCalls.DoEvents01();
+                    } while (LibraryCalls.GetElapsedMilliseconds01((object)stopwatch) <= 1000L);
                     // The stopwatch is stopped and the window closed only after the minimum wait,
                     // and only when a progress owner was passed.
-                    Γ.kvz((object)stopwatch);
+                    LibraryCalls.StopStopwatch01((object)stopwatch);
                     this.CloseProgressDialog();
                 }
             }
@@ -273,37 +273,37 @@ namespace App.Xml {
         /// </summary>
         public string ProcessFile(string filePath) {
             string error = "";
-            if (Γ.ilt(filePath) == false) {
-                error = Γ.imb((string)SegmentReader.ebw(), filePath);
+            if (LibraryCalls.FileExists02(filePath) == false) {
+                error = LibraryCalls.Concat04((string)SegmentReader.ebw(), filePath);
                 return error;
             }
             System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
             doc.XmlResolver = null;
             this.sourcePath = "";
-            Γ.abak((object)doc, filePath);
-            if (Γ.imc(Γ.kwc((object)Γ.kwb((object)Γ.kwa((object)doc))), (string)SegmentReader.DecodedText102())) {
-                error = Γ.imd((string)SegmentReader.ebx(), filePath);
+            LibraryCalls.LoadDocument02((object)doc, filePath);
+            if (LibraryCalls.NotEqual04(LibraryCalls.ToUpper02((object)LibraryCalls.GetNodeName02((object)LibraryCalls.GetDocumentElement03((object)doc))), (string)SegmentReader.DecodedText102())) {
+                error = LibraryCalls.Concat05((string)SegmentReader.ebx(), filePath);
             } else {
                 // The messages are reset per file, as in ProcessDocument.
                 this.Messages = new System.Collections.Generic.List<string>();
                 this.sourcePath = (string)SegmentReader.DecodedText101();
-                string rootName = this.ReadElementText(Γ.kwd((object)doc), (string)SegmentReader.DecodedText103());
+                string rootName = this.ReadElementText(LibraryCalls.GetDocumentElement04((object)doc), (string)SegmentReader.DecodedText103());
                 string previousName = this.PreviousRootName;
                 char[] previousSeparators = new char[1];
                 previousSeparators[0] = '.';
-                Γ.ablp((object)previousName, previousSeparators);
+                LibraryCalls.Split03((object)previousName, previousSeparators);
                 string currentName = rootName;
                 char[] currentSeparators = new char[1];
                 currentSeparators[0] = '.';
-                Γ.ablq((object)currentName, currentSeparators);
-                if (Γ.ime(this.PreviousRootName, rootName)) {
+                LibraryCalls.Split04((object)currentName, currentSeparators);
+                if (LibraryCalls.NotEqual05(this.PreviousRootName, rootName)) {
                     string[] warningParts = new string[5];
                     warningParts[0] = (string)SegmentReader.eby();
                     warningParts[1] = rootName;
                     warningParts[2] = (string)SegmentReader.ebz();
                     warningParts[3] = this.PreviousRootName;
                     warningParts[4] = (string)SegmentReader.eca();
-                    this.AddWarningOnce(Γ.abls(warningParts));
+                    this.AddWarningOnce(LibraryCalls.ConcatArray02(warningParts));
                     this.AddWarningOnce("");
                 }
                 this.ReadCatalogItems(doc);
@@ -316,18 +316,18 @@ namespace App.Xml {
         /// first match wins. An empty result means nothing was found.
         /// </summary>
         private string ReadElementText(System.Xml.XmlElement element, string attributeName) {
-            string value = Γ.abal((object)element, attributeName);
+            string value = LibraryCalls.GetAttribute01((object)element, attributeName);
             if (!this.SkipAttributes) {
-                if (Γ.imf(value, "")) {
-                    value = Γ.abam((object)element, Γ.kwe((object)attributeName));
+                if (LibraryCalls.Equal01(value, "")) {
+                    value = LibraryCalls.GetAttribute02((object)element, LibraryCalls.ToUpper03((object)attributeName));
                 }
-                if (Γ.img(value, "")) {
-                    value = Γ.aban((object)element, Γ.kwf((object)attributeName));
+                if (LibraryCalls.Equal02(value, "")) {
+                    value = LibraryCalls.GetAttribute03((object)element, LibraryCalls.ToLower01((object)attributeName));
                 }
-                if (Γ.imh(value, "")) {
-                    for (int i = 0; i < Γ.kwn((object)Γ.kwm((object)element)); i++) {
-                        if (Γ.imi(Γ.kwi((object)Γ.kwh((object)Γ.cpe((object)Γ.kwg((object)element), i))), Γ.kwj((object)attributeName))) {
-                            value = Γ.kwl((object)Γ.abxv((object)Γ.kwk((object)element), i));
+                if (LibraryCalls.Equal03(value, "")) {
+                    for (int i = 0; i < Γ.GetAttributeCount342((object)LibraryCalls.GetAttributes01((object)element)); i++) {
+                        if (LibraryCalls.Equal04(LibraryCalls.ToUpper04((object)LibraryCalls.GetNodeName03((object)LibraryCalls.GetAttributeAt01((object)LibraryCalls.GetAttributes02((object)element), i))), LibraryCalls.ToUpper05((object)attributeName))) {
+                            value = LibraryCalls.GetNodeValue01((object)LibraryCalls.GetAttributeAt02((object)LibraryCalls.GetAttributes03((object)element), i));
                             break;
                         }
                     }
@@ -340,19 +340,19 @@ namespace App.Xml {
         /// found, two name variants are tried, then a level-by-level search of the tree.
         /// </summary>
         private System.Xml.XmlNodeList SelectNodes(System.Xml.XmlDocument doc, string tagName) {
-            System.Xml.XmlNodeList nodes = Γ.abao((object)doc, tagName);
+            System.Xml.XmlNodeList nodes = Calls.FindDocumentTags((object)doc, tagName);
             if (!this.SkipAttributes) {
-                if (nodes == null || Γ.kwo((object)nodes) == 0) {
-                    nodes = Γ.abap((object)doc, Γ.kwp((object)tagName));
+                if (nodes == null || Calls.NodeListCount92((object)nodes) == 0) {
+                    nodes = Calls.FindDocumentTags2((object)doc, XmlProxies.UpperText232((object)tagName));
                 }
-                if (nodes == null || Γ.kwq((object)nodes) == 0) {
-                    nodes = Γ.abaq((object)doc, Γ.kwr((object)tagName));
+                if (nodes == null || Calls.NodeListCount102((object)nodes) == 0) {
+                    nodes = Calls.FindDocumentTags3((object)doc, Calls.LowerCaseText1((object)tagName));
                 }
-                if (nodes == null || Γ.kws((object)nodes) == 0) {
+                if (nodes == null || Calls.NodeListCount11((object)nodes) == 0) {
                     bool found = false;
                     System.Collections.Generic.List<System.Xml.XmlNodeList> current = new System.Collections.Generic.List<System.Xml.XmlNodeList>();
                     System.Collections.Generic.List<System.Xml.XmlNodeList> next = new System.Collections.Generic.List<System.Xml.XmlNodeList>();
-                    current.Add(Γ.kwu((object)Γ.kwt((object)doc)));
+                    current.Add(Γ.GetChildNodes2103((object)Calls.DocumentRootElement1((object)doc)));
                     bool repeat = false;
                     // Breadth-first search: each pass checks the children of every node list on
                     // the current level and collects the child lists that have children of their
@@ -362,15 +362,15 @@ namespace App.Xml {
                         repeat = false;
                         next = new System.Collections.Generic.List<System.Xml.XmlNodeList>();
                         for (int i = 0; i < current.Count; i++) {
-                            for (int j = 0; j < Γ.kxd((object)current[i]); j++) {
-                                if (Γ.imj(Γ.kww((object)Γ.kwv((object)Γ.abxw((object)current[i], j))), Γ.kwx((object)tagName))) {
-                                    nodes = Γ.abar((object)Γ.kwy((object)doc), Γ.kwz((object)Γ.abxx((object)current[i], j)));
+                            for (int j = 0; j < Calls.NodeListCount122((object)current[i]); j++) {
+                                if (XmlProxies.StringEquals65(XmlProxies.UpperText242((object)Γ.GetNodeName822((object)Γ.GetChildNodeAt161((object)current[i], j))), XmlProxies.UpperText25((object)tagName))) {
+                                    nodes = Calls.FindElementsByTag((object)Calls.DocumentRootElement2((object)doc), Γ.GetNodeName1729((object)Γ.GetChildNodeAt331((object)current[i], j)));
                                     found = true;
                                     break;
                                 }
-                                if (Γ.kxb((object)Γ.kxa((object)Γ.abxy((object)current[i], j))) > 0) {
+                                if (Calls.NodeListCount132((object)Γ.GetChildNodes480((object)Γ.GetChildNodeAt530((object)current[i], j))) > 0) {
                                     repeat = true;
-                                    next.Add(Γ.kxc((object)Γ.abxz((object)current[i], j)));
+                                    next.Add(Γ.GetChildNodes1131((object)Γ.GetChildNodeAt1018((object)current[i], j)));
                                 }
                             }
                             if (found) {
@@ -397,24 +397,24 @@ namespace App.Xml {
         /// </summary>
         private bool IsTrueValue(System.Xml.XmlNode node, string name) {
             bool result = false;
-            System.Xml.XmlNode target = Γ.abas((object)Γ.kxe((object)node), name);
+            System.Xml.XmlNode target = Calls.NamedItemLookup1((object)Γ.GetAttributes618((object)node), name);
             if (!this.SkipAttributes) {
                 if (target == null) {
-                    target = Γ.abat((object)Γ.kxf((object)node), Γ.kxg((object)name));
+                    target = Calls.NamedItemLookup2((object)Γ.GetAttributes1512((object)node), XmlProxies.UpperText262((object)name));
                 }
                 if (target == null) {
-                    target = Γ.abau((object)Γ.kxh((object)node), Γ.kxi((object)name));
+                    target = Calls.NamedItemLookup3((object)Γ.GetAttributes2413((object)node), Calls.LowerCaseText2((object)name));
                 }
                 if (target == null) {
-                    for (int i = 0; i < Γ.kxr((object)Γ.kxq((object)node)); i++) {
-                        if (Γ.imk(Γ.kxl((object)Γ.kxk((object)Γ.abya((object)Γ.kxj((object)node), i))), Γ.kxm((object)name))) {
-                            target = Γ.abav((object)Γ.kxn((object)node), Γ.kxp((object)Γ.abyb((object)Γ.kxo((object)node), i)));
+                    for (int i = 0; i < Γ.GetAttributeCount84((object)Γ.GetAttributes333((object)node)); i++) {
+                        if (XmlProxies.StringEquals66(XmlProxies.UpperText27((object)Γ.GetNodeName2627((object)Γ.GetAttributeAt719((object)Γ.GetAttributes472((object)node), i))), XmlProxies.UpperText282((object)name))) {
+                            target = Calls.NamedItemLookup4((object)Γ.GetAttributes562((object)node), Γ.GetNodeName403((object)Γ.GetAttributeAt1619((object)Γ.GetAttributes652((object)node), i)));
                             break;
                         }
                     }
                 }
             }
-            if (target != null && Γ.iml(Γ.kxt((object)Γ.kxs((object)target)), (string)SegmentReader.ebv())) {
+            if (target != null && XmlProxies.StringEquals67(XmlProxies.UpperText29((object)Calls.NodeValueOf1((object)target)), (string)SegmentReader.ebv())) {
                 result = true;
             }
             return result;
@@ -425,25 +425,25 @@ namespace App.Xml {
         /// </summary>
         private double GetDouble(System.Xml.XmlNode node, string name) {
             double value = 0d;
-            System.Xml.XmlNode target = Γ.abaw((object)Γ.kxu((object)node), name);
+            System.Xml.XmlNode target = Calls.NamedItemLookup5((object)Γ.GetAttributes742((object)node), name);
             if (!this.SkipAttributes) {
                 if (target == null) {
-                    target = Γ.abax((object)Γ.kxv((object)node), Γ.kxw((object)name));
+                    target = Calls.NamedItemLookup6((object)Γ.GetAttributes832((object)node), XmlProxies.UpperText302((object)name));
                 }
                 if (target == null) {
-                    target = Γ.abay((object)Γ.kxx((object)node), Γ.kxy((object)name));
+                    target = Calls.NamedItemLookup7((object)Γ.GetAttributes972((object)node), Calls.LowerCaseText3((object)name));
                 }
                 if (target == null) {
-                    for (int i = 0; i < Γ.kyh((object)Γ.kyg((object)node)); i++) {
-                        if (Γ.imm(Γ.kyb((object)Γ.kya((object)Γ.abyc((object)Γ.kxz((object)node), i))), Γ.kyc((object)name))) {
-                            target = Γ.abaz((object)Γ.kyd((object)node), Γ.kyf((object)Γ.abyd((object)Γ.kye((object)node), i)));
+                    for (int i = 0; i < Γ.GetAttributeCount134((object)Γ.GetAttributes1063((object)node)); i++) {
+                        if (XmlProxies.StringEquals68(XmlProxies.UpperText31((object)Γ.GetNodeName492((object)Γ.GetAttributeAt2510((object)Γ.GetAttributes1152((object)node), i))), LibraryCalls.ToUpper01((object)name))) {
+                            target = Calls.NamedItemLookup8((object)Γ.GetAttributes1242((object)node), Γ.GetNodeName583((object)Γ.GetAttributeAt482((object)Γ.GetAttributes1332((object)node), i)));
                             break;
                         }
                     }
                 }
             }
             if (target != null) {
-                Γ.cpe(Γ.kyi((object)target), out value);
+                Calls.TryParseDouble(Calls.NodeValueOf2((object)target), out value);
             }
             return value;
         }
@@ -452,25 +452,25 @@ namespace App.Xml {
         /// </summary>
         private int GetInt(System.Xml.XmlNode node, string name) {
             int value = 0;
-            System.Xml.XmlNode target = Γ.abba((object)Γ.kyj((object)node), name);
+            System.Xml.XmlNode target = Calls.NamedItemLookup9((object)Γ.GetAttributes1472((object)node), name);
             if (!this.SkipAttributes) {
                 if (target == null) {
-                    target = Γ.abbb((object)Γ.kyk((object)node), Γ.kyl((object)name));
+                    target = Calls.NamedItemLookup10((object)Γ.GetAttributes1562((object)node), LibraryCalls.ToUpper02((object)name));
                 }
                 if (target == null) {
-                    target = Γ.abbc((object)Γ.kym((object)node), Γ.kyn((object)name));
+                    target = Calls.NamedItemLookup11((object)Γ.GetAttributes1652((object)node), Calls.LowerCaseText4((object)name));
                 }
                 if (target == null) {
-                    for (int i = 0; i < Γ.kyw((object)Γ.kyv((object)node)); i++) {
-                        if (Γ.imn(Γ.kyq((object)Γ.kyp((object)Γ.abye((object)Γ.kyo((object)node), i))), Γ.kyr((object)name))) {
-                            target = Γ.abbd((object)Γ.kys((object)node), Γ.kyu((object)Γ.abyf((object)Γ.kyt((object)node), i)));
+                    for (int i = 0; i < Γ.GetAttributeCount256((object)Γ.GetAttributes1742((object)node)); i++) {
+                        if (XmlProxies.StringEquals69(LibraryCalls.ToUpper03((object)Γ.GetNodeName672((object)Γ.GetAttributeAt572((object)Γ.GetAttributes1832((object)node), i))), LibraryCalls.ToUpper04((object)name))) {
+                            target = Calls.NamedItemLookup12((object)Γ.GetAttributes1922((object)node), Γ.GetNodeName762((object)Γ.GetAttributeAt662((object)Γ.GetAttributes2014((object)node), i)));
                             break;
                         }
                     }
                 }
             }
             if (target != null) {
-                Γ.cpe(Γ.kyx((object)target), out value);
+                Calls.TryParseInt(Calls.NodeValueOf3((object)target), out value);
             }
             return value;
         }
@@ -480,25 +480,25 @@ namespace App.Xml {
         /// </summary>
         private string GetString(System.Xml.XmlNode node, string name) {
             string value = "";
-            System.Xml.XmlNode target = Γ.abbe((object)Γ.kyy((object)node), name);
+            System.Xml.XmlNode target = Calls.NamedItemLookup13((object)Γ.GetAttributes2102((object)node), name);
             if (!this.SkipAttributes) {
                 if (target == null) {
-                    target = Γ.abbf((object)Γ.kyz((object)node), Γ.kza((object)name));
+                    target = Calls.NamedItemLookup14((object)Γ.GetAttributes2192((object)node), LibraryCalls.ToUpper05((object)name));
                 }
                 if (target == null) {
-                    target = Γ.abbg((object)Γ.kzb((object)node), Γ.kzc((object)name));
+                    target = Calls.NamedItemLookup15((object)Γ.GetAttributes2282((object)node), Calls.LowerCaseText5((object)name));
                 }
                 if (target == null) {
-                    for (int i = 0; i < Γ.kzl((object)Γ.kzk((object)node)); i++) {
-                        if (Γ.imo(Γ.kzf((object)Γ.kze((object)Γ.abyg((object)Γ.kzd((object)node), i))), Γ.kzg((object)name))) {
-                            target = Γ.abbh((object)Γ.kzh((object)node), Γ.kzj((object)Γ.abyh((object)Γ.kzi((object)node), i)));
+                    for (int i = 0; i < Calls.GetAttributeCount50((object)Γ.GetAttributes2372((object)node)); i++) {
+                        if (XmlProxies.StringEquals70(Calls.ToUpperText147((object)Γ.GetNodeName90((object)Γ.GetAttributeAt752((object)Γ.GetAttributes2462((object)node), i))), Calls.ToUpperText1632((object)name))) {
+                            target = Calls.NamedItemLookup16((object)Γ.GetAttributes2552((object)node), Γ.GetNodeName992((object)Γ.GetAttributeAt982((object)Calls.GetAttributes418((object)node), i)));
                             break;
                         }
                     }
                 }
             }
             if (target != null) {
-                value = Γ.kzm((object)target);
+                value = Calls.NodeValueOf4((object)target);
             }
             return value;
         }
@@ -509,15 +509,15 @@ namespace App.Xml {
         /// </summary>
         private System.Collections.Generic.List<int> SplitIntegers(System.Xml.XmlNode node, char separator) {
             System.Collections.Generic.List<int> values = new System.Collections.Generic.List<int>();
-            string text = Γ.kzn((object)node);
+            string text = Calls.InnerTextOf((object)node);
             string source = text;
             string[] parts;
             int number;
             char[] separators = new char[1];
             separators[0] = separator;
-            parts = Γ.ablr((object)source, separators);
+            parts = Calls.SplitText((object)source, separators);
             foreach (string part in parts) {
-                if (Γ.ardu(part, out number)) {
+                if (Calls.TryParseInteger(part, out number)) {
                     values.Add(number);
                 }
             }
