@@ -1,0 +1,1763 @@
+using System;
+using System.Xml;
+
+namespace XmlAccess
+{
+    // The writers of Export. Each writes the section that its reader reads, with the reader's
+    // accessors for the element and attribute names and the same model fields: one element per
+    // record under the given parent, the record's values as attributes, and each part that the
+    // reader finds in a child element as a child element of the same name.
+    internal partial class XmlHelpers
+    {
+        /// <summary>Writes what ReadItems reads.</summary>
+        private void WriteStructure01(XmlDocument doc, XmlElement parent)
+        {
+            sourcePath = (string)StringTable.DecodeCbz();
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 0);
+            if (Context.Lines != null)
+            {
+                for (int i = 0; i < Context.Lines.Count; i++)
+                {
+                    this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)(i + 1) / (double)Context.Lines.Count * 100d));
+                    var item = Context.Lines[i];
+                    XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeCcb());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText019(), item.Number.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCcc(), item.X.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCcd(), item.Y.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCce(), item.Angle.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCbn(), item.Text);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCcf(), item.Start2.ToString());
+                    Proxy.AppendXmlNode01(parent, element);
+                }
+            }
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
+        }
+
+        /// <summary>Writes what ImportReport reads.</summary>
+        private void WriteStructure02(XmlDocument doc, XmlElement parent)
+        {
+            sourcePath = (string)StringTable.DecodeCbp();
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 0);
+            if (Context.Section.Rows != null)
+            {
+                for (int i = 0; i < Context.Section.Rows.Count; i++)
+                {
+                    this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)(i + 1) / (double)Context.Section.Rows.Count * 100d));
+                    var item0 = Context.Section.Rows[i];
+                    XmlElement element0 = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeCbr());
+                    Proxy.SetXmlAttribute41(element0, (string)StringTable.LoadText019(), item0.Span.ToString());
+                    Proxy.SetXmlAttribute41(element0, (string)StringTable.LoadText038(), item0.Label);
+                    Proxy.SetXmlAttribute41(element0, (string)StringTable.DecodeCbs(), item0.Weight.ToString());
+                    Proxy.AppendXmlNode01(parent, element0);
+                }
+            }
+            if (Context.Section.Columns != null)
+            {
+                for (int i = 0; i < Context.Section.Columns.Count; i++)
+                {
+                    this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)(i + 1) / (double)Context.Section.Columns.Count * 100d));
+                    var item1 = Context.Section.Columns[i];
+                    XmlElement element1 = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeCbt());
+                    Proxy.SetXmlAttribute41(element1, (string)StringTable.LoadText019(), item1.Span.ToString());
+                    Proxy.SetXmlAttribute41(element1, (string)StringTable.LoadText038(), item1.Label);
+                    Proxy.SetXmlAttribute41(element1, (string)StringTable.DecodeCbs(), item1.Weight.ToString());
+                    Proxy.AppendXmlNode01(parent, element1);
+                }
+            }
+            if (Context.Section.Boxes != null)
+            {
+                for (int i = 0; i < Context.Section.Boxes.Count; i++)
+                {
+                    this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)(i + 1) / (double)Context.Section.Boxes.Count * 100d));
+                    var item2 = Context.Section.Boxes[i];
+                    XmlElement element2 = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeCbu());
+                    Proxy.SetXmlAttribute41(element2, (string)StringTable.LoadText038(), item2.Caption);
+                    Proxy.SetXmlAttribute41(element2, (string)StringTable.DecodeCbv(), item2.Left.ToString());
+                    Proxy.SetXmlAttribute41(element2, (string)StringTable.DecodeCbw(), item2.Top.ToString());
+                    Proxy.SetXmlAttribute41(element2, (string)StringTable.DecodeCbx(), item2.Right.ToString());
+                    Proxy.SetXmlAttribute41(element2, (string)StringTable.DecodeCby(), item2.Bottom.ToString());
+                    Proxy.AppendXmlNode01(parent, element2);
+                }
+            }
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
+        }
+
+        /// <summary>Writes what ImportGroups reads.</summary>
+        private void WriteStructure03(XmlDocument doc, XmlElement parent)
+        {
+            sourcePath = (string)StringTable.DecodeCbj();
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 0);
+            if (Context.Notes != null)
+            {
+                for (int i = 0; i < Context.Notes.Count; i++)
+                {
+                    this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)(i + 1) / (double)Context.Notes.Count * 100d));
+                    var item = Context.Notes[i];
+                    XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeCbl());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText019(), item.Level.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText038(), item.Title);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCbm(), item.Scale.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCbn(), item.Author);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCbo(), item.Comment);
+                    Proxy.AppendXmlNode01(parent, element);
+                }
+            }
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
+        }
+
+        /// <summary>Writes what ImportDetails reads.</summary>
+        private void WriteColorAttribute01(XmlDocument doc, XmlElement parent)
+        {
+            sourcePath = (string)StringTable.DecodeCbg();
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 0);
+            if (Context.Layout.ColumnStyles != null)
+            {
+                for (int i = 0; i < Context.Layout.ColumnStyles.Count; i++)
+                {
+                    this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)(i + 1) / (double)Context.Layout.ColumnStyles.Count * 100d));
+                    var item = Context.Layout.ColumnStyles[i];
+                    XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeCbi());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText019(), item.ColumnIndex.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText038(), item.Name);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCas(), item.ColumnSpan.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCat(), item.ColumnCount.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxj(), item.ColumnWeight.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxd(), item.ColumnOrder.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxe(), item.Alignment);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBvn(), item.LeftPadding.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBvo(), item.RightPadding.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCau(), item.TopPadding.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCav(), item.BottomPadding.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCaw(), item.MinWidth.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCax(), item.MaxWidth.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCay(), item.PreferredWidth.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCaz(), item.FixedWidth.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxl(), item.Tolerance.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxm(), item.Offset.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxn(), item.Extent.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxo(), item.Origin.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCba(), item.Color);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCbb(), item.FontName);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCbd(), item.Factor.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCbc(), item.Span2.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCbf(), item.Tag);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCbe(), item.Pattern);
+                    Proxy.AppendXmlNode01(parent, element);
+                }
+            }
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
+        }
+
+        /// <summary>Writes what ImportPrimaryRecords2 reads.</summary>
+        private void WriteColorAttribute02(XmlDocument doc, XmlElement parent)
+        {
+            sourcePath = (string)StringTable.DecodeCap();
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 0);
+            if (Context.Layout.RowStyles != null)
+            {
+                for (int i = 0; i < Context.Layout.RowStyles.Count; i++)
+                {
+                    this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)(i + 1) / (double)Context.Layout.RowStyles.Count * 100d));
+                    var item = Context.Layout.RowStyles[i];
+                    XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeCar());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText019(), item.RowIndex.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText038(), item.Name);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCas(), item.RowSpan.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCat(), item.RowCount.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxj(), item.RowWeight.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxd(), item.RowOrder.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxe(), item.Alignment);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBvn(), item.Height.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBvo(), item.MinHeight.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCau(), item.MaxHeight.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCav(), item.PreferredHeight.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCaw(), item.FixedHeight.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCax(), item.Tolerance.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCay(), item.Padding.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCaz(), item.Margin.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxl(), item.Gap.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxm(), item.Offset.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxn(), item.Extent.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxo(), item.Origin.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCba(), item.Color);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCbb(), item.FontName);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCbd(), item.Factor.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCbc(), item.Span.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCbf(), item.Tag);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCbe(), item.Pattern);
+                    Proxy.AppendXmlNode01(parent, element);
+                }
+            }
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
+        }
+
+        /// <summary>Writes what ImportSecondaryRecords2 reads.</summary>
+        private void WriteColorAttribute03(XmlDocument doc, XmlElement parent)
+        {
+            sourcePath = (string)StringTable.DecodeCam();
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 0);
+            if (Context.Layout.CellStyles != null)
+            {
+                for (int i = 0; i < Context.Layout.CellStyles.Count; i++)
+                {
+                    this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)(i + 1) / (double)Context.Layout.CellStyles.Count * 100d));
+                    var item = Context.Layout.CellStyles[i];
+                    XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeCao());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText019(), item.CellIndex.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText038(), item.Name);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxb(), item.CellSpan.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxc(), item.CellCount.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxj(), item.CellWeight.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxd(), item.CellOrder.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCae(), item.Alignment);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCaf(), item.Color);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxe(), item.FontName);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText160(), Proxy.ToUpperText01(item.Merged.ToString()));
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText196(), item.PaddingTop.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText197(), item.PaddingBottom.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzo(), item.PaddingLeft.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzp(), item.PaddingRight.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzq(), item.BorderWidth.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzr(), item.MinWidth.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzs(), item.MaxWidth.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzt(), item.PreferredWidth.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeByf(), item.FixedWidth.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeByg(), item.Offset.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeByk(), item.Extent.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeByl(), item.Origin.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzu(), item.Pattern);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzv(), item.Tag);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCag(), item.Span.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCah(), item.Factor.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzx(), item.Scale.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzy(), item.Ratio.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCai(), item.Format);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCaj(), item.Style);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCak(), item.Weight);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCal(), item.Unit);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzz(), item.Key);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCaa(), item.Value);
+                    Proxy.AppendXmlNode01(parent, element);
+                }
+            }
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
+        }
+
+        /// <summary>Writes what ImportTertiaryRecords2 reads.</summary>
+        private void WriteColorAttribute04(XmlDocument doc, XmlElement parent)
+        {
+            sourcePath = (string)StringTable.DecodeCab();
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 0);
+            if (Context.Layout.BorderStyles != null)
+            {
+                for (int i = 0; i < Context.Layout.BorderStyles.Count; i++)
+                {
+                    this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)(i + 1) / (double)Context.Layout.BorderStyles.Count * 100d));
+                    var item = Context.Layout.BorderStyles[i];
+                    XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeCad());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText019(), item.BorderIndex.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText038(), item.Name);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxb(), item.BorderCount.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxc(), item.BorderOrder.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxj(), item.BorderWeight.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxd(), item.Kind.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCae(), item.Color);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCaf(), item.Pattern);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxe(), item.Style);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText160(), Proxy.ToUpperText01(item.Visible.ToString()));
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText196(), item.TopInset.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText197(), item.BottomInset.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzo(), item.LeftInset.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzp(), item.RightInset.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzq(), item.InnerGap.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzr(), item.OuterGap.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzs(), item.Margin.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzt(), item.Spacing.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeByf(), item.Padding.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeByg(), item.Offset.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeByk(), item.Extent.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeByl(), item.Origin.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzu(), item.Alignment);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzv(), item.Tag);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCag(), item.Span.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCah(), item.Factor.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzx(), item.Scale.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzy(), item.Ratio.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCai(), item.Format);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCaj(), item.Unit);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCak(), item.Key);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCal(), item.Value);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzz(), item.Note);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCaa(), item.Label);
+                    Proxy.AppendXmlNode01(parent, element);
+                }
+            }
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
+        }
+
+        /// <summary>Writes what ImportPrimary reads.</summary>
+        private void WriteColorAttribute05(XmlDocument doc, XmlElement parent)
+        {
+            sourcePath = StringTable.DecodeBzl();
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 0);
+            if (Context.Layout.FontStyles != null)
+            {
+                for (int i = 0; i < Context.Layout.FontStyles.Count; i++)
+                {
+                    this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)(i + 1) / (double)Context.Layout.FontStyles.Count * 100d));
+                    var item = Context.Layout.FontStyles[i];
+                    XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeBzn());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText019(), item.FontIndex.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText038(), item.Name);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxb(), item.FontSizeIndex.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxc(), item.FontCount.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxj(), item.FontWeight.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxd(), item.FontOrder.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxe(), item.Family);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzo(), item.Tracking.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzp(), item.Leading.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzq(), item.Kerning.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzr(), item.Baseline.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzs(), item.Scale.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzt(), item.Skew.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzu(), item.Color);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzv(), item.Style);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzw(), item.Alignment);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzx(), item.Spacing.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzy(), item.Indent.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzz(), item.Tag);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCaa(), item.Format);
+                    Proxy.AppendXmlNode01(parent, element);
+                }
+            }
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
+        }
+
+        /// <summary>Writes what ImportSecondary reads.</summary>
+        private void WriteColorAttribute06(XmlDocument doc, XmlElement parent)
+        {
+            sourcePath = StringTable.DecodeBza();
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 0);
+            if (Context.Layout.ImageStyles != null)
+            {
+                for (int i = 0; i < Context.Layout.ImageStyles.Count; i++)
+                {
+                    this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)(i + 1) / (double)Context.Layout.ImageStyles.Count * 100d));
+                    var item = Context.Layout.ImageStyles[i];
+                    XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeBzc());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText019(), item.ImageIndex.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText038(), item.Name);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxd(), item.ImageCount.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxe(), item.Format);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzd(), item.Path);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText197(), item.Width.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBze(), item.Height.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeByg(), item.Dpi.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzg(), item.Tag);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzh(), item.Quality.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText160(), Proxy.ToUpperText01(item.Compressed.ToString()));
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzi(), item.Alt);
+                    Proxy.AppendXmlNode01(parent, element);
+                }
+            }
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
+        }
+
+        /// <summary>Writes what ImportPrimaryRecords reads.</summary>
+        private void WriteColorAttribute07(XmlDocument doc, XmlElement parent)
+        {
+            sourcePath = StringTable.DecodeByh();
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 0);
+            if (Context.Layout.TableStyles != null)
+            {
+                for (int i = 0; i < Context.Layout.TableStyles.Count; i++)
+                {
+                    this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)(i + 1) / (double)Context.Layout.TableStyles.Count * 100d));
+                    var item = Context.Layout.TableStyles[i];
+                    XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeByj());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText019(), item.TableIndex.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText038(), item.Name);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxd(), item.TableCount.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxe(), item.Color);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxf(), item.Style);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText196(), item.Width.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeByk(), item.Height.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeByl(), item.Padding.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBym(), item.Alignment);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeByn(), item.Spacing.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeByo(), item.BorderWidth.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeByp(), item.CellPadding.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeByq(), item.RowHeight.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeByr(), item.Tag);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBys(), Proxy.ToUpperText01(item.Visible.ToString()));
+                    Proxy.AppendXmlNode01(parent, element);
+                }
+            }
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
+        }
+
+        /// <summary>Writes what ImportSecondaryRecords reads.</summary>
+        private void WriteColorAttribute08(XmlDocument doc, XmlElement parent)
+        {
+            sourcePath = StringTable.DecodeByb();
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 0);
+            if (Context.Layout.ParagraphStyles != null)
+            {
+                for (int i = 0; i < Context.Layout.ParagraphStyles.Count; i++)
+                {
+                    this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)(i + 1) / (double)Context.Layout.ParagraphStyles.Count * 100d));
+                    var item = Context.Layout.ParagraphStyles[i];
+                    XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeByd());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText019(), item.ParagraphIndex.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText038(), item.Style);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText033(), item.ParagraphCount.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxj(), item.IndentLeft.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxd(), item.Lines.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBvn(), item.SpaceBefore.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBvo(), item.SpaceAfter.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBye(), item.LineHeight.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxl(), item.FirstLine.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxm(), item.Justify.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxn(), item.Hanging.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxo(), item.Tabs.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeByf(), item.Shading.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeByg(), item.Margin.ToString());
+                    Proxy.AppendXmlNode01(parent, element);
+                }
+            }
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
+        }
+
+        /// <summary>Writes what ImportTertiaryRecords reads.</summary>
+        private void WriteColorAttribute09(XmlDocument doc, XmlElement parent)
+        {
+            sourcePath = StringTable.DecodeBxw();
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 0);
+            if (Context.Layout.LineStyles != null)
+            {
+                for (int i = 0; i < Context.Layout.LineStyles.Count; i++)
+                {
+                    this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)(i + 1) / (double)Context.Layout.LineStyles.Count * 100d));
+                    var item = Context.Layout.LineStyles[i];
+                    XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeBxy());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText019(), item.LineIndex.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText038(), item.Name);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxb(), item.LineCount.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxc(), item.LineOrder.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxd(), item.LineStyleKind.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxe(), item.Color);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText197(), item.LineWidth.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText196(), item.Dash.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxz(), item.Gap.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBya(), item.Cap.ToString());
+                    Proxy.AppendXmlNode01(parent, element);
+                }
+            }
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
+        }
+
+        /// <summary>Writes what ImportQuaternaryRecords reads.</summary>
+        private void WriteColorAttribute10(XmlDocument doc, XmlElement parent)
+        {
+            sourcePath = StringTable.DecodeBxp();
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 0);
+            if (Context.Layout.ShapeStyles != null)
+            {
+                for (int i = 0; i < Context.Layout.ShapeStyles.Count; i++)
+                {
+                    this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)(i + 1) / (double)Context.Layout.ShapeStyles.Count * 100d));
+                    var item = Context.Layout.ShapeStyles[i];
+                    XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeBxr());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText019(), item.ShapeIndex.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText038(), item.Name);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText033(), item.ShapeCount.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxd(), item.ShapeOrder.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxe(), item.Fill);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBvn(), item.X.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBvo(), item.Y.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxs(), item.Width.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxt(), item.Height.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxu(), item.Rotation.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxv(), item.Opacity.ToString());
+                    Proxy.AppendXmlNode01(parent, element);
+                }
+            }
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
+        }
+
+        /// <summary>Writes what ImportProducts reads.</summary>
+        private void WriteColorAttribute11(XmlDocument doc, XmlElement parent)
+        {
+            sourcePath = (string)StringTable.DecodeBxg();
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 0);
+            if (Context.Layout.GridStyles != null)
+            {
+                for (int i = 0; i < Context.Layout.GridStyles.Count; i++)
+                {
+                    this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)(i + 1) / (double)Context.Layout.GridStyles.Count * 100d));
+                    var item = Context.Layout.GridStyles[i];
+                    XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeBxi());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText019(), item.GridIndex.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText038(), item.Name);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText033(), item.GridCount.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxj(), item.GridWeight.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxd(), item.GridOrder.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxe(), item.Color);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText087(), item.CellWidth.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBvn(), item.CellHeight.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBvo(), item.OffsetX.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxk(), item.OffsetY.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxl(), item.SpacingX.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxm(), item.SpacingY.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxn(), item.MarginX.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxo(), item.MarginY.ToString());
+                    Proxy.AppendXmlNode01(parent, element);
+                }
+            }
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
+        }
+
+        /// <summary>Writes what ImportListings reads.</summary>
+        private void WriteColorAttribute12(XmlDocument doc, XmlElement parent)
+        {
+            sourcePath = (string)StringTable.DecodeBwy();
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 0);
+            if (Context.Layout.PanelStyles != null)
+            {
+                for (int i = 0; i < Context.Layout.PanelStyles.Count; i++)
+                {
+                    this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)(i + 1) / (double)Context.Layout.PanelStyles.Count * 100d));
+                    var item = Context.Layout.PanelStyles[i];
+                    XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeBxa());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText019(), item.PanelIndex.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText038(), item.Name);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxb(), item.PanelCount.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxc(), item.PanelOrder.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxd(), item.PanelKind.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxe(), item.Title);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxf(), item.Caption);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText020(), item.Tag);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText196(), item.X.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText197(), item.Y.ToString());
+                    Proxy.AppendXmlNode01(parent, element);
+                }
+            }
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
+        }
+
+        /// <summary>Writes what LoadCatalog reads.</summary>
+        private void WriteFloorAttribute01(XmlDocument doc, XmlElement parent)
+        {
+            sourcePath = (string)StringTable.DecodeBwq();
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 0);
+            if (Context.Content.Paragraphs != null)
+            {
+                for (int i = 0; i < Context.Content.Paragraphs.Count; i++)
+                {
+                    this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)(i + 1) / (double)Context.Content.Paragraphs.Count * 100d));
+                    var item = Context.Content.Paragraphs[i];
+                    XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeBwr());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText019(), item.ParagraphIndex.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText038(), item.Text);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText171(), item.Style);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText236(), item.Font);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText181(), item.Color);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText182(), item.Alignment);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBws(), item.Tag);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText243(), item.Format);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText185(), item.Key);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText072(), item.Value);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText186(), item.Note);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText187(), item.Label);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBwt(), item.Caption);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText244(), item.Prefix);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText190(), item.Suffix);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText245(), item.Left.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText246(), item.Top.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText247(), item.Right.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText248(), item.Bottom.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText249(), item.Footer);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText193(), item.Indent.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBwu(), item.Spacing.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBwv(), item.LineHeight.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBww(), item.Padding.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBwx(), item.Margin.ToString());
+                    if (item.Bookmark != null && item.Bookmark.Start3 != null)
+                    {
+                        XmlElement child1 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText250());
+                        Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText118(), item.Bookmark.Start3.Position.ToString());
+                        Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText119(), item.Bookmark.Start3.Length.ToString());
+                        Proxy.AppendXmlNode01(element, child1);
+                    }
+                    if (item.Bookmark != null && item.Bookmark.End != null)
+                    {
+                        XmlElement child2 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText250());
+                        Proxy.SetXmlAttribute41(child2, (string)StringTable.LoadText250(), item.Bookmark.End.Offset.ToString());
+                        Proxy.AppendXmlNode01(element, child2);
+                    }
+                    if (item.Border != null && item.Border.Style != null)
+                    {
+                        XmlElement child3 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText250());
+                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText252(), item.Border.Style.Left.ToString());
+                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText253(), item.Border.Style.Top.ToString());
+                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText254(), item.Border.Style.Right.ToString());
+                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText255(), item.Border.Style.Bottom.ToString());
+                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText256(), item.Border.Style.Width.ToString());
+                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText257(), item.Border.Style.Height.ToString());
+                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText258(), item.Border.Style.Kind.ToString());
+                        Proxy.SetXmlAttribute41(child3, (string)StringTable.DecodeBuv(), item.Border.Style.Visible.ToString());
+                        Proxy.SetXmlAttribute41(child3, (string)StringTable.DecodeBuw(), item.Border.Style.Order.ToString());
+                        Proxy.SetXmlAttribute41(child3, (string)StringTable.DecodeBux(), item.Border.Style.Count.ToString());
+                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText110(), item.Border.Style.Weight.ToString());
+                        Proxy.SetXmlAttribute41(child3, (string)StringTable.DecodeBuy(), item.Border.Style.Offset.ToString());
+                        Proxy.SetXmlAttribute41(child3, (string)StringTable.DecodeBuz(), item.Border.Style.Extent.ToString());
+                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText221(), item.Border.Style.Factor.ToString());
+                        Proxy.SetXmlAttribute41(child3, (string)StringTable.DecodeBva(), item.Border.Style.Origin.ToString());
+                        Proxy.SetXmlAttribute41(child3, (string)StringTable.DecodeBvb(), item.Border.Style.Span.ToString());
+                        Proxy.AppendXmlNode01(element, child3);
+                    }
+                    if (item.Border != null && item.Border.Edges != null)
+                    {
+                        foreach (var part4_1 in item.Border.Edges)
+                        {
+                            if (part4_1 == null)
+                            {
+                                continue;
+                            }
+                            if (part4_1 != null)
+                            {
+                                XmlElement child4 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText250());
+                                Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText252(), part4_1.Index.ToString());
+                                Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText253(), part4_1.Count.ToString());
+                                Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText254(), part4_1.Order.ToString());
+                                Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText255(), part4_1.Kind.ToString());
+                                Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText256(), part4_1.Width.ToString());
+                                Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText257(), part4_1.Height.ToString());
+                                Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText258(), part4_1.Left.ToString());
+                                Proxy.SetXmlAttribute41(child4, (string)StringTable.DecodeBuv(), part4_1.Top.ToString());
+                                Proxy.SetXmlAttribute41(child4, (string)StringTable.DecodeBuw(), part4_1.Right.ToString());
+                                Proxy.SetXmlAttribute41(child4, (string)StringTable.DecodeBux(), part4_1.Bottom.ToString());
+                                Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText110(), part4_1.Weight.ToString());
+                                Proxy.SetXmlAttribute41(child4, (string)StringTable.DecodeBuy(), part4_1.Offset.ToString());
+                                Proxy.SetXmlAttribute41(child4, (string)StringTable.DecodeBuz(), part4_1.Extent.ToString());
+                                Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText221(), part4_1.Factor.ToString());
+                                Proxy.SetXmlAttribute41(child4, (string)StringTable.DecodeBva(), part4_1.Origin.ToString());
+                                Proxy.SetXmlAttribute41(child4, (string)StringTable.DecodeBvb(), part4_1.Span.ToString());
+                                Proxy.AppendXmlNode01(element, child4);
+                            }
+                        }
+                    }
+                    if (item.Border != null && item.Border.Corners != null)
+                    {
+                        XmlElement child5 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText250());
+                        Proxy.SetXmlAttribute41(child5, (string)StringTable.DecodeBve(), item.Border.Corners.Index.ToString());
+                        Proxy.SetXmlAttribute41(child5, (string)StringTable.DecodeBux(), item.Border.Corners.Count.ToString());
+                        Proxy.SetXmlAttribute41(child5, (string)StringTable.DecodeBvf(), item.Border.Corners.Order.ToString());
+                        Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText110(), item.Border.Corners.Weight.ToString());
+                        Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText221(), item.Border.Corners.Scale.ToString());
+                        Proxy.SetXmlAttribute41(child5, (string)StringTable.DecodeBva(), item.Border.Corners.Kind.ToString());
+                        Proxy.SetXmlAttribute41(child5, (string)StringTable.DecodeBvb(), item.Border.Corners.Flags.ToString());
+                        Proxy.AppendXmlNode01(element, child5);
+                    }
+                    if (item.Border != null && item.Border.Shadows != null)
+                    {
+                        foreach (var part6_1 in item.Border.Shadows)
+                        {
+                            if (part6_1 == null)
+                            {
+                                continue;
+                            }
+                            if (part6_1 != null)
+                            {
+                                XmlElement child6 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText250());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.DecodeBve(), part6_1.Index.ToString());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.DecodeBux(), part6_1.Count.ToString());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.DecodeBvf(), part6_1.Order.ToString());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText110(), part6_1.Weight.ToString());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText221(), part6_1.Scale.ToString());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.DecodeBva(), part6_1.Kind.ToString());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.DecodeBvb(), part6_1.Flags.ToString());
+                                Proxy.AppendXmlNode01(element, child6);
+                            }
+                        }
+                    }
+                    if (item.Border != null && item.Border.Frame != null)
+                    {
+                        XmlElement child7 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText250());
+                        Proxy.SetXmlAttribute41(child7, (string)StringTable.DecodeBvi(), item.Border.Frame.Index.ToString());
+                        Proxy.SetXmlAttribute41(child7, (string)StringTable.DecodeBvj(), item.Border.Frame.Count.ToString());
+                        Proxy.SetXmlAttribute41(child7, (string)StringTable.DecodeBuw(), item.Border.Frame.Order.ToString());
+                        Proxy.AppendXmlNode01(element, child7);
+                    }
+                    Proxy.AppendXmlNode01(parent, element);
+                }
+            }
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
+        }
+
+        /// <summary>Writes what ImportDocument reads.</summary>
+        private void WriteFloorAttribute02(XmlDocument doc, XmlElement parent)
+        {
+            sourcePath = (string)StringTable.DecodeBwn();
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 0);
+            if (Context.Content.Tables != null)
+            {
+                for (int i = 0; i < Context.Content.Tables.Count; i++)
+                {
+                    this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)(i + 1) / (double)Context.Content.Tables.Count * 100d));
+                    var item = Context.Content.Tables[i];
+                    XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeBwo());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText019(), item.Index.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText038(), item.Name);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText171(), item.Style);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText236(), item.Color);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText020(), Proxy.ToUpperText01(item.Visible.ToString()));
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText237(), item.Tag);
+                    if (item.Cells != null)
+                    {
+                        foreach (var part1_1 in item.Cells)
+                        {
+                            if (part1_1 == null)
+                            {
+                                continue;
+                            }
+                            if (part1_1 != null)
+                            {
+                                XmlElement child1 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText140());
+                                Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText174(), part1_1.Format);
+                                Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText175(), part1_1.Alignment);
+                                Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText176(), part1_1.Tag);
+                                Proxy.AppendXmlNode01(element, child1);
+                            }
+                        }
+                    }
+                    if (item.Caption != null)
+                    {
+                        XmlElement child2 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText140());
+                        Proxy.SetXmlAttribute41(child2, (string)StringTable.LoadText155(), item.Caption.Title);
+                        Proxy.SetXmlAttribute41(child2, (string)StringTable.LoadText156(), item.Caption.Note);
+                        Proxy.AppendXmlNode01(element, child2);
+                    }
+                    Proxy.AppendXmlNode01(parent, element);
+                }
+            }
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
+        }
+
+        /// <summary>Writes what ImportDocument7 reads.</summary>
+        private void WriteFloorAttribute03(XmlDocument doc, XmlElement parent)
+        {
+            sourcePath = StringTable.LoadText241();
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 0);
+            if (Context.Content.Images != null)
+            {
+                for (int i = 0; i < Context.Content.Images.Count; i++)
+                {
+                    this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)(i + 1) / (double)Context.Content.Images.Count * 100d));
+                    var item = Context.Content.Images[i];
+                    XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText242());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText019(), item.Index.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText038(), item.Name);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText171(), item.Path);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText236(), item.Format);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText181(), item.Alt);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText182(), item.Tag);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText243(), item.Caption);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText185(), item.Key);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText072(), item.Value);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText186(), item.Note);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText187(), item.Label);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText244(), item.Prefix);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText190(), item.Suffix);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText245(), item.X.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText246(), item.Y.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText247(), item.Width.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText248(), item.Height.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText249(), item.Start4);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText193(), item.Scale.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText237(), item.End);
+                    if (item.Picture != null && item.Picture.Frame != null)
+                    {
+                        XmlElement child1 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText242());
+                        Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText118(), item.Picture.Frame.Width.ToString());
+                        Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText119(), item.Picture.Frame.Height.ToString());
+                        Proxy.AppendXmlNode01(element, child1);
+                    }
+                    if (item.Picture != null && item.Picture.Mask != null)
+                    {
+                        XmlElement child2 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText242());
+                        Proxy.SetXmlAttribute41(child2, (string)StringTable.LoadText050(), item.Picture.Mask.Opacity.ToString());
+                        Proxy.AppendXmlNode01(element, child2);
+                    }
+                    if (item.Crop != null && item.Crop.Region != null)
+                    {
+                        XmlElement child3 = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeAt344Len8());
+                        Proxy.SetXmlAttribute41(child3, (string)StringTable.DecodeBvi(), item.Crop.Region.Index.ToString());
+                        Proxy.SetXmlAttribute41(child3, (string)StringTable.DecodeBvj(), item.Crop.Region.Count.ToString());
+                        Proxy.SetXmlAttribute41(child3, (string)StringTable.DecodeBuw(), item.Crop.Region.Order.ToString());
+                        Proxy.AppendXmlNode01(element, child3);
+                    }
+                    if (item.Info != null)
+                    {
+                        XmlElement child4 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText140());
+                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText155(), item.Info.Name);
+                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText156(), item.Info.Value);
+                        Proxy.AppendXmlNode01(element, child4);
+                    }
+                    Proxy.AppendXmlNode01(parent, element);
+                }
+            }
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
+        }
+
+        /// <summary>Writes what ImportDocument2 reads.</summary>
+        private void WriteFloorAttribute04(XmlDocument doc, XmlElement parent)
+        {
+            sourcePath = (string)StringTable.LoadText234();
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 0);
+            if (Context.Content.Charts != null)
+            {
+                for (int i = 0; i < Context.Content.Charts.Count; i++)
+                {
+                    this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)(i + 1) / (double)Context.Content.Charts.Count * 100d));
+                    var item = Context.Content.Charts[i];
+                    XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText235());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText019(), item.Index.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText038(), item.Title);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText171(), item.Subtitle);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText236(), item.Legend);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText072(), item.Footer);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText020(), Proxy.ToUpperText01(item.Visible.ToString()));
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText237(), item.Note);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText238(), item.Count.ToString());
+                    if (item.Series != null)
+                    {
+                        foreach (var part1_1 in item.Series)
+                        {
+                            if (part1_1 == null)
+                            {
+                                continue;
+                            }
+                            if (part1_1 != null)
+                            {
+                                XmlElement child1 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText140());
+                                Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText174(), part1_1.Color);
+                                Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText175(), part1_1.Label);
+                                Proxy.AppendXmlNode01(element, child1);
+                            }
+                        }
+                    }
+                    if (item.Axes != null)
+                    {
+                        XmlElement child2 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText140());
+                        Proxy.SetXmlAttribute41(child2, (string)StringTable.LoadText155(), item.Axes.Minimum);
+                        Proxy.SetXmlAttribute41(child2, (string)StringTable.LoadText156(), item.Axes.Maximum);
+                        Proxy.AppendXmlNode01(element, child2);
+                    }
+                    Proxy.AppendXmlNode01(parent, element);
+                }
+            }
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
+        }
+
+        /// <summary>Writes what ImportRecords reads.</summary>
+        private void WriteFloorAttribute05(XmlDocument doc, XmlElement parent)
+        {
+            sourcePath = (string) StringTable.LoadText227();
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 0);
+            if (Context.Content.Frames != null)
+            {
+                for (int i = 0; i < Context.Content.Frames.Count; i++)
+                {
+                    this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)(i + 1) / (double)Context.Content.Frames.Count * 100d));
+                    var item = Context.Content.Frames[i];
+                    XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText228());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText019(), item.Index.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText038(), item.Name);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText171(), item.Title);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText179(), item.Caption);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText160(), Proxy.ToUpperText01(item.Visible.ToString()));
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText162(), Proxy.ToUpperText01(item.Locked.ToString()));
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText180(), Proxy.ToUpperText01(item.Floating.ToString()));
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText181(), item.Color);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText182(), item.Style);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText183(), item.Alignment);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText184(), item.Tag);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText185(), item.Format);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText072(), item.Key);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText186(), item.Value);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText187(), item.Prefix);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText188(), item.Suffix);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText189(), item.Start6);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText190(), item.End);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText191(), item.X.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText192(), item.Y.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText092(), item.Width.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText115(), item.Height.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText193(), item.Rotation.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText194(), item.Opacity.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText195(), item.Margin.ToString());
+                    if (item.Border != null && item.Border.Top != null)
+                    {
+                        XmlElement child1 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText164());
+                        Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText198(), item.Border.Top.Width.ToString());
+                        Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText120(), item.Border.Top.Height.ToString());
+                        Proxy.AppendXmlNode01(element, child1);
+                    }
+                    if (item.Border != null && item.Border.Sides != null)
+                    {
+                        XmlElement child2 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText164());
+                        Proxy.SetXmlAttribute41(child2, (string)StringTable.LoadText199(), item.Border.Sides.Left.ToString());
+                        Proxy.SetXmlAttribute41(child2, (string)StringTable.LoadText200(), item.Border.Sides.Right.ToString());
+                        Proxy.SetXmlAttribute41(child2, (string)StringTable.LoadText201(), item.Border.Sides.Bottom.ToString());
+                        Proxy.SetXmlAttribute41(child2, (string)StringTable.LoadText202(), item.Border.Sides.Inset.ToString());
+                        Proxy.AppendXmlNode01(element, child2);
+                    }
+                    if (item.Border != null && item.Border.Corners != null)
+                    {
+                        XmlElement child3 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText164());
+                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText199(), item.Border.Corners.TopLeft.ToString());
+                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText200(), item.Border.Corners.TopRight.ToString());
+                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText203(), item.Border.Corners.BottomLeft.ToString());
+                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText165(), item.Border.Corners.BottomRight.ToString());
+                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText201(), item.Border.Corners.Scale.ToString());
+                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText202(), item.Border.Corners.Ratio.ToString());
+                        Proxy.AppendXmlNode01(element, child3);
+                    }
+                    if (item.Fill != null && item.Fill.Header != null)
+                    {
+                        XmlElement child4 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText231());
+                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText205(), item.Fill.Header.RowIndex.ToString());
+                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText206(), item.Fill.Header.RowCount.ToString());
+                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText207(), item.Fill.Header.ColumnCount.ToString());
+                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText208(), item.Fill.Header.ColumnIndex.ToString());
+                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText209(), item.Fill.Header.Order.ToString());
+                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText210(), item.Fill.Header.Kind.ToString());
+                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText211(), item.Fill.Header.Visible.ToString());
+                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText212(), item.Fill.Header.Locked.ToString());
+                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText213(), item.Fill.Header.Flags.ToString());
+                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText214(), item.Fill.Header.Count.ToString());
+                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText215(), item.Fill.Header.Offset.ToString());
+                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText216(), item.Fill.Header.Extent.ToString());
+                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText217(), item.Fill.Header.Origin.ToString());
+                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText218(), item.Fill.Header.Weight.ToString());
+                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText219(), item.Fill.Header.Span.ToString());
+                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText220(), item.Fill.Header.Factor.ToString());
+                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText221(), item.Fill.Header.Scale.ToString());
+                        Proxy.AppendXmlNode01(element, child4);
+                    }
+                    if (item.Fill != null && item.Fill.Rows != null)
+                    {
+                        foreach (var part5_1 in item.Fill.Rows)
+                        {
+                            if (part5_1 == null)
+                            {
+                                continue;
+                            }
+                            if (part5_1 != null)
+                            {
+                                XmlElement child5 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText231());
+                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText205(), part5_1.RowIndex.ToString());
+                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText206(), part5_1.RowCount.ToString());
+                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText207(), part5_1.ColumnCount.ToString());
+                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText208(), part5_1.ColumnIndex.ToString());
+                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText209(), part5_1.Order.ToString());
+                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText210(), part5_1.Kind.ToString());
+                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText211(), part5_1.Visible.ToString());
+                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText212(), part5_1.Locked.ToString());
+                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText213(), part5_1.Flags.ToString());
+                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText214(), part5_1.Count.ToString());
+                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText215(), part5_1.Offset.ToString());
+                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText216(), part5_1.Extent.ToString());
+                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText217(), part5_1.Origin.ToString());
+                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText218(), part5_1.Weight.ToString());
+                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText219(), part5_1.Span.ToString());
+                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText220(), part5_1.Factor.ToString());
+                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText221(), part5_1.Scale.ToString());
+                                Proxy.AppendXmlNode01(element, child5);
+                            }
+                        }
+                    }
+                    if (item.Fill != null && item.Fill.Cells != null)
+                    {
+                        foreach (var part6_1 in item.Fill.Cells)
+                        {
+                            if (part6_1 == null)
+                            {
+                                continue;
+                            }
+                            if (part6_1 != null)
+                            {
+                                XmlElement child6 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText231());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText205(), part6_1.RowIndex.ToString());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText206(), part6_1.RowCount.ToString());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText207(), part6_1.ColumnCount.ToString());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText208(), part6_1.ColumnIndex.ToString());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText209(), part6_1.Order.ToString());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText210(), part6_1.Kind.ToString());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText211(), part6_1.Visible.ToString());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText212(), part6_1.Locked.ToString());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText213(), part6_1.Flags.ToString());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText214(), part6_1.Count.ToString());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText215(), part6_1.Offset.ToString());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText216(), part6_1.Extent.ToString());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText217(), part6_1.Origin.ToString());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText218(), part6_1.Weight.ToString());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText219(), part6_1.Span.ToString());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText220(), part6_1.Factor.ToString());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText221(), part6_1.Scale.ToString());
+                                Proxy.AppendXmlNode01(element, child6);
+                            }
+                        }
+                    }
+                    if (item.Fill != null && item.Fill.Footer != null)
+                    {
+                        XmlElement child7 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText231());
+                        Proxy.SetXmlAttribute41(child7, (string)StringTable.LoadText232(), item.Fill.Footer.Index.ToString());
+                        Proxy.SetXmlAttribute41(child7, (string)StringTable.LoadText233(), item.Fill.Footer.Count.ToString());
+                        Proxy.AppendXmlNode01(element, child7);
+                    }
+                    Proxy.AppendXmlNode01(parent, element);
+                }
+            }
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
+        }
+
+        /// <summary>Writes what ImportDocument3 reads.</summary>
+        private void WriteFloorAttribute06(XmlDocument doc, XmlElement parent)
+        {
+            sourcePath = StringTable.LoadText225();
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 0);
+            if (Context.Content.Panels != null)
+            {
+                for (int i = 0; i < Context.Content.Panels.Count; i++)
+                {
+                    this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)(i + 1) / (double)Context.Content.Panels.Count * 100d));
+                    var item = Context.Content.Panels[i];
+                    XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText226());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText019(), item.Index.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText038(), item.Name);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText171(), item.Title);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText179(), item.Caption);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText162(), Proxy.ToUpperText01(item.Visible.ToString()));
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText180(), Proxy.ToUpperText01(item.Locked.ToString()));
+                    if (item.Items != null)
+                    {
+                        foreach (var part1_1 in item.Items)
+                        {
+                            if (part1_1 == null)
+                            {
+                                continue;
+                            }
+                            if (part1_1 != null)
+                            {
+                                XmlElement child1 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText180());
+                                Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText174(), part1_1.Value);
+                                Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText175(), part1_1.Label);
+                                Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText176(), part1_1.Tag);
+                                Proxy.AppendXmlNode01(element, child1);
+                            }
+                        }
+                    }
+                    Proxy.AppendXmlNode01(parent, element);
+                }
+            }
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
+        }
+
+        /// <summary>Writes what ImportRecords2 reads.</summary>
+        private void WriteFloorAttribute07(XmlDocument doc, XmlElement parent)
+        {
+            sourcePath = (string)StringTable.LoadText177();
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 0);
+            if (Context.Content.Grids != null)
+            {
+                for (int i = 0; i < Context.Content.Grids.Count; i++)
+                {
+                    this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)(i + 1) / (double)Context.Content.Grids.Count * 100d));
+                    var item = Context.Content.Grids[i];
+                    XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText178());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText019(), item.Index.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText038(), item.Title);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText171(), item.Author);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText179(), item.Description);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText160(), Proxy.ToUpperText01(item.Visible.ToString()));
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText162(), Proxy.ToUpperText01(item.Locked.ToString()));
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText180(), Proxy.ToUpperText01(item.Floating.ToString()));
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText181(), item.Source);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText182(), item.Target);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText183(), item.Status);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText184(), item.Comment);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText185(), item.Reference);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText072(), item.Owner);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText186(), item.Tag);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText187(), item.Key);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText188(), item.Code);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText189(), item.Name);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText190(), item.Label);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText191(), item.X.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText192(), item.Y.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText092(), item.Width.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText115(), item.Height.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText193(), item.Rotation.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText194(), item.Opacity.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText195(), item.Margin.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText196(), item.Padding.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText197(), item.Radius.ToString());
+                    if (item.Border != null && item.Border.Extent != null)
+                    {
+                        XmlElement child1 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText164());
+                        Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText198(), item.Border.Extent.Minimum.ToString());
+                        Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText120(), item.Border.Extent.Maximum.ToString());
+                        Proxy.AppendXmlNode01(element, child1);
+                    }
+                    if (item.Border != null && item.Border.Bounds != null)
+                    {
+                        XmlElement child2 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText164());
+                        Proxy.SetXmlAttribute41(child2, (string)StringTable.LoadText199(), item.Border.Bounds.Left.ToString());
+                        Proxy.SetXmlAttribute41(child2, (string)StringTable.LoadText200(), item.Border.Bounds.Top.ToString());
+                        Proxy.SetXmlAttribute41(child2, (string)StringTable.LoadText201(), item.Border.Bounds.Width.ToString());
+                        Proxy.SetXmlAttribute41(child2, (string)StringTable.LoadText202(), item.Border.Bounds.Height.ToString());
+                        Proxy.AppendXmlNode01(element, child2);
+                    }
+                    if (item.Border != null && item.Border.Transform != null)
+                    {
+                        XmlElement child3 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText164());
+                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText199(), item.Border.Transform.ScaleX.ToString());
+                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText200(), item.Border.Transform.ScaleY.ToString());
+                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText203(), item.Border.Transform.ScaleZ.ToString());
+                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText165(), item.Border.Transform.RotateX.ToString());
+                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText201(), item.Border.Transform.RotateY.ToString());
+                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText202(), item.Border.Transform.RotateZ.ToString());
+                        Proxy.AppendXmlNode01(element, child3);
+                    }
+                    if (item.Fill != null && item.Fill.Margin != null)
+                    {
+                        XmlElement child4 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText223());
+                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText205(), item.Fill.Margin.Index.ToString());
+                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText206(), item.Fill.Margin.Span.ToString());
+                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText207(), item.Fill.Margin.MinWidth.ToString());
+                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText208(), item.Fill.Margin.MaxWidth.ToString());
+                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText209(), item.Fill.Margin.Align.ToString());
+                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText210(), item.Fill.Margin.Padding.ToString());
+                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText211(), item.Fill.Margin.Order.ToString());
+                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText212(), item.Fill.Margin.Level.ToString());
+                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText213(), item.Fill.Margin.Group.ToString());
+                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText214(), item.Fill.Margin.Flags.ToString());
+                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText215(), item.Fill.Margin.Red.ToString());
+                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText216(), item.Fill.Margin.Green.ToString());
+                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText217(), item.Fill.Margin.Blue.ToString());
+                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText218(), item.Fill.Margin.Weight.ToString());
+                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText219(), item.Fill.Margin.Alpha.ToString());
+                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText220(), item.Fill.Margin.Shade.ToString());
+                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText221(), item.Fill.Margin.Ratio.ToString());
+                        Proxy.AppendXmlNode01(element, child4);
+                    }
+                    if (item.Fill != null && item.Fill.Columns != null)
+                    {
+                        foreach (var part5_1 in item.Fill.Columns)
+                        {
+                            if (part5_1 == null)
+                            {
+                                continue;
+                            }
+                            if (part5_1 != null)
+                            {
+                                XmlElement child5 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText223());
+                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText205(), part5_1.Index.ToString());
+                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText206(), part5_1.Span.ToString());
+                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText207(), part5_1.MinHeight.ToString());
+                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText208(), part5_1.MaxHeight.ToString());
+                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText209(), part5_1.Align.ToString());
+                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText210(), part5_1.Padding.ToString());
+                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText211(), part5_1.Order.ToString());
+                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText212(), part5_1.Level.ToString());
+                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText213(), part5_1.Group.ToString());
+                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText214(), part5_1.Flags.ToString());
+                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText215(), part5_1.Red.ToString());
+                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText216(), part5_1.Green.ToString());
+                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText217(), part5_1.Blue.ToString());
+                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText218(), part5_1.Weight.ToString());
+                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText219(), part5_1.Alpha.ToString());
+                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText220(), part5_1.Shade.ToString());
+                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText221(), part5_1.Ratio.ToString());
+                                Proxy.AppendXmlNode01(element, child5);
+                            }
+                        }
+                    }
+                    if (item.Fill != null && item.Fill.Rows != null)
+                    {
+                        foreach (var part6_1 in item.Fill.Rows)
+                        {
+                            if (part6_1 == null)
+                            {
+                                continue;
+                            }
+                            if (part6_1 != null)
+                            {
+                                XmlElement child6 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText223());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText205(), part6_1.Index.ToString());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText206(), part6_1.Span.ToString());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText207(), part6_1.MinSize.ToString());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText208(), part6_1.MaxSize.ToString());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText209(), part6_1.Align.ToString());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText210(), part6_1.Padding.ToString());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText211(), part6_1.Order.ToString());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText212(), part6_1.Level.ToString());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText213(), part6_1.Group.ToString());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText214(), part6_1.Flags.ToString());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText215(), part6_1.Red.ToString());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText216(), part6_1.Green.ToString());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText217(), part6_1.Blue.ToString());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText218(), part6_1.Weight.ToString());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText219(), part6_1.Alpha.ToString());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText220(), part6_1.Shade.ToString());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText221(), part6_1.Ratio.ToString());
+                                Proxy.AppendXmlNode01(element, child6);
+                            }
+                        }
+                    }
+                    if (item.Cells != null)
+                    {
+                        foreach (var part7_1 in item.Cells)
+                        {
+                            if (part7_1 == null)
+                            {
+                                continue;
+                            }
+                            if (part7_1 != null)
+                            {
+                                XmlElement child7 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText140());
+                                Proxy.SetXmlAttribute41(child7, (string)StringTable.LoadText174(), part7_1.Subtitle);
+                                Proxy.SetXmlAttribute41(child7, (string)StringTable.LoadText175(), part7_1.Footer);
+                                Proxy.SetXmlAttribute41(child7, (string)StringTable.LoadText176(), part7_1.Notes);
+                                Proxy.AppendXmlNode01(element, child7);
+                            }
+                        }
+                    }
+                    Proxy.AppendXmlNode01(parent, element);
+                }
+            }
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
+        }
+
+        /// <summary>Writes what ImportDocument4 reads.</summary>
+        private void WriteFloorAttribute08(XmlDocument doc, XmlElement parent)
+        {
+            sourcePath = StringTable.LoadText169();
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 0);
+            if (Context.Content.Links != null)
+            {
+                for (int i = 0; i < Context.Content.Links.Count; i++)
+                {
+                    this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)(i + 1) / (double)Context.Content.Links.Count * 100d));
+                    var item = Context.Content.Links[i];
+                    XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText170());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText019(), item.Count.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText038(), item.Title);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText171(), item.Period);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText172(), item.Currency);
+                    if (item.Notes != null)
+                    {
+                        foreach (var part1_1 in item.Notes)
+                        {
+                            if (part1_1 == null)
+                            {
+                                continue;
+                            }
+                            if (part1_1 != null)
+                            {
+                                XmlElement child1 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText170());
+                                Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText174(), part1_1.Body);
+                                Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText175(), part1_1.Author);
+                                Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText176(), part1_1.Date);
+                                Proxy.AppendXmlNode01(element, child1);
+                            }
+                        }
+                    }
+                    Proxy.AppendXmlNode01(parent, element);
+                }
+            }
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
+        }
+
+        /// <summary>Writes Context.Content.Stamps; its names are hidden, as for its reader ImportEntries.</summary>
+        private void WriteFloorAttribute09(XmlDocument doc, XmlElement parent) { throw new InvalidOperationException(HiddenNames); }
+
+        /// <summary>Writes Context.Content.Seals; its names are hidden, as for its reader ImportDocument5.</summary>
+        private void WriteFloorAttribute10(XmlDocument doc, XmlElement parent) { throw new InvalidOperationException(HiddenNames); }
+
+        /// <summary>Writes Context.Content.Markers; its names are hidden, as for its reader ProcessDocument.</summary>
+        private void WriteFloorAttribute11(XmlDocument doc, XmlElement parent) { throw new InvalidOperationException(HiddenNames); }
+
+        /// <summary>Writes Context.Content.Pins; its names are hidden, as for its reader LoadDocument.</summary>
+        private void WriteFloorAttribute12(XmlDocument doc, XmlElement parent) { throw new InvalidOperationException(HiddenNames); }
+
+        /// <summary>Writes what ImportItems reads.</summary>
+        private void WriteFloorAttribute13(XmlDocument doc, XmlElement parent)
+        {
+            sourcePath = StringTable.LoadText089();
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 0);
+            if (Context.Content.Ribbons != null)
+            {
+                for (int i = 0; i < Context.Content.Ribbons.Count; i++)
+                {
+                    this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)(i + 1) / (double)Context.Content.Ribbons.Count * 100d));
+                    var item = Context.Content.Ribbons[i];
+                    XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText090());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText019(), item.Number.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText038(), item.Name);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText072(), item.Region);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText091(), item.Rating.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText092(), item.Lead.ToString());
+                    if (item.Terms != null && item.Terms.Discount != null)
+                    {
+                        XmlElement child1 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText100());
+                        Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText050(), item.Terms.Discount.Percent.ToString());
+                        Proxy.AppendXmlNode01(element, child1);
+                    }
+                    if (item.Terms != null && item.Terms.Penalty != null)
+                    {
+                        XmlElement child2 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText100());
+                        Proxy.SetXmlAttribute41(child2, (string)StringTable.LoadText096(), item.Terms.Penalty.Amount.ToString());
+                        Proxy.SetXmlAttribute41(child2, (string)StringTable.LoadText097(), item.Terms.Penalty.Days.ToString());
+                        Proxy.AppendXmlNode01(element, child2);
+                    }
+                    if (item.Terms != null && item.Terms.Interest != null)
+                    {
+                        XmlElement child3 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText100());
+                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText099(), item.Terms.Interest.Rate.ToString());
+                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText096(), item.Terms.Interest.Period.ToString());
+                        Proxy.AppendXmlNode01(element, child3);
+                    }
+                    if (item.Terms != null && item.Terms.Rebate != null)
+                    {
+                        XmlElement child4 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText100());
+                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText099(), item.Terms.Rebate.Amount.ToString());
+                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText096(), item.Terms.Rebate.Threshold.ToString());
+                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText097(), item.Terms.Rebate.Percent.ToString());
+                        Proxy.AppendXmlNode01(element, child4);
+                    }
+                    if (item.Shipment != null && item.Shipment.Route != null)
+                    {
+                        XmlElement child5 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText112());
+                        Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText102(), item.Shipment.Route.Origin);
+                        Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText103(), item.Shipment.Route.Destination);
+                        Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText104(), item.Shipment.Route.Number.ToString());
+                        Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText105(), item.Shipment.Route.Mode);
+                        Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText106(), item.Shipment.Route.Carrier);
+                        Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText107(), item.Shipment.Route.Distance.ToString());
+                        Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText108(), item.Shipment.Route.Notes);
+                        Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText109(), item.Shipment.Route.Code);
+                        Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText110(), item.Shipment.Route.Duration.ToString());
+                        Proxy.AppendXmlNode01(element, child5);
+                    }
+                    if (item.Shipment != null && item.Shipment.Stops != null)
+                    {
+                        foreach (var part6_1 in item.Shipment.Stops)
+                        {
+                            if (part6_1 == null)
+                            {
+                                continue;
+                            }
+                            if (part6_1 != null)
+                            {
+                                XmlElement child6 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText112());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText102(), part6_1.Address);
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText103(), part6_1.Contact);
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText104(), part6_1.Sequence.ToString());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText105(), part6_1.Instructions);
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText106(), part6_1.Signature);
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText107(), part6_1.Arrival.ToString());
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText108(), part6_1.Photo);
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText109(), part6_1.Status);
+                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText110(), part6_1.Dwell.ToString());
+                                Proxy.AppendXmlNode01(element, child6);
+                            }
+                        }
+                    }
+                    if (item.Shipment != null && item.Shipment.Legs != null)
+                    {
+                        foreach (var part7_1 in item.Shipment.Legs)
+                        {
+                            if (part7_1 == null)
+                            {
+                                continue;
+                            }
+                            if (part7_1 != null)
+                            {
+                                XmlElement child7 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText112());
+                                Proxy.SetXmlAttribute41(child7, (string)StringTable.LoadText102(), part7_1.To);
+                                Proxy.SetXmlAttribute41(child7, (string)StringTable.LoadText103(), part7_1.Via);
+                                Proxy.SetXmlAttribute41(child7, (string)StringTable.LoadText104(), part7_1.Index.ToString());
+                                Proxy.SetXmlAttribute41(child7, (string)StringTable.LoadText105(), part7_1.Driver);
+                                Proxy.SetXmlAttribute41(child7, (string)StringTable.LoadText106(), part7_1.Route);
+                                Proxy.SetXmlAttribute41(child7, (string)StringTable.LoadText107(), part7_1.Hours.ToString());
+                                Proxy.SetXmlAttribute41(child7, (string)StringTable.LoadText108(), part7_1.Status);
+                                Proxy.SetXmlAttribute41(child7, (string)StringTable.LoadText109(), part7_1.Note);
+                                Proxy.SetXmlAttribute41(child7, (string)StringTable.LoadText110(), part7_1.Cost.ToString());
+                                Proxy.AppendXmlNode01(element, child7);
+                            }
+                        }
+                    }
+                    Proxy.AppendXmlNode01(parent, element);
+                }
+            }
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
+        }
+
+        /// <summary>Writes Context.Content.Stripes and Spans; its names are hidden, as for its reader ImportDocument6.</summary>
+        private void WriteFloorAttribute14(XmlDocument doc, XmlElement parent) { throw new InvalidOperationException(HiddenNames); }
+
+        /// <summary>Writes what ImportDocument8 reads.</summary>
+        private void WriteFloorAttribute15(XmlDocument doc, XmlElement parent)
+        {
+            sourcePath = (string)StringTable.LoadText062();
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 0);
+            if (Context.Content.Bands != null)
+            {
+                for (int i = 0; i < Context.Content.Bands.Count; i++)
+                {
+                    this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)(i + 1) / (double)Context.Content.Bands.Count * 100d));
+                    var item = Context.Content.Bands[i];
+                    XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText063());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText019(), item.Serial.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText038(), item.Model);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText064(), item.Location);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText065(), Proxy.ToUpperText01(item.IsOnline.ToString()));
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText066(), item.Minimum.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText067(), item.Maximum.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText068(), item.Offset.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText069(), item.Gain.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText070(), item.Tolerance.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText071(), item.Drift.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText072(), item.Firmware);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText073(), item.Interval.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText074(), item.Timeout.ToString());
+                    if (item.Sensor != null && item.Sensor.Readings != null)
+                    {
+                        foreach (var part1_1 in item.Sensor.Readings)
+                        {
+                            if (part1_1 == null)
+                            {
+                                continue;
+                            }
+                            if (part1_1 != null)
+                            {
+                                XmlElement child1 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText065());
+                                Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText077(), part1_1.Timestamp);
+                                Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText050(), part1_1.Source);
+                                Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText078(), part1_1.Value.ToString());
+                                Proxy.AppendXmlNode01(element, child1);
+                            }
+                        }
+                    }
+                    if (item.Sensor != null && item.Sensor.Samples != null)
+                    {
+                        foreach (var part2_1 in item.Sensor.Samples)
+                        {
+                            if (part2_1 == null)
+                            {
+                                continue;
+                            }
+                            if (part2_1 != null)
+                            {
+                                XmlElement child2 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText065());
+                                Proxy.SetXmlAttribute41(child2, (string)StringTable.LoadText077(), part2_1.Timestamp);
+                                Proxy.SetXmlAttribute41(child2, (string)StringTable.LoadText050(), part2_1.Source);
+                                Proxy.SetXmlAttribute41(child2, (string)StringTable.LoadText078(), part2_1.Value.ToString());
+                                Proxy.AppendXmlNode01(element, child2);
+                            }
+                        }
+                    }
+                    if (item.Sensor != null && item.Sensor.Pulses != null)
+                    {
+                        foreach (var part3_1 in item.Sensor.Pulses)
+                        {
+                            if (part3_1 == null)
+                            {
+                                continue;
+                            }
+                            if (part3_1 != null)
+                            {
+                                XmlElement child3 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText065());
+                                Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText077(), part3_1.Timestamp);
+                                Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText050(), part3_1.Source);
+                                Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText078(), part3_1.Frequency.ToString());
+                                Proxy.AppendXmlNode01(element, child3);
+                            }
+                        }
+                    }
+                    if (item.Sensor != null && item.Sensor.Calibrations != null)
+                    {
+                        foreach (var part4_1 in item.Sensor.Calibrations)
+                        {
+                            if (part4_1 == null)
+                            {
+                                continue;
+                            }
+                            if (part4_1 != null)
+                            {
+                                XmlElement child4 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText065());
+                                Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText077(), part4_1.Technician);
+                                Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText050(), part4_1.Notes);
+                                Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText078(), part4_1.Factor.ToString());
+                                Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText082(), part4_1.Steps.ToString());
+                                Proxy.AppendXmlNode01(element, child4);
+                            }
+                        }
+                    }
+                    if (item.Sensor != null && item.Sensor.Alarms != null)
+                    {
+                        foreach (var part5_1 in item.Sensor.Alarms)
+                        {
+                            if (part5_1 == null)
+                            {
+                                continue;
+                            }
+                            if (part5_1 != null)
+                            {
+                                XmlElement child5 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText065());
+                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText077(), part5_1.Sound);
+                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText050(), part5_1.Recipient);
+                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText082(), part5_1.Level.ToString());
+                                Proxy.AppendXmlNode01(element, child5);
+                            }
+                        }
+                    }
+                    Proxy.AppendXmlNode01(parent, element);
+                }
+            }
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
+        }
+
+        /// <summary>Writes what LoadCodeModel reads: the summary chart, one element per entry of each of its lists.</summary>
+        private void WriteFloorAttribute16(XmlDocument doc, XmlElement parent)
+        {
+            sourcePath = StringTable.LoadText035();
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 0);
+            Catalog.Section2.Chart chart = Context.Content.Summary;
+            if (chart != null)
+            {
+                XmlElement section = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText036());
+                if (chart.Series != null)
+                {
+                    foreach (var entry in chart.Series)
+                    {
+                        XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText037());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText038(), entry.Name);
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText014(), entry.Color);
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText039(), entry.Min.ToString());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText040(), entry.Max.ToString());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText041(), entry.Mean.ToString());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText042(), entry.Median.ToString());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText043(), entry.Deviation.ToString());
+                        Proxy.AppendXmlNode01(section, element);
+                    }
+                }
+                if (chart.Points != null)
+                {
+                    foreach (var entry in chart.Points)
+                    {
+                        XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText044());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText038(), entry.Label);
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText039(), entry.X.ToString());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText040(), entry.Y.ToString());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText041(), entry.Size.ToString());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText042(), entry.Weight.ToString());
+                        Proxy.AppendXmlNode01(section, element);
+                    }
+                }
+                if (chart.Bars != null)
+                {
+                    foreach (var entry in chart.Bars)
+                    {
+                        XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText045());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText038(), entry.Name);
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText014(), entry.Color);
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText039(), entry.Width.ToString());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText040(), entry.Height.ToString());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText046(), entry.Offset.ToString());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText047(), entry.Spacing.ToString());
+                        Proxy.AppendXmlNode01(section, element);
+                    }
+                }
+                if (chart.Pies != null)
+                {
+                    foreach (var entry in chart.Pies)
+                    {
+                        XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText048());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText038(), entry.Name);
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText039(), entry.Start5.ToString());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText040(), entry.Sweep.ToString());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText041(), entry.Radius.ToString());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText042(), entry.Inner.ToString());
+                        Proxy.AppendXmlNode01(section, element);
+                    }
+                }
+                if (chart.Dots != null)
+                {
+                    foreach (var entry in chart.Dots)
+                    {
+                        XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText049());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText038(), entry.Name);
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText050(), entry.X.ToString());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText046(), entry.Y.ToString());
+                        Proxy.AppendXmlNode01(section, element);
+                    }
+                }
+                if (chart.Areas != null)
+                {
+                    foreach (var entry in chart.Areas)
+                    {
+                        XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText051());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText038(), entry.Name);
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText014(), entry.Color);
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText039(), entry.Top.ToString());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText040(), entry.Bottom.ToString());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText041(), entry.Left.ToString());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText042(), entry.Right.ToString());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText043(), entry.Opacity.ToString());
+                        Proxy.AppendXmlNode01(section, element);
+                    }
+                }
+                if (chart.Scales != null)
+                {
+                    foreach (var entry in chart.Scales)
+                    {
+                        XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText052());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText038(), entry.Name);
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText014(), entry.Unit);
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText039(), entry.Minimum.ToString());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText040(), entry.Maximum.ToString());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText041(), entry.Step.ToString());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText042(), entry.Origin.ToString());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText053(), entry.Tick.ToString());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText054(), entry.Padding.ToString());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText055(), Proxy.ToUpperText01(entry.IsLogarithmic.ToString()));
+                        Proxy.AppendXmlNode01(section, element);
+                    }
+                }
+                if (chart.Rulers != null)
+                {
+                    foreach (var entry in chart.Rulers)
+                    {
+                        XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText056());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText038(), entry.Name);
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText014(), entry.Unit);
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText039(), entry.Width.ToString());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText040(), entry.Height.ToString());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText041(), entry.Spacing.ToString());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText042(), entry.Margin.ToString());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText053(), entry.Gap.ToString());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText054(), entry.Padding.ToString());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText055(), Proxy.ToUpperText01(entry.IsVisible.ToString()));
+                        Proxy.AppendXmlNode01(section, element);
+                    }
+                }
+                if (chart.Tooltips != null)
+                {
+                    foreach (var entry in chart.Tooltips)
+                    {
+                        XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText057());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText038(), entry.Text);
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText014(), entry.Format);
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText058(), entry.X.ToString());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText039(), entry.Y.ToString());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText059(), entry.Width.ToString());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText046(), entry.Height.ToString());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText055(), Proxy.ToUpperText01(entry.IsEnabled.ToString()));
+                        Proxy.AppendXmlNode01(section, element);
+                    }
+                }
+                if (chart.Legends != null)
+                {
+                    foreach (var entry in chart.Legends)
+                    {
+                        XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText060());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText038(), entry.Title);
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText040(), entry.Width.ToString());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText046(), entry.Height.ToString());
+                        Proxy.AppendXmlNode01(section, element);
+                    }
+                }
+                if (chart.Axes != null)
+                {
+                    foreach (var entry in chart.Axes)
+                    {
+                        XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText061());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText038(), entry.Title);
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText047(), entry.Scale.ToString());
+                        Proxy.AppendXmlNode01(section, element);
+                    }
+                }
+                Proxy.AppendXmlNode01(parent, section);
+            }
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
+        }
+
+        /// <summary>Writes what ValidateDocument reads.</summary>
+        private void WriteBlock01(XmlDocument doc, XmlElement parent)
+        {
+            sourcePath = (string)StringTable.DecodeCdu();
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 0);
+            if (Context.Appendix.Index.Entries != null)
+            {
+                for (int i = 0; i < Context.Appendix.Index.Entries.Count; i++)
+                {
+                    this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)(i + 1) / (double)Context.Appendix.Index.Entries.Count * 100d));
+                    var item = Context.Appendix.Index.Entries[i];
+                    XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeCdv());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText033(), item.Start8.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText034(), item.Length.ToString());
+                    Proxy.AppendXmlNode01(parent, element);
+                }
+            }
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
+        }
+
+        /// <summary>Writes what ValidateDocument reads.</summary>
+        private void WriteBlock02(XmlDocument doc, XmlElement parent)
+        {
+            sourcePath = (string)StringTable.DecodeCdu();
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 0);
+            if (Context.Appendix.Catalog.Books != null)
+            {
+                for (int i = 0; i < Context.Appendix.Catalog.Books.Count; i++)
+                {
+                    this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)(i + 1) / (double)Context.Appendix.Catalog.Books.Count * 100d));
+                    var item = Context.Appendix.Catalog.Books[i];
+                    XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText017());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText019(), item.Number.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText020(), item.Title);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText021(), item.Author);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText022(), item.Isbn);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText023(), item.Pages.ToString());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText024(), item.Rating.ToString());
+                    Proxy.AppendXmlNode01(parent, element);
+                }
+            }
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
+        }
+
+        /// <summary>Writes what ValidateSummary reads.</summary>
+        private void WriteTrailer(XmlDocument doc, XmlElement parent)
+        {
+            sourcePath = (string)StringTable.LoadText003();
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 0);
+            if (Options.Categories != null)
+            {
+                for (int i = 0; i < Options.Categories.Count; i++)
+                {
+                    this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)(i + 1) / (double)Options.Categories.Count * 100d));
+                    var item = Options.Categories[i];
+                    XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText006());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText007(), item.Name);
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText008(), item.Code);
+                    Proxy.AppendXmlNode01(parent, element);
+                }
+            }
+            this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
+        }
+    }
+}
