@@ -18,7 +18,7 @@ namespace XmlAccess
             // Stored in a field because every progress text and warning below is prefixed with it.
             sourcePath = StringTable.SegmentAt26510Len40();
             // Progress starts at 0 so the bar is reset before any definition is read.
-            UpdateProgress(sourcePath + StringTable.ReadSegment14108Of10(), 0);
+            ReportProgress(sourcePath + StringTable.ReadSegment14108Of10(), 0);
 
             // The count is read on every loop test below, so the list must not change while the
             // import runs.
@@ -34,7 +34,7 @@ namespace XmlAccess
                 {
                     // Uses i + 1 so the last node reaches exactly 100. With 3 nodes the bar shows
                     // 33, 66 and 100, because the cast to int truncates 33.33 and 66.67.
-                    UpdateProgress(sourcePath + StringTable.ReadSegment14108Of10(), (int)(((double)i + 1) / nodes.Count * 100)); // Progressbar 값 구하기
+                    ReportProgress(sourcePath + StringTable.ReadSegment14108Of10(), (int)(((double)i + 1) / nodes.Count * 100)); // Progressbar 값 구하기
 
                     // A new object per node, so no values carry over from the previous definition.
                     ImportModel.Definitions.TypeDefinition definition = new ImportModel.Definitions.TypeDefinition();
@@ -592,7 +592,7 @@ namespace XmlAccess
                 }
                 // Set to 100 explicitly so the bar ends full after the validation pass, which
                 // reports no progress of its own.
-                UpdateProgress(sourcePath + StringTable.ReadSegment14108Of10(), 100);
+                ReportProgress(sourcePath + StringTable.ReadSegment14108Of10(), 100);
             }
         }
     }

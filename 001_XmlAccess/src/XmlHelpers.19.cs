@@ -13,9 +13,9 @@ namespace XmlAccess
         private void ImportRecords(XmlDocument ifcDoc)
         {
             // sourcePath is set here and used as the prefix of every progress text and every
-            // message below, so it must be set before the first UpdateConversionProgress call.
+            // message below, so it must be set before the first ReportProgress call.
             sourcePath = (string)StringTable.ReadSegment32674Of46();
-            this.UpdateConversionProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), 0);
+            this.ReportProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), 0);
 
             XmlNodeList ifcPropertySets = this.FindNodes(ifcDoc, (string)StringTable.ReadSegment12854Of34()); // Retrieves the record nodes.
             // When the document has no record nodes, nothing is added to the session and the
@@ -38,7 +38,7 @@ namespace XmlAccess
                     // the last record. The value is (index + 1) / count * 100, cut to an integer:
                     // with 4 records it goes 25, 50, 75, 100, and with 3 records the first step is
                     // 33.
-                    this.UpdateConversionProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(psetIndex + 1) / (double)ifcPropertySets.Count * 100)); // Writes conversion progress in %.
+                    this.ReportProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(psetIndex + 1) / (double)ifcPropertySets.Count * 100)); // Writes conversion progress in %.
                     XmlNode recordNode = ifcPropertySets[psetIndex];
                     ImportModel.Definitions.EntryRecord PSetHandler = new ImportModel.Definitions.EntryRecord();
 
@@ -622,7 +622,7 @@ namespace XmlAccess
                 }
                 // Completion is signalled once, after both the loading and the report passes. The
                 // value 100 is sent again even though the last record already reached it.
-                this.UpdateConversionProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), 100); // Signal completion %.
+                this.ReportProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), 100); // Signal completion %.
             }
         }
     }

@@ -18,7 +18,7 @@ namespace XmlAccess
             // from this method carries this prefix rather than any value set by an earlier import
             // step.
             sourcePath = (string)StringTable.SegmentAt39536Len42();
-            UpdateProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), 0);
+            ReportProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), 0);
             XmlNodeList xl_list = FindNodes(xda_data, (string)StringTable.SegmentAt8882Len26());
             if (xl_list.Count > 0)
             {
@@ -33,7 +33,7 @@ namespace XmlAccess
                 // gives 100 and not 0.
                 for (int int_index = 0; int_index < xl_list.Count; int_index++)
                 {
-                    UpdateProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(int_index + 1) / (double)xl_list.Count * 100.0d));
+                    ReportProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(int_index + 1) / (double)xl_list.Count * 100.0d));
                     ImportModel.Definitions.Entry cls_dataItem = new ImportModel.Definitions.Entry();
                     cls_dataItem.Id = FindInt(xl_list[int_index], (string)StringTable.SegmentAt716Len4());
                     cls_dataItem.Name = FindString(xl_list[int_index], (string)StringTable.SegmentAt7810Len8());
@@ -415,7 +415,7 @@ namespace XmlAccess
                 }
                 // The final 100 is sent again even though the last loop step already reported it,
                 // so the bar shows completion after the validation pass as well.
-                UpdateProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
+                ReportProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
             }
         }
     }

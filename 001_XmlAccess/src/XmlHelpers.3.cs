@@ -11,7 +11,7 @@ namespace XmlAccess
             // sourcePath is stored in the shared field and used as a prefix in every progress
             // update and warning message from this section.
             sourcePath = (string)StringTable.ReadSegment4336Of24();
-            SetProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), 0);
+            ReportProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), 0);
             XmlNodeList entryList = FindNodes(document, (string)StringTable.ReadSegment3732Of14());
             // Existing header cells are kept, and new entries are appended after them.
             if (Model.Header.Cells == null)
@@ -25,7 +25,7 @@ namespace XmlAccess
                     // Progress is based on the number of entries processed so far. With 4 entries
                     // it reports 25, 50, 75 and 100. This line is reached only when the list is
                     // not empty, so the division never has a zero denominator.
-                    SetProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(entryCount + 1) / entryList.Count * 100));
+                    ReportProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(entryCount + 1) / entryList.Count * 100));
                     ImportModel.ConfigHeader.ConfigHeaderItem entryItem = new ImportModel.ConfigHeader.ConfigHeaderItem();
                     entryItem.Id = FindInt(entryList[entryCount], (string)StringTable.SegmentAt716Len4());
                     entryItem.Name = FindString(entryList[entryCount], (string)StringTable.SegmentAt7810Len8());
@@ -63,14 +63,14 @@ namespace XmlAccess
                             AddMessage(sourcePath + (string)StringTable.ReadSegment8352Of32() + attribute.Name + (string)StringTable.ReadSegment4076Of2());
                     }
                 }
-                SetProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
+                ReportProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
             }
         }
 
         private void ImportLayouts(XmlDocument document)
         {
             sourcePath = (string)StringTable.ReadSegment1920Of20();
-            SetProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), 0);
+            ReportProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), 0);
             XmlNodeList rowList = FindNodes(document, (string)StringTable.ReadSegment1442Of30());
             XmlNodeList secondList = FindNodes(document, (string)StringTable.DecodeText650_20());
             XmlNodeList thirdList = FindNodes(document, (string)StringTable.DecodeText56_26());
@@ -94,7 +94,7 @@ namespace XmlAccess
                     doneCount++;
                     // The count is converted to double before dividing, because integer division
                     // would give 0 until the last item.
-                    SetProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)doneCount / totalCount * 100));
+                    ReportProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)doneCount / totalCount * 100));
                     ImportModel.BodySection.BodyRow rowItem = new ImportModel.BodySection.BodyRow();
                     rowItem.Name = FindString(rowList[rowCount], (string)StringTable.ReadSegment39724Of20());
                     rowItem.RowTop = FindDouble(rowList[rowCount], (string)StringTable.ReadSegment712Of2());
@@ -199,7 +199,7 @@ namespace XmlAccess
                 for (int mappingCount = 0; mappingCount < mappingList.Count; mappingCount++)
                 {
                     doneCount++;
-                    SetProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)doneCount / totalCount * 100));
+                    ReportProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)doneCount / totalCount * 100));
                     ImportModel.BodySection.ConfigMapping mappingItem = new ImportModel.BodySection.ConfigMapping();
                     mappingItem.Kind = FindString(mappingList[mappingCount], (string)StringTable.SegmentAt11052Len8());
                     mappingItem.Value1 = FindDouble(mappingList[mappingCount], (string)StringTable.ReadSegment35224Of14());
@@ -268,7 +268,7 @@ namespace XmlAccess
         private void ImportRegions(XmlDocument document)
         {
             sourcePath = (string)StringTable.ReadSegment32638Of26();
-            SetProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), 0);
+            ReportProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), 0);
             // When no region nodes are found, Annotations is left untouched, and it may stay null.
             XmlNodeList regionList = FindNodes(document, (string)StringTable.ReadSegment32186Of16());
             if (regionList.Count > 0)
@@ -279,7 +279,7 @@ namespace XmlAccess
                 {
                     // Progress is based on the number of regions processed so far, so with 2
                     // regions it reports 50 and then 100.
-                    SetProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(regionCount + 1) / regionList.Count * 100));
+                    ReportProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(regionCount + 1) / regionList.Count * 100));
                     ImportModel.Annotation regionItem = new ImportModel.Annotation();
                     regionItem.Id = FindInt(regionList[regionCount], (string)StringTable.SegmentAt716Len4());
                     regionItem.Name = FindString(regionList[regionCount], (string)StringTable.SegmentAt7810Len8());
@@ -362,7 +362,7 @@ namespace XmlAccess
                         }
                     }
                 }
-                SetProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
+                ReportProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
             }
         }
 

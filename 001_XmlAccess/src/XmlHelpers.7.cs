@@ -15,10 +15,10 @@ namespace XmlAccess
 		{
 			// sourcePath is a shared field and is set again by each import method. It is the
 			// prefix for every progress and log message that follows, so it must be set before the
-			// first SetProgressBar call.
+			// first ReportProgress call.
 			sourcePath = (string)StringTable.ReadSegment25380Of22 ();
 
-			SetProgressBar (sourcePath + (string)StringTable.ReadSegment14108Of10 (), 0);
+			ReportProgress(sourcePath + (string)StringTable.ReadSegment14108Of10 (), 0);
 
 			XmlNodeList itemNodes = FindNodes (resultDoc, (string)StringTable.ReadSegment18756Of14 ());
 
@@ -36,7 +36,7 @@ namespace XmlAccess
 				for (int i = 0; i < itemNodes.Count; i++) {
 					// The percentage counts the current node as done. With 4 nodes it reports 25,
 					// 50, 75 and 100, so the last node already shows 100.
-					SetProgressBar (sourcePath + (string)StringTable.ReadSegment14108Of10 (), (int)((double)(i + 1) / itemNodes.Count * 100));
+					ReportProgress(sourcePath + (string)StringTable.ReadSegment14108Of10 (), (int)((double)(i + 1) / itemNodes.Count * 100));
 
 					ImportModel.ConfigIndex.ItemRecord2 curItem = new ImportModel.ConfigIndex.ItemRecord2 ();
 
@@ -338,7 +338,7 @@ namespace XmlAccess
 				}
 
 				// Sets the bar to 100 again, even though the last loop step already reported 100.
-				SetProgressBar (sourcePath + (string)StringTable.ReadSegment14108Of10 (), 100);
+				ReportProgress(sourcePath + (string)StringTable.ReadSegment14108Of10 (), 100);
 			}
 		}
 
@@ -350,7 +350,7 @@ namespace XmlAccess
 		{
 			sourcePath = (string)StringTable.ReadSegment18874Of36 ();
 
-			SetProgressBar (sourcePath + (string)StringTable.ReadSegment14108Of10 (), 0);
+			ReportProgress(sourcePath + (string)StringTable.ReadSegment14108Of10 (), 0);
 
 			XmlNodeList secondaryNodes = FindNodes (resultDoc, (string)StringTable.ReadSegment18100Of20 ());
 
@@ -365,7 +365,7 @@ namespace XmlAccess
 
 				for (int i = 0; i < secondaryNodes.Count; i++) {
 					// Progress works as for items. With 2 nodes it reports 50 and then 100.
-					SetProgressBar (sourcePath + (string)StringTable.ReadSegment14108Of10 (), (int)((double)(i + 1) / secondaryNodes.Count * 100));
+					ReportProgress(sourcePath + (string)StringTable.ReadSegment14108Of10 (), (int)((double)(i + 1) / secondaryNodes.Count * 100));
 
 					ImportModel.ConfigIndex.SecondaryRecord curSecondary = new ImportModel.ConfigIndex.SecondaryRecord ();
 
@@ -449,7 +449,7 @@ namespace XmlAccess
 					}
 				}
 
-				SetProgressBar (sourcePath + (string)StringTable.ReadSegment14108Of10 (), 100);
+				ReportProgress(sourcePath + (string)StringTable.ReadSegment14108Of10 (), 100);
 			}
 		}
 
@@ -461,7 +461,7 @@ namespace XmlAccess
 		{
 			sourcePath = (string)StringTable.ReadSegment17584Of42 ();
 
-			SetProgressBar (sourcePath + (string)StringTable.ReadSegment14108Of10 (), 0);
+			ReportProgress(sourcePath + (string)StringTable.ReadSegment14108Of10 (), 0);
 
 			XmlNodeList tertiaryNodes = FindNodes (resultDoc, (string)StringTable.ReadSegment16530Of30 ());
 
@@ -474,7 +474,7 @@ namespace XmlAccess
 				}
 
 				for (int i = 0; i < tertiaryNodes.Count; i++) {
-					SetProgressBar (sourcePath + (string)StringTable.ReadSegment14108Of10 (), (int)((double)(i + 1) / tertiaryNodes.Count * 100));
+					ReportProgress(sourcePath + (string)StringTable.ReadSegment14108Of10 (), (int)((double)(i + 1) / tertiaryNodes.Count * 100));
 
 					ImportModel.ConfigIndex.TertiaryRecord curTertiary = new ImportModel.ConfigIndex.TertiaryRecord ();
 
@@ -542,7 +542,7 @@ namespace XmlAccess
 					}
 				}
 
-				SetProgressBar (sourcePath + (string)StringTable.ReadSegment14108Of10 (), 100);
+				ReportProgress(sourcePath + (string)StringTable.ReadSegment14108Of10 (), 100);
 			}
 		}
 	}

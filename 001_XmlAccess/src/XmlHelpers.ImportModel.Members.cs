@@ -6,6 +6,7 @@ namespace XmlAccess
     {
         public partial class ImportModel
         {
+            public XmlHelpers.ImportModel.Definitions Library;
             public partial class Definitions
             {
                 public XmlHelpers.ImportModel.Definitions.LanguageRules bbg;

@@ -44,11 +44,5 @@ namespace XmlAccess
         private void ImportDocument(XmlDocument document) { throw new NotImplementedException(); }
         private void LoadReport(XmlDocument document) { throw new NotImplementedException(); }
         private void ImportDefinitionNodes(XmlDocument document) { throw new NotImplementedException(); }
-        private void ReportProgress(string text, int percent) { throw new NotImplementedException(); }
-        private void UpdateProgress(string text, int percent) { throw new NotImplementedException(); }
-        private void SetProgress(string text, int percent) { throw new NotImplementedException(); }
-        private void SetProgressBar(string text, int percent) { throw new NotImplementedException(); }
-        private void UpdateConversionProgress(string text, int percent) { throw new NotImplementedException(); }
-        private void BeginProgress() { throw new NotImplementedException(); }
     }
 }
