@@ -41,7 +41,7 @@ namespace XmlAccess
             Proxy.SetControlBackColor(box, Proxy.GetWhiteColor());
 
             Proxy.ResumeControlLayout01(this.ownerForm, false);
-            Proxy.SetControlVisible03(this.ownerForm, true);
+            Proxy.SetControlVisible03(box, true);
             Proxy.ProcessPendingEvents();
         }
 
