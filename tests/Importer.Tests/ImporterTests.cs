@@ -222,6 +222,39 @@ namespace Importer.Tests
         }
 
         [Fact]
+        public void SegmentsOfAnIdAreCollectedOnceFromBordersAndCells()
+        {
+            XmlHelpers model = NewModel();
+            LayoutExporter exporter = NewExporter();
+            Call(exporter, "EnsureLists", model);
+            model.Context.Layout.BorderStyles.Add(new XmlHelpers.Catalog.ExtendedData.BorderStyle2 { Kind = 5, Span = 0, Factor = 0, Scale = 10, Ratio = 0 });
+            model.Context.Layout.BorderStyles.Add(new XmlHelpers.Catalog.ExtendedData.BorderStyle2 { Kind = 6, Span = 1, Factor = 1, Scale = 2, Ratio = 2 });
+            model.Context.Layout.CellStyles.Add(new XmlHelpers.Catalog.ExtendedData.CellStyle { CellOrder = 5, Span = 0, Factor = 0, Scale = 10, Ratio = 0 });
+            model.Context.Layout.CellStyles.Add(new XmlHelpers.Catalog.ExtendedData.CellStyle { CellOrder = 5, Span = 10, Factor = 0, Scale = 10, Ratio = 8 });
+
+            object[] args = { model, 5, new LayoutExporter.Segment[0] };
+            Call(exporter, "CollectSegments", args);
+
+            var segments = (LayoutExporter.Segment[])args[2];
+            Assert.Equal(2, segments.Length);
+            Assert.Equal(10d, segments[1].StartX);
+            Assert.Equal(8d, segments[1].EndY);
+        }
+
+        [Fact]
+        public void CommentComesFromTheNoteOfTheNameElseFromTheHeader()
+        {
+            XmlHelpers model = NewModel();
+            model.Header = new XmlHelpers.Header2 { Subject = "header" };
+            model.Context.Notes.Add(new XmlHelpers.Catalog.GroupRecord { Title = "2F", Comment = "second" });
+            LayoutExporter exporter = NewExporter();
+
+            Assert.Equal("second", (string)Call(exporter, "GetComment", model, "2F"));
+            Assert.Equal("header", (string)Call(exporter, "GetComment", model, "9F"));
+            Assert.Equal("header", (string)Call(exporter, "GetComment", model, ""));
+        }
+
+        [Fact]
         public void OutputFolderIsClearedOfEarlierFiles()
         {
             LayoutExporter exporter = NewExporter();
