@@ -89,20 +89,20 @@ namespace XmlAccess
     private void InitializeLanguageRules()
     {
 
-      SettingsReader.CurrentReportSettings.Model.DefinitionData.bbg = new Rules();
+      SettingsReader.CurrentReportSettings.Model.DefinitionData.Rules = new Rules();
 
-      SettingsReader.CurrentReportSettings.Model.DefinitionData.bbg.dau = new List<Rules.AndKeywords>();
-      SettingsReader.CurrentReportSettings.Model.DefinitionData.bbg.das = new List<Rules.OrKeywords>();
-      SettingsReader.CurrentReportSettings.Model.DefinitionData.bbg.dba = new List<Rules.NotKeywords>();
-      SettingsReader.CurrentReportSettings.Model.DefinitionData.bbg.daz = new List<Rules.NewKeywords>();
-      SettingsReader.CurrentReportSettings.Model.DefinitionData.bbg.dav = new List<Rules.ForKeywords>();
-      SettingsReader.CurrentReportSettings.Model.DefinitionData.bbg.dat = new List<Rules.AddKeywords>();
-      SettingsReader.CurrentReportSettings.Model.DefinitionData.bbg.dax = new List<Rules.IntKeywords>();
-      SettingsReader.CurrentReportSettings.Model.DefinitionData.bbg.dar = new List<Rules.OnKeywords>();
-      SettingsReader.CurrentReportSettings.Model.DefinitionData.bbg.day = new List<Rules.LetKeywords>();
-      SettingsReader.CurrentReportSettings.Model.DefinitionData.bbg.daw = new List<Rules.GetKeywords>();
+      SettingsReader.CurrentReportSettings.Model.DefinitionData.Rules.dau = new List<Rules.AndKeywords>();
+      SettingsReader.CurrentReportSettings.Model.DefinitionData.Rules.das = new List<Rules.OrKeywords>();
+      SettingsReader.CurrentReportSettings.Model.DefinitionData.Rules.dba = new List<Rules.NotKeywords>();
+      SettingsReader.CurrentReportSettings.Model.DefinitionData.Rules.daz = new List<Rules.NewKeywords>();
+      SettingsReader.CurrentReportSettings.Model.DefinitionData.Rules.dav = new List<Rules.ForKeywords>();
+      SettingsReader.CurrentReportSettings.Model.DefinitionData.Rules.dat = new List<Rules.AddKeywords>();
+      SettingsReader.CurrentReportSettings.Model.DefinitionData.Rules.dax = new List<Rules.IntKeywords>();
+      SettingsReader.CurrentReportSettings.Model.DefinitionData.Rules.dar = new List<Rules.OnKeywords>();
+      SettingsReader.CurrentReportSettings.Model.DefinitionData.Rules.day = new List<Rules.LetKeywords>();
+      SettingsReader.CurrentReportSettings.Model.DefinitionData.Rules.daw = new List<Rules.GetKeywords>();
 
-      SettingsReader.CurrentReportSettings.Model.DefinitionData.bbg.dbb = new List<Rules.OutKeywords>();
+      SettingsReader.CurrentReportSettings.Model.DefinitionData.Rules.dbb = new List<Rules.OutKeywords>();
     }
 
     internal bool PrepareInstall()

@@ -4,7 +4,7 @@ namespace XmlAccess {
     public partial class XmlHelpers {
         /// <summary>
         /// Reads every matched record node into a new Row2 and appends it to
-        /// Model.DefinitionData.Row2Items. It then walks the same nodes again and logs each attribute
+        /// Model.DefinitionData.Rows2. It then walks the same nodes again and logs each attribute
         /// or child element whose name is not on the known list. Progress is reported as 0 at the
         /// start, as a share of records while reading, and as 100 at the end.
         /// </summary>
@@ -17,8 +17,8 @@ namespace XmlAccess {
             if (NodeAccessors.NodeCount1(nodes) > 0) {
                 // The list is created only when absent. Records from earlier imports stay in it,
                 // and this import appends after them.
-                if (Model.DefinitionData.Row2Items == null) {
-                    Model.DefinitionData.Row2Items = new System.Collections.Generic.List<ImportModel.Definitions.Row2>();
+                if (Model.DefinitionData.Rows2 == null) {
+                    Model.DefinitionData.Rows2 = new System.Collections.Generic.List<ImportModel.Definitions.Row2>();
                 }
                 // The loop variables are declared once for the whole method. Each one is reset at
                 // the top of the loop that uses it, so values never carry from one node to the
@@ -487,7 +487,7 @@ namespace XmlAccess {
                     }
                     // The record is added even when some of its blocks or fields were not found in
                     // the document.
-                    Model.DefinitionData.Row2Items.Add(row);
+                    Model.DefinitionData.Rows2.Add(row);
                 }
                 // Validation pass. It runs after all records have been read, so messages do not
                 // affect what was imported. It goes over the same node list and logs names that

@@ -27,8 +27,8 @@ namespace XmlAccess
             {
                 // The list is created only when missing, so definitions from an earlier import
                 // stay in front of the new ones.
-                if (Model.DefinitionData.bbb == null)
-                    Model.DefinitionData.bbb = new List<ImportModel.Definitions.TypeDefinition>();
+                if (Model.DefinitionData.TypeDefinitions == null)
+                    Model.DefinitionData.TypeDefinitions = new List<ImportModel.Definitions.TypeDefinition>();
 
                 for (int i = 0; i < nodes.Count; i++)
                 {
@@ -362,7 +362,7 @@ namespace XmlAccess
 
                     // Added only after all sub-parts are filled, so the session never holds a
                     // half-read definition.
-                    Model.DefinitionData.bbb.Add(definition);
+                    Model.DefinitionData.TypeDefinitions.Add(definition);
                 }
 
                 // The validation pass runs after every definition is stored. Warnings never stop

@@ -24,11 +24,11 @@ namespace XmlAccess
             if (ifcPropertySets.Count > 0)
             {
                 // Creates the record list if it does not exist yet.
-                if (Model.DefinitionData.propertySetList == null)
+                if (Model.DefinitionData.EntryRecords == null)
                 {
                     // An existing list is kept, and each import appends to it. Running the import
                     // twice on the same file therefore adds every record twice.
-                    Model.DefinitionData.propertySetList = new List<ImportModel.Definitions.EntryRecord>();
+                    Model.DefinitionData.EntryRecords = new List<ImportModel.Definitions.EntryRecord>();
                 }
 
                 int psetIndex;
@@ -361,7 +361,7 @@ namespace XmlAccess
                     // The record is added even when no definitions container was found. Its
                     // keywordSet then stays null, and later readers of propertySetList must allow
                     // for that.
-                    Model.DefinitionData.propertySetList.Add(PSetHandler); // Adds the record to the session list.
+                    Model.DefinitionData.EntryRecords.Add(PSetHandler); // Adds the record to the session list.
                 }
 
                 // Reports the attributes and elements that are not recognised.

@@ -28,11 +28,11 @@ namespace XmlAccess
 			{
 				// Existing rules are kept and new entries are appended to them, so importing the
 				// same document twice duplicates every entry.
-				if (Model.DefinitionData.KeywordRules == null)
+				if (Model.DefinitionData.Rules == null)
 				{
-					Model.DefinitionData.KeywordRules = new LanguageRules();
+					Model.DefinitionData.Rules = new LanguageRules();
 				}
-				LanguageRules rules = Model.DefinitionData.KeywordRules;
+				LanguageRules rules = Model.DefinitionData.Rules;
 
 				// The three name arrays and allowedAttributes are parallel: position n in each
 				// describes the same keyword kind. Reordering one without the others matches the

@@ -24,9 +24,9 @@ namespace XmlAccess
             {
                 // The list is created only when missing, so records from earlier reads are kept
                 // and new ones follow them.
-                if (this.Model.IndexData.Products == null)
+                if (this.Model.IndexData.ProductRecords == null)
                 {
-                    this.Model.IndexData.Products = new List<ImportModel.ConfigIndex.ProductRecord>();
+                    this.Model.IndexData.ProductRecords = new List<ImportModel.ConfigIndex.ProductRecord>();
                 }
                 for (int i = 0; i < nodes.Count; i++)
                 {
@@ -57,7 +57,7 @@ namespace XmlAccess
                     record.NumberValue9 = FindDouble(node, (string)StringTable.ReadSegment1102Of18());
                     record.TextValue7 = FindString(node, (string)StringTable.ReadSegment39196Of32());
                     record.TextValue8 = FindString(node, (string)StringTable.ReadSegment38534Of28());
-                    this.Model.IndexData.Products.Add(record);
+                    this.Model.IndexData.ProductRecords.Add(record);
                 }
                 // The warning pass runs after all records are added, so unknown attributes never
                 // stop the import; they only produce messages. The names listed here must be kept
@@ -177,7 +177,7 @@ namespace XmlAccess
             if (nodes.Count > 0)
             {
                 // Created unconditionally once nodes exist, discarding any previous items.
-                this.Model.IndexData.Items = new List<ImportModel.ConfigIndex.ItemRecord>();
+                this.Model.IndexData.ItemRecords = new List<ImportModel.ConfigIndex.ItemRecord>();
                 for (int i = 0; i < nodes.Count; i++)
                 {
                     this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(i + 1) / (double)nodes.Count * 100d));
@@ -332,7 +332,7 @@ namespace XmlAccess
                             }
                         }
                     }
-                    this.Model.IndexData.Items.Add(record);
+                    this.Model.IndexData.ItemRecords.Add(record);
                 }
 
                 // Checks node attributes, then direct children, then the attributes of values and

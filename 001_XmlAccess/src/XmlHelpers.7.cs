@@ -29,8 +29,8 @@ namespace XmlAccess
 
 				// An existing list is kept and appended to, not cleared, so importing twice into
 				// the same model adds the records twice.
-				if (Model.DefinitionData.aqx == null) {
-					Model.DefinitionData.aqx = new List<ImportModel.ConfigIndex.ItemRecord2> ();
+				if (Model.IndexData.ItemRecords2 == null) {
+					Model.IndexData.ItemRecords2 = new List<ImportModel.ConfigIndex.ItemRecord2> ();
 				}
 
 				for (int i = 0; i < itemNodes.Count; i++) {
@@ -180,7 +180,7 @@ namespace XmlAccess
 						}
 					}
 
-					Model.DefinitionData.aqx.Add (curItem);
+					Model.IndexData.ItemRecords2.Add (curItem);
 				}
 
 				// Checking pass. It runs after all records have been added, so every message
@@ -359,8 +359,8 @@ namespace XmlAccess
 			if (secondaryNodes.Count > 0) {
 
 				// Appends to any existing list rather than replacing it.
-				if (Model.DefinitionData.aqy == null) {
-					Model.DefinitionData.aqy = new List<ImportModel.ConfigIndex.SecondaryRecord> ();
+				if (Model.IndexData.SecondaryRecords == null) {
+					Model.IndexData.SecondaryRecords = new List<ImportModel.ConfigIndex.SecondaryRecord> ();
 				}
 
 				for (int i = 0; i < secondaryNodes.Count; i++) {
@@ -385,7 +385,7 @@ namespace XmlAccess
 					curSecondary.ayd = FindDouble (secondaryNodes[i], (string)StringTable.ReadSegment7048Of34 ());
 					curSecondary.aye = FindDouble (secondaryNodes[i], (string)StringTable.ReadSegment27760Of40 ());
 
-					Model.DefinitionData.aqy.Add (curSecondary);
+					Model.IndexData.SecondaryRecords.Add (curSecondary);
 				}
 
 				for (int i = 0; i < secondaryNodes.Count; i++) {
@@ -469,8 +469,8 @@ namespace XmlAccess
 			if (tertiaryNodes.Count > 0) {
 
 				// Existing entries are kept, and the new records are appended after them.
-				if (Model.DefinitionData.aqz == null) {
-					Model.DefinitionData.aqz = new List<ImportModel.ConfigIndex.TertiaryRecord> ();
+				if (Model.IndexData.TertiaryRecords == null) {
+					Model.IndexData.TertiaryRecords = new List<ImportModel.ConfigIndex.TertiaryRecord> ();
 				}
 
 				for (int i = 0; i < tertiaryNodes.Count; i++) {
@@ -490,7 +490,7 @@ namespace XmlAccess
 					curTertiary.ayo = FindDouble (tertiaryNodes[i], (string)StringTable.ReadSegment15832Of30 ());
 					curTertiary.ayp = FindDouble (tertiaryNodes[i], (string)StringTable.ReadSegment15282Of26 ());
 
-					Model.DefinitionData.aqz.Add (curTertiary);
+					Model.IndexData.TertiaryRecords.Add (curTertiary);
 				}
 
 				for (int i = 0; i < tertiaryNodes.Count; i++) {

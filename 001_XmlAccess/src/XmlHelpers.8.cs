@@ -338,9 +338,9 @@ namespace XmlAccess
             if (XmlHelpers.NodeAccessors.GetNodeListCount06((object)nodes) > 0)
             {
                 // Created only when missing, so earlier details remain at the front of the list.
-                if (this.Model.IndexData.Details == null)
+                if (this.Model.IndexData.DetailRecords == null)
                 {
-                    this.Model.IndexData.Details = new System.Collections.Generic.List<XmlHelpers.ImportModel.ConfigIndex.DetailRecord>();
+                    this.Model.IndexData.DetailRecords = new System.Collections.Generic.List<XmlHelpers.ImportModel.ConfigIndex.DetailRecord>();
                 }
                 // All details are stored before any attribute is checked.
                 for (int i = 0; i < XmlHelpers.NodeAccessors.GetNodeListCount08((object)nodes); i++)
@@ -367,7 +367,7 @@ namespace XmlAccess
                     item.Value2 = this.FindDouble(XmlHelpers.NodeAccessors.GetNodeListItem592((object)nodes, i), (string)StringTable.DecodeText4856Len10());
                     // Added before the second pass, so an unexpected attribute never drops a
                     // detail.
-                    this.Model.IndexData.Details.Add(item);
+                    this.Model.IndexData.DetailRecords.Add(item);
                 }
                 // Attribute-only pass; it changes no stored detail.
                 for (int j = 0; j < XmlHelpers.NodeAccessors.GetNodeListCount09((object)nodes); j++)

@@ -9,14 +9,6 @@ namespace XmlAccess
             public XmlHelpers.ImportModel.Definitions Library;
             public partial class Definitions
             {
-                public XmlHelpers.ImportModel.Definitions.LanguageRules bbg;
-                public System.Collections.Generic.List<ImportModel.Definitions.Row2> Row2Items;
-                public System.Collections.Generic.List<ImportModel.Definitions.TypeDefinition> bbb;
-                public System.Collections.Generic.List<ImportModel.Definitions.EntryRecord> propertySetList;
-                public LanguageRules KeywordRules;
-                public System.Collections.Generic.List<ImportModel.ConfigIndex.ItemRecord2> aqx;
-                public System.Collections.Generic.List<ImportModel.ConfigIndex.SecondaryRecord> aqy;
-                public System.Collections.Generic.List<ImportModel.ConfigIndex.TertiaryRecord> aqz;
                 public partial class SheetSpec
                 {
                     public string Code = "";
@@ -2067,11 +2059,8 @@ namespace XmlAccess
                 public System.Collections.Generic.List<ImportModel.ConfigIndex.ItemRecord3> ItemRecord3List;
                 public System.Collections.Generic.List<XmlHelpers.ImportModel.ConfigIndex.ReportDetailRow> ReportDetailRows;
                 public System.Collections.Generic.List<XmlHelpers.ImportModel.ConfigIndex.ReportRow> ReportRows;
-                public System.Collections.Generic.List<ImportModel.ConfigIndex.ItemRecord> Items;
-                public System.Collections.Generic.List<ImportModel.ConfigIndex.ProductRecord> Products;
                 public System.Collections.Generic.List<XmlHelpers.ImportModel.ConfigIndex.GroupRecord> Groups;
                 public System.Collections.Generic.List<XmlHelpers.ImportModel.ConfigIndex.EntryRecord> Entries;
-                public System.Collections.Generic.List<XmlHelpers.ImportModel.ConfigIndex.DetailRecord> Details;
                 public System.Collections.Generic.List<XmlHelpers.ImportModel.ConfigIndex.SummaryRecord> Summaries;
                 public partial class ItemRecord
                 {
