@@ -192,69 +192,564 @@ namespace App.Xml
             this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 100);
         }
 
+        /// <summary>
+        /// Writes Model.Structure.Frames as ReadPrimaryRecords reads them, one element per item.
+        /// </summary>
         private void WriteMemberPart1(XmlDocument document, XmlElement parent)
         {
-            throw new NotImplementedException();
+            this.sourcePath = (string)SegmentReader.DecodedText063();
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 0);
+            if (this.Model.Structure.Frames != null)
+            {
+                foreach (Model2.ImportTables.FrameUnit item in this.Model.Structure.Frames)
+                {
+                    XmlElement element = document.CreateElement((string)SegmentReader.DecodedText065());
+                    element.SetAttribute((string)SegmentReader.GetText044(), item.Index.ToString());
+                    element.SetAttribute((string)SegmentReader.GetText045(), item.Caption);
+                    element.SetAttribute((string)SegmentReader.GetText019(), item.Title);
+                    element.SetAttribute((string)SegmentReader.DecodedText049(), item.Column.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText050(), item.Span.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt21686Len12(), item.Width.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt21606Len20(), item.Z.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt21434Len28(), item.Note);
+                    element.SetAttribute((string)SegmentReader.DecodedText051(), item.Left.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText052(), item.Top.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText053(), item.Right.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText054(), item.Bottom.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText055(), item.X1.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText056(), item.Y1.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt28588Len42(), item.X2.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt30310Len38(), item.Y2.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt25440Len42(), item.Scale.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt28990Len38(), item.Alpha.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText057(), item.Tag);
+                    element.SetAttribute((string)SegmentReader.DecodedText058(), item.Code);
+                    element.SetAttribute((string)SegmentReader.DecodedText060(), item.Gamma.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText059(), item.Beta.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText062(), item.Label);
+                    element.SetAttribute((string)SegmentReader.DecodedText061(), item.Unit);
+                    parent.AppendChild(element);
+                }
+            }
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 100);
         }
 
+        /// <summary>
+        /// Writes Model.Structure.Panels as ReadSecondaryRecords reads them, one element per item.
+        /// </summary>
         private void WriteMemberPart2(XmlDocument document, XmlElement parent)
         {
-            throw new NotImplementedException();
+            this.sourcePath = (string)SegmentReader.DecodedText046();
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 0);
+            if (this.Model.Structure.Panels != null)
+            {
+                foreach (Model2.ImportTables.PanelUnit item in this.Model.Structure.Panels)
+                {
+                    XmlElement element = document.CreateElement((string)SegmentReader.DecodedText048());
+                    element.SetAttribute((string)SegmentReader.GetText044(), item.Index.ToString());
+                    element.SetAttribute((string)SegmentReader.GetText045(), item.Caption);
+                    element.SetAttribute((string)SegmentReader.GetText019(), item.Title);
+                    element.SetAttribute((string)SegmentReader.DecodedText049(), item.Column.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText050(), item.Span.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt21686Len12(), item.Width.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt21606Len20(), item.Z.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt21434Len28(), item.Note);
+                    element.SetAttribute((string)SegmentReader.DecodedText051(), item.Left.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText052(), item.Top.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText053(), item.Right.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText054(), item.Bottom.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText055(), item.X1.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText056(), item.Y1.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt28588Len42(), item.X2.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt30310Len38(), item.Y2.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt25440Len42(), item.Scale.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt28990Len38(), item.Alpha.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText057(), item.Tag);
+                    element.SetAttribute((string)SegmentReader.DecodedText058(), item.Code);
+                    element.SetAttribute((string)SegmentReader.DecodedText060(), item.Gamma.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText059(), item.Beta.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText062(), item.Label);
+                    element.SetAttribute((string)SegmentReader.DecodedText061(), item.Unit);
+                    parent.AppendChild(element);
+                }
+            }
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 100);
         }
 
+        /// <summary>
+        /// Writes Model.Structure.Tables as ImportPrimaryRecords reads them, one element per item.
+        /// </summary>
         private void WriteMemberPart3(XmlDocument document, XmlElement parent)
         {
-            throw new NotImplementedException();
+            this.sourcePath = (string)SegmentReader.DecodedText043();
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 0);
+            if (this.Model.Structure.Tables != null)
+            {
+                foreach (Model2.ImportTables.PrimaryRecord item in this.Model.Structure.Tables)
+                {
+                    XmlElement element = document.CreateElement((string)SegmentReader.DecodedText045());
+                    element.SetAttribute((string)SegmentReader.GetText044(), item.Index.ToString());
+                    element.SetAttribute((string)SegmentReader.GetText045(), item.Caption);
+                    element.SetAttribute((string)SegmentReader.GetText019(), item.Title);
+                    element.SetAttribute((string)SegmentReader.TextAt15936Len26(), item.Column.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt15708Len22(), item.Span.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt21686Len12(), item.Width.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt21606Len20(), item.Z.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText035(), item.Note);
+                    element.SetAttribute((string)SegmentReader.DecodedText036(), item.Tag);
+                    element.SetAttribute((string)SegmentReader.TextAt21434Len28(), item.Code);
+                    if (item.Bordered)
+                    {
+                        element.SetAttribute((string)SegmentReader.GetText216(), (string)SegmentReader.ebv());
+                    }
+                    element.SetAttribute((string)SegmentReader.DecodedText019(), item.Left.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText020(), item.Top.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText021(), item.Right.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText022(), item.Bottom.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText023(), item.X1.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText024(), item.Y1.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt27632Len34(), item.X2.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt27242Len40(), item.Y2.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt12632Len38(), item.Scale.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt12208Len36(), item.Alpha.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText025(), item.Unit);
+                    element.SetAttribute((string)SegmentReader.DecodedText026(), item.Label);
+                    element.SetAttribute((string)SegmentReader.DecodedText037(), item.Beta.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText038(), item.Gamma.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText028(), item.Delta.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText029(), item.Epsilon.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText039(), item.Header);
+                    element.SetAttribute((string)SegmentReader.DecodedText040(), item.Footer);
+                    element.SetAttribute((string)SegmentReader.DecodedText041(), item.Prefix);
+                    element.SetAttribute((string)SegmentReader.DecodedText042(), item.Suffix);
+                    element.SetAttribute((string)SegmentReader.DecodedText030(), item.Format);
+                    element.SetAttribute((string)SegmentReader.DecodedText031(), item.Hint);
+                    parent.AppendChild(element);
+                }
+            }
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 100);
         }
 
+        /// <summary>
+        /// Writes Model.Structure.Sheets as ImportSecondaryRecords reads them, one element per item.
+        /// </summary>
         private void WriteMemberPart4(XmlDocument document, XmlElement parent)
         {
-            throw new NotImplementedException();
+            this.sourcePath = (string)SegmentReader.DecodedText032();
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 0);
+            if (this.Model.Structure.Sheets != null)
+            {
+                foreach (Model2.ImportTables.SecondaryRecord item in this.Model.Structure.Sheets)
+                {
+                    XmlElement element = document.CreateElement((string)SegmentReader.DecodedText034());
+                    element.SetAttribute((string)SegmentReader.GetText044(), item.Index.ToString());
+                    element.SetAttribute((string)SegmentReader.GetText045(), item.Caption);
+                    element.SetAttribute((string)SegmentReader.GetText019(), item.Title);
+                    element.SetAttribute((string)SegmentReader.TextAt15936Len26(), item.Column.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt15708Len22(), item.Span.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt21686Len12(), item.Width.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt21606Len20(), item.Z.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText035(), item.Note);
+                    element.SetAttribute((string)SegmentReader.DecodedText036(), item.Tag);
+                    element.SetAttribute((string)SegmentReader.TextAt21434Len28(), item.Code);
+                    if (item.Bordered)
+                    {
+                        element.SetAttribute((string)SegmentReader.GetText216(), (string)SegmentReader.ebv());
+                    }
+                    element.SetAttribute((string)SegmentReader.DecodedText019(), item.Left.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText020(), item.Top.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText021(), item.Right.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText022(), item.Bottom.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText023(), item.X1.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText024(), item.Y1.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt27632Len34(), item.X2.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt27242Len40(), item.Y2.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt12632Len38(), item.Scale.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt12208Len36(), item.Alpha.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText025(), item.Unit);
+                    element.SetAttribute((string)SegmentReader.DecodedText026(), item.Label);
+                    element.SetAttribute((string)SegmentReader.DecodedText037(), item.Beta.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText038(), item.Gamma.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText028(), item.Delta.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText029(), item.Epsilon.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText039(), item.Header);
+                    element.SetAttribute((string)SegmentReader.DecodedText040(), item.Footer);
+                    element.SetAttribute((string)SegmentReader.DecodedText041(), item.Prefix);
+                    element.SetAttribute((string)SegmentReader.DecodedText042(), item.Suffix);
+                    element.SetAttribute((string)SegmentReader.DecodedText030(), item.Format);
+                    element.SetAttribute((string)SegmentReader.DecodedText031(), item.Hint);
+                    parent.AppendChild(element);
+                }
+            }
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 100);
         }
 
+        /// <summary>
+        /// Writes Model.Structure.Tiles as ImportSimpleRecords reads them, one element per item.
+        /// </summary>
         private void WriteMemberPart5(XmlDocument document, XmlElement parent)
         {
-            throw new NotImplementedException();
+            this.sourcePath = (string)SegmentReader.DecodedText016();
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 0);
+            if (this.Model.Structure.Tiles != null)
+            {
+                foreach (Model2.ImportTables.SimpleRecord item in this.Model.Structure.Tiles)
+                {
+                    XmlElement element = document.CreateElement((string)SegmentReader.DecodedText018());
+                    element.SetAttribute((string)SegmentReader.GetText044(), item.Index.ToString());
+                    element.SetAttribute((string)SegmentReader.GetText045(), item.Caption);
+                    element.SetAttribute((string)SegmentReader.GetText019(), item.Title);
+                    element.SetAttribute((string)SegmentReader.TextAt15936Len26(), item.Column.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt15708Len22(), item.Span.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt21686Len12(), item.Width.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt21606Len20(), item.Z.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt21434Len28(), item.Note);
+                    element.SetAttribute((string)SegmentReader.DecodedText019(), item.Left.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText020(), item.Top.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText021(), item.Right.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText022(), item.Bottom.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText023(), item.X1.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText024(), item.Y1.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText025(), item.Tag);
+                    element.SetAttribute((string)SegmentReader.DecodedText026(), item.Code);
+                    element.SetAttribute((string)SegmentReader.DecodedText027(), item.Unit);
+                    element.SetAttribute((string)SegmentReader.DecodedText028(), item.X2.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText029(), item.Y2.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText030(), item.Label);
+                    element.SetAttribute((string)SegmentReader.DecodedText031(), item.Header);
+                    parent.AppendChild(element);
+                }
+            }
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 100);
         }
 
+        /// <summary>
+        /// Writes Model.Structure.Charts as ImportExtendedRecords reads them: the chart attributes, then its index list, axes and legend.
+        /// </summary>
         private void WriteMemberPart6(XmlDocument document, XmlElement parent)
         {
-            throw new NotImplementedException();
+            this.sourcePath = (string)SegmentReader.DecodedText004();
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 0);
+            if (this.Model.Structure.Charts != null)
+            {
+                foreach (Model2.ImportTables.ChartUnit item in this.Model.Structure.Charts)
+                {
+                    XmlElement element = document.CreateElement((string)SegmentReader.DecodedText006());
+                    element.SetAttribute((string)SegmentReader.GetText044(), item.Index.ToString());
+                    element.SetAttribute((string)SegmentReader.GetText045(), item.Caption);
+                    element.SetAttribute((string)SegmentReader.GetText019(), item.Title);
+                    element.SetAttribute((string)SegmentReader.TextAt21606Len20(), item.Column.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt21434Len28(), item.Note);
+                    element.SetAttribute((string)SegmentReader.DecodedText007(), item.Tag);
+                    element.SetAttribute((string)SegmentReader.DecodedText008(), item.Left.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt27242Len40(), item.Top.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText010(), item.Code);
+                    element.SetAttribute((string)SegmentReader.DecodedText011(), item.Right.ToString());
+                    element.SetAttribute((string)SegmentReader.DecodedText012(), item.Bottom.ToString());
+                    if (item.Visible)
+                    {
+                        element.SetAttribute((string)SegmentReader.GetText216(), (string)SegmentReader.ebv());
+                    }
+                    element.SetAttribute((string)SegmentReader.DecodedText013(), item.Unit);
+                    if (item.Data != null)
+                    {
+                        element.AppendChild(this.CreateIndexList(document, (string)SegmentReader.TextAt4438Len28(), item.Data));
+                    }
+                    if (item.Axes != null)
+                    {
+                        XmlElement axes = document.CreateElement((string)SegmentReader.DecodedText014());
+                        if (item.Axes.Axes != null)
+                        {
+                            foreach (Model2.ImportTables.ChartUnit.AxisGroup.Axis axis in item.Axes.Axes)
+                            {
+                                XmlElement axisElement = document.CreateElement((string)SegmentReader.DecodedText015());
+                                axisElement.SetAttribute((string)SegmentReader.TextAt1374Len14(), axis.Index.ToString());
+                                axisElement.SetAttribute((string)SegmentReader.TextAt15224Len16(), axis.Min.ToString());
+                                axisElement.SetAttribute((string)SegmentReader.TextAt14586Len16(), axis.Max.ToString());
+                                axisElement.SetAttribute((string)SegmentReader.TextAt1230Len16(), axis.Step.ToString());
+                                axes.AppendChild(axisElement);
+                            }
+                        }
+                        element.AppendChild(axes);
+                    }
+                    if (item.Legend != null)
+                    {
+                        XmlElement legend = document.CreateElement((string)SegmentReader.DecodedText002());
+                        if (item.Legend.Items != null)
+                        {
+                            foreach (Model2.ImportTables.ChartUnit.AttributeGroup.AttributeItem legendItem in item.Legend.Items)
+                            {
+                                XmlElement legendElement = document.CreateElement((string)SegmentReader.DecodedText003());
+                                legendElement.SetAttribute((string)SegmentReader.GetText044(), legendItem.Index.ToString());
+                                legend.AppendChild(legendElement);
+                            }
+                        }
+                        element.AppendChild(legend);
+                    }
+                    parent.AppendChild(element);
+                }
+            }
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 100);
         }
 
+        /// <summary>
+        /// Writes Model.Structure.Plots as ImportEntries reads them: the plot attributes, then its index list and its two axis lists.
+        /// </summary>
         private void WriteMemberPart7(XmlDocument document, XmlElement parent)
         {
-            throw new NotImplementedException();
+            this.sourcePath = (string)SegmentReader.TextAt386Len22();
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 0);
+            if (this.Model.Structure.Plots != null)
+            {
+                foreach (Model2.ImportTables.EntryRecord item in this.Model.Structure.Plots)
+                {
+                    XmlElement element = document.CreateElement((string)SegmentReader.TextAt390Len14());
+                    element.SetAttribute((string)SegmentReader.GetText044(), item.Index.ToString());
+                    element.SetAttribute((string)SegmentReader.GetText045(), item.Caption);
+                    element.SetAttribute((string)SegmentReader.GetText019(), item.Title);
+                    element.SetAttribute((string)SegmentReader.TextAt21606Len20(), item.Column.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt21434Len28(), item.Note);
+                    element.SetAttribute((string)SegmentReader.TextAt0Len22(), item.Tag);
+                    element.SetAttribute((string)SegmentReader.TextAt12632Len38(), item.Left.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt12208Len36(), item.Top.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt44582Len18(), item.Code);
+                    element.SetAttribute((string)SegmentReader.TextAt44406Len20(), item.Right.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt44310Len22(), item.Bottom.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt43912Len20(), item.X1.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt43546Len18(), item.Y1.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt35360Len24(), item.Unit);
+                    if (item.Visible)
+                    {
+                        element.SetAttribute((string)SegmentReader.TextAt43142Len14(), (string)SegmentReader.ebv());
+                    }
+                    if (item.Data != null)
+                    {
+                        element.AppendChild(this.CreateIndexList(document, (string)SegmentReader.TextAt4438Len28(), item.Data));
+                    }
+                    if (item.XAxis != null)
+                    {
+                        XmlElement axes = document.CreateElement((string)SegmentReader.TextAt43024Len34());
+                        if (item.XAxis.Axes != null)
+                        {
+                            foreach (Model2.ImportTables.EntryRecord.ListEntry.ListItem axis in item.XAxis.Axes)
+                            {
+                                XmlElement axisElement = document.CreateElement((string)SegmentReader.DecodedText001());
+                                axisElement.SetAttribute((string)SegmentReader.TextAt1374Len14(), axis.Index.ToString());
+                                axisElement.SetAttribute((string)SegmentReader.TextAt15224Len16(), axis.Min.ToString());
+                                axisElement.SetAttribute((string)SegmentReader.TextAt14586Len16(), axis.Max.ToString());
+                                axisElement.SetAttribute((string)SegmentReader.TextAt1230Len16(), axis.Step.ToString());
+                                axes.AppendChild(axisElement);
+                            }
+                        }
+                        element.AppendChild(axes);
+                    }
+                    if (item.YAxis != null)
+                    {
+                        XmlElement axes = document.CreateElement((string)SegmentReader.DecodedText002());
+                        if (item.YAxis.Axes != null)
+                        {
+                            foreach (Model2.ImportTables.EntryRecord.ParamEntry.ParamItem axis in item.YAxis.Axes)
+                            {
+                                XmlElement axisElement = document.CreateElement((string)SegmentReader.DecodedText003());
+                                axisElement.SetAttribute((string)SegmentReader.GetText044(), axis.Index.ToString());
+                                axes.AppendChild(axisElement);
+                            }
+                        }
+                        element.AppendChild(axes);
+                    }
+                    parent.AppendChild(element);
+                }
+            }
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 100);
         }
 
+        /// <summary>
+        /// Writes Model.Structure.Strips as ImportRecords reads them, one element per item.
+        /// </summary>
         private void WriteMemberPart8(XmlDocument document, XmlElement parent)
         {
-            throw new NotImplementedException();
+            this.sourcePath = (string)SegmentReader.TextAt42010Len36();
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 0);
+            if (this.Model.Structure.Strips != null)
+            {
+                foreach (Model2.ImportTables.SecondaryRecord2 item in this.Model.Structure.Strips)
+                {
+                    XmlElement element = document.CreateElement((string)SegmentReader.TextAt11584Len20());
+                    element.SetAttribute((string)SegmentReader.GetText044(), item.Index.ToString());
+                    element.SetAttribute((string)SegmentReader.GetText045(), item.Caption);
+                    element.SetAttribute((string)SegmentReader.GetText019(), item.Title);
+                    element.SetAttribute((string)SegmentReader.TextAt1374Len14(), item.Column.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt21686Len12(), item.Width.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt21606Len20(), item.Z.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt15224Len16(), item.Left.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt14586Len16(), item.Top.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt26554Len24(), item.Right.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt28588Len42(), item.Bottom.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt30310Len38(), item.X1.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt25440Len42(), item.Y1.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt28990Len38(), item.X2.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt27632Len34(), item.Y2.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt27242Len40(), item.Scale.ToString());
+                    parent.AppendChild(element);
+                }
+            }
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 100);
         }
 
+        /// <summary>
+        /// Writes Model.Structure.Bars as ImportItems reads them, one element per item.
+        /// </summary>
         private void WriteMemberPart9(XmlDocument document, XmlElement parent)
         {
-            throw new NotImplementedException();
+            this.sourcePath = (string)SegmentReader.TextAt41546Len42();
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 0);
+            if (this.Model.Structure.Bars != null)
+            {
+                foreach (Model2.ImportTables.BarUnit item in this.Model.Structure.Bars)
+                {
+                    XmlElement element = document.CreateElement((string)SegmentReader.TextAt12178Len30());
+                    element.SetAttribute((string)SegmentReader.GetText044(), item.Index.ToString());
+                    element.SetAttribute((string)SegmentReader.GetText045(), item.Caption);
+                    element.SetAttribute((string)SegmentReader.GetText019(), item.Title);
+                    element.SetAttribute((string)SegmentReader.TextAt15936Len26(), item.Column.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt15708Len22(), item.Span.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt21606Len20(), item.Z.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt21434Len28(), item.Note);
+                    element.SetAttribute((string)SegmentReader.TextAt10610Len10(), item.Left.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt1230Len12(), item.Top.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt40786Len30(), item.Right.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt40384Len26(), item.Bottom.ToString());
+                    parent.AppendChild(element);
+                }
+            }
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 100);
         }
 
+        /// <summary>
+        /// Writes Model.Structure.Pins as ImportPriceEntries reads them, one element per item.
+        /// </summary>
         private void WriteMemberPart10(XmlDocument document, XmlElement parent)
         {
-            throw new NotImplementedException();
+            this.sourcePath = (string)SegmentReader.TextAt40086Len26();
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 0);
+            if (this.Model.Structure.Pins != null)
+            {
+                foreach (Model2.ImportTables.PinUnit item in this.Model.Structure.Pins)
+                {
+                    XmlElement element = document.CreateElement((string)SegmentReader.TextAt28468Len14());
+                    element.SetAttribute((string)SegmentReader.GetText044(), item.Index.ToString());
+                    element.SetAttribute((string)SegmentReader.GetText045(), item.Caption);
+                    element.SetAttribute((string)SegmentReader.GetText019(), item.Title);
+                    element.SetAttribute((string)SegmentReader.TextAt1374Len14(), item.Column.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt21606Len20(), item.Span.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt21434Len28(), item.Note);
+                    element.SetAttribute((string)SegmentReader.TextAt15224Len16(), item.Left.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt14586Len16(), item.Top.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt39716Len18(), item.Right.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt39542Len20(), item.Bottom.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt39984Len22(), item.X.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt40296Len22(), item.Y.ToString());
+                    parent.AppendChild(element);
+                }
+            }
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 100);
         }
 
+        /// <summary>
+        /// Writes Model.Structure.Steps as ImportOrderEntries reads them, one element per item.
+        /// </summary>
         private void WriteMemberPart11(XmlDocument document, XmlElement parent)
         {
-            throw new NotImplementedException();
+            this.sourcePath = (string)SegmentReader.TextAt39302Len50();
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 0);
+            if (this.Model.Structure.Steps != null)
+            {
+                foreach (Model2.ImportTables.OrderRecord item in this.Model.Structure.Steps)
+                {
+                    XmlElement element = document.CreateElement((string)SegmentReader.TextAt28280Len38());
+                    element.SetAttribute((string)SegmentReader.GetText044(), item.Index.ToString());
+                    element.SetAttribute((string)SegmentReader.GetText045(), item.Caption);
+                    element.SetAttribute((string)SegmentReader.GetText019(), item.Title);
+                    element.SetAttribute((string)SegmentReader.TextAt1374Len14(), item.Column.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt21686Len12(), item.Left.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt1230Len16(), item.Top.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt21434Len28(), item.Note);
+                    element.SetAttribute((string)SegmentReader.TextAt38446Len26(), item.Z.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt38284Len18(), item.Right.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt26578Len22(), item.Bottom.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt43240Len22(), item.X1.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt37290Len48(), item.Y1.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt36070Len44(), item.X2.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt35772Len48(), item.Y2.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt35254Len44(), item.Scale.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt34858Len26(), item.Rank.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt8026Len18(), item.Alpha.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt34484Len22(), item.Beta.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt34138Len22(), item.Gamma.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt33866Len48(), item.Delta.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt33190Len44(), item.Epsilon.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt32646Len48(), item.Zeta.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt7520Len44(), item.Eta.ToString());
+                    parent.AppendChild(element);
+                }
+            }
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 100);
         }
 
+        /// <summary>
+        /// Writes Model.Structure.Marks as ImportShipmentEntries reads them, one element per item.
+        /// </summary>
         private void WriteMemberPart12(XmlDocument document, XmlElement parent)
         {
-            throw new NotImplementedException();
+            this.sourcePath = (string)SegmentReader.TextAt31724Len36();
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 0);
+            if (this.Model.Structure.Marks != null)
+            {
+                foreach (Model2.ImportTables.MarkUnit item in this.Model.Structure.Marks)
+                {
+                    XmlElement element = document.CreateElement((string)SegmentReader.TextAt27738Len20());
+                    element.SetAttribute((string)SegmentReader.GetText044(), item.Index.ToString());
+                    element.SetAttribute((string)SegmentReader.GetText045(), item.Caption);
+                    element.SetAttribute((string)SegmentReader.GetText019(), item.Title);
+                    element.SetAttribute((string)SegmentReader.TextAt15936Len26(), item.Column.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt15708Len22(), item.Span.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt21606Len20(), item.Z.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt21434Len28(), item.Note);
+                    element.SetAttribute((string)SegmentReader.TextAt0Len22(), item.Tag);
+                    element.SetAttribute((string)SegmentReader.TextAt174Len18(), item.Code);
+                    element.SetAttribute((string)SegmentReader.TextAt1230Len12(), item.Left.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt10610Len10(), item.Top.ToString());
+                    parent.AppendChild(element);
+                }
+            }
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 100);
         }
 
+        /// <summary>
+        /// Writes Model.Structure.Stamps as ImportInvoiceEntries reads them, one element per item.
+        /// </summary>
         private void WriteMemberPart13(XmlDocument document, XmlElement parent)
         {
-            throw new NotImplementedException();
+            this.sourcePath = (string)SegmentReader.TextAt30768Len24();
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 0);
+            if (this.Model.Structure.Stamps != null)
+            {
+                foreach (Model2.ImportTables.InvoiceRecord item in this.Model.Structure.Stamps)
+                {
+                    XmlElement element = document.CreateElement((string)SegmentReader.TextAt646Len14());
+                    element.SetAttribute((string)SegmentReader.GetText044(), item.Index.ToString());
+                    element.SetAttribute((string)SegmentReader.GetText045(), item.Caption);
+                    element.SetAttribute((string)SegmentReader.GetText019(), item.Title);
+                    element.SetAttribute((string)SegmentReader.TextAt21606Len20(), item.Column.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt30220Len20(), item.Left.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt30120Len20(), item.Top.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt29960Len16(), item.Right.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt29622Len16(), item.Bottom.ToString());
+                    element.SetAttribute((string)SegmentReader.TextAt21686Len12(), item.Scale.ToString());
+                    parent.AppendChild(element);
+                }
+            }
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 100);
         }
 
         private void WriteSectionPart1(XmlDocument document, XmlElement parent)
@@ -398,6 +893,19 @@ namespace App.Xml
                 }
             }
             this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 100);
+        }
+        /// <summary>
+        /// An index list as SplitIntegers reads it: the numbers as the element's text, separated
+        /// by spaces.
+        /// </summary>
+        private XmlElement CreateIndexList(XmlDocument document, string name, Model2.ItemContainer.IndexList list)
+        {
+            XmlElement element = document.CreateElement(name);
+            if (list.Indexes != null)
+            {
+                element.InnerText = string.Join(" ", list.Indexes);
+            }
+            return element;
         }
     }
 }
