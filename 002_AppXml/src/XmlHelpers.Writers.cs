@@ -791,9 +791,14 @@ namespace App.Xml
             throw new NotImplementedException();
         }
 
+        /// <summary>
+        /// Writes Model.Extras.Gauges, which ImportDocument2 reads. The reader takes the inline and
+        /// block slots from the children of their parts whatever those children are called, and
+        /// neither it nor its checks name them, so the slot element names are hidden.
+        /// </summary>
         private void WriteSectionPart8(XmlDocument document, XmlElement parent)
         {
-            throw new NotImplementedException();
+            throw new InvalidOperationException("The element names of the inline and block slots (Model.Extras.Gauges) are hidden.");
         }
 
         private void WriteSectionPart9(XmlDocument document, XmlElement parent)
@@ -801,14 +806,180 @@ namespace App.Xml
             throw new NotImplementedException();
         }
 
+        /// <summary>
+        /// Writes Model.Extras.Sectors as ImportDocument3 reads them: each entry with its class
+        /// part, its method part holding one element per filled parameter, field and argument,
+        /// and its event part.
+        /// </summary>
         private void WriteSectionPart10(XmlDocument document, XmlElement parent)
         {
-            throw new NotImplementedException();
+            this.sourcePath = (string)SegmentReader.GetText205();
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 0);
+            if (this.Model.Extras.Sectors != null)
+            {
+                foreach (Model2.Catalog.TypeEntry entry in this.Model.Extras.Sectors)
+                {
+                    XmlElement element = document.CreateElement((string)SegmentReader.GetText206());
+                    element.SetAttribute((string)SegmentReader.GetText044(), entry.Id.ToString());
+                    element.SetAttribute((string)SegmentReader.GetText045(), entry.Name);
+                    element.SetAttribute((string)SegmentReader.GetText019(), entry.Code);
+                    element.SetAttribute((string)SegmentReader.GetText195(), entry.Group);
+                    element.SetAttribute((string)SegmentReader.GetText046(), entry.Kind);
+                    if (entry.ClassPart != null)
+                    {
+                        XmlElement classPart = document.CreateElement((string)SegmentReader.GetText207());
+                        if (entry.ClassPart.Attribute != null)
+                        {
+                            XmlElement attribute = document.CreateElement((string)SegmentReader.GetText208());
+                            attribute.SetAttribute((string)SegmentReader.GetText149(), entry.ClassPart.Attribute.Value.ToString());
+                            classPart.AppendChild(attribute);
+                        }
+                        element.AppendChild(classPart);
+                    }
+                    if (entry.MethodPart != null)
+                    {
+                        XmlElement methodPart = document.CreateElement((string)SegmentReader.GetText209());
+                        methodPart.SetAttribute((string)SegmentReader.GetText125(), entry.MethodPart.Width.ToString());
+                        methodPart.SetAttribute((string)SegmentReader.GetText169(), entry.MethodPart.Height.ToString());
+                        if (entry.MethodPart.Parameters != null)
+                        {
+                            foreach (Model2.Catalog.TypeEntry.MethodEntry.ParameterEntry slot in entry.MethodPart.Parameters)
+                            {
+                                if (slot != null)
+                                {
+                                    methodPart.AppendChild(this.CreateKeyedSlot(document, (string)SegmentReader.DecodedText267(), slot.Position, slot.Name, slot.Code, slot.Value));
+                                }
+                            }
+                        }
+                        if (entry.MethodPart.Fields != null)
+                        {
+                            foreach (Model2.Catalog.TypeEntry.MethodEntry.FieldEntry slot in entry.MethodPart.Fields)
+                            {
+                                if (slot != null)
+                                {
+                                    methodPart.AppendChild(this.CreateKeyedSlot(document, (string)SegmentReader.GetText210(), slot.Position, slot.Name, slot.Code, slot.Value));
+                                }
+                            }
+                        }
+                        if (entry.MethodPart.Arguments != null)
+                        {
+                            foreach (Model2.Catalog.TypeEntry.MethodEntry.ArgumentEntry slot in entry.MethodPart.Arguments)
+                            {
+                                if (slot != null)
+                                {
+                                    methodPart.AppendChild(this.CreateKeyedSlot(document, (string)SegmentReader.GetText211(), slot.Position, slot.Name, slot.Code, slot.Value));
+                                }
+                            }
+                        }
+                        element.AppendChild(methodPart);
+                    }
+                    if (entry.EventPart != null)
+                    {
+                        XmlElement eventPart = document.CreateElement((string)SegmentReader.GetText212());
+                        eventPart.SetAttribute((string)SegmentReader.GetText082(), entry.EventPart.Name);
+                        eventPart.SetAttribute((string)SegmentReader.GetText083(), entry.EventPart.Code);
+                        eventPart.SetAttribute((string)SegmentReader.GetText213(), entry.EventPart.Value.ToString());
+                        element.AppendChild(eventPart);
+                    }
+                    parent.AppendChild(element);
+                }
+            }
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 100);
         }
 
+        /// <summary>
+        /// Writes Model.Extras.Bands as LoadDocument reads them: each rule with its names part,
+        /// its elements part holding one element per filled slot, choice and value, and its flags
+        /// part.
+        /// </summary>
         private void WriteSectionPart11(XmlDocument document, XmlElement parent)
         {
-            throw new NotImplementedException();
+            this.sourcePath = (string)SegmentReader.DecodedText229();
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 0);
+            if (this.Model.Extras.Bands != null)
+            {
+                foreach (Model2.Catalog.Rule rule in this.Model.Extras.Bands)
+                {
+                    XmlElement element = document.CreateElement((string)SegmentReader.DecodedText230());
+                    element.SetAttribute((string)SegmentReader.GetText044(), rule.Number.ToString());
+                    element.SetAttribute((string)SegmentReader.GetText045(), rule.Name);
+                    element.SetAttribute((string)SegmentReader.GetText019(), rule.Kind);
+                    element.SetAttribute((string)SegmentReader.DecodedText231(), rule.Code);
+                    element.SetAttribute((string)SegmentReader.GetText046(), rule.Comment);
+                    if (rule.Names != null)
+                    {
+                        XmlElement names = document.CreateElement((string)SegmentReader.GetText196());
+                        if (rule.Names.Entry != null)
+                        {
+                            XmlElement entry = document.CreateElement((string)SegmentReader.DecodedText235());
+                            entry.SetAttribute((string)SegmentReader.GetText198(), rule.Names.Entry.Value.ToString());
+                            names.AppendChild(entry);
+                        }
+                        element.AppendChild(names);
+                    }
+                    if (rule.Elements != null)
+                    {
+                        XmlElement elements = document.CreateElement((string)SegmentReader.GetText199());
+                        elements.SetAttribute((string)SegmentReader.GetText125(), rule.Elements.Value.ToString());
+                        if (rule.Elements.Slots != null)
+                        {
+                            foreach (Model2.Catalog.Rule.ElementBlock.ElementSlot slot in rule.Elements.Slots)
+                            {
+                                if (slot != null)
+                                {
+                                    elements.AppendChild(this.CreateKeyedSlot(document, (string)SegmentReader.DecodedText237(), slot.Key, slot.Name, slot.Kind, slot.Value));
+                                }
+                            }
+                        }
+                        if (rule.Elements.Choices != null)
+                        {
+                            foreach (Model2.Catalog.Rule.ElementBlock.ChoiceSlot slot in rule.Elements.Choices)
+                            {
+                                if (slot != null)
+                                {
+                                    elements.AppendChild(this.CreateKeyedSlot(document, (string)SegmentReader.GetText201(), slot.Key, slot.Name, slot.Kind, slot.Value));
+                                }
+                            }
+                        }
+                        if (rule.Elements.Values != null)
+                        {
+                            foreach (Model2.Catalog.Rule.ElementBlock.ValueSlot slot in rule.Elements.Values)
+                            {
+                                if (slot != null)
+                                {
+                                    elements.AppendChild(this.CreateKeyedSlot(document, (string)SegmentReader.GetText202(), slot.Key, slot.Name, slot.Kind, slot.Value));
+                                }
+                            }
+                        }
+                        element.AppendChild(elements);
+                    }
+                    if (rule.Flags != null)
+                    {
+                        XmlElement flags = document.CreateElement((string)SegmentReader.GetText203());
+                        flags.SetAttribute((string)SegmentReader.GetText082(), rule.Flags.Name);
+                        flags.SetAttribute((string)SegmentReader.GetText204(), rule.Flags.Kind);
+                        flags.SetAttribute((string)SegmentReader.GetText083(), rule.Flags.Code);
+                        flags.SetAttribute((string)SegmentReader.GetText149(), rule.Flags.Value.ToString());
+                        element.AppendChild(flags);
+                    }
+                    parent.AppendChild(element);
+                }
+            }
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 100);
+        }
+
+        /// <summary>
+        /// One keyed slot (a rule's slot, choice or value, a method's parameter, field or argument)
+        /// with the key, name, kind and value attributes that their readers read.
+        /// </summary>
+        private XmlElement CreateKeyedSlot(XmlDocument document, string name, string key, string slotName, string kind, double value)
+        {
+            XmlElement element = document.CreateElement(name);
+            element.SetAttribute((string)SegmentReader.GetText061(), key);
+            element.SetAttribute((string)SegmentReader.GetText062(), slotName);
+            element.SetAttribute((string)SegmentReader.GetText030(), kind);
+            element.SetAttribute((string)SegmentReader.GetText063(), value.ToString());
+            return element;
         }
 
         private void WriteSectionPart12(XmlDocument document, XmlElement parent)
@@ -826,9 +997,72 @@ namespace App.Xml
             throw new NotImplementedException();
         }
 
+        /// <summary>
+        /// Writes Model.Extras.Ribbons as ImportDocument10 reads them: each item with its figure
+        /// element, which holds one element per filled option.
+        /// </summary>
         private void WriteSectionPart15(XmlDocument document, XmlElement parent)
         {
-            throw new NotImplementedException();
+            this.sourcePath = (string)SegmentReader.GetText102();
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 0);
+            if (this.Model.Extras.Ribbons != null)
+            {
+                foreach (Model2.Catalog.CatalogItem item in this.Model.Extras.Ribbons)
+                {
+                    XmlElement element = document.CreateElement((string)SegmentReader.GetText103());
+                    element.SetAttribute((string)SegmentReader.GetText044(), item.Id.ToString());
+                    element.SetAttribute((string)SegmentReader.GetText045(), item.Name);
+                    element.SetAttribute((string)SegmentReader.GetText019(), item.Label);
+                    if (item.Options != null)
+                    {
+                        XmlElement figure = document.CreateElement((string)SegmentReader.GetText104());
+                        if (item.Options.OptionA != null)
+                        {
+                            Model2.Catalog.CatalogItem.ItemOptions.VariantA option = item.Options.OptionA;
+                            XmlElement shape = document.CreateElement((string)SegmentReader.DecodedText184());
+                            shape.SetAttribute((string)SegmentReader.GetText079(), option.Number.ToString());
+                            shape.SetAttribute((string)SegmentReader.GetText082(), option.Name);
+                            shape.SetAttribute((string)SegmentReader.GetText083(), option.Code);
+                            shape.SetAttribute((string)SegmentReader.GetText080(), option.Size1.ToString());
+                            shape.SetAttribute((string)SegmentReader.GetText030(), option.Size2.ToString());
+                            shape.SetAttribute((string)SegmentReader.GetText027(), option.Size3.ToString());
+                            shape.SetAttribute((string)SegmentReader.GetText062(), option.Remark);
+                            figure.AppendChild(shape);
+                        }
+                        if (item.Options.OptionB != null)
+                        {
+                            Model2.Catalog.CatalogItem.ItemOptions.VariantB option = item.Options.OptionB;
+                            XmlElement shape = document.CreateElement((string)SegmentReader.GetText106());
+                            shape.SetAttribute((string)SegmentReader.GetText079(), option.Number.ToString());
+                            shape.SetAttribute((string)SegmentReader.GetText082(), option.Name);
+                            shape.SetAttribute((string)SegmentReader.GetText083(), option.Code);
+                            shape.SetAttribute((string)SegmentReader.GetText080(), option.Size1.ToString());
+                            shape.SetAttribute((string)SegmentReader.GetText088(), option.Size2.ToString());
+                            shape.SetAttribute((string)SegmentReader.GetText089(), option.Size3.ToString());
+                            shape.SetAttribute((string)SegmentReader.GetText027(), option.Size4.ToString());
+                            shape.SetAttribute((string)SegmentReader.GetText062(), option.Remark);
+                            figure.AppendChild(shape);
+                        }
+                        if (item.Options.OptionC != null)
+                        {
+                            Model2.Catalog.CatalogItem.ItemOptions.VariantC option = item.Options.OptionC;
+                            XmlElement shape = document.CreateElement((string)SegmentReader.GetText107());
+                            shape.SetAttribute((string)SegmentReader.GetText079(), option.Number.ToString());
+                            shape.SetAttribute((string)SegmentReader.GetText082(), option.Name);
+                            shape.SetAttribute((string)SegmentReader.GetText083(), option.Code);
+                            shape.SetAttribute((string)SegmentReader.GetText080(), option.Size1.ToString());
+                            shape.SetAttribute((string)SegmentReader.GetText088(), option.Size2.ToString());
+                            shape.SetAttribute((string)SegmentReader.GetText089(), option.Size3.ToString());
+                            shape.SetAttribute((string)SegmentReader.GetText027(), option.Size4.ToString());
+                            shape.SetAttribute((string)SegmentReader.GetText062(), option.Remark);
+                            figure.AppendChild(shape);
+                        }
+                        element.AppendChild(figure);
+                    }
+                    parent.AppendChild(element);
+                }
+            }
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 100);
         }
 
         private void WriteSectionPart16(XmlDocument document, XmlElement parent)
@@ -836,9 +1070,66 @@ namespace App.Xml
             throw new NotImplementedException();
         }
 
+        /// <summary>
+        /// Writes Model.Extras.Tags as LoadEntries3 reads them: each row with its details element,
+        /// which holds one element per filled entry slot and per filled choice slot. The reader
+        /// takes the row's name from the second of its two name attributes, so both carry it.
+        /// </summary>
         private void WriteSectionPart17(XmlDocument document, XmlElement parent)
         {
-            throw new NotImplementedException();
+            this.sourcePath = Convert.ToString(SegmentReader.GetText069());
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 0);
+            if (this.Model.Extras.Tags != null)
+            {
+                foreach (Model2.Catalog.ImportRow row in this.Model.Extras.Tags)
+                {
+                    XmlElement element = document.CreateElement(Convert.ToString(SegmentReader.GetText070()));
+                    element.SetAttribute(Convert.ToString(SegmentReader.GetText044()), row.Id.ToString());
+                    element.SetAttribute(Convert.ToString(SegmentReader.GetText045()), row.Name);
+                    element.SetAttribute(Convert.ToString(SegmentReader.GetText019()), row.Name);
+                    if (row.Details != null)
+                    {
+                        XmlElement details = document.CreateElement(Convert.ToString(SegmentReader.GetText071()));
+                        if (row.Details.Entries != null)
+                        {
+                            foreach (Model2.Catalog.ImportRow.RowAttributes.AttributeEntry entry in row.Details.Entries)
+                            {
+                                if (entry != null)
+                                {
+                                    details.AppendChild(this.CreateRowAttribute(document, Convert.ToString(SegmentReader.GetText072()), entry.Kind, entry.Spec, entry.Grade, entry.Quantity, entry.Size));
+                                }
+                            }
+                        }
+                        if (row.Details.Choices != null)
+                        {
+                            foreach (Model2.Catalog.ImportRow.RowAttributes.AttributeChoice choice in row.Details.Choices)
+                            {
+                                if (choice != null)
+                                {
+                                    details.AppendChild(this.CreateRowAttribute(document, Convert.ToString(SegmentReader.GetText074()), choice.Kind, choice.Spec, choice.Grade, choice.Quantity, choice.Size));
+                                }
+                            }
+                        }
+                        element.AppendChild(details);
+                    }
+                    parent.AppendChild(element);
+                }
+            }
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 100);
+        }
+
+        /// <summary>
+        /// One entry or choice of a row's details, with the five attributes LoadEntries3 reads.
+        /// </summary>
+        private XmlElement CreateRowAttribute(XmlDocument document, string name, string kind, string spec, string grade, int quantity, double size)
+        {
+            XmlElement element = document.CreateElement(name);
+            element.SetAttribute(Convert.ToString(SegmentReader.GetText061()), kind);
+            element.SetAttribute(Convert.ToString(SegmentReader.GetText062()), spec);
+            element.SetAttribute(Convert.ToString(SegmentReader.GetText030()), grade);
+            element.SetAttribute(Convert.ToString(SegmentReader.GetText067()), quantity.ToString());
+            element.SetAttribute(Convert.ToString(SegmentReader.GetText073()), size.ToString());
+            return element;
         }
 
         private void WriteSectionPart18(XmlDocument document, XmlElement parent)
