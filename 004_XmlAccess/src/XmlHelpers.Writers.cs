@@ -48,6 +48,8 @@ namespace XmlAccess
                     Proxy.SetXmlAttribute41(element0, (string)StringTable.LoadText019(), item0.Span.ToString());
                     Proxy.SetXmlAttribute41(element0, (string)StringTable.LoadText038(), item0.Label);
                     Proxy.SetXmlAttribute41(element0, (string)StringTable.DecodeCbs(), item0.Weight.ToString());
+                    // The reader takes the items from the children of the record's first child, so it is always written.
+                    AppendChildItems(doc, element0, item0.Marks);
                     Proxy.AppendXmlNode01(parent, element0);
                 }
             }
@@ -61,6 +63,8 @@ namespace XmlAccess
                     Proxy.SetXmlAttribute41(element1, (string)StringTable.LoadText019(), item1.Span.ToString());
                     Proxy.SetXmlAttribute41(element1, (string)StringTable.LoadText038(), item1.Label);
                     Proxy.SetXmlAttribute41(element1, (string)StringTable.DecodeCbs(), item1.Weight.ToString());
+                    // The reader takes the items from the children of the record's first child, so it is always written.
+                    AppendChildItems(doc, element1, item1.Marks);
                     Proxy.AppendXmlNode01(parent, element1);
                 }
             }
@@ -99,6 +103,8 @@ namespace XmlAccess
                     Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCbm(), item.Scale.ToString());
                     Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCbn(), item.Author);
                     Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCbo(), item.Comment);
+                    // The reader takes the items from the children of the record's first child, so it is always written.
+                    AppendChildItems(doc, element, item.Refs);
                     Proxy.AppendXmlNode01(parent, element);
                 }
             }
@@ -212,7 +218,7 @@ namespace XmlAccess
                     Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCae(), item.Alignment);
                     Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCaf(), item.Color);
                     Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxe(), item.FontName);
-                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText160(), Proxy.ToUpperText01(item.Merged.ToString()));
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText160(), item.Merged ? (string)StringTable.DecodeAt464Len8() : "");
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText196(), item.PaddingTop.ToString());
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText197(), item.PaddingBottom.ToString());
                     Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzo(), item.PaddingLeft.ToString());
@@ -264,7 +270,7 @@ namespace XmlAccess
                     Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCae(), item.Color);
                     Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeCaf(), item.Pattern);
                     Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBxe(), item.Style);
-                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText160(), Proxy.ToUpperText01(item.Visible.ToString()));
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText160(), item.Visible ? (string)StringTable.DecodeAt464Len8() : "");
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText196(), item.TopInset.ToString());
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText197(), item.BottomInset.ToString());
                     Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzo(), item.LeftInset.ToString());
@@ -355,8 +361,35 @@ namespace XmlAccess
                     Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeByg(), item.Dpi.ToString());
                     Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzg(), item.Tag);
                     Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzh(), item.Quality.ToString());
-                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText160(), Proxy.ToUpperText01(item.Compressed.ToString()));
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText160(), item.Compressed ? (string)StringTable.DecodeAt464Len8() : "");
                     Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBzi(), item.Alt);
+                    if (item.Frames != null)
+                    {
+                        AppendChildItems(doc, element, item.Frames);
+                    }
+                    if (item.Crops != null)
+                    {
+                        XmlElement crops = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeBzj());
+                        foreach (var crop in item.Crops)
+                        {
+                            XmlElement cropElement = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeBzk());
+                            Proxy.SetXmlAttribute41(cropElement, (string)StringTable.DecodeBvn(), crop.CropLeft.ToString());
+                            Proxy.SetXmlAttribute41(cropElement, (string)StringTable.DecodeBvo(), crop.CropTop.ToString());
+                            Proxy.AppendXmlNode01(crops, cropElement);
+                        }
+                        Proxy.AppendXmlNode01(element, crops);
+                    }
+                    if (item.Offsets != null)
+                    {
+                        // The reader takes each offset from a child of this element, whose name it
+                        // gives nowhere.
+                        XmlElement offsets = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeByv());
+                        if (item.Offsets.Count > 0)
+                        {
+                            throw new InvalidOperationException(HiddenNames);
+                        }
+                        Proxy.AppendXmlNode01(element, offsets);
+                    }
                     Proxy.AppendXmlNode01(parent, element);
                 }
             }
@@ -389,7 +422,28 @@ namespace XmlAccess
                     Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeByp(), item.CellPadding.ToString());
                     Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeByq(), item.RowHeight.ToString());
                     Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeByr(), item.Tag);
-                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBys(), Proxy.ToUpperText01(item.Visible.ToString()));
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBys(), item.Visible ? (string)StringTable.DecodeAt464Len8() : "");
+                    if (item.Cells != null)
+                    {
+                        AppendChildItems(doc, element, item.Cells);
+                    }
+                    if (item.Bounds != null)
+                    {
+                        // Each bound is an element of its own, read from its attributes.
+                        foreach (var bound in item.Bounds)
+                        {
+                            XmlElement boundElement = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeByv());
+                            Proxy.SetXmlAttribute41(boundElement, (string)StringTable.LoadText019(), bound.Columns.ToString());
+                            Proxy.SetXmlAttribute41(boundElement, (string)StringTable.LoadText038(), bound.Label);
+                            Proxy.SetXmlAttribute41(boundElement, (string)StringTable.DecodeBxd(), bound.Rows.ToString());
+                            Proxy.SetXmlAttribute41(boundElement, (string)StringTable.DecodeByw(), bound.Left.ToString());
+                            Proxy.SetXmlAttribute41(boundElement, (string)StringTable.DecodeByx(), bound.Top.ToString());
+                            Proxy.SetXmlAttribute41(boundElement, (string)StringTable.DecodeByy(), bound.Right.ToString());
+                            Proxy.SetXmlAttribute41(boundElement, (string)StringTable.DecodeByz(), bound.Bottom.ToString());
+                            Proxy.SetXmlAttribute41(boundElement, (string)StringTable.DecodeBxj(), bound.Weight.ToString());
+                            Proxy.AppendXmlNode01(element, boundElement);
+                        }
+                    }
                     Proxy.AppendXmlNode01(parent, element);
                 }
             }
@@ -711,7 +765,7 @@ namespace XmlAccess
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText038(), item.Name);
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText171(), item.Style);
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText236(), item.Color);
-                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText020(), Proxy.ToUpperText01(item.Visible.ToString()));
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText020(), item.Visible ? (string)StringTable.DecodeAt464Len8() : "");
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText237(), item.Tag);
                     if (item.Cells != null)
                     {
@@ -827,7 +881,7 @@ namespace XmlAccess
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText171(), item.Subtitle);
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText236(), item.Legend);
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText072(), item.Footer);
-                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText020(), Proxy.ToUpperText01(item.Visible.ToString()));
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText020(), item.Visible ? (string)StringTable.DecodeAt464Len8() : "");
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText237(), item.Note);
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText238(), item.Count.ToString());
                     if (item.Series != null)
@@ -876,9 +930,9 @@ namespace XmlAccess
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText038(), item.Name);
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText171(), item.Title);
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText179(), item.Caption);
-                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText160(), Proxy.ToUpperText01(item.Visible.ToString()));
-                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText162(), Proxy.ToUpperText01(item.Locked.ToString()));
-                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText180(), Proxy.ToUpperText01(item.Floating.ToString()));
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText160(), item.Visible ? (string)StringTable.DecodeAt464Len8() : "");
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText162(), item.Locked ? (string)StringTable.DecodeAt464Len8() : "");
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText180(), item.Floating ? (string)StringTable.DecodeAt464Len8() : "");
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText181(), item.Color);
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText182(), item.Style);
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText183(), item.Alignment);
@@ -1039,8 +1093,8 @@ namespace XmlAccess
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText038(), item.Name);
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText171(), item.Title);
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText179(), item.Caption);
-                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText162(), Proxy.ToUpperText01(item.Visible.ToString()));
-                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText180(), Proxy.ToUpperText01(item.Locked.ToString()));
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText162(), item.Visible ? (string)StringTable.DecodeAt464Len8() : "");
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText180(), item.Locked ? (string)StringTable.DecodeAt464Len8() : "");
                     if (item.Items != null)
                     {
                         foreach (var part1_1 in item.Items)
@@ -1081,9 +1135,9 @@ namespace XmlAccess
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText038(), item.Title);
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText171(), item.Author);
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText179(), item.Description);
-                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText160(), Proxy.ToUpperText01(item.Visible.ToString()));
-                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText162(), Proxy.ToUpperText01(item.Locked.ToString()));
-                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText180(), Proxy.ToUpperText01(item.Floating.ToString()));
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText160(), item.Visible ? (string)StringTable.DecodeAt464Len8() : "");
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText162(), item.Locked ? (string)StringTable.DecodeAt464Len8() : "");
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText180(), item.Floating ? (string)StringTable.DecodeAt464Len8() : "");
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText181(), item.Source);
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText182(), item.Target);
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText183(), item.Status);
@@ -1424,7 +1478,7 @@ namespace XmlAccess
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText019(), item.Serial.ToString());
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText038(), item.Model);
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText064(), item.Location);
-                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText065(), Proxy.ToUpperText01(item.IsOnline.ToString()));
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText065(), item.IsOnline ? (string)StringTable.DecodeAt464Len8() : "");
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText066(), item.Minimum.ToString());
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText067(), item.Maximum.ToString());
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText068(), item.Offset.ToString());
@@ -1634,7 +1688,7 @@ namespace XmlAccess
                         Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText042(), entry.Origin.ToString());
                         Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText053(), entry.Tick.ToString());
                         Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText054(), entry.Padding.ToString());
-                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText055(), Proxy.ToUpperText01(entry.IsLogarithmic.ToString()));
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText055(), entry.IsLogarithmic ? (string)StringTable.DecodeAt464Len8() : "");
                         Proxy.AppendXmlNode01(section, element);
                     }
                 }
@@ -1651,7 +1705,7 @@ namespace XmlAccess
                         Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText042(), entry.Margin.ToString());
                         Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText053(), entry.Gap.ToString());
                         Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText054(), entry.Padding.ToString());
-                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText055(), Proxy.ToUpperText01(entry.IsVisible.ToString()));
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText055(), entry.IsVisible ? (string)StringTable.DecodeAt464Len8() : "");
                         Proxy.AppendXmlNode01(section, element);
                     }
                 }
@@ -1666,7 +1720,7 @@ namespace XmlAccess
                         Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText039(), entry.Y.ToString());
                         Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText059(), entry.Width.ToString());
                         Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText046(), entry.Height.ToString());
-                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText055(), Proxy.ToUpperText01(entry.IsEnabled.ToString()));
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText055(), entry.IsEnabled ? (string)StringTable.DecodeAt464Len8() : "");
                         Proxy.AppendXmlNode01(section, element);
                     }
                 }
@@ -1758,6 +1812,25 @@ namespace XmlAccess
                 }
             }
             this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
+        }
+
+        /// <summary>
+        /// Appends the list element that the readers take child items from (DecodeByt), with one
+        /// element (DecodeByu) per item holding its index.
+        /// </summary>
+        private static void AppendChildItems(XmlDocument doc, XmlElement record, System.Collections.Generic.List<ChildItem> items)
+        {
+            XmlElement list = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeByt());
+            if (items != null)
+            {
+                foreach (var child in items)
+                {
+                    XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeByu());
+                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText019(), child.Index.ToString());
+                    Proxy.AppendXmlNode01(list, element);
+                }
+            }
+            Proxy.AppendXmlNode01(record, list);
         }
     }
 }
