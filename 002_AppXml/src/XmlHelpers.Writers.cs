@@ -801,9 +801,124 @@ namespace App.Xml
             throw new InvalidOperationException("The element names of the inline and block slots (Model.Extras.Gauges) are hidden.");
         }
 
+        /// <summary>
+        /// Writes Model.Extras.Badges as ImportDocument7 reads them: each page with its block
+        /// section (header, entries, items) and its note section (options, choices, fields,
+        /// details).
+        /// </summary>
         private void WriteSectionPart9(XmlDocument document, XmlElement parent)
         {
-            throw new NotImplementedException();
+            this.sourcePath = (string)SegmentReader.GetText214();
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 0);
+            if (this.Model.Extras.Badges != null)
+            {
+                foreach (Model2.Catalog.Page page in this.Model.Extras.Badges)
+                {
+                    XmlElement element = document.CreateElement((string)SegmentReader.GetText215());
+                    element.SetAttribute((string)SegmentReader.GetText044(), page.Number.ToString());
+                    element.SetAttribute((string)SegmentReader.GetText045(), page.Name);
+                    element.SetAttribute((string)SegmentReader.GetText019(), page.Title);
+                    if (page.IsPrimary)
+                    {
+                        element.SetAttribute((string)SegmentReader.GetText216(), (string)SegmentReader.ebv());
+                    }
+                    if (page.IsSecondary)
+                    {
+                        element.SetAttribute((string)SegmentReader.GetText217(), (string)SegmentReader.ebv());
+                    }
+                    if (page.IsTertiary)
+                    {
+                        element.SetAttribute((string)SegmentReader.GetText218(), (string)SegmentReader.ebv());
+                    }
+                    element.SetAttribute((string)SegmentReader.GetText046(), page.Remark);
+                    if (page.BlockInfo != null)
+                    {
+                        XmlElement block = document.CreateElement((string)SegmentReader.GetText219());
+                        if (page.BlockInfo.Header != null)
+                        {
+                            XmlElement header = document.CreateElement((string)SegmentReader.GetText220());
+                            header.SetAttribute((string)SegmentReader.GetText149(), page.BlockInfo.Header.Value.ToString());
+                            block.AppendChild(header);
+                        }
+                        if (page.BlockInfo.Entries != null)
+                        {
+                            foreach (Model2.Catalog.Page.Block.BlockEntry slot in page.BlockInfo.Entries)
+                            {
+                                if (slot != null)
+                                {
+                                    XmlElement part = document.CreateElement((string)SegmentReader.GetText221());
+                                    part.SetAttribute((string)SegmentReader.GetText061(), slot.Kind);
+                                    part.SetAttribute((string)SegmentReader.GetText149(), slot.Value.ToString());
+                                    block.AppendChild(part);
+                                }
+                            }
+                        }
+                        if (page.BlockInfo.Items != null)
+                        {
+                            foreach (Model2.Catalog.Page.Block.BlockItem slot in page.BlockInfo.Items)
+                            {
+                                if (slot != null)
+                                {
+                                    XmlElement part = document.CreateElement((string)SegmentReader.GetText222());
+                                    part.SetAttribute((string)SegmentReader.GetText061(), slot.Kind);
+                                    part.SetAttribute((string)SegmentReader.GetText149(), slot.Value.ToString());
+                                    block.AppendChild(part);
+                                }
+                            }
+                        }
+                        element.AppendChild(block);
+                    }
+                    if (page.NoteInfo != null)
+                    {
+                        XmlElement note = document.CreateElement((string)SegmentReader.GetText223());
+                        note.SetAttribute((string)SegmentReader.GetText125(), page.NoteInfo.FirstValue.ToString());
+                        note.SetAttribute((string)SegmentReader.GetText169(), page.NoteInfo.SecondValue.ToString());
+                        if (page.NoteInfo.Options != null)
+                        {
+                            foreach (Model2.Catalog.Page.Note.NoteOption slot in page.NoteInfo.Options)
+                            {
+                                if (slot != null)
+                                {
+                                    note.AppendChild(this.CreateKeyedSlot(document, (string)SegmentReader.GetText224(), slot.Kind, slot.Text, slot.Label, slot.Value));
+                                }
+                            }
+                        }
+                        if (page.NoteInfo.Choices != null)
+                        {
+                            foreach (Model2.Catalog.Page.Note.NoteChoice slot in page.NoteInfo.Choices)
+                            {
+                                if (slot != null)
+                                {
+                                    note.AppendChild(this.CreateKeyedSlot(document, (string)SegmentReader.GetText225(), slot.Kind, slot.Text, slot.Label, slot.Value));
+                                }
+                            }
+                        }
+                        if (page.NoteInfo.Fields != null)
+                        {
+                            foreach (Model2.Catalog.Page.Note.NoteField slot in page.NoteInfo.Fields)
+                            {
+                                if (slot != null)
+                                {
+                                    note.AppendChild(this.CreateKeyedSlot(document, (string)SegmentReader.GetText226(), slot.Kind, slot.Text, slot.Label, slot.Value));
+                                }
+                            }
+                        }
+                        if (page.NoteInfo.Details != null)
+                        {
+                            foreach (Model2.Catalog.Page.Note.NoteDetail slot in page.NoteInfo.Details)
+                            {
+                                if (slot != null)
+                                {
+                                    note.AppendChild(this.CreateKeyedSlot(document, (string)SegmentReader.GetText227(), slot.Kind, slot.Text, slot.Label, slot.Value));
+                                }
+                            }
+                        }
+                        element.AppendChild(note);
+                    }
+                    parent.AppendChild(element);
+                }
+            }
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 100);
         }
 
         /// <summary>
@@ -1137,9 +1252,169 @@ namespace App.Xml
             throw new NotImplementedException();
         }
 
+        /// <summary>
+        /// Writes Model.Extras.Summary as LoadEntries4 reads it: one element holding one child per
+        /// declaration, named by its kind.
+        /// </summary>
         private void WriteSectionPart19(XmlDocument document, XmlElement parent)
         {
-            throw new NotImplementedException();
+            this.sourcePath = (string)SegmentReader.GetText016();
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 0);
+            if (this.Model.Extras.Summary != null)
+            {
+                Model2.Catalog.Declarations summary = this.Model.Extras.Summary;
+                XmlElement element = document.CreateElement((string)SegmentReader.GetText017());
+                if (summary.VariableDeclarations != null)
+                {
+                    foreach (Model2.Catalog.Declarations.VariableDeclaration item in summary.VariableDeclarations)
+                    {
+                        XmlElement declaration = document.CreateElement((string)SegmentReader.GetText018());
+                        declaration.SetAttribute((string)SegmentReader.GetText019(), item.Name);
+                        declaration.SetAttribute((string)SegmentReader.GetText014(), item.Label);
+                        declaration.SetAttribute((string)SegmentReader.GetText020(), item.Size1.ToString());
+                        declaration.SetAttribute((string)SegmentReader.GetText021(), item.Size2.ToString());
+                        declaration.SetAttribute((string)SegmentReader.GetText022(), item.Size3.ToString());
+                        declaration.SetAttribute((string)SegmentReader.GetText023(), item.Size4.ToString());
+                        declaration.SetAttribute((string)SegmentReader.GetText024(), item.Size5.ToString());
+                        element.AppendChild(declaration);
+                    }
+                }
+                if (summary.FieldDeclarations != null)
+                {
+                    foreach (Model2.Catalog.Declarations.FieldDeclaration item in summary.FieldDeclarations)
+                    {
+                        XmlElement declaration = document.CreateElement((string)SegmentReader.GetText025());
+                        declaration.SetAttribute((string)SegmentReader.GetText019(), item.Name);
+                        declaration.SetAttribute((string)SegmentReader.GetText020(), item.Size1.ToString());
+                        declaration.SetAttribute((string)SegmentReader.GetText021(), item.Size2.ToString());
+                        declaration.SetAttribute((string)SegmentReader.GetText022(), item.Size3.ToString());
+                        declaration.SetAttribute((string)SegmentReader.GetText023(), item.Size4.ToString());
+                        element.AppendChild(declaration);
+                    }
+                }
+                if (summary.OutParameterDeclarations != null)
+                {
+                    foreach (Model2.Catalog.Declarations.OutParameterDeclaration item in summary.OutParameterDeclarations)
+                    {
+                        XmlElement declaration = document.CreateElement((string)SegmentReader.GetText026());
+                        declaration.SetAttribute((string)SegmentReader.GetText019(), item.Name);
+                        declaration.SetAttribute((string)SegmentReader.GetText014(), item.Label);
+                        declaration.SetAttribute((string)SegmentReader.GetText020(), item.Size1.ToString());
+                        declaration.SetAttribute((string)SegmentReader.GetText021(), item.Size2.ToString());
+                        declaration.SetAttribute((string)SegmentReader.GetText027(), item.Size3.ToString());
+                        declaration.SetAttribute((string)SegmentReader.GetText024(), item.Size4.ToString());
+                        element.AppendChild(declaration);
+                    }
+                }
+                if (summary.RefParameterDeclarations != null)
+                {
+                    foreach (Model2.Catalog.Declarations.RefParameterDeclaration item in summary.RefParameterDeclarations)
+                    {
+                        XmlElement declaration = document.CreateElement((string)SegmentReader.GetText028());
+                        declaration.SetAttribute((string)SegmentReader.GetText019(), item.Name);
+                        declaration.SetAttribute((string)SegmentReader.GetText020(), item.Size1.ToString());
+                        declaration.SetAttribute((string)SegmentReader.GetText021(), item.Size2.ToString());
+                        declaration.SetAttribute((string)SegmentReader.GetText022(), item.Size3.ToString());
+                        declaration.SetAttribute((string)SegmentReader.GetText023(), item.Size4.ToString());
+                        element.AppendChild(declaration);
+                    }
+                }
+                if (summary.SetterDeclarations != null)
+                {
+                    foreach (Model2.Catalog.Declarations.SetterDeclaration item in summary.SetterDeclarations)
+                    {
+                        XmlElement declaration = document.CreateElement((string)SegmentReader.GetText029());
+                        declaration.SetAttribute((string)SegmentReader.GetText019(), item.Name);
+                        declaration.SetAttribute((string)SegmentReader.GetText030(), item.Size1.ToString());
+                        declaration.SetAttribute((string)SegmentReader.GetText027(), item.Size2.ToString());
+                        element.AppendChild(declaration);
+                    }
+                }
+                if (summary.TryDeclarations != null)
+                {
+                    foreach (Model2.Catalog.Declarations.TryDeclaration item in summary.TryDeclarations)
+                    {
+                        XmlElement declaration = document.CreateElement((string)SegmentReader.GetText031());
+                        declaration.SetAttribute((string)SegmentReader.GetText019(), item.Name);
+                        declaration.SetAttribute((string)SegmentReader.GetText014(), item.Label);
+                        declaration.SetAttribute((string)SegmentReader.GetText020(), item.Size1.ToString());
+                        declaration.SetAttribute((string)SegmentReader.GetText021(), item.Size2.ToString());
+                        declaration.SetAttribute((string)SegmentReader.GetText022(), item.Size3.ToString());
+                        declaration.SetAttribute((string)SegmentReader.GetText023(), item.Size4.ToString());
+                        declaration.SetAttribute((string)SegmentReader.GetText024(), item.Size5.ToString());
+                        element.AppendChild(declaration);
+                    }
+                }
+                if (summary.VarDeclarations != null)
+                {
+                    foreach (Model2.Catalog.Declarations.VarDeclaration item in summary.VarDeclarations)
+                    {
+                        XmlElement declaration = document.CreateElement((string)SegmentReader.GetText032());
+                        declaration.SetAttribute((string)SegmentReader.GetText019(), item.Name);
+                        declaration.SetAttribute((string)SegmentReader.GetText014(), item.Label);
+                        declaration.SetAttribute((string)SegmentReader.GetText020(), item.Size1.ToString());
+                        declaration.SetAttribute((string)SegmentReader.GetText021(), item.Size2.ToString());
+                        declaration.SetAttribute((string)SegmentReader.GetText022(), item.Size3.ToString());
+                        declaration.SetAttribute((string)SegmentReader.GetText023(), item.Size4.ToString());
+                        declaration.SetAttribute((string)SegmentReader.GetText033(), item.Size5.ToString());
+                        declaration.SetAttribute((string)SegmentReader.GetText034(), item.Size6.ToString());
+                        element.AppendChild(declaration);
+                    }
+                }
+                if (summary.ArgumentDeclarations != null)
+                {
+                    foreach (Model2.Catalog.Declarations.ArgumentDeclaration item in summary.ArgumentDeclarations)
+                    {
+                        XmlElement declaration = document.CreateElement((string)SegmentReader.GetText035());
+                        declaration.SetAttribute((string)SegmentReader.GetText019(), item.Name);
+                        declaration.SetAttribute((string)SegmentReader.GetText014(), item.Label);
+                        declaration.SetAttribute((string)SegmentReader.GetText020(), item.Size1.ToString());
+                        declaration.SetAttribute((string)SegmentReader.GetText021(), item.Size2.ToString());
+                        declaration.SetAttribute((string)SegmentReader.GetText022(), item.Size3.ToString());
+                        declaration.SetAttribute((string)SegmentReader.GetText023(), item.Size4.ToString());
+                        declaration.SetAttribute((string)SegmentReader.GetText033(), item.Size5.ToString());
+                        declaration.SetAttribute((string)SegmentReader.GetText034(), item.Size6.ToString());
+                        element.AppendChild(declaration);
+                    }
+                }
+                if (summary.IndexDeclarations != null)
+                {
+                    foreach (Model2.Catalog.Declarations.IndexDeclaration item in summary.IndexDeclarations)
+                    {
+                        XmlElement declaration = document.CreateElement((string)SegmentReader.GetText036());
+                        declaration.SetAttribute((string)SegmentReader.GetText019(), item.Name);
+                        declaration.SetAttribute((string)SegmentReader.GetText014(), item.Label);
+                        declaration.SetAttribute((string)SegmentReader.GetText037(), item.Size1.ToString());
+                        declaration.SetAttribute((string)SegmentReader.GetText020(), item.Size2.ToString());
+                        declaration.SetAttribute((string)SegmentReader.GetText038(), item.Size3.ToString());
+                        declaration.SetAttribute((string)SegmentReader.GetText027(), item.Size4.ToString());
+                        element.AppendChild(declaration);
+                    }
+                }
+                if (summary.ForDeclarations != null)
+                {
+                    foreach (Model2.Catalog.Declarations.ForDeclaration item in summary.ForDeclarations)
+                    {
+                        XmlElement declaration = document.CreateElement((string)SegmentReader.GetText039());
+                        declaration.SetAttribute((string)SegmentReader.GetText019(), item.Name);
+                        declaration.SetAttribute((string)SegmentReader.GetText021(), item.Size1.ToString());
+                        declaration.SetAttribute((string)SegmentReader.GetText027(), item.Size2.ToString());
+                        element.AppendChild(declaration);
+                    }
+                }
+                if (summary.GetDeclarations != null)
+                {
+                    foreach (Model2.Catalog.Declarations.GetDeclaration item in summary.GetDeclarations)
+                    {
+                        XmlElement declaration = document.CreateElement((string)SegmentReader.GetText040());
+                        declaration.SetAttribute((string)SegmentReader.GetText019(), item.Name);
+                        declaration.SetAttribute((string)SegmentReader.GetText041(), item.Size1.ToString());
+                        element.AppendChild(declaration);
+                    }
+                }
+                parent.AppendChild(element);
+            }
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 100);
         }
 
         /// <summary>
