@@ -394,7 +394,7 @@ namespace XmlAccess
                 {
                     // The record attributes accepted here are exactly the seven read into the
                     // Chart above. Any other attribute name produces one message.
-                    for (int attributeIndex = 0; attributeIndex < NodeAccessors.CountOf7(NodeAccessors.AttributesOf1(NodeAccessors.NodeAt38(records, nodeIndex))); attributeIndex++)
+                    for (int attributeIndex = 0; attributeIndex < NodeAccessors.CountAttributes39(NodeAccessors.AttributesOf1(NodeAccessors.NodeAt38(records, nodeIndex))); attributeIndex++)
                     {
                         bool isUnknown = true;
                         if (NodeAccessors.CompareText1(NodeAccessors.NameOf9(NodeAccessors.NodeAt40(NodeAccessors.AttributesOf2(NodeAccessors.NodeAt39(records, nodeIndex)), attributeIndex)), (string)StringTable.SegmentAt716Len4(), true) == 0)
@@ -403,11 +403,11 @@ namespace XmlAccess
                             isUnknown = false;
                         if (NodeAccessors.CompareText3(NodeAccessors.NameOf11(NodeAccessors.NodeAt44(NodeAccessors.AttributesOf4(NodeAccessors.NodeAt43(records, nodeIndex)), attributeIndex)), (string)StringTable.SegmentAt11052Len8(), true) == 0)
                             isUnknown = false;
-                        if (NodeAccessors.CompareText4(NodeAccessors.NameOf12(NodeAccessors.NodeAt46(NodeAccessors.AttributesOf5(NodeAccessors.NodeAt45(records, nodeIndex)), attributeIndex)), (string)StringTable.SegmentAt33000Len10(), true) == 0)
+                        if (NodeAccessors.CompareText4(NodeAccessors.NameOf12(NodeAccessors.GetAttributeItem174(NodeAccessors.AttributesOf5(NodeAccessors.NodeAt45(records, nodeIndex)), attributeIndex)), (string)StringTable.SegmentAt33000Len10(), true) == 0)
                             isUnknown = false;
-                        if (NodeAccessors.CompareText5(NodeAccessors.NameOf13(NodeAccessors.NodeAt48(NodeAccessors.AttributesOf6(NodeAccessors.NodeAt47(records, nodeIndex)), attributeIndex)), (string)StringTable.NoteKey(), true) == 0)
+                        if (NodeAccessors.CompareText5(NodeAccessors.NameOf13(NodeAccessors.GetAttributeItem184(NodeAccessors.AttributesOf6(NodeAccessors.NodeAt47(records, nodeIndex)), attributeIndex)), (string)StringTable.NoteKey(), true) == 0)
                             isUnknown = false;
-                        if (NodeAccessors.CompareText6(NodeAccessors.NameOf14(NodeAccessors.NodeAt50(NodeAccessors.AttributesOf7(NodeAccessors.NodeAt49(records, nodeIndex)), attributeIndex)), (string)StringTable.SegmentAt7724Len34(), true) == 0)
+                        if (NodeAccessors.CompareText6(NodeAccessors.NameOf14(NodeAccessors.GetAttributeItem193(NodeAccessors.AttributesOf7(NodeAccessors.NodeAt49(records, nodeIndex)), attributeIndex)), (string)StringTable.SegmentAt7724Len34(), true) == 0)
                             isUnknown = false;
                         if (NodeAccessors.CompareText7(NodeAccessors.NameOf15(NodeAccessors.NodeAt52(NodeAccessors.AttributesOf8(NodeAccessors.NodeAt51(records, nodeIndex)), attributeIndex)), (string)StringTable.VisibleKey(), true) == 0)
                             isUnknown = false;
@@ -470,9 +470,9 @@ namespace XmlAccess
                                         // name was known it is false already, so these checks can
                                         // only clear it, and the attribute message can only fire
                                         // for an entry that was already reported as unknown.
-                                        if (NodeAccessors.CompareText17(NodeAccessors.NameOf29(NodeAccessors.NodeAt89(NodeAccessors.AttributesOf12(NodeAccessors.NodeAt88(NodeAccessors.ChildrenOf41(NodeAccessors.NodeAt87(NodeAccessors.ChildrenOf40(NodeAccessors.NodeAt86(records, nodeIndex)), childIndex)), entryIndex)), seriesAttributeIndex)), (string)StringTable.KeyText(), true) == 0)
+                                        if (NodeAccessors.CompareText17(NodeAccessors.NameOf29(NodeAccessors.GetAttributeItem203(NodeAccessors.AttributesOf12(NodeAccessors.NodeAt88(NodeAccessors.ChildrenOf41(NodeAccessors.NodeAt87(NodeAccessors.ChildrenOf40(NodeAccessors.NodeAt86(records, nodeIndex)), childIndex)), entryIndex)), seriesAttributeIndex)), (string)StringTable.KeyText(), true) == 0)
                                             isUnknownEntry = false;
-                                        if (NodeAccessors.CompareText18(NodeAccessors.NameOf30(NodeAccessors.NodeAt93(NodeAccessors.AttributesOf13(NodeAccessors.NodeAt92(NodeAccessors.ChildrenOf43(NodeAccessors.NodeAt91(NodeAccessors.ChildrenOf42(NodeAccessors.NodeAt90(records, nodeIndex)), childIndex)), entryIndex)), seriesAttributeIndex)), (string)StringTable.SegmentAt876Len16(), true) == 0)
+                                        if (NodeAccessors.CompareText18(NodeAccessors.NameOf30(NodeAccessors.GetAttributeItem213(NodeAccessors.AttributesOf13(NodeAccessors.NodeAt92(NodeAccessors.ChildrenOf43(NodeAccessors.NodeAt91(NodeAccessors.ChildrenOf42(NodeAccessors.NodeAt90(records, nodeIndex)), childIndex)), entryIndex)), seriesAttributeIndex)), (string)StringTable.SegmentAt876Len16(), true) == 0)
                                             isUnknownEntry = false;
                                         if (isUnknownEntry)
                                             AddMessage(NodeAccessors.JoinMessage5(sourcePath, (string)StringTable.ReadSegment8352Of32(), NodeAccessors.NameOf31(NodeAccessors.NodeAt97(NodeAccessors.AttributesOf14(NodeAccessors.NodeAt96(NodeAccessors.ChildrenOf45(NodeAccessors.NodeAt95(NodeAccessors.ChildrenOf44(NodeAccessors.NodeAt94(records, nodeIndex)), childIndex)), entryIndex)), seriesAttributeIndex)), (string)StringTable.ReadSegment4076Of2()));
@@ -483,16 +483,16 @@ namespace XmlAccess
                                             isUnknownEntry = false;
                                         if (NodeAccessors.CompareText21(NodeAccessors.NameOf34(NodeAccessors.NodeAt108(NodeAccessors.AttributesOf16(NodeAccessors.NodeAt107(NodeAccessors.ChildrenOf51(NodeAccessors.NodeAt106(NodeAccessors.ChildrenOf50(NodeAccessors.NodeAt105(records, nodeIndex)), childIndex)), entryIndex)), seriesAttributeIndex)), (string)StringTable.KeyText(), true) == 0)
                                             isUnknownEntry = false;
-                                        if (NodeAccessors.CompareText22(NodeAccessors.NameOf35(NodeAccessors.NodeAt112(NodeAccessors.AttributesOf17(NodeAccessors.NodeAt111(NodeAccessors.ChildrenOf53(NodeAccessors.NodeAt110(NodeAccessors.ChildrenOf52(NodeAccessors.NodeAt109(records, nodeIndex)), childIndex)), entryIndex)), seriesAttributeIndex)), (string)StringTable.SegmentAt876Len16(), true) == 0)
+                                        if (NodeAccessors.CompareText22(NodeAccessors.NameOf35(NodeAccessors.GetAttributeItem223(NodeAccessors.AttributesOf17(NodeAccessors.NodeAt111(NodeAccessors.ChildrenOf53(NodeAccessors.NodeAt110(NodeAccessors.ChildrenOf52(NodeAccessors.NodeAt109(records, nodeIndex)), childIndex)), entryIndex)), seriesAttributeIndex)), (string)StringTable.SegmentAt876Len16(), true) == 0)
                                             isUnknownEntry = false;
                                         if (isUnknownEntry)
-                                            AddMessage(NodeAccessors.JoinMessage6(sourcePath, (string)StringTable.ReadSegment8352Of32(), NodeAccessors.NameOf36(NodeAccessors.NodeAt116(NodeAccessors.AttributesOf18(NodeAccessors.NodeAt115(NodeAccessors.ChildrenOf55(NodeAccessors.NodeAt114(NodeAccessors.ChildrenOf54(NodeAccessors.NodeAt113(records, nodeIndex)), childIndex)), entryIndex)), seriesAttributeIndex)), (string)StringTable.ReadSegment4076Of2()));
+                                            AddMessage(NodeAccessors.JoinMessage6(sourcePath, (string)StringTable.ReadSegment8352Of32(), NodeAccessors.NameOf36(NodeAccessors.GetAttributeItem233(NodeAccessors.AttributesOf18(NodeAccessors.NodeAt115(NodeAccessors.ChildrenOf55(NodeAccessors.NodeAt114(NodeAccessors.ChildrenOf54(NodeAccessors.NodeAt113(records, nodeIndex)), childIndex)), entryIndex)), seriesAttributeIndex)), (string)StringTable.ReadSegment4076Of2()));
                                     }
                                     if (NodeAccessors.CompareText23(NodeAccessors.NameOf37(NodeAccessors.NodeAt119(NodeAccessors.ChildrenOf57(NodeAccessors.NodeAt118(NodeAccessors.ChildrenOf56(NodeAccessors.NodeAt117(records, nodeIndex)), childIndex)), entryIndex)), (string)StringTable.DecodeText6734_76(), true) == 0)
                                     {
-                                        if (NodeAccessors.CompareText24(NodeAccessors.NameOf38(NodeAccessors.NodeAt123(NodeAccessors.AttributesOf19(NodeAccessors.NodeAt122(NodeAccessors.ChildrenOf59(NodeAccessors.NodeAt121(NodeAccessors.ChildrenOf58(NodeAccessors.NodeAt120(records, nodeIndex)), childIndex)), entryIndex)), seriesAttributeIndex)), (string)StringTable.SegmentAt10022Len6(), true) == 0)
+                                        if (NodeAccessors.CompareText24(NodeAccessors.NameOf38(NodeAccessors.GetAttributeItem243(NodeAccessors.AttributesOf19(NodeAccessors.NodeAt122(NodeAccessors.ChildrenOf59(NodeAccessors.NodeAt121(NodeAccessors.ChildrenOf58(NodeAccessors.NodeAt120(records, nodeIndex)), childIndex)), entryIndex)), seriesAttributeIndex)), (string)StringTable.SegmentAt10022Len6(), true) == 0)
                                             isUnknownEntry = false;
-                                        if (NodeAccessors.CompareText25(NodeAccessors.NameOf39(NodeAccessors.NodeAt127(NodeAccessors.AttributesOf20(NodeAccessors.NodeAt126(NodeAccessors.ChildrenOf61(NodeAccessors.NodeAt125(NodeAccessors.ChildrenOf60(NodeAccessors.NodeAt124(records, nodeIndex)), childIndex)), entryIndex)), seriesAttributeIndex)), (string)StringTable.KeyText(), true) == 0)
+                                        if (NodeAccessors.CompareText25(NodeAccessors.NameOf39(NodeAccessors.GetAttributeItem253(NodeAccessors.AttributesOf20(NodeAccessors.NodeAt126(NodeAccessors.ChildrenOf61(NodeAccessors.NodeAt125(NodeAccessors.ChildrenOf60(NodeAccessors.NodeAt124(records, nodeIndex)), childIndex)), entryIndex)), seriesAttributeIndex)), (string)StringTable.KeyText(), true) == 0)
                                             isUnknownEntry = false;
                                         if (NodeAccessors.CompareText26(NodeAccessors.NameOf40(NodeAccessors.NodeAt131(NodeAccessors.AttributesOf21(NodeAccessors.NodeAt130(NodeAccessors.ChildrenOf63(NodeAccessors.NodeAt129(NodeAccessors.ChildrenOf62(NodeAccessors.NodeAt128(records, nodeIndex)), childIndex)), entryIndex)), seriesAttributeIndex)), (string)StringTable.SegmentAt876Len16(), true) == 0)
                                             isUnknownEntry = false;

@@ -58,7 +58,7 @@ namespace XmlAccess
 						if ( ! ExtendedLookup)
 						{
 							string altChildName;
-							if ((altChildName = NodeAccessors.GetNodeName1415(NodeAccessors.AttributesOf1(NodeAccessors.ItemAt9(NodeAccessors.ChildrenOf3(NodeAccessors.ItemAt10(nodes, i)), j)))) != null)
+							if ((altChildName = NodeAccessors.ToUpperText138(NodeAccessors.GetNodeName0115(NodeAccessors.ItemAt9(NodeAccessors.ChildrenOf3(NodeAccessors.ItemAt10(nodes, i)), j)))) != null)
 							{
 								if (NodeAccessors.TextEquals2(altChildName, StringTable.DecodeText26726_48()))
 								{
@@ -101,7 +101,7 @@ namespace XmlAccess
 						if ( ! ExtendedLookup)
 						{
 							string altPartName;
-							if ((altPartName = NodeAccessors.GetNodeName1515(NodeAccessors.AttributesOf2(NodeAccessors.ItemAt14(NodeAccessors.ChildrenOf6(NodeAccessors.ItemAt15(nodes, i)), k)))) != null)
+							if ((altPartName = NodeAccessors.ToUpperText148(NodeAccessors.GetNodeName0215(NodeAccessors.ItemAt14(NodeAccessors.ChildrenOf6(NodeAccessors.ItemAt15(nodes, i)), k)))) != null)
 							{
 								if (NodeAccessors.TextEquals4(altPartName, StringTable.DecodeText26726_48()))
 								{
@@ -151,7 +151,7 @@ namespace XmlAccess
 								if ( ! ExtendedLookup)
 								{
 									string altSideKind;
-									if ((altSideKind = NodeAccessors.GetNodeName1615(NodeAccessors.AttributesOf3(NodeAccessors.ItemAt21(sides, s)))) != null)
+									if ((altSideKind = NodeAccessors.ToUpperText156(NodeAccessors.GetNodeName0315(NodeAccessors.ItemAt21(sides, s)))) != null)
 									{
 										if (NodeAccessors.TextEquals8(altSideKind, StringTable.DecodeText22366_46()))
 										{

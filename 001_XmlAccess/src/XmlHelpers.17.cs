@@ -52,7 +52,7 @@ namespace XmlAccess
 					// object that the second pass writes into. This pass must run first, because
 					// the second pass dereferences spec.Primary and spec.Secondary without
 					// checking for null.
-					for (int childIndex = 0; childIndex < NodeAccessors.CountOf1((object)NodeAccessors.ChildList1((object)NodeAccessors.ItemAt5((object)nodes, index))); childIndex++)
+					for (int childIndex = 0; childIndex < NodeAccessors.NodeListCount173((object)NodeAccessors.ChildList1((object)NodeAccessors.ItemAt5((object)nodes, index))); childIndex++)
 					{
 						// Both flags start false for every child. A child that matches neither
 						// leaves the spec untouched here.
@@ -1061,7 +1061,7 @@ namespace XmlAccess
 								// name read into Value.
 								if (NodeAccessors.CompareStrings2215(NodeAccessors.GetNodeName2725((object)NodeAccessors.GetNodeAt886((object)NodeAccessors.GetChildNodes5715((object)NodeAccessors.GetNodeAt877((object)NodeAccessors.GetChildNodes5617((object)NodeAccessors.GetNodeAt867((object)nodes, nodeIndex)), childIndex)), entryIndex)), (string)StringTable.SegmentAt33280Len66(), true) == 0)
 								{
-									for (int valueIndex = 0; valueIndex < NodeAccessors.CountOf11((object)NodeAccessors.ChildList100((object)NodeAccessors.ItemAt183((object)NodeAccessors.ChildList101((object)NodeAccessors.ItemAt184((object)NodeAccessors.ChildList102((object)NodeAccessors.ItemAt185((object)nodes, nodeIndex)), childIndex)), entryIndex))); valueIndex++)
+									for (int valueIndex = 0; valueIndex < NodeAccessors.NodeListCount174((object)NodeAccessors.ChildList100((object)NodeAccessors.ItemAt183((object)NodeAccessors.ChildList101((object)NodeAccessors.ItemAt184((object)NodeAccessors.ChildList102((object)NodeAccessors.ItemAt185((object)nodes, nodeIndex)), childIndex)), entryIndex))); valueIndex++)
 									{
 										isUnknown = true;
 										if (NodeAccessors.CompareStrings2314(NodeAccessors.GetNodeName2824((object)NodeAccessors.GetAttributeAt1917((object)NodeAccessors.GetAttributes2312((object)NodeAccessors.GetNodeAt912((object)NodeAccessors.GetChildNodes597((object)NodeAccessors.GetNodeAt903((object)NodeAccessors.GetChildNodes5815((object)NodeAccessors.GetNodeAt894((object)nodes, nodeIndex)), childIndex)), entryIndex)), valueIndex)), (string)StringTable.SegmentAt10022Len6(), true) == 0)

@@ -332,14 +332,14 @@ namespace XmlAccess
                     // Second level: the child elements of the document node. Only two element
                     // names are accepted here, the header collection and the body collection. Each
                     // one is then descended into separately below.
-                    for (int j = 0; j < NodeAccessors.Count35(NodeAccessors.Property23(NodeAccessors.ItemAt29(documentNodes, i))); j++)
+                    for (int j = 0; j < NodeAccessors.NodeListCount179(NodeAccessors.GetChildNodes4611(NodeAccessors.ItemAt29(documentNodes, i))); j++)
                     {
                         bool unexpected = true;
-                        if (NodeAccessors.CompareValues5(NodeAccessors.GetNodeName2715(NodeAccessors.GetAttributeAt2102(NodeAccessors.Property12(NodeAccessors.ItemAt12(documentNodes, i)), j)), StringTable.ReadSegment7620Of56(), true) == 0)
+                        if (NodeAccessors.CompareValues5(NodeAccessors.GetNodeName2715(NodeAccessors.GetNodeListItem363(NodeAccessors.GetChildNodes4511(NodeAccessors.ItemAt12(documentNodes, i)), j)), StringTable.ReadSegment7620Of56(), true) == 0)
                         {
                             unexpected = false;
                         }
-                        if (NodeAccessors.CompareValues6(NodeAccessors.GetNodeName2813(NodeAccessors.GetAttributeAt219(NodeAccessors.Property14(NodeAccessors.ItemAt14(documentNodes, i)), j)), StringTable.DecodeText15414_44(), true) == 0)
+                        if (NodeAccessors.CompareValues6(NodeAccessors.GetNodeName2813(NodeAccessors.GetNodeListItem353(NodeAccessors.GetChildNodes4412(NodeAccessors.ItemAt14(documentNodes, i)), j)), StringTable.DecodeText15414_44(), true) == 0)
                         {
                             unexpected = false;
                         }
@@ -347,17 +347,17 @@ namespace XmlAccess
                         {
                             // An unknown child is reported, but the descent checks below still run
                             // for it; they simply match nothing.
-                            this.AddMessage(NodeAccessors.ConcatPath2(this.sourcePath, StringTable.ReadSegment5192Of34(), NodeAccessors.GetNodeName299(NodeAccessors.GetAttributeAt228(NodeAccessors.Property16(NodeAccessors.ItemAt16(documentNodes, i)), j)), StringTable.ReadSegment4076Of2()));
+                            this.AddMessage(NodeAccessors.ConcatPath2(this.sourcePath, StringTable.ReadSegment5192Of34(), NodeAccessors.GetNodeName299(NodeAccessors.GetNodeListItem343(NodeAccessors.GetChildNodes4313(NodeAccessors.ItemAt16(documentNodes, i)), j)), StringTable.ReadSegment4076Of2()));
                         }
                         // Inside the header collection, each child is expected to carry the same
                         // name that was used to find header items, and its attributes may only be
                         // the item's name and value fields.
-                        if (NodeAccessors.CompareValues7(NodeAccessors.GetNodeName307(NodeAccessors.GetAttributeAt237(NodeAccessors.Property18(NodeAccessors.ItemAt18(documentNodes, i)), j)), StringTable.ReadSegment7620Of56(), true) == 0)
+                        if (NodeAccessors.CompareValues7(NodeAccessors.GetNodeName307(NodeAccessors.GetNodeListItem333(NodeAccessors.GetChildNodes4214(NodeAccessors.ItemAt18(documentNodes, i)), j)), StringTable.ReadSegment7620Of56(), true) == 0)
                         {
                             for (int k = 0; k < NodeAccessors.CountNodeList1(NodeAccessors.GetChildNodes12(NodeAccessors.NodeAt1611(NodeAccessors.GetChildNodes11(NodeAccessors.NodeAt1510(documentNodes, i)), j))); k++)
                             {
                                 unexpected = true;
-                                if (NodeAccessors.CompareValues8(NodeAccessors.GetNodeName1815(NodeAccessors.GetAttributeItem110(NodeAccessors.Property21(NodeAccessors.GetAttributeItem210(NodeAccessors.Property20(NodeAccessors.ItemAt20(documentNodes, i)), j)), k)), StringTable.ReadSegment7620Of48(), true) == 0)
+                                if (NodeAccessors.CompareValues8(NodeAccessors.GetNodeName1815(NodeAccessors.GetNodeListItem323(NodeAccessors.GetChildNodes4117(NodeAccessors.GetNodeListItem313(NodeAccessors.GetChildNodes4014(NodeAccessors.ItemAt20(documentNodes, i)), j)), k)), StringTable.ReadSegment7620Of48(), true) == 0)
                                 {
                                     unexpected = false;
                                 }
@@ -394,7 +394,7 @@ namespace XmlAccess
                             // The child and attribute collections are fetched again for every
                             // comparison rather than cached, so the cost grows with the number of
                             // kinds times the number of attributes per child.
-                            for (int k = 0; k < NodeAccessors.Count36(NodeAccessors.Property25(NodeAccessors.GetAttributeItem310(NodeAccessors.Property24(NodeAccessors.ItemAt27(documentNodes, i)), j))); k++)
+                            for (int k = 0; k < NodeAccessors.NodeListCount177(NodeAccessors.ChildName2(NodeAccessors.GetNodeListItem303(NodeAccessors.ChildName1(NodeAccessors.ItemAt27(documentNodes, i)), j))); k++)
                             {
                                 unexpected = true;
                                 if (NodeAccessors.CompareStrings4(NodeAccessors.GetNodeName6(NodeAccessors.NodeAt2111(NodeAccessors.GetChildNodes15(NodeAccessors.NodeAt2011(NodeAccessors.GetChildNodes14(NodeAccessors.NodeAt1911(documentNodes, i)), j)), k)), StringTable.DecodeText32358_62(), true) == 0)
@@ -881,7 +881,7 @@ namespace XmlAccess
                                 }
                                 // Divider attributes: Enabled and Amount. Divider is the last
                                 // kind, so after this the pass moves on to the next body child.
-                                for (int l = 0; l < NodeAccessors.Count37(NodeAccessors.Property28(NodeAccessors.GetAttributeItem44(NodeAccessors.Property27(NodeAccessors.GetAttributeItem52(NodeAccessors.Property26(NodeAccessors.ItemAt24(documentNodes, i)), j)), k))); l++)
+                                for (int l = 0; l < NodeAccessors.Count37(NodeAccessors.Property02(NodeAccessors.GetNodeListItem293(NodeAccessors.ChildKey2(NodeAccessors.GetNodeListItem283(NodeAccessors.ChildKey1(NodeAccessors.ItemAt24(documentNodes, i)), j)), k))); l++)
                                 {
                                     unexpected = true;
                                     if (NodeAccessors.CompareText237(NodeAccessors.NodeNameOf236(NodeAccessors.AttributeAt235(NodeAccessors.AttributesOf234(NodeAccessors.NodeAt233(NodeAccessors.ChildNodesOf232(NodeAccessors.NodeAt231(NodeAccessors.ChildNodesOf230(NodeAccessors.NodeAt229(documentNodes, i)), j)), k)), l)), StringTable.DecodeText15726_22(), true) == 0)

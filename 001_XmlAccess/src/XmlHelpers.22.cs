@@ -218,7 +218,7 @@ namespace XmlAccess
                     // The stopwatch runs only when a form is given. The finally block reads it
                     // only in that same case.
                     NodeAccessors.StartTimer(stopwatch);
-                    this.AddMessage();
+                    this.BeginProgress();
                 }
                 // An existing file is deleted before the document is built. If a later step fails,
                 // the old file is already gone and no new file has been written.

@@ -120,7 +120,7 @@ namespace XmlAccess
                         if (!ExtendedLookup)
                         {
                             string childKey;
-                            if ((childKey = NodeAccessors.KeyText1(NodeAccessors.ChildKey1(NodeAccessors.AnnotationChildAt2(NodeAccessors.AnnotationChildren3(NodeAccessors.AnnotationAt9(nodes, nodeIndex)), childIndex)))) != null)
+                            if ((childKey = NodeAccessors.ToUpperText165(NodeAccessors.GetNodeName087(NodeAccessors.AnnotationChildAt2(NodeAccessors.AnnotationChildren3(NodeAccessors.AnnotationAt9(nodes, nodeIndex)), childIndex)))) != null)
                             {
                                 if (NodeAccessors.TextEquals3(childKey, StringTable.DecodeText33844_42()))
                                 {
@@ -160,7 +160,7 @@ namespace XmlAccess
                         if (!ExtendedLookup)
                         {
                             string sectionKey;
-                            if ((sectionKey = NodeAccessors.KeyText2(NodeAccessors.ChildKey2(NodeAccessors.AnnotationChildAt4(NodeAccessors.AnnotationChildren6(NodeAccessors.AnnotationAt12(nodes, nodeIndex)), sectionIndex)))) != null)
+                            if ((sectionKey = NodeAccessors.ToUpperText175(NodeAccessors.GetNodeName097(NodeAccessors.AnnotationChildAt4(NodeAccessors.AnnotationChildren6(NodeAccessors.AnnotationAt12(nodes, nodeIndex)), sectionIndex)))) != null)
                             {
                                 if (NodeAccessors.TextEquals7(sectionKey, StringTable.DecodeText33844_42()))
                                 {
@@ -201,7 +201,7 @@ namespace XmlAccess
                                 if (!ExtendedLookup)
                                 {
                                     string itemKey;
-                                    if ((itemKey = NodeAccessors.KeyText3(NodeAccessors.ItemKey1(NodeAccessors.ItemAt2(items, headerIndex)))) != null)
+                                    if ((itemKey = NodeAccessors.ToUpperText185(NodeAccessors.ItemKey1(NodeAccessors.ItemAt2(items, headerIndex)))) != null)
                                     {
                                         if (NodeAccessors.TextEquals11(itemKey, StringTable.DecodeText24986_40()))
                                         {
@@ -289,7 +289,7 @@ namespace XmlAccess
                                 if (!ExtendedLookup)
                                 {
                                     string gridKey;
-                                    if ((gridKey = NodeAccessors.KeyText4(NodeAccessors.ItemKey2(NodeAccessors.ItemAt7(items, gridIndex)))) != null)
+                                    if ((gridKey = NodeAccessors.ToUpperText195(NodeAccessors.ItemKey2(NodeAccessors.ItemAt7(items, gridIndex)))) != null)
                                     {
                                         if (NodeAccessors.TextEquals18(gridKey, StringTable.DecodeText39976_54()))
                                         {
@@ -382,7 +382,7 @@ namespace XmlAccess
                                 if (!ExtendedLookup)
                                 {
                                     string entryKey;
-                                    if ((entryKey = NodeAccessors.KeyText5(NodeAccessors.ItemKey3(NodeAccessors.ItemAt9(items, entryIndex)))) != null)
+                                    if ((entryKey = NodeAccessors.ToUpperText204(NodeAccessors.ItemKey3(NodeAccessors.ItemAt9(items, entryIndex)))) != null)
                                     {
                                         if (NodeAccessors.TextEquals28(entryKey, StringTable.DecodeText39976_54()))
                                         {
