@@ -781,9 +781,116 @@ namespace App.Xml
             throw new NotImplementedException();
         }
 
+        /// <summary>
+        /// Writes Model.Extras.Dividers as LoadEntries2 reads them: each entry with its detail
+        /// element, which holds the lead and one element per filled choice, definition, note and
+        /// reference.
+        /// </summary>
         private void WriteSectionPart6(XmlDocument document, XmlElement parent)
         {
-            throw new NotImplementedException();
+            this.sourcePath = SegmentReader.TextAt17766Len36();
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 0);
+            if (this.Model.Extras.Dividers != null)
+            {
+                foreach (Model2.Catalog.Entry2 entry in this.Model.Extras.Dividers)
+                {
+                    XmlElement element = document.CreateElement(SegmentReader.TextAt5014Len24());
+                    element.SetAttribute(SegmentReader.GetText044(), entry.Level.ToString());
+                    element.SetAttribute(SegmentReader.GetText045(), entry.Title);
+                    element.SetAttribute(SegmentReader.GetText019(), entry.Prefix);
+                    element.SetAttribute(SegmentReader.GetText230(), entry.Suffix);
+                    element.SetAttribute(SegmentReader.GetText243(), entry.Footer);
+                    if (entry.IsSorted)
+                    {
+                        element.SetAttribute(SegmentReader.GetText218(), SegmentReader.ebv());
+                    }
+                    if (entry.IsCompact)
+                    {
+                        element.SetAttribute(SegmentReader.GetText244(), SegmentReader.ebv());
+                    }
+                    if (entry.Terms != null)
+                    {
+                        XmlElement detail = document.CreateElement(SegmentReader.TextAt17074Len46());
+                        detail.SetAttribute(SegmentReader.GetText233(), entry.Terms.Count.ToString());
+                        detail.SetAttribute(SegmentReader.GetText234(), entry.Terms.Index.ToString());
+                        if (entry.Terms.Lead != null)
+                        {
+                            XmlElement lead = document.CreateElement(SegmentReader.TextAt15962Len52());
+                            lead.SetAttribute(SegmentReader.GetText236(), entry.Terms.Lead.Term);
+                            lead.SetAttribute(SegmentReader.GetText237(), entry.Terms.Lead.Pronunciation);
+                            lead.SetAttribute(SegmentReader.GetText238(), entry.Terms.Lead.Category);
+                            detail.AppendChild(lead);
+                        }
+                        if (entry.Terms.Entries != null)
+                        {
+                            foreach (Model2.Catalog.Entry2.Detail.Choice item in entry.Terms.Entries)
+                            {
+                                if (item != null)
+                                {
+                                    XmlElement part = document.CreateElement(SegmentReader.TextAt15242Len46());
+                                    part.SetAttribute(SegmentReader.GetText061(), item.Term);
+                                    part.SetAttribute(SegmentReader.TextAt18668Len16(), item.Reading);
+                                    part.SetAttribute(SegmentReader.GetText236(), item.Category);
+                                    part.SetAttribute(SegmentReader.GetText237(), item.Language);
+                                    part.SetAttribute(SegmentReader.GetText238(), item.Source);
+                                    detail.AppendChild(part);
+                                }
+                            }
+                        }
+                        if (entry.Terms.Definitions != null)
+                        {
+                            foreach (Model2.Catalog.Entry2.Detail.GlossaryDefinition item in entry.Terms.Definitions)
+                            {
+                                if (item != null)
+                                {
+                                    XmlElement part = document.CreateElement(SegmentReader.TextAt14654Len46());
+                                    part.SetAttribute(SegmentReader.GetText061(), item.Term);
+                                    part.SetAttribute(SegmentReader.TextAt18668Len16(), item.Text);
+                                    part.SetAttribute(SegmentReader.GetText236(), item.Example);
+                                    part.SetAttribute(SegmentReader.GetText237(), item.Usage);
+                                    part.SetAttribute(SegmentReader.GetText238(), item.Source);
+                                    detail.AppendChild(part);
+                                }
+                            }
+                        }
+                        if (entry.Terms.Notes != null)
+                        {
+                            foreach (Model2.Catalog.Entry2.Detail.GlossaryNote item in entry.Terms.Notes)
+                            {
+                                if (item != null)
+                                {
+                                    XmlElement part = document.CreateElement(SegmentReader.TextAt14264Len48());
+                                    part.SetAttribute(SegmentReader.GetText061(), item.Term);
+                                    part.SetAttribute(SegmentReader.TextAt18668Len16(), item.Text);
+                                    part.SetAttribute(SegmentReader.GetText236(), item.Author);
+                                    part.SetAttribute(SegmentReader.GetText237(), item.Date);
+                                    part.SetAttribute(SegmentReader.GetText238(), item.Source);
+                                    detail.AppendChild(part);
+                                }
+                            }
+                        }
+                        if (entry.Terms.References != null)
+                        {
+                            foreach (Model2.Catalog.Entry2.Detail.Flag item in entry.Terms.References)
+                            {
+                                if (item != null)
+                                {
+                                    XmlElement part = document.CreateElement(SegmentReader.TextAt31600Len54());
+                                    part.SetAttribute(SegmentReader.GetText061(), item.Term);
+                                    part.SetAttribute(SegmentReader.TextAt18668Len16(), item.Text);
+                                    part.SetAttribute(SegmentReader.GetText236(), item.Source);
+                                    part.SetAttribute(SegmentReader.GetText237(), item.Link);
+                                    part.SetAttribute(SegmentReader.GetText238(), item.Date);
+                                    detail.AppendChild(part);
+                                }
+                            }
+                        }
+                        element.AppendChild(detail);
+                    }
+                    parent.AppendChild(element);
+                }
+            }
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 100);
         }
 
         private void WriteSectionPart7(XmlDocument document, XmlElement parent)
