@@ -1204,9 +1204,120 @@ namespace App.Xml
             return element;
         }
 
+        /// <summary>
+        /// Writes Model.Extras.Arrows as ImportDocument8 reads them: each routine with its function
+        /// section and its procedure section, which holds one element per filled parameter slot.
+        /// A range parameter fills several slots from one element, so each filled slot is written
+        /// with its alias.
+        /// </summary>
         private void WriteSectionPart12(XmlDocument document, XmlElement parent)
         {
-            throw new NotImplementedException();
+            this.sourcePath = (string)SegmentReader.GetText175();
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 0);
+            if (this.Model.Extras.Arrows != null)
+            {
+                foreach (Model2.Catalog.RoutineInfo info in this.Model.Extras.Arrows)
+                {
+                    XmlElement element = document.CreateElement((string)SegmentReader.GetText176());
+                    element.SetAttribute((string)SegmentReader.GetText044(), info.Name.ToString());
+                    element.SetAttribute((string)SegmentReader.GetText045(), info.Owner);
+                    element.SetAttribute((string)SegmentReader.GetText019(), info.Category);
+                    element.SetAttribute((string)SegmentReader.GetText046(), info.Description);
+                    if (info.FunctionInfo != null)
+                    {
+                        XmlElement function = document.CreateElement((string)SegmentReader.GetText177());
+                        if (info.FunctionInfo.Attributes != null)
+                        {
+                            XmlElement attribute = document.CreateElement((string)SegmentReader.GetText178());
+                            attribute.SetAttribute((string)SegmentReader.GetText027(), info.FunctionInfo.Attributes.AttributeName.ToString());
+                            function.AppendChild(attribute);
+                        }
+                        element.AppendChild(function);
+                    }
+                    if (info.ProcedureInfo != null)
+                    {
+                        XmlElement procedure = document.CreateElement((string)SegmentReader.GetText179());
+                        procedure.SetAttribute((string)SegmentReader.GetText057(), info.ProcedureInfo.ProcedureOwner.ToString());
+                        procedure.SetAttribute((string)SegmentReader.GetText058(), info.ProcedureInfo.ProcedureModule.ToString());
+                        if (info.ProcedureInfo.InParameters != null)
+                        {
+                            foreach (Model2.Catalog.RoutineInfo.ProcedureDetails.TypedParameter parameter in info.ProcedureInfo.InParameters)
+                            {
+                                if (parameter != null)
+                                {
+                                    procedure.AppendChild(this.CreateKeyedSlot(document, (string)SegmentReader.GetText180(), parameter.ParamType, parameter.ParamName, parameter.ParamDefault, parameter.ParamDescription));
+                                }
+                            }
+                        }
+                        if (info.ProcedureInfo.ByRefParameters != null)
+                        {
+                            foreach (Model2.Catalog.RoutineInfo.ProcedureDetails.ByRefParameter parameter in info.ProcedureInfo.ByRefParameters)
+                            {
+                                if (parameter != null)
+                                {
+                                    procedure.AppendChild(this.CreateKeyedSlot(document, (string)SegmentReader.GetText181(), parameter.RefType, parameter.RefName, parameter.RefDefault, parameter.RefDescription));
+                                }
+                            }
+                        }
+                        if (info.ProcedureInfo.OutParameters != null)
+                        {
+                            foreach (Model2.Catalog.RoutineInfo.ProcedureDetails.OutParameter parameter in info.ProcedureInfo.OutParameters)
+                            {
+                                if (parameter != null)
+                                {
+                                    procedure.AppendChild(this.CreateKeyedSlot(document, (string)SegmentReader.GetText182(), parameter.OutType, parameter.OutName, parameter.OutDefault, parameter.OutDescription));
+                                }
+                            }
+                        }
+                        if (info.ProcedureInfo.RangeParameters != null)
+                        {
+                            foreach (Model2.Catalog.RoutineInfo.ProcedureDetails.RangeParameter parameter in info.ProcedureInfo.RangeParameters)
+                            {
+                                if (parameter != null)
+                                {
+                                    XmlElement range = this.CreateKeyedSlot(document, (string)SegmentReader.GetText188(), parameter.RangeType, parameter.RangeName, parameter.RangeDefault, parameter.RangeDescription);
+                                    range.SetAttribute((string)SegmentReader.GetText189(), parameter.RangeAlias);
+                                    procedure.AppendChild(range);
+                                }
+                            }
+                        }
+                        if (info.ProcedureInfo.SlotParameters != null)
+                        {
+                            foreach (Model2.Catalog.RoutineInfo.ProcedureDetails.SlotParameter parameter in info.ProcedureInfo.SlotParameters)
+                            {
+                                if (parameter != null)
+                                {
+                                    XmlElement slot = document.CreateElement((string)SegmentReader.GetText190());
+                                    slot.SetAttribute((string)SegmentReader.GetText061(), parameter.SlotType);
+                                    slot.SetAttribute((string)SegmentReader.GetText062(), parameter.SlotName);
+                                    slot.SetAttribute((string)SegmentReader.GetText030(), parameter.SlotDefault);
+                                    slot.SetAttribute((string)SegmentReader.GetText067(), parameter.SlotTarget.ToString());
+                                    procedure.AppendChild(slot);
+                                }
+                            }
+                        }
+                        if (info.ProcedureInfo.ThrowParameters != null)
+                        {
+                            foreach (Model2.Catalog.RoutineInfo.ProcedureDetails.ThrowParameter parameter in info.ProcedureInfo.ThrowParameters)
+                            {
+                                if (parameter != null)
+                                {
+                                    XmlElement thrown = document.CreateElement((string)SegmentReader.GetText192());
+                                    thrown.SetAttribute((string)SegmentReader.GetText061(), parameter.ThrowType);
+                                    thrown.SetAttribute((string)SegmentReader.GetText062(), parameter.ThrowName);
+                                    thrown.SetAttribute((string)SegmentReader.GetText030(), parameter.ThrowDefault);
+                                    thrown.SetAttribute((string)SegmentReader.GetText067(), parameter.ThrowTarget.ToString());
+                                    thrown.SetAttribute((string)SegmentReader.GetText073(), parameter.ThrowMessage.ToString());
+                                    procedure.AppendChild(thrown);
+                                }
+                            }
+                        }
+                        element.AppendChild(procedure);
+                    }
+                    parent.AppendChild(element);
+                }
+            }
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 100);
         }
 
         private void WriteSectionPart13(XmlDocument document, XmlElement parent)
