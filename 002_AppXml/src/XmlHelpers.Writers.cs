@@ -1465,9 +1465,132 @@ namespace App.Xml
             return element;
         }
 
+        /// <summary>
+        /// Writes Model.Extras.Plates as ImportDocument9 reads them: each record with its
+        /// attribute section (property, event, field) and its method section, which holds one
+        /// element per filled parameter.
+        /// </summary>
         private void WriteSectionPart18(XmlDocument document, XmlElement parent)
         {
-            throw new NotImplementedException();
+            this.sourcePath = (string)SegmentReader.GetText042();
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 0);
+            if (this.Model.Extras.Plates != null)
+            {
+                foreach (Model2.Catalog.Record2 member in this.Model.Extras.Plates)
+                {
+                    XmlElement element = document.CreateElement((string)SegmentReader.GetText043());
+                    element.SetAttribute((string)SegmentReader.GetText044(), member.Id.ToString());
+                    element.SetAttribute((string)SegmentReader.GetText045(), member.Name);
+                    element.SetAttribute((string)SegmentReader.GetText019(), member.Code);
+                    element.SetAttribute((string)SegmentReader.GetText046(), member.Label);
+                    if (member.Attributes != null)
+                    {
+                        XmlElement attributes = document.CreateElement((string)SegmentReader.GetText047());
+                        if (member.Attributes.Property != null)
+                        {
+                            XmlElement part = document.CreateElement((string)SegmentReader.GetText048());
+                            part.SetAttribute((string)SegmentReader.GetText049(), member.Attributes.Property.Value1.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText050(), member.Attributes.Property.Value2.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText051(), member.Attributes.Property.Value3.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText052(), member.Attributes.Property.Value4.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText053(), member.Attributes.Property.Value5.ToString());
+                            attributes.AppendChild(part);
+                        }
+                        if (member.Attributes.Event != null)
+                        {
+                            XmlElement part = document.CreateElement((string)SegmentReader.GetText054());
+                            part.SetAttribute((string)SegmentReader.GetText049(), member.Attributes.Event.Value1.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText050(), member.Attributes.Event.Value2.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText051(), member.Attributes.Event.Value3.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText052(), member.Attributes.Event.Value4.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText053(), member.Attributes.Event.Value5.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText055(), member.Attributes.Event.Value6.ToString());
+                            attributes.AppendChild(part);
+                        }
+                        if (member.Attributes.Field != null)
+                        {
+                            XmlElement part = document.CreateElement((string)SegmentReader.DecodedText137());
+                            part.SetAttribute((string)SegmentReader.GetText049(), member.Attributes.Field.Value1.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText050(), member.Attributes.Field.Value2.ToString());
+                            attributes.AppendChild(part);
+                        }
+                        element.AppendChild(attributes);
+                    }
+                    if (member.Methods != null)
+                    {
+                        XmlElement methods = document.CreateElement((string)SegmentReader.GetText056());
+                        methods.SetAttribute((string)SegmentReader.GetText057(), member.Methods.Value1.ToString());
+                        methods.SetAttribute((string)SegmentReader.GetText058(), member.Methods.Value2.ToString());
+                        if (member.Methods.Flag)
+                        {
+                            methods.SetAttribute((string)SegmentReader.GetText059(), (string)SegmentReader.ebv());
+                        }
+                        if (member.Methods.InParameters != null)
+                        {
+                            foreach (Model2.Catalog.Record2.MethodGroup.InParameter parameter in member.Methods.InParameters)
+                            {
+                                if (parameter != null)
+                                {
+                                    XmlElement part = this.CreateKeyedSlot(document, (string)SegmentReader.GetText060(), parameter.Text, parameter.Code, parameter.Label, parameter.Value);
+                                    methods.AppendChild(part);
+                                }
+                            }
+                        }
+                        if (member.Methods.OutParameters != null)
+                        {
+                            foreach (Model2.Catalog.Record2.MethodGroup.OutParameter parameter in member.Methods.OutParameters)
+                            {
+                                if (parameter != null)
+                                {
+                                    XmlElement part = this.CreateKeyedSlot(document, (string)SegmentReader.GetText064(), parameter.Text, parameter.Code, parameter.Label, parameter.Value);
+                                    methods.AppendChild(part);
+                                }
+                            }
+                        }
+                        if (member.Methods.RefParameters != null)
+                        {
+                            foreach (Model2.Catalog.Record2.MethodGroup.RefParameter parameter in member.Methods.RefParameters)
+                            {
+                                if (parameter != null)
+                                {
+                                    XmlElement part = this.CreateKeyedSlot(document, (string)SegmentReader.GetText065(), parameter.Text, parameter.Code, parameter.Label, parameter.Value);
+                                    methods.AppendChild(part);
+                                }
+                            }
+                        }
+                        if (member.Methods.SetParameters != null)
+                        {
+                            foreach (Model2.Catalog.Record2.MethodGroup.SetParameter parameter in member.Methods.SetParameters)
+                            {
+                                if (parameter != null)
+                                {
+                                    XmlElement part = this.CreateKeyedSlot(document, (string)SegmentReader.GetText066(), parameter.Text, parameter.Code, parameter.Label, parameter.Value);
+                                    part.SetAttribute((string)SegmentReader.GetText067(), parameter.Count.ToString());
+                                    methods.AppendChild(part);
+                                }
+                            }
+                        }
+                        if (member.Methods.TryParameters != null)
+                        {
+                            foreach (Model2.Catalog.Record2.MethodGroup.TryParameter parameter in member.Methods.TryParameters)
+                            {
+                                if (parameter != null)
+                                {
+                                    XmlElement part = document.CreateElement((string)SegmentReader.GetText068());
+                                    part.SetAttribute((string)SegmentReader.GetText061(), parameter.Text);
+                                    part.SetAttribute((string)SegmentReader.GetText062(), parameter.Code);
+                                    part.SetAttribute((string)SegmentReader.GetText030(), parameter.Label);
+                                    part.SetAttribute((string)SegmentReader.GetText067(), parameter.Count.ToString());
+                                    methods.AppendChild(part);
+                                }
+                            }
+                        }
+                        element.AppendChild(methods);
+                    }
+                    parent.AppendChild(element);
+                }
+            }
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 100);
         }
 
         /// <summary>
