@@ -757,9 +757,147 @@ namespace App.Xml
             throw new NotImplementedException();
         }
 
+        /// <summary>
+        /// Writes Model.Extras.Grids as ImportDocument reads them: each element with its banner,
+        /// logo and watermark. The reader takes the kind of all banner lines from the first line
+        /// and reads only the first part of a watermark, so the first filled kind is written.
+        /// </summary>
         private void WriteSectionPart2(XmlDocument document, XmlElement parent)
         {
-            throw new NotImplementedException();
+            this.sourcePath = SegmentReader.TextAt15588Len40();
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 0);
+            if (this.Model.Extras.Grids != null)
+            {
+                foreach (Model2.Catalog.Element grid in this.Model.Extras.Grids)
+                {
+                    XmlElement element = document.CreateElement(SegmentReader.TextAt510Len28());
+                    element.SetAttribute(SegmentReader.GetText044(), grid.Level.ToString());
+                    element.SetAttribute(SegmentReader.GetText045(), grid.Text);
+                    element.SetAttribute(SegmentReader.GetText019(), grid.Prefix);
+                    element.SetAttribute(SegmentReader.GetText230(), grid.Suffix);
+                    element.SetAttribute(SegmentReader.TextAt28808Len22(), grid.Separator);
+                    if (grid.IsVisible)
+                    {
+                        element.SetAttribute(SegmentReader.TextAt34044Len40(), SegmentReader.ebv());
+                    }
+                    if (grid.Banner != null)
+                    {
+                        XmlElement banner = document.CreateElement(SegmentReader.TextAt14604Len50());
+                        banner.SetAttribute(SegmentReader.TextAt33696Len18(), grid.Banner.Name);
+                        banner.SetAttribute(SegmentReader.TextAt32954Len24(), grid.Banner.Width.ToString());
+                        banner.SetAttribute(SegmentReader.TextAt33342Len30(), grid.Banner.Height.ToString());
+                        if (grid.Banner.Title != null)
+                        {
+                            XmlElement title = document.CreateElement(SegmentReader.TextAt3914Len48());
+                            title.SetAttribute(SegmentReader.GetText236(), grid.Banner.Title.Text);
+                            title.SetAttribute(SegmentReader.GetText237(), grid.Banner.Title.Font);
+                            title.SetAttribute(SegmentReader.GetText238(), grid.Banner.Title.Color);
+                            banner.AppendChild(title);
+                        }
+                        else if (grid.Banner.Subtitles != null)
+                        {
+                            foreach (Model2.Catalog.Element.Banner2.IndexedEntry line in grid.Banner.Subtitles)
+                            {
+                                if (line != null)
+                                {
+                                    XmlElement lineElement = document.CreateElement(SegmentReader.TextAt2828Len54());
+                                    lineElement.SetAttribute(SegmentReader.GetText061(), line.Text);
+                                    lineElement.SetAttribute(SegmentReader.GetText236(), line.Font);
+                                    lineElement.SetAttribute(SegmentReader.GetText237(), line.Color);
+                                    lineElement.SetAttribute(SegmentReader.GetText238(), line.Alignment);
+                                    banner.AppendChild(lineElement);
+                                }
+                            }
+                        }
+                        else if (grid.Banner.Captions != null)
+                        {
+                            foreach (Model2.Catalog.Element.Banner2.CaptionLine line in grid.Banner.Captions)
+                            {
+                                if (line != null)
+                                {
+                                    XmlElement lineElement = document.CreateElement(SegmentReader.TextAt10360Len60());
+                                    lineElement.SetAttribute(SegmentReader.GetText061(), line.Text);
+                                    lineElement.SetAttribute(SegmentReader.GetText236(), line.Font);
+                                    lineElement.SetAttribute(SegmentReader.GetText237(), line.Color);
+                                    lineElement.SetAttribute(SegmentReader.GetText238(), line.Alignment);
+                                    banner.AppendChild(lineElement);
+                                }
+                            }
+                        }
+                        element.AppendChild(banner);
+                    }
+                    if (grid.Logo != null)
+                    {
+                        XmlElement logo = document.CreateElement(SegmentReader.LeafTag());
+                        logo.SetAttribute(SegmentReader.TextAt19444Len28(), grid.Logo.Width.ToString());
+                        logo.SetAttribute(SegmentReader.TextAt28522Len26(), grid.Logo.Scale.ToString());
+                        logo.SetAttribute(SegmentReader.GetText082(), grid.Logo.Source);
+                        logo.SetAttribute(SegmentReader.GetText083(), grid.Logo.Alt);
+                        element.AppendChild(logo);
+                    }
+                    if (grid.Watermark != null)
+                    {
+                        XmlElement watermark = document.CreateElement(SegmentReader.TextAt4762Len48());
+                        watermark.SetAttribute(SegmentReader.TextAt28522Len26(), grid.Watermark.Opacity.ToString());
+                        XmlElement part = null;
+                        if (grid.Watermark.Shape != null)
+                        {
+                            part = document.CreateElement(SegmentReader.TextAt8228Len60());
+                            part.SetAttribute(SegmentReader.TextAt32640Len6(), grid.Watermark.Shape.X1.ToString());
+                            part.SetAttribute(SegmentReader.TextAt32558Len6(), grid.Watermark.Shape.Y1.ToString());
+                            part.SetAttribute(SegmentReader.TextAt33958Len8(), grid.Watermark.Shape.X2.ToString());
+                            part.SetAttribute(SegmentReader.TextAt44064Len8(), grid.Watermark.Shape.Y2.ToString());
+                            part.SetAttribute(SegmentReader.TextAt32350Len8(), grid.Watermark.Shape.X3.ToString());
+                            part.SetAttribute(SegmentReader.TextAt32168Len8(), grid.Watermark.Shape.Y3.ToString());
+                            part.SetAttribute(SegmentReader.TextAt32098Len8(), grid.Watermark.Shape.X4.ToString());
+                            part.SetAttribute(SegmentReader.TextAt32068Len8(), grid.Watermark.Shape.Y4.ToString());
+                            part.SetAttribute(SegmentReader.TextAt31944Len8(), grid.Watermark.Shape.X5.ToString());
+                            part.SetAttribute(SegmentReader.TextAt31842Len8(), grid.Watermark.Shape.Y5.ToString());
+                            part.SetAttribute(SegmentReader.GetText027(), grid.Watermark.Shape.Left.ToString());
+                            part.SetAttribute(SegmentReader.GetText062(), grid.Watermark.Shape.Label);
+                            part.SetAttribute(SegmentReader.TextAt31438Len20(), grid.Watermark.Shape.Right.ToString());
+                            part.SetAttribute(SegmentReader.TextAt15224Len16(), grid.Watermark.Shape.Top.ToString());
+                            part.SetAttribute(SegmentReader.TextAt14586Len16(), grid.Watermark.Shape.Bottom.ToString());
+                        }
+                        else if (grid.Watermark.Fill != null)
+                        {
+                            part = document.CreateElement(SegmentReader.TextAt7662Len70());
+                            part.SetAttribute(SegmentReader.TextAt29386Len6(), grid.Watermark.Fill.Pattern.ToString());
+                            part.SetAttribute(SegmentReader.TextAt29380Len6(), grid.Watermark.Fill.Blend.ToString());
+                            part.SetAttribute(SegmentReader.TextAt29706Len8(), grid.Watermark.Fill.Saturation.ToString());
+                            part.SetAttribute(SegmentReader.TextAt35062Len8(), grid.Watermark.Fill.Brightness.ToString());
+                            part.SetAttribute(SegmentReader.TextAt24812Len8(), grid.Watermark.Fill.Alpha.ToString());
+                            part.SetAttribute(SegmentReader.TextAt29450Len8(), grid.Watermark.Fill.Gloss.ToString());
+                            part.SetAttribute(SegmentReader.TextAt30412Len22(), grid.Watermark.Fill.Hue.ToString());
+                            part.SetAttribute(SegmentReader.TextAt9532Len18(), grid.Watermark.Fill.Name);
+                            part.SetAttribute(SegmentReader.TextAt30792Len18(), grid.Watermark.Fill.Color);
+                            part.SetAttribute(SegmentReader.TextAt24580Len26(), grid.Watermark.Fill.Texture);
+                            part.SetAttribute(SegmentReader.TextAt40054Len32(), grid.Watermark.Fill.Material);
+                        }
+                        else if (grid.Watermark.Outline != null)
+                        {
+                            part = document.CreateElement(SegmentReader.OutlineTag());
+                            part.SetAttribute(SegmentReader.TextAt2504Len4(), grid.Watermark.Outline.Thickness.ToString());
+                            part.SetAttribute(SegmentReader.TextAt2436Len4(), grid.Watermark.Outline.DashLength.ToString());
+                            part.SetAttribute(SegmentReader.TextAt28712Len4(), grid.Watermark.Outline.Miter.ToString());
+                            part.SetAttribute(SegmentReader.TextAt20320Len4(), grid.Watermark.Outline.Inset.ToString());
+                            part.SetAttribute(SegmentReader.GetText027(), grid.Watermark.Outline.Outset.ToString());
+                            part.SetAttribute(SegmentReader.GetText062(), grid.Watermark.Outline.Color);
+                            part.SetAttribute(SegmentReader.TextAt29386Len6(), grid.Watermark.Outline.Cap.ToString());
+                            part.SetAttribute(SegmentReader.TextAt29380Len6(), grid.Watermark.Outline.Join.ToString());
+                            part.SetAttribute(SegmentReader.TextAt29276Len20(), grid.Watermark.Outline.Opacity.ToString());
+                            part.SetAttribute(SegmentReader.TextAt29050Len20(), grid.Watermark.Outline.Offset.ToString());
+                        }
+                        if (part != null)
+                        {
+                            watermark.AppendChild(part);
+                        }
+                        element.AppendChild(watermark);
+                    }
+                    parent.AppendChild(element);
+                }
+            }
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 100);
         }
 
         /// <summary>
@@ -771,9 +909,16 @@ namespace App.Xml
             throw new InvalidOperationException("The element and attribute names of the body sections (Model.Extras.Rules) are hidden.");
         }
 
+        /// <summary>
+        /// Writes Model.Extras.Labels, which LoadEntries reads. That reader names the note and
+        /// reference parts with TagName01 and TextAt17802Len52 in its first pass and with
+        /// TagName05 and TagName06 in its second, and also takes the reference kind from the
+        /// reference element's own name (TagName14 to TagName16). Which of these hidden names a
+        /// written element must carry is hidden with them.
+        /// </summary>
         private void WriteSectionPart4(XmlDocument document, XmlElement parent)
         {
-            throw new NotImplementedException();
+            throw new InvalidOperationException("The element names of the note and reference parts (Model.Extras.Labels) are hidden.");
         }
 
         private void WriteSectionPart5(XmlDocument document, XmlElement parent)
