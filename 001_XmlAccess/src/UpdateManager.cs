@@ -91,18 +91,18 @@ namespace XmlAccess
 
       SettingsReader.CurrentReportSettings.Model.DefinitionData.Rules = new Rules();
 
-      SettingsReader.CurrentReportSettings.Model.DefinitionData.Rules.dau = new List<Rules.AndKeywords>();
-      SettingsReader.CurrentReportSettings.Model.DefinitionData.Rules.das = new List<Rules.OrKeywords>();
-      SettingsReader.CurrentReportSettings.Model.DefinitionData.Rules.dba = new List<Rules.NotKeywords>();
-      SettingsReader.CurrentReportSettings.Model.DefinitionData.Rules.daz = new List<Rules.NewKeywords>();
-      SettingsReader.CurrentReportSettings.Model.DefinitionData.Rules.dav = new List<Rules.ForKeywords>();
-      SettingsReader.CurrentReportSettings.Model.DefinitionData.Rules.dat = new List<Rules.AddKeywords>();
-      SettingsReader.CurrentReportSettings.Model.DefinitionData.Rules.dax = new List<Rules.IntKeywords>();
-      SettingsReader.CurrentReportSettings.Model.DefinitionData.Rules.dar = new List<Rules.OnKeywords>();
-      SettingsReader.CurrentReportSettings.Model.DefinitionData.Rules.day = new List<Rules.LetKeywords>();
-      SettingsReader.CurrentReportSettings.Model.DefinitionData.Rules.daw = new List<Rules.GetKeywords>();
+      SettingsReader.CurrentReportSettings.Model.DefinitionData.Rules.AndItems = new List<Rules.AndKeywords>();
+      SettingsReader.CurrentReportSettings.Model.DefinitionData.Rules.OrItems = new List<Rules.OrKeywords>();
+      SettingsReader.CurrentReportSettings.Model.DefinitionData.Rules.NotItems = new List<Rules.NotKeywords>();
+      SettingsReader.CurrentReportSettings.Model.DefinitionData.Rules.NewItems = new List<Rules.NewKeywords>();
+      SettingsReader.CurrentReportSettings.Model.DefinitionData.Rules.ForItems = new List<Rules.ForKeywords>();
+      SettingsReader.CurrentReportSettings.Model.DefinitionData.Rules.AddItems = new List<Rules.AddKeywords>();
+      SettingsReader.CurrentReportSettings.Model.DefinitionData.Rules.IntItems = new List<Rules.IntKeywords>();
+      SettingsReader.CurrentReportSettings.Model.DefinitionData.Rules.OnItems = new List<Rules.OnKeywords>();
+      SettingsReader.CurrentReportSettings.Model.DefinitionData.Rules.LetItems = new List<Rules.LetKeywords>();
+      SettingsReader.CurrentReportSettings.Model.DefinitionData.Rules.GetItems = new List<Rules.GetKeywords>();
 
-      SettingsReader.CurrentReportSettings.Model.DefinitionData.Rules.dbb = new List<Rules.OutKeywords>();
+      SettingsReader.CurrentReportSettings.Model.DefinitionData.Rules.OutItems = new List<Rules.OutKeywords>();
     }
 
     internal bool PrepareInstall()

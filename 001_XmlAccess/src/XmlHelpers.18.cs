@@ -152,45 +152,45 @@ namespace XmlAccess
                                     // The object is created here, not in the first pass, so cpy
                                     // stays null when no such part exists.
                                     definition.cpt.cpy = new ImportModel.Definitions.TypeDefinition.MethodDefinition.ReturnDefinition();
-                                    definition.cpt.cpy.cqc = FindDouble(XNL[k], StringTable.SegmentAt340Len2());
+                                    definition.cpt.cpy.Height = FindDouble(XNL[k], StringTable.SegmentAt340Len2());
                                 }
                                 else if (isParameter)
                                 {
                                     definition.cpt.cpz = new ImportModel.Definitions.TypeDefinition.MethodDefinition.ParameterDefinition();
-                                    definition.cpt.cpz.cqd = FindDouble(XNL[k], StringTable.SegmentAt36452Len14());
-                                    definition.cpt.cpz.cqe = FindDouble(XNL[k], StringTable.SegmentAt4078Len30());
-                                    definition.cpt.cpz.cqf = FindDouble(XNL[k], StringTable.SegmentAt30850Len40());
-                                    definition.cpt.cpz.cqg = FindDouble(XNL[k], StringTable.SegmentAt5306Len50());
+                                    definition.cpt.cpz.Width = FindDouble(XNL[k], StringTable.SegmentAt36452Len14());
+                                    definition.cpt.cpz.Thickness = FindDouble(XNL[k], StringTable.SegmentAt4078Len30());
+                                    definition.cpt.cpz.ThicknessRequired = FindDouble(XNL[k], StringTable.SegmentAt30850Len40());
+                                    definition.cpt.cpz.OutsideThicknessRequired = FindDouble(XNL[k], StringTable.SegmentAt5306Len50());
                                 }
                                 else if (isEvent)
                                 {
                                     // Reads three values; the field part below reuses two of the
                                     // same attribute names together with four others.
                                     definition.cpt.cqa = new ImportModel.Definitions.TypeDefinition.MethodDefinition.EventDefinition();
-                                    definition.cpt.cqa.cqh = FindDouble(XNL[k], StringTable.SegmentAt3298Len28());
-                                    definition.cpt.cqa.cqi = FindDouble(XNL[k], StringTable.SegmentAt36452Len14());
-                                    definition.cpt.cqa.cqj = FindDouble(XNL[k], StringTable.SegmentAt27874Len48());
+                                    definition.cpt.cqa.Width = FindDouble(XNL[k], StringTable.SegmentAt3298Len28());
+                                    definition.cpt.cqa.Thickness = FindDouble(XNL[k], StringTable.SegmentAt36452Len14());
+                                    definition.cpt.cqa.ProjectionHeight = FindDouble(XNL[k], StringTable.SegmentAt27874Len48());
                                 }
                                 else if (isField)
                                 {
                                     definition.cpt.cqb = new ImportModel.Definitions.TypeDefinition.MethodDefinition.FieldDefinition();
-                                    definition.cpt.cqb.cqk = FindDouble(XNL[k], StringTable.SegmentAt3298Len28());
-                                    definition.cpt.cqb.cql = FindDouble(XNL[k], StringTable.SegmentAt36452Len14());
-                                    definition.cpt.cqb.cqm = FindDouble(XNL[k], StringTable.SegmentAt4078Len30());
-                                    definition.cpt.cqb.cqn = FindDouble(XNL[k], StringTable.SegmentAt27874Len48());
-                                    definition.cpt.cqb.cqo = FindDouble(XNL[k], StringTable.SegmentAt30850Len40());
-                                    definition.cpt.cqb.cqp = FindDouble(XNL[k], StringTable.SegmentAt5306Len50());
+                                    definition.cpt.cqb.Diameter = FindDouble(XNL[k], StringTable.SegmentAt3298Len28());
+                                    definition.cpt.cqb.RadiusA = FindDouble(XNL[k], StringTable.SegmentAt36452Len14());
+                                    definition.cpt.cqb.RadiusB = FindDouble(XNL[k], StringTable.SegmentAt4078Len30());
+                                    definition.cpt.cqb.RadiusC = FindDouble(XNL[k], StringTable.SegmentAt27874Len48());
+                                    definition.cpt.cqb.RadiusD = FindDouble(XNL[k], StringTable.SegmentAt30850Len40());
+                                    definition.cpt.cqb.FirstJoint = FindDouble(XNL[k], StringTable.SegmentAt5306Len50());
                                 }
                             }
                         }
                         else if (isProperty)
                         {
                             XN = nodes[i].ChildNodes[j];
-                            definition.cpu.cqq = FindDouble(XN, StringTable.SegmentAt1704Len22());
-                            definition.cpu.cqr = FindDouble(XN, StringTable.SegmentAt2006Len30());
+                            definition.cpu.FrameWidth = FindDouble(XN, StringTable.SegmentAt1704Len22());
+                            definition.cpu.FrameHeight = FindDouble(XN, StringTable.SegmentAt2006Len30());
                             // Read as an enabled flag, not as a number, unlike the two attributes
                             // above.
-                            definition.cpu.cqs = IsNodeEnabled(XN, StringTable.SegmentAt40086Len16());
+                            definition.cpu.HasPlaneMark = IsNodeEnabled(XN, StringTable.SegmentAt40086Len16());
                             XNL = nodes[i].ChildNodes[j].ChildNodes;
                             // This first loop only allocates the accessor holders. The arrays have
                             // a fixed size: 2 for pairs and 3 for event accessors. Every slot
@@ -218,11 +218,11 @@ namespace XmlAccess
                                 }
 
                                 if (isGetAccessor)
-                                    definition.cpu.cqt = new ImportModel.Definitions.TypeDefinition.PropertyDefinition.GetAccessor();
+                                    definition.cpu.Judgment = new ImportModel.Definitions.TypeDefinition.PropertyDefinition.GetAccessor();
                                 else if (isAccessorPair)
-                                    definition.cpu.cqu = new ImportModel.Definitions.TypeDefinition.PropertyDefinition.AccessorPair[2];
+                                    definition.cpu.FrontFrames = new ImportModel.Definitions.TypeDefinition.PropertyDefinition.AccessorPair[2];
                                 else if (isEventAccessor)
-                                    definition.cpu.cqv = new ImportModel.Definitions.TypeDefinition.PropertyDefinition.EventAccessor[3];
+                                    definition.cpu.SideFrames = new ImportModel.Definitions.TypeDefinition.PropertyDefinition.EventAccessor[3];
                             }
                             // The second loop fills the holders that were allocated above. An
                             // accessor pair or event accessor node reached here writes into the
@@ -256,18 +256,18 @@ namespace XmlAccess
 
                                 if (isGetAccessor)
                                 {
-                                    definition.cpu.cqt.cra = FindString(XNL[k], StringTable.SegmentAt24332Len62());
-                                    definition.cpu.cqt.cqw = FindString(XNL[k], StringTable.SegmentAt1274Len48());
-                                    definition.cpu.cqt.cre = FindInt(XNL[k], StringTable.SegmentAt30306Len48());
-                                    definition.cpu.cqt.cra = FindString(XNL[k], StringTable.SegmentAt25502Len62());
-                                    definition.cpu.cqt.cqw = FindString(XNL[k], StringTable.ReadSegment32428Of48());
-                                    definition.cpu.cqt.cre = FindInt(XNL[k], StringTable.SegmentAt20520Len48());
-                                    definition.cpu.cqt.crc = FindString(XNL[k], StringTable.SegmentAt34420Len36());
-                                    definition.cpu.cqt.cqy = FindString(XNL[k], StringTable.SegmentAt31020Len22());
-                                    definition.cpu.cqt.crg = FindInt(XNL[k], StringTable.SegmentAt22132Len22());
-                                    definition.cpu.cqt.crd = FindString(XNL[k], StringTable.SegmentAt9150Len26());
-                                    definition.cpu.cqt.cqz = FindString(XNL[k], StringTable.SegmentAt35970Len12());
-                                    definition.cpu.cqt.crh = FindDouble(XNL[k], StringTable.SegmentAt24238Len20());
+                                    definition.cpu.Judgment.cra = FindString(XNL[k], StringTable.SegmentAt24332Len62());
+                                    definition.cpu.Judgment.cqw = FindString(XNL[k], StringTable.SegmentAt1274Len48());
+                                    definition.cpu.Judgment.cre = FindInt(XNL[k], StringTable.SegmentAt30306Len48());
+                                    definition.cpu.Judgment.cra = FindString(XNL[k], StringTable.SegmentAt25502Len62());
+                                    definition.cpu.Judgment.cqw = FindString(XNL[k], StringTable.ReadSegment32428Of48());
+                                    definition.cpu.Judgment.cre = FindInt(XNL[k], StringTable.SegmentAt20520Len48());
+                                    definition.cpu.Judgment.crc = FindString(XNL[k], StringTable.SegmentAt34420Len36());
+                                    definition.cpu.Judgment.cqy = FindString(XNL[k], StringTable.SegmentAt31020Len22());
+                                    definition.cpu.Judgment.crg = FindInt(XNL[k], StringTable.SegmentAt22132Len22());
+                                    definition.cpu.Judgment.crd = FindString(XNL[k], StringTable.SegmentAt9150Len26());
+                                    definition.cpu.Judgment.cqz = FindString(XNL[k], StringTable.SegmentAt35970Len12());
+                                    definition.cpu.Judgment.crh = FindDouble(XNL[k], StringTable.SegmentAt24238Len20());
                                 }
                                 else if (isAccessorPair)
                                 {
@@ -296,24 +296,24 @@ namespace XmlAccess
                                     // A second node that maps to the same slot replaces the first,
                                     // and the other slot stays null. A consumer may find either
                                     // slot empty.
-                                    definition.cpu.cqu[index] = new ImportModel.Definitions.TypeDefinition.PropertyDefinition.AccessorPair();
+                                    definition.cpu.FrontFrames[index] = new ImportModel.Definitions.TypeDefinition.PropertyDefinition.AccessorPair();
                                     // The raw text that chose the slot is kept with the entry.
-                                    definition.cpu.cqu[index].cri = str;
+                                    definition.cpu.FrontFrames[index].cri = str;
 
-                                    definition.cpu.cqu[index].crn = FindString(XNL[k], StringTable.SegmentAt24332Len62());
-                                    definition.cpu.cqu[index].crj = FindString(XNL[k], StringTable.SegmentAt1274Len48());
-                                    definition.cpu.cqu[index].crr = FindInt(XNL[k], StringTable.SegmentAt30306Len48());
-                                    definition.cpu.cqu[index].crn = FindString(XNL[k], StringTable.SegmentAt25502Len62());
-                                    definition.cpu.cqu[index].crj = FindString(XNL[k], StringTable.ReadSegment32428Of48());
-                                    definition.cpu.cqu[index].crr = FindInt(XNL[k], StringTable.SegmentAt20520Len48());
-                                    definition.cpu.cqu[index].crp = FindString(XNL[k], StringTable.SegmentAt34420Len36());
-                                    definition.cpu.cqu[index].crl = FindString(XNL[k], StringTable.SegmentAt31020Len22());
-                                    definition.cpu.cqu[index].crt = FindInt(XNL[k], StringTable.SegmentAt22132Len22());
-                                    definition.cpu.cqu[index].crq = FindString(XNL[k], StringTable.SegmentAt9150Len26());
-                                    definition.cpu.cqu[index].crm = FindString(XNL[k], StringTable.SegmentAt35970Len12());
-                                    definition.cpu.cqu[index].cru = FindDouble(XNL[k], StringTable.SegmentAt24238Len20());
-                                    definition.cpu.cqu[index].cru = FindDouble(XNL[k], StringTable.SegmentAt1590Len20());
-                                    definition.cpu.cqu[index].cru = FindDouble(XNL[k], StringTable.SegmentAt1074Len28());
+                                    definition.cpu.FrontFrames[index].crn = FindString(XNL[k], StringTable.SegmentAt24332Len62());
+                                    definition.cpu.FrontFrames[index].crj = FindString(XNL[k], StringTable.SegmentAt1274Len48());
+                                    definition.cpu.FrontFrames[index].crr = FindInt(XNL[k], StringTable.SegmentAt30306Len48());
+                                    definition.cpu.FrontFrames[index].crn = FindString(XNL[k], StringTable.SegmentAt25502Len62());
+                                    definition.cpu.FrontFrames[index].crj = FindString(XNL[k], StringTable.ReadSegment32428Of48());
+                                    definition.cpu.FrontFrames[index].crr = FindInt(XNL[k], StringTable.SegmentAt20520Len48());
+                                    definition.cpu.FrontFrames[index].crp = FindString(XNL[k], StringTable.SegmentAt34420Len36());
+                                    definition.cpu.FrontFrames[index].crl = FindString(XNL[k], StringTable.SegmentAt31020Len22());
+                                    definition.cpu.FrontFrames[index].crt = FindInt(XNL[k], StringTable.SegmentAt22132Len22());
+                                    definition.cpu.FrontFrames[index].crq = FindString(XNL[k], StringTable.SegmentAt9150Len26());
+                                    definition.cpu.FrontFrames[index].crm = FindString(XNL[k], StringTable.SegmentAt35970Len12());
+                                    definition.cpu.FrontFrames[index].cru = FindDouble(XNL[k], StringTable.SegmentAt24238Len20());
+                                    definition.cpu.FrontFrames[index].cru = FindDouble(XNL[k], StringTable.SegmentAt1590Len20());
+                                    definition.cpu.FrontFrames[index].cru = FindDouble(XNL[k], StringTable.SegmentAt1074Len28());
                                 }
                                 else if (isEventAccessor)
                                 {
@@ -338,23 +338,23 @@ namespace XmlAccess
 
                                     // As with pairs, a repeated slot replaces the earlier entry,
                                     // and any unfilled slot stays null.
-                                    definition.cpu.cqv[index] = new ImportModel.Definitions.TypeDefinition.PropertyDefinition.EventAccessor();
-                                    definition.cpu.cqv[index].crx = str;
+                                    definition.cpu.SideFrames[index] = new ImportModel.Definitions.TypeDefinition.PropertyDefinition.EventAccessor();
+                                    definition.cpu.SideFrames[index].crx = str;
 
-                                    definition.cpu.cqv[index].csc = FindString(XNL[k], StringTable.SegmentAt24332Len62());
-                                    definition.cpu.cqv[index].cry = FindString(XNL[k], StringTable.SegmentAt1274Len48());
-                                    definition.cpu.cqv[index].csg = FindInt(XNL[k], StringTable.SegmentAt30306Len48());
-                                    definition.cpu.cqv[index].csc = FindString(XNL[k], StringTable.SegmentAt25502Len62());
-                                    definition.cpu.cqv[index].cry = FindString(XNL[k], StringTable.ReadSegment32428Of48());
-                                    definition.cpu.cqv[index].csg = FindInt(XNL[k], StringTable.SegmentAt20520Len48());
-                                    definition.cpu.cqv[index].cse = FindString(XNL[k], StringTable.SegmentAt34420Len36());
-                                    definition.cpu.cqv[index].csa = FindString(XNL[k], StringTable.SegmentAt31020Len22());
-                                    definition.cpu.cqv[index].csi = FindInt(XNL[k], StringTable.SegmentAt22132Len22());
-                                    definition.cpu.cqv[index].csf = FindString(XNL[k], StringTable.SegmentAt9150Len26());
-                                    definition.cpu.cqv[index].csb = FindString(XNL[k], StringTable.SegmentAt35970Len12());
-                                    definition.cpu.cqv[index].csj = FindDouble(XNL[k], StringTable.SegmentAt24238Len20());
-                                    definition.cpu.cqv[index].csj = FindDouble(XNL[k], StringTable.SegmentAt1590Len20());
-                                    definition.cpu.cqv[index].csj = FindDouble(XNL[k], StringTable.SegmentAt1074Len28());
+                                    definition.cpu.SideFrames[index].csc = FindString(XNL[k], StringTable.SegmentAt24332Len62());
+                                    definition.cpu.SideFrames[index].cry = FindString(XNL[k], StringTable.SegmentAt1274Len48());
+                                    definition.cpu.SideFrames[index].csg = FindInt(XNL[k], StringTable.SegmentAt30306Len48());
+                                    definition.cpu.SideFrames[index].csc = FindString(XNL[k], StringTable.SegmentAt25502Len62());
+                                    definition.cpu.SideFrames[index].cry = FindString(XNL[k], StringTable.ReadSegment32428Of48());
+                                    definition.cpu.SideFrames[index].csg = FindInt(XNL[k], StringTable.SegmentAt20520Len48());
+                                    definition.cpu.SideFrames[index].cse = FindString(XNL[k], StringTable.SegmentAt34420Len36());
+                                    definition.cpu.SideFrames[index].csa = FindString(XNL[k], StringTable.SegmentAt31020Len22());
+                                    definition.cpu.SideFrames[index].csi = FindInt(XNL[k], StringTable.SegmentAt22132Len22());
+                                    definition.cpu.SideFrames[index].csf = FindString(XNL[k], StringTable.SegmentAt9150Len26());
+                                    definition.cpu.SideFrames[index].csb = FindString(XNL[k], StringTable.SegmentAt35970Len12());
+                                    definition.cpu.SideFrames[index].csj = FindDouble(XNL[k], StringTable.SegmentAt24238Len20());
+                                    definition.cpu.SideFrames[index].csj = FindDouble(XNL[k], StringTable.SegmentAt1590Len20());
+                                    definition.cpu.SideFrames[index].csj = FindDouble(XNL[k], StringTable.SegmentAt1074Len28());
                                 }
                             }
                         }

@@ -40,25 +40,25 @@ namespace XmlAccess
 
 					ImportModel.ConfigIndex.ItemRecord2 curItem = new ImportModel.ConfigIndex.ItemRecord2 ();
 
-					curItem.awr = FindInt (itemNodes[i], (string)StringTable.SegmentAt716Len4 ());
-					curItem.aws = FindString (itemNodes[i], (string)StringTable.SegmentAt7810Len8 ());
-					curItem.awt = FindString (itemNodes[i], (string)StringTable.SegmentAt11052Len8 ());
-					curItem.awu = FindInt (itemNodes[i], (string)StringTable.egy ());
-					curItem.awv = FindString (itemNodes[i], (string)StringTable.ehj ());
-					curItem.aww = FindString (itemNodes[i], (string)StringTable.ehk ());
-					curItem.awx = FindDouble (itemNodes[i], (string)StringTable.ReadSegment6060Of38 ());
-					curItem.awy = FindDouble (itemNodes[i], (string)StringTable.ReadSegment5226Of36 ());
-					curItem.awz = FindString (itemNodes[i], (string)StringTable.ReadSegment24080Of18 ());
-					curItem.axa = FindDouble (itemNodes[i], (string)StringTable.ReadSegment23854Of20 ());
-					curItem.axb = FindDouble (itemNodes[i], (string)StringTable.ReadSegment23366Of22 ());
-					curItem.axc = FindDouble (itemNodes[i], (string)StringTable.ReadSegment22798Of20 ());
-					curItem.axd = FindDouble (itemNodes[i], (string)StringTable.ReadSegment22238Of18 ());
-					curItem.axe = FindString (itemNodes[i], (string)StringTable.ReadSegment21844Of24 ());
-					curItem.axf = IsNodeEnabled (itemNodes[i], (string)StringTable.ReadSegment21200Of14 ());
+					curItem.Id = FindInt (itemNodes[i], (string)StringTable.SegmentAt716Len4 ());
+					curItem.Name = FindString (itemNodes[i], (string)StringTable.SegmentAt7810Len8 ());
+					curItem.Code = FindString (itemNodes[i], (string)StringTable.SegmentAt11052Len8 ());
+					curItem.Number1 = FindInt (itemNodes[i], (string)StringTable.egy ());
+					curItem.Text1 = FindString (itemNodes[i], (string)StringTable.ehj ());
+					curItem.Text2 = FindString (itemNodes[i], (string)StringTable.ehk ());
+					curItem.Value1 = FindDouble (itemNodes[i], (string)StringTable.ReadSegment6060Of38 ());
+					curItem.Value2 = FindDouble (itemNodes[i], (string)StringTable.ReadSegment5226Of36 ());
+					curItem.Text3 = FindString (itemNodes[i], (string)StringTable.ReadSegment24080Of18 ());
+					curItem.Value3 = FindDouble (itemNodes[i], (string)StringTable.ReadSegment23854Of20 ());
+					curItem.Value4 = FindDouble (itemNodes[i], (string)StringTable.ReadSegment23366Of22 ());
+					curItem.Value5 = FindDouble (itemNodes[i], (string)StringTable.ReadSegment22798Of20 ());
+					curItem.Value6 = FindDouble (itemNodes[i], (string)StringTable.ReadSegment22238Of18 ());
+					curItem.Text4 = FindString (itemNodes[i], (string)StringTable.ReadSegment21844Of24 ());
+					curItem.Flag = IsNodeEnabled (itemNodes[i], (string)StringTable.ReadSegment21200Of14 ());
 
 					// First pass over the children: it only creates the empty container for each
-					// recognised child. The second pass writes into curItem.axh.axj and
-					// curItem.axi.axo, so the matching container has to exist before that pass
+					// recognised child. The second pass writes into curItem.Details.Items and
+					// curItem.Extras.Items, so the matching container has to exist before that pass
 					// starts.
 					for (int j = 0; j < itemNodes[i].ChildNodes.Count; j++) {
 						bool isList = false;
@@ -95,11 +95,11 @@ namespace XmlAccess
 						// extras. If a name sets more than one flag, only the first of these is
 						// acted on.
 						if (isList) {
-							curItem.axg = new ImportModel.ConfigHeader.IntList ();
+							curItem.Values = new ImportModel.ConfigHeader.IntList ();
 						} else if (isDetails) {
-							curItem.axh = new ImportModel.ConfigIndex.ItemRecord2.ItemDetails ();
+							curItem.Details = new ImportModel.ConfigIndex.ItemRecord2.ItemDetails ();
 						} else if (isExtras) {
-							curItem.axi = new ImportModel.ConfigIndex.ItemRecord2.ItemExtras ();
+							curItem.Extras = new ImportModel.ConfigIndex.ItemRecord2.ItemExtras ();
 						}
 					}
 
@@ -139,43 +139,43 @@ namespace XmlAccess
 						// The list container is created again here, so its value comes only from
 						// this pass. If the item has more than one list child, the last one wins.
 						if (isList) {
-							curItem.axg = new ImportModel.ConfigHeader.IntList ();
+							curItem.Values = new ImportModel.ConfigHeader.IntList ();
 							// The element's content is split on single spaces into integers.
-							curItem.axg.aov = SplitToIntegers (childNodes[j], ' ');
+							curItem.Values.Values = SplitToIntegers (childNodes[j], ' ');
 						} else if (isDetails) {
 							XmlNodeList detailNodes = itemNodes[i].ChildNodes[j].ChildNodes;
 
 							// A new list is assigned for each details child, so a second details
 							// child replaces the entries read from the first.
-							curItem.axh.axj = new List<ImportModel.ConfigIndex.ItemRecord2.ItemDetails.ItemDetail> ();
+							curItem.Details.Items = new List<ImportModel.ConfigIndex.ItemRecord2.ItemDetails.ItemDetail> ();
 
 							// Every child node is read as a detail, including nodes whose name the
 							// check below reports as unknown.
 							for (int k = 0; k < detailNodes.Count; k++) {
 								ImportModel.ConfigIndex.ItemRecord2.ItemDetails.ItemDetail curDetail = new ImportModel.ConfigIndex.ItemRecord2.ItemDetails.ItemDetail ();
 
-								curDetail.axk = FindInt (detailNodes[k], (string)StringTable.ehp ());
-								curDetail.axl = FindDouble (detailNodes[k], (string)StringTable.ecc ());
-								curDetail.axm = FindDouble (detailNodes[k], (string)StringTable.ecd ());
-								curDetail.axn = FindDouble (detailNodes[k], (string)StringTable.ehw ());
+								curDetail.Id = FindInt (detailNodes[k], (string)StringTable.ehp ());
+								curDetail.Value1 = FindDouble (detailNodes[k], (string)StringTable.ecc ());
+								curDetail.Value2 = FindDouble (detailNodes[k], (string)StringTable.ecd ());
+								curDetail.Value3 = FindDouble (detailNodes[k], (string)StringTable.ehw ());
 
-								curItem.axh.axj.Add (curDetail);
+								curItem.Details.Items.Add (curDetail);
 							}
 						} else if (isExtras) {
 							XmlNodeList extraNodes = itemNodes[i].ChildNodes[j].ChildNodes;
 
 							// As with details, a later extras child replaces the entries read from
 							// an earlier one.
-							curItem.axi.axo = new List<ImportModel.ConfigIndex.ItemRecord2.ItemExtras.ItemExtra> ();
+							curItem.Extras.Items = new List<ImportModel.ConfigIndex.ItemRecord2.ItemExtras.ItemExtra> ();
 
 							for (int k = 0; k < extraNodes.Count; k++) {
 								ImportModel.ConfigIndex.ItemRecord2.ItemExtras.ItemExtra curExtra = new ImportModel.ConfigIndex.ItemRecord2.ItemExtras.ItemExtra ();
 
 								// An extra reads the same attribute name as the item's own first
 								// field.
-								curExtra.axp = FindInt (extraNodes[k], (string)StringTable.SegmentAt716Len4 ());
+								curExtra.Id = FindInt (extraNodes[k], (string)StringTable.SegmentAt716Len4 ());
 
-								curItem.axi.axo.Add (curExtra);
+								curItem.Extras.Items.Add (curExtra);
 							}
 						}
 					}
@@ -369,21 +369,21 @@ namespace XmlAccess
 
 					ImportModel.ConfigIndex.SecondaryRecord curSecondary = new ImportModel.ConfigIndex.SecondaryRecord ();
 
-					curSecondary.axq = FindInt (secondaryNodes[i], (string)StringTable.SegmentAt716Len4 ());
-					curSecondary.axr = FindString (secondaryNodes[i], (string)StringTable.SegmentAt7810Len8 ());
-					curSecondary.axs = FindString (secondaryNodes[i], (string)StringTable.SegmentAt11052Len8 ());
-					curSecondary.axt = FindInt (secondaryNodes[i], (string)StringTable.ehp ());
-					curSecondary.axu = FindDouble (secondaryNodes[i], (string)StringTable.ehd ());
-					curSecondary.axv = FindInt (secondaryNodes[i], (string)StringTable.egy ());
-					curSecondary.axw = FindDouble (secondaryNodes[i], (string)StringTable.ecc ());
-					curSecondary.axx = FindDouble (secondaryNodes[i], (string)StringTable.ecd ());
-					curSecondary.axy = FindDouble (secondaryNodes[i], (string)StringTable.ReadSegment4856Of24 ());
-					curSecondary.axz = FindDouble (secondaryNodes[i], (string)StringTable.ReadSegment22536Of42 ());
-					curSecondary.aya = FindDouble (secondaryNodes[i], (string)StringTable.ReadSegment21464Of38 ());
-					curSecondary.ayb = FindDouble (secondaryNodes[i], (string)StringTable.ReadSegment20736Of42 ());
-					curSecondary.ayc = FindDouble (secondaryNodes[i], (string)StringTable.ReadSegment19608Of38 ());
-					curSecondary.ayd = FindDouble (secondaryNodes[i], (string)StringTable.ReadSegment7048Of34 ());
-					curSecondary.aye = FindDouble (secondaryNodes[i], (string)StringTable.ReadSegment27760Of40 ());
+					curSecondary.Id = FindInt (secondaryNodes[i], (string)StringTable.SegmentAt716Len4 ());
+					curSecondary.Name = FindString (secondaryNodes[i], (string)StringTable.SegmentAt7810Len8 ());
+					curSecondary.Code = FindString (secondaryNodes[i], (string)StringTable.SegmentAt11052Len8 ());
+					curSecondary.Number1 = FindInt (secondaryNodes[i], (string)StringTable.ehp ());
+					curSecondary.Value1 = FindDouble (secondaryNodes[i], (string)StringTable.ehd ());
+					curSecondary.Number2 = FindInt (secondaryNodes[i], (string)StringTable.egy ());
+					curSecondary.Value2 = FindDouble (secondaryNodes[i], (string)StringTable.ecc ());
+					curSecondary.Value3 = FindDouble (secondaryNodes[i], (string)StringTable.ecd ());
+					curSecondary.Value4 = FindDouble (secondaryNodes[i], (string)StringTable.ReadSegment4856Of24 ());
+					curSecondary.Value5 = FindDouble (secondaryNodes[i], (string)StringTable.ReadSegment22536Of42 ());
+					curSecondary.Value6 = FindDouble (secondaryNodes[i], (string)StringTable.ReadSegment21464Of38 ());
+					curSecondary.Value7 = FindDouble (secondaryNodes[i], (string)StringTable.ReadSegment20736Of42 ());
+					curSecondary.Value8 = FindDouble (secondaryNodes[i], (string)StringTable.ReadSegment19608Of38 ());
+					curSecondary.Value9 = FindDouble (secondaryNodes[i], (string)StringTable.ReadSegment7048Of34 ());
+					curSecondary.Value10 = FindDouble (secondaryNodes[i], (string)StringTable.ReadSegment27760Of40 ());
 
 					Model.IndexData.SecondaryRecords.Add (curSecondary);
 				}
@@ -478,17 +478,17 @@ namespace XmlAccess
 
 					ImportModel.ConfigIndex.TertiaryRecord curTertiary = new ImportModel.ConfigIndex.TertiaryRecord ();
 
-					curTertiary.ayf = FindInt (tertiaryNodes[i], (string)StringTable.SegmentAt716Len4 ());
-					curTertiary.ayg = FindString (tertiaryNodes[i], (string)StringTable.SegmentAt7810Len8 ());
-					curTertiary.ayh = FindString (tertiaryNodes[i], (string)StringTable.SegmentAt11052Len8 ());
-					curTertiary.ayi = FindInt (tertiaryNodes[i], (string)StringTable.ehh ());
-					curTertiary.ayj = FindInt (tertiaryNodes[i], (string)StringTable.ehi ());
-					curTertiary.ayk = FindInt (tertiaryNodes[i], (string)StringTable.egy ());
-					curTertiary.ayl = FindString (tertiaryNodes[i], (string)StringTable.ehj ());
-					curTertiary.aym = FindDouble (tertiaryNodes[i], (string)StringTable.dzu ());
-					curTertiary.ayn = FindDouble (tertiaryNodes[i], (string)StringTable.dzt ());
-					curTertiary.ayo = FindDouble (tertiaryNodes[i], (string)StringTable.ReadSegment15832Of30 ());
-					curTertiary.ayp = FindDouble (tertiaryNodes[i], (string)StringTable.ReadSegment15282Of26 ());
+					curTertiary.Id = FindInt (tertiaryNodes[i], (string)StringTable.SegmentAt716Len4 ());
+					curTertiary.Name = FindString (tertiaryNodes[i], (string)StringTable.SegmentAt7810Len8 ());
+					curTertiary.Code = FindString (tertiaryNodes[i], (string)StringTable.SegmentAt11052Len8 ());
+					curTertiary.Number1 = FindInt (tertiaryNodes[i], (string)StringTable.ehh ());
+					curTertiary.Number2 = FindInt (tertiaryNodes[i], (string)StringTable.ehi ());
+					curTertiary.Number3 = FindInt (tertiaryNodes[i], (string)StringTable.egy ());
+					curTertiary.Text1 = FindString (tertiaryNodes[i], (string)StringTable.ehj ());
+					curTertiary.Value1 = FindDouble (tertiaryNodes[i], (string)StringTable.dzu ());
+					curTertiary.Value2 = FindDouble (tertiaryNodes[i], (string)StringTable.dzt ());
+					curTertiary.Value3 = FindDouble (tertiaryNodes[i], (string)StringTable.ReadSegment15832Of30 ());
+					curTertiary.Value4 = FindDouble (tertiaryNodes[i], (string)StringTable.ReadSegment15282Of26 ());
 
 					Model.IndexData.TertiaryRecords.Add (curTertiary);
 				}

@@ -547,29 +547,15 @@ namespace XmlAccess
                         }
                         public partial class ReturnDefinition
                         {
-                            public double cqc;
                         }
                         public partial class ParameterDefinition
                         {
-                            public double cqd;
-                            public double cqe;
-                            public double cqf;
-                            public double cqg;
                         }
                         public partial class EventDefinition
                         {
-                            public double cqh;
-                            public double cqi;
-                            public double cqj;
                         }
                         public partial class FieldDefinition
                         {
-                            public double cqk;
-                            public double cql;
-                            public double cqm;
-                            public double cqn;
-                            public double cqo;
-                            public double cqp;
                         }
                     }
                     public partial class PropertyDefinition
@@ -580,12 +566,6 @@ namespace XmlAccess
                         public XmlHelpers.ImportModel.Definitions.TypeDefinition.PropertyDefinition.SinglePart Single;
                         public XmlHelpers.ImportModel.Definitions.TypeDefinition.PropertyDefinition.AccessorPair[] Pairs;
                         public XmlHelpers.ImportModel.Definitions.TypeDefinition.PropertyDefinition.EventAccessor[] Accessors;
-                        public double cqq;
-                        public double cqr;
-                        public bool cqs;
-                        public XmlHelpers.ImportModel.Definitions.TypeDefinition.PropertyDefinition.GetAccessor cqt;
-                        public XmlHelpers.ImportModel.Definitions.TypeDefinition.PropertyDefinition.AccessorPair[] cqu;
-                        public XmlHelpers.ImportModel.Definitions.TypeDefinition.PropertyDefinition.EventAccessor[] cqv;
                         public partial class SinglePart
                         {
                             public string Label = "";
@@ -1863,17 +1843,6 @@ namespace XmlAccess
                 }
                 public partial class LanguageRules
                 {
-                    public System.Collections.Generic.List<XmlHelpers.ImportModel.Definitions.LanguageRules.IntKeywords> dax;
-                    public System.Collections.Generic.List<XmlHelpers.ImportModel.Definitions.LanguageRules.OnKeywords> dar;
-                    public System.Collections.Generic.List<XmlHelpers.ImportModel.Definitions.LanguageRules.LetKeywords> day;
-                    public System.Collections.Generic.List<XmlHelpers.ImportModel.Definitions.LanguageRules.GetKeywords> daw;
-                    public System.Collections.Generic.List<XmlHelpers.ImportModel.Definitions.LanguageRules.OutKeywords> dbb;
-                    public System.Collections.Generic.List<XmlHelpers.ImportModel.Definitions.LanguageRules.AndKeywords> dau;
-                    public System.Collections.Generic.List<XmlHelpers.ImportModel.Definitions.LanguageRules.OrKeywords> das;
-                    public System.Collections.Generic.List<XmlHelpers.ImportModel.Definitions.LanguageRules.NotKeywords> dba;
-                    public System.Collections.Generic.List<XmlHelpers.ImportModel.Definitions.LanguageRules.NewKeywords> daz;
-                    public System.Collections.Generic.List<XmlHelpers.ImportModel.Definitions.LanguageRules.ForKeywords> dav;
-                    public System.Collections.Generic.List<XmlHelpers.ImportModel.Definitions.LanguageRules.AddKeywords> dat;
                     public partial class OnKeywords
                     {
                         public string Name = "";
@@ -2044,7 +2013,6 @@ namespace XmlAccess
                 }
                 public partial class IntList
                 {
-                    public System.Collections.Generic.List<int> aov;
                 }
             }
             public partial class Annotation
@@ -2124,75 +2092,24 @@ namespace XmlAccess
                 }
                 public partial class ItemRecord2
                 {
-                    public XmlHelpers.ImportModel.ConfigIndex.ItemRecord2.ItemDetails axh;
-                    public XmlHelpers.ImportModel.ConfigIndex.ItemRecord2.ItemExtras axi;
-                    public XmlHelpers.ImportModel.ConfigHeader.IntList axg;
-                    public int awr;
-                    public string aws = "";
-                    public string awt = "";
-                    public int awu;
-                    public string awv = "";
-                    public string aww = "";
-                    public double awx;
-                    public double awy;
-                    public string awz = "";
-                    public double axa;
-                    public double axb;
-                    public double axc;
-                    public double axd;
-                    public string axe = "";
-                    public bool axf;
                     public partial class ItemDetails
                     {
-                        public System.Collections.Generic.List<ImportModel.ConfigIndex.ItemRecord2.ItemDetails.ItemDetail> axj;
                         public partial class ItemDetail
                         {
-                            public int axk;
-                            public double axl;
-                            public double axm;
-                            public double axn;
                         }
                     }
                     public partial class ItemExtras
                     {
-                        public System.Collections.Generic.List<ImportModel.ConfigIndex.ItemRecord2.ItemExtras.ItemExtra> axo;
                         public partial class ItemExtra
                         {
-                            public int axp;
                         }
                     }
                 }
                 public partial class SecondaryRecord
                 {
-                    public int axq;
-                    public string axr = "";
-                    public string axs = "";
-                    public int axt;
-                    public double axu;
-                    public int axv;
-                    public double axw;
-                    public double axx;
-                    public double axy;
-                    public double axz;
-                    public double aya;
-                    public double ayb;
-                    public double ayc;
-                    public double ayd;
-                    public double aye;
                 }
                 public partial class TertiaryRecord
                 {
-                    public int ayf;
-                    public string ayg = "";
-                    public string ayh = "";
-                    public int ayi;
-                    public int ayj;
-                    public int ayk;
-                    public string ayl = "";
-                    public double aym;
-                    public double ayn;
-                    public double ayo;
-                    public double ayp;
                 }
                 public partial class DetailRecord
                 {

@@ -373,20 +373,20 @@ namespace XmlAccess
                 this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.IndexData.ItemRecords2.Count * 100));
                 var item = this.Model.IndexData.ItemRecords2[index];
                 XmlElement element = NodeAccessors.CreateXmlElement092(document, (string)StringTable.ReadSegment18756Of14());
-                NodeAccessors.SetElementAttribute169(element, (string)StringTable.SegmentAt716Len4(), item.awr.ToString());
-                NodeAccessors.SetElementAttribute170(element, (string)StringTable.SegmentAt7810Len8(), item.aws);
-                NodeAccessors.SetAttribute0012(element, (string)StringTable.SegmentAt11052Len8(), item.awt);
-                NodeAccessors.SetAttribute0022(element, (string)StringTable.egy(), item.awu.ToString());
-                NodeAccessors.SetAttribute0032(element, (string)StringTable.ehj(), item.awv);
-                NodeAccessors.SetAttribute0042(element, (string)StringTable.ehk(), item.aww);
-                NodeAccessors.SetAttribute0662(element, (string)StringTable.ReadSegment6060Of38(), item.awx.ToString());
-                NodeAccessors.SetAttribute0672(element, (string)StringTable.ReadSegment5226Of36(), item.awy.ToString());
-                NodeAccessors.SetAttribute0682(element, (string)StringTable.ReadSegment24080Of18(), item.awz);
-                NodeAccessors.SetAttribute0692(element, (string)StringTable.ReadSegment23854Of20(), item.axa.ToString());
-                NodeAccessors.SetAttribute0702(element, (string)StringTable.ReadSegment23366Of22(), item.axb.ToString());
-                NodeAccessors.SetAttribute0712(element, (string)StringTable.ReadSegment22798Of20(), item.axc.ToString());
-                NodeAccessors.SetAttribute0722(element, (string)StringTable.ReadSegment22238Of18(), item.axd.ToString());
-                NodeAccessors.SetAttribute0732(element, (string)StringTable.ReadSegment21844Of24(), item.axe);
+                NodeAccessors.SetElementAttribute169(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
+                NodeAccessors.SetElementAttribute170(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
+                NodeAccessors.SetAttribute0012(element, (string)StringTable.SegmentAt11052Len8(), item.Code);
+                NodeAccessors.SetAttribute0022(element, (string)StringTable.egy(), item.Number1.ToString());
+                NodeAccessors.SetAttribute0032(element, (string)StringTable.ehj(), item.Text1);
+                NodeAccessors.SetAttribute0042(element, (string)StringTable.ehk(), item.Text2);
+                NodeAccessors.SetAttribute0662(element, (string)StringTable.ReadSegment6060Of38(), item.Value1.ToString());
+                NodeAccessors.SetAttribute0672(element, (string)StringTable.ReadSegment5226Of36(), item.Value2.ToString());
+                NodeAccessors.SetAttribute0682(element, (string)StringTable.ReadSegment24080Of18(), item.Text3);
+                NodeAccessors.SetAttribute0692(element, (string)StringTable.ReadSegment23854Of20(), item.Value3.ToString());
+                NodeAccessors.SetAttribute0702(element, (string)StringTable.ReadSegment23366Of22(), item.Value4.ToString());
+                NodeAccessors.SetAttribute0712(element, (string)StringTable.ReadSegment22798Of20(), item.Value5.ToString());
+                NodeAccessors.SetAttribute0722(element, (string)StringTable.ReadSegment22238Of18(), item.Value6.ToString());
+                NodeAccessors.SetAttribute0732(element, (string)StringTable.ReadSegment21844Of24(), item.Text4);
                 NodeAccessors.AppendXmlNode09(parent, element);
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
@@ -408,21 +408,21 @@ namespace XmlAccess
                 this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.IndexData.SecondaryRecords.Count * 100));
                 var item = this.Model.IndexData.SecondaryRecords[index];
                 XmlElement element = NodeAccessors.CreateXmlElement102(document, (string)StringTable.ReadSegment18100Of20());
-                NodeAccessors.SetAttribute0742(element, (string)StringTable.SegmentAt716Len4(), item.axq.ToString());
-                NodeAccessors.SetAttribute0752(element, (string)StringTable.SegmentAt7810Len8(), item.axr);
-                NodeAccessors.SetAttribute0762(element, (string)StringTable.SegmentAt11052Len8(), item.axs);
-                NodeAccessors.SetAttribute1263(element, (string)StringTable.ehp(), item.axt.ToString());
-                NodeAccessors.SetAttribute1273(element, (string)StringTable.ehd(), item.axu.ToString());
-                NodeAccessors.SetAttribute1283(element, (string)StringTable.egy(), item.axv.ToString());
-                NodeAccessors.SetAttribute1293(element, (string)StringTable.ecc(), item.axw.ToString());
-                NodeAccessors.SetAttribute1303(element, (string)StringTable.ecd(), item.axx.ToString());
-                NodeAccessors.SetAttribute1313(element, (string)StringTable.ReadSegment4856Of24(), item.axy.ToString());
-                NodeAccessors.SetAttribute1323(element, (string)StringTable.ReadSegment22536Of42(), item.axz.ToString());
-                NodeAccessors.SetAttribute1333(element, (string)StringTable.ReadSegment21464Of38(), item.aya.ToString());
-                NodeAccessors.SetAttribute1343(element, (string)StringTable.ReadSegment20736Of42(), item.ayb.ToString());
-                NodeAccessors.SetAttribute1353(element, (string)StringTable.ReadSegment19608Of38(), item.ayc.ToString());
-                NodeAccessors.SetAttribute1363(element, (string)StringTable.ReadSegment7048Of34(), item.ayd.ToString());
-                NodeAccessors.SetAttribute0013(element, (string)StringTable.ReadSegment27760Of40(), item.aye.ToString());
+                NodeAccessors.SetAttribute0742(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
+                NodeAccessors.SetAttribute0752(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
+                NodeAccessors.SetAttribute0762(element, (string)StringTable.SegmentAt11052Len8(), item.Code);
+                NodeAccessors.SetAttribute1263(element, (string)StringTable.ehp(), item.Number1.ToString());
+                NodeAccessors.SetAttribute1273(element, (string)StringTable.ehd(), item.Value1.ToString());
+                NodeAccessors.SetAttribute1283(element, (string)StringTable.egy(), item.Number2.ToString());
+                NodeAccessors.SetAttribute1293(element, (string)StringTable.ecc(), item.Value2.ToString());
+                NodeAccessors.SetAttribute1303(element, (string)StringTable.ecd(), item.Value3.ToString());
+                NodeAccessors.SetAttribute1313(element, (string)StringTable.ReadSegment4856Of24(), item.Value4.ToString());
+                NodeAccessors.SetAttribute1323(element, (string)StringTable.ReadSegment22536Of42(), item.Value5.ToString());
+                NodeAccessors.SetAttribute1333(element, (string)StringTable.ReadSegment21464Of38(), item.Value6.ToString());
+                NodeAccessors.SetAttribute1343(element, (string)StringTable.ReadSegment20736Of42(), item.Value7.ToString());
+                NodeAccessors.SetAttribute1353(element, (string)StringTable.ReadSegment19608Of38(), item.Value8.ToString());
+                NodeAccessors.SetAttribute1363(element, (string)StringTable.ReadSegment7048Of34(), item.Value9.ToString());
+                NodeAccessors.SetAttribute0013(element, (string)StringTable.ReadSegment27760Of40(), item.Value10.ToString());
                 NodeAccessors.AppendXmlNode10(parent, element);
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
@@ -444,17 +444,17 @@ namespace XmlAccess
                 this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.IndexData.TertiaryRecords.Count * 100));
                 var item = this.Model.IndexData.TertiaryRecords[index];
                 XmlElement element = NodeAccessors.CreateXmlElement112(document, (string)StringTable.ReadSegment16530Of30());
-                NodeAccessors.SetAttribute0023(element, (string)StringTable.SegmentAt716Len4(), item.ayf.ToString());
-                NodeAccessors.SetAttribute0033(element, (string)StringTable.SegmentAt7810Len8(), item.ayg);
-                NodeAccessors.SetAttribute0043(element, (string)StringTable.SegmentAt11052Len8(), item.ayh);
-                NodeAccessors.SetAttribute0053(element, (string)StringTable.ehh(), item.ayi.ToString());
-                NodeAccessors.SetAttribute0063(element, (string)StringTable.ehi(), item.ayj.ToString());
-                NodeAccessors.SetAttribute0073(element, (string)StringTable.egy(), item.ayk.ToString());
-                NodeAccessors.SetAttribute0083(element, (string)StringTable.ehj(), item.ayl);
-                NodeAccessors.SetAttribute0093(element, (string)StringTable.dzu(), item.aym.ToString());
-                NodeAccessors.SetAttribute0103(element, (string)StringTable.dzt(), item.ayn.ToString());
-                NodeAccessors.SetAttribute0113(element, (string)StringTable.ReadSegment15832Of30(), item.ayo.ToString());
-                NodeAccessors.SetAttribute0123(element, (string)StringTable.ReadSegment15282Of26(), item.ayp.ToString());
+                NodeAccessors.SetAttribute0023(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
+                NodeAccessors.SetAttribute0033(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
+                NodeAccessors.SetAttribute0043(element, (string)StringTable.SegmentAt11052Len8(), item.Code);
+                NodeAccessors.SetAttribute0053(element, (string)StringTable.ehh(), item.Number1.ToString());
+                NodeAccessors.SetAttribute0063(element, (string)StringTable.ehi(), item.Number2.ToString());
+                NodeAccessors.SetAttribute0073(element, (string)StringTable.egy(), item.Number3.ToString());
+                NodeAccessors.SetAttribute0083(element, (string)StringTable.ehj(), item.Text1);
+                NodeAccessors.SetAttribute0093(element, (string)StringTable.dzu(), item.Value1.ToString());
+                NodeAccessors.SetAttribute0103(element, (string)StringTable.dzt(), item.Value2.ToString());
+                NodeAccessors.SetAttribute0113(element, (string)StringTable.ReadSegment15832Of30(), item.Value3.ToString());
+                NodeAccessors.SetAttribute0123(element, (string)StringTable.ReadSegment15282Of26(), item.Value4.ToString());
                 NodeAccessors.AppendXmlNode11(parent, element);
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
@@ -1973,11 +1973,169 @@ namespace XmlAccess
         }
 
         /// <summary>
-        /// Writes what ImportKeywords reads.
+        /// Writes what ImportKeywords reads: one rules element whose children are the keyword items,
+        /// each named by its kind and carrying the attributes that ImportKeywords accepts for it.
         /// </summary>
         private void WriteDefinitionPart19(XmlDocument document, XmlElement parent)
         {
-            throw new InvalidOperationException("WriteDefinitionPart19: the element and attribute names of this section are hidden; no accessor gives them.");
+            this.sourcePath = (string)StringTable.SegmentAt17942Len34();
+            this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 0);
+            XmlHelpers.ImportModel.Definitions.LanguageRules rules = this.Model.DefinitionData.Rules;
+            if (rules == null)
+            {
+                return;
+            }
+            XmlElement section = document.CreateElement((string)StringTable.SegmentAt1024Len22());
+            if (rules.OnItems != null)
+            {
+                foreach (var item in rules.OnItems)
+                {
+                    XmlElement element = document.CreateElement((string)StringTable.SegmentAt31890Len24());
+                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.Name);
+                    element.SetAttribute((string)StringTable.SegmentAt8104Len8(), item.Label);
+                    element.SetAttribute((string)StringTable.SegmentAt74Len2(), item.Value1.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt104Len2(), item.Value2.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt746Len4(), item.Value3.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt612Len4(), item.Value4.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt10Len2(), item.Value5.ToString());
+                    section.AppendChild(element);
+                }
+            }
+            if (rules.OrItems != null)
+            {
+                foreach (var item in rules.OrItems)
+                {
+                    XmlElement element = document.CreateElement((string)StringTable.SegmentAt15962Len26());
+                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.Name);
+                    element.SetAttribute((string)StringTable.SegmentAt74Len2(), item.Value1.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt104Len2(), item.Value2.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt746Len4(), item.Value3.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt612Len4(), item.Value4.ToString());
+                    section.AppendChild(element);
+                }
+            }
+            if (rules.AddItems != null)
+            {
+                foreach (var item in rules.AddItems)
+                {
+                    XmlElement element = document.CreateElement((string)StringTable.SegmentAt15458Len28());
+                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.Name);
+                    element.SetAttribute((string)StringTable.SegmentAt8104Len8(), item.Label);
+                    element.SetAttribute((string)StringTable.SegmentAt74Len2(), item.Value1.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt104Len2(), item.Value2.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt6Len2(), item.Value6.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt10Len2(), item.Value5.ToString());
+                    section.AppendChild(element);
+                }
+            }
+            if (rules.AndItems != null)
+            {
+                foreach (var item in rules.AndItems)
+                {
+                    XmlElement element = document.CreateElement((string)StringTable.SegmentAt14852Len30());
+                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.Name);
+                    element.SetAttribute((string)StringTable.SegmentAt74Len2(), item.Value1.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt104Len2(), item.Value2.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt746Len4(), item.Value3.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt612Len4(), item.Value4.ToString());
+                    section.AppendChild(element);
+                }
+            }
+            if (rules.ForItems != null)
+            {
+                foreach (var item in rules.ForItems)
+                {
+                    XmlElement element = document.CreateElement((string)StringTable.SegmentAt14258Len20());
+                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.Name);
+                    element.SetAttribute((string)StringTable.SegmentAt340Len2(), item.Value7.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt6Len2(), item.Value6.ToString());
+                    section.AppendChild(element);
+                }
+            }
+            if (rules.GetItems != null)
+            {
+                foreach (var item in rules.GetItems)
+                {
+                    XmlElement element = document.CreateElement((string)StringTable.SegmentAt13686Len24());
+                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.Name);
+                    element.SetAttribute((string)StringTable.SegmentAt8104Len8(), item.Label);
+                    element.SetAttribute((string)StringTable.SegmentAt74Len2(), item.Value1.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt104Len2(), item.Value2.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt746Len4(), item.Value3.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt612Len4(), item.Value4.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt10Len2(), item.Value5.ToString());
+                    section.AppendChild(element);
+                }
+            }
+            if (rules.IntItems != null)
+            {
+                foreach (var item in rules.IntItems)
+                {
+                    XmlElement element = document.CreateElement((string)StringTable.SegmentAt13028Len24());
+                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.Name);
+                    element.SetAttribute((string)StringTable.SegmentAt8104Len8(), item.Label);
+                    element.SetAttribute((string)StringTable.SegmentAt74Len2(), item.Value1.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt104Len2(), item.Value2.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt746Len4(), item.Value3.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt612Len4(), item.Value4.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt374Len4(), item.Value8.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt35332Len4(), item.Value9.ToString());
+                    section.AppendChild(element);
+                }
+            }
+            if (rules.LetItems != null)
+            {
+                foreach (var item in rules.LetItems)
+                {
+                    XmlElement element = document.CreateElement((string)StringTable.SegmentAt12656Len24());
+                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.Name);
+                    element.SetAttribute((string)StringTable.SegmentAt8104Len8(), item.Label);
+                    element.SetAttribute((string)StringTable.SegmentAt74Len2(), item.Value1.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt104Len2(), item.Value2.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt746Len4(), item.Value3.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt612Len4(), item.Value4.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt374Len4(), item.Value8.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt35332Len4(), item.Value9.ToString());
+                    section.AppendChild(element);
+                }
+            }
+            if (rules.NewItems != null)
+            {
+                foreach (var item in rules.NewItems)
+                {
+                    XmlElement element = document.CreateElement((string)StringTable.SegmentAt12066Len20());
+                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.Name);
+                    element.SetAttribute((string)StringTable.SegmentAt8104Len8(), item.Label);
+                    element.SetAttribute((string)StringTable.SegmentAt202Len2(), item.Value10.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt74Len2(), item.Value1.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt30Len2(), item.Value11.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt6Len2(), item.Value6.ToString());
+                    section.AppendChild(element);
+                }
+            }
+            if (rules.NotItems != null)
+            {
+                foreach (var item in rules.NotItems)
+                {
+                    XmlElement element = document.CreateElement((string)StringTable.SegmentAt11520Len26());
+                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.Name);
+                    element.SetAttribute((string)StringTable.SegmentAt104Len2(), item.Value2.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt6Len2(), item.Value6.ToString());
+                    section.AppendChild(element);
+                }
+            }
+            if (rules.OutItems != null)
+            {
+                foreach (var item in rules.OutItems)
+                {
+                    XmlElement element = document.CreateElement((string)StringTable.SegmentAt10966Len28());
+                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.Name);
+                    element.SetAttribute((string)StringTable.SegmentAt28Len2(), item.Value12.ToString());
+                    section.AppendChild(element);
+                }
+            }
+            parent.AppendChild(section);
+            this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
         }
     }
 }
