@@ -143,6 +143,9 @@ namespace XmlAccess {
                   image.Crop.Index = 4;
                   image.Crop.Steps = new Catalog.Section2.Image2.Crop2.CropStep[2];
                 }
+                if (partKind[4]) {
+                  image.Crop.Region = new Catalog.Section2.Image2.Crop2.CropRegion();
+                }
               }
 
               // The fill pass reads into the objects created above, so it must stay after the

@@ -636,112 +636,127 @@ namespace XmlAccess
                     Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBwv(), item.LineHeight.ToString());
                     Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBww(), item.Padding.ToString());
                     Proxy.SetXmlAttribute41(element, (string)StringTable.DecodeBwx(), item.Margin.ToString());
-                    if (item.Bookmark != null && item.Bookmark.Start3 != null)
+                    if (item.Bookmark != null)
                     {
-                        XmlElement child1 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText250());
-                        Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText118(), item.Bookmark.Start3.Position.ToString());
-                        Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText119(), item.Bookmark.Start3.Length.ToString());
-                        Proxy.AppendXmlNode01(element, child1);
-                    }
-                    if (item.Bookmark != null && item.Bookmark.End != null)
-                    {
-                        XmlElement child2 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText250());
-                        Proxy.SetXmlAttribute41(child2, (string)StringTable.LoadText250(), item.Bookmark.End.Offset.ToString());
-                        Proxy.AppendXmlNode01(element, child2);
-                    }
-                    if (item.Border != null && item.Border.Style != null)
-                    {
-                        XmlElement child3 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText250());
-                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText252(), item.Border.Style.Left.ToString());
-                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText253(), item.Border.Style.Top.ToString());
-                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText254(), item.Border.Style.Right.ToString());
-                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText255(), item.Border.Style.Bottom.ToString());
-                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText256(), item.Border.Style.Width.ToString());
-                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText257(), item.Border.Style.Height.ToString());
-                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText258(), item.Border.Style.Kind.ToString());
-                        Proxy.SetXmlAttribute41(child3, (string)StringTable.DecodeBuv(), item.Border.Style.Visible.ToString());
-                        Proxy.SetXmlAttribute41(child3, (string)StringTable.DecodeBuw(), item.Border.Style.Order.ToString());
-                        Proxy.SetXmlAttribute41(child3, (string)StringTable.DecodeBux(), item.Border.Style.Count.ToString());
-                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText110(), item.Border.Style.Weight.ToString());
-                        Proxy.SetXmlAttribute41(child3, (string)StringTable.DecodeBuy(), item.Border.Style.Offset.ToString());
-                        Proxy.SetXmlAttribute41(child3, (string)StringTable.DecodeBuz(), item.Border.Style.Extent.ToString());
-                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText221(), item.Border.Style.Factor.ToString());
-                        Proxy.SetXmlAttribute41(child3, (string)StringTable.DecodeBva(), item.Border.Style.Origin.ToString());
-                        Proxy.SetXmlAttribute41(child3, (string)StringTable.DecodeBvb(), item.Border.Style.Span.ToString());
-                        Proxy.AppendXmlNode01(element, child3);
-                    }
-                    if (item.Border != null && item.Border.Edges != null)
-                    {
-                        foreach (var part4_1 in item.Border.Edges)
+                        XmlElement bookmark = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText093());
+                        var parts = NewPartKinds(2);
+                        if (item.Bookmark.Start3 != null)
                         {
-                            if (part4_1 == null)
+                            XmlElement start = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText117());
+                            Proxy.SetXmlAttribute41(start, (string)StringTable.LoadText118(), item.Bookmark.Start3.Position.ToString());
+                            Proxy.SetXmlAttribute41(start, (string)StringTable.LoadText119(), item.Bookmark.Start3.Length.ToString());
+                            parts[0].Add(start);
+                        }
+                        if (item.Bookmark.End != null)
+                        {
+                            XmlElement end = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText250());
+                            Proxy.SetXmlAttribute41(end, (string)StringTable.LoadText250(), item.Bookmark.End.Offset.ToString());
+                            parts[1].Add(end);
+                        }
+                        AppendPartKinds(bookmark, parts, item.Bookmark.BookmarkIndex);
+                        Proxy.AppendXmlNode01(element, bookmark);
+                    }
+                    if (item.Border != null)
+                    {
+                        var border = item.Border;
+                        XmlElement borderElement = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText075());
+                        // Kinds 1 side, 2 edges, 3 corner, 4 shadows, 5 frame (which leaves BorderIndex alone).
+                        var kinds = NewPartKinds(5);
+                        if (border.Style != null)
+                        {
+                            XmlElement side = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText251());
+                            Proxy.SetXmlAttribute41(side, (string)StringTable.LoadText252(), border.Style.Left.ToString());
+                            Proxy.SetXmlAttribute41(side, (string)StringTable.LoadText253(), border.Style.Top.ToString());
+                            Proxy.SetXmlAttribute41(side, (string)StringTable.LoadText254(), border.Style.Right.ToString());
+                            Proxy.SetXmlAttribute41(side, (string)StringTable.LoadText255(), border.Style.Bottom.ToString());
+                            Proxy.SetXmlAttribute41(side, (string)StringTable.LoadText256(), border.Style.Width.ToString());
+                            Proxy.SetXmlAttribute41(side, (string)StringTable.LoadText257(), border.Style.Height.ToString());
+                            Proxy.SetXmlAttribute41(side, (string)StringTable.LoadText258(), border.Style.Kind.ToString());
+                            Proxy.SetXmlAttribute41(side, (string)StringTable.DecodeBuv(), border.Style.Visible.ToString());
+                            Proxy.SetXmlAttribute41(side, (string)StringTable.DecodeBuw(), border.Style.Order.ToString());
+                            Proxy.SetXmlAttribute41(side, (string)StringTable.DecodeBux(), border.Style.Count.ToString());
+                            Proxy.SetXmlAttribute41(side, (string)StringTable.LoadText110(), border.Style.Weight.ToString());
+                            Proxy.SetXmlAttribute41(side, (string)StringTable.DecodeBuy(), border.Style.Offset.ToString());
+                            Proxy.SetXmlAttribute41(side, (string)StringTable.DecodeBuz(), border.Style.Extent.ToString());
+                            Proxy.SetXmlAttribute41(side, (string)StringTable.LoadText221(), border.Style.Factor.ToString());
+                            Proxy.SetXmlAttribute41(side, (string)StringTable.DecodeBva(), border.Style.Origin.ToString());
+                            Proxy.SetXmlAttribute41(side, (string)StringTable.DecodeBvb(), border.Style.Span.ToString());
+                            kinds[0].Add(side);
+                        }
+                        if (border.Edges != null)
+                        {
+                            for (int slot = 0; slot < border.Edges.Length; slot++)
                             {
-                                continue;
-                            }
-                            if (part4_1 != null)
-                            {
-                                XmlElement child4 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText250());
-                                Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText252(), part4_1.Index.ToString());
-                                Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText253(), part4_1.Count.ToString());
-                                Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText254(), part4_1.Order.ToString());
-                                Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText255(), part4_1.Kind.ToString());
-                                Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText256(), part4_1.Width.ToString());
-                                Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText257(), part4_1.Height.ToString());
-                                Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText258(), part4_1.Left.ToString());
-                                Proxy.SetXmlAttribute41(child4, (string)StringTable.DecodeBuv(), part4_1.Top.ToString());
-                                Proxy.SetXmlAttribute41(child4, (string)StringTable.DecodeBuw(), part4_1.Right.ToString());
-                                Proxy.SetXmlAttribute41(child4, (string)StringTable.DecodeBux(), part4_1.Bottom.ToString());
-                                Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText110(), part4_1.Weight.ToString());
-                                Proxy.SetXmlAttribute41(child4, (string)StringTable.DecodeBuy(), part4_1.Offset.ToString());
-                                Proxy.SetXmlAttribute41(child4, (string)StringTable.DecodeBuz(), part4_1.Extent.ToString());
-                                Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText221(), part4_1.Factor.ToString());
-                                Proxy.SetXmlAttribute41(child4, (string)StringTable.DecodeBva(), part4_1.Origin.ToString());
-                                Proxy.SetXmlAttribute41(child4, (string)StringTable.DecodeBvb(), part4_1.Span.ToString());
-                                Proxy.AppendXmlNode01(element, child4);
+                                var edge = border.Edges[slot];
+                                if (edge == null)
+                                {
+                                    continue;
+                                }
+                                XmlElement edgeElement = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeBvc());
+                                // The name picks the slot: the reader's slot-0 name, else slot 1.
+                                Proxy.SetXmlAttribute41(edgeElement, (string)StringTable.LoadText026(), slot == 0 ? (string)StringTable.DecodeAt344Len8() : edge.Name);
+                                Proxy.SetXmlAttribute41(edgeElement, (string)StringTable.LoadText252(), edge.Index.ToString());
+                                Proxy.SetXmlAttribute41(edgeElement, (string)StringTable.LoadText253(), edge.Count.ToString());
+                                Proxy.SetXmlAttribute41(edgeElement, (string)StringTable.LoadText254(), edge.Order.ToString());
+                                Proxy.SetXmlAttribute41(edgeElement, (string)StringTable.LoadText255(), edge.Kind.ToString());
+                                Proxy.SetXmlAttribute41(edgeElement, (string)StringTable.LoadText256(), edge.Width.ToString());
+                                Proxy.SetXmlAttribute41(edgeElement, (string)StringTable.LoadText257(), edge.Height.ToString());
+                                Proxy.SetXmlAttribute41(edgeElement, (string)StringTable.LoadText258(), edge.Left.ToString());
+                                Proxy.SetXmlAttribute41(edgeElement, (string)StringTable.DecodeBuv(), edge.Top.ToString());
+                                Proxy.SetXmlAttribute41(edgeElement, (string)StringTable.DecodeBuw(), edge.Right.ToString());
+                                Proxy.SetXmlAttribute41(edgeElement, (string)StringTable.DecodeBux(), edge.Bottom.ToString());
+                                Proxy.SetXmlAttribute41(edgeElement, (string)StringTable.LoadText110(), edge.Weight.ToString());
+                                Proxy.SetXmlAttribute41(edgeElement, (string)StringTable.DecodeBuy(), edge.Offset.ToString());
+                                Proxy.SetXmlAttribute41(edgeElement, (string)StringTable.DecodeBuz(), edge.Extent.ToString());
+                                Proxy.SetXmlAttribute41(edgeElement, (string)StringTable.LoadText221(), edge.Factor.ToString());
+                                Proxy.SetXmlAttribute41(edgeElement, (string)StringTable.DecodeBva(), edge.Origin.ToString());
+                                Proxy.SetXmlAttribute41(edgeElement, (string)StringTable.DecodeBvb(), edge.Span.ToString());
+                                kinds[1].Add(edgeElement);
                             }
                         }
-                    }
-                    if (item.Border != null && item.Border.Corners != null)
-                    {
-                        XmlElement child5 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText250());
-                        Proxy.SetXmlAttribute41(child5, (string)StringTable.DecodeBve(), item.Border.Corners.Index.ToString());
-                        Proxy.SetXmlAttribute41(child5, (string)StringTable.DecodeBux(), item.Border.Corners.Count.ToString());
-                        Proxy.SetXmlAttribute41(child5, (string)StringTable.DecodeBvf(), item.Border.Corners.Order.ToString());
-                        Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText110(), item.Border.Corners.Weight.ToString());
-                        Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText221(), item.Border.Corners.Scale.ToString());
-                        Proxy.SetXmlAttribute41(child5, (string)StringTable.DecodeBva(), item.Border.Corners.Kind.ToString());
-                        Proxy.SetXmlAttribute41(child5, (string)StringTable.DecodeBvb(), item.Border.Corners.Flags.ToString());
-                        Proxy.AppendXmlNode01(element, child5);
-                    }
-                    if (item.Border != null && item.Border.Shadows != null)
-                    {
-                        foreach (var part6_1 in item.Border.Shadows)
+                        if (border.Corners != null)
                         {
-                            if (part6_1 == null)
+                            XmlElement corner = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeBvd());
+                            Proxy.SetXmlAttribute41(corner, (string)StringTable.DecodeBve(), border.Corners.Index.ToString());
+                            Proxy.SetXmlAttribute41(corner, (string)StringTable.DecodeBux(), border.Corners.Count.ToString());
+                            Proxy.SetXmlAttribute41(corner, (string)StringTable.DecodeBvf(), border.Corners.Order.ToString());
+                            Proxy.SetXmlAttribute41(corner, (string)StringTable.LoadText110(), border.Corners.Weight.ToString());
+                            Proxy.SetXmlAttribute41(corner, (string)StringTable.LoadText221(), border.Corners.Scale.ToString());
+                            Proxy.SetXmlAttribute41(corner, (string)StringTable.DecodeBva(), border.Corners.Kind.ToString());
+                            Proxy.SetXmlAttribute41(corner, (string)StringTable.DecodeBvb(), border.Corners.Flags.ToString());
+                            kinds[2].Add(corner);
+                        }
+                        if (border.Shadows != null)
+                        {
+                            for (int slot = 0; slot < border.Shadows.Length; slot++)
                             {
-                                continue;
-                            }
-                            if (part6_1 != null)
-                            {
-                                XmlElement child6 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText250());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.DecodeBve(), part6_1.Index.ToString());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.DecodeBux(), part6_1.Count.ToString());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.DecodeBvf(), part6_1.Order.ToString());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText110(), part6_1.Weight.ToString());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText221(), part6_1.Scale.ToString());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.DecodeBva(), part6_1.Kind.ToString());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.DecodeBvb(), part6_1.Flags.ToString());
-                                Proxy.AppendXmlNode01(element, child6);
+                                var shadow = border.Shadows[slot];
+                                if (shadow == null)
+                                {
+                                    continue;
+                                }
+                                XmlElement shadowElement = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeBvg());
+                                Proxy.SetXmlAttribute41(shadowElement, (string)StringTable.LoadText026(), slot == 0 ? (string)StringTable.DecodeAt344Len8() : shadow.Name);
+                                Proxy.SetXmlAttribute41(shadowElement, (string)StringTable.DecodeBve(), shadow.Index.ToString());
+                                Proxy.SetXmlAttribute41(shadowElement, (string)StringTable.DecodeBux(), shadow.Count.ToString());
+                                Proxy.SetXmlAttribute41(shadowElement, (string)StringTable.DecodeBvf(), shadow.Order.ToString());
+                                Proxy.SetXmlAttribute41(shadowElement, (string)StringTable.LoadText110(), shadow.Weight.ToString());
+                                Proxy.SetXmlAttribute41(shadowElement, (string)StringTable.LoadText221(), shadow.Scale.ToString());
+                                Proxy.SetXmlAttribute41(shadowElement, (string)StringTable.DecodeBva(), shadow.Kind.ToString());
+                                Proxy.SetXmlAttribute41(shadowElement, (string)StringTable.DecodeBvb(), shadow.Flags.ToString());
+                                kinds[3].Add(shadowElement);
                             }
                         }
-                    }
-                    if (item.Border != null && item.Border.Frame != null)
-                    {
-                        XmlElement child7 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText250());
-                        Proxy.SetXmlAttribute41(child7, (string)StringTable.DecodeBvi(), item.Border.Frame.Index.ToString());
-                        Proxy.SetXmlAttribute41(child7, (string)StringTable.DecodeBvj(), item.Border.Frame.Count.ToString());
-                        Proxy.SetXmlAttribute41(child7, (string)StringTable.DecodeBuw(), item.Border.Frame.Order.ToString());
-                        Proxy.AppendXmlNode01(element, child7);
+                        if (border.Frame != null)
+                        {
+                            XmlElement frame = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeBvh());
+                            Proxy.SetXmlAttribute41(frame, (string)StringTable.DecodeBvi(), border.Frame.Index.ToString());
+                            Proxy.SetXmlAttribute41(frame, (string)StringTable.DecodeBvj(), border.Frame.Count.ToString());
+                            Proxy.SetXmlAttribute41(frame, (string)StringTable.DecodeBuw(), border.Frame.Order.ToString());
+                            kinds[4].Add(frame);
+                        }
+                        AppendPartKinds(borderElement, kinds, border.BorderIndex);
+                        Proxy.AppendXmlNode01(element, borderElement);
                     }
                     Proxy.AppendXmlNode01(parent, element);
                 }
@@ -769,28 +784,31 @@ namespace XmlAccess
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText237(), item.Tag);
                     if (item.Cells != null)
                     {
-                        foreach (var part1_1 in item.Cells)
+                        // One cell element per filled slot; its position attribute is the one that
+                        // makes the reader fill that slot alone.
+                        string[] positions = { (string)StringTable.DecodeCdj(), (string)StringTable.DecodeCdc(), (string)StringTable.DecodeCdk() };
+                        for (int slot = 0; slot < item.Cells.Length && slot < positions.Length; slot++)
                         {
-                            if (part1_1 == null)
+                            var cell = item.Cells[slot];
+                            if (cell == null)
                             {
                                 continue;
                             }
-                            if (part1_1 != null)
-                            {
-                                XmlElement child1 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText140());
-                                Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText174(), part1_1.Format);
-                                Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText175(), part1_1.Alignment);
-                                Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText176(), part1_1.Tag);
-                                Proxy.AppendXmlNode01(element, child1);
-                            }
+                            XmlElement cellElement = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeBwp());
+                            Proxy.SetXmlAttribute41(cellElement, (string)StringTable.LoadText026(), positions[slot]);
+                            Proxy.SetXmlAttribute41(cellElement, (string)StringTable.LoadText174(), cell.Format);
+                            Proxy.SetXmlAttribute41(cellElement, (string)StringTable.LoadText175(), cell.Alignment);
+                            Proxy.SetXmlAttribute41(cellElement, (string)StringTable.LoadText176(), cell.Tag);
+                            Proxy.AppendXmlNode01(element, cellElement);
                         }
                     }
+                    // The reader stops at the caption, so it comes after the cells.
                     if (item.Caption != null)
                     {
-                        XmlElement child2 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText140());
-                        Proxy.SetXmlAttribute41(child2, (string)StringTable.LoadText155(), item.Caption.Title);
-                        Proxy.SetXmlAttribute41(child2, (string)StringTable.LoadText156(), item.Caption.Note);
-                        Proxy.AppendXmlNode01(element, child2);
+                        XmlElement caption = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText240());
+                        Proxy.SetXmlAttribute41(caption, (string)StringTable.LoadText155(), item.Caption.Title);
+                        Proxy.SetXmlAttribute41(caption, (string)StringTable.LoadText156(), item.Caption.Note);
+                        Proxy.AppendXmlNode01(element, caption);
                     }
                     Proxy.AppendXmlNode01(parent, element);
                 }
@@ -830,33 +848,213 @@ namespace XmlAccess
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText249(), item.Start4);
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText193(), item.Scale.ToString());
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText237(), item.End);
-                    if (item.Picture != null && item.Picture.Frame != null)
+                    if (item.Picture != null)
                     {
-                        XmlElement child1 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText242());
-                        Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText118(), item.Picture.Frame.Width.ToString());
-                        Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText119(), item.Picture.Frame.Height.ToString());
-                        Proxy.AppendXmlNode01(element, child1);
+                        XmlElement picture = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText093());
+                        var parts = NewPartKinds(2);
+                        if (item.Picture.Frame != null)
+                        {
+                            XmlElement frame = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText117());
+                            Proxy.SetXmlAttribute41(frame, (string)StringTable.LoadText118(), item.Picture.Frame.Width.ToString());
+                            Proxy.SetXmlAttribute41(frame, (string)StringTable.LoadText119(), item.Picture.Frame.Height.ToString());
+                            parts[0].Add(frame);
+                        }
+                        if (item.Picture.Mask != null)
+                        {
+                            XmlElement mask = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText250());
+                            Proxy.SetXmlAttribute41(mask, (string)StringTable.LoadText050(), item.Picture.Mask.Opacity.ToString());
+                            parts[1].Add(mask);
+                        }
+                        AppendPartKinds(picture, parts, item.Picture.Index);
+                        Proxy.AppendXmlNode01(element, picture);
                     }
-                    if (item.Picture != null && item.Picture.Mask != null)
+                    if (item.Crop != null)
                     {
-                        XmlElement child2 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText242());
-                        Proxy.SetXmlAttribute41(child2, (string)StringTable.LoadText050(), item.Picture.Mask.Opacity.ToString());
-                        Proxy.AppendXmlNode01(element, child2);
+                        var crop = item.Crop;
+                        XmlElement cropElement = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText075());
+                        var parts = NewPartKinds(5);
+                        if (crop.Rect != null)
+                        {
+                            XmlElement rect = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText251());
+                            Proxy.SetXmlAttribute41(rect, (string)StringTable.LoadText252(), crop.Rect.Left.ToString());
+                            Proxy.SetXmlAttribute41(rect, (string)StringTable.LoadText253(), crop.Rect.Top.ToString());
+                            Proxy.SetXmlAttribute41(rect, (string)StringTable.LoadText254(), crop.Rect.Right.ToString());
+                            Proxy.SetXmlAttribute41(rect, (string)StringTable.LoadText255(), crop.Rect.Bottom.ToString());
+                            Proxy.SetXmlAttribute41(rect, (string)StringTable.LoadText256(), crop.Rect.Width.ToString());
+                            Proxy.SetXmlAttribute41(rect, (string)StringTable.LoadText257(), crop.Rect.Height.ToString());
+                            Proxy.SetXmlAttribute41(rect, (string)StringTable.LoadText258(), crop.Rect.Index.ToString());
+                            Proxy.SetXmlAttribute41(rect, (string)StringTable.DecodeBuv(), crop.Rect.Count.ToString());
+                            Proxy.SetXmlAttribute41(rect, (string)StringTable.DecodeBuw(), crop.Rect.Order.ToString());
+                            Proxy.SetXmlAttribute41(rect, (string)StringTable.DecodeBux(), crop.Rect.Kind.ToString());
+                            Proxy.SetXmlAttribute41(rect, (string)StringTable.LoadText110(), crop.Rect.Weight.ToString());
+                            Proxy.SetXmlAttribute41(rect, (string)StringTable.DecodeBuy(), crop.Rect.Offset.ToString());
+                            Proxy.SetXmlAttribute41(rect, (string)StringTable.DecodeBuz(), crop.Rect.Extent.ToString());
+                            Proxy.SetXmlAttribute41(rect, (string)StringTable.LoadText221(), crop.Rect.Factor.ToString());
+                            Proxy.SetXmlAttribute41(rect, (string)StringTable.DecodeBva(), crop.Rect.Origin.ToString());
+                            Proxy.SetXmlAttribute41(rect, (string)StringTable.DecodeBvb(), crop.Rect.Span.ToString());
+                            parts[0].Add(rect);
+                        }
+                        if (crop.Handles != null)
+                        {
+                            for (int slot = 0; slot < crop.Handles.Length; slot++)
+                            {
+                                var handle = crop.Handles[slot];
+                                if (handle == null)
+                                {
+                                    continue;
+                                }
+                                XmlElement handleElement = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeBvc());
+                                // The type picks the slot: the reader's slot-0 name, else slot 1.
+                                Proxy.SetXmlAttribute41(handleElement, (string)StringTable.LoadText026(), slot == 0 ? (string)StringTable.DecodeAt344Len8() : handle.Name);
+                                Proxy.SetXmlAttribute41(handleElement, (string)StringTable.LoadText252(), handle.Index.ToString());
+                                Proxy.SetXmlAttribute41(handleElement, (string)StringTable.LoadText253(), handle.Count.ToString());
+                                Proxy.SetXmlAttribute41(handleElement, (string)StringTable.LoadText254(), handle.Order.ToString());
+                                Proxy.SetXmlAttribute41(handleElement, (string)StringTable.LoadText255(), handle.Kind.ToString());
+                                Proxy.SetXmlAttribute41(handleElement, (string)StringTable.LoadText256(), handle.Left.ToString());
+                                Proxy.SetXmlAttribute41(handleElement, (string)StringTable.LoadText257(), handle.Top.ToString());
+                                Proxy.SetXmlAttribute41(handleElement, (string)StringTable.LoadText258(), handle.Right.ToString());
+                                Proxy.SetXmlAttribute41(handleElement, (string)StringTable.DecodeBuv(), handle.Bottom.ToString());
+                                Proxy.SetXmlAttribute41(handleElement, (string)StringTable.DecodeBuw(), handle.Width.ToString());
+                                Proxy.SetXmlAttribute41(handleElement, (string)StringTable.DecodeBux(), handle.Height.ToString());
+                                Proxy.SetXmlAttribute41(handleElement, (string)StringTable.LoadText110(), handle.Weight.ToString());
+                                Proxy.SetXmlAttribute41(handleElement, (string)StringTable.DecodeBuy(), handle.Offset.ToString());
+                                Proxy.SetXmlAttribute41(handleElement, (string)StringTable.DecodeBuz(), handle.Extent.ToString());
+                                Proxy.SetXmlAttribute41(handleElement, (string)StringTable.LoadText221(), handle.Factor.ToString());
+                                Proxy.SetXmlAttribute41(handleElement, (string)StringTable.DecodeBva(), handle.Origin.ToString());
+                                Proxy.SetXmlAttribute41(handleElement, (string)StringTable.DecodeBvb(), handle.Span.ToString());
+                                parts[1].Add(handleElement);
+                            }
+                        }
+                        if (crop.Fill != null)
+                        {
+                            XmlElement fill = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeBvd());
+                            Proxy.SetXmlAttribute41(fill, (string)StringTable.DecodeBve(), crop.Fill.Index.ToString());
+                            Proxy.SetXmlAttribute41(fill, (string)StringTable.DecodeBux(), crop.Fill.Count.ToString());
+                            Proxy.SetXmlAttribute41(fill, (string)StringTable.DecodeBvf(), crop.Fill.Order.ToString());
+                            Proxy.SetXmlAttribute41(fill, (string)StringTable.LoadText110(), crop.Fill.Weight.ToString());
+                            Proxy.SetXmlAttribute41(fill, (string)StringTable.LoadText221(), crop.Fill.Scale.ToString());
+                            Proxy.SetXmlAttribute41(fill, (string)StringTable.DecodeBva(), crop.Fill.Kind.ToString());
+                            Proxy.SetXmlAttribute41(fill, (string)StringTable.DecodeBvb(), crop.Fill.Flags.ToString());
+                            parts[2].Add(fill);
+                        }
+                        if (crop.Steps != null)
+                        {
+                            for (int slot = 0; slot < crop.Steps.Length; slot++)
+                            {
+                                var step = crop.Steps[slot];
+                                if (step == null)
+                                {
+                                    continue;
+                                }
+                                XmlElement stepElement = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeBvg());
+                                Proxy.SetXmlAttribute41(stepElement, (string)StringTable.LoadText026(), slot == 0 ? (string)StringTable.DecodeAt344Len8() : step.Name);
+                                Proxy.SetXmlAttribute41(stepElement, (string)StringTable.DecodeBve(), step.Index.ToString());
+                                Proxy.SetXmlAttribute41(stepElement, (string)StringTable.DecodeBux(), step.Count.ToString());
+                                Proxy.SetXmlAttribute41(stepElement, (string)StringTable.DecodeBvf(), step.Order.ToString());
+                                Proxy.SetXmlAttribute41(stepElement, (string)StringTable.LoadText110(), step.Weight.ToString());
+                                Proxy.SetXmlAttribute41(stepElement, (string)StringTable.LoadText221(), step.Scale.ToString());
+                                Proxy.SetXmlAttribute41(stepElement, (string)StringTable.DecodeBva(), step.Kind.ToString());
+                                Proxy.SetXmlAttribute41(stepElement, (string)StringTable.DecodeBvb(), step.Flags.ToString());
+                                parts[3].Add(stepElement);
+                            }
+                        }
+                        if (crop.Region != null)
+                        {
+                            XmlElement region = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeBvh());
+                            Proxy.SetXmlAttribute41(region, (string)StringTable.DecodeBvi(), crop.Region.Index.ToString());
+                            Proxy.SetXmlAttribute41(region, (string)StringTable.DecodeBvj(), crop.Region.Count.ToString());
+                            Proxy.SetXmlAttribute41(region, (string)StringTable.DecodeBuw(), crop.Region.Order.ToString());
+                            parts[4].Add(region);
+                        }
+                        AppendPartKinds(cropElement, parts, crop.Index);
+                        Proxy.AppendXmlNode01(element, cropElement);
                     }
-                    if (item.Crop != null && item.Crop.Region != null)
+                    if (item.Layers != null)
                     {
-                        XmlElement child3 = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeAt344Len8());
-                        Proxy.SetXmlAttribute41(child3, (string)StringTable.DecodeBvi(), item.Crop.Region.Index.ToString());
-                        Proxy.SetXmlAttribute41(child3, (string)StringTable.DecodeBvj(), item.Crop.Region.Count.ToString());
-                        Proxy.SetXmlAttribute41(child3, (string)StringTable.DecodeBuw(), item.Crop.Region.Order.ToString());
-                        Proxy.AppendXmlNode01(element, child3);
+                        // One layer element per filled slot; its type attribute is the one that
+                        // makes the reader fill that slot alone.
+                        string[] positions = { (string)StringTable.DecodeCdj(), (string)StringTable.DecodeCdc(), (string)StringTable.DecodeCdk() };
+                        for (int slot = 0; slot < item.Layers.Length && slot < positions.Length; slot++)
+                        {
+                            var layer = item.Layers[slot];
+                            if (layer == null)
+                            {
+                                continue;
+                            }
+                            XmlElement layerElement = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeBvk());
+                            Proxy.SetXmlAttribute41(layerElement, (string)StringTable.LoadText026(), positions[slot]);
+                            Proxy.SetXmlAttribute41(layerElement, (string)StringTable.DecodeBvl(), layer.Path);
+                            if (layer.LineLayer != null)
+                            {
+                                XmlElement line = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeBvm());
+                                Proxy.SetXmlAttribute41(line, (string)StringTable.LoadText021(), layer.LineLayer.Name);
+                                Proxy.SetXmlAttribute41(line, (string)StringTable.LoadText174(), layer.LineLayer.Format);
+                                Proxy.SetXmlAttribute41(line, (string)StringTable.LoadText175(), layer.LineLayer.Alt);
+                                Proxy.SetXmlAttribute41(line, (string)StringTable.LoadText176(), layer.LineLayer.Tag);
+                                Proxy.SetXmlAttribute41(line, (string)StringTable.DecodeBvn(), layer.LineLayer.StartX.ToString());
+                                Proxy.SetXmlAttribute41(line, (string)StringTable.DecodeBvo(), layer.LineLayer.EndX.ToString());
+                                Proxy.AppendXmlNode01(layerElement, line);
+                            }
+                            if (layer.RectLayer != null)
+                            {
+                                XmlElement rect = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeBvp());
+                                Proxy.SetXmlAttribute41(rect, (string)StringTable.LoadText174(), layer.RectLayer.Name);
+                                Proxy.SetXmlAttribute41(rect, (string)StringTable.DecodeBvq(), layer.RectLayer.Format);
+                                Proxy.SetXmlAttribute41(rect, (string)StringTable.LoadText175(), layer.RectLayer.Alt);
+                                Proxy.SetXmlAttribute41(rect, (string)StringTable.LoadText176(), layer.RectLayer.Tag);
+                                Proxy.SetXmlAttribute41(rect, (string)StringTable.DecodeBvn(), layer.RectLayer.Weight.ToString());
+                                Proxy.SetXmlAttribute41(rect, (string)StringTable.DecodeBvo(), layer.RectLayer.Scale.ToString());
+                                Proxy.AppendXmlNode01(layerElement, rect);
+                            }
+                            if (layer.EllipseLayer != null)
+                            {
+                                XmlElement ellipse = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeBvr());
+                                Proxy.SetXmlAttribute41(ellipse, (string)StringTable.LoadText174(), layer.EllipseLayer.Name);
+                                Proxy.SetXmlAttribute41(ellipse, (string)StringTable.DecodeBvq(), layer.EllipseLayer.Format);
+                                Proxy.SetXmlAttribute41(ellipse, (string)StringTable.LoadText175(), layer.EllipseLayer.Alt);
+                                Proxy.SetXmlAttribute41(ellipse, (string)StringTable.DecodeBvn(), layer.EllipseLayer.RadiusX.ToString());
+                                Proxy.SetXmlAttribute41(ellipse, (string)StringTable.DecodeBvo(), layer.EllipseLayer.RadiusY.ToString());
+                                Proxy.AppendXmlNode01(layerElement, ellipse);
+                            }
+                            if (layer.PolygonLayer != null)
+                            {
+                                XmlElement polygon = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeBvs());
+                                Proxy.SetXmlAttribute41(polygon, (string)StringTable.DecodeBvt(), layer.PolygonLayer.Name);
+                                Proxy.SetXmlAttribute41(polygon, (string)StringTable.DecodeBvu(), layer.PolygonLayer.Format);
+                                Proxy.SetXmlAttribute41(polygon, (string)StringTable.DecodeBvv(), layer.PolygonLayer.Alt);
+                                Proxy.SetXmlAttribute41(polygon, (string)StringTable.DecodeBvw(), layer.PolygonLayer.Tag);
+                                Proxy.SetXmlAttribute41(polygon, (string)StringTable.DecodeBvx(), layer.PolygonLayer.Fill);
+                                Proxy.SetXmlAttribute41(polygon, (string)StringTable.DecodeBvy(), layer.PolygonLayer.Stroke);
+                                Proxy.SetXmlAttribute41(polygon, (string)StringTable.DecodeBvz(), layer.PolygonLayer.PointX.ToString());
+                                Proxy.SetXmlAttribute41(polygon, (string)StringTable.DecodeBwa(), layer.PolygonLayer.PointY.ToString());
+                                Proxy.SetXmlAttribute41(polygon, (string)StringTable.DecodeBwb(), layer.PolygonLayer.Skew.ToString());
+                                Proxy.SetXmlAttribute41(polygon, (string)StringTable.DecodeBwc(), layer.PolygonLayer.Rotation.ToString());
+                                Proxy.AppendXmlNode01(layerElement, polygon);
+                            }
+                            if (layer.TextLayer != null)
+                            {
+                                XmlElement text = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeBwd());
+                                Proxy.SetXmlAttribute41(text, (string)StringTable.LoadText021(), layer.TextLayer.Name);
+                                Proxy.SetXmlAttribute41(text, (string)StringTable.DecodeBwe(), layer.TextLayer.Format);
+                                Proxy.SetXmlAttribute41(text, (string)StringTable.DecodeBwf(), layer.TextLayer.Alt);
+                                Proxy.SetXmlAttribute41(text, (string)StringTable.DecodeBwg(), layer.TextLayer.Tag);
+                                Proxy.SetXmlAttribute41(text, (string)StringTable.DecodeBwh(), layer.TextLayer.Font);
+                                Proxy.SetXmlAttribute41(text, (string)StringTable.DecodeBwi(), layer.TextLayer.Color);
+                                Proxy.SetXmlAttribute41(text, (string)StringTable.DecodeBwj(), layer.TextLayer.Value);
+                                Proxy.SetXmlAttribute41(text, (string)StringTable.DecodeBwk(), layer.TextLayer.X.ToString());
+                                Proxy.SetXmlAttribute41(text, (string)StringTable.DecodeBwl(), layer.TextLayer.Y.ToString());
+                                Proxy.SetXmlAttribute41(text, (string)StringTable.DecodeBwm(), layer.TextLayer.Size.ToString());
+                                Proxy.AppendXmlNode01(layerElement, text);
+                            }
+                            Proxy.AppendXmlNode01(element, layerElement);
+                        }
                     }
                     if (item.Info != null)
                     {
-                        XmlElement child4 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText140());
-                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText155(), item.Info.Name);
-                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText156(), item.Info.Value);
-                        Proxy.AppendXmlNode01(element, child4);
+                        XmlElement info = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText240());
+                        Proxy.SetXmlAttribute41(info, (string)StringTable.LoadText155(), item.Info.Name);
+                        Proxy.SetXmlAttribute41(info, (string)StringTable.LoadText156(), item.Info.Value);
+                        Proxy.AppendXmlNode01(element, info);
                     }
                     Proxy.AppendXmlNode01(parent, element);
                 }
@@ -886,27 +1084,29 @@ namespace XmlAccess
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText238(), item.Count.ToString());
                     if (item.Series != null)
                     {
-                        foreach (var part1_1 in item.Series)
+                        // One series element per filled slot; its name attribute is the one that
+                        // makes the reader fill that slot alone.
+                        string[] positions = { (string)StringTable.DecodeCdj(), (string)StringTable.DecodeCdc(), (string)StringTable.DecodeCdk() };
+                        for (int slot = 0; slot < item.Series.Length && slot < positions.Length; slot++)
                         {
-                            if (part1_1 == null)
+                            var series = item.Series[slot];
+                            if (series == null)
                             {
                                 continue;
                             }
-                            if (part1_1 != null)
-                            {
-                                XmlElement child1 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText140());
-                                Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText174(), part1_1.Color);
-                                Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText175(), part1_1.Label);
-                                Proxy.AppendXmlNode01(element, child1);
-                            }
+                            XmlElement seriesElement = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText239());
+                            Proxy.SetXmlAttribute41(seriesElement, (string)StringTable.LoadText026(), positions[slot]);
+                            Proxy.SetXmlAttribute41(seriesElement, (string)StringTable.LoadText174(), series.Color);
+                            Proxy.SetXmlAttribute41(seriesElement, (string)StringTable.LoadText175(), series.Label);
+                            Proxy.AppendXmlNode01(element, seriesElement);
                         }
                     }
                     if (item.Axes != null)
                     {
-                        XmlElement child2 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText140());
-                        Proxy.SetXmlAttribute41(child2, (string)StringTable.LoadText155(), item.Axes.Minimum);
-                        Proxy.SetXmlAttribute41(child2, (string)StringTable.LoadText156(), item.Axes.Maximum);
-                        Proxy.AppendXmlNode01(element, child2);
+                        XmlElement axes = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText240());
+                        Proxy.SetXmlAttribute41(axes, (string)StringTable.LoadText155(), item.Axes.Minimum);
+                        Proxy.SetXmlAttribute41(axes, (string)StringTable.LoadText156(), item.Axes.Maximum);
+                        Proxy.AppendXmlNode01(element, axes);
                     }
                     Proxy.AppendXmlNode01(parent, element);
                 }
@@ -1831,6 +2031,36 @@ namespace XmlAccess
                 }
             }
             Proxy.AppendXmlNode01(record, list);
+        }
+
+        /// <summary>One list of part elements per kind of part.</summary>
+        private static System.Collections.Generic.List<XmlElement>[] NewPartKinds(int count)
+        {
+            var kinds = new System.Collections.Generic.List<XmlElement>[count];
+            for (int kind = 0; kind < count; kind++)
+            {
+                kinds[kind] = new System.Collections.Generic.List<XmlElement>();
+            }
+            return kinds;
+        }
+
+        /// <summary>
+        /// Appends the parts kind by kind, those of lastKind (1-based) last: the readers set their
+        /// index field to the kind of the last part they meet.
+        /// </summary>
+        private static void AppendPartKinds(XmlElement parent, System.Collections.Generic.List<XmlElement>[] kinds, int lastKind)
+        {
+            for (int kind = 0; kind < kinds.Length; kind++)
+            {
+                if (kind + 1 != lastKind)
+                {
+                    kinds[kind].ForEach(part => Proxy.AppendXmlNode01(parent, part));
+                }
+            }
+            if (lastKind >= 1 && lastKind <= kinds.Length)
+            {
+                kinds[lastKind - 1].ForEach(part => Proxy.AppendXmlNode01(parent, part));
+            }
         }
     }
 }
