@@ -1543,9 +1543,174 @@ namespace App.Xml
             this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 100);
         }
 
+        /// <summary>
+        /// Writes Model.Extras.Seals as ImportDocument4 reads them: each record with its details
+        /// element, which holds one element per filled part.
+        /// </summary>
         private void WriteSectionPart16(XmlDocument document, XmlElement parent)
         {
-            throw new NotImplementedException();
+            this.sourcePath = (string)SegmentReader.DecodedText164();
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 0);
+            if (this.Model.Extras.Seals != null)
+            {
+                foreach (Model2.Catalog.Record record in this.Model.Extras.Seals)
+                {
+                    XmlElement element = document.CreateElement((string)SegmentReader.DecodedText165());
+                    element.SetAttribute((string)SegmentReader.GetText044(), record.Attr044.ToString());
+                    element.SetAttribute((string)SegmentReader.GetText045(), record.Attr045);
+                    element.SetAttribute((string)SegmentReader.GetText019(), record.Attr019);
+                    if (record.Details != null)
+                    {
+                        XmlElement details = document.CreateElement((string)SegmentReader.GetText077());
+                        if (record.Details.PartA != null)
+                        {
+                            XmlElement part = document.CreateElement((string)SegmentReader.DecodedText167());
+                            part.SetAttribute((string)SegmentReader.GetText079(), record.Details.PartA.Attr079.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText082(), record.Details.PartA.Attr082);
+                            part.SetAttribute((string)SegmentReader.GetText083(), record.Details.PartA.Attr083);
+                            part.SetAttribute((string)SegmentReader.GetText080(), record.Details.PartA.Attr080.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText030(), record.Details.PartA.Attr030.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText027(), record.Details.PartA.Attr027.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText062(), record.Details.PartA.Attr062);
+                            part.SetAttribute((string)SegmentReader.GetText084(), record.Details.PartA.Attr084.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText085(), record.Details.PartA.Attr085.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText086(), record.Details.PartA.Attr086);
+                            details.AppendChild(part);
+                        }
+                        if (record.Details.PartB != null)
+                        {
+                            XmlElement part = document.CreateElement((string)SegmentReader.DecodedText168());
+                            part.SetAttribute((string)SegmentReader.GetText079(), record.Details.PartB.Attr079.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText082(), record.Details.PartB.Attr082);
+                            part.SetAttribute((string)SegmentReader.GetText083(), record.Details.PartB.Attr083);
+                            part.SetAttribute((string)SegmentReader.GetText080(), record.Details.PartB.Attr080.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText081(), record.Details.PartB.Attr081);
+                            part.SetAttribute((string)SegmentReader.GetText088(), record.Details.PartB.Attr088.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText089(), record.Details.PartB.Attr089.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText022(), record.Details.PartB.Attr022.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText023(), record.Details.PartB.Attr023.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText062(), record.Details.PartB.Attr062);
+                            part.SetAttribute((string)SegmentReader.GetText084(), record.Details.PartB.Attr084.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText085(), record.Details.PartB.Attr085.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText086(), record.Details.PartB.Attr086);
+                            details.AppendChild(part);
+                        }
+                        if (record.Details.PartC != null)
+                        {
+                            XmlElement part = document.CreateElement((string)SegmentReader.DecodedText169());
+                            part.SetAttribute((string)SegmentReader.GetText079(), record.Details.PartC.Attr079.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText082(), record.Details.PartC.Attr082);
+                            part.SetAttribute((string)SegmentReader.GetText083(), record.Details.PartC.Attr083);
+                            part.SetAttribute((string)SegmentReader.GetText080(), record.Details.PartC.Attr080.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText081(), record.Details.PartC.Attr081);
+                            part.SetAttribute((string)SegmentReader.GetText030(), record.Details.PartC.Attr030.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText091(), record.Details.PartC.Attr091.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText092(), record.Details.PartC.Attr092.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText062(), record.Details.PartC.Attr062);
+                            part.SetAttribute((string)SegmentReader.GetText093(), record.Details.PartC.Attr093);
+                            details.AppendChild(part);
+                        }
+                        if (record.Details.PartD != null)
+                        {
+                            XmlElement part = document.CreateElement((string)SegmentReader.DecodedText170());
+                            part.SetAttribute((string)SegmentReader.GetText079(), record.Details.PartD.Attr079.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText082(), record.Details.PartD.Attr082);
+                            part.SetAttribute((string)SegmentReader.GetText083(), record.Details.PartD.Attr083);
+                            part.SetAttribute((string)SegmentReader.GetText080(), record.Details.PartD.Attr080.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText081(), record.Details.PartD.Attr081);
+                            part.SetAttribute((string)SegmentReader.GetText030(), record.Details.PartD.Attr030.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText091(), record.Details.PartD.Attr091.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText062(), record.Details.PartD.Attr062);
+                            part.SetAttribute((string)SegmentReader.GetText084(), record.Details.PartD.Attr084.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText085(), record.Details.PartD.Attr085.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText086(), record.Details.PartD.Attr086);
+                            part.SetAttribute((string)SegmentReader.GetText095(), record.Details.PartD.Attr095.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText096(), record.Details.PartD.Attr096.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText097(), record.Details.PartD.Attr097);
+                            details.AppendChild(part);
+                        }
+                        if (record.Details.PartE != null)
+                        {
+                            XmlElement part = document.CreateElement((string)SegmentReader.DecodedText171());
+                            part.SetAttribute((string)SegmentReader.GetText079(), record.Details.PartE.Attr079.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText082(), record.Details.PartE.Attr082);
+                            part.SetAttribute((string)SegmentReader.GetText083(), record.Details.PartE.Attr083);
+                            part.SetAttribute((string)SegmentReader.GetText080(), record.Details.PartE.Attr080.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText081(), record.Details.PartE.Attr081);
+                            part.SetAttribute((string)SegmentReader.GetText030(), record.Details.PartE.Attr030.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText091(), record.Details.PartE.Attr091.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText062(), record.Details.PartE.Attr062);
+                            part.SetAttribute((string)SegmentReader.GetText084(), record.Details.PartE.Attr084.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText085(), record.Details.PartE.Attr085.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText086(), record.Details.PartE.Attr086);
+                            part.SetAttribute((string)SegmentReader.GetText095(), record.Details.PartE.Attr095.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText096(), record.Details.PartE.Attr096.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText097(), record.Details.PartE.Attr097);
+                            details.AppendChild(part);
+                        }
+                        if (record.Details.PartF != null)
+                        {
+                            XmlElement part = document.CreateElement((string)SegmentReader.DecodedText172());
+                            part.SetAttribute((string)SegmentReader.GetText079(), record.Details.PartF.Attr079.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText082(), record.Details.PartF.Attr082);
+                            part.SetAttribute((string)SegmentReader.GetText083(), record.Details.PartF.Attr083);
+                            part.SetAttribute((string)SegmentReader.GetText080(), record.Details.PartF.Attr080.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText081(), record.Details.PartF.Attr081);
+                            part.SetAttribute((string)SegmentReader.GetText088(), record.Details.PartF.Attr088.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText089(), record.Details.PartF.Attr089.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText027(), record.Details.PartF.Attr027.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText062(), record.Details.PartF.Attr062);
+                            part.SetAttribute((string)SegmentReader.GetText084(), record.Details.PartF.Attr084.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText085(), record.Details.PartF.Attr085.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText086(), record.Details.PartF.Attr086);
+                            details.AppendChild(part);
+                        }
+                        if (record.Details.PartG != null)
+                        {
+                            XmlElement part = document.CreateElement((string)SegmentReader.DecodedText173());
+                            part.SetAttribute((string)SegmentReader.GetText079(), record.Details.PartG.Attr079.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText082(), record.Details.PartG.Attr082);
+                            part.SetAttribute((string)SegmentReader.GetText083(), record.Details.PartG.Attr083);
+                            part.SetAttribute((string)SegmentReader.GetText080(), record.Details.PartG.Attr080.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText081(), record.Details.PartG.Attr081);
+                            part.SetAttribute((string)SegmentReader.GetText088(), record.Details.PartG.Attr088.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText089(), record.Details.PartG.Attr089.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText091(), record.Details.PartG.Attr091.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText062(), record.Details.PartG.Attr062);
+                            part.SetAttribute((string)SegmentReader.GetText084(), record.Details.PartG.Attr084.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText085(), record.Details.PartG.Attr085.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText086(), record.Details.PartG.Attr086);
+                            part.SetAttribute((string)SegmentReader.GetText095(), record.Details.PartG.Attr095.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText096(), record.Details.PartG.Attr096.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText097(), record.Details.PartG.Attr097);
+                            details.AppendChild(part);
+                        }
+                        if (record.Details.PartH != null)
+                        {
+                            XmlElement part = document.CreateElement((string)SegmentReader.DecodedText174());
+                            part.SetAttribute((string)SegmentReader.GetText079(), record.Details.PartH.Attr079.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText082(), record.Details.PartH.Attr082);
+                            part.SetAttribute((string)SegmentReader.GetText083(), record.Details.PartH.Attr083);
+                            part.SetAttribute((string)SegmentReader.GetText080(), record.Details.PartH.Attr080.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText081(), record.Details.PartH.Attr081);
+                            part.SetAttribute((string)SegmentReader.GetText088(), record.Details.PartH.Attr088.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText089(), record.Details.PartH.Attr089.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText091(), record.Details.PartH.Attr091.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText062(), record.Details.PartH.Attr062);
+                            part.SetAttribute((string)SegmentReader.GetText084(), record.Details.PartH.Attr084.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText085(), record.Details.PartH.Attr085.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText086(), record.Details.PartH.Attr086);
+                            part.SetAttribute((string)SegmentReader.GetText095(), record.Details.PartH.Attr095.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText096(), record.Details.PartH.Attr096.ToString());
+                            part.SetAttribute((string)SegmentReader.GetText097(), record.Details.PartH.Attr097);
+                            details.AppendChild(part);
+                        }
+                        element.AppendChild(details);
+                    }
+                    parent.AppendChild(element);
+                }
+            }
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 100);
         }
 
         /// <summary>
