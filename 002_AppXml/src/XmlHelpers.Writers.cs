@@ -921,9 +921,216 @@ namespace App.Xml
             throw new InvalidOperationException("The element names of the note and reference parts (Model.Extras.Labels) are hidden.");
         }
 
+        /// <summary>
+        /// Writes Model.Extras.Boxes as ImportRecords2 reads them: each block with its entries
+        /// (lead, items, subitems) and its groups (primary, sections, columns, trailer).
+        /// </summary>
         private void WriteSectionPart5(XmlDocument document, XmlElement parent)
         {
-            throw new NotImplementedException();
+            this.sourcePath = SegmentReader.TextAt29296Len40();
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 0);
+            if (this.Model.Extras.Boxes != null)
+            {
+                foreach (Model2.Catalog.IndexBlock block in this.Model.Extras.Boxes)
+                {
+                    XmlElement element = document.CreateElement(SegmentReader.TextAt21304Len26());
+                    element.SetAttribute(SegmentReader.GetText044(), block.Level.ToString());
+                    element.SetAttribute(SegmentReader.GetText045(), block.Title);
+                    element.SetAttribute(SegmentReader.GetText019(), block.Prefix);
+                    element.SetAttribute(SegmentReader.GetText230(), block.Suffix);
+                    element.SetAttribute(SegmentReader.GetText243(), block.Separator);
+                    if (block.IsSorted)
+                    {
+                        element.SetAttribute(SegmentReader.GetText216(), SegmentReader.ebv());
+                    }
+                    if (block.IsCompact)
+                    {
+                        element.SetAttribute(SegmentReader.GetText218(), SegmentReader.ebv());
+                    }
+                    if (block.IsCached)
+                    {
+                        element.SetAttribute(SegmentReader.GetText244(), SegmentReader.ebv());
+                    }
+                    element.SetAttribute(SegmentReader.GetText046(), block.Footer);
+                    if (block.Entries != null)
+                    {
+                        XmlElement entries = document.CreateElement(SegmentReader.TextAt28484Len38());
+                        if (block.Entries.Lead != null)
+                        {
+                            XmlElement lead = document.CreateElement(SegmentReader.TextAt26318Len44());
+                            lead.SetAttribute(SegmentReader.GetText167(), block.Entries.Lead.Page.ToString());
+                            lead.SetAttribute(SegmentReader.GetText149(), block.Entries.Lead.Offset.ToString());
+                            entries.AppendChild(lead);
+                        }
+                        if (block.Entries.Items != null)
+                        {
+                            foreach (Model2.Catalog.IndexBlock.ActionBlock.ActionItemA item in block.Entries.Items)
+                            {
+                                if (item != null)
+                                {
+                                    XmlElement part = document.CreateElement(SegmentReader.TextAt25982Len38());
+                                    part.SetAttribute(SegmentReader.GetText061(), item.Term);
+                                    part.SetAttribute(SegmentReader.GetText167(), item.Page.ToString());
+                                    part.SetAttribute(SegmentReader.GetText149(), item.Rank.ToString());
+                                    entries.AppendChild(part);
+                                }
+                            }
+                        }
+                        if (block.Entries.Subitems != null)
+                        {
+                            foreach (Model2.Catalog.IndexBlock.ActionBlock.ActionItemB item in block.Entries.Subitems)
+                            {
+                                if (item != null)
+                                {
+                                    XmlElement part = document.CreateElement(SegmentReader.TextAt25526Len40());
+                                    part.SetAttribute(SegmentReader.GetText061(), item.Term);
+                                    part.SetAttribute(SegmentReader.GetText167(), item.Page.ToString());
+                                    part.SetAttribute(SegmentReader.GetText149(), item.Rank.ToString());
+                                    entries.AppendChild(part);
+                                }
+                            }
+                        }
+                        element.AppendChild(entries);
+                    }
+                    if (block.Groups != null)
+                    {
+                        XmlElement groups = document.CreateElement(SegmentReader.TextAt27996Len54());
+                        groups.SetAttribute(SegmentReader.TextAt22014Len32(), block.Groups.Score.ToString());
+                        groups.SetAttribute(SegmentReader.TextAt21652Len34(), block.Groups.Weight.ToString());
+                        groups.SetAttribute(SegmentReader.GetText125(), block.Groups.Spacing.ToString());
+                        groups.SetAttribute(SegmentReader.GetText169(), block.Groups.Offset.ToString());
+                        groups.SetAttribute(SegmentReader.TextAt20282Len16(), block.Groups.Margin.ToString());
+                        groups.SetAttribute(SegmentReader.TextAt19636Len20(), block.Groups.Padding.ToString());
+                        groups.SetAttribute(SegmentReader.TextAt31522Len26(), block.Groups.Width.ToString());
+                        groups.SetAttribute(SegmentReader.TextAt18498Len22(), block.Groups.Height.ToString());
+                        groups.SetAttribute(SegmentReader.TextAt20268Len30(), block.Groups.Depth.ToString());
+                        groups.SetAttribute(SegmentReader.TextAt18112Len32(), block.Groups.Scale.ToString());
+                        groups.SetAttribute(SegmentReader.TextAt17704Len28(), block.Groups.Baseline.ToString());
+                        if (block.Groups.Primary != null)
+                        {
+                            XmlElement primary = document.CreateElement(SegmentReader.TextAt23338Len42());
+                            primary.SetAttribute(SegmentReader.GetText253(), block.Groups.Primary.Title);
+                            primary.SetAttribute(SegmentReader.GetText251(), block.Groups.Primary.Prefix);
+                            primary.SetAttribute(SegmentReader.GetText254(), block.Groups.Primary.Suffix);
+                            primary.SetAttribute(SegmentReader.GetText255(), block.Groups.Primary.Author);
+                            primary.SetAttribute(SegmentReader.GetText252(), block.Groups.Primary.Label);
+                            primary.SetAttribute(SegmentReader.GetText237(), block.Groups.Primary.Heading);
+                            primary.SetAttribute(SegmentReader.TextAt22054Len34(), block.Groups.Primary.Footer);
+                            primary.SetAttribute(SegmentReader.DecodedTextCaptionKey(), block.Groups.Primary.Caption);
+                            primary.SetAttribute(SegmentReader.GetText238(), block.Groups.Primary.Notes);
+                            primary.SetAttribute(SegmentReader.TextAt11030Len40(), block.Groups.Primary.Source);
+                            primary.SetAttribute(SegmentReader.GetText256(), block.Groups.Primary.Level.ToString());
+                            primary.SetAttribute(SegmentReader.GetText257(), block.Groups.Primary.Order.ToString());
+                            primary.SetAttribute(SegmentReader.GetText258(), block.Groups.Primary.Rank.ToString());
+                            primary.SetAttribute(SegmentReader.GetText259(), block.Groups.Primary.Count.ToString());
+                            primary.SetAttribute(SegmentReader.GetText260(), block.Groups.Primary.Depth.ToString());
+                            primary.SetAttribute(SegmentReader.GetText261(), block.Groups.Primary.Width.ToString());
+                            primary.SetAttribute(SegmentReader.GetText262(), block.Groups.Primary.Height.ToString());
+                            primary.SetAttribute(SegmentReader.GetText263(), block.Groups.Primary.Index.ToString());
+                            primary.SetAttribute(SegmentReader.GetText264(), block.Groups.Primary.Group.ToString());
+                            primary.SetAttribute(SegmentReader.GetText265(), block.Groups.Primary.Tier.ToString());
+                            primary.SetAttribute(SegmentReader.GetText266(), block.Groups.Primary.Left.ToString());
+                            primary.SetAttribute(SegmentReader.GetText267(), block.Groups.Primary.Right.ToString());
+                            primary.SetAttribute(SegmentReader.TextAt13076Len18(), block.Groups.Primary.Top.ToString());
+                            primary.SetAttribute(SegmentReader.TextAt12724Len26(), block.Groups.Primary.Weight.ToString());
+                            primary.SetAttribute(SegmentReader.TextAt12406Len10(), block.Groups.Primary.Bottom.ToString());
+                            primary.SetAttribute(SegmentReader.TextAt12036Len26(), block.Groups.Primary.Middle.ToString());
+                            primary.SetAttribute(SegmentReader.TextAt11668Len34(), block.Groups.Primary.Scale.ToString());
+                            groups.AppendChild(primary);
+                        }
+                        if (block.Groups.Sections != null)
+                        {
+                            foreach (Model2.Catalog.IndexBlock.IndexGroups.IndexSection item in block.Groups.Sections)
+                            {
+                                if (item != null)
+                                {
+                                    XmlElement part = document.CreateElement(SegmentReader.TextAt22330Len54());
+                                    part.SetAttribute(SegmentReader.GetText061(), item.Title);
+                                    part.SetAttribute(SegmentReader.TextAt18668Len16(), item.Label);
+                                    part.SetAttribute(SegmentReader.GetText253(), item.Heading);
+                                    part.SetAttribute(SegmentReader.GetText251(), item.Subheading);
+                                    part.SetAttribute(SegmentReader.GetText254(), item.Footer);
+                                    part.SetAttribute(SegmentReader.GetText255(), item.Caption);
+                                    part.SetAttribute(SegmentReader.GetText252(), item.Notes);
+                                    part.SetAttribute(SegmentReader.GetText237(), item.Source);
+                                    part.SetAttribute(SegmentReader.TextAt22054Len34(), item.Format);
+                                    part.SetAttribute(SegmentReader.DecodedTextCaptionKey(), item.Unit);
+                                    part.SetAttribute(SegmentReader.GetText238(), item.Style);
+                                    part.SetAttribute(SegmentReader.TextAt11030Len40(), item.Theme);
+                                    part.SetAttribute(SegmentReader.GetText256(), item.Level.ToString());
+                                    part.SetAttribute(SegmentReader.GetText257(), item.Order.ToString());
+                                    part.SetAttribute(SegmentReader.GetText258(), item.Rank.ToString());
+                                    part.SetAttribute(SegmentReader.GetText259(), item.Count.ToString());
+                                    part.SetAttribute(SegmentReader.GetText260(), item.Depth.ToString());
+                                    part.SetAttribute(SegmentReader.GetText261(), item.Width.ToString());
+                                    part.SetAttribute(SegmentReader.GetText262(), item.Height.ToString());
+                                    part.SetAttribute(SegmentReader.GetText263(), item.Index.ToString());
+                                    part.SetAttribute(SegmentReader.GetText264(), item.Group.ToString());
+                                    part.SetAttribute(SegmentReader.GetText265(), item.Tier.ToString());
+                                    part.SetAttribute(SegmentReader.GetText266(), item.Start.ToString());
+                                    part.SetAttribute(SegmentReader.GetText267(), item.Stop.ToString());
+                                    part.SetAttribute(SegmentReader.TextAt13076Len18(), item.Top.ToString());
+                                    part.SetAttribute(SegmentReader.TextAt12724Len26(), item.Weight.ToString());
+                                    part.SetAttribute(SegmentReader.TextAt12406Len10(), item.Bottom.ToString());
+                                    part.SetAttribute(SegmentReader.TextAt12036Len26(), item.Middle.ToString());
+                                    part.SetAttribute(SegmentReader.TextAt11668Len34(), item.Scale.ToString());
+                                    groups.AppendChild(part);
+                                }
+                            }
+                        }
+                        if (block.Groups.Columns != null)
+                        {
+                            foreach (Model2.Catalog.IndexBlock.IndexGroups.IndexColumn item in block.Groups.Columns)
+                            {
+                                if (item != null)
+                                {
+                                    XmlElement part = document.CreateElement(SegmentReader.TextAt21888Len50());
+                                    part.SetAttribute(SegmentReader.GetText061(), item.Title);
+                                    part.SetAttribute(SegmentReader.TextAt18668Len16(), item.Label);
+                                    part.SetAttribute(SegmentReader.GetText253(), item.Heading);
+                                    part.SetAttribute(SegmentReader.GetText251(), item.Subheading);
+                                    part.SetAttribute(SegmentReader.GetText254(), item.Footer);
+                                    part.SetAttribute(SegmentReader.GetText255(), item.Caption);
+                                    part.SetAttribute(SegmentReader.GetText252(), item.Notes);
+                                    part.SetAttribute(SegmentReader.GetText237(), item.Source);
+                                    part.SetAttribute(SegmentReader.TextAt22054Len34(), item.Format);
+                                    part.SetAttribute(SegmentReader.DecodedTextCaptionKey(), item.Unit);
+                                    part.SetAttribute(SegmentReader.GetText238(), item.Style);
+                                    part.SetAttribute(SegmentReader.TextAt11030Len40(), item.Theme);
+                                    part.SetAttribute(SegmentReader.GetText256(), item.Level.ToString());
+                                    part.SetAttribute(SegmentReader.GetText257(), item.Order.ToString());
+                                    part.SetAttribute(SegmentReader.GetText258(), item.Rank.ToString());
+                                    part.SetAttribute(SegmentReader.GetText259(), item.Count.ToString());
+                                    part.SetAttribute(SegmentReader.GetText260(), item.Depth.ToString());
+                                    part.SetAttribute(SegmentReader.GetText261(), item.Width.ToString());
+                                    part.SetAttribute(SegmentReader.GetText262(), item.Height.ToString());
+                                    part.SetAttribute(SegmentReader.GetText263(), item.Index.ToString());
+                                    part.SetAttribute(SegmentReader.GetText264(), item.Group.ToString());
+                                    part.SetAttribute(SegmentReader.GetText265(), item.Tier.ToString());
+                                    part.SetAttribute(SegmentReader.GetText266(), item.Start.ToString());
+                                    part.SetAttribute(SegmentReader.GetText267(), item.Stop.ToString());
+                                    part.SetAttribute(SegmentReader.TextAt13076Len18(), item.Top.ToString());
+                                    part.SetAttribute(SegmentReader.TextAt12724Len26(), item.Weight.ToString());
+                                    part.SetAttribute(SegmentReader.TextAt12406Len10(), item.Bottom.ToString());
+                                    part.SetAttribute(SegmentReader.TextAt12036Len26(), item.Middle.ToString());
+                                    part.SetAttribute(SegmentReader.TextAt11668Len34(), item.Scale.ToString());
+                                    groups.AppendChild(part);
+                                }
+                            }
+                        }
+                        if (block.Groups.Trailer != null)
+                        {
+                            XmlElement trailer = document.CreateElement(SegmentReader.DecodedTextTrailerName());
+                            trailer.SetAttribute(SegmentReader.TextAt11296Len20(), block.Groups.Trailer.Count.ToString());
+                            trailer.SetAttribute(SegmentReader.TextAt15328Len26(), block.Groups.Trailer.Index.ToString());
+                            groups.AppendChild(trailer);
+                        }
+                        element.AppendChild(groups);
+                    }
+                    parent.AppendChild(element);
+                }
+            }
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 100);
         }
 
         /// <summary>
