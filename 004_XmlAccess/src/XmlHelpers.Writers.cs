@@ -1151,125 +1151,141 @@ namespace XmlAccess
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText193(), item.Rotation.ToString());
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText194(), item.Opacity.ToString());
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText195(), item.Margin.ToString());
-                    if (item.Border != null && item.Border.Top != null)
+                    if (item.Border != null)
                     {
-                        XmlElement child1 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText164());
-                        Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText198(), item.Border.Top.Width.ToString());
-                        Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText120(), item.Border.Top.Height.ToString());
-                        Proxy.AppendXmlNode01(element, child1);
-                    }
-                    if (item.Border != null && item.Border.Sides != null)
-                    {
-                        XmlElement child2 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText164());
-                        Proxy.SetXmlAttribute41(child2, (string)StringTable.LoadText199(), item.Border.Sides.Left.ToString());
-                        Proxy.SetXmlAttribute41(child2, (string)StringTable.LoadText200(), item.Border.Sides.Right.ToString());
-                        Proxy.SetXmlAttribute41(child2, (string)StringTable.LoadText201(), item.Border.Sides.Bottom.ToString());
-                        Proxy.SetXmlAttribute41(child2, (string)StringTable.LoadText202(), item.Border.Sides.Inset.ToString());
-                        Proxy.AppendXmlNode01(element, child2);
-                    }
-                    if (item.Border != null && item.Border.Corners != null)
-                    {
-                        XmlElement child3 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText164());
-                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText199(), item.Border.Corners.TopLeft.ToString());
-                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText200(), item.Border.Corners.TopRight.ToString());
-                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText203(), item.Border.Corners.BottomLeft.ToString());
-                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText165(), item.Border.Corners.BottomRight.ToString());
-                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText201(), item.Border.Corners.Scale.ToString());
-                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText202(), item.Border.Corners.Ratio.ToString());
-                        Proxy.AppendXmlNode01(element, child3);
-                    }
-                    if (item.Fill != null && item.Fill.Header != null)
-                    {
-                        XmlElement child4 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText231());
-                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText205(), item.Fill.Header.RowIndex.ToString());
-                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText206(), item.Fill.Header.RowCount.ToString());
-                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText207(), item.Fill.Header.ColumnCount.ToString());
-                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText208(), item.Fill.Header.ColumnIndex.ToString());
-                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText209(), item.Fill.Header.Order.ToString());
-                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText210(), item.Fill.Header.Kind.ToString());
-                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText211(), item.Fill.Header.Visible.ToString());
-                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText212(), item.Fill.Header.Locked.ToString());
-                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText213(), item.Fill.Header.Flags.ToString());
-                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText214(), item.Fill.Header.Count.ToString());
-                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText215(), item.Fill.Header.Offset.ToString());
-                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText216(), item.Fill.Header.Extent.ToString());
-                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText217(), item.Fill.Header.Origin.ToString());
-                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText218(), item.Fill.Header.Weight.ToString());
-                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText219(), item.Fill.Header.Span.ToString());
-                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText220(), item.Fill.Header.Factor.ToString());
-                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText221(), item.Fill.Header.Scale.ToString());
-                        Proxy.AppendXmlNode01(element, child4);
-                    }
-                    if (item.Fill != null && item.Fill.Rows != null)
-                    {
-                        foreach (var part5_1 in item.Fill.Rows)
+                        XmlElement border = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText093());
+                        var parts = NewPartKinds(3);
+                        if (item.Border.Top != null)
                         {
-                            if (part5_1 == null)
+                            XmlElement top = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText094());
+                            Proxy.SetXmlAttribute41(top, (string)StringTable.LoadText198(), item.Border.Top.Width.ToString());
+                            Proxy.SetXmlAttribute41(top, (string)StringTable.LoadText120(), item.Border.Top.Height.ToString());
+                            parts[0].Add(top);
+                        }
+                        if (item.Border.Sides != null)
+                        {
+                            XmlElement sides = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText163());
+                            Proxy.SetXmlAttribute41(sides, (string)StringTable.LoadText199(), item.Border.Sides.Left.ToString());
+                            Proxy.SetXmlAttribute41(sides, (string)StringTable.LoadText200(), item.Border.Sides.Right.ToString());
+                            Proxy.SetXmlAttribute41(sides, (string)StringTable.LoadText201(), item.Border.Sides.Bottom.ToString());
+                            Proxy.SetXmlAttribute41(sides, (string)StringTable.LoadText202(), item.Border.Sides.Inset.ToString());
+                            parts[1].Add(sides);
+                        }
+                        if (item.Border.Corners != null)
+                        {
+                            XmlElement corners = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText164());
+                            Proxy.SetXmlAttribute41(corners, (string)StringTable.LoadText199(), item.Border.Corners.TopLeft.ToString());
+                            Proxy.SetXmlAttribute41(corners, (string)StringTable.LoadText200(), item.Border.Corners.TopRight.ToString());
+                            Proxy.SetXmlAttribute41(corners, (string)StringTable.LoadText203(), item.Border.Corners.BottomLeft.ToString());
+                            Proxy.SetXmlAttribute41(corners, (string)StringTable.LoadText165(), item.Border.Corners.BottomRight.ToString());
+                            Proxy.SetXmlAttribute41(corners, (string)StringTable.LoadText201(), item.Border.Corners.Scale.ToString());
+                            Proxy.SetXmlAttribute41(corners, (string)StringTable.LoadText202(), item.Border.Corners.Ratio.ToString());
+                            parts[2].Add(corners);
+                        }
+                        AppendPartKinds(border, parts, item.Border.Index);
+                        Proxy.AppendXmlNode01(element, border);
+                    }
+                    if (item.Fill != null)
+                    {
+                        XmlElement fill = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText075());
+                        // Kinds 1 header, 2 rows, 3 cells, 4 footer (which leaves Fill.Index alone).
+                        var parts = NewPartKinds(4);
+                        if (item.Fill.Header != null)
+                        {
+                            XmlElement header = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText204());
+                            Proxy.SetXmlAttribute41(header, (string)StringTable.LoadText205(), item.Fill.Header.RowIndex.ToString());
+                            Proxy.SetXmlAttribute41(header, (string)StringTable.LoadText206(), item.Fill.Header.RowCount.ToString());
+                            Proxy.SetXmlAttribute41(header, (string)StringTable.LoadText207(), item.Fill.Header.ColumnCount.ToString());
+                            Proxy.SetXmlAttribute41(header, (string)StringTable.LoadText208(), item.Fill.Header.ColumnIndex.ToString());
+                            Proxy.SetXmlAttribute41(header, (string)StringTable.LoadText209(), item.Fill.Header.Order.ToString());
+                            Proxy.SetXmlAttribute41(header, (string)StringTable.LoadText210(), item.Fill.Header.Kind.ToString());
+                            Proxy.SetXmlAttribute41(header, (string)StringTable.LoadText211(), item.Fill.Header.Visible.ToString());
+                            Proxy.SetXmlAttribute41(header, (string)StringTable.LoadText212(), item.Fill.Header.Locked.ToString());
+                            Proxy.SetXmlAttribute41(header, (string)StringTable.LoadText213(), item.Fill.Header.Flags.ToString());
+                            Proxy.SetXmlAttribute41(header, (string)StringTable.LoadText214(), item.Fill.Header.Count.ToString());
+                            Proxy.SetXmlAttribute41(header, (string)StringTable.LoadText215(), item.Fill.Header.Offset.ToString());
+                            Proxy.SetXmlAttribute41(header, (string)StringTable.LoadText216(), item.Fill.Header.Extent.ToString());
+                            Proxy.SetXmlAttribute41(header, (string)StringTable.LoadText217(), item.Fill.Header.Origin.ToString());
+                            Proxy.SetXmlAttribute41(header, (string)StringTable.LoadText218(), item.Fill.Header.Weight.ToString());
+                            Proxy.SetXmlAttribute41(header, (string)StringTable.LoadText219(), item.Fill.Header.Span.ToString());
+                            Proxy.SetXmlAttribute41(header, (string)StringTable.LoadText220(), item.Fill.Header.Factor.ToString());
+                            Proxy.SetXmlAttribute41(header, (string)StringTable.LoadText221(), item.Fill.Header.Scale.ToString());
+                            parts[0].Add(header);
+                        }
+                        if (item.Fill.Rows != null)
+                        {
+                            // The name picks the row's slot.
+                            string[] rowNames = { (string)StringTable.DecodeCdb(), (string)StringTable.DecodeCdc(), (string)StringTable.DecodeCdd() };
+                            for (int slot = 0; slot < item.Fill.Rows.Length && slot < rowNames.Length; slot++)
                             {
-                                continue;
-                            }
-                            if (part5_1 != null)
-                            {
-                                XmlElement child5 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText231());
-                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText205(), part5_1.RowIndex.ToString());
-                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText206(), part5_1.RowCount.ToString());
-                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText207(), part5_1.ColumnCount.ToString());
-                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText208(), part5_1.ColumnIndex.ToString());
-                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText209(), part5_1.Order.ToString());
-                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText210(), part5_1.Kind.ToString());
-                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText211(), part5_1.Visible.ToString());
-                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText212(), part5_1.Locked.ToString());
-                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText213(), part5_1.Flags.ToString());
-                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText214(), part5_1.Count.ToString());
-                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText215(), part5_1.Offset.ToString());
-                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText216(), part5_1.Extent.ToString());
-                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText217(), part5_1.Origin.ToString());
-                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText218(), part5_1.Weight.ToString());
-                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText219(), part5_1.Span.ToString());
-                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText220(), part5_1.Factor.ToString());
-                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText221(), part5_1.Scale.ToString());
-                                Proxy.AppendXmlNode01(element, child5);
+                                var row = item.Fill.Rows[slot];
+                                if (row == null)
+                                {
+                                    continue;
+                                }
+                                XmlElement rowElement = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText222());
+                                Proxy.SetXmlAttribute41(rowElement, (string)StringTable.LoadText026(), rowNames[slot]);
+                                Proxy.SetXmlAttribute41(rowElement, (string)StringTable.LoadText205(), row.RowIndex.ToString());
+                                Proxy.SetXmlAttribute41(rowElement, (string)StringTable.LoadText206(), row.RowCount.ToString());
+                                Proxy.SetXmlAttribute41(rowElement, (string)StringTable.LoadText207(), row.ColumnCount.ToString());
+                                Proxy.SetXmlAttribute41(rowElement, (string)StringTable.LoadText208(), row.ColumnIndex.ToString());
+                                Proxy.SetXmlAttribute41(rowElement, (string)StringTable.LoadText209(), row.Order.ToString());
+                                Proxy.SetXmlAttribute41(rowElement, (string)StringTable.LoadText210(), row.Kind.ToString());
+                                Proxy.SetXmlAttribute41(rowElement, (string)StringTable.LoadText211(), row.Visible.ToString());
+                                Proxy.SetXmlAttribute41(rowElement, (string)StringTable.LoadText212(), row.Locked.ToString());
+                                Proxy.SetXmlAttribute41(rowElement, (string)StringTable.LoadText213(), row.Flags.ToString());
+                                Proxy.SetXmlAttribute41(rowElement, (string)StringTable.LoadText214(), row.Count.ToString());
+                                Proxy.SetXmlAttribute41(rowElement, (string)StringTable.LoadText215(), row.Offset.ToString());
+                                Proxy.SetXmlAttribute41(rowElement, (string)StringTable.LoadText216(), row.Extent.ToString());
+                                Proxy.SetXmlAttribute41(rowElement, (string)StringTable.LoadText217(), row.Origin.ToString());
+                                Proxy.SetXmlAttribute41(rowElement, (string)StringTable.LoadText218(), row.Weight.ToString());
+                                Proxy.SetXmlAttribute41(rowElement, (string)StringTable.LoadText219(), row.Span.ToString());
+                                Proxy.SetXmlAttribute41(rowElement, (string)StringTable.LoadText220(), row.Factor.ToString());
+                                Proxy.SetXmlAttribute41(rowElement, (string)StringTable.LoadText221(), row.Scale.ToString());
+                                parts[1].Add(rowElement);
                             }
                         }
-                    }
-                    if (item.Fill != null && item.Fill.Cells != null)
-                    {
-                        foreach (var part6_1 in item.Fill.Cells)
+                        if (item.Fill.Cells != null)
                         {
-                            if (part6_1 == null)
+                            string[] cellNames = { (string)StringTable.DecodeCdb(), (string)StringTable.DecodeCdd() };
+                            for (int slot = 0; slot < item.Fill.Cells.Length && slot < cellNames.Length; slot++)
                             {
-                                continue;
-                            }
-                            if (part6_1 != null)
-                            {
-                                XmlElement child6 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText231());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText205(), part6_1.RowIndex.ToString());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText206(), part6_1.RowCount.ToString());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText207(), part6_1.ColumnCount.ToString());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText208(), part6_1.ColumnIndex.ToString());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText209(), part6_1.Order.ToString());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText210(), part6_1.Kind.ToString());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText211(), part6_1.Visible.ToString());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText212(), part6_1.Locked.ToString());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText213(), part6_1.Flags.ToString());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText214(), part6_1.Count.ToString());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText215(), part6_1.Offset.ToString());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText216(), part6_1.Extent.ToString());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText217(), part6_1.Origin.ToString());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText218(), part6_1.Weight.ToString());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText219(), part6_1.Span.ToString());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText220(), part6_1.Factor.ToString());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText221(), part6_1.Scale.ToString());
-                                Proxy.AppendXmlNode01(element, child6);
+                                var cell = item.Fill.Cells[slot];
+                                if (cell == null)
+                                {
+                                    continue;
+                                }
+                                XmlElement cellElement = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText223());
+                                Proxy.SetXmlAttribute41(cellElement, (string)StringTable.LoadText026(), cellNames[slot]);
+                                Proxy.SetXmlAttribute41(cellElement, (string)StringTable.LoadText205(), cell.RowIndex.ToString());
+                                Proxy.SetXmlAttribute41(cellElement, (string)StringTable.LoadText206(), cell.RowCount.ToString());
+                                Proxy.SetXmlAttribute41(cellElement, (string)StringTable.LoadText207(), cell.ColumnCount.ToString());
+                                Proxy.SetXmlAttribute41(cellElement, (string)StringTable.LoadText208(), cell.ColumnIndex.ToString());
+                                Proxy.SetXmlAttribute41(cellElement, (string)StringTable.LoadText209(), cell.Order.ToString());
+                                Proxy.SetXmlAttribute41(cellElement, (string)StringTable.LoadText210(), cell.Kind.ToString());
+                                Proxy.SetXmlAttribute41(cellElement, (string)StringTable.LoadText211(), cell.Visible.ToString());
+                                Proxy.SetXmlAttribute41(cellElement, (string)StringTable.LoadText212(), cell.Locked.ToString());
+                                Proxy.SetXmlAttribute41(cellElement, (string)StringTable.LoadText213(), cell.Flags.ToString());
+                                Proxy.SetXmlAttribute41(cellElement, (string)StringTable.LoadText214(), cell.Count.ToString());
+                                Proxy.SetXmlAttribute41(cellElement, (string)StringTable.LoadText215(), cell.Offset.ToString());
+                                Proxy.SetXmlAttribute41(cellElement, (string)StringTable.LoadText216(), cell.Extent.ToString());
+                                Proxy.SetXmlAttribute41(cellElement, (string)StringTable.LoadText217(), cell.Origin.ToString());
+                                Proxy.SetXmlAttribute41(cellElement, (string)StringTable.LoadText218(), cell.Weight.ToString());
+                                Proxy.SetXmlAttribute41(cellElement, (string)StringTable.LoadText219(), cell.Span.ToString());
+                                Proxy.SetXmlAttribute41(cellElement, (string)StringTable.LoadText220(), cell.Factor.ToString());
+                                Proxy.SetXmlAttribute41(cellElement, (string)StringTable.LoadText221(), cell.Scale.ToString());
+                                parts[2].Add(cellElement);
                             }
                         }
-                    }
-                    if (item.Fill != null && item.Fill.Footer != null)
-                    {
-                        XmlElement child7 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText231());
-                        Proxy.SetXmlAttribute41(child7, (string)StringTable.LoadText232(), item.Fill.Footer.Index.ToString());
-                        Proxy.SetXmlAttribute41(child7, (string)StringTable.LoadText233(), item.Fill.Footer.Count.ToString());
-                        Proxy.AppendXmlNode01(element, child7);
+                        if (item.Fill.Footer != null)
+                        {
+                            XmlElement footer = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText231());
+                            Proxy.SetXmlAttribute41(footer, (string)StringTable.LoadText232(), item.Fill.Footer.Index.ToString());
+                            Proxy.SetXmlAttribute41(footer, (string)StringTable.LoadText233(), item.Fill.Footer.Count.ToString());
+                            parts[3].Add(footer);
+                        }
+                        AppendPartKinds(fill, parts, item.Fill.Index);
+                        Proxy.AppendXmlNode01(element, fill);
                     }
                     Proxy.AppendXmlNode01(parent, element);
                 }
@@ -1297,20 +1313,22 @@ namespace XmlAccess
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText180(), item.Locked ? (string)StringTable.DecodeAt464Len8() : "");
                     if (item.Items != null)
                     {
-                        foreach (var part1_1 in item.Items)
+                        // One item element per filled slot; its type attribute is the one that
+                        // makes the reader fill that slot alone.
+                        string[] types = { (string)StringTable.DecodeCdb(), (string)StringTable.DecodeCdc(), (string)StringTable.DecodeCdd(), (string)StringTable.DecodeAt3936Len16(), (string)StringTable.DecodeAt3634Len16() };
+                        for (int slot = 0; slot < item.Items.Length && slot < types.Length; slot++)
                         {
-                            if (part1_1 == null)
+                            var panelItem = item.Items[slot];
+                            if (panelItem == null)
                             {
                                 continue;
                             }
-                            if (part1_1 != null)
-                            {
-                                XmlElement child1 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText180());
-                                Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText174(), part1_1.Value);
-                                Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText175(), part1_1.Label);
-                                Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText176(), part1_1.Tag);
-                                Proxy.AppendXmlNode01(element, child1);
-                            }
+                            XmlElement itemElement = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText224());
+                            Proxy.SetXmlAttribute41(itemElement, (string)StringTable.LoadText026(), types[slot]);
+                            Proxy.SetXmlAttribute41(itemElement, (string)StringTable.LoadText174(), panelItem.Value);
+                            Proxy.SetXmlAttribute41(itemElement, (string)StringTable.LoadText175(), panelItem.Label);
+                            Proxy.SetXmlAttribute41(itemElement, (string)StringTable.LoadText176(), panelItem.Tag);
+                            Proxy.AppendXmlNode01(element, itemElement);
                         }
                     }
                     Proxy.AppendXmlNode01(parent, element);
