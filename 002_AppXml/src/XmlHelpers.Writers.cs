@@ -1245,9 +1245,291 @@ namespace App.Xml
             this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 100);
         }
 
+        /// <summary>
+        /// Writes Model.Extras.Icons as ImportEntries2 reads them: each legend with its header
+        /// (lead, entries, notes), its detail (frame, swatches, labels) and its footer (single,
+        /// four choice lists).
+        /// </summary>
         private void WriteSectionPart7(XmlDocument document, XmlElement parent)
         {
-            throw new NotImplementedException();
+            this.sourcePath = (string)SegmentReader.GetText241();
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 0);
+            if (this.Model.Extras.Icons != null)
+            {
+                foreach (Model2.Catalog.LegendBlock legend in this.Model.Extras.Icons)
+                {
+                    XmlElement element = document.CreateElement((string)SegmentReader.GetText242());
+                    element.SetAttribute((string)SegmentReader.GetText044(), legend.Count.ToString());
+                    element.SetAttribute((string)SegmentReader.GetText045(), legend.Title);
+                    element.SetAttribute((string)SegmentReader.GetText019(), legend.Subtitle);
+                    element.SetAttribute((string)SegmentReader.GetText230(), legend.Footer);
+                    element.SetAttribute((string)SegmentReader.GetText243(), legend.Caption);
+                    if (legend.IsVisible)
+                    {
+                        element.SetAttribute((string)SegmentReader.GetText216(), (string)SegmentReader.ebv());
+                    }
+                    if (legend.IsCompact)
+                    {
+                        element.SetAttribute((string)SegmentReader.GetText218(), (string)SegmentReader.ebv());
+                    }
+                    if (legend.IsFloating)
+                    {
+                        element.SetAttribute((string)SegmentReader.GetText244(), (string)SegmentReader.ebv());
+                    }
+                    element.SetAttribute((string)SegmentReader.GetText046(), legend.Note);
+                    if (legend.Items != null)
+                    {
+                        XmlElement header = document.CreateElement((string)SegmentReader.GetText245());
+                        if (legend.Items.Lead != null)
+                        {
+                            XmlElement lead = document.CreateElement((string)SegmentReader.GetText246());
+                            lead.SetAttribute((string)SegmentReader.GetText167(), legend.Items.Lead.Width.ToString());
+                            lead.SetAttribute((string)SegmentReader.GetText149(), legend.Items.Lead.Height.ToString());
+                            header.AppendChild(lead);
+                        }
+                        if (legend.Items.Entries != null)
+                        {
+                            foreach (Model2.Catalog.LegendBlock.EntryHeader.HeaderChoice item in legend.Items.Entries)
+                            {
+                                if (item != null)
+                                {
+                                    XmlElement part = document.CreateElement((string)SegmentReader.GetText247());
+                                    part.SetAttribute((string)SegmentReader.GetText061(), item.Label);
+                                    part.SetAttribute((string)SegmentReader.GetText167(), item.Width.ToString());
+                                    part.SetAttribute((string)SegmentReader.GetText149(), item.Height.ToString());
+                                    header.AppendChild(part);
+                                }
+                            }
+                        }
+                        if (legend.Items.Notes != null)
+                        {
+                            foreach (Model2.Catalog.LegendBlock.EntryHeader.HeaderOption item in legend.Items.Notes)
+                            {
+                                if (item != null)
+                                {
+                                    XmlElement part = document.CreateElement((string)SegmentReader.GetText248());
+                                    part.SetAttribute((string)SegmentReader.GetText061(), item.Text);
+                                    part.SetAttribute((string)SegmentReader.GetText167(), item.Width.ToString());
+                                    part.SetAttribute((string)SegmentReader.GetText149(), item.Height.ToString());
+                                    header.AppendChild(part);
+                                }
+                            }
+                        }
+                        element.AppendChild(header);
+                    }
+                    if (legend.Layout != null)
+                    {
+                        XmlElement detail = document.CreateElement((string)SegmentReader.GetText249());
+                        detail.SetAttribute((string)SegmentReader.TextAt22014Len32(), legend.Layout.Width.ToString());
+                        detail.SetAttribute((string)SegmentReader.TextAt21652Len34(), legend.Layout.Height.ToString());
+                        detail.SetAttribute((string)SegmentReader.GetText125(), legend.Layout.Spacing.ToString());
+                        detail.SetAttribute((string)SegmentReader.GetText169(), legend.Layout.Padding.ToString());
+                        detail.SetAttribute((string)SegmentReader.TextAt20282Len16(), legend.Layout.Margin.ToString());
+                        detail.SetAttribute((string)SegmentReader.TextAt19636Len20(), legend.Layout.Offset.ToString());
+                        detail.SetAttribute((string)SegmentReader.TextAt31522Len26(), legend.Layout.Scale.ToString());
+                        detail.SetAttribute((string)SegmentReader.TextAt18498Len22(), legend.Layout.Rotation.ToString());
+                        detail.SetAttribute((string)SegmentReader.TextAt20268Len30(), legend.Layout.Opacity.ToString());
+                        detail.SetAttribute((string)SegmentReader.TextAt18112Len32(), legend.Layout.Ratio.ToString());
+                        detail.SetAttribute((string)SegmentReader.TextAt17704Len28(), legend.Layout.Baseline.ToString());
+                        if (legend.Layout.Frame != null)
+                        {
+                            XmlElement frame = document.CreateElement((string)SegmentReader.GetText250());
+                            frame.SetAttribute((string)SegmentReader.GetText253(), legend.Layout.Frame.Text1);
+                            frame.SetAttribute((string)SegmentReader.GetText251(), legend.Layout.Frame.Text2);
+                            frame.SetAttribute((string)SegmentReader.GetText254(), legend.Layout.Frame.Text3);
+                            frame.SetAttribute((string)SegmentReader.GetText255(), legend.Layout.Frame.Text4);
+                            frame.SetAttribute((string)SegmentReader.GetText252(), legend.Layout.Frame.Text5);
+                            frame.SetAttribute((string)SegmentReader.GetText237(), legend.Layout.Frame.Text6);
+                            frame.SetAttribute((string)SegmentReader.TextAt22054Len34(), legend.Layout.Frame.Text7);
+                            frame.SetAttribute((string)SegmentReader.ExtraFieldName(), legend.Layout.Frame.Text8);
+                            frame.SetAttribute((string)SegmentReader.GetText238(), legend.Layout.Frame.Text9);
+                            frame.SetAttribute((string)SegmentReader.TextAt11030Len40(), legend.Layout.Frame.Text10);
+                            frame.SetAttribute((string)SegmentReader.GetText256(), legend.Layout.Frame.Value1.ToString());
+                            frame.SetAttribute((string)SegmentReader.GetText257(), legend.Layout.Frame.Value2.ToString());
+                            frame.SetAttribute((string)SegmentReader.GetText258(), legend.Layout.Frame.Value3.ToString());
+                            frame.SetAttribute((string)SegmentReader.GetText259(), legend.Layout.Frame.Value4.ToString());
+                            frame.SetAttribute((string)SegmentReader.GetText260(), legend.Layout.Frame.Value5.ToString());
+                            frame.SetAttribute((string)SegmentReader.GetText261(), legend.Layout.Frame.Value6.ToString());
+                            frame.SetAttribute((string)SegmentReader.GetText262(), legend.Layout.Frame.Value7.ToString());
+                            frame.SetAttribute((string)SegmentReader.GetText263(), legend.Layout.Frame.Value8.ToString());
+                            frame.SetAttribute((string)SegmentReader.GetText264(), legend.Layout.Frame.Value9.ToString());
+                            frame.SetAttribute((string)SegmentReader.GetText265(), legend.Layout.Frame.Value10.ToString());
+                            frame.SetAttribute((string)SegmentReader.GetText266(), legend.Layout.Frame.Value11.ToString());
+                            frame.SetAttribute((string)SegmentReader.GetText267(), legend.Layout.Frame.Value12.ToString());
+                            frame.SetAttribute((string)SegmentReader.TextAt13076Len18(), legend.Layout.Frame.Value13.ToString());
+                            frame.SetAttribute((string)SegmentReader.TextAt12724Len26(), legend.Layout.Frame.Ratio1.ToString());
+                            frame.SetAttribute((string)SegmentReader.TextAt12406Len10(), legend.Layout.Frame.Value14.ToString());
+                            frame.SetAttribute((string)SegmentReader.TextAt12036Len26(), legend.Layout.Frame.Value15.ToString());
+                            frame.SetAttribute((string)SegmentReader.TextAt11668Len34(), legend.Layout.Frame.Ratio2.ToString());
+                            detail.AppendChild(frame);
+                        }
+                        if (legend.Layout.Swatches != null)
+                        {
+                            foreach (Model2.Catalog.LegendBlock.EntryDetail.DetailOption item in legend.Layout.Swatches)
+                            {
+                                if (item != null)
+                                {
+                                    XmlElement part = document.CreateElement((string)SegmentReader.TextAt2448Len56());
+                                    part.SetAttribute((string)SegmentReader.GetText061(), item.Label);
+                                    part.SetAttribute((string)SegmentReader.TextAt18668Len16(), item.Key);
+                                    part.SetAttribute((string)SegmentReader.GetText253(), item.Text1);
+                                    part.SetAttribute((string)SegmentReader.GetText251(), item.Text2);
+                                    part.SetAttribute((string)SegmentReader.GetText254(), item.Text3);
+                                    part.SetAttribute((string)SegmentReader.GetText255(), item.Text4);
+                                    part.SetAttribute((string)SegmentReader.GetText252(), item.Text5);
+                                    part.SetAttribute((string)SegmentReader.GetText237(), item.Text6);
+                                    part.SetAttribute((string)SegmentReader.TextAt22054Len34(), item.Text7);
+                                    part.SetAttribute((string)SegmentReader.ExtraFieldName(), item.Text8);
+                                    part.SetAttribute((string)SegmentReader.GetText238(), item.Text9);
+                                    part.SetAttribute((string)SegmentReader.TextAt11030Len40(), item.Text10);
+                                    part.SetAttribute((string)SegmentReader.GetText256(), item.Value1.ToString());
+                                    part.SetAttribute((string)SegmentReader.GetText257(), item.Value2.ToString());
+                                    part.SetAttribute((string)SegmentReader.GetText258(), item.Value3.ToString());
+                                    part.SetAttribute((string)SegmentReader.GetText259(), item.Value4.ToString());
+                                    part.SetAttribute((string)SegmentReader.GetText260(), item.Value5.ToString());
+                                    part.SetAttribute((string)SegmentReader.GetText261(), item.Value6.ToString());
+                                    part.SetAttribute((string)SegmentReader.GetText262(), item.Value7.ToString());
+                                    part.SetAttribute((string)SegmentReader.GetText263(), item.Value8.ToString());
+                                    part.SetAttribute((string)SegmentReader.GetText264(), item.Value9.ToString());
+                                    part.SetAttribute((string)SegmentReader.GetText265(), item.Value10.ToString());
+                                    part.SetAttribute((string)SegmentReader.GetText266(), item.Value11.ToString());
+                                    part.SetAttribute((string)SegmentReader.GetText267(), item.Value12.ToString());
+                                    part.SetAttribute((string)SegmentReader.TextAt13076Len18(), item.Value13.ToString());
+                                    part.SetAttribute((string)SegmentReader.TextAt12724Len26(), item.Ratio1.ToString());
+                                    part.SetAttribute((string)SegmentReader.TextAt12406Len10(), item.Value14.ToString());
+                                    part.SetAttribute((string)SegmentReader.TextAt12036Len26(), item.Value15.ToString());
+                                    part.SetAttribute((string)SegmentReader.TextAt11668Len34(), item.Ratio2.ToString());
+                                    detail.AppendChild(part);
+                                }
+                            }
+                        }
+                        if (legend.Layout.Labels != null)
+                        {
+                            foreach (Model2.Catalog.LegendBlock.EntryDetail.DetailAlternate item in legend.Layout.Labels)
+                            {
+                                if (item != null)
+                                {
+                                    XmlElement part = document.CreateElement((string)SegmentReader.TextAt1054Len52());
+                                    part.SetAttribute((string)SegmentReader.GetText061(), item.Label);
+                                    part.SetAttribute((string)SegmentReader.TextAt18668Len16(), item.Key);
+                                    part.SetAttribute((string)SegmentReader.GetText253(), item.Text1);
+                                    part.SetAttribute((string)SegmentReader.GetText251(), item.Text2);
+                                    part.SetAttribute((string)SegmentReader.GetText254(), item.Text3);
+                                    part.SetAttribute((string)SegmentReader.GetText255(), item.Text4);
+                                    part.SetAttribute((string)SegmentReader.GetText252(), item.Text5);
+                                    part.SetAttribute((string)SegmentReader.GetText237(), item.Text6);
+                                    part.SetAttribute((string)SegmentReader.TextAt22054Len34(), item.Text7);
+                                    part.SetAttribute((string)SegmentReader.ExtraFieldName(), item.Text8);
+                                    part.SetAttribute((string)SegmentReader.GetText238(), item.Text9);
+                                    part.SetAttribute((string)SegmentReader.TextAt11030Len40(), item.Text10);
+                                    part.SetAttribute((string)SegmentReader.GetText256(), item.Value1.ToString());
+                                    part.SetAttribute((string)SegmentReader.GetText257(), item.Value2.ToString());
+                                    part.SetAttribute((string)SegmentReader.GetText258(), item.Value3.ToString());
+                                    part.SetAttribute((string)SegmentReader.GetText259(), item.Value4.ToString());
+                                    part.SetAttribute((string)SegmentReader.GetText260(), item.Value5.ToString());
+                                    part.SetAttribute((string)SegmentReader.GetText261(), item.Value6.ToString());
+                                    part.SetAttribute((string)SegmentReader.GetText262(), item.Value7.ToString());
+                                    part.SetAttribute((string)SegmentReader.GetText263(), item.Value8.ToString());
+                                    part.SetAttribute((string)SegmentReader.GetText264(), item.Value9.ToString());
+                                    part.SetAttribute((string)SegmentReader.GetText265(), item.Value10.ToString());
+                                    part.SetAttribute((string)SegmentReader.GetText266(), item.Value11.ToString());
+                                    part.SetAttribute((string)SegmentReader.GetText267(), item.Value12.ToString());
+                                    part.SetAttribute((string)SegmentReader.TextAt13076Len18(), item.Value13.ToString());
+                                    part.SetAttribute((string)SegmentReader.TextAt12724Len26(), item.Ratio1.ToString());
+                                    part.SetAttribute((string)SegmentReader.TextAt12406Len10(), item.Value14.ToString());
+                                    part.SetAttribute((string)SegmentReader.TextAt12036Len26(), item.Value15.ToString());
+                                    part.SetAttribute((string)SegmentReader.TextAt11668Len34(), item.Ratio2.ToString());
+                                    detail.AppendChild(part);
+                                }
+                            }
+                        }
+                        element.AppendChild(detail);
+                    }
+                    if (legend.Style != null)
+                    {
+                        XmlElement footer = document.CreateElement((string)SegmentReader.TextAt35654Len50());
+                        footer.SetAttribute((string)SegmentReader.TextAt1230Len12(), legend.Style.Value1.ToString());
+                        footer.SetAttribute((string)SegmentReader.TextAt10610Len10(), legend.Style.Value2.ToString());
+                        footer.SetAttribute((string)SegmentReader.GetText233(), legend.Style.Value3.ToString());
+                        footer.SetAttribute((string)SegmentReader.GetText234(), legend.Style.Value4.ToString());
+                        if (legend.Style.Single != null)
+                        {
+                            XmlElement single = document.CreateElement((string)SegmentReader.TextAt43324Len56());
+                            single.SetAttribute((string)SegmentReader.GetText236(), legend.Style.Single.Text1);
+                            single.SetAttribute((string)SegmentReader.GetText237(), legend.Style.Single.Text2);
+                            single.SetAttribute((string)SegmentReader.GetText238(), legend.Style.Single.Text3);
+                            footer.AppendChild(single);
+                        }
+                        if (legend.Style.ChoicesA != null)
+                        {
+                            foreach (Model2.Catalog.LegendBlock.EntryFooter.FooterChoiceA item in legend.Style.ChoicesA)
+                            {
+                                if (item != null)
+                                {
+                                    XmlElement part = document.CreateElement((string)SegmentReader.TextAt42880Len50());
+                                    part.SetAttribute((string)SegmentReader.GetText061(), item.Label);
+                                    part.SetAttribute((string)SegmentReader.TextAt18668Len16(), item.Key);
+                                    part.SetAttribute((string)SegmentReader.GetText236(), item.Text1);
+                                    part.SetAttribute((string)SegmentReader.GetText237(), item.Text2);
+                                    part.SetAttribute((string)SegmentReader.GetText238(), item.Text3);
+                                    footer.AppendChild(part);
+                                }
+                            }
+                        }
+                        if (legend.Style.ChoicesB != null)
+                        {
+                            foreach (Model2.Catalog.LegendBlock.EntryFooter.FooterChoiceB item in legend.Style.ChoicesB)
+                            {
+                                if (item != null)
+                                {
+                                    XmlElement part = document.CreateElement((string)SegmentReader.TextAt42428Len50());
+                                    part.SetAttribute((string)SegmentReader.GetText061(), item.Label);
+                                    part.SetAttribute((string)SegmentReader.TextAt18668Len16(), item.Key);
+                                    part.SetAttribute((string)SegmentReader.GetText236(), item.Text1);
+                                    part.SetAttribute((string)SegmentReader.GetText237(), item.Text2);
+                                    part.SetAttribute((string)SegmentReader.GetText238(), item.Text3);
+                                    footer.AppendChild(part);
+                                }
+                            }
+                        }
+                        if (legend.Style.ChoicesC != null)
+                        {
+                            foreach (Model2.Catalog.LegendBlock.EntryFooter.FooterChoiceC item in legend.Style.ChoicesC)
+                            {
+                                if (item != null)
+                                {
+                                    XmlElement part = document.CreateElement((string)SegmentReader.TextAt41824Len52());
+                                    part.SetAttribute((string)SegmentReader.GetText061(), item.Label);
+                                    part.SetAttribute((string)SegmentReader.TextAt18668Len16(), item.Key);
+                                    part.SetAttribute((string)SegmentReader.GetText236(), item.Text1);
+                                    part.SetAttribute((string)SegmentReader.GetText237(), item.Text2);
+                                    part.SetAttribute((string)SegmentReader.GetText238(), item.Text3);
+                                    footer.AppendChild(part);
+                                }
+                            }
+                        }
+                        if (legend.Style.ChoicesD != null)
+                        {
+                            foreach (Model2.Catalog.LegendBlock.EntryFooter.FooterChoiceD item in legend.Style.ChoicesD)
+                            {
+                                if (item != null)
+                                {
+                                    XmlElement part = document.CreateElement((string)SegmentReader.TextAt4072Len58());
+                                    part.SetAttribute((string)SegmentReader.GetText061(), item.Label);
+                                    part.SetAttribute((string)SegmentReader.TextAt18668Len16(), item.Key);
+                                    part.SetAttribute((string)SegmentReader.GetText236(), item.Text1);
+                                    part.SetAttribute((string)SegmentReader.GetText237(), item.Text2);
+                                    part.SetAttribute((string)SegmentReader.GetText238(), item.Text3);
+                                    footer.AppendChild(part);
+                                }
+                            }
+                        }
+                        element.AppendChild(footer);
+                    }
+                    parent.AppendChild(element);
+                }
+            }
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 100);
         }
 
         /// <summary>
