@@ -20,15 +20,15 @@ namespace XmlAccess
             {
                 this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.Header.Cells.Count * 100));
                 var item = this.Model.Header.Cells[index];
-                XmlElement element = NodeAccessors.CreateXmlElement08(document, (string)StringTable.ReadSegment3732Of14());
-                NodeAccessors.SetElementAttribute08(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
-                NodeAccessors.SetElementAttribute09(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
-                NodeAccessors.SetElementAttribute10(element, (string)StringTable.ReadSegment712Of2(), item.Value1.ToString());
-                NodeAccessors.SetElementAttribute11(element, (string)StringTable.ReadSegment744Of2(), item.Value2.ToString());
-                NodeAccessors.SetElementAttribute12(element, (string)StringTable.ReadSegment3046Of2(), item.Value3.ToString());
-                NodeAccessors.SetElementAttribute13(element, (string)StringTable.SegmentAt616Len8(), item.Category);
-                NodeAccessors.SetElementAttribute14(element, (string)StringTable.ReadSegment2804Of18(), item.Level.ToString());
-                NodeAccessors.AppendChildNode09(parent, element);
+                XmlElement element = NodeAccessors.CreateXmlElement24(document, (string)StringTable.ReadSegment3732Of14());
+                NodeAccessors.SetAttribute111(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
+                NodeAccessors.SetAttribute112(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
+                NodeAccessors.SetAttribute113(element, (string)StringTable.ReadSegment712Of2(), item.Value1.ToString());
+                NodeAccessors.SetAttribute114(element, (string)StringTable.ReadSegment744Of2(), item.Value2.ToString());
+                NodeAccessors.SetAttribute115(element, (string)StringTable.ReadSegment3046Of2(), item.Value3.ToString());
+                NodeAccessors.SetAttribute116(element, (string)StringTable.SegmentAt616Len8(), item.Category);
+                NodeAccessors.SetAttribute117(element, (string)StringTable.ReadSegment2804Of18(), item.Level.ToString());
+                NodeAccessors.AppendChildNode25(parent, element);
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
         }
@@ -48,12 +48,12 @@ namespace XmlAccess
             {
                 this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.Body.Rows.Count * 100));
                 var item = this.Model.Body.Rows[index];
-                XmlElement element = NodeAccessors.CreateXmlElement09(document, (string)StringTable.ReadSegment1442Of30());
-                NodeAccessors.SetElementAttribute15(element, (string)StringTable.ReadSegment39724Of20(), item.Name);
-                NodeAccessors.SetElementAttribute16(element, (string)StringTable.ReadSegment712Of2(), item.RowTop.ToString());
-                NodeAccessors.SetElementAttribute17(element, (string)StringTable.ReadSegment744Of2(), item.Value1.ToString());
-                NodeAccessors.SetElementAttribute18(element, (string)StringTable.ReadSegment5306Of10(), item.Value2.ToString());
-                NodeAccessors.AppendChildNode10(parent, element);
+                XmlElement element = NodeAccessors.CreateXmlElement012(document, (string)StringTable.ReadSegment1442Of30());
+                NodeAccessors.SetAttribute118(element, (string)StringTable.ReadSegment39724Of20(), item.Name);
+                NodeAccessors.SetAttribute119(element, (string)StringTable.ReadSegment712Of2(), item.RowTop.ToString());
+                NodeAccessors.SetAttribute120(element, (string)StringTable.ReadSegment744Of2(), item.Value1.ToString());
+                NodeAccessors.SetAttribute121(element, (string)StringTable.ReadSegment5306Of10(), item.Value2.ToString());
+                NodeAccessors.AppendXmlNode01(parent, element);
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
         }
@@ -73,15 +73,15 @@ namespace XmlAccess
             {
                 this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.Annotations.Count * 100));
                 var item = this.Model.Annotations[index];
-                XmlElement element = NodeAccessors.CreateXmlElement10(document, (string)StringTable.ReadSegment32186Of16());
-                NodeAccessors.SetElementAttribute19(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
-                NodeAccessors.SetElementAttribute20(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
-                NodeAccessors.SetElementAttribute21(element, (string)StringTable.SegmentAt11052Len8(), item.Kind);
-                NodeAccessors.SetElementAttribute22(element, (string)StringTable.ReadSegment11778Of12(), item.Amount.ToString());
-                NodeAccessors.SetElementAttribute23(element, (string)StringTable.SegmentAt616Len8(), item.Category);
-                NodeAccessors.SetElementAttribute24(element, (string)StringTable.ReadSegment31480Of26(), item.Number.ToString());
-                NodeAccessors.SetElementAttribute25(element, (string)StringTable.SegmentAt7724Len34(), item.Text);
-                NodeAccessors.AppendChildNode11(parent, element);
+                XmlElement element = NodeAccessors.CreateXmlElement022(document, (string)StringTable.ReadSegment32186Of16());
+                NodeAccessors.SetAttribute122(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
+                NodeAccessors.SetAttribute123(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
+                NodeAccessors.SetAttribute124(element, (string)StringTable.SegmentAt11052Len8(), item.Kind);
+                NodeAccessors.SetAttribute125(element, (string)StringTable.ReadSegment11778Of12(), item.Amount.ToString());
+                NodeAccessors.SetAttribute126(element, (string)StringTable.SegmentAt616Len8(), item.Category);
+                NodeAccessors.SetAttribute127(element, (string)StringTable.ReadSegment31480Of26(), item.Number.ToString());
+                NodeAccessors.SetAttribute128(element, (string)StringTable.SegmentAt7724Len34(), item.Text);
+                NodeAccessors.AppendXmlNode02(parent, element);
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
         }
@@ -101,32 +101,32 @@ namespace XmlAccess
             {
                 this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.IndexData.ItemRecord3List.Count * 100));
                 var item = this.Model.IndexData.ItemRecord3List[index];
-                XmlElement element = NodeAccessors.CreateXmlElement11(document, (string)StringTable.ReadSegment9176Of18());
-                NodeAccessors.SetElementAttribute26(element, (string)StringTable.SegmentAt716Len4(), item.Field01.ToString());
-                NodeAccessors.SetElementAttribute27(element, (string)StringTable.SegmentAt7810Len8(), item.Field02);
-                NodeAccessors.SetElementAttribute28(element, (string)StringTable.SegmentAt11052Len8(), item.Field03);
-                NodeAccessors.SetElementAttribute29(element, (string)StringTable.ReadSegment28576Of28(), item.Field04.ToString());
-                NodeAccessors.SetElementAttribute30(element, (string)StringTable.ReadSegment27852Of22(), item.Field05.ToString());
-                NodeAccessors.SetElementAttribute31(element, (string)StringTable.DecodeText27338Len12(), item.Field06.ToString());
-                NodeAccessors.SetElementAttribute32(element, (string)StringTable.DecodeText4184Len20(), item.Field07.ToString());
-                NodeAccessors.SetElementAttribute33(element, (string)StringTable.DecodeText26642Len28(), item.Field08);
-                NodeAccessors.SetElementAttribute34(element, (string)StringTable.ReadSegment3702Of30(), item.Field09.ToString());
-                NodeAccessors.SetElementAttribute35(element, (string)StringTable.ReadSegment25402Of30(), item.Field10.ToString());
-                NodeAccessors.SetElementAttribute36(element, (string)StringTable.ReadSegment24752Of30(), item.Field11.ToString());
-                NodeAccessors.SetElementAttribute37(element, (string)StringTable.ReadSegment24098Of24(), item.Field12.ToString());
-                NodeAccessors.SetElementAttribute38(element, (string)StringTable.ReadSegment23636Of24(), item.Field13.ToString());
-                NodeAccessors.SetElementAttribute39(element, (string)StringTable.ReadSegment23160Of24(), item.Field14.ToString());
-                NodeAccessors.SetElementAttribute40(element, (string)StringTable.ReadSegment22536Of42(), item.Field15.ToString());
-                NodeAccessors.SetElementAttribute41(element, (string)StringTable.ReadSegment21464Of38(), item.Field16.ToString());
-                NodeAccessors.SetElementAttribute42(element, (string)StringTable.ReadSegment20736Of42(), item.Field17.ToString());
-                NodeAccessors.SetElementAttribute43(element, (string)StringTable.ReadSegment19608Of38(), item.Field18.ToString());
-                NodeAccessors.SetElementAttribute44(element, (string)StringTable.ReadSegment18964Of32(), item.Field19);
-                NodeAccessors.SetElementAttribute45(element, (string)StringTable.ReadSegment18282Of26(), item.Field20);
-                NodeAccessors.SetElementAttribute46(element, (string)StringTable.ReadSegment16570Of24(), item.Field21.ToString());
-                NodeAccessors.SetElementAttribute47(element, (string)StringTable.ReadSegment15758Of18(), item.Field22.ToString());
-                NodeAccessors.SetElementAttribute48(element, (string)StringTable.ReadSegment16560Of34(), item.Field23);
-                NodeAccessors.SetElementAttribute49(element, (string)StringTable.ReadSegment15748Of28(), item.Field24);
-                NodeAccessors.AppendChildNode12(parent, element);
+                XmlElement element = NodeAccessors.CreateXmlElement032(document, (string)StringTable.ReadSegment9176Of18());
+                NodeAccessors.SetAttribute129(element, (string)StringTable.SegmentAt716Len4(), item.Field01.ToString());
+                NodeAccessors.SetAttribute130(element, (string)StringTable.SegmentAt7810Len8(), item.Field02);
+                NodeAccessors.SetAttribute131(element, (string)StringTable.SegmentAt11052Len8(), item.Field03);
+                NodeAccessors.SetAttribute132(element, (string)StringTable.ReadSegment28576Of28(), item.Field04.ToString());
+                NodeAccessors.SetAttribute133(element, (string)StringTable.ReadSegment27852Of22(), item.Field05.ToString());
+                NodeAccessors.SetAttribute134(element, (string)StringTable.DecodeText27338Len12(), item.Field06.ToString());
+                NodeAccessors.SetAttribute135(element, (string)StringTable.DecodeText4184Len20(), item.Field07.ToString());
+                NodeAccessors.SetAttribute136(element, (string)StringTable.DecodeText26642Len28(), item.Field08);
+                NodeAccessors.SetAttribute137(element, (string)StringTable.ReadSegment3702Of30(), item.Field09.ToString());
+                NodeAccessors.SetAttribute138(element, (string)StringTable.ReadSegment25402Of30(), item.Field10.ToString());
+                NodeAccessors.SetAttribute139(element, (string)StringTable.ReadSegment24752Of30(), item.Field11.ToString());
+                NodeAccessors.SetAttribute140(element, (string)StringTable.ReadSegment24098Of24(), item.Field12.ToString());
+                NodeAccessors.SetAttribute141(element, (string)StringTable.ReadSegment23636Of24(), item.Field13.ToString());
+                NodeAccessors.SetAttribute142(element, (string)StringTable.ReadSegment23160Of24(), item.Field14.ToString());
+                NodeAccessors.SetAttribute143(element, (string)StringTable.ReadSegment22536Of42(), item.Field15.ToString());
+                NodeAccessors.SetAttribute144(element, (string)StringTable.ReadSegment21464Of38(), item.Field16.ToString());
+                NodeAccessors.SetAttribute145(element, (string)StringTable.ReadSegment20736Of42(), item.Field17.ToString());
+                NodeAccessors.SetAttribute146(element, (string)StringTable.ReadSegment19608Of38(), item.Field18.ToString());
+                NodeAccessors.SetAttribute147(element, (string)StringTable.ReadSegment18964Of32(), item.Field19);
+                NodeAccessors.SetAttribute148(element, (string)StringTable.ReadSegment18282Of26(), item.Field20);
+                NodeAccessors.SetAttribute149(element, (string)StringTable.ReadSegment16570Of24(), item.Field21.ToString());
+                NodeAccessors.SetAttribute150(element, (string)StringTable.ReadSegment15758Of18(), item.Field22.ToString());
+                NodeAccessors.SetAttribute151(element, (string)StringTable.ReadSegment16560Of34(), item.Field23);
+                NodeAccessors.SetAttribute152(element, (string)StringTable.ReadSegment15748Of28(), item.Field24);
+                NodeAccessors.AppendXmlNode03(parent, element);
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
         }
@@ -146,32 +146,32 @@ namespace XmlAccess
             {
                 this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.IndexData.ItemDetailRecordList.Count * 100));
                 var item = this.Model.IndexData.ItemDetailRecordList[index];
-                XmlElement element = NodeAccessors.CreateXmlElement12(document, (string)StringTable.ReadSegment14710Of14());
-                NodeAccessors.SetElementAttribute50(element, (string)StringTable.SegmentAt716Len4(), item.Field01.ToString());
-                NodeAccessors.SetElementAttribute51(element, (string)StringTable.SegmentAt7810Len8(), item.Field02);
-                NodeAccessors.SetElementAttribute52(element, (string)StringTable.SegmentAt11052Len8(), item.Field03);
-                NodeAccessors.SetElementAttribute53(element, (string)StringTable.ReadSegment28576Of28(), item.Field04.ToString());
-                NodeAccessors.SetElementAttribute54(element, (string)StringTable.ReadSegment27852Of22(), item.Field05.ToString());
-                NodeAccessors.SetElementAttribute55(element, (string)StringTable.DecodeText27338Len12(), item.Field06.ToString());
-                NodeAccessors.SetElementAttribute56(element, (string)StringTable.DecodeText4184Len20(), item.Field07.ToString());
-                NodeAccessors.SetElementAttribute57(element, (string)StringTable.DecodeText26642Len28(), item.Field08);
-                NodeAccessors.SetElementAttribute58(element, (string)StringTable.ReadSegment3702Of30(), item.Field09.ToString());
-                NodeAccessors.SetElementAttribute59(element, (string)StringTable.ReadSegment25402Of30(), item.Field10.ToString());
-                NodeAccessors.SetElementAttribute60(element, (string)StringTable.ReadSegment24752Of30(), item.Field11.ToString());
-                NodeAccessors.SetElementAttribute61(element, (string)StringTable.ReadSegment24098Of24(), item.Field12.ToString());
-                NodeAccessors.SetElementAttribute62(element, (string)StringTable.ReadSegment23636Of24(), item.Field13.ToString());
-                NodeAccessors.SetElementAttribute63(element, (string)StringTable.ReadSegment23160Of24(), item.Field14.ToString());
-                NodeAccessors.SetElementAttribute64(element, (string)StringTable.ReadSegment22536Of42(), item.Field15.ToString());
-                NodeAccessors.SetElementAttribute65(element, (string)StringTable.ReadSegment21464Of38(), item.Field16.ToString());
-                NodeAccessors.SetElementAttribute66(element, (string)StringTable.ReadSegment20736Of42(), item.Field17.ToString());
-                NodeAccessors.SetElementAttribute67(element, (string)StringTable.ReadSegment19608Of38(), item.Field18.ToString());
-                NodeAccessors.SetElementAttribute68(element, (string)StringTable.ReadSegment18964Of32(), item.Field19);
-                NodeAccessors.SetElementAttribute69(element, (string)StringTable.ReadSegment18282Of26(), item.Field20);
-                NodeAccessors.SetElementAttribute70(element, (string)StringTable.ReadSegment16570Of24(), item.Field21.ToString());
-                NodeAccessors.SetElementAttribute71(element, (string)StringTable.ReadSegment15758Of18(), item.Field22.ToString());
-                NodeAccessors.SetElementAttribute72(element, (string)StringTable.ReadSegment16560Of34(), item.Field23);
-                NodeAccessors.SetElementAttribute73(element, (string)StringTable.ReadSegment15748Of28(), item.Field24);
-                NodeAccessors.AppendChildNode13(parent, element);
+                XmlElement element = NodeAccessors.CreateXmlElement042(document, (string)StringTable.ReadSegment14710Of14());
+                NodeAccessors.SetAttribute153(element, (string)StringTable.SegmentAt716Len4(), item.Field01.ToString());
+                NodeAccessors.SetAttribute154(element, (string)StringTable.SegmentAt7810Len8(), item.Field02);
+                NodeAccessors.SetAttribute155(element, (string)StringTable.SegmentAt11052Len8(), item.Field03);
+                NodeAccessors.SetAttribute156(element, (string)StringTable.ReadSegment28576Of28(), item.Field04.ToString());
+                NodeAccessors.SetAttribute157(element, (string)StringTable.ReadSegment27852Of22(), item.Field05.ToString());
+                NodeAccessors.SetAttribute158(element, (string)StringTable.DecodeText27338Len12(), item.Field06.ToString());
+                NodeAccessors.SetAttribute159(element, (string)StringTable.DecodeText4184Len20(), item.Field07.ToString());
+                NodeAccessors.SetElementAttribute001(element, (string)StringTable.DecodeText26642Len28(), item.Field08);
+                NodeAccessors.SetElementAttribute002(element, (string)StringTable.ReadSegment3702Of30(), item.Field09.ToString());
+                NodeAccessors.SetElementAttribute003(element, (string)StringTable.ReadSegment25402Of30(), item.Field10.ToString());
+                NodeAccessors.SetElementAttribute004(element, (string)StringTable.ReadSegment24752Of30(), item.Field11.ToString());
+                NodeAccessors.SetElementAttribute005(element, (string)StringTable.ReadSegment24098Of24(), item.Field12.ToString());
+                NodeAccessors.SetElementAttribute006(element, (string)StringTable.ReadSegment23636Of24(), item.Field13.ToString());
+                NodeAccessors.SetElementAttribute007(element, (string)StringTable.ReadSegment23160Of24(), item.Field14.ToString());
+                NodeAccessors.SetElementAttribute008(element, (string)StringTable.ReadSegment22536Of42(), item.Field15.ToString());
+                NodeAccessors.SetElementAttribute009(element, (string)StringTable.ReadSegment21464Of38(), item.Field16.ToString());
+                NodeAccessors.SetElementAttribute010(element, (string)StringTable.ReadSegment20736Of42(), item.Field17.ToString());
+                NodeAccessors.SetElementAttribute011(element, (string)StringTable.ReadSegment19608Of38(), item.Field18.ToString());
+                NodeAccessors.SetElementAttribute012(element, (string)StringTable.ReadSegment18964Of32(), item.Field19);
+                NodeAccessors.SetElementAttribute013(element, (string)StringTable.ReadSegment18282Of26(), item.Field20);
+                NodeAccessors.SetElementAttribute014(element, (string)StringTable.ReadSegment16570Of24(), item.Field21.ToString());
+                NodeAccessors.SetElementAttribute015(element, (string)StringTable.ReadSegment15758Of18(), item.Field22.ToString());
+                NodeAccessors.SetElementAttribute016(element, (string)StringTable.ReadSegment16560Of34(), item.Field23);
+                NodeAccessors.SetElementAttribute017(element, (string)StringTable.ReadSegment15748Of28(), item.Field24);
+                NodeAccessors.AppendXmlNode04(parent, element);
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
         }
@@ -191,40 +191,40 @@ namespace XmlAccess
             {
                 this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.IndexData.ReportRows.Count * 100));
                 var item = this.Model.IndexData.ReportRows[index];
-                XmlElement element = NodeAccessors.CreateXmlElement13(document, (string)StringTable.ReadSegment82Of18());
-                NodeAccessors.SetElementAttribute74(element, (string)StringTable.SegmentAt716Len4(), item.Field01.ToString());
-                NodeAccessors.SetElementAttribute75(element, (string)StringTable.SegmentAt7810Len8(), item.Field02);
-                NodeAccessors.SetElementAttribute76(element, (string)StringTable.SegmentAt11052Len8(), item.Field03);
-                NodeAccessors.SetElementAttribute77(element, (string)StringTable.DecodeText13114Len26(), item.Field04.ToString());
-                NodeAccessors.SetElementAttribute78(element, (string)StringTable.DecodeText12694Len22(), item.Field05.ToString());
-                NodeAccessors.SetElementAttribute79(element, (string)StringTable.DecodeText27338Len12(), item.Field06.ToString());
-                NodeAccessors.SetElementAttribute80(element, (string)StringTable.DecodeText4184Len20(), item.Field07.ToString());
-                NodeAccessors.SetElementAttribute81(element, (string)StringTable.ReadSegment9058Of32(), item.Field08);
-                NodeAccessors.SetElementAttribute82(element, (string)StringTable.ReadSegment11340Of28(), item.Field09);
-                NodeAccessors.SetElementAttribute83(element, (string)StringTable.DecodeText26642Len28(), item.Field10);
-                NodeAccessors.SetElementAttribute84(element, (string)StringTable.ReadSegment34360Of28(), item.Field12.ToString());
-                NodeAccessors.SetElementAttribute85(element, (string)StringTable.ReadSegment10600Of28(), item.Field13.ToString());
-                NodeAccessors.SetElementAttribute86(element, (string)StringTable.ReadSegment9532Of28(), item.Field14.ToString());
-                NodeAccessors.SetElementAttribute87(element, (string)StringTable.ReadSegment8762Of24(), item.Field15.ToString());
-                NodeAccessors.SetElementAttribute88(element, (string)StringTable.ReadSegment8060Of24(), item.Field16.ToString());
-                NodeAccessors.SetElementAttribute89(element, (string)StringTable.ReadSegment7596Of24(), item.Field17.ToString());
-                NodeAccessors.SetElementAttribute90(element, (string)StringTable.ReadSegment7048Of34(), item.Field18.ToString());
-                NodeAccessors.SetElementAttribute91(element, (string)StringTable.ReadSegment27760Of40(), item.Field19.ToString());
-                NodeAccessors.SetElementAttribute92(element, (string)StringTable.ReadSegment6060Of38(), item.Field20.ToString());
-                NodeAccessors.SetElementAttribute93(element, (string)StringTable.ReadSegment5226Of36(), item.Field21.ToString());
-                NodeAccessors.SetElementAttribute94(element, (string)StringTable.ReadSegment4306Of30(), item.Field22);
-                NodeAccessors.SetElementAttribute95(element, (string)StringTable.ReadSegment3440Of26(), item.Field23);
-                NodeAccessors.SetElementAttribute96(element, (string)StringTable.ReadSegment626Of24(), item.Field24.ToString());
-                NodeAccessors.SetElementAttribute97(element, (string)StringTable.ReadSegment16058Of20(), item.Field25.ToString());
-                NodeAccessors.SetElementAttribute98(element, (string)StringTable.ReadSegment1682Of22(), item.Field26.ToString());
-                NodeAccessors.SetElementAttribute99(element, (string)StringTable.ReadSegment1102Of18(), item.Field27.ToString());
-                NodeAccessors.SetElementAttribute100(element, (string)StringTable.ReadSegment616Of34(), item.Field28);
-                NodeAccessors.SetElementAttribute101(element, (string)StringTable.ReadSegment40328Of30(), item.Field29);
-                NodeAccessors.SetElementAttribute102(element, (string)StringTable.ReadSegment39950Of26(), item.Field30);
-                NodeAccessors.SetElementAttribute103(element, (string)StringTable.ReadSegment39454Of26(), item.Field31);
-                NodeAccessors.SetElementAttribute104(element, (string)StringTable.ReadSegment39196Of32(), item.Field32);
-                NodeAccessors.SetElementAttribute105(element, (string)StringTable.ReadSegment38534Of28(), item.Field33);
-                NodeAccessors.AppendChildNode14(parent, element);
+                XmlElement element = NodeAccessors.CreateXmlElement052(document, (string)StringTable.ReadSegment82Of18());
+                NodeAccessors.SetElementAttribute018(element, (string)StringTable.SegmentAt716Len4(), item.Field01.ToString());
+                NodeAccessors.SetElementAttribute019(element, (string)StringTable.SegmentAt7810Len8(), item.Field02);
+                NodeAccessors.SetElementAttribute020(element, (string)StringTable.SegmentAt11052Len8(), item.Field03);
+                NodeAccessors.SetElementAttribute021(element, (string)StringTable.DecodeText13114Len26(), item.Field04.ToString());
+                NodeAccessors.SetElementAttribute022(element, (string)StringTable.DecodeText12694Len22(), item.Field05.ToString());
+                NodeAccessors.SetElementAttribute023(element, (string)StringTable.DecodeText27338Len12(), item.Field06.ToString());
+                NodeAccessors.SetElementAttribute024(element, (string)StringTable.DecodeText4184Len20(), item.Field07.ToString());
+                NodeAccessors.SetElementAttribute025(element, (string)StringTable.ReadSegment9058Of32(), item.Field08);
+                NodeAccessors.SetElementAttribute026(element, (string)StringTable.ReadSegment11340Of28(), item.Field09);
+                NodeAccessors.SetElementAttribute027(element, (string)StringTable.DecodeText26642Len28(), item.Field10);
+                NodeAccessors.SetElementAttribute028(element, (string)StringTable.ReadSegment34360Of28(), item.Field12.ToString());
+                NodeAccessors.SetElementAttribute029(element, (string)StringTable.ReadSegment10600Of28(), item.Field13.ToString());
+                NodeAccessors.SetElementAttribute030(element, (string)StringTable.ReadSegment9532Of28(), item.Field14.ToString());
+                NodeAccessors.SetElementAttribute031(element, (string)StringTable.ReadSegment8762Of24(), item.Field15.ToString());
+                NodeAccessors.SetElementAttribute032(element, (string)StringTable.ReadSegment8060Of24(), item.Field16.ToString());
+                NodeAccessors.SetElementAttribute033(element, (string)StringTable.ReadSegment7596Of24(), item.Field17.ToString());
+                NodeAccessors.SetElementAttribute034(element, (string)StringTable.ReadSegment7048Of34(), item.Field18.ToString());
+                NodeAccessors.SetElementAttribute035(element, (string)StringTable.ReadSegment27760Of40(), item.Field19.ToString());
+                NodeAccessors.SetElementAttribute036(element, (string)StringTable.ReadSegment6060Of38(), item.Field20.ToString());
+                NodeAccessors.SetElementAttribute037(element, (string)StringTable.ReadSegment5226Of36(), item.Field21.ToString());
+                NodeAccessors.SetElementAttribute038(element, (string)StringTable.ReadSegment4306Of30(), item.Field22);
+                NodeAccessors.SetElementAttribute039(element, (string)StringTable.ReadSegment3440Of26(), item.Field23);
+                NodeAccessors.SetElementAttribute040(element, (string)StringTable.ReadSegment626Of24(), item.Field24.ToString());
+                NodeAccessors.SetElementAttribute041(element, (string)StringTable.ReadSegment16058Of20(), item.Field25.ToString());
+                NodeAccessors.SetElementAttribute042(element, (string)StringTable.ReadSegment1682Of22(), item.Field26.ToString());
+                NodeAccessors.SetElementAttribute043(element, (string)StringTable.ReadSegment1102Of18(), item.Field27.ToString());
+                NodeAccessors.SetElementAttribute044(element, (string)StringTable.ReadSegment616Of34(), item.Field28);
+                NodeAccessors.SetElementAttribute045(element, (string)StringTable.ReadSegment40328Of30(), item.Field29);
+                NodeAccessors.SetElementAttribute046(element, (string)StringTable.ReadSegment39950Of26(), item.Field30);
+                NodeAccessors.SetElementAttribute047(element, (string)StringTable.ReadSegment39454Of26(), item.Field31);
+                NodeAccessors.SetElementAttribute048(element, (string)StringTable.ReadSegment39196Of32(), item.Field32);
+                NodeAccessors.SetElementAttribute049(element, (string)StringTable.ReadSegment38534Of28(), item.Field33);
+                NodeAccessors.AppendXmlNode05(parent, element);
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
         }
@@ -244,40 +244,40 @@ namespace XmlAccess
             {
                 this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.IndexData.ReportDetailRows.Count * 100));
                 var item = this.Model.IndexData.ReportDetailRows[index];
-                XmlElement element = NodeAccessors.CreateXmlElement14(document, (string)StringTable.ReadSegment10760Of14());
-                NodeAccessors.SetElementAttribute106(element, (string)StringTable.SegmentAt716Len4(), item.Field01.ToString());
-                NodeAccessors.SetElementAttribute107(element, (string)StringTable.SegmentAt7810Len8(), item.Field02);
-                NodeAccessors.SetElementAttribute108(element, (string)StringTable.SegmentAt11052Len8(), item.Field03);
-                NodeAccessors.SetElementAttribute109(element, (string)StringTable.DecodeText13114Len26(), item.Field04.ToString());
-                NodeAccessors.SetElementAttribute110(element, (string)StringTable.DecodeText12694Len22(), item.Field05.ToString());
-                NodeAccessors.SetElementAttribute111(element, (string)StringTable.DecodeText27338Len12(), item.Field06.ToString());
-                NodeAccessors.SetElementAttribute112(element, (string)StringTable.DecodeText4184Len20(), item.Field07.ToString());
-                NodeAccessors.SetElementAttribute113(element, (string)StringTable.ReadSegment9058Of32(), item.Field08);
-                NodeAccessors.SetElementAttribute114(element, (string)StringTable.ReadSegment11340Of28(), item.Field09);
-                NodeAccessors.SetElementAttribute115(element, (string)StringTable.DecodeText26642Len28(), item.Field10);
-                NodeAccessors.SetElementAttribute116(element, (string)StringTable.ReadSegment34360Of28(), item.Field12.ToString());
-                NodeAccessors.SetElementAttribute117(element, (string)StringTable.ReadSegment10600Of28(), item.Field13.ToString());
-                NodeAccessors.SetElementAttribute118(element, (string)StringTable.ReadSegment9532Of28(), item.Field14.ToString());
-                NodeAccessors.SetElementAttribute119(element, (string)StringTable.ReadSegment8762Of24(), item.Field15.ToString());
-                NodeAccessors.SetElementAttribute120(element, (string)StringTable.ReadSegment8060Of24(), item.Field16.ToString());
-                NodeAccessors.SetElementAttribute121(element, (string)StringTable.ReadSegment7596Of24(), item.Field17.ToString());
-                NodeAccessors.SetElementAttribute122(element, (string)StringTable.ReadSegment7048Of34(), item.Field18.ToString());
-                NodeAccessors.SetElementAttribute123(element, (string)StringTable.ReadSegment27760Of40(), item.Field19.ToString());
-                NodeAccessors.SetElementAttribute124(element, (string)StringTable.ReadSegment6060Of38(), item.Field20.ToString());
-                NodeAccessors.SetElementAttribute125(element, (string)StringTable.ReadSegment5226Of36(), item.Field21.ToString());
-                NodeAccessors.SetElementAttribute126(element, (string)StringTable.ReadSegment4306Of30(), item.Field22);
-                NodeAccessors.SetElementAttribute127(element, (string)StringTable.ReadSegment3440Of26(), item.Field23);
-                NodeAccessors.SetElementAttribute128(element, (string)StringTable.ReadSegment626Of24(), item.Field24.ToString());
-                NodeAccessors.SetElementAttribute129(element, (string)StringTable.ReadSegment16058Of20(), item.Field25.ToString());
-                NodeAccessors.SetElementAttribute130(element, (string)StringTable.ReadSegment1682Of22(), item.Field26.ToString());
-                NodeAccessors.SetElementAttribute131(element, (string)StringTable.ReadSegment1102Of18(), item.Field27.ToString());
-                NodeAccessors.SetElementAttribute132(element, (string)StringTable.ReadSegment616Of34(), item.Field28);
-                NodeAccessors.SetElementAttribute133(element, (string)StringTable.ReadSegment40328Of30(), item.Field29);
-                NodeAccessors.SetElementAttribute134(element, (string)StringTable.ReadSegment39950Of26(), item.Field30);
-                NodeAccessors.SetElementAttribute135(element, (string)StringTable.ReadSegment39454Of26(), item.Field31);
-                NodeAccessors.SetElementAttribute136(element, (string)StringTable.ReadSegment39196Of32(), item.Field32);
-                NodeAccessors.SetElementAttribute137(element, (string)StringTable.ReadSegment38534Of28(), item.Field33);
-                NodeAccessors.AppendChildNode15(parent, element);
+                XmlElement element = NodeAccessors.CreateXmlElement062(document, (string)StringTable.ReadSegment10760Of14());
+                NodeAccessors.SetElementAttribute050(element, (string)StringTable.SegmentAt716Len4(), item.Field01.ToString());
+                NodeAccessors.SetElementAttribute051(element, (string)StringTable.SegmentAt7810Len8(), item.Field02);
+                NodeAccessors.SetElementAttribute052(element, (string)StringTable.SegmentAt11052Len8(), item.Field03);
+                NodeAccessors.SetElementAttribute053(element, (string)StringTable.DecodeText13114Len26(), item.Field04.ToString());
+                NodeAccessors.SetElementAttribute054(element, (string)StringTable.DecodeText12694Len22(), item.Field05.ToString());
+                NodeAccessors.SetElementAttribute055(element, (string)StringTable.DecodeText27338Len12(), item.Field06.ToString());
+                NodeAccessors.SetElementAttribute056(element, (string)StringTable.DecodeText4184Len20(), item.Field07.ToString());
+                NodeAccessors.SetElementAttribute057(element, (string)StringTable.ReadSegment9058Of32(), item.Field08);
+                NodeAccessors.SetElementAttribute058(element, (string)StringTable.ReadSegment11340Of28(), item.Field09);
+                NodeAccessors.SetElementAttribute059(element, (string)StringTable.DecodeText26642Len28(), item.Field10);
+                NodeAccessors.SetElementAttribute060(element, (string)StringTable.ReadSegment34360Of28(), item.Field12.ToString());
+                NodeAccessors.SetElementAttribute061(element, (string)StringTable.ReadSegment10600Of28(), item.Field13.ToString());
+                NodeAccessors.SetElementAttribute062(element, (string)StringTable.ReadSegment9532Of28(), item.Field14.ToString());
+                NodeAccessors.SetElementAttribute063(element, (string)StringTable.ReadSegment8762Of24(), item.Field15.ToString());
+                NodeAccessors.SetElementAttribute064(element, (string)StringTable.ReadSegment8060Of24(), item.Field16.ToString());
+                NodeAccessors.SetElementAttribute065(element, (string)StringTable.ReadSegment7596Of24(), item.Field17.ToString());
+                NodeAccessors.SetElementAttribute066(element, (string)StringTable.ReadSegment7048Of34(), item.Field18.ToString());
+                NodeAccessors.SetElementAttribute067(element, (string)StringTable.ReadSegment27760Of40(), item.Field19.ToString());
+                NodeAccessors.SetElementAttribute068(element, (string)StringTable.ReadSegment6060Of38(), item.Field20.ToString());
+                NodeAccessors.SetElementAttribute069(element, (string)StringTable.ReadSegment5226Of36(), item.Field21.ToString());
+                NodeAccessors.SetElementAttribute070(element, (string)StringTable.ReadSegment4306Of30(), item.Field22);
+                NodeAccessors.SetElementAttribute071(element, (string)StringTable.ReadSegment3440Of26(), item.Field23);
+                NodeAccessors.SetElementAttribute072(element, (string)StringTable.ReadSegment626Of24(), item.Field24.ToString());
+                NodeAccessors.SetElementAttribute073(element, (string)StringTable.ReadSegment16058Of20(), item.Field25.ToString());
+                NodeAccessors.SetElementAttribute1282(element, (string)StringTable.ReadSegment1682Of22(), item.Field26.ToString());
+                NodeAccessors.SetElementAttribute1292(element, (string)StringTable.ReadSegment1102Of18(), item.Field27.ToString());
+                NodeAccessors.SetElementAttribute1302(element, (string)StringTable.ReadSegment616Of34(), item.Field28);
+                NodeAccessors.SetElementAttribute1312(element, (string)StringTable.ReadSegment40328Of30(), item.Field29);
+                NodeAccessors.SetElementAttribute1322(element, (string)StringTable.ReadSegment39950Of26(), item.Field30);
+                NodeAccessors.SetElementAttribute1332(element, (string)StringTable.ReadSegment39454Of26(), item.Field31);
+                NodeAccessors.SetElementAttribute1342(element, (string)StringTable.ReadSegment39196Of32(), item.Field32);
+                NodeAccessors.SetElementAttribute1352(element, (string)StringTable.ReadSegment38534Of28(), item.Field33);
+                NodeAccessors.AppendXmlNode06(parent, element);
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
         }
@@ -297,29 +297,29 @@ namespace XmlAccess
             {
                 this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.IndexData.ProductRecords.Count * 100));
                 var item = this.Model.IndexData.ProductRecords[index];
-                XmlElement element = NodeAccessors.CreateXmlElement15(document, (string)StringTable.ReadSegment28072Of16());
-                NodeAccessors.SetElementAttribute138(element, (string)StringTable.SegmentAt716Len4(), item.IntValue1.ToString());
-                NodeAccessors.SetElementAttribute139(element, (string)StringTable.SegmentAt7810Len8(), item.TextValue1);
-                NodeAccessors.SetElementAttribute140(element, (string)StringTable.SegmentAt11052Len8(), item.TextValue2);
-                NodeAccessors.SetElementAttribute141(element, (string)StringTable.ReadSegmentA(), item.IntValue2.ToString());
-                NodeAccessors.SetElementAttribute142(element, (string)StringTable.ReadSegmentB(), item.IntValue3.ToString());
-                NodeAccessors.SetElementAttribute143(element, (string)StringTable.ReadSegmentC(), item.NumberValue1.ToString());
-                NodeAccessors.SetElementAttribute144(element, (string)StringTable.ReadSegmentD(), item.IntValue4.ToString());
-                NodeAccessors.SetElementAttribute145(element, (string)StringTable.ReadSegmentE(), item.TextValue3);
-                NodeAccessors.SetElementAttribute146(element, (string)StringTable.ReadSegment34360Of28(), item.NumberValue2.ToString());
-                NodeAccessors.SetElementAttribute147(element, (string)StringTable.ReadSegment10600Of28(), item.NumberValue3.ToString());
-                NodeAccessors.SetElementAttribute148(element, (string)StringTable.ReadSegment9532Of28(), item.NumberValue4.ToString());
-                NodeAccessors.SetElementAttribute149(element, (string)StringTable.ReadSegment8762Of24(), item.NumberValue5.ToString());
-                NodeAccessors.SetElementAttribute150(element, (string)StringTable.ReadSegment8060Of24(), item.NumberValue6.ToString());
-                NodeAccessors.SetElementAttribute151(element, (string)StringTable.ReadSegment7596Of24(), item.NumberValue7.ToString());
-                NodeAccessors.SetElementAttribute152(element, (string)StringTable.ReadSegment4306Of30(), item.TextValue4);
-                NodeAccessors.SetElementAttribute153(element, (string)StringTable.ReadSegment3440Of26(), item.TextValue5);
-                NodeAccessors.SetElementAttribute154(element, (string)StringTable.ReadSegment36342Of24(), item.TextValue6);
-                NodeAccessors.SetElementAttribute155(element, (string)StringTable.ReadSegment1682Of22(), item.NumberValue8.ToString());
-                NodeAccessors.SetAttribute001(element, (string)StringTable.ReadSegment1102Of18(), item.NumberValue9.ToString());
-                NodeAccessors.SetAttribute002(element, (string)StringTable.ReadSegment39196Of32(), item.TextValue7);
-                NodeAccessors.SetAttribute003(element, (string)StringTable.ReadSegment38534Of28(), item.TextValue8);
-                NodeAccessors.AppendChildNode16(parent, element);
+                XmlElement element = NodeAccessors.CreateXmlElement072(document, (string)StringTable.ReadSegment28072Of16());
+                NodeAccessors.SetElementAttribute1362(element, (string)StringTable.SegmentAt716Len4(), item.IntValue1.ToString());
+                NodeAccessors.SetElementAttribute1372(element, (string)StringTable.SegmentAt7810Len8(), item.TextValue1);
+                NodeAccessors.SetElementAttribute1382(element, (string)StringTable.SegmentAt11052Len8(), item.TextValue2);
+                NodeAccessors.SetElementAttribute1392(element, (string)StringTable.ReadSegmentA(), item.IntValue2.ToString());
+                NodeAccessors.SetElementAttribute1402(element, (string)StringTable.ReadSegmentB(), item.IntValue3.ToString());
+                NodeAccessors.SetElementAttribute1412(element, (string)StringTable.ReadSegmentC(), item.NumberValue1.ToString());
+                NodeAccessors.SetElementAttribute1422(element, (string)StringTable.ReadSegmentD(), item.IntValue4.ToString());
+                NodeAccessors.SetElementAttribute1432(element, (string)StringTable.ReadSegmentE(), item.TextValue3);
+                NodeAccessors.SetElementAttribute1442(element, (string)StringTable.ReadSegment34360Of28(), item.NumberValue2.ToString());
+                NodeAccessors.SetElementAttribute1452(element, (string)StringTable.ReadSegment10600Of28(), item.NumberValue3.ToString());
+                NodeAccessors.SetElementAttribute1462(element, (string)StringTable.ReadSegment9532Of28(), item.NumberValue4.ToString());
+                NodeAccessors.SetElementAttribute1472(element, (string)StringTable.ReadSegment8762Of24(), item.NumberValue5.ToString());
+                NodeAccessors.SetElementAttribute1482(element, (string)StringTable.ReadSegment8060Of24(), item.NumberValue6.ToString());
+                NodeAccessors.SetElementAttribute1492(element, (string)StringTable.ReadSegment7596Of24(), item.NumberValue7.ToString());
+                NodeAccessors.SetElementAttribute1502(element, (string)StringTable.ReadSegment4306Of30(), item.TextValue4);
+                NodeAccessors.SetElementAttribute1512(element, (string)StringTable.ReadSegment3440Of26(), item.TextValue5);
+                NodeAccessors.SetElementAttribute1522(element, (string)StringTable.ReadSegment36342Of24(), item.TextValue6);
+                NodeAccessors.SetElementAttribute1532(element, (string)StringTable.ReadSegment1682Of22(), item.NumberValue8.ToString());
+                NodeAccessors.SetElementAttribute1542(element, (string)StringTable.ReadSegment1102Of18(), item.NumberValue9.ToString());
+                NodeAccessors.SetElementAttribute1552(element, (string)StringTable.ReadSegment39196Of32(), item.TextValue7);
+                NodeAccessors.SetElementAttribute156(element, (string)StringTable.ReadSegment38534Of28(), item.TextValue8);
+                NodeAccessors.AppendXmlNode07(parent, element);
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
         }
@@ -339,20 +339,20 @@ namespace XmlAccess
             {
                 this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.IndexData.ItemRecords.Count * 100));
                 var item = this.Model.IndexData.ItemRecords[index];
-                XmlElement element = NodeAccessors.CreateXmlElement16(document, (string)StringTable.ReadSegment26218Of14());
-                NodeAccessors.SetAttribute004(element, (string)StringTable.SegmentAt716Len4(), item.IntValue1.ToString());
-                NodeAccessors.SetAttribute005(element, (string)StringTable.SegmentAt7810Len8(), item.TextValue1);
-                NodeAccessors.SetAttribute006(element, (string)StringTable.SegmentAt11052Len8(), item.TextValue2);
-                NodeAccessors.SetAttribute007(element, (string)StringTable.ReadSegmentD(), item.IntValue2.ToString());
-                NodeAccessors.SetAttribute008(element, (string)StringTable.ReadSegmentE(), item.TextValue3);
-                NodeAccessors.SetAttribute009(element, (string)StringTable.ReadSegment35156Of18(), item.TextValue4);
-                NodeAccessors.SetAttribute010(element, (string)StringTable.ReadSegment34562Of38(), item.NumberValue1.ToString());
-                NodeAccessors.SetAttribute011(element, (string)StringTable.ReadSegment27760Of40(), item.NumberValue2.ToString());
-                NodeAccessors.SetAttribute012(element, (string)StringTable.ReadSegment33816Of28(), item.TextValue5);
-                NodeAccessors.SetAttribute013(element, (string)StringTable.ReadSegment33010Of20(), item.NumberValue3.ToString());
-                NodeAccessors.SetAttribute014(element, (string)StringTable.ReadSegment32720Of48(), item.NumberValue4.ToString());
-                NodeAccessors.SetAttribute015(element, (string)StringTable.ReadSegment31914Of22(), item.TextValue6);
-                NodeAccessors.AppendChildNode17(parent, element);
+                XmlElement element = NodeAccessors.CreateXmlElement082(document, (string)StringTable.ReadSegment26218Of14());
+                NodeAccessors.SetElementAttribute157(element, (string)StringTable.SegmentAt716Len4(), item.IntValue1.ToString());
+                NodeAccessors.SetElementAttribute158(element, (string)StringTable.SegmentAt7810Len8(), item.TextValue1);
+                NodeAccessors.SetElementAttribute159(element, (string)StringTable.SegmentAt11052Len8(), item.TextValue2);
+                NodeAccessors.SetElementAttribute160(element, (string)StringTable.ReadSegmentD(), item.IntValue2.ToString());
+                NodeAccessors.SetElementAttribute161(element, (string)StringTable.ReadSegmentE(), item.TextValue3);
+                NodeAccessors.SetElementAttribute162(element, (string)StringTable.ReadSegment35156Of18(), item.TextValue4);
+                NodeAccessors.SetElementAttribute163(element, (string)StringTable.ReadSegment34562Of38(), item.NumberValue1.ToString());
+                NodeAccessors.SetElementAttribute164(element, (string)StringTable.ReadSegment27760Of40(), item.NumberValue2.ToString());
+                NodeAccessors.SetElementAttribute165(element, (string)StringTable.ReadSegment33816Of28(), item.TextValue5);
+                NodeAccessors.SetElementAttribute166(element, (string)StringTable.ReadSegment33010Of20(), item.NumberValue3.ToString());
+                NodeAccessors.SetElementAttribute167(element, (string)StringTable.ReadSegment32720Of48(), item.NumberValue4.ToString());
+                NodeAccessors.SetElementAttribute168(element, (string)StringTable.ReadSegment31914Of22(), item.TextValue6);
+                NodeAccessors.AppendXmlNode08(parent, element);
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
         }
@@ -372,22 +372,22 @@ namespace XmlAccess
             {
                 this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.IndexData.ItemRecords2.Count * 100));
                 var item = this.Model.IndexData.ItemRecords2[index];
-                XmlElement element = NodeAccessors.CreateXmlElement17(document, (string)StringTable.ReadSegment18756Of14());
-                NodeAccessors.SetAttribute016(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
-                NodeAccessors.SetAttribute017(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
-                NodeAccessors.SetAttribute018(element, (string)StringTable.SegmentAt11052Len8(), item.Code);
-                NodeAccessors.SetAttribute019(element, (string)StringTable.egy(), item.Number1.ToString());
-                NodeAccessors.SetAttribute020(element, (string)StringTable.ehj(), item.Text1);
-                NodeAccessors.SetAttribute021(element, (string)StringTable.ehk(), item.Text2);
-                NodeAccessors.SetAttribute022(element, (string)StringTable.ReadSegment6060Of38(), item.Value1.ToString());
-                NodeAccessors.SetAttribute023(element, (string)StringTable.ReadSegment5226Of36(), item.Value2.ToString());
-                NodeAccessors.SetAttribute024(element, (string)StringTable.ReadSegment24080Of18(), item.Text3);
-                NodeAccessors.SetAttribute025(element, (string)StringTable.ReadSegment23854Of20(), item.Value3.ToString());
-                NodeAccessors.SetAttribute026(element, (string)StringTable.ReadSegment23366Of22(), item.Value4.ToString());
-                NodeAccessors.SetAttribute027(element, (string)StringTable.ReadSegment22798Of20(), item.Value5.ToString());
-                NodeAccessors.SetAttribute028(element, (string)StringTable.ReadSegment22238Of18(), item.Value6.ToString());
-                NodeAccessors.SetAttribute029(element, (string)StringTable.ReadSegment21844Of24(), item.Text4);
-                NodeAccessors.AppendChildNode18(parent, element);
+                XmlElement element = NodeAccessors.CreateXmlElement092(document, (string)StringTable.ReadSegment18756Of14());
+                NodeAccessors.SetElementAttribute169(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
+                NodeAccessors.SetElementAttribute170(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
+                NodeAccessors.SetAttribute0012(element, (string)StringTable.SegmentAt11052Len8(), item.Code);
+                NodeAccessors.SetAttribute0022(element, (string)StringTable.egy(), item.Number1.ToString());
+                NodeAccessors.SetAttribute0032(element, (string)StringTable.ehj(), item.Text1);
+                NodeAccessors.SetAttribute0042(element, (string)StringTable.ehk(), item.Text2);
+                NodeAccessors.SetAttribute0662(element, (string)StringTable.ReadSegment6060Of38(), item.Value1.ToString());
+                NodeAccessors.SetAttribute0672(element, (string)StringTable.ReadSegment5226Of36(), item.Value2.ToString());
+                NodeAccessors.SetAttribute0682(element, (string)StringTable.ReadSegment24080Of18(), item.Text3);
+                NodeAccessors.SetAttribute0692(element, (string)StringTable.ReadSegment23854Of20(), item.Value3.ToString());
+                NodeAccessors.SetAttribute0702(element, (string)StringTable.ReadSegment23366Of22(), item.Value4.ToString());
+                NodeAccessors.SetAttribute0712(element, (string)StringTable.ReadSegment22798Of20(), item.Value5.ToString());
+                NodeAccessors.SetAttribute0722(element, (string)StringTable.ReadSegment22238Of18(), item.Value6.ToString());
+                NodeAccessors.SetAttribute0732(element, (string)StringTable.ReadSegment21844Of24(), item.Text4);
+                NodeAccessors.AppendXmlNode09(parent, element);
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
         }
@@ -407,23 +407,23 @@ namespace XmlAccess
             {
                 this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.IndexData.SecondaryRecords.Count * 100));
                 var item = this.Model.IndexData.SecondaryRecords[index];
-                XmlElement element = NodeAccessors.CreateXmlElement18(document, (string)StringTable.ReadSegment18100Of20());
-                NodeAccessors.SetAttribute030(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
-                NodeAccessors.SetAttribute031(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
-                NodeAccessors.SetAttribute032(element, (string)StringTable.SegmentAt11052Len8(), item.Code);
-                NodeAccessors.SetAttribute033(element, (string)StringTable.ehp(), item.Number1.ToString());
-                NodeAccessors.SetAttribute034(element, (string)StringTable.ehd(), item.Value1.ToString());
-                NodeAccessors.SetAttribute035(element, (string)StringTable.egy(), item.Number2.ToString());
-                NodeAccessors.SetAttribute036(element, (string)StringTable.ecc(), item.Value2.ToString());
-                NodeAccessors.SetAttribute037(element, (string)StringTable.ecd(), item.Value3.ToString());
-                NodeAccessors.SetAttribute038(element, (string)StringTable.ReadSegment4856Of24(), item.Value4.ToString());
-                NodeAccessors.SetAttribute039(element, (string)StringTable.ReadSegment22536Of42(), item.Value5.ToString());
-                NodeAccessors.SetAttribute040(element, (string)StringTable.ReadSegment21464Of38(), item.Value6.ToString());
-                NodeAccessors.SetAttribute041(element, (string)StringTable.ReadSegment20736Of42(), item.Value7.ToString());
-                NodeAccessors.SetAttribute042(element, (string)StringTable.ReadSegment19608Of38(), item.Value8.ToString());
-                NodeAccessors.SetAttribute043(element, (string)StringTable.ReadSegment7048Of34(), item.Value9.ToString());
-                NodeAccessors.SetAttribute044(element, (string)StringTable.ReadSegment27760Of40(), item.Value10.ToString());
-                NodeAccessors.AppendChildNode19(parent, element);
+                XmlElement element = NodeAccessors.CreateXmlElement102(document, (string)StringTable.ReadSegment18100Of20());
+                NodeAccessors.SetAttribute0742(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
+                NodeAccessors.SetAttribute0752(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
+                NodeAccessors.SetAttribute0762(element, (string)StringTable.SegmentAt11052Len8(), item.Code);
+                NodeAccessors.SetAttribute1263(element, (string)StringTable.ehp(), item.Number1.ToString());
+                NodeAccessors.SetAttribute1273(element, (string)StringTable.ehd(), item.Value1.ToString());
+                NodeAccessors.SetAttribute1283(element, (string)StringTable.egy(), item.Number2.ToString());
+                NodeAccessors.SetAttribute1293(element, (string)StringTable.ecc(), item.Value2.ToString());
+                NodeAccessors.SetAttribute1303(element, (string)StringTable.ecd(), item.Value3.ToString());
+                NodeAccessors.SetAttribute1313(element, (string)StringTable.ReadSegment4856Of24(), item.Value4.ToString());
+                NodeAccessors.SetAttribute1323(element, (string)StringTable.ReadSegment22536Of42(), item.Value5.ToString());
+                NodeAccessors.SetAttribute1333(element, (string)StringTable.ReadSegment21464Of38(), item.Value6.ToString());
+                NodeAccessors.SetAttribute1343(element, (string)StringTable.ReadSegment20736Of42(), item.Value7.ToString());
+                NodeAccessors.SetAttribute1353(element, (string)StringTable.ReadSegment19608Of38(), item.Value8.ToString());
+                NodeAccessors.SetAttribute1363(element, (string)StringTable.ReadSegment7048Of34(), item.Value9.ToString());
+                NodeAccessors.SetAttribute0013(element, (string)StringTable.ReadSegment27760Of40(), item.Value10.ToString());
+                NodeAccessors.AppendXmlNode10(parent, element);
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
         }
@@ -443,19 +443,19 @@ namespace XmlAccess
             {
                 this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.IndexData.TertiaryRecords.Count * 100));
                 var item = this.Model.IndexData.TertiaryRecords[index];
-                XmlElement element = NodeAccessors.CreateXmlElement19(document, (string)StringTable.ReadSegment16530Of30());
-                NodeAccessors.SetAttribute045(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
-                NodeAccessors.SetAttribute046(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
-                NodeAccessors.SetAttribute047(element, (string)StringTable.SegmentAt11052Len8(), item.Code);
-                NodeAccessors.SetAttribute048(element, (string)StringTable.ehh(), item.Number1.ToString());
-                NodeAccessors.SetAttribute049(element, (string)StringTable.ehi(), item.Number2.ToString());
-                NodeAccessors.SetAttribute050(element, (string)StringTable.egy(), item.Number3.ToString());
-                NodeAccessors.SetAttribute051(element, (string)StringTable.ehj(), item.Text1);
-                NodeAccessors.SetAttribute052(element, (string)StringTable.dzu(), item.Value1.ToString());
-                NodeAccessors.SetAttribute053(element, (string)StringTable.dzt(), item.Value2.ToString());
-                NodeAccessors.SetAttribute054(element, (string)StringTable.ReadSegment15832Of30(), item.Value3.ToString());
-                NodeAccessors.SetAttribute055(element, (string)StringTable.ReadSegment15282Of26(), item.Value4.ToString());
-                NodeAccessors.AppendChildNode20(parent, element);
+                XmlElement element = NodeAccessors.CreateXmlElement112(document, (string)StringTable.ReadSegment16530Of30());
+                NodeAccessors.SetAttribute0023(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
+                NodeAccessors.SetAttribute0033(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
+                NodeAccessors.SetAttribute0043(element, (string)StringTable.SegmentAt11052Len8(), item.Code);
+                NodeAccessors.SetAttribute0053(element, (string)StringTable.ehh(), item.Number1.ToString());
+                NodeAccessors.SetAttribute0063(element, (string)StringTable.ehi(), item.Number2.ToString());
+                NodeAccessors.SetAttribute0073(element, (string)StringTable.egy(), item.Number3.ToString());
+                NodeAccessors.SetAttribute0083(element, (string)StringTable.ehj(), item.Text1);
+                NodeAccessors.SetAttribute0093(element, (string)StringTable.dzu(), item.Value1.ToString());
+                NodeAccessors.SetAttribute0103(element, (string)StringTable.dzt(), item.Value2.ToString());
+                NodeAccessors.SetAttribute0113(element, (string)StringTable.ReadSegment15832Of30(), item.Value3.ToString());
+                NodeAccessors.SetAttribute0123(element, (string)StringTable.ReadSegment15282Of26(), item.Value4.ToString());
+                NodeAccessors.AppendXmlNode11(parent, element);
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
         }
@@ -475,20 +475,20 @@ namespace XmlAccess
             {
                 this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.IndexData.Entries.Count * 100));
                 var item = this.Model.IndexData.Entries[index];
-                XmlElement element = NodeAccessors.CreateXmlElement20(document, (string)StringTable.ReadSegment14206Of14());
-                NodeAccessors.SetAttribute056(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
-                NodeAccessors.SetAttribute057(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
-                NodeAccessors.SetAttribute058(element, (string)StringTable.SegmentAt11052Len8(), item.Guid);
-                NodeAccessors.SetAttribute059(element, (string)StringTable.DecodeText12694Len14(), item.Order.ToString());
-                NodeAccessors.SetAttribute060(element, (string)StringTable.DecodeText4184Len20(), item.ParentId.ToString());
-                NodeAccessors.SetAttribute061(element, (string)StringTable.DecodeText26642Len28(), item.Note);
-                NodeAccessors.SetAttribute062(element, (string)StringTable.DecodeText27702Len16(), item.Value1.ToString());
-                NodeAccessors.SetAttribute063(element, (string)StringTable.DecodeText1948Len16(), item.Value2.ToString());
-                NodeAccessors.SetAttribute064(element, (string)StringTable.ReadSegment13772Of18(), item.Value3.ToString());
-                NodeAccessors.SetAttribute065(element, (string)StringTable.ReadSegment13140Of20(), item.Value4.ToString());
-                NodeAccessors.SetAttribute066(element, (string)StringTable.ReadSegment5356Of22(), item.Value5.ToString());
-                NodeAccessors.SetAttribute067(element, (string)StringTable.ReadSegment5896Of22(), item.Value6.ToString());
-                NodeAccessors.AppendChildNode21(parent, element);
+                XmlElement element = NodeAccessors.CreateXmlElement122(document, (string)StringTable.ReadSegment14206Of14());
+                NodeAccessors.SetAttribute0133(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
+                NodeAccessors.SetAttribute0143(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
+                NodeAccessors.SetAttribute0153(element, (string)StringTable.SegmentAt11052Len8(), item.Guid);
+                NodeAccessors.SetAttribute0163(element, (string)StringTable.DecodeText12694Len14(), item.Order.ToString());
+                NodeAccessors.SetAttribute0173(element, (string)StringTable.DecodeText4184Len20(), item.ParentId.ToString());
+                NodeAccessors.SetAttribute0183(element, (string)StringTable.DecodeText26642Len28(), item.Note);
+                NodeAccessors.SetAttribute0193(element, (string)StringTable.DecodeText27702Len16(), item.Value1.ToString());
+                NodeAccessors.SetAttribute0203(element, (string)StringTable.DecodeText1948Len16(), item.Value2.ToString());
+                NodeAccessors.SetAttribute0213(element, (string)StringTable.ReadSegment13772Of18(), item.Value3.ToString());
+                NodeAccessors.SetAttribute0223(element, (string)StringTable.ReadSegment13140Of20(), item.Value4.ToString());
+                NodeAccessors.SetAttribute0233(element, (string)StringTable.ReadSegment5356Of22(), item.Value5.ToString());
+                NodeAccessors.SetAttribute0243(element, (string)StringTable.ReadSegment5896Of22(), item.Value6.ToString());
+                NodeAccessors.AppendXmlNode12(parent, element);
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
         }
@@ -508,31 +508,31 @@ namespace XmlAccess
             {
                 this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.IndexData.Groups.Count * 100));
                 var item = this.Model.IndexData.Groups[index];
-                XmlElement element = NodeAccessors.CreateXmlElement21(document, (string)StringTable.DecodeText11692Len38());
-                NodeAccessors.SetAttribute068(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
-                NodeAccessors.SetAttribute069(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
-                NodeAccessors.SetAttribute070(element, (string)StringTable.SegmentAt11052Len8(), item.Guid);
-                NodeAccessors.SetAttribute071(element, (string)StringTable.DecodeText12694Len14(), item.Order.ToString());
-                NodeAccessors.SetAttribute072(element, (string)StringTable.DecodeText27338Len12(), item.Level.ToString());
-                NodeAccessors.SetAttribute073(element, (string)StringTable.DecodeText37864Len16(), item.Value1.ToString());
-                NodeAccessors.SetAttribute074(element, (string)StringTable.DecodeText26642Len28(), item.Note);
-                NodeAccessors.SetAttribute075(element, (string)StringTable.DecodeText12762Len26(), item.Kind.ToString());
-                NodeAccessors.SetAttribute076(element, (string)StringTable.DecodeText19248Len18(), item.Value2.ToString());
-                NodeAccessors.SetAttribute077(element, (string)StringTable.DecodeText9902Len22(), item.Value3.ToString());
-                NodeAccessors.SetAttribute078(element, (string)StringTable.DecodeText9286Len22(), item.Value4.ToString());
-                NodeAccessors.SetAttribute079(element, (string)StringTable.DecodeText35634Len48(), item.Value5.ToString());
-                NodeAccessors.SetAttribute080(element, (string)StringTable.DecodeText7552Len44(), item.Value6.ToString());
-                NodeAccessors.SetAttribute081(element, (string)StringTable.DecodeText6456Len48(), item.Value7.ToString());
-                NodeAccessors.SetAttribute082(element, (string)StringTable.DecodeText5262Len44(), item.Value8.ToString());
-                NodeAccessors.SetAttribute083(element, (string)StringTable.DecodeText4184Len26(), item.Mode.ToString());
-                NodeAccessors.SetAttribute084(element, (string)StringTable.DecodeText10218Len18(), item.Value9.ToString());
-                NodeAccessors.SetAttribute085(element, (string)StringTable.DecodeText11846Len22(), item.Value10.ToString());
-                NodeAccessors.SetAttribute086(element, (string)StringTable.DecodeText2662Len22(), item.Value11.ToString());
-                NodeAccessors.SetAttribute087(element, (string)StringTable.DecodeText1872Len48(), item.Value12.ToString());
-                NodeAccessors.SetAttribute088(element, (string)StringTable.ReadSegment670Of44(), item.Value13.ToString());
-                NodeAccessors.SetAttribute089(element, (string)StringTable.ReadSegment40214Of48(), item.Value14.ToString());
-                NodeAccessors.SetAttribute090(element, (string)StringTable.ReadSegment39480Of44(), item.Value15.ToString());
-                NodeAccessors.AppendChildNode22(parent, element);
+                XmlElement element = NodeAccessors.CreateXmlElement132(document, (string)StringTable.DecodeText11692Len38());
+                NodeAccessors.SetAttribute0253(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
+                NodeAccessors.SetAttribute0263(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
+                NodeAccessors.SetAttribute0273(element, (string)StringTable.SegmentAt11052Len8(), item.Guid);
+                NodeAccessors.SetAttribute0283(element, (string)StringTable.DecodeText12694Len14(), item.Order.ToString());
+                NodeAccessors.SetAttribute0293(element, (string)StringTable.DecodeText27338Len12(), item.Level.ToString());
+                NodeAccessors.SetAttribute0303(element, (string)StringTable.DecodeText37864Len16(), item.Value1.ToString());
+                NodeAccessors.SetAttribute0313(element, (string)StringTable.DecodeText26642Len28(), item.Note);
+                NodeAccessors.SetAttribute0323(element, (string)StringTable.DecodeText12762Len26(), item.Kind.ToString());
+                NodeAccessors.SetAttribute0333(element, (string)StringTable.DecodeText19248Len18(), item.Value2.ToString());
+                NodeAccessors.SetAttribute0343(element, (string)StringTable.DecodeText9902Len22(), item.Value3.ToString());
+                NodeAccessors.SetAttribute0353(element, (string)StringTable.DecodeText9286Len22(), item.Value4.ToString());
+                NodeAccessors.SetAttribute0363(element, (string)StringTable.DecodeText35634Len48(), item.Value5.ToString());
+                NodeAccessors.SetAttribute0373(element, (string)StringTable.DecodeText7552Len44(), item.Value6.ToString());
+                NodeAccessors.SetAttribute0383(element, (string)StringTable.DecodeText6456Len48(), item.Value7.ToString());
+                NodeAccessors.SetAttribute0873(element, (string)StringTable.DecodeText5262Len44(), item.Value8.ToString());
+                NodeAccessors.SetAttribute0883(element, (string)StringTable.DecodeText4184Len26(), item.Mode.ToString());
+                NodeAccessors.SetAttribute0893(element, (string)StringTable.DecodeText10218Len18(), item.Value9.ToString());
+                NodeAccessors.SetAttribute0903(element, (string)StringTable.DecodeText11846Len22(), item.Value10.ToString());
+                NodeAccessors.SetAttribute0913(element, (string)StringTable.DecodeText2662Len22(), item.Value11.ToString());
+                NodeAccessors.SetAttribute0923(element, (string)StringTable.DecodeText1872Len48(), item.Value12.ToString());
+                NodeAccessors.SetAttribute0933(element, (string)StringTable.ReadSegment670Of44(), item.Value13.ToString());
+                NodeAccessors.SetAttribute0943(element, (string)StringTable.ReadSegment40214Of48(), item.Value14.ToString());
+                NodeAccessors.SetAttribute0953(element, (string)StringTable.ReadSegment39480Of44(), item.Value15.ToString());
+                NodeAccessors.AppendXmlNode13(parent, element);
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
         }
@@ -552,19 +552,19 @@ namespace XmlAccess
             {
                 this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.IndexData.DetailRecords.Count * 100));
                 var item = this.Model.IndexData.DetailRecords[index];
-                XmlElement element = NodeAccessors.CreateXmlElement22(document, (string)StringTable.DecodeText7872Len20());
-                NodeAccessors.SetAttribute091(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
-                NodeAccessors.SetAttribute092(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
-                NodeAccessors.SetAttribute093(element, (string)StringTable.SegmentAt11052Len8(), item.Guid);
-                NodeAccessors.SetAttribute094(element, (string)StringTable.DecodeText13114Len26(), item.StartId.ToString());
-                NodeAccessors.SetAttribute095(element, (string)StringTable.DecodeText12694Len22(), item.EndId.ToString());
-                NodeAccessors.SetAttribute096(element, (string)StringTable.DecodeText4184Len20(), item.ParentId.ToString());
-                NodeAccessors.SetAttribute097(element, (string)StringTable.DecodeText26642Len28(), item.Note);
-                NodeAccessors.SetAttribute098(element, (string)StringTable.DecodeText24482Len22(), item.Text1);
-                NodeAccessors.SetAttribute099(element, (string)StringTable.DecodeText2856Len18(), item.Text2);
-                NodeAccessors.SetAttribute100(element, (string)StringTable.DecodeText1948Len12(), item.Value1.ToString());
-                NodeAccessors.SetAttribute101(element, (string)StringTable.DecodeText4856Len10(), item.Value2.ToString());
-                NodeAccessors.AppendChildNode23(parent, element);
+                XmlElement element = NodeAccessors.CreateXmlElement142(document, (string)StringTable.DecodeText7872Len20());
+                NodeAccessors.SetAttribute0963(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
+                NodeAccessors.SetAttribute0973(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
+                NodeAccessors.SetAttribute0983(element, (string)StringTable.SegmentAt11052Len8(), item.Guid);
+                NodeAccessors.SetAttribute0993(element, (string)StringTable.DecodeText13114Len26(), item.StartId.ToString());
+                NodeAccessors.SetAttribute1004(element, (string)StringTable.DecodeText12694Len22(), item.EndId.ToString());
+                NodeAccessors.SetAttribute1014(element, (string)StringTable.DecodeText4184Len20(), item.ParentId.ToString());
+                NodeAccessors.SetAttribute1024(element, (string)StringTable.DecodeText26642Len28(), item.Note);
+                NodeAccessors.SetAttribute1034(element, (string)StringTable.DecodeText24482Len22(), item.Text1);
+                NodeAccessors.SetAttribute1044(element, (string)StringTable.DecodeText2856Len18(), item.Text2);
+                NodeAccessors.SetAttribute1054(element, (string)StringTable.DecodeText1948Len12(), item.Value1.ToString());
+                NodeAccessors.SetAttribute1064(element, (string)StringTable.DecodeText4856Len10(), item.Value2.ToString());
+                NodeAccessors.AppendXmlNode14(parent, element);
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
         }
@@ -584,17 +584,17 @@ namespace XmlAccess
             {
                 this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.IndexData.Summaries.Count * 100));
                 var item = this.Model.IndexData.Summaries[index];
-                XmlElement element = NodeAccessors.CreateXmlElement23(document, (string)StringTable.DecodeText14936Len14());
-                NodeAccessors.SetAttribute102(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
-                NodeAccessors.SetAttribute103(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
-                NodeAccessors.SetAttribute104(element, (string)StringTable.SegmentAt11052Len8(), item.Guid);
-                NodeAccessors.SetAttribute105(element, (string)StringTable.DecodeText4184Len20(), item.ParentId.ToString());
-                NodeAccessors.SetAttribute106(element, (string)StringTable.DecodeText36190Len20(), item.Value1.ToString());
-                NodeAccessors.SetAttribute107(element, (string)StringTable.DecodeText38350Len20(), item.Value2.ToString());
-                NodeAccessors.SetAttribute108(element, (string)StringTable.DecodeText10500Len16(), item.Value3.ToString());
-                NodeAccessors.SetAttribute109(element, (string)StringTable.DecodeText35140Len16(), item.Value4.ToString());
-                NodeAccessors.SetAttribute110(element, (string)StringTable.DecodeText27338Len12(), item.Level.ToString());
-                NodeAccessors.AppendChildNode24(parent, element);
+                XmlElement element = NodeAccessors.CreateXmlElement152(document, (string)StringTable.DecodeText14936Len14());
+                NodeAccessors.SetAttribute1074(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
+                NodeAccessors.SetAttribute1084(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
+                NodeAccessors.SetAttribute1094(element, (string)StringTable.SegmentAt11052Len8(), item.Guid);
+                NodeAccessors.SetAttribute1104(element, (string)StringTable.DecodeText4184Len20(), item.ParentId.ToString());
+                NodeAccessors.SetAttribute1114(element, (string)StringTable.DecodeText36190Len20(), item.Value1.ToString());
+                NodeAccessors.SetAttribute1124(element, (string)StringTable.DecodeText38350Len20(), item.Value2.ToString());
+                NodeAccessors.SetAttribute1134(element, (string)StringTable.DecodeText10500Len16(), item.Value3.ToString());
+                NodeAccessors.SetAttribute1144(element, (string)StringTable.DecodeText35140Len16(), item.Value4.ToString());
+                NodeAccessors.SetAttribute1154(element, (string)StringTable.DecodeText27338Len12(), item.Level.ToString());
+                NodeAccessors.AppendXmlNode15(parent, element);
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
         }
@@ -614,99 +614,99 @@ namespace XmlAccess
             {
                 this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.DefinitionData.AnnotationList.Count * 100));
                 var item = this.Model.DefinitionData.AnnotationList[index];
-                XmlElement element = NodeAccessors.CreateXmlElement162(document, (string)StringTable.AnnotationQuery());
-                NodeAccessors.SetElementAttribute074(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
-                NodeAccessors.SetElementAttribute075(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
-                NodeAccessors.SetElementAttribute076(element, (string)StringTable.SegmentAt11052Len8(), item.Value1);
-                NodeAccessors.SetElementAttribute077(element, (string)StringTable.SegmentAt33000Len10(), item.Value2);
-                NodeAccessors.SetElementAttribute078(element, (string)StringTable.AnnotationKey5(), item.Value3);
-                NodeAccessors.SetElementAttribute079(element, (string)StringTable.SegmentAt7724Len34(), item.Value4);
+                XmlElement element = NodeAccessors.CreateXmlElement073(document, (string)StringTable.AnnotationQuery());
+                NodeAccessors.SetAttribute1164(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
+                NodeAccessors.SetAttribute1174(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
+                NodeAccessors.SetAttribute1184(element, (string)StringTable.SegmentAt11052Len8(), item.Value1);
+                NodeAccessors.SetAttribute1194(element, (string)StringTable.SegmentAt33000Len10(), item.Value2);
+                NodeAccessors.SetAttribute1204(element, (string)StringTable.AnnotationKey5(), item.Value3);
+                NodeAccessors.SetAttribute1214(element, (string)StringTable.SegmentAt7724Len34(), item.Value4);
                 if (item.Header != null)
                 {
-                    XmlElement e17 = NodeAccessors.CreateXmlElement172(document, (string)StringTable.HeaderNode());
+                    XmlElement e17 = NodeAccessors.CreateXmlElement083(document, (string)StringTable.HeaderNode());
                     if (item.Header.Label != null)
                     {
-                        XmlElement e20 = NodeAccessors.CreateXmlElement182(document, (string)StringTable.DecodeText24986_40());
-                        NodeAccessors.SetElementAttribute080(e20, (string)StringTable.SegmentAt23388Len14(), item.Header.Label.LabelX.ToString());
-                        NodeAccessors.SetElementAttribute081(e20, (string)StringTable.SegmentAt22960Len14(), item.Header.Label.LabelY.ToString());
-                        NodeAccessors.AppendXmlNode16(e17, e20);
+                        XmlElement e20 = NodeAccessors.CreateXmlElement093(document, (string)StringTable.DecodeText24986_40());
+                        NodeAccessors.SetAttribute1224(e20, (string)StringTable.SegmentAt23388Len14(), item.Header.Label.LabelX.ToString());
+                        NodeAccessors.SetAttribute1234(e20, (string)StringTable.SegmentAt22960Len14(), item.Header.Label.LabelY.ToString());
+                        NodeAccessors.AppendXmlNode082(e17, e20);
                     }
                     if (item.Header.Value != null)
                     {
-                        XmlElement e27 = NodeAccessors.CreateXmlElement192(document, (string)StringTable.DecodeText31982_44());
-                        NodeAccessors.SetElementAttribute082(e27, (string)StringTable.SegmentAt340Len2(), item.Header.Value.ValueWidth.ToString());
-                        NodeAccessors.AppendXmlNode17(e17, e27);
+                        XmlElement e27 = NodeAccessors.CreateXmlElement103(document, (string)StringTable.DecodeText31982_44());
+                        NodeAccessors.SetAttribute1244(e27, (string)StringTable.SegmentAt340Len2(), item.Header.Value.ValueWidth.ToString());
+                        NodeAccessors.AppendXmlNode092(e17, e27);
                     }
-                    NodeAccessors.AppendXmlNode18(element, e17);
+                    NodeAccessors.AppendXmlNode102(element, e17);
                 }
                 if (item.Grid != null)
                 {
-                    XmlElement e35 = NodeAccessors.CreateXmlElement202(document, (string)StringTable.GridNode());
-                    NodeAccessors.SetElementAttribute083(e35, (string)StringTable.GridKey7(), item.Grid.Measure7.ToString());
-                    NodeAccessors.SetElementAttribute084(e35, (string)StringTable.GridKey9(), item.Grid.Measure9.ToString());
-                    NodeAccessors.SetElementAttribute085(e35, (string)StringTable.GridKey10(), item.Grid.Measure10.ToString());
-                    NodeAccessors.SetElementAttribute086(e35, (string)StringTable.GridKey6(), item.Grid.Measure6.ToString());
-                    NodeAccessors.SetElementAttribute087(e35, (string)StringTable.GridKey8(), item.Grid.Measure8.ToString());
-                    NodeAccessors.SetElementAttribute088(e35, (string)StringTable.GridKey2(), item.Grid.Measure2.ToString());
-                    NodeAccessors.SetElementAttribute089(e35, (string)StringTable.GridKey4(), item.Grid.Measure4.ToString());
-                    NodeAccessors.SetElementAttribute090(e35, (string)StringTable.GridKey1(), item.Grid.Measure1.ToString());
-                    NodeAccessors.SetElementAttribute091(e35, (string)StringTable.GridKey3(), item.Grid.Measure3.ToString());
-                    NodeAccessors.SetElementAttribute092(e35, (string)StringTable.GridKey5(), item.Grid.Measure5.ToString());
-                    NodeAccessors.SetElementAttribute093(e35, (string)StringTable.GridKey7(), item.Grid.Text);
+                    XmlElement e35 = NodeAccessors.CreateXmlElement113(document, (string)StringTable.GridNode());
+                    NodeAccessors.SetAttribute1254(e35, (string)StringTable.GridKey7(), item.Grid.Measure7.ToString());
+                    NodeAccessors.SetAttribute1264(e35, (string)StringTable.GridKey9(), item.Grid.Measure9.ToString());
+                    NodeAccessors.SetAttribute1274(e35, (string)StringTable.GridKey10(), item.Grid.Measure10.ToString());
+                    NodeAccessors.SetAttribute1284(e35, (string)StringTable.GridKey6(), item.Grid.Measure6.ToString());
+                    NodeAccessors.SetAttribute1294(e35, (string)StringTable.GridKey8(), item.Grid.Measure8.ToString());
+                    NodeAccessors.SetAttribute1304(e35, (string)StringTable.GridKey2(), item.Grid.Measure2.ToString());
+                    NodeAccessors.SetAttribute1314(e35, (string)StringTable.GridKey4(), item.Grid.Measure4.ToString());
+                    NodeAccessors.SetAttribute1324(e35, (string)StringTable.GridKey1(), item.Grid.Measure1.ToString());
+                    NodeAccessors.SetAttribute1334(e35, (string)StringTable.GridKey3(), item.Grid.Measure3.ToString());
+                    NodeAccessors.SetAttribute1344(e35, (string)StringTable.GridKey5(), item.Grid.Measure5.ToString());
+                    NodeAccessors.SetAttribute1354(e35, (string)StringTable.GridKey7(), item.Grid.Text);
                     if (item.Grid.ClassData != null)
                     {
-                        XmlElement e49 = NodeAccessors.CreateXmlElement212(document, (string)StringTable.DecodeText39976_54());
-                        NodeAccessors.SetElementAttribute094(e49, (string)StringTable.TextKey1(), item.Grid.ClassData.Text1);
-                        NodeAccessors.SetElementAttribute095(e49, (string)StringTable.TextKey2(), item.Grid.ClassData.Text2);
-                        NodeAccessors.SetElementAttribute096(e49, (string)StringTable.SegmentAt36452Len14(), item.Grid.ClassData.Text3);
-                        NodeAccessors.SetElementAttribute097(e49, (string)StringTable.SegmentAt35970Len12(), item.Grid.ClassData.Text4);
-                        NodeAccessors.SetElementAttribute098(e49, (string)StringTable.TextKey3(), item.Grid.ClassData.Text5);
-                        NodeAccessors.SetElementAttribute099(e49, (string)StringTable.TextKey4(), item.Grid.ClassData.Text6);
-                        NodeAccessors.SetElementAttribute1002(e49, (string)StringTable.TextKey5(), item.Grid.ClassData.Text7);
-                        NodeAccessors.SetElementAttribute1012(e49, (string)StringTable.TextKey6(), item.Grid.ClassData.Text8);
-                        NodeAccessors.SetElementAttribute1022(e49, (string)StringTable.SegmentAt9150Len26(), item.Grid.ClassData.Text9);
-                        NodeAccessors.SetElementAttribute1032(e49, (string)StringTable.TextKey7(), item.Grid.ClassData.Text10);
-                        NodeAccessors.SetElementAttribute1042(e49, (string)StringTable.NumberKey1(), item.Grid.ClassData.Number1.ToString());
-                        NodeAccessors.SetElementAttribute1052(e49, (string)StringTable.NumberKey2(), item.Grid.ClassData.Number2.ToString());
-                        NodeAccessors.SetElementAttribute1062(e49, (string)StringTable.NumberKey3(), item.Grid.ClassData.Number3.ToString());
-                        NodeAccessors.SetElementAttribute1072(e49, (string)StringTable.NumberKey4(), item.Grid.ClassData.Number4.ToString());
-                        NodeAccessors.SetElementAttribute1082(e49, (string)StringTable.NumberKey5(), item.Grid.ClassData.Number5.ToString());
-                        NodeAccessors.SetElementAttribute1092(e49, (string)StringTable.NumberKey6(), item.Grid.ClassData.Number6.ToString());
-                        NodeAccessors.SetElementAttribute1102(e49, (string)StringTable.NumberKey7(), item.Grid.ClassData.Number7.ToString());
-                        NodeAccessors.SetElementAttribute1112(e49, (string)StringTable.NumberKey8(), item.Grid.ClassData.Number8.ToString());
-                        NodeAccessors.SetElementAttribute1122(e49, (string)StringTable.NumberKey9(), item.Grid.ClassData.Number9.ToString());
-                        NodeAccessors.SetElementAttribute1132(e49, (string)StringTable.NumberKey10(), item.Grid.ClassData.Number10.ToString());
-                        NodeAccessors.SetElementAttribute1142(e49, (string)StringTable.SegmentAt24238Len20(), item.Grid.ClassData.Ratio1.ToString());
-                        NodeAccessors.SetElementAttribute1152(e49, (string)StringTable.NumberKey11(), item.Grid.ClassData.Number11.ToString());
-                        NodeAccessors.SetElementAttribute1162(e49, (string)StringTable.NumberKey12(), item.Grid.ClassData.Number12.ToString());
-                        NodeAccessors.SetElementAttribute1172(e49, (string)StringTable.RatioKey(), item.Grid.ClassData.Ratio2.ToString());
-                        NodeAccessors.SetElementAttribute1182(e49, (string)StringTable.NumberKey13(), item.Grid.ClassData.Number13.ToString());
-                        NodeAccessors.SetElementAttribute1192(e49, (string)StringTable.NumberKey14(), item.Grid.ClassData.Number14.ToString());
-                        NodeAccessors.AppendXmlNode19(e35, e49);
+                        XmlElement e49 = NodeAccessors.CreateXmlElement123(document, (string)StringTable.DecodeText39976_54());
+                        NodeAccessors.SetAttribute1364(e49, (string)StringTable.TextKey1(), item.Grid.ClassData.Text1);
+                        NodeAccessors.SetAttribute1373(e49, (string)StringTable.TextKey2(), item.Grid.ClassData.Text2);
+                        NodeAccessors.SetAttribute1383(e49, (string)StringTable.SegmentAt36452Len14(), item.Grid.ClassData.Text3);
+                        NodeAccessors.SetAttribute1393(e49, (string)StringTable.SegmentAt35970Len12(), item.Grid.ClassData.Text4);
+                        NodeAccessors.SetAttribute1403(e49, (string)StringTable.TextKey3(), item.Grid.ClassData.Text5);
+                        NodeAccessors.SetXmlAttribute1(e49, (string)StringTable.TextKey4(), item.Grid.ClassData.Text6);
+                        NodeAccessors.SetXmlAttribute2(e49, (string)StringTable.TextKey5(), item.Grid.ClassData.Text7);
+                        NodeAccessors.SetXmlAttribute3(e49, (string)StringTable.TextKey6(), item.Grid.ClassData.Text8);
+                        NodeAccessors.SetXmlAttribute4(e49, (string)StringTable.SegmentAt9150Len26(), item.Grid.ClassData.Text9);
+                        NodeAccessors.SetXmlAttribute5(e49, (string)StringTable.TextKey7(), item.Grid.ClassData.Text10);
+                        NodeAccessors.SetXmlAttribute6(e49, (string)StringTable.NumberKey1(), item.Grid.ClassData.Number1.ToString());
+                        NodeAccessors.SetXmlAttribute7(e49, (string)StringTable.NumberKey2(), item.Grid.ClassData.Number2.ToString());
+                        NodeAccessors.SetXmlAttribute8(e49, (string)StringTable.NumberKey3(), item.Grid.ClassData.Number3.ToString());
+                        NodeAccessors.SetXmlAttribute9(e49, (string)StringTable.NumberKey4(), item.Grid.ClassData.Number4.ToString());
+                        NodeAccessors.SetXmlAttribute10(e49, (string)StringTable.NumberKey5(), item.Grid.ClassData.Number5.ToString());
+                        NodeAccessors.SetXmlAttribute11(e49, (string)StringTable.NumberKey6(), item.Grid.ClassData.Number6.ToString());
+                        NodeAccessors.SetXmlAttribute12(e49, (string)StringTable.NumberKey7(), item.Grid.ClassData.Number7.ToString());
+                        NodeAccessors.SetXmlAttribute13(e49, (string)StringTable.NumberKey8(), item.Grid.ClassData.Number8.ToString());
+                        NodeAccessors.SetXmlAttribute14(e49, (string)StringTable.NumberKey9(), item.Grid.ClassData.Number9.ToString());
+                        NodeAccessors.SetXmlAttribute15(e49, (string)StringTable.NumberKey10(), item.Grid.ClassData.Number10.ToString());
+                        NodeAccessors.SetXmlAttribute16(e49, (string)StringTable.SegmentAt24238Len20(), item.Grid.ClassData.Ratio1.ToString());
+                        NodeAccessors.SetXmlAttribute17(e49, (string)StringTable.NumberKey11(), item.Grid.ClassData.Number11.ToString());
+                        NodeAccessors.SetXmlAttribute18(e49, (string)StringTable.NumberKey12(), item.Grid.ClassData.Number12.ToString());
+                        NodeAccessors.SetXmlAttribute19(e49, (string)StringTable.RatioKey(), item.Grid.ClassData.Ratio2.ToString());
+                        NodeAccessors.SetXmlAttribute20(e49, (string)StringTable.NumberKey13(), item.Grid.ClassData.Number13.ToString());
+                        NodeAccessors.SetXmlAttribute21(e49, (string)StringTable.NumberKey14(), item.Grid.ClassData.Number14.ToString());
+                        NodeAccessors.AppendXmlNode112(e35, e49);
                     }
                     if (item.Grid.Events != null)
                     {
                         foreach (var x80 in item.Grid.Events)
                         {
                             if (x80 == null) { continue; }
-                            XmlElement e80 = NodeAccessors.CreateXmlElement222(document, (string)StringTable.ReadSegment322Of12());
-                            NodeAccessors.SetElementAttribute1202(e80, (string)StringTable.SegmentAt10022Len6(), x80.Title);
-                            NodeAccessors.SetElementAttribute1212(e80, (string)StringTable.TextKey1(), x80.Subtitle);
-                            NodeAccessors.SetElementAttribute1222(e80, (string)StringTable.SegmentAt36452Len14(), x80.Author);
-                            NodeAccessors.SetElementAttribute1232(e80, (string)StringTable.SegmentAt35970Len12(), x80.Description);
-                            NodeAccessors.SetElementAttribute1242(e80, (string)StringTable.TextKey3(), x80.Keywords);
-                            NodeAccessors.SetElementAttribute1252(e80, (string)StringTable.TextKey4(), x80.Notes);
-                            NodeAccessors.SetElementAttribute1262(e80, (string)StringTable.TextKey6(), x80.Comment);
-                            NodeAccessors.SetElementAttribute1272(e80, (string)StringTable.SegmentAt9150Len26(), x80.Label);
-                            NodeAccessors.SetAttribute0052(e80, (string)StringTable.TextKey7(), x80.Caption);
-                            NodeAccessors.SetAttribute0062(e80, (string)StringTable.NumberKey15(), x80.Number1.ToString());
-                            NodeAccessors.SetAttribute0072(e80, (string)StringTable.NumberKey10(), x80.Number2.ToString());
-                            NodeAccessors.SetAttribute0082(e80, (string)StringTable.NumberKey16(), x80.Number3.ToString());
-                            NodeAccessors.SetAttribute0092(e80, (string)StringTable.SegmentAt24238Len20(), x80.Ratio1.ToString());
-                            NodeAccessors.SetAttribute0102(e80, (string)StringTable.RatioKey(), x80.Ratio2.ToString());
-                            NodeAccessors.SetAttribute0112(e80, (string)StringTable.NumberKey13(), x80.Number4.ToString());
-                            NodeAccessors.SetAttribute0122(e80, (string)StringTable.NumberKey14(), x80.Number5.ToString());
-                            NodeAccessors.AppendXmlNode20(e35, e80);
+                            XmlElement e80 = NodeAccessors.CreateXmlElement133(document, (string)StringTable.ReadSegment322Of12());
+                            NodeAccessors.SetXmlAttribute22(e80, (string)StringTable.SegmentAt10022Len6(), x80.Title);
+                            NodeAccessors.SetXmlAttribute23(e80, (string)StringTable.TextKey1(), x80.Subtitle);
+                            NodeAccessors.SetXmlAttribute24(e80, (string)StringTable.SegmentAt36452Len14(), x80.Author);
+                            NodeAccessors.SetXmlAttribute25(e80, (string)StringTable.SegmentAt35970Len12(), x80.Description);
+                            NodeAccessors.SetXmlAttribute26(e80, (string)StringTable.TextKey3(), x80.Keywords);
+                            NodeAccessors.SetXmlAttribute27(e80, (string)StringTable.TextKey4(), x80.Notes);
+                            NodeAccessors.SetXmlAttribute28(e80, (string)StringTable.TextKey6(), x80.Comment);
+                            NodeAccessors.SetXmlAttribute29(e80, (string)StringTable.SegmentAt9150Len26(), x80.Label);
+                            NodeAccessors.SetXmlAttribute30(e80, (string)StringTable.TextKey7(), x80.Caption);
+                            NodeAccessors.SetXmlAttribute31(e80, (string)StringTable.NumberKey15(), x80.Number1.ToString());
+                            NodeAccessors.SetAttribute111(e80, (string)StringTable.NumberKey10(), x80.Number2.ToString());
+                            NodeAccessors.SetAttribute112(e80, (string)StringTable.NumberKey16(), x80.Number3.ToString());
+                            NodeAccessors.SetAttribute113(e80, (string)StringTable.SegmentAt24238Len20(), x80.Ratio1.ToString());
+                            NodeAccessors.SetAttribute114(e80, (string)StringTable.RatioKey(), x80.Ratio2.ToString());
+                            NodeAccessors.SetAttribute115(e80, (string)StringTable.NumberKey13(), x80.Number4.ToString());
+                            NodeAccessors.SetAttribute116(e80, (string)StringTable.NumberKey14(), x80.Number5.ToString());
+                            NodeAccessors.AppendXmlNode122(e35, e80);
                         }
                     }
                     if (item.Grid.Rows != null)
@@ -714,67 +714,67 @@ namespace XmlAccess
                         foreach (var x105 in item.Grid.Rows)
                         {
                             if (x105 == null) { continue; }
-                            XmlElement e105 = NodeAccessors.CreateXmlElement232(document, (string)StringTable.ReadSegment322Of12());
-                            NodeAccessors.SetAttribute0132(e105, (string)StringTable.TextKey1(), x105.Text1);
-                            NodeAccessors.SetAttribute0142(e105, (string)StringTable.TextKey2(), x105.Text2);
-                            NodeAccessors.SetAttribute0152(e105, (string)StringTable.SegmentAt36452Len14(), x105.Text3);
-                            NodeAccessors.SetAttribute0162(e105, (string)StringTable.SegmentAt35970Len12(), x105.Text4);
-                            NodeAccessors.SetAttribute0172(e105, (string)StringTable.TextKey3(), x105.Text5);
-                            NodeAccessors.SetAttribute0182(e105, (string)StringTable.TextKey4(), x105.Text6);
-                            NodeAccessors.SetAttribute0192(e105, (string)StringTable.TextKey5(), x105.Text7);
-                            NodeAccessors.SetAttribute0202(e105, (string)StringTable.TextKey6(), x105.Text8);
-                            NodeAccessors.SetAttribute0212(e105, (string)StringTable.SegmentAt9150Len26(), x105.Text9);
-                            NodeAccessors.SetAttribute0222(e105, (string)StringTable.TextKey7(), x105.Text10);
-                            NodeAccessors.SetAttribute0232(e105, (string)StringTable.NumberKey1(), x105.Number1.ToString());
-                            NodeAccessors.SetAttribute0242(e105, (string)StringTable.NumberKey2(), x105.Number2.ToString());
-                            NodeAccessors.SetAttribute0252(e105, (string)StringTable.NumberKey3(), x105.Number3.ToString());
-                            NodeAccessors.SetAttribute0262(e105, (string)StringTable.NumberKey4(), x105.Number4.ToString());
-                            NodeAccessors.SetAttribute0272(e105, (string)StringTable.NumberKey5(), x105.Number5.ToString());
-                            NodeAccessors.SetAttribute0282(e105, (string)StringTable.NumberKey6(), x105.Number6.ToString());
-                            NodeAccessors.SetAttribute0292(e105, (string)StringTable.NumberKey7(), x105.Number7.ToString());
-                            NodeAccessors.SetAttribute0302(e105, (string)StringTable.NumberKey8(), x105.Number8.ToString());
-                            NodeAccessors.SetAttribute0312(e105, (string)StringTable.NumberKey9(), x105.Number9.ToString());
-                            NodeAccessors.SetAttribute0322(e105, (string)StringTable.NumberKey10(), x105.Number10.ToString());
-                            NodeAccessors.SetAttribute0332(e105, (string)StringTable.SegmentAt24238Len20(), x105.Ratio1.ToString());
-                            NodeAccessors.SetAttribute0342(e105, (string)StringTable.NumberKey11(), x105.Number11.ToString());
-                            NodeAccessors.SetAttribute0352(e105, (string)StringTable.NumberKey12(), x105.Number12.ToString());
-                            NodeAccessors.SetAttribute0362(e105, (string)StringTable.RatioKey(), x105.Ratio2.ToString());
-                            NodeAccessors.SetAttribute0372(e105, (string)StringTable.NumberKey13(), x105.Number13.ToString());
-                            NodeAccessors.SetAttribute0382(e105, (string)StringTable.NumberKey14(), x105.Number14.ToString());
-                            NodeAccessors.AppendXmlNode21(e35, e105);
+                            XmlElement e105 = NodeAccessors.CreateXmlElement143(document, (string)StringTable.ReadSegment322Of12());
+                            NodeAccessors.SetAttribute117(e105, (string)StringTable.TextKey1(), x105.Text1);
+                            NodeAccessors.SetAttribute118(e105, (string)StringTable.TextKey2(), x105.Text2);
+                            NodeAccessors.SetAttribute119(e105, (string)StringTable.SegmentAt36452Len14(), x105.Text3);
+                            NodeAccessors.SetAttribute120(e105, (string)StringTable.SegmentAt35970Len12(), x105.Text4);
+                            NodeAccessors.SetAttribute121(e105, (string)StringTable.TextKey3(), x105.Text5);
+                            NodeAccessors.SetAttribute122(e105, (string)StringTable.TextKey4(), x105.Text6);
+                            NodeAccessors.SetAttribute123(e105, (string)StringTable.TextKey5(), x105.Text7);
+                            NodeAccessors.SetAttribute124(e105, (string)StringTable.TextKey6(), x105.Text8);
+                            NodeAccessors.SetAttribute125(e105, (string)StringTable.SegmentAt9150Len26(), x105.Text9);
+                            NodeAccessors.SetAttribute126(e105, (string)StringTable.TextKey7(), x105.Text10);
+                            NodeAccessors.SetAttribute127(e105, (string)StringTable.NumberKey1(), x105.Number1.ToString());
+                            NodeAccessors.SetAttribute128(e105, (string)StringTable.NumberKey2(), x105.Number2.ToString());
+                            NodeAccessors.SetAttribute129(e105, (string)StringTable.NumberKey3(), x105.Number3.ToString());
+                            NodeAccessors.SetAttribute130(e105, (string)StringTable.NumberKey4(), x105.Number4.ToString());
+                            NodeAccessors.SetAttribute131(e105, (string)StringTable.NumberKey5(), x105.Number5.ToString());
+                            NodeAccessors.SetAttribute132(e105, (string)StringTable.NumberKey6(), x105.Number6.ToString());
+                            NodeAccessors.SetAttribute133(e105, (string)StringTable.NumberKey7(), x105.Number7.ToString());
+                            NodeAccessors.SetAttribute134(e105, (string)StringTable.NumberKey8(), x105.Number8.ToString());
+                            NodeAccessors.SetAttribute135(e105, (string)StringTable.NumberKey9(), x105.Number9.ToString());
+                            NodeAccessors.SetAttribute136(e105, (string)StringTable.NumberKey10(), x105.Number10.ToString());
+                            NodeAccessors.SetAttribute137(e105, (string)StringTable.SegmentAt24238Len20(), x105.Ratio1.ToString());
+                            NodeAccessors.SetAttribute138(e105, (string)StringTable.NumberKey11(), x105.Number11.ToString());
+                            NodeAccessors.SetAttribute139(e105, (string)StringTable.NumberKey12(), x105.Number12.ToString());
+                            NodeAccessors.SetAttribute140(e105, (string)StringTable.RatioKey(), x105.Ratio2.ToString());
+                            NodeAccessors.SetAttribute141(e105, (string)StringTable.NumberKey13(), x105.Number13.ToString());
+                            NodeAccessors.SetAttribute142(e105, (string)StringTable.NumberKey14(), x105.Number14.ToString());
+                            NodeAccessors.AppendXmlNode132(e35, e105);
                         }
                     }
                     if (item.Grid.ConstructorData != null)
                     {
-                        XmlElement e140 = NodeAccessors.CreateXmlElement013(document, (string)StringTable.DecodeText100_58());
-                        NodeAccessors.SetAttribute0392(e140, (string)StringTable.TextKey1(), item.Grid.ConstructorData.Text1);
-                        NodeAccessors.SetAttribute0402(e140, (string)StringTable.SegmentAt36452Len14(), item.Grid.ConstructorData.Text2);
-                        NodeAccessors.SetAttribute0412(e140, (string)StringTable.SegmentAt35970Len12(), item.Grid.ConstructorData.Text3);
-                        NodeAccessors.SetAttribute0422(e140, (string)StringTable.TextKey3(), item.Grid.ConstructorData.Text4);
-                        NodeAccessors.SetAttribute0432(e140, (string)StringTable.TextKey4(), item.Grid.ConstructorData.Text5);
-                        NodeAccessors.SetAttribute0442(e140, (string)StringTable.TextKey6(), item.Grid.ConstructorData.Text6);
-                        NodeAccessors.SetAttribute0452(e140, (string)StringTable.SegmentAt9150Len26(), item.Grid.ConstructorData.Text7);
-                        NodeAccessors.SetAttribute0462(e140, (string)StringTable.TextKey7(), item.Grid.ConstructorData.Text8);
-                        NodeAccessors.SetAttribute0472(e140, (string)StringTable.NumberKey15(), item.Grid.ConstructorData.Number1.ToString());
-                        NodeAccessors.SetAttribute0482(e140, (string)StringTable.NumberKey10(), item.Grid.ConstructorData.Number2.ToString());
-                        NodeAccessors.SetAttribute0492(e140, (string)StringTable.NumberKey16(), item.Grid.ConstructorData.Number3.ToString());
-                        NodeAccessors.SetAttribute0502(e140, (string)StringTable.SegmentAt24238Len20(), item.Grid.ConstructorData.Ratio1.ToString());
-                        NodeAccessors.SetAttribute0512(e140, (string)StringTable.RatioKey(), item.Grid.ConstructorData.Ratio2.ToString());
-                        NodeAccessors.SetAttribute0522(e140, (string)StringTable.NumberKey13(), item.Grid.ConstructorData.Number4.ToString());
-                        NodeAccessors.SetAttribute0532(e140, (string)StringTable.NumberKey14(), item.Grid.ConstructorData.Number5.ToString());
-                        NodeAccessors.AppendXmlNode22(e35, e140);
+                        XmlElement e140 = NodeAccessors.CreateXmlElement153(document, (string)StringTable.DecodeText100_58());
+                        NodeAccessors.SetAttribute143(e140, (string)StringTable.TextKey1(), item.Grid.ConstructorData.Text1);
+                        NodeAccessors.SetAttribute144(e140, (string)StringTable.SegmentAt36452Len14(), item.Grid.ConstructorData.Text2);
+                        NodeAccessors.SetAttribute145(e140, (string)StringTable.SegmentAt35970Len12(), item.Grid.ConstructorData.Text3);
+                        NodeAccessors.SetAttribute146(e140, (string)StringTable.TextKey3(), item.Grid.ConstructorData.Text4);
+                        NodeAccessors.SetAttribute147(e140, (string)StringTable.TextKey4(), item.Grid.ConstructorData.Text5);
+                        NodeAccessors.SetAttribute148(e140, (string)StringTable.TextKey6(), item.Grid.ConstructorData.Text6);
+                        NodeAccessors.SetAttribute149(e140, (string)StringTable.SegmentAt9150Len26(), item.Grid.ConstructorData.Text7);
+                        NodeAccessors.SetAttribute150(e140, (string)StringTable.TextKey7(), item.Grid.ConstructorData.Text8);
+                        NodeAccessors.SetAttribute151(e140, (string)StringTable.NumberKey15(), item.Grid.ConstructorData.Number1.ToString());
+                        NodeAccessors.SetAttribute152(e140, (string)StringTable.NumberKey10(), item.Grid.ConstructorData.Number2.ToString());
+                        NodeAccessors.SetAttribute153(e140, (string)StringTable.NumberKey16(), item.Grid.ConstructorData.Number3.ToString());
+                        NodeAccessors.SetAttribute154(e140, (string)StringTable.SegmentAt24238Len20(), item.Grid.ConstructorData.Ratio1.ToString());
+                        NodeAccessors.SetAttribute155(e140, (string)StringTable.RatioKey(), item.Grid.ConstructorData.Ratio2.ToString());
+                        NodeAccessors.SetAttribute156(e140, (string)StringTable.NumberKey13(), item.Grid.ConstructorData.Number4.ToString());
+                        NodeAccessors.SetAttribute157(e140, (string)StringTable.NumberKey14(), item.Grid.ConstructorData.Number5.ToString());
+                        NodeAccessors.AppendXmlNode142(e35, e140);
                     }
                     if (item.Grid.EnumData != null)
                     {
-                        XmlElement e160 = NodeAccessors.CreateXmlElement023(document, (string)StringTable.DecodeText11070_52());
-                        NodeAccessors.SetAttribute0542(e160, (string)StringTable.TotalKey(), item.Grid.EnumData.Total.ToString());
-                        NodeAccessors.SetAttribute0552(e160, (string)StringTable.UsedKey(), item.Grid.EnumData.Used.ToString());
-                        NodeAccessors.SetAttribute0562(e160, (string)StringTable.NumberKey9(), item.Grid.EnumData.Reserved.ToString());
-                        NodeAccessors.AppendXmlNode012(e35, e160);
+                        XmlElement e160 = NodeAccessors.CreateXmlElement163(document, (string)StringTable.DecodeText11070_52());
+                        NodeAccessors.SetAttribute158(e160, (string)StringTable.TotalKey(), item.Grid.EnumData.Total.ToString());
+                        NodeAccessors.SetAttribute159(e160, (string)StringTable.UsedKey(), item.Grid.EnumData.Used.ToString());
+                        NodeAccessors.SetElementAttribute001(e160, (string)StringTable.NumberKey9(), item.Grid.EnumData.Reserved.ToString());
+                        NodeAccessors.AppendXmlNode152(e35, e160);
                     }
-                    NodeAccessors.AppendXmlNode022(element, e35);
+                    NodeAccessors.AppendXmlNode162(element, e35);
                 }
-                NodeAccessors.AppendXmlNode032(parent, element);
+                NodeAccessors.AppendXmlNode172(parent, element);
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
         }
@@ -810,27 +810,27 @@ namespace XmlAccess
             {
                 this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.DefinitionData.Charts.Count * 100));
                 var item = this.Model.DefinitionData.Charts[index];
-                XmlElement element = NodeAccessors.CreateXmlElement033(document, (string)StringTable.RecordsXPath());
-                NodeAccessors.SetAttribute0572(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
-                NodeAccessors.SetAttribute0582(element, (string)StringTable.SegmentAt7810Len8(), item.Title);
-                NodeAccessors.SetAttribute0592(element, (string)StringTable.SegmentAt11052Len8(), item.Caption);
-                NodeAccessors.SetAttribute0602(element, (string)StringTable.SegmentAt33000Len10(), item.Footer);
-                NodeAccessors.SetAttribute0612(element, (string)StringTable.NoteKey(), item.Note);
-                NodeAccessors.SetAttribute0622(element, (string)StringTable.SegmentAt7724Len34(), item.Tag);
+                XmlElement element = NodeAccessors.CreateXmlElement173(document, (string)StringTable.RecordsXPath());
+                NodeAccessors.SetElementAttribute002(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
+                NodeAccessors.SetElementAttribute003(element, (string)StringTable.SegmentAt7810Len8(), item.Title);
+                NodeAccessors.SetElementAttribute004(element, (string)StringTable.SegmentAt11052Len8(), item.Caption);
+                NodeAccessors.SetElementAttribute005(element, (string)StringTable.SegmentAt33000Len10(), item.Footer);
+                NodeAccessors.SetElementAttribute006(element, (string)StringTable.NoteKey(), item.Note);
+                NodeAccessors.SetElementAttribute007(element, (string)StringTable.SegmentAt7724Len34(), item.Tag);
                 if (item.Series != null)
                 {
-                    XmlElement e17 = NodeAccessors.CreateXmlElement043(document, (string)StringTable.DecodeText29588_52());
-                    NodeAccessors.SetAttribute0632(e17, (string)StringTable.NameKey(), item.Series.Name);
+                    XmlElement e17 = NodeAccessors.CreateXmlElement183(document, (string)StringTable.DecodeText29588_52());
+                    NodeAccessors.SetElementAttribute008(e17, (string)StringTable.NameKey(), item.Series.Name);
                     if (item.Series.Points != null)
                     {
                         foreach (var x21 in item.Series.Points)
                         {
                             if (x21 == null) { continue; }
-                            XmlElement e21 = NodeAccessors.CreateXmlElement053(document, (string)StringTable.ReadSegment322Of12());
-                            NodeAccessors.SetAttribute0642(e21, (string)StringTable.SegmentAt10022Len6(), x21.X);
-                            NodeAccessors.SetAttribute0652(e21, (string)StringTable.KeyText(), x21.Y);
-                            NodeAccessors.SetAttribute0772(e21, (string)StringTable.SegmentAt876Len16(), x21.Value);
-                            NodeAccessors.AppendXmlNode042(e17, e21);
+                            XmlElement e21 = NodeAccessors.CreateXmlElement233(document, (string)StringTable.ReadSegment322Of12());
+                            NodeAccessors.SetElementAttribute009(e21, (string)StringTable.SegmentAt10022Len6(), x21.X);
+                            NodeAccessors.SetElementAttribute010(e21, (string)StringTable.KeyText(), x21.Y);
+                            NodeAccessors.SetElementAttribute011(e21, (string)StringTable.SegmentAt876Len16(), x21.Value);
+                            NodeAccessors.AppendXmlNode182(e17, e21);
                         }
                     }
                     if (item.Series.Lines != null)
@@ -838,89 +838,89 @@ namespace XmlAccess
                         foreach (var x33 in item.Series.Lines)
                         {
                             if (x33 == null) { continue; }
-                            XmlElement e33 = NodeAccessors.CreateXmlElement063(document, (string)StringTable.ReadSegment344Of12());
-                            NodeAccessors.SetAttribute0782(e33, (string)StringTable.SegmentAt10022Len6(), x33.Start);
-                            NodeAccessors.SetAttribute0792(e33, (string)StringTable.KeyText(), x33.End);
-                            NodeAccessors.SetAttribute0802(e33, (string)StringTable.SegmentAt876Len16(), x33.Color);
-                            NodeAccessors.AppendXmlNode052(e17, e33);
+                            XmlElement e33 = NodeAccessors.CreateXmlElement242(document, (string)StringTable.ReadSegment344Of12());
+                            NodeAccessors.SetElementAttribute012(e33, (string)StringTable.SegmentAt10022Len6(), x33.Start);
+                            NodeAccessors.SetElementAttribute013(e33, (string)StringTable.KeyText(), x33.End);
+                            NodeAccessors.SetElementAttribute014(e33, (string)StringTable.SegmentAt876Len16(), x33.Color);
+                            NodeAccessors.AppendChildNode013(e17, e33);
                         }
                     }
                     if (item.Series.Meta != null)
                     {
-                        XmlElement e45 = NodeAccessors.CreateXmlElement193(document, (string)StringTable.DecodeText38016_64());
-                        NodeAccessors.SetAttribute0812(e45, (string)StringTable.KeyText(), item.Series.Meta.Key);
-                        NodeAccessors.SetAttribute0822(e45, (string)StringTable.SegmentAt876Len16(), item.Series.Meta.Value);
-                        NodeAccessors.AppendXmlNode062(e17, e45);
+                        XmlElement e45 = NodeAccessors.CreateXmlElement25(document, (string)StringTable.DecodeText38016_64());
+                        NodeAccessors.SetElementAttribute015(e45, (string)StringTable.KeyText(), item.Series.Meta.Key);
+                        NodeAccessors.SetElementAttribute016(e45, (string)StringTable.SegmentAt876Len16(), item.Series.Meta.Value);
+                        NodeAccessors.AppendChildNode252(e17, e45);
                     }
-                    NodeAccessors.AppendXmlNode072(element, e17);
+                    NodeAccessors.AppendChildNode26(element, e17);
                 }
                 if (item.Legend != null)
                 {
-                    XmlElement e54 = NodeAccessors.CreateXmlElement015(document, (string)StringTable.DecodeText8942_42());
-                    NodeAccessors.SetAttribute0832(e54, (string)StringTable.OrderKey(), item.Legend.Order.ToString());
-                    NodeAccessors.SetAttribute0842(e54, (string)StringTable.WeightKey(), item.Legend.Weight.ToString());
-                    NodeAccessors.SetAttribute0852(e54, (string)StringTable.SegmentAt12940Len30(), item.Legend.Title);
-                    NodeAccessors.SetAttribute0862(e54, (string)StringTable.SegmentAt7528Len24(), item.Legend.Caption);
-                    NodeAccessors.AppendChildNode023(element, e54);
+                    XmlElement e54 = NodeAccessors.CreateXmlElement26(document, (string)StringTable.DecodeText8942_42());
+                    NodeAccessors.SetElementAttribute017(e54, (string)StringTable.OrderKey(), item.Legend.Order.ToString());
+                    NodeAccessors.SetElementAttribute018(e54, (string)StringTable.WeightKey(), item.Legend.Weight.ToString());
+                    NodeAccessors.SetElementAttribute019(e54, (string)StringTable.SegmentAt12940Len30(), item.Legend.Title);
+                    NodeAccessors.SetElementAttribute020(e54, (string)StringTable.SegmentAt7528Len24(), item.Legend.Caption);
+                    NodeAccessors.AppendChildNode27(element, e54);
                 }
                 if (item.Plot != null)
                 {
-                    XmlElement e63 = NodeAccessors.CreateXmlElement025(document, (string)StringTable.DecodeText29588_52());
-                    NodeAccessors.SetAttribute0872(e63, (string)StringTable.WeightKey(), item.Plot.Scale.ToString());
+                    XmlElement e63 = NodeAccessors.CreateXmlElement27(document, (string)StringTable.DecodeText29588_52());
+                    NodeAccessors.SetElementAttribute021(e63, (string)StringTable.WeightKey(), item.Plot.Scale.ToString());
                     if (item.Plot.Bounds != null)
                     {
-                        XmlElement e67 = NodeAccessors.CreateXmlElement035(document, (string)StringTable.DecodeText29588_70());
-                        NodeAccessors.SetAttribute0882(e67, (string)StringTable.MinXKey(), item.Plot.Bounds.MinX.ToString());
-                        NodeAccessors.SetAttribute0892(e67, (string)StringTable.MinYKey(), item.Plot.Bounds.MinY.ToString());
-                        NodeAccessors.SetAttribute0902(e67, (string)StringTable.MaxXKey(), item.Plot.Bounds.MaxX.ToString());
-                        NodeAccessors.SetAttribute0912(e67, (string)StringTable.MaxYKey(), item.Plot.Bounds.MaxY.ToString());
-                        NodeAccessors.SetAttribute0922(e67, (string)StringTable.PadXKey(), item.Plot.Bounds.PadX.ToString());
-                        NodeAccessors.SetAttribute0932(e67, (string)StringTable.PadYKey(), item.Plot.Bounds.PadY.ToString());
-                        NodeAccessors.SetAttribute0942(e67, (string)StringTable.ScaleXKey(), item.Plot.Bounds.ScaleX.ToString());
-                        NodeAccessors.SetAttribute0952(e67, (string)StringTable.ScaleYKey(), item.Plot.Bounds.ScaleY.ToString());
-                        NodeAccessors.SetAttribute0962(e67, (string)StringTable.OffsetXKey(), item.Plot.Bounds.OffsetX.ToString());
-                        NodeAccessors.SetAttribute0972(e67, (string)StringTable.OffsetYKey(), item.Plot.Bounds.OffsetY.ToString());
-                        NodeAccessors.SetAttribute0982(e67, (string)StringTable.SegmentAt6Len2(), item.Plot.Bounds.Left.ToString());
-                        NodeAccessors.SetAttribute0992(e67, (string)StringTable.SegmentAt876Len16(), item.Plot.Bounds.Label);
-                        NodeAccessors.SetAttribute1003(e67, (string)StringTable.RightKey(), item.Plot.Bounds.Right.ToString());
-                        NodeAccessors.SetAttribute1013(e67, (string)StringTable.TopKey(), item.Plot.Bounds.Top.ToString());
-                        NodeAccessors.SetAttribute1023(e67, (string)StringTable.BottomKey(), item.Plot.Bounds.Bottom.ToString());
-                        NodeAccessors.AppendChildNode033(e63, e67);
+                        XmlElement e67 = NodeAccessors.CreateXmlElement0122(document, (string)StringTable.DecodeText29588_70());
+                        NodeAccessors.SetElementAttribute022(e67, (string)StringTable.MinXKey(), item.Plot.Bounds.MinX.ToString());
+                        NodeAccessors.SetElementAttribute023(e67, (string)StringTable.MinYKey(), item.Plot.Bounds.MinY.ToString());
+                        NodeAccessors.SetElementAttribute024(e67, (string)StringTable.MaxXKey(), item.Plot.Bounds.MaxX.ToString());
+                        NodeAccessors.SetElementAttribute025(e67, (string)StringTable.MaxYKey(), item.Plot.Bounds.MaxY.ToString());
+                        NodeAccessors.SetElementAttribute026(e67, (string)StringTable.PadXKey(), item.Plot.Bounds.PadX.ToString());
+                        NodeAccessors.SetElementAttribute027(e67, (string)StringTable.PadYKey(), item.Plot.Bounds.PadY.ToString());
+                        NodeAccessors.SetElementAttribute028(e67, (string)StringTable.ScaleXKey(), item.Plot.Bounds.ScaleX.ToString());
+                        NodeAccessors.SetElementAttribute029(e67, (string)StringTable.ScaleYKey(), item.Plot.Bounds.ScaleY.ToString());
+                        NodeAccessors.SetElementAttribute030(e67, (string)StringTable.OffsetXKey(), item.Plot.Bounds.OffsetX.ToString());
+                        NodeAccessors.SetElementAttribute031(e67, (string)StringTable.OffsetYKey(), item.Plot.Bounds.OffsetY.ToString());
+                        NodeAccessors.SetElementAttribute032(e67, (string)StringTable.SegmentAt6Len2(), item.Plot.Bounds.Left.ToString());
+                        NodeAccessors.SetElementAttribute033(e67, (string)StringTable.SegmentAt876Len16(), item.Plot.Bounds.Label);
+                        NodeAccessors.SetElementAttribute034(e67, (string)StringTable.RightKey(), item.Plot.Bounds.Right.ToString());
+                        NodeAccessors.SetElementAttribute035(e67, (string)StringTable.TopKey(), item.Plot.Bounds.Top.ToString());
+                        NodeAccessors.SetElementAttribute036(e67, (string)StringTable.BottomKey(), item.Plot.Bounds.Bottom.ToString());
+                        NodeAccessors.AppendChildNode28(e63, e67);
                     }
                     if (item.Plot.Gridlines != null)
                     {
-                        XmlElement e87 = NodeAccessors.CreateXmlElement045(document, (string)StringTable.DecodeText31380_74());
-                        NodeAccessors.SetAttribute1033(e87, (string)StringTable.MajorKey(), item.Plot.Gridlines.Major.ToString());
-                        NodeAccessors.SetAttribute1043(e87, (string)StringTable.MinorKey(), item.Plot.Gridlines.Minor.ToString());
-                        NodeAccessors.SetAttribute1053(e87, (string)StringTable.ThicknessKey(), item.Plot.Gridlines.Thickness.ToString());
-                        NodeAccessors.SetAttribute1063(e87, (string)StringTable.OpacityKey(), item.Plot.Gridlines.Opacity.ToString());
-                        NodeAccessors.SetAttribute1073(e87, (string)StringTable.DashKey(), item.Plot.Gridlines.Dash.ToString());
-                        NodeAccessors.SetAttribute1083(e87, (string)StringTable.OffsetKey(), item.Plot.Gridlines.Offset.ToString());
-                        NodeAccessors.SetAttribute1093(e87, (string)StringTable.SpacingKey(), item.Plot.Gridlines.Spacing.ToString());
-                        NodeAccessors.SetAttribute1103(e87, (string)StringTable.ColorKey(), item.Plot.Gridlines.Color);
-                        NodeAccessors.SetAttribute1113(e87, (string)StringTable.StyleKey(), item.Plot.Gridlines.Style);
-                        NodeAccessors.SetAttribute1123(e87, (string)StringTable.LabelKey(), item.Plot.Gridlines.Label);
-                        NodeAccessors.SetAttribute1133(e87, (string)StringTable.TagKey(), item.Plot.Gridlines.Tag);
-                        NodeAccessors.AppendChildNode043(e63, e87);
+                        XmlElement e87 = NodeAccessors.CreateXmlElement0132(document, (string)StringTable.DecodeText31380_74());
+                        NodeAccessors.SetElementAttribute037(e87, (string)StringTable.MajorKey(), item.Plot.Gridlines.Major.ToString());
+                        NodeAccessors.SetElementAttribute038(e87, (string)StringTable.MinorKey(), item.Plot.Gridlines.Minor.ToString());
+                        NodeAccessors.SetElementAttribute039(e87, (string)StringTable.ThicknessKey(), item.Plot.Gridlines.Thickness.ToString());
+                        NodeAccessors.SetElementAttribute040(e87, (string)StringTable.OpacityKey(), item.Plot.Gridlines.Opacity.ToString());
+                        NodeAccessors.SetElementAttribute041(e87, (string)StringTable.DashKey(), item.Plot.Gridlines.Dash.ToString());
+                        NodeAccessors.SetElementAttribute042(e87, (string)StringTable.OffsetKey(), item.Plot.Gridlines.Offset.ToString());
+                        NodeAccessors.SetElementAttribute043(e87, (string)StringTable.SpacingKey(), item.Plot.Gridlines.Spacing.ToString());
+                        NodeAccessors.SetElementAttribute044(e87, (string)StringTable.ColorKey(), item.Plot.Gridlines.Color);
+                        NodeAccessors.SetElementAttribute045(e87, (string)StringTable.StyleKey(), item.Plot.Gridlines.Style);
+                        NodeAccessors.SetElementAttribute046(e87, (string)StringTable.LabelKey(), item.Plot.Gridlines.Label);
+                        NodeAccessors.SetElementAttribute047(e87, (string)StringTable.TagKey(), item.Plot.Gridlines.Tag);
+                        NodeAccessors.AppendChildNode29(e63, e87);
                     }
                     if (item.Plot.Markers != null)
                     {
-                        XmlElement e103 = NodeAccessors.CreateXmlElement055(document, (string)StringTable.DecodeText29588_70());
-                        NodeAccessors.SetAttribute1143(e103, (string)StringTable.XKey(), item.Plot.Markers.X.ToString());
-                        NodeAccessors.SetAttribute1153(e103, (string)StringTable.YKey(), item.Plot.Markers.Y.ToString());
-                        NodeAccessors.SetAttribute1163(e103, (string)StringTable.SizeKey(), item.Plot.Markers.Size.ToString());
-                        NodeAccessors.SetAttribute1173(e103, (string)StringTable.AngleKey(), item.Plot.Markers.Angle.ToString());
-                        NodeAccessors.SetAttribute1183(e103, (string)StringTable.SegmentAt6Len2(), item.Plot.Markers.Weight.ToString());
-                        NodeAccessors.SetAttribute1193(e103, (string)StringTable.SegmentAt876Len16(), item.Plot.Markers.Shape);
-                        NodeAccessors.SetAttribute1203(e103, (string)StringTable.MajorKey(), item.Plot.Markers.Index.ToString());
-                        NodeAccessors.SetAttribute1213(e103, (string)StringTable.MinorKey(), item.Plot.Markers.Group.ToString());
-                        NodeAccessors.SetAttribute1223(e103, (string)StringTable.RadiusKey(), item.Plot.Markers.Radius.ToString());
-                        NodeAccessors.SetAttribute1233(e103, (string)StringTable.MarkerOpacityKey(), item.Plot.Markers.Opacity.ToString());
-                        NodeAccessors.AppendChildNode053(e63, e103);
+                        XmlElement e103 = NodeAccessors.CreateXmlElement0142(document, (string)StringTable.DecodeText29588_70());
+                        NodeAccessors.SetElementAttribute048(e103, (string)StringTable.XKey(), item.Plot.Markers.X.ToString());
+                        NodeAccessors.SetElementAttribute049(e103, (string)StringTable.YKey(), item.Plot.Markers.Y.ToString());
+                        NodeAccessors.SetElementAttribute050(e103, (string)StringTable.SizeKey(), item.Plot.Markers.Size.ToString());
+                        NodeAccessors.SetElementAttribute051(e103, (string)StringTable.AngleKey(), item.Plot.Markers.Angle.ToString());
+                        NodeAccessors.SetElementAttribute052(e103, (string)StringTable.SegmentAt6Len2(), item.Plot.Markers.Weight.ToString());
+                        NodeAccessors.SetElementAttribute053(e103, (string)StringTable.SegmentAt876Len16(), item.Plot.Markers.Shape);
+                        NodeAccessors.SetElementAttribute054(e103, (string)StringTable.MajorKey(), item.Plot.Markers.Index.ToString());
+                        NodeAccessors.SetElementAttribute055(e103, (string)StringTable.MinorKey(), item.Plot.Markers.Group.ToString());
+                        NodeAccessors.SetElementAttribute056(e103, (string)StringTable.RadiusKey(), item.Plot.Markers.Radius.ToString());
+                        NodeAccessors.SetElementAttribute057(e103, (string)StringTable.MarkerOpacityKey(), item.Plot.Markers.Opacity.ToString());
+                        NodeAccessors.AppendChildNode0142(e63, e103);
                     }
-                    NodeAccessors.AppendChildNode063(element, e63);
+                    NodeAccessors.AppendChildNode015(element, e63);
                 }
-                NodeAccessors.AppendChildNode073(parent, element);
+                NodeAccessors.AppendChildNode016(parent, element);
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
         }
@@ -940,33 +940,33 @@ namespace XmlAccess
             {
                 this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.DefinitionData.Items.Count * 100));
                 var item = this.Model.DefinitionData.Items[index];
-                XmlElement element = NodeAccessors.CreateXmlElement065(document, (string)StringTable.ItemPath());
-                NodeAccessors.SetAttribute1243(element, (string)StringTable.SegmentAt716Len4(), item.Count.ToString());
-                NodeAccessors.SetAttribute1253(element, (string)StringTable.SegmentAt7810Len8(), item.Title);
-                NodeAccessors.SetAttribute0393(element, (string)StringTable.SegmentAt11052Len8(), item.Subtitle);
-                NodeAccessors.SetAttribute0403(element, (string)StringTable.SegmentAt33000Len10(), item.Author);
-                NodeAccessors.SetAttribute0413(element, (string)StringTable.DateKey(), item.Date);
-                NodeAccessors.SetAttribute0423(element, (string)StringTable.SegmentAt7724Len34(), item.Footer);
+                XmlElement element = NodeAccessors.CreateXmlElement0152(document, (string)StringTable.ItemPath());
+                NodeAccessors.SetElementAttribute058(element, (string)StringTable.SegmentAt716Len4(), item.Count.ToString());
+                NodeAccessors.SetElementAttribute059(element, (string)StringTable.SegmentAt7810Len8(), item.Title);
+                NodeAccessors.SetElementAttribute060(element, (string)StringTable.SegmentAt11052Len8(), item.Subtitle);
+                NodeAccessors.SetElementAttribute061(element, (string)StringTable.SegmentAt33000Len10(), item.Author);
+                NodeAccessors.SetElementAttribute062(element, (string)StringTable.DateKey(), item.Date);
+                NodeAccessors.SetElementAttribute063(element, (string)StringTable.SegmentAt7724Len34(), item.Footer);
                 if (item.Header != null)
                 {
-                    XmlElement e17 = NodeAccessors.CreateXmlElement075(document, (string)StringTable.DecodeText19374_38());
+                    XmlElement e17 = NodeAccessors.CreateXmlElement0162(document, (string)StringTable.DecodeText19374_38());
                     if (item.Header.Range != null)
                     {
-                        XmlElement e20 = NodeAccessors.CreateXmlElement085(document, (string)StringTable.DecodeText14808_44());
-                        NodeAccessors.SetAttribute0433(e20, (string)StringTable.SegmentAt714Len10(), item.Header.Range.Start.ToString());
-                        NodeAccessors.SetAttribute0443(e20, (string)StringTable.SegmentAt780Len10(), item.Header.Range.End.ToString());
-                        NodeAccessors.AppendChildNode083(e17, e20);
+                        XmlElement e20 = NodeAccessors.CreateXmlElement017(document, (string)StringTable.DecodeText14808_44());
+                        NodeAccessors.SetElementAttribute064(e20, (string)StringTable.SegmentAt714Len10(), item.Header.Range.Start.ToString());
+                        NodeAccessors.SetElementAttribute065(e20, (string)StringTable.SegmentAt780Len10(), item.Header.Range.End.ToString());
+                        NodeAccessors.AppendChildNode017(e17, e20);
                     }
                     if (item.Header.Columns != null)
                     {
                         foreach (var x27 in item.Header.Columns)
                         {
                             if (x27 == null) { continue; }
-                            XmlElement e27 = NodeAccessors.CreateXmlElement095(document, (string)StringTable.DecodeText1412_6());
-                            NodeAccessors.SetAttribute0453(e27, (string)StringTable.SegmentAt10022Len6(), x27.Label);
-                            NodeAccessors.SetAttribute0463(e27, (string)StringTable.SegmentAt714Len10(), x27.Width.ToString());
-                            NodeAccessors.SetAttribute0473(e27, (string)StringTable.SegmentAt780Len10(), x27.Offset.ToString());
-                            NodeAccessors.AppendChildNode093(e17, e27);
+                            XmlElement e27 = NodeAccessors.CreateXmlElement018(document, (string)StringTable.DecodeText1412_6());
+                            NodeAccessors.SetElementAttribute066(e27, (string)StringTable.SegmentAt10022Len6(), x27.Label);
+                            NodeAccessors.SetElementAttribute067(e27, (string)StringTable.SegmentAt714Len10(), x27.Width.ToString());
+                            NodeAccessors.SetElementAttribute068(e27, (string)StringTable.SegmentAt780Len10(), x27.Offset.ToString());
+                            NodeAccessors.AppendChildNode018(e17, e27);
                         }
                     }
                     if (item.Header.Rows != null)
@@ -974,39 +974,39 @@ namespace XmlAccess
                         foreach (var x39 in item.Header.Rows)
                         {
                             if (x39 == null) { continue; }
-                            XmlElement e39 = NodeAccessors.CreateXmlElement105(document, (string)StringTable.DecodeText1412_6());
-                            NodeAccessors.SetAttribute0483(e39, (string)StringTable.SegmentAt10022Len6(), x39.Label);
-                            NodeAccessors.SetAttribute0493(e39, (string)StringTable.SegmentAt714Len10(), x39.Height.ToString());
-                            NodeAccessors.SetAttribute0503(e39, (string)StringTable.SegmentAt780Len10(), x39.Offset.ToString());
-                            NodeAccessors.AppendChildNode103(e17, e39);
+                            XmlElement e39 = NodeAccessors.CreateXmlElement019(document, (string)StringTable.DecodeText1412_6());
+                            NodeAccessors.SetElementAttribute069(e39, (string)StringTable.SegmentAt10022Len6(), x39.Label);
+                            NodeAccessors.SetElementAttribute070(e39, (string)StringTable.SegmentAt714Len10(), x39.Height.ToString());
+                            NodeAccessors.SetElementAttribute071(e39, (string)StringTable.SegmentAt780Len10(), x39.Offset.ToString());
+                            NodeAccessors.AppendChildNode019(e17, e39);
                         }
                     }
-                    NodeAccessors.AppendChildNode113(element, e17);
+                    NodeAccessors.AppendChildNode020(element, e17);
                 }
                 if (item.Body != null)
                 {
-                    XmlElement e53 = NodeAccessors.CreateXmlElement115(document, (string)StringTable.DecodeText7422_54());
-                    NodeAccessors.SetAttribute0513(e53, (string)StringTable.MarginTopKey(), item.Body.MarginTop.ToString());
-                    NodeAccessors.SetAttribute0523(e53, (string)StringTable.MarginBottomKey(), item.Body.MarginBottom.ToString());
-                    NodeAccessors.SetAttribute0533(e53, (string)StringTable.SegmentAt2006Len30(), item.Body.MarginLeft.ToString());
-                    NodeAccessors.SetAttribute0543(e53, (string)StringTable.SegmentAt20224Len36(), item.Body.MarginRight.ToString());
-                    NodeAccessors.SetAttribute0553(e53, (string)StringTable.PaddingKey(), item.Body.Padding.ToString());
-                    NodeAccessors.SetAttribute0563(e53, (string)StringTable.SpacingKey(), item.Body.Spacing.ToString());
-                    NodeAccessors.SetAttribute0573(e53, (string)StringTable.LineHeightKey(), item.Body.LineHeight.ToString());
-                    NodeAccessors.SetAttribute0583(e53, (string)StringTable.FontSizeKey(), item.Body.FontSize.ToString());
-                    NodeAccessors.SetAttribute0593(e53, (string)StringTable.BundleIndentKey(), item.Body.Indent.ToString());
-                    NodeAccessors.SetAttribute0603(e53, (string)StringTable.GutterKey(), item.Body.Gutter.ToString());
-                    NodeAccessors.SetAttribute0613(e53, (string)StringTable.BundleRatioKey(), item.Body.Ratio.ToString());
+                    XmlElement e53 = NodeAccessors.CreateXmlElement020(document, (string)StringTable.DecodeText7422_54());
+                    NodeAccessors.SetElementAttribute072(e53, (string)StringTable.MarginTopKey(), item.Body.MarginTop.ToString());
+                    NodeAccessors.SetElementAttribute073(e53, (string)StringTable.MarginBottomKey(), item.Body.MarginBottom.ToString());
+                    NodeAccessors.SetElementAttribute1282(e53, (string)StringTable.SegmentAt2006Len30(), item.Body.MarginLeft.ToString());
+                    NodeAccessors.SetElementAttribute1292(e53, (string)StringTable.SegmentAt20224Len36(), item.Body.MarginRight.ToString());
+                    NodeAccessors.SetElementAttribute1302(e53, (string)StringTable.PaddingKey(), item.Body.Padding.ToString());
+                    NodeAccessors.SetElementAttribute1312(e53, (string)StringTable.SpacingKey(), item.Body.Spacing.ToString());
+                    NodeAccessors.SetElementAttribute1322(e53, (string)StringTable.LineHeightKey(), item.Body.LineHeight.ToString());
+                    NodeAccessors.SetElementAttribute1332(e53, (string)StringTable.FontSizeKey(), item.Body.FontSize.ToString());
+                    NodeAccessors.SetElementAttribute1342(e53, (string)StringTable.BundleIndentKey(), item.Body.Indent.ToString());
+                    NodeAccessors.SetElementAttribute1352(e53, (string)StringTable.GutterKey(), item.Body.Gutter.ToString());
+                    NodeAccessors.SetElementAttribute1362(e53, (string)StringTable.BundleRatioKey(), item.Body.Ratio.ToString());
                     if (item.Body.Footer != null)
                     {
-                        XmlElement e67 = NodeAccessors.CreateXmlElement125(document, (string)StringTable.DecodeText27296_42());
-                        NodeAccessors.SetAttribute0623(e67, (string)StringTable.CountKey(), item.Body.Footer.Count.ToString());
-                        NodeAccessors.SetAttribute0633(e67, (string)StringTable.IndexKey(), item.Body.Footer.Index.ToString());
-                        NodeAccessors.AppendChildNode123(e53, e67);
+                        XmlElement e67 = NodeAccessors.CreateXmlElement021(document, (string)StringTable.DecodeText27296_42());
+                        NodeAccessors.SetElementAttribute1372(e67, (string)StringTable.CountKey(), item.Body.Footer.Count.ToString());
+                        NodeAccessors.SetElementAttribute1382(e67, (string)StringTable.IndexKey(), item.Body.Footer.Index.ToString());
+                        NodeAccessors.AppendChildNode021(e53, e67);
                     }
-                    NodeAccessors.AppendChildNode133(element, e53);
+                    NodeAccessors.AppendChildNode0222(element, e53);
                 }
-                NodeAccessors.AppendChildNode143(parent, element);
+                NodeAccessors.AppendChildNode0232(parent, element);
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
         }
@@ -1026,37 +1026,37 @@ namespace XmlAccess
             {
                 this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.DefinitionData.Records.Count * 100));
                 var item = this.Model.DefinitionData.Records[index];
-                XmlElement element = NodeAccessors.CreateXmlElement135(document, (string)StringTable.RecordQuery());
-                NodeAccessors.SetAttribute0643(element, (string)StringTable.SegmentAt716Len4(), item.Version.ToString());
-                NodeAccessors.SetAttribute0653(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
-                NodeAccessors.SetAttribute0663(element, (string)StringTable.SegmentAt11052Len8(), item.Issuer);
-                NodeAccessors.SetAttribute0673(element, (string)StringTable.SegmentAt33000Len10(), item.Date);
-                NodeAccessors.SetAttribute0683(element, (string)StringTable.AttributeKey5(), item.Serial);
+                XmlElement element = NodeAccessors.CreateXmlElement0222(document, (string)StringTable.RecordQuery());
+                NodeAccessors.SetElementAttribute1392(element, (string)StringTable.SegmentAt716Len4(), item.Version.ToString());
+                NodeAccessors.SetElementAttribute1402(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
+                NodeAccessors.SetElementAttribute1412(element, (string)StringTable.SegmentAt11052Len8(), item.Issuer);
+                NodeAccessors.SetElementAttribute1422(element, (string)StringTable.SegmentAt33000Len10(), item.Date);
+                NodeAccessors.SetElementAttribute1432(element, (string)StringTable.AttributeKey5(), item.Serial);
                 if (item.Seal != null)
                 {
-                    XmlElement e16 = NodeAccessors.CreateXmlElement145(document, (string)StringTable.DecodeText16638_46());
-                    NodeAccessors.SetAttribute0693(e16, (string)StringTable.AttributeKey7(), item.Seal.Width.ToString());
-                    NodeAccessors.SetAttribute0703(e16, (string)StringTable.AttributeKey8(), item.Seal.Height.ToString());
+                    XmlElement e16 = NodeAccessors.CreateXmlElement0232(document, (string)StringTable.DecodeText16638_46());
+                    NodeAccessors.SetElementAttribute1442(e16, (string)StringTable.AttributeKey7(), item.Seal.Width.ToString());
+                    NodeAccessors.SetElementAttribute1452(e16, (string)StringTable.AttributeKey8(), item.Seal.Height.ToString());
                     if (item.Seal.Title != null)
                     {
-                        XmlElement e21 = NodeAccessors.CreateXmlElement155(document, (string)StringTable.DecodeText31644_52());
-                        NodeAccessors.SetAttribute0713(e21, (string)StringTable.AttributeKey1(), item.Seal.Title.Text);
-                        NodeAccessors.SetAttribute0723(e21, (string)StringTable.AttributeKey2(), item.Seal.Title.Font);
-                        NodeAccessors.SetAttribute0733(e21, (string)StringTable.AttributeKey3(), item.Seal.Title.Color);
-                        NodeAccessors.AppendChildNode153(e16, e21);
+                        XmlElement e21 = NodeAccessors.CreateXmlElement24(document, (string)StringTable.DecodeText31644_52());
+                        NodeAccessors.SetElementAttribute1462(e21, (string)StringTable.AttributeKey1(), item.Seal.Title.Text);
+                        NodeAccessors.SetElementAttribute1472(e21, (string)StringTable.AttributeKey2(), item.Seal.Title.Font);
+                        NodeAccessors.SetElementAttribute1482(e21, (string)StringTable.AttributeKey3(), item.Seal.Title.Color);
+                        NodeAccessors.AppendChildNode0242(e16, e21);
                     }
                     if (item.Seal.Extras != null)
                     {
                         foreach (var x29 in item.Seal.Extras)
                         {
                             if (x29 == null) { continue; }
-                            XmlElement e29 = NodeAccessors.CreateXmlElement165(document, (string)StringTable.DecodeText28156_16());
-                            NodeAccessors.SetAttribute0743(e29, (string)StringTable.SegmentAt10022Len6(), x29.Key);
-                            NodeAccessors.SetAttribute0753(e29, (string)StringTable.AttributeKey4(), x29.Text);
-                            NodeAccessors.SetAttribute0763(e29, (string)StringTable.AttributeKey1(), x29.Format);
-                            NodeAccessors.SetAttribute0773(e29, (string)StringTable.AttributeKey2(), x29.Style);
-                            NodeAccessors.SetAttribute0783(e29, (string)StringTable.AttributeKey3(), x29.Tag);
-                            NodeAccessors.AppendChildNode163(e16, e29);
+                            XmlElement e29 = NodeAccessors.CreateXmlElement012(document, (string)StringTable.DecodeText28156_16());
+                            NodeAccessors.SetElementAttribute1492(e29, (string)StringTable.SegmentAt10022Len6(), x29.Key);
+                            NodeAccessors.SetElementAttribute1502(e29, (string)StringTable.AttributeKey4(), x29.Text);
+                            NodeAccessors.SetElementAttribute1512(e29, (string)StringTable.AttributeKey1(), x29.Format);
+                            NodeAccessors.SetElementAttribute1522(e29, (string)StringTable.AttributeKey2(), x29.Style);
+                            NodeAccessors.SetElementAttribute1532(e29, (string)StringTable.AttributeKey3(), x29.Tag);
+                            NodeAccessors.AppendChildNode025(e16, e29);
                         }
                     }
                     if (item.Seal.Marks != null)
@@ -1064,12 +1064,12 @@ namespace XmlAccess
                         foreach (var x43 in item.Seal.Marks)
                         {
                             if (x43 == null) { continue; }
-                            XmlElement e43 = NodeAccessors.CreateXmlElement175(document, (string)StringTable.DecodeText1412_6());
-                            NodeAccessors.SetAttribute0793(e43, (string)StringTable.AttributeKey4(), x43.Value);
-                            NodeAccessors.SetAttribute0803(e43, (string)StringTable.AttributeKey1(), x43.Format);
-                            NodeAccessors.SetAttribute0813(e43, (string)StringTable.AttributeKey2(), x43.Style);
-                            NodeAccessors.SetAttribute0823(e43, (string)StringTable.AttributeKey3(), x43.Tag);
-                            NodeAccessors.AppendChildNode173(e16, e43);
+                            XmlElement e43 = NodeAccessors.CreateXmlElement022(document, (string)StringTable.DecodeText1412_6());
+                            NodeAccessors.SetElementAttribute1542(e43, (string)StringTable.AttributeKey4(), x43.Value);
+                            NodeAccessors.SetElementAttribute1552(e43, (string)StringTable.AttributeKey1(), x43.Format);
+                            NodeAccessors.SetElementAttribute156(e43, (string)StringTable.AttributeKey2(), x43.Style);
+                            NodeAccessors.SetElementAttribute157(e43, (string)StringTable.AttributeKey3(), x43.Tag);
+                            NodeAccessors.AppendChildNode25(e16, e43);
                         }
                     }
                     if (item.Seal.Parameters != null)
@@ -1077,12 +1077,12 @@ namespace XmlAccess
                         foreach (var x56 in item.Seal.Parameters)
                         {
                             if (x56 == null) { continue; }
-                            XmlElement e56 = NodeAccessors.CreateXmlElement185(document, (string)StringTable.DecodeText1412_6());
-                            NodeAccessors.SetAttribute0833(e56, (string)StringTable.AttributeKey4(), x56.Text);
-                            NodeAccessors.SetAttribute0843(e56, (string)StringTable.AttributeKey1(), x56.Format);
-                            NodeAccessors.SetAttribute0853(e56, (string)StringTable.AttributeKey2(), x56.Style);
-                            NodeAccessors.SetAttribute0863(e56, (string)StringTable.AttributeKey3(), x56.Tag);
-                            NodeAccessors.AppendChildNode183(e16, e56);
+                            XmlElement e56 = NodeAccessors.CreateXmlElement032(document, (string)StringTable.DecodeText1412_6());
+                            NodeAccessors.SetElementAttribute158(e56, (string)StringTable.AttributeKey4(), x56.Text);
+                            NodeAccessors.SetElementAttribute159(e56, (string)StringTable.AttributeKey1(), x56.Format);
+                            NodeAccessors.SetElementAttribute160(e56, (string)StringTable.AttributeKey2(), x56.Style);
+                            NodeAccessors.SetElementAttribute161(e56, (string)StringTable.AttributeKey3(), x56.Tag);
+                            NodeAccessors.AppendXmlNode01(e16, e56);
                         }
                     }
                     if (item.Seal.Signatures != null)
@@ -1090,27 +1090,272 @@ namespace XmlAccess
                         foreach (var x69 in item.Seal.Signatures)
                         {
                             if (x69 == null) { continue; }
-                            XmlElement e69 = NodeAccessors.CreateXmlElement195(document, (string)StringTable.DecodeText1412_6());
-                            NodeAccessors.SetElementAttribute08(e69, (string)StringTable.AttributeKey4(), x69.Text);
-                            NodeAccessors.SetElementAttribute09(e69, (string)StringTable.AttributeKey1(), x69.Format);
-                            NodeAccessors.SetElementAttribute10(e69, (string)StringTable.AttributeKey2(), x69.Style);
-                            NodeAccessors.SetElementAttribute11(e69, (string)StringTable.AttributeKey3(), x69.Tag);
-                            NodeAccessors.AppendChildNode193(e16, e69);
+                            XmlElement e69 = NodeAccessors.CreateXmlElement042(document, (string)StringTable.DecodeText1412_6());
+                            NodeAccessors.SetElementAttribute162(e69, (string)StringTable.AttributeKey4(), x69.Text);
+                            NodeAccessors.SetElementAttribute163(e69, (string)StringTable.AttributeKey1(), x69.Format);
+                            NodeAccessors.SetElementAttribute164(e69, (string)StringTable.AttributeKey2(), x69.Style);
+                            NodeAccessors.SetElementAttribute165(e69, (string)StringTable.AttributeKey3(), x69.Tag);
+                            NodeAccessors.AppendXmlNode02(e16, e69);
                         }
                     }
-                    NodeAccessors.AppendChildNode203(element, e16);
+                    NodeAccessors.AppendXmlNode03(element, e16);
                 }
-                NodeAccessors.AppendChildNode213(parent, element);
+                NodeAccessors.AppendXmlNode04(parent, element);
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
         }
 
         /// <summary>
-        /// Writes what ImportDocument7 reads.
+        /// Writes what ImportDocument7 reads, with the same element and attribute names and model fields.
         /// </summary>
         private void WriteDefinitionPart07(XmlDocument document, XmlElement parent)
         {
-            throw new InvalidOperationException("WriteDefinitionPart07: the element names of some parts of this section are hidden; no accessor gives them.");
+            this.sourcePath = (string)StringTable.SourceLabel();
+            this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 0);
+            if (this.Model.DefinitionData.CatalogItems == null)
+            {
+                return;
+            }
+            for (int index = 0; index < this.Model.DefinitionData.CatalogItems.Count; index++)
+            {
+                this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.DefinitionData.CatalogItems.Count * 100));
+                var item = this.Model.DefinitionData.CatalogItems[index];
+                XmlElement element = NodeAccessors.CreateXmlElement052(document, (string)StringTable.ItemQuery());
+                NodeAccessors.SetElementAttribute166(element, (string)StringTable.SegmentAt716Len4(), item.Count.ToString());
+                NodeAccessors.SetElementAttribute167(element, (string)StringTable.SegmentAt7810Len8(), item.Title);
+                NodeAccessors.SetElementAttribute168(element, (string)StringTable.SegmentAt11052Len8(), item.Subtitle);
+                NodeAccessors.SetElementAttribute169(element, (string)StringTable.SegmentAt33000Len10(), item.Author);
+                NodeAccessors.SetElementAttribute170(element, (string)StringTable.DateKey(), item.Date);
+                NodeAccessors.SetAttribute0012(element, (string)StringTable.SegmentAt7724Len34(), item.Footer);
+                if (item.Summary != null)
+                {
+                    XmlElement e17 = NodeAccessors.CreateXmlElement062(document, (string)StringTable.DecodeText16286_40());
+                    if (item.Summary.Total != null)
+                    {
+                        XmlElement e20 = NodeAccessors.CreateXmlElement072(document, (string)StringTable.DecodeText11588_46());
+                        NodeAccessors.SetAttribute0022(e20, (string)StringTable.SegmentAt714Len10(), item.Summary.Total.Sum.ToString());
+                        NodeAccessors.SetAttribute0032(e20, (string)StringTable.SegmentAt780Len10(), item.Summary.Total.Average.ToString());
+                        NodeAccessors.AppendXmlNode05(e17, e20);
+                    }
+                    if (item.Summary.Rows != null)
+                    {
+                        foreach (var x27 in item.Summary.Rows)
+                        {
+                            if (x27 == null) { continue; }
+                            XmlElement e27 = NodeAccessors.CreateXmlElement082(document, (string)StringTable.DecodeText1412_6());
+                            NodeAccessors.SetAttribute0042(e27, (string)StringTable.SegmentAt714Len10(), x27.Amount.ToString());
+                            NodeAccessors.SetAttribute0662(e27, (string)StringTable.SegmentAt780Len10(), x27.Tax.ToString());
+                            NodeAccessors.AppendXmlNode06(e17, e27);
+                        }
+                    }
+                    if (item.Summary.Columns != null)
+                    {
+                        foreach (var x38 in item.Summary.Columns)
+                        {
+                            if (x38 == null) { continue; }
+                            XmlElement e38 = NodeAccessors.CreateXmlElement092(document, (string)StringTable.DecodeText1412_6());
+                            NodeAccessors.SetAttribute0672(e38, (string)StringTable.SegmentAt714Len10(), x38.Width.ToString());
+                            NodeAccessors.SetAttribute0682(e38, (string)StringTable.SegmentAt780Len10(), x38.Weight.ToString());
+                            NodeAccessors.AppendXmlNode07(e17, e38);
+                        }
+                    }
+                    NodeAccessors.AppendXmlNode08(element, e17);
+                }
+                if (item.Note != null)
+                {
+                    XmlElement e51 = NodeAccessors.CreateXmlElement102(document, (string)StringTable.DecodeText16638_50());
+                    NodeAccessors.SetAttribute0692(e51, (string)StringTable.FirstValueKey(), item.Note.FirstValue.ToString());
+                    NodeAccessors.SetAttribute0702(e51, (string)StringTable.SecondValueKey(), item.Note.SecondValue.ToString());
+                    NodeAccessors.SetAttribute0712(e51, (string)StringTable.ThirdValueKey(), item.Note.ThirdValue.ToString());
+                    NodeAccessors.SetAttribute0722(e51, (string)StringTable.FourthValueKey(), item.Note.FourthValue.ToString());
+                    if (item.Note.OptionsD != null)
+                    {
+                        foreach (var x58 in item.Note.OptionsD)
+                        {
+                            if (x58 == null) { continue; }
+                            XmlElement e58 = NodeAccessors.CreateXmlElement112(document, (string)StringTable.DecodeText28156_16());
+                            NodeAccessors.SetAttribute0732(e58, (string)StringTable.SegmentAt10022Len6(), x58.Key);
+                            NodeAccessors.SetAttribute0742(e58, (string)StringTable.ValueKey(), x58.Value);
+                            NodeAccessors.SetAttribute0752(e58, (string)StringTable.LabelKey(), x58.Label);
+                            NodeAccessors.SetAttribute0762(e58, (string)StringTable.FontKey(), x58.Font);
+                            NodeAccessors.SetAttribute1263(e58, (string)StringTable.NameKey(), x58.Name);
+                            NodeAccessors.AppendXmlNode09(e51, e58);
+                        }
+                    }
+                    if (item.Note.Header != null)
+                    {
+                        XmlElement e72 = NodeAccessors.CreateXmlElement122(document, (string)StringTable.DecodeText37776_56());
+                        NodeAccessors.SetAttribute1273(e72, (string)StringTable.LabelKey(), item.Note.Header.Label);
+                        NodeAccessors.SetAttribute1283(e72, (string)StringTable.FontKey(), item.Note.Header.Font);
+                        NodeAccessors.SetAttribute1293(e72, (string)StringTable.NameKey(), item.Note.Header.Name);
+                        NodeAccessors.AppendXmlNode10(e51, e72);
+                    }
+                    if (item.Note.OptionsA != null)
+                    {
+                        foreach (var x80 in item.Note.OptionsA)
+                        {
+                            if (x80 == null) { continue; }
+                            XmlElement e80 = NodeAccessors.CreateXmlElement132(document, (string)StringTable.DecodeText1412_6());
+                            NodeAccessors.SetAttribute1303(e80, (string)StringTable.ValueKey(), x80.Value);
+                            NodeAccessors.SetAttribute1313(e80, (string)StringTable.LabelKey(), x80.Label);
+                            NodeAccessors.SetAttribute1323(e80, (string)StringTable.FontKey(), x80.Font);
+                            NodeAccessors.SetAttribute1333(e80, (string)StringTable.NameKey(), x80.Name);
+                            NodeAccessors.AppendXmlNode11(e51, e80);
+                        }
+                    }
+                    if (item.Note.OptionsB != null)
+                    {
+                        foreach (var x93 in item.Note.OptionsB)
+                        {
+                            if (x93 == null) { continue; }
+                            XmlElement e93 = NodeAccessors.CreateXmlElement142(document, (string)StringTable.DecodeText1412_6());
+                            NodeAccessors.SetAttribute1343(e93, (string)StringTable.ValueKey(), x93.Value);
+                            NodeAccessors.SetAttribute1353(e93, (string)StringTable.LabelKey(), x93.Label);
+                            NodeAccessors.SetAttribute1363(e93, (string)StringTable.FontKey(), x93.Font);
+                            NodeAccessors.SetAttribute0013(e93, (string)StringTable.NameKey(), x93.Name);
+                            NodeAccessors.AppendXmlNode12(e51, e93);
+                        }
+                    }
+                    if (item.Note.OptionsC != null)
+                    {
+                        foreach (var x106 in item.Note.OptionsC)
+                        {
+                            if (x106 == null) { continue; }
+                            XmlElement e106 = NodeAccessors.CreateXmlElement152(document, (string)StringTable.DecodeText1412_6());
+                            NodeAccessors.SetAttribute0023(e106, (string)StringTable.ValueKey(), x106.Value);
+                            NodeAccessors.SetAttribute0033(e106, (string)StringTable.LabelKey(), x106.Label);
+                            NodeAccessors.SetAttribute0043(e106, (string)StringTable.FontKey(), x106.Font);
+                            NodeAccessors.SetAttribute0053(e106, (string)StringTable.NameKey(), x106.Name);
+                            NodeAccessors.AppendXmlNode13(e51, e106);
+                        }
+                    }
+                    NodeAccessors.AppendXmlNode14(element, e51);
+                }
+                if (item.Entry != null)
+                {
+                    XmlElement e121 = NodeAccessors.CreateXmlElement073(document, (string)StringTable.DecodeText7122_56());
+                    NodeAccessors.SetAttribute0063(e121, (string)StringTable.DebitKey(), item.Entry.Debit.ToString());
+                    NodeAccessors.SetAttribute0073(e121, (string)StringTable.CreditKey(), item.Entry.Credit.ToString());
+                    NodeAccessors.SetAttribute0083(e121, (string)StringTable.SegmentAt2006Len30(), item.Entry.Balance.ToString());
+                    NodeAccessors.SetAttribute0093(e121, (string)StringTable.SegmentAt20224Len36(), item.Entry.Opening.ToString());
+                    NodeAccessors.SetAttribute0103(e121, (string)StringTable.ClosingKey(), item.Entry.Closing.ToString());
+                    NodeAccessors.SetAttribute0113(e121, (string)StringTable.InterestKey(), item.Entry.Interest.ToString());
+                    NodeAccessors.SetAttribute0123(e121, (string)StringTable.FeeKey(), item.Entry.Fee.ToString());
+                    NodeAccessors.SetAttribute0133(e121, (string)StringTable.DiscountKey(), item.Entry.Discount.ToString());
+                    NodeAccessors.SetAttribute0143(e121, (string)StringTable.TaxKey(), item.Entry.Tax.ToString());
+                    NodeAccessors.SetAttribute0153(e121, (string)StringTable.TotalKey(), item.Entry.Total.ToString());
+                    NodeAccessors.SetAttribute0163(e121, (string)StringTable.RateKey(), item.Entry.Rate.ToString());
+                    if (item.Entry.Detail != null)
+                    {
+                        XmlElement e135 = NodeAccessors.CreateXmlElement083(document, (string)StringTable.DetailElement());
+                        NodeAccessors.SetAttribute0173(e135, (string)StringTable.TextKey(), item.Entry.Detail.Text);
+                        NodeAccessors.SetAttribute0183(e135, (string)StringTable.CaptionKey(), item.Entry.Detail.Caption);
+                        NodeAccessors.SetAttribute0193(e135, (string)StringTable.FormatKey(), item.Entry.Detail.Format);
+                        NodeAccessors.SetAttribute0203(e135, (string)StringTable.StyleKey(), item.Entry.Detail.Style);
+                        NodeAccessors.SetAttribute0213(e135, (string)StringTable.ColorKey(), item.Entry.Detail.Color);
+                        NodeAccessors.SetAttribute0223(e135, (string)StringTable.FontKey(), item.Entry.Detail.Font);
+                        NodeAccessors.SetAttribute0233(e135, (string)StringTable.AlignmentKey(), item.Entry.Detail.Alignment);
+                        NodeAccessors.SetAttribute0243(e135, (string)StringTable.DecodeText4108_32(), item.Entry.Detail.Tag);
+                        NodeAccessors.SetAttribute0253(e135, (string)StringTable.NameKey(), item.Entry.Detail.Name);
+                        NodeAccessors.SetAttribute0263(e135, (string)StringTable.CodeKey(), item.Entry.Detail.Code);
+                        NodeAccessors.SetAttribute0273(e135, (string)StringTable.RowKey(), item.Entry.Detail.Year.ToString());
+                        NodeAccessors.SetAttribute0283(e135, (string)StringTable.ColumnKey(), item.Entry.Detail.Month.ToString());
+                        NodeAccessors.SetAttribute0293(e135, (string)StringTable.SpanKey(), item.Entry.Detail.Day.ToString());
+                        NodeAccessors.SetAttribute0303(e135, (string)StringTable.RowSpanKey(), item.Entry.Detail.Hour.ToString());
+                        NodeAccessors.SetAttribute0313(e135, (string)StringTable.ColSpanKey(), item.Entry.Detail.Minute.ToString());
+                        NodeAccessors.SetAttribute0323(e135, (string)StringTable.IndentKey(), item.Entry.Detail.Second.ToString());
+                        NodeAccessors.SetAttribute0333(e135, (string)StringTable.WidthKey(), item.Entry.Detail.Quarter.ToString());
+                        NodeAccessors.SetAttribute0343(e135, (string)StringTable.HeightKey(), item.Entry.Detail.Week.ToString());
+                        NodeAccessors.SetAttribute0353(e135, (string)StringTable.MinWidthKey(), item.Entry.Detail.Shift.ToString());
+                        NodeAccessors.SetAttribute0363(e135, (string)StringTable.MinHeightKey(), item.Entry.Detail.Batch.ToString());
+                        NodeAccessors.SetAttribute0373(e135, (string)StringTable.MaxWidthKey(), item.Entry.Detail.Start.ToString());
+                        NodeAccessors.SetAttribute0383(e135, (string)StringTable.MaxHeightKey(), item.Entry.Detail.End.ToString());
+                        NodeAccessors.SetAttribute0873(e135, (string)StringTable.TopKey(), item.Entry.Detail.Step.ToString());
+                        NodeAccessors.SetAttribute0883(e135, (string)StringTable.WeightKey(), item.Entry.Detail.Weight.ToString());
+                        NodeAccessors.SetAttribute0893(e135, (string)StringTable.BottomKey(), item.Entry.Detail.Limit.ToString());
+                        NodeAccessors.SetAttribute0903(e135, (string)StringTable.IndexKey(), item.Entry.Detail.Index.ToString());
+                        NodeAccessors.SetAttribute0913(e135, (string)StringTable.RatioKey(), item.Entry.Detail.Ratio.ToString());
+                        NodeAccessors.AppendXmlNode15(e121, e135);
+                    }
+                    if (item.Entry.Lines != null)
+                    {
+                        foreach (var x167 in item.Entry.Lines)
+                        {
+                            if (x167 == null) { continue; }
+                            XmlElement e167 = NodeAccessors.CreateXmlElement093(document, (string)StringTable.DecodeText5136_56());
+                            NodeAccessors.SetAttribute0923(e167, (string)StringTable.ValueKey(), x167.Value);
+                            NodeAccessors.SetAttribute0933(e167, (string)StringTable.TextKey(), x167.Text);
+                            NodeAccessors.SetAttribute0943(e167, (string)StringTable.CaptionKey(), x167.Caption);
+                            NodeAccessors.SetAttribute0953(e167, (string)StringTable.FormatKey(), x167.Format);
+                            NodeAccessors.SetAttribute0963(e167, (string)StringTable.StyleKey(), x167.Style);
+                            NodeAccessors.SetAttribute0973(e167, (string)StringTable.ColorKey(), x167.Color);
+                            NodeAccessors.SetAttribute0983(e167, (string)StringTable.FontKey(), x167.Font);
+                            NodeAccessors.SetAttribute0993(e167, (string)StringTable.AlignmentKey(), x167.Alignment);
+                            NodeAccessors.SetAttribute1004(e167, (string)StringTable.DecodeText4108_32(), x167.Tag);
+                            NodeAccessors.SetAttribute1014(e167, (string)StringTable.NameKey(), x167.Name);
+                            NodeAccessors.SetAttribute1024(e167, (string)StringTable.CodeKey(), x167.Code);
+                            NodeAccessors.SetAttribute1034(e167, (string)StringTable.RowKey(), x167.Row.ToString());
+                            NodeAccessors.SetAttribute1044(e167, (string)StringTable.ColumnKey(), x167.Column.ToString());
+                            NodeAccessors.SetAttribute1054(e167, (string)StringTable.SpanKey(), x167.Span.ToString());
+                            NodeAccessors.SetAttribute1064(e167, (string)StringTable.RowSpanKey(), x167.RowSpan.ToString());
+                            NodeAccessors.SetAttribute1074(e167, (string)StringTable.ColSpanKey(), x167.ColSpan.ToString());
+                            NodeAccessors.SetAttribute1084(e167, (string)StringTable.IndentKey(), x167.Indent.ToString());
+                            NodeAccessors.SetAttribute1094(e167, (string)StringTable.WidthKey(), x167.Width.ToString());
+                            NodeAccessors.SetAttribute1104(e167, (string)StringTable.HeightKey(), x167.Height.ToString());
+                            NodeAccessors.SetAttribute1114(e167, (string)StringTable.MinWidthKey(), x167.MinWidth.ToString());
+                            NodeAccessors.SetAttribute1124(e167, (string)StringTable.MinHeightKey(), x167.MinHeight.ToString());
+                            NodeAccessors.SetAttribute1134(e167, (string)StringTable.MaxWidthKey(), x167.MaxWidth.ToString());
+                            NodeAccessors.SetAttribute1144(e167, (string)StringTable.MaxHeightKey(), x167.MaxHeight.ToString());
+                            NodeAccessors.SetAttribute1154(e167, (string)StringTable.TopKey(), x167.Top.ToString());
+                            NodeAccessors.SetAttribute1164(e167, (string)StringTable.WeightKey(), x167.Weight.ToString());
+                            NodeAccessors.SetAttribute1174(e167, (string)StringTable.BottomKey(), x167.Bottom.ToString());
+                            NodeAccessors.SetAttribute1184(e167, (string)StringTable.IndexKey(), x167.Index.ToString());
+                            NodeAccessors.SetAttribute1194(e167, (string)StringTable.RatioKey(), x167.Ratio.ToString());
+                            NodeAccessors.AppendXmlNode082(e121, e167);
+                        }
+                    }
+                    if (item.Entry.Tags != null)
+                    {
+                        foreach (var x204 in item.Entry.Tags)
+                        {
+                            if (x204 == null) { continue; }
+                            XmlElement e204 = NodeAccessors.CreateXmlElement103(document, (string)StringTable.DecodeText3764_52());
+                            NodeAccessors.SetAttribute1204(e204, (string)StringTable.ValueKey(), x204.Value);
+                            NodeAccessors.SetAttribute1214(e204, (string)StringTable.TextKey(), x204.Text);
+                            NodeAccessors.SetAttribute1224(e204, (string)StringTable.CaptionKey(), x204.Caption);
+                            NodeAccessors.SetAttribute1234(e204, (string)StringTable.FormatKey(), x204.Format);
+                            NodeAccessors.SetAttribute1244(e204, (string)StringTable.StyleKey(), x204.Style);
+                            NodeAccessors.SetAttribute1254(e204, (string)StringTable.ColorKey(), x204.Color);
+                            NodeAccessors.SetAttribute1264(e204, (string)StringTable.FontKey(), x204.Font);
+                            NodeAccessors.SetAttribute1274(e204, (string)StringTable.AlignmentKey(), x204.Alignment);
+                            NodeAccessors.SetAttribute1284(e204, (string)StringTable.DecodeText4108_32(), x204.Tag);
+                            NodeAccessors.SetAttribute1294(e204, (string)StringTable.NameKey(), x204.Name);
+                            NodeAccessors.SetAttribute1304(e204, (string)StringTable.CodeKey(), x204.Code);
+                            NodeAccessors.SetAttribute1314(e204, (string)StringTable.RowKey(), x204.Row.ToString());
+                            NodeAccessors.SetAttribute1324(e204, (string)StringTable.ColumnKey(), x204.Column.ToString());
+                            NodeAccessors.SetAttribute1334(e204, (string)StringTable.SpanKey(), x204.Span.ToString());
+                            NodeAccessors.SetAttribute1344(e204, (string)StringTable.RowSpanKey(), x204.RowSpan.ToString());
+                            NodeAccessors.SetAttribute1354(e204, (string)StringTable.ColSpanKey(), x204.ColSpan.ToString());
+                            NodeAccessors.SetAttribute1364(e204, (string)StringTable.IndentKey(), x204.Indent.ToString());
+                            NodeAccessors.SetAttribute1373(e204, (string)StringTable.WidthKey(), x204.Width.ToString());
+                            NodeAccessors.SetAttribute1383(e204, (string)StringTable.HeightKey(), x204.Height.ToString());
+                            NodeAccessors.SetAttribute1393(e204, (string)StringTable.MinWidthKey(), x204.MinWidth.ToString());
+                            NodeAccessors.SetAttribute1403(e204, (string)StringTable.MinHeightKey(), x204.MinHeight.ToString());
+                            NodeAccessors.SetXmlAttribute1(e204, (string)StringTable.MaxWidthKey(), x204.MaxWidth.ToString());
+                            NodeAccessors.SetXmlAttribute2(e204, (string)StringTable.MaxHeightKey(), x204.MaxHeight.ToString());
+                            NodeAccessors.SetXmlAttribute3(e204, (string)StringTable.TopKey(), x204.Top.ToString());
+                            NodeAccessors.SetXmlAttribute4(e204, (string)StringTable.WeightKey(), x204.Weight.ToString());
+                            NodeAccessors.SetXmlAttribute5(e204, (string)StringTable.BottomKey(), x204.Bottom.ToString());
+                            NodeAccessors.SetXmlAttribute6(e204, (string)StringTable.IndexKey(), x204.Index.ToString());
+                            NodeAccessors.SetXmlAttribute7(e204, (string)StringTable.RatioKey(), x204.Ratio.ToString());
+                            NodeAccessors.AppendXmlNode092(e121, e204);
+                        }
+                    }
+                    NodeAccessors.AppendXmlNode102(element, e121);
+                }
+                NodeAccessors.AppendXmlNode112(parent, element);
+            }
+            this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
         }
 
         /// <summary>
@@ -1128,36 +1373,36 @@ namespace XmlAccess
             {
                 this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.DefinitionData.SchemaEntries.Count * 100));
                 var item = this.Model.DefinitionData.SchemaEntries[index];
-                XmlElement element = NodeAccessors.CreateXmlElement010(document, (string)StringTable.SegmentAt3064Len26());
-                NodeAccessors.SetElementAttribute115(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
-                NodeAccessors.SetElementAttribute116(element, (string)StringTable.SegmentAt7810Len8(), item.Line);
-                NodeAccessors.SetElementAttribute117(element, (string)StringTable.SegmentAt11052Len8(), item.Altitude);
-                NodeAccessors.SetElementAttribute118(element, (string)StringTable.SegmentAt33000Len10(), item.Label);
-                NodeAccessors.SetElementAttribute119(element, (string)StringTable.SegmentAt7336Len20(), item.TypeName);
+                XmlElement element = NodeAccessors.CreateXmlElement113(document, (string)StringTable.SegmentAt3064Len26());
+                NodeAccessors.SetXmlAttribute8(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
+                NodeAccessors.SetXmlAttribute9(element, (string)StringTable.SegmentAt7810Len8(), item.Line);
+                NodeAccessors.SetXmlAttribute10(element, (string)StringTable.SegmentAt11052Len8(), item.Altitude);
+                NodeAccessors.SetXmlAttribute11(element, (string)StringTable.SegmentAt33000Len10(), item.Label);
+                NodeAccessors.SetXmlAttribute12(element, (string)StringTable.SegmentAt7336Len20(), item.TypeName);
                 if (item.Details != null)
                 {
-                    XmlElement e16 = NodeAccessors.CreateXmlElement011(document, (string)StringTable.DecodeText26726_48());
-                    NodeAccessors.SetElementAttribute120(e16, (string)StringTable.LookupKey1(), item.Details.Position.ToString());
-                    NodeAccessors.SetElementAttribute121(e16, (string)StringTable.LookupKey2(), item.Details.Size.ToString());
+                    XmlElement e16 = NodeAccessors.CreateXmlElement123(document, (string)StringTable.DecodeText26726_48());
+                    NodeAccessors.SetXmlAttribute13(e16, (string)StringTable.LookupKey1(), item.Details.Position.ToString());
+                    NodeAccessors.SetXmlAttribute14(e16, (string)StringTable.LookupKey2(), item.Details.Size.ToString());
                     if (item.Details.Extended != null)
                     {
-                        XmlElement e21 = NodeAccessors.CreateXmlElement0242(document, (string)StringTable.DecodeText22366_46());
-                        NodeAccessors.SetElementAttribute122(e21, (string)StringTable.LookupKey4(), item.Details.Extended.First);
-                        NodeAccessors.SetElementAttribute123(e21, (string)StringTable.LookupKey5(), item.Details.Extended.Second);
-                        NodeAccessors.SetElementAttribute124(e21, (string)StringTable.LookupKey6(), item.Details.Extended.Third);
-                        NodeAccessors.AppendChildNode0122(e16, e21);
+                        XmlElement e21 = NodeAccessors.CreateXmlElement133(document, (string)StringTable.DecodeText22366_46());
+                        NodeAccessors.SetXmlAttribute15(e21, (string)StringTable.LookupKey4(), item.Details.Extended.First);
+                        NodeAccessors.SetXmlAttribute16(e21, (string)StringTable.LookupKey5(), item.Details.Extended.Second);
+                        NodeAccessors.SetXmlAttribute17(e21, (string)StringTable.LookupKey6(), item.Details.Extended.Third);
+                        NodeAccessors.AppendXmlNode122(e16, e21);
                     }
                     if (item.Details.Parameters != null)
                     {
                         foreach (var x29 in item.Details.Parameters)
                         {
                             if (x29 == null) { continue; }
-                            XmlElement e29 = NodeAccessors.CreateXmlElement0252(document, (string)StringTable.ReadSegment322Of12());
-                            NodeAccessors.SetElementAttribute125(e29, (string)StringTable.SegmentAt10022Len6(), x29.Name);
-                            NodeAccessors.SetElementAttribute126(e29, (string)StringTable.LookupKey4(), x29.First);
-                            NodeAccessors.SetElementAttribute127(e29, (string)StringTable.LookupKey5(), x29.Second);
-                            NodeAccessors.SetElementAttribute128(e29, (string)StringTable.LookupKey6(), x29.Third);
-                            NodeAccessors.AppendChildNode0132(e16, e29);
+                            XmlElement e29 = NodeAccessors.CreateXmlElement143(document, (string)StringTable.ReadSegment322Of12());
+                            NodeAccessors.SetXmlAttribute18(e29, (string)StringTable.SegmentAt10022Len6(), x29.Name);
+                            NodeAccessors.SetXmlAttribute19(e29, (string)StringTable.LookupKey4(), x29.First);
+                            NodeAccessors.SetXmlAttribute20(e29, (string)StringTable.LookupKey5(), x29.Second);
+                            NodeAccessors.SetXmlAttribute21(e29, (string)StringTable.LookupKey6(), x29.Third);
+                            NodeAccessors.AppendXmlNode132(e16, e29);
                         }
                     }
                     if (item.Details.Returns != null)
@@ -1165,17 +1410,17 @@ namespace XmlAccess
                         foreach (var x42 in item.Details.Returns)
                         {
                             if (x42 == null) { continue; }
-                            XmlElement e42 = NodeAccessors.CreateXmlElement0262(document, (string)StringTable.ReadSegment344Of12());
-                            NodeAccessors.SetElementAttribute129(e42, (string)StringTable.SegmentAt10022Len6(), x42.Name);
-                            NodeAccessors.SetElementAttribute130(e42, (string)StringTable.LookupKey4(), x42.First);
-                            NodeAccessors.SetElementAttribute131(e42, (string)StringTable.LookupKey5(), x42.Second);
-                            NodeAccessors.SetElementAttribute132(e42, (string)StringTable.LookupKey6(), x42.Third);
-                            NodeAccessors.AppendChildNode026(e16, e42);
+                            XmlElement e42 = NodeAccessors.CreateXmlElement153(document, (string)StringTable.ReadSegment344Of12());
+                            NodeAccessors.SetXmlAttribute22(e42, (string)StringTable.SegmentAt10022Len6(), x42.Name);
+                            NodeAccessors.SetXmlAttribute23(e42, (string)StringTable.LookupKey4(), x42.First);
+                            NodeAccessors.SetXmlAttribute24(e42, (string)StringTable.LookupKey5(), x42.Second);
+                            NodeAccessors.SetXmlAttribute25(e42, (string)StringTable.LookupKey6(), x42.Third);
+                            NodeAccessors.AppendXmlNode142(e16, e42);
                         }
                     }
-                    NodeAccessors.AppendChildNode027(element, e16);
+                    NodeAccessors.AppendXmlNode152(element, e16);
                 }
-                NodeAccessors.AppendXmlChild1(parent, element);
+                NodeAccessors.AppendXmlNode162(parent, element);
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
         }
@@ -1195,28 +1440,28 @@ namespace XmlAccess
             {
                 this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.DefinitionData.EntryRecords2.Count * 100));
                 var item = this.Model.DefinitionData.EntryRecords2[index];
-                XmlElement element = NodeAccessors.CreateXmlElement027(document, (string)StringTable.SegmentAt174Len26());
-                NodeAccessors.SetElementAttribute133(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
-                NodeAccessors.SetElementAttribute134(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
-                NodeAccessors.SetElementAttribute135(element, (string)StringTable.SegmentAt11052Len8(), item.Code);
-                NodeAccessors.SetElementAttribute136(element, (string)StringTable.SegmentAt7724Len34(), item.Comment);
+                XmlElement element = NodeAccessors.CreateXmlElement163(document, (string)StringTable.SegmentAt174Len26());
+                NodeAccessors.SetXmlAttribute26(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
+                NodeAccessors.SetXmlAttribute27(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
+                NodeAccessors.SetXmlAttribute28(element, (string)StringTable.SegmentAt11052Len8(), item.Code);
+                NodeAccessors.SetXmlAttribute29(element, (string)StringTable.SegmentAt7724Len34(), item.Comment);
                 if (item.Content != null)
                 {
-                    XmlElement e15 = NodeAccessors.CreateXmlElement028(document, (string)StringTable.DecodeText12558_38());
+                    XmlElement e15 = NodeAccessors.CreateXmlElement173(document, (string)StringTable.DecodeText12558_38());
                     if (item.Content.Item != null)
                     {
-                        XmlElement e18 = NodeAccessors.CreateXmlElement1(document, (string)StringTable.DecodeText33068_44());
-                        NodeAccessors.SetElementAttribute137(e18, (string)StringTable.SegmentAt780Len10(), item.Content.Item.Value.ToString());
-                        NodeAccessors.AppendXmlChild2(e15, e18);
+                        XmlElement e18 = NodeAccessors.CreateXmlElement183(document, (string)StringTable.DecodeText33068_44());
+                        NodeAccessors.SetXmlAttribute30(e18, (string)StringTable.SegmentAt780Len10(), item.Content.Item.Value.ToString());
+                        NodeAccessors.AppendXmlNode172(e15, e18);
                     }
                     if (item.Content.Slots != null)
                     {
                         foreach (var x24 in item.Content.Slots)
                         {
                             if (x24 == null) { continue; }
-                            XmlElement e24 = NodeAccessors.CreateXmlElement2(document, (string)StringTable.ReadSegment1238Of8());
-                            NodeAccessors.SetElementAttribute138(e24, (string)StringTable.SegmentAt780Len10(), x24.Value.ToString());
-                            NodeAccessors.AppendXmlChild3(e15, e24);
+                            XmlElement e24 = NodeAccessors.CreateXmlElement233(document, (string)StringTable.ReadSegment1238Of8());
+                            NodeAccessors.SetXmlAttribute31(e24, (string)StringTable.SegmentAt780Len10(), x24.Value.ToString());
+                            NodeAccessors.AppendXmlNode182(e15, e24);
                         }
                     }
                     if (item.Content.Extras != null)
@@ -1224,29 +1469,29 @@ namespace XmlAccess
                         foreach (var x34 in item.Content.Extras)
                         {
                             if (x34 == null) { continue; }
-                            XmlElement e34 = NodeAccessors.CreateXmlElement3(document, (string)StringTable.ReadSegment344Of12());
-                            NodeAccessors.SetElementAttribute139(e34, (string)StringTable.SegmentAt780Len10(), x34.Value.ToString());
-                            NodeAccessors.AppendXmlChild4(e15, e34);
+                            XmlElement e34 = NodeAccessors.CreateXmlElement242(document, (string)StringTable.ReadSegment344Of12());
+                            NodeAccessors.SetAttribute111(e34, (string)StringTable.SegmentAt780Len10(), x34.Value.ToString());
+                            NodeAccessors.AppendChildNode013(e15, e34);
                         }
                     }
-                    NodeAccessors.AppendXmlChild11(element, e15);
+                    NodeAccessors.AppendChildNode252(element, e15);
                 }
                 if (item.Actions != null)
                 {
-                    XmlElement e46 = NodeAccessors.CreateXmlElement4(document, (string)StringTable.DecodeText11634_54());
-                    NodeAccessors.SetElementAttribute140(e46, (string)StringTable.SegmentAt2006Len30(), item.Actions.Width.ToString());
-                    NodeAccessors.SetElementAttribute141(e46, (string)StringTable.SegmentAt20224Len36(), item.Actions.Height.ToString());
+                    XmlElement e46 = NodeAccessors.CreateXmlElement25(document, (string)StringTable.DecodeText11634_54());
+                    NodeAccessors.SetAttribute112(e46, (string)StringTable.SegmentAt2006Len30(), item.Actions.Width.ToString());
+                    NodeAccessors.SetAttribute113(e46, (string)StringTable.SegmentAt20224Len36(), item.Actions.Height.ToString());
                     if (item.Actions.ItemsD != null)
                     {
                         foreach (var x51 in item.Actions.ItemsD)
                         {
                             if (x51 == null) { continue; }
-                            XmlElement e51 = NodeAccessors.CreateXmlElement5(document, (string)StringTable.DecodeText4450_28());
-                            NodeAccessors.SetElementAttribute142(e51, (string)StringTable.SegmentAt10022Len6(), x51.Position);
-                            NodeAccessors.SetElementAttribute143(e51, (string)StringTable.SegmentAt876Len16(), x51.Name);
-                            NodeAccessors.SetElementAttribute144(e51, (string)StringTable.SegmentAt340Len2(), x51.Kind);
-                            NodeAccessors.SetElementAttribute145(e51, (string)StringTable.SegmentAt8916Len10(), x51.Value.ToString());
-                            NodeAccessors.AppendXmlChild6(e46, e51);
+                            XmlElement e51 = NodeAccessors.CreateXmlElement26(document, (string)StringTable.DecodeText4450_28());
+                            NodeAccessors.SetAttribute114(e51, (string)StringTable.SegmentAt10022Len6(), x51.Position);
+                            NodeAccessors.SetAttribute115(e51, (string)StringTable.SegmentAt876Len16(), x51.Name);
+                            NodeAccessors.SetAttribute116(e51, (string)StringTable.SegmentAt340Len2(), x51.Kind);
+                            NodeAccessors.SetAttribute117(e51, (string)StringTable.SegmentAt8916Len10(), x51.Value.ToString());
+                            NodeAccessors.AppendChildNode26(e46, e51);
                         }
                     }
                     if (item.Actions.ItemsA != null)
@@ -1254,11 +1499,11 @@ namespace XmlAccess
                         foreach (var x64 in item.Actions.ItemsA)
                         {
                             if (x64 == null) { continue; }
-                            XmlElement e64 = NodeAccessors.CreateXmlElement6(document, (string)StringTable.DecodeText312_44());
-                            NodeAccessors.SetElementAttribute146(e64, (string)StringTable.SegmentAt876Len16(), x64.Name);
-                            NodeAccessors.SetElementAttribute147(e64, (string)StringTable.SegmentAt340Len2(), x64.Kind);
-                            NodeAccessors.SetElementAttribute148(e64, (string)StringTable.SegmentAt8916Len10(), x64.Value.ToString());
-                            NodeAccessors.AppendXmlChild7(e46, e64);
+                            XmlElement e64 = NodeAccessors.CreateXmlElement27(document, (string)StringTable.DecodeText312_44());
+                            NodeAccessors.SetAttribute118(e64, (string)StringTable.SegmentAt876Len16(), x64.Name);
+                            NodeAccessors.SetAttribute119(e64, (string)StringTable.SegmentAt340Len2(), x64.Kind);
+                            NodeAccessors.SetAttribute120(e64, (string)StringTable.SegmentAt8916Len10(), x64.Value.ToString());
+                            NodeAccessors.AppendChildNode27(e46, e64);
                         }
                     }
                     if (item.Actions.ItemsB != null)
@@ -1266,11 +1511,11 @@ namespace XmlAccess
                         foreach (var x76 in item.Actions.ItemsB)
                         {
                             if (x76 == null) { continue; }
-                            XmlElement e76 = NodeAccessors.CreateXmlElement7(document, (string)StringTable.DecodeText312_22());
-                            NodeAccessors.SetElementAttribute149(e76, (string)StringTable.SegmentAt876Len16(), x76.Name);
-                            NodeAccessors.SetElementAttribute150(e76, (string)StringTable.SegmentAt340Len2(), x76.Kind);
-                            NodeAccessors.SetElementAttribute151(e76, (string)StringTable.SegmentAt8916Len10(), x76.Value.ToString());
-                            NodeAccessors.AppendXmlChild8(e46, e76);
+                            XmlElement e76 = NodeAccessors.CreateXmlElement0122(document, (string)StringTable.DecodeText312_22());
+                            NodeAccessors.SetAttribute121(e76, (string)StringTable.SegmentAt876Len16(), x76.Name);
+                            NodeAccessors.SetAttribute122(e76, (string)StringTable.SegmentAt340Len2(), x76.Kind);
+                            NodeAccessors.SetAttribute123(e76, (string)StringTable.SegmentAt8916Len10(), x76.Value.ToString());
+                            NodeAccessors.AppendChildNode28(e46, e76);
                         }
                     }
                     if (item.Actions.ItemsC != null)
@@ -1278,16 +1523,16 @@ namespace XmlAccess
                         foreach (var x88 in item.Actions.ItemsC)
                         {
                             if (x88 == null) { continue; }
-                            XmlElement e88 = NodeAccessors.CreateXmlElement8(document, (string)StringTable.ReadSegment9234Of32());
-                            NodeAccessors.SetElementAttribute152(e88, (string)StringTable.SegmentAt876Len16(), x88.Name);
-                            NodeAccessors.SetElementAttribute153(e88, (string)StringTable.SegmentAt340Len2(), x88.Kind);
-                            NodeAccessors.SetElementAttribute154(e88, (string)StringTable.SegmentAt8916Len10(), x88.Value.ToString());
-                            NodeAccessors.AppendXmlChild9(e46, e88);
+                            XmlElement e88 = NodeAccessors.CreateXmlElement0132(document, (string)StringTable.ReadSegment9234Of32());
+                            NodeAccessors.SetAttribute124(e88, (string)StringTable.SegmentAt876Len16(), x88.Name);
+                            NodeAccessors.SetAttribute125(e88, (string)StringTable.SegmentAt340Len2(), x88.Kind);
+                            NodeAccessors.SetAttribute126(e88, (string)StringTable.SegmentAt8916Len10(), x88.Value.ToString());
+                            NodeAccessors.AppendChildNode29(e46, e88);
                         }
                     }
-                    NodeAccessors.AppendXmlChild10(element, e46);
+                    NodeAccessors.AppendChildNode0142(element, e46);
                 }
-                NodeAccessors.AppendChildNode09(parent, element);
+                NodeAccessors.AppendChildNode015(parent, element);
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
         }
@@ -1307,39 +1552,39 @@ namespace XmlAccess
             {
                 this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.DefinitionData.Rows2.Count * 100));
                 var item = this.Model.DefinitionData.Rows2[index];
-                XmlElement element = NodeAccessors.CreateXmlElement08(document, (string)StringTable.SegmentAt28900Len28());
-                NodeAccessors.SetElementAttribute155(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
-                NodeAccessors.SetAttribute001(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
-                NodeAccessors.SetAttribute002(element, (string)StringTable.SegmentAt11052Len8(), item.Code);
-                NodeAccessors.SetAttribute003(element, (string)StringTable.SegmentAt34966Len24(), item.Kind);
-                NodeAccessors.SetAttribute004(element, (string)StringTable.SegmentAt7724Len34(), item.Note);
+                XmlElement element = NodeAccessors.CreateXmlElement0142(document, (string)StringTable.SegmentAt28900Len28());
+                NodeAccessors.SetAttribute127(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
+                NodeAccessors.SetAttribute128(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
+                NodeAccessors.SetAttribute129(element, (string)StringTable.SegmentAt11052Len8(), item.Code);
+                NodeAccessors.SetAttribute130(element, (string)StringTable.SegmentAt34966Len24(), item.Kind);
+                NodeAccessors.SetAttribute131(element, (string)StringTable.SegmentAt7724Len34(), item.Note);
                 if (item.InlineData != null)
                 {
-                    XmlElement e16 = NodeAccessors.CreateXmlElement09(document, (string)StringTable.DecodeText22758_40());
+                    XmlElement e16 = NodeAccessors.CreateXmlElement0152(document, (string)StringTable.DecodeText22758_40());
                     if (item.InlineData.Item != null)
                     {
-                        XmlElement e19 = NodeAccessors.CreateXmlElement10(document, (string)StringTable.DecodeText33492_46());
-                        NodeAccessors.SetAttribute005(e19, (string)StringTable.SegmentAt780Len10(), item.InlineData.Item.Value.ToString());
-                        NodeAccessors.AppendChildNode10(e16, e19);
+                        XmlElement e19 = NodeAccessors.CreateXmlElement0162(document, (string)StringTable.DecodeText33492_46());
+                        NodeAccessors.SetAttribute132(e19, (string)StringTable.SegmentAt780Len10(), item.InlineData.Item.Value.ToString());
+                        NodeAccessors.AppendChildNode016(e16, e19);
                     }
-                    NodeAccessors.AppendChildNode11(element, e16);
+                    NodeAccessors.AppendChildNode017(element, e16);
                 }
                 if (item.ListData != null)
                 {
-                    XmlElement e27 = NodeAccessors.CreateXmlElement11(document, (string)StringTable.DecodeText32130_56());
-                    NodeAccessors.SetAttribute006(e27, (string)StringTable.SegmentAt2006Len30(), item.ListData.FirstValue.ToString());
-                    NodeAccessors.SetAttribute007(e27, (string)StringTable.SegmentAt20224Len36(), item.ListData.SecondValue.ToString());
+                    XmlElement e27 = NodeAccessors.CreateXmlElement017(document, (string)StringTable.DecodeText32130_56());
+                    NodeAccessors.SetAttribute133(e27, (string)StringTable.SegmentAt2006Len30(), item.ListData.FirstValue.ToString());
+                    NodeAccessors.SetAttribute134(e27, (string)StringTable.SegmentAt20224Len36(), item.ListData.SecondValue.ToString());
                     if (item.ListData.ItemsC != null)
                     {
                         foreach (var x32 in item.ListData.ItemsC)
                         {
                             if (x32 == null) { continue; }
-                            XmlElement e32 = NodeAccessors.CreateXmlElement12(document, (string)StringTable.DecodeText34238_20());
-                            NodeAccessors.SetAttribute008(e32, (string)StringTable.SegmentAt10022Len6(), x32.Key);
-                            NodeAccessors.SetAttribute009(e32, (string)StringTable.SegmentAt876Len16(), x32.Name);
-                            NodeAccessors.SetAttribute010(e32, (string)StringTable.SegmentAt340Len2(), x32.Code);
-                            NodeAccessors.SetAttribute011(e32, (string)StringTable.SegmentAt8916Len10(), x32.Value.ToString());
-                            NodeAccessors.AppendChildNode12(e27, e32);
+                            XmlElement e32 = NodeAccessors.CreateXmlElement018(document, (string)StringTable.DecodeText34238_20());
+                            NodeAccessors.SetAttribute135(e32, (string)StringTable.SegmentAt10022Len6(), x32.Key);
+                            NodeAccessors.SetAttribute136(e32, (string)StringTable.SegmentAt876Len16(), x32.Name);
+                            NodeAccessors.SetAttribute137(e32, (string)StringTable.SegmentAt340Len2(), x32.Code);
+                            NodeAccessors.SetAttribute138(e32, (string)StringTable.SegmentAt8916Len10(), x32.Value.ToString());
+                            NodeAccessors.AppendChildNode018(e27, e32);
                         }
                     }
                     if (item.ListData.ItemsA != null)
@@ -1347,11 +1592,11 @@ namespace XmlAccess
                         foreach (var x45 in item.ListData.ItemsA)
                         {
                             if (x45 == null) { continue; }
-                            XmlElement e45 = NodeAccessors.CreateXmlElement13(document, (string)StringTable.DecodeText312_44());
-                            NodeAccessors.SetAttribute012(e45, (string)StringTable.SegmentAt876Len16(), x45.Name);
-                            NodeAccessors.SetAttribute013(e45, (string)StringTable.SegmentAt340Len2(), x45.Code);
-                            NodeAccessors.SetAttribute014(e45, (string)StringTable.SegmentAt8916Len10(), x45.Value.ToString());
-                            NodeAccessors.AppendChildNode13(e27, e45);
+                            XmlElement e45 = NodeAccessors.CreateXmlElement019(document, (string)StringTable.DecodeText312_44());
+                            NodeAccessors.SetAttribute139(e45, (string)StringTable.SegmentAt876Len16(), x45.Name);
+                            NodeAccessors.SetAttribute140(e45, (string)StringTable.SegmentAt340Len2(), x45.Code);
+                            NodeAccessors.SetAttribute141(e45, (string)StringTable.SegmentAt8916Len10(), x45.Value.ToString());
+                            NodeAccessors.AppendChildNode019(e27, e45);
                         }
                     }
                     if (item.ListData.ItemsB != null)
@@ -1359,24 +1604,24 @@ namespace XmlAccess
                         foreach (var x57 in item.ListData.ItemsB)
                         {
                             if (x57 == null) { continue; }
-                            XmlElement e57 = NodeAccessors.CreateXmlElement14(document, (string)StringTable.DecodeText312_22());
-                            NodeAccessors.SetAttribute015(e57, (string)StringTable.SegmentAt876Len16(), x57.Name);
-                            NodeAccessors.SetAttribute016(e57, (string)StringTable.SegmentAt340Len2(), x57.Code);
-                            NodeAccessors.SetAttribute017(e57, (string)StringTable.SegmentAt8916Len10(), x57.Value.ToString());
-                            NodeAccessors.AppendChildNode14(e27, e57);
+                            XmlElement e57 = NodeAccessors.CreateXmlElement020(document, (string)StringTable.DecodeText312_22());
+                            NodeAccessors.SetAttribute142(e57, (string)StringTable.SegmentAt876Len16(), x57.Name);
+                            NodeAccessors.SetAttribute143(e57, (string)StringTable.SegmentAt340Len2(), x57.Code);
+                            NodeAccessors.SetAttribute144(e57, (string)StringTable.SegmentAt8916Len10(), x57.Value.ToString());
+                            NodeAccessors.AppendChildNode020(e27, e57);
                         }
                     }
-                    NodeAccessors.AppendChildNode15(element, e27);
+                    NodeAccessors.AppendChildNode021(element, e27);
                 }
                 if (item.ScalarData != null)
                 {
-                    XmlElement e71 = NodeAccessors.CreateXmlElement15(document, (string)StringTable.DecodeText20610_42());
-                    NodeAccessors.SetAttribute018(e71, (string)StringTable.SegmentAt12940Len30(), item.ScalarData.Name);
-                    NodeAccessors.SetAttribute019(e71, (string)StringTable.SegmentAt7528Len24(), item.ScalarData.Code);
-                    NodeAccessors.SetAttribute020(e71, (string)StringTable.SegmentAt780Len20(), item.ScalarData.Value.ToString());
-                    NodeAccessors.AppendChildNode16(element, e71);
+                    XmlElement e71 = NodeAccessors.CreateXmlElement021(document, (string)StringTable.DecodeText20610_42());
+                    NodeAccessors.SetAttribute145(e71, (string)StringTable.SegmentAt12940Len30(), item.ScalarData.Name);
+                    NodeAccessors.SetAttribute146(e71, (string)StringTable.SegmentAt7528Len24(), item.ScalarData.Code);
+                    NodeAccessors.SetAttribute147(e71, (string)StringTable.SegmentAt780Len20(), item.ScalarData.Value.ToString());
+                    NodeAccessors.AppendChildNode0222(element, e71);
                 }
-                NodeAccessors.AppendChildNode17(parent, element);
+                NodeAccessors.AppendChildNode0232(parent, element);
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
         }
@@ -1396,27 +1641,27 @@ namespace XmlAccess
             {
                 this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.DefinitionData.Rows.Count * 100));
                 var item = this.Model.DefinitionData.Rows[index];
-                XmlElement element = NodeAccessors.CreateXmlElement16(document, (string)StringTable.DecodeText17506_34());
-                NodeAccessors.SetAttribute021(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
-                NodeAccessors.SetAttribute022(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
-                NodeAccessors.SetAttribute023(element, (string)StringTable.SegmentAt11052Len8(), item.Code);
-                NodeAccessors.SetAttribute024(element, (string)StringTable.DecodeText16688_24(), item.Kind);
-                NodeAccessors.SetAttribute025(element, (string)StringTable.SegmentAt7724Len34(), item.Note);
+                XmlElement element = NodeAccessors.CreateXmlElement0222(document, (string)StringTable.DecodeText17506_34());
+                NodeAccessors.SetAttribute148(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
+                NodeAccessors.SetAttribute149(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
+                NodeAccessors.SetAttribute150(element, (string)StringTable.SegmentAt11052Len8(), item.Code);
+                NodeAccessors.SetAttribute151(element, (string)StringTable.DecodeText16688_24(), item.Kind);
+                NodeAccessors.SetAttribute152(element, (string)StringTable.SegmentAt7724Len34(), item.Note);
                 if (item.Complex != null)
                 {
-                    XmlElement e16 = NodeAccessors.CreateXmlElement17(document, (string)StringTable.DecodeText39786_62());
-                    NodeAccessors.SetAttribute026(e16, (string)StringTable.SegmentAt2006Len30(), item.Complex.Value.ToString());
+                    XmlElement e16 = NodeAccessors.CreateXmlElement0232(document, (string)StringTable.DecodeText39786_62());
+                    NodeAccessors.SetAttribute153(e16, (string)StringTable.SegmentAt2006Len30(), item.Complex.Value.ToString());
                     if (item.Complex.Fields != null)
                     {
                         foreach (var x20 in item.Complex.Fields)
                         {
                             if (x20 == null) { continue; }
-                            XmlElement e20 = NodeAccessors.CreateXmlElement18(document, (string)StringTable.DecodeText2430_56());
-                            NodeAccessors.SetAttribute027(e20, (string)StringTable.SegmentAt10022Len6(), x20.Key);
-                            NodeAccessors.SetAttribute028(e20, (string)StringTable.SegmentAt876Len16(), x20.Name);
-                            NodeAccessors.SetAttribute029(e20, (string)StringTable.SegmentAt340Len2(), x20.Code);
-                            NodeAccessors.SetAttribute030(e20, (string)StringTable.SegmentAt8916Len10(), x20.Value.ToString());
-                            NodeAccessors.AppendChildNode18(e16, e20);
+                            XmlElement e20 = NodeAccessors.CreateXmlElement24(document, (string)StringTable.DecodeText2430_56());
+                            NodeAccessors.SetAttribute154(e20, (string)StringTable.SegmentAt10022Len6(), x20.Key);
+                            NodeAccessors.SetAttribute155(e20, (string)StringTable.SegmentAt876Len16(), x20.Name);
+                            NodeAccessors.SetAttribute156(e20, (string)StringTable.SegmentAt340Len2(), x20.Code);
+                            NodeAccessors.SetAttribute157(e20, (string)StringTable.SegmentAt8916Len10(), x20.Value.ToString());
+                            NodeAccessors.AppendChildNode0242(e16, e20);
                         }
                     }
                     if (item.Complex.Args != null)
@@ -1424,12 +1669,12 @@ namespace XmlAccess
                         foreach (var x33 in item.Complex.Args)
                         {
                             if (x33 == null) { continue; }
-                            XmlElement e33 = NodeAccessors.CreateXmlElement19(document, (string)StringTable.DecodeText976_48());
-                            NodeAccessors.SetAttribute031(e33, (string)StringTable.SegmentAt10022Len6(), x33.Key);
-                            NodeAccessors.SetAttribute032(e33, (string)StringTable.SegmentAt876Len16(), x33.Name);
-                            NodeAccessors.SetAttribute033(e33, (string)StringTable.SegmentAt340Len2(), x33.Code);
-                            NodeAccessors.SetAttribute034(e33, (string)StringTable.SegmentAt8916Len10(), x33.Value.ToString());
-                            NodeAccessors.AppendChildNode19(e16, e33);
+                            XmlElement e33 = NodeAccessors.CreateXmlElement012(document, (string)StringTable.DecodeText976_48());
+                            NodeAccessors.SetAttribute158(e33, (string)StringTable.SegmentAt10022Len6(), x33.Key);
+                            NodeAccessors.SetAttribute159(e33, (string)StringTable.SegmentAt876Len16(), x33.Name);
+                            NodeAccessors.SetElementAttribute001(e33, (string)StringTable.SegmentAt340Len2(), x33.Code);
+                            NodeAccessors.SetElementAttribute002(e33, (string)StringTable.SegmentAt8916Len10(), x33.Value.ToString());
+                            NodeAccessors.AppendChildNode025(e16, e33);
                         }
                     }
                     if (item.Complex.Calls != null)
@@ -1437,37 +1682,37 @@ namespace XmlAccess
                         foreach (var x46 in item.Complex.Calls)
                         {
                             if (x46 == null) { continue; }
-                            XmlElement e46 = NodeAccessors.CreateXmlElement20(document, (string)StringTable.DecodeText40280_48());
-                            NodeAccessors.SetAttribute035(e46, (string)StringTable.SegmentAt10022Len6(), x46.Key);
-                            NodeAccessors.SetAttribute036(e46, (string)StringTable.SegmentAt876Len16(), x46.Name);
-                            NodeAccessors.SetAttribute037(e46, (string)StringTable.SegmentAt340Len2(), x46.Code);
-                            NodeAccessors.SetAttribute038(e46, (string)StringTable.SegmentAt8916Len10(), x46.Value.ToString());
-                            NodeAccessors.AppendChildNode20(e16, e46);
+                            XmlElement e46 = NodeAccessors.CreateXmlElement022(document, (string)StringTable.DecodeText40280_48());
+                            NodeAccessors.SetElementAttribute003(e46, (string)StringTable.SegmentAt10022Len6(), x46.Key);
+                            NodeAccessors.SetElementAttribute004(e46, (string)StringTable.SegmentAt876Len16(), x46.Name);
+                            NodeAccessors.SetElementAttribute005(e46, (string)StringTable.SegmentAt340Len2(), x46.Code);
+                            NodeAccessors.SetElementAttribute006(e46, (string)StringTable.SegmentAt8916Len10(), x46.Value.ToString());
+                            NodeAccessors.AppendChildNode25(e16, e46);
                         }
                     }
-                    NodeAccessors.AppendChildNode21(element, e16);
+                    NodeAccessors.AppendXmlNode01(element, e16);
                 }
                 if (item.Simple != null)
                 {
-                    XmlElement e61 = NodeAccessors.CreateXmlElement21(document, (string)StringTable.DecodeText12716_46());
+                    XmlElement e61 = NodeAccessors.CreateXmlElement032(document, (string)StringTable.DecodeText12716_46());
                     if (item.Simple.Item != null)
                     {
-                        XmlElement e64 = NodeAccessors.CreateXmlElement22(document, (string)StringTable.DecodeText22074_50());
-                        NodeAccessors.SetAttribute039(e64, (string)StringTable.SegmentAt6816Len28(), item.Simple.Item.Value.ToString());
-                        NodeAccessors.AppendChildNode22(e61, e64);
+                        XmlElement e64 = NodeAccessors.CreateXmlElement042(document, (string)StringTable.DecodeText22074_50());
+                        NodeAccessors.SetElementAttribute007(e64, (string)StringTable.SegmentAt6816Len28(), item.Simple.Item.Value.ToString());
+                        NodeAccessors.AppendXmlNode02(e61, e64);
                     }
-                    NodeAccessors.AppendChildNode23(element, e61);
+                    NodeAccessors.AppendXmlNode03(element, e61);
                 }
                 if (item.Listing != null)
                 {
-                    XmlElement e72 = NodeAccessors.CreateXmlElement23(document, (string)StringTable.DecodeText10452_48());
-                    NodeAccessors.SetAttribute040(e72, (string)StringTable.SegmentAt12940Len30(), item.Listing.Name);
-                    NodeAccessors.SetAttribute041(e72, (string)StringTable.SegmentAt34154Len24(), item.Listing.Code);
-                    NodeAccessors.SetAttribute042(e72, (string)StringTable.SegmentAt7528Len24(), item.Listing.Kind);
-                    NodeAccessors.SetAttribute043(e72, (string)StringTable.SegmentAt780Len10(), item.Listing.Value.ToString());
-                    NodeAccessors.AppendChildNode24(element, e72);
+                    XmlElement e72 = NodeAccessors.CreateXmlElement052(document, (string)StringTable.DecodeText10452_48());
+                    NodeAccessors.SetElementAttribute008(e72, (string)StringTable.SegmentAt12940Len30(), item.Listing.Name);
+                    NodeAccessors.SetElementAttribute009(e72, (string)StringTable.SegmentAt34154Len24(), item.Listing.Code);
+                    NodeAccessors.SetElementAttribute010(e72, (string)StringTable.SegmentAt7528Len24(), item.Listing.Kind);
+                    NodeAccessors.SetElementAttribute011(e72, (string)StringTable.SegmentAt780Len10(), item.Listing.Value.ToString());
+                    NodeAccessors.AppendXmlNode04(element, e72);
                 }
-                NodeAccessors.AppendXmlNode16(parent, element);
+                NodeAccessors.AppendXmlNode05(parent, element);
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
         }
@@ -1495,92 +1740,92 @@ namespace XmlAccess
             {
                 this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.DefinitionData.BadgeSpecs.Count * 100));
                 var item = this.Model.DefinitionData.BadgeSpecs[index];
-                XmlElement element = NodeAccessors.CreateXmlElement162(document, (string)StringTable.SegmentAt4210Len38());
-                NodeAccessors.SetAttribute044(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
-                NodeAccessors.SetAttribute045(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
-                NodeAccessors.SetAttribute046(element, (string)StringTable.SegmentAt11052Len8(), item.Label);
-                NodeAccessors.SetAttribute047(element, (string)StringTable.SegmentAt7724Len34(), item.Code);
+                XmlElement element = NodeAccessors.CreateXmlElement062(document, (string)StringTable.SegmentAt4210Len38());
+                NodeAccessors.SetElementAttribute012(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
+                NodeAccessors.SetElementAttribute013(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
+                NodeAccessors.SetElementAttribute014(element, (string)StringTable.SegmentAt11052Len8(), item.Label);
+                NodeAccessors.SetElementAttribute015(element, (string)StringTable.SegmentAt7724Len34(), item.Code);
                 if (item.Primary != null)
                 {
-                    XmlElement e15 = NodeAccessors.CreateXmlElement172(document, (string)StringTable.ReadSegment13592Of50());
+                    XmlElement e15 = NodeAccessors.CreateXmlElement072(document, (string)StringTable.ReadSegment13592Of50());
                     if (item.Primary.ValuesA != null)
                     {
-                        XmlElement e18 = NodeAccessors.CreateXmlElement182(document, (string)StringTable.SegmentAt11004Len48());
-                        NodeAccessors.SetAttribute048(e18, (string)StringTable.SegmentAt23388Len14(), item.Primary.ValuesA.Value1.ToString());
-                        NodeAccessors.SetAttribute049(e18, (string)StringTable.SegmentAt22960Len14(), item.Primary.ValuesA.Value2.ToString());
-                        NodeAccessors.SetAttribute050(e18, (string)StringTable.SegmentAt780Len10(), item.Primary.ValuesA.Value3.ToString());
-                        NodeAccessors.AppendXmlNode17(e15, e18);
+                        XmlElement e18 = NodeAccessors.CreateXmlElement082(document, (string)StringTable.SegmentAt11004Len48());
+                        NodeAccessors.SetElementAttribute016(e18, (string)StringTable.SegmentAt23388Len14(), item.Primary.ValuesA.Value1.ToString());
+                        NodeAccessors.SetElementAttribute017(e18, (string)StringTable.SegmentAt22960Len14(), item.Primary.ValuesA.Value2.ToString());
+                        NodeAccessors.SetElementAttribute018(e18, (string)StringTable.SegmentAt780Len10(), item.Primary.ValuesA.Value3.ToString());
+                        NodeAccessors.AppendXmlNode06(e15, e18);
                     }
                     if (item.Primary.ValuesB != null)
                     {
-                        XmlElement e26 = NodeAccessors.CreateXmlElement192(document, (string)StringTable.SegmentAt10028Len62());
-                        NodeAccessors.SetAttribute051(e26, (string)StringTable.SegmentAt23388Len14(), item.Primary.ValuesB.Value1.ToString());
-                        NodeAccessors.SetAttribute052(e26, (string)StringTable.SegmentAt22960Len14(), item.Primary.ValuesB.Value2.ToString());
-                        NodeAccessors.SetAttribute053(e26, (string)StringTable.SegmentAt13666Len20(), item.Primary.ValuesB.Value3.ToString());
-                        NodeAccessors.SetAttribute054(e26, (string)StringTable.SegmentAt39058Len18(), item.Primary.ValuesB.Value4.ToString());
-                        NodeAccessors.AppendXmlNode18(e15, e26);
+                        XmlElement e26 = NodeAccessors.CreateXmlElement092(document, (string)StringTable.SegmentAt10028Len62());
+                        NodeAccessors.SetElementAttribute019(e26, (string)StringTable.SegmentAt23388Len14(), item.Primary.ValuesB.Value1.ToString());
+                        NodeAccessors.SetElementAttribute020(e26, (string)StringTable.SegmentAt22960Len14(), item.Primary.ValuesB.Value2.ToString());
+                        NodeAccessors.SetElementAttribute021(e26, (string)StringTable.SegmentAt13666Len20(), item.Primary.ValuesB.Value3.ToString());
+                        NodeAccessors.SetElementAttribute022(e26, (string)StringTable.SegmentAt39058Len18(), item.Primary.ValuesB.Value4.ToString());
+                        NodeAccessors.AppendXmlNode07(e15, e26);
                     }
                     if (item.Primary.ValuesC != null)
                     {
-                        XmlElement e35 = NodeAccessors.CreateXmlElement202(document, (string)StringTable.SegmentAt8296Len56());
-                        NodeAccessors.SetAttribute055(e35, (string)StringTable.SegmentAt23388Len14(), item.Primary.ValuesC.Value1.ToString());
-                        NodeAccessors.SetAttribute056(e35, (string)StringTable.SegmentAt22960Len14(), item.Primary.ValuesC.Value2.ToString());
-                        NodeAccessors.SetAttribute057(e35, (string)StringTable.SegmentAt780Len10(), item.Primary.ValuesC.Value3.ToString());
-                        NodeAccessors.AppendXmlNode19(e15, e35);
+                        XmlElement e35 = NodeAccessors.CreateXmlElement102(document, (string)StringTable.SegmentAt8296Len56());
+                        NodeAccessors.SetElementAttribute023(e35, (string)StringTable.SegmentAt23388Len14(), item.Primary.ValuesC.Value1.ToString());
+                        NodeAccessors.SetElementAttribute024(e35, (string)StringTable.SegmentAt22960Len14(), item.Primary.ValuesC.Value2.ToString());
+                        NodeAccessors.SetElementAttribute025(e35, (string)StringTable.SegmentAt780Len10(), item.Primary.ValuesC.Value3.ToString());
+                        NodeAccessors.AppendXmlNode08(e15, e35);
                     }
                     if (item.Primary.ValuesD != null)
                     {
-                        XmlElement e43 = NodeAccessors.CreateXmlElement212(document, (string)StringTable.ReadSegment7178Of64());
-                        NodeAccessors.SetAttribute058(e43, (string)StringTable.SegmentAt2822Len20(), item.Primary.ValuesD.Value1.ToString());
-                        NodeAccessors.SetAttribute059(e43, (string)StringTable.SegmentAt714Len26(), item.Primary.ValuesD.Value2.ToString());
-                        NodeAccessors.SetAttribute060(e43, (string)StringTable.SegmentAt780Len10(), item.Primary.ValuesD.Value3.ToString());
-                        NodeAccessors.AppendXmlNode20(e15, e43);
+                        XmlElement e43 = NodeAccessors.CreateXmlElement112(document, (string)StringTable.ReadSegment7178Of64());
+                        NodeAccessors.SetElementAttribute026(e43, (string)StringTable.SegmentAt2822Len20(), item.Primary.ValuesD.Value1.ToString());
+                        NodeAccessors.SetElementAttribute027(e43, (string)StringTable.SegmentAt714Len26(), item.Primary.ValuesD.Value2.ToString());
+                        NodeAccessors.SetElementAttribute028(e43, (string)StringTable.SegmentAt780Len10(), item.Primary.ValuesD.Value3.ToString());
+                        NodeAccessors.AppendXmlNode09(e15, e43);
                     }
                     if (item.Primary.ValuesE != null)
                     {
-                        XmlElement e51 = NodeAccessors.CreateXmlElement222(document, (string)StringTable.SegmentAt5452Len54());
-                        NodeAccessors.SetAttribute061(e51, (string)StringTable.SegmentAt23388Len14(), item.Primary.ValuesE.Value1.ToString());
-                        NodeAccessors.SetAttribute062(e51, (string)StringTable.SegmentAt22960Len14(), item.Primary.ValuesE.Value2.ToString());
-                        NodeAccessors.SetAttribute063(e51, (string)StringTable.SegmentAt1540Len32(), item.Primary.ValuesE.Value3.ToString());
-                        NodeAccessors.SetAttribute064(e51, (string)StringTable.SegmentAt714Len32(), item.Primary.ValuesE.Value4.ToString());
-                        NodeAccessors.SetAttribute065(e51, (string)StringTable.SegmentAt40550Len32(), item.Primary.ValuesE.Value5.ToString());
-                        NodeAccessors.SetAttribute066(e51, (string)StringTable.SegmentAt40030Len32(), item.Primary.ValuesE.Value6.ToString());
-                        NodeAccessors.SetAttribute067(e51, (string)StringTable.SegmentAt39422Len32(), item.Primary.ValuesE.Value7.ToString());
-                        NodeAccessors.SetAttribute068(e51, (string)StringTable.SegmentAt39076Len32(), item.Primary.ValuesE.Value8.ToString());
-                        NodeAccessors.SetAttribute069(e51, (string)StringTable.SegmentAt38318Len32(), item.Primary.ValuesE.Value9.ToString());
-                        NodeAccessors.SetAttribute070(e51, (string)StringTable.SegmentAt37832Len32(), item.Primary.ValuesE.Value10.ToString());
-                        NodeAccessors.SetAttribute071(e51, (string)StringTable.SegmentAt780Len10(), item.Primary.ValuesE.Value11.ToString());
-                        NodeAccessors.AppendXmlNode21(e15, e51);
+                        XmlElement e51 = NodeAccessors.CreateXmlElement122(document, (string)StringTable.SegmentAt5452Len54());
+                        NodeAccessors.SetElementAttribute029(e51, (string)StringTable.SegmentAt23388Len14(), item.Primary.ValuesE.Value1.ToString());
+                        NodeAccessors.SetElementAttribute030(e51, (string)StringTable.SegmentAt22960Len14(), item.Primary.ValuesE.Value2.ToString());
+                        NodeAccessors.SetElementAttribute031(e51, (string)StringTable.SegmentAt1540Len32(), item.Primary.ValuesE.Value3.ToString());
+                        NodeAccessors.SetElementAttribute032(e51, (string)StringTable.SegmentAt714Len32(), item.Primary.ValuesE.Value4.ToString());
+                        NodeAccessors.SetElementAttribute033(e51, (string)StringTable.SegmentAt40550Len32(), item.Primary.ValuesE.Value5.ToString());
+                        NodeAccessors.SetElementAttribute034(e51, (string)StringTable.SegmentAt40030Len32(), item.Primary.ValuesE.Value6.ToString());
+                        NodeAccessors.SetElementAttribute035(e51, (string)StringTable.SegmentAt39422Len32(), item.Primary.ValuesE.Value7.ToString());
+                        NodeAccessors.SetElementAttribute036(e51, (string)StringTable.SegmentAt39076Len32(), item.Primary.ValuesE.Value8.ToString());
+                        NodeAccessors.SetElementAttribute037(e51, (string)StringTable.SegmentAt38318Len32(), item.Primary.ValuesE.Value9.ToString());
+                        NodeAccessors.SetElementAttribute038(e51, (string)StringTable.SegmentAt37832Len32(), item.Primary.ValuesE.Value10.ToString());
+                        NodeAccessors.SetElementAttribute039(e51, (string)StringTable.SegmentAt780Len10(), item.Primary.ValuesE.Value11.ToString());
+                        NodeAccessors.AppendXmlNode10(e15, e51);
                     }
                     if (item.Primary.ValuesF != null)
                     {
-                        XmlElement e67 = NodeAccessors.CreateXmlElement232(document, (string)StringTable.SegmentAt4210Len60());
-                        NodeAccessors.SetAttribute072(e67, (string)StringTable.SegmentAt714Len10(), item.Primary.ValuesF.Value1.ToString());
-                        NodeAccessors.SetAttribute073(e67, (string)StringTable.SegmentAt13666Len20(), item.Primary.ValuesF.Value2.ToString());
-                        NodeAccessors.SetAttribute074(e67, (string)StringTable.SegmentAt39058Len18(), item.Primary.ValuesF.Value3.ToString());
-                        NodeAccessors.SetAttribute075(e67, (string)StringTable.SegmentAt8104Len8(), item.Primary.ValuesF.Text);
-                        NodeAccessors.AppendXmlNode22(e15, e67);
+                        XmlElement e67 = NodeAccessors.CreateXmlElement132(document, (string)StringTable.SegmentAt4210Len60());
+                        NodeAccessors.SetElementAttribute040(e67, (string)StringTable.SegmentAt714Len10(), item.Primary.ValuesF.Value1.ToString());
+                        NodeAccessors.SetElementAttribute041(e67, (string)StringTable.SegmentAt13666Len20(), item.Primary.ValuesF.Value2.ToString());
+                        NodeAccessors.SetElementAttribute042(e67, (string)StringTable.SegmentAt39058Len18(), item.Primary.ValuesF.Value3.ToString());
+                        NodeAccessors.SetElementAttribute043(e67, (string)StringTable.SegmentAt8104Len8(), item.Primary.ValuesF.Text);
+                        NodeAccessors.AppendXmlNode11(e15, e67);
                     }
-                    NodeAccessors.AppendXmlNode012(element, e15);
+                    NodeAccessors.AppendXmlNode12(element, e15);
                 }
                 if (item.Secondary != null)
                 {
-                    XmlElement e78 = NodeAccessors.CreateXmlElement013(document, (string)StringTable.ReadSegment12472Of66());
-                    NodeAccessors.SetAttribute076(e78, (string)StringTable.SegmentAt2006Len30(), item.Secondary.Value1.ToString());
-                    NodeAccessors.SetAttribute077(e78, (string)StringTable.SegmentAt20224Len36(), item.Secondary.Value2.ToString());
-                    NodeAccessors.SetAttribute078(e78, (string)StringTable.SegmentAt11122Len32(), item.Secondary.Value3.ToString());
+                    XmlElement e78 = NodeAccessors.CreateXmlElement142(document, (string)StringTable.ReadSegment12472Of66());
+                    NodeAccessors.SetElementAttribute044(e78, (string)StringTable.SegmentAt2006Len30(), item.Secondary.Value1.ToString());
+                    NodeAccessors.SetElementAttribute045(e78, (string)StringTable.SegmentAt20224Len36(), item.Secondary.Value2.ToString());
+                    NodeAccessors.SetElementAttribute046(e78, (string)StringTable.SegmentAt11122Len32(), item.Secondary.Value3.ToString());
                     if (item.Secondary.EntriesD != null)
                     {
                         foreach (var x84 in item.Secondary.EntriesD)
                         {
                             if (x84 == null) { continue; }
-                            XmlElement e84 = NodeAccessors.CreateXmlElement023(document, (string)StringTable.ReadSegment7356Of20());
-                            NodeAccessors.SetAttribute079(e84, (string)StringTable.SegmentAt10022Len6(), x84.Key);
-                            NodeAccessors.SetAttribute080(e84, (string)StringTable.SegmentAt876Len16(), x84.Text1);
-                            NodeAccessors.SetAttribute081(e84, (string)StringTable.SegmentAt340Len2(), x84.Text2);
-                            NodeAccessors.SetAttribute082(e84, (string)StringTable.SegmentAt128Len2(), x84.Number.ToString());
-                            NodeAccessors.SetAttribute083(e84, (string)StringTable.SegmentAt8916Len10(), x84.Value.ToString());
-                            NodeAccessors.AppendXmlNode022(e78, e84);
+                            XmlElement e84 = NodeAccessors.CreateXmlElement152(document, (string)StringTable.ReadSegment7356Of20());
+                            NodeAccessors.SetElementAttribute047(e84, (string)StringTable.SegmentAt10022Len6(), x84.Key);
+                            NodeAccessors.SetElementAttribute048(e84, (string)StringTable.SegmentAt876Len16(), x84.Text1);
+                            NodeAccessors.SetElementAttribute049(e84, (string)StringTable.SegmentAt340Len2(), x84.Text2);
+                            NodeAccessors.SetElementAttribute050(e84, (string)StringTable.SegmentAt128Len2(), x84.Number.ToString());
+                            NodeAccessors.SetElementAttribute051(e84, (string)StringTable.SegmentAt8916Len10(), x84.Value.ToString());
+                            NodeAccessors.AppendXmlNode13(e78, e84);
                         }
                     }
                     if (item.Secondary.EntriesA != null)
@@ -1588,11 +1833,11 @@ namespace XmlAccess
                         foreach (var x98 in item.Secondary.EntriesA)
                         {
                             if (x98 == null) { continue; }
-                            XmlElement e98 = NodeAccessors.CreateXmlElement033(document, (string)StringTable.ReadSegment7356Of20());
-                            NodeAccessors.SetAttribute084(e98, (string)StringTable.SegmentAt876Len16(), x98.Text1);
-                            NodeAccessors.SetAttribute085(e98, (string)StringTable.SegmentAt340Len2(), x98.Text2);
-                            NodeAccessors.SetAttribute086(e98, (string)StringTable.SegmentAt128Len2(), x98.Number.ToString());
-                            NodeAccessors.AppendXmlNode032(e78, e98);
+                            XmlElement e98 = NodeAccessors.CreateXmlElement073(document, (string)StringTable.ReadSegment7356Of20());
+                            NodeAccessors.SetElementAttribute052(e98, (string)StringTable.SegmentAt876Len16(), x98.Text1);
+                            NodeAccessors.SetElementAttribute053(e98, (string)StringTable.SegmentAt340Len2(), x98.Text2);
+                            NodeAccessors.SetElementAttribute054(e98, (string)StringTable.SegmentAt128Len2(), x98.Number.ToString());
+                            NodeAccessors.AppendXmlNode14(e78, e98);
                         }
                     }
                     if (item.Secondary.EntriesB != null)
@@ -1600,11 +1845,11 @@ namespace XmlAccess
                         foreach (var x110 in item.Secondary.EntriesB)
                         {
                             if (x110 == null) { continue; }
-                            XmlElement e110 = NodeAccessors.CreateXmlElement043(document, (string)StringTable.ReadSegment7356Of20());
-                            NodeAccessors.SetAttribute087(e110, (string)StringTable.SegmentAt876Len16(), x110.Text1);
-                            NodeAccessors.SetAttribute088(e110, (string)StringTable.SegmentAt340Len2(), x110.Text2);
-                            NodeAccessors.SetAttribute089(e110, (string)StringTable.SegmentAt128Len2(), x110.Number.ToString());
-                            NodeAccessors.AppendXmlNode042(e78, e110);
+                            XmlElement e110 = NodeAccessors.CreateXmlElement083(document, (string)StringTable.ReadSegment7356Of20());
+                            NodeAccessors.SetElementAttribute055(e110, (string)StringTable.SegmentAt876Len16(), x110.Text1);
+                            NodeAccessors.SetElementAttribute056(e110, (string)StringTable.SegmentAt340Len2(), x110.Text2);
+                            NodeAccessors.SetElementAttribute057(e110, (string)StringTable.SegmentAt128Len2(), x110.Number.ToString());
+                            NodeAccessors.AppendXmlNode15(e78, e110);
                         }
                     }
                     if (item.Secondary.EntriesC != null)
@@ -1612,16 +1857,16 @@ namespace XmlAccess
                         foreach (var x122 in item.Secondary.EntriesC)
                         {
                             if (x122 == null) { continue; }
-                            XmlElement e122 = NodeAccessors.CreateXmlElement053(document, (string)StringTable.ReadSegment7356Of20());
-                            NodeAccessors.SetAttribute090(e122, (string)StringTable.SegmentAt876Len16(), x122.Text1);
-                            NodeAccessors.SetAttribute091(e122, (string)StringTable.SegmentAt340Len2(), x122.Text2);
-                            NodeAccessors.SetAttribute092(e122, (string)StringTable.SegmentAt128Len2(), x122.Number.ToString());
-                            NodeAccessors.AppendXmlNode052(e78, e122);
+                            XmlElement e122 = NodeAccessors.CreateXmlElement093(document, (string)StringTable.ReadSegment7356Of20());
+                            NodeAccessors.SetElementAttribute058(e122, (string)StringTable.SegmentAt876Len16(), x122.Text1);
+                            NodeAccessors.SetElementAttribute059(e122, (string)StringTable.SegmentAt340Len2(), x122.Text2);
+                            NodeAccessors.SetElementAttribute060(e122, (string)StringTable.SegmentAt128Len2(), x122.Number.ToString());
+                            NodeAccessors.AppendXmlNode082(e78, e122);
                         }
                     }
-                    NodeAccessors.AppendXmlNode062(element, e78);
+                    NodeAccessors.AppendXmlNode092(element, e78);
                 }
-                NodeAccessors.AppendXmlNode072(parent, element);
+                NodeAccessors.AppendXmlNode102(parent, element);
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
         }
@@ -1641,97 +1886,97 @@ namespace XmlAccess
             {
                 this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.DefinitionData.TypeDefinitions.Count * 100));
                 var item = this.Model.DefinitionData.TypeDefinitions[index];
-                XmlElement element = NodeAccessors.CreateXmlElement063(document, (string)StringTable.SegmentAt17976Len26());
-                NodeAccessors.SetAttribute093(element, (string)StringTable.SegmentAt716Len4(), item.cpp.ToString());
-                NodeAccessors.SetAttribute094(element, (string)StringTable.SegmentAt7810Len8(), item.cpq);
-                NodeAccessors.SetAttribute095(element, (string)StringTable.SegmentAt11052Len8(), item.cpr);
-                NodeAccessors.SetAttribute096(element, (string)StringTable.SegmentAt7724Len34(), item.cps);
+                XmlElement element = NodeAccessors.CreateXmlElement103(document, (string)StringTable.SegmentAt17976Len26());
+                NodeAccessors.SetElementAttribute061(element, (string)StringTable.SegmentAt716Len4(), item.cpp.ToString());
+                NodeAccessors.SetElementAttribute062(element, (string)StringTable.SegmentAt7810Len8(), item.cpq);
+                NodeAccessors.SetElementAttribute063(element, (string)StringTable.SegmentAt11052Len8(), item.cpr);
+                NodeAccessors.SetElementAttribute064(element, (string)StringTable.SegmentAt7724Len34(), item.cps);
                 if (item.cpt != null)
                 {
-                    XmlElement e15 = NodeAccessors.CreateXmlElement193(document, (string)StringTable.ReadSegment23276Of38());
-                    NodeAccessors.SetAttribute097(e15, (string)StringTable.SegmentAt6932Len22(), item.cpt.cpv.ToString());
-                    NodeAccessors.SetAttribute098(e15, (string)StringTable.SegmentAt5666Len12(), item.cpt.cpw.ToString());
-                    NodeAccessors.SetAttribute099(e15, (string)StringTable.SegmentAt36646Len26(), item.cpt.cpx);
+                    XmlElement e15 = NodeAccessors.CreateXmlElement113(document, (string)StringTable.ReadSegment23276Of38());
+                    NodeAccessors.SetElementAttribute065(e15, (string)StringTable.SegmentAt6932Len22(), item.cpt.cpv.ToString());
+                    NodeAccessors.SetElementAttribute066(e15, (string)StringTable.SegmentAt5666Len12(), item.cpt.cpw.ToString());
+                    NodeAccessors.SetElementAttribute067(e15, (string)StringTable.SegmentAt36646Len26(), item.cpt.cpx);
                     if (item.cpt.cpy != null)
                     {
-                        XmlElement e21 = NodeAccessors.CreateXmlElement015(document, (string)StringTable.ReadSegment16594Of44());
-                        NodeAccessors.SetAttribute100(e21, (string)StringTable.SegmentAt340Len2(), item.cpt.cpy.Height.ToString());
-                        NodeAccessors.AppendChildNode023(e15, e21);
+                        XmlElement e21 = NodeAccessors.CreateXmlElement123(document, (string)StringTable.ReadSegment16594Of44());
+                        NodeAccessors.SetElementAttribute068(e21, (string)StringTable.SegmentAt340Len2(), item.cpt.cpy.Height.ToString());
+                        NodeAccessors.AppendXmlNode112(e15, e21);
                     }
                     if (item.cpt.cpz != null)
                     {
-                        XmlElement e27 = NodeAccessors.CreateXmlElement025(document, (string)StringTable.ReadSegment15540Of52());
-                        NodeAccessors.SetAttribute101(e27, (string)StringTable.SegmentAt36452Len14(), item.cpt.cpz.Width.ToString());
-                        NodeAccessors.SetAttribute102(e27, (string)StringTable.SegmentAt4078Len30(), item.cpt.cpz.Thickness.ToString());
-                        NodeAccessors.SetAttribute103(e27, (string)StringTable.SegmentAt30850Len40(), item.cpt.cpz.ThicknessRequired.ToString());
-                        NodeAccessors.SetAttribute104(e27, (string)StringTable.SegmentAt5306Len50(), item.cpt.cpz.OutsideThicknessRequired.ToString());
-                        NodeAccessors.AppendChildNode033(e15, e27);
+                        XmlElement e27 = NodeAccessors.CreateXmlElement133(document, (string)StringTable.ReadSegment15540Of52());
+                        NodeAccessors.SetElementAttribute069(e27, (string)StringTable.SegmentAt36452Len14(), item.cpt.cpz.Width.ToString());
+                        NodeAccessors.SetElementAttribute070(e27, (string)StringTable.SegmentAt4078Len30(), item.cpt.cpz.Thickness.ToString());
+                        NodeAccessors.SetElementAttribute071(e27, (string)StringTable.SegmentAt30850Len40(), item.cpt.cpz.ThicknessRequired.ToString());
+                        NodeAccessors.SetElementAttribute072(e27, (string)StringTable.SegmentAt5306Len50(), item.cpt.cpz.OutsideThicknessRequired.ToString());
+                        NodeAccessors.AppendXmlNode122(e15, e27);
                     }
                     if (item.cpt.cqa != null)
                     {
-                        XmlElement e36 = NodeAccessors.CreateXmlElement035(document, (string)StringTable.ReadSegment20972Of50());
-                        NodeAccessors.SetAttribute105(e36, (string)StringTable.SegmentAt3298Len28(), item.cpt.cqa.Width.ToString());
-                        NodeAccessors.SetAttribute106(e36, (string)StringTable.SegmentAt36452Len14(), item.cpt.cqa.Thickness.ToString());
-                        NodeAccessors.SetAttribute107(e36, (string)StringTable.SegmentAt27874Len48(), item.cpt.cqa.ProjectionHeight.ToString());
-                        NodeAccessors.AppendChildNode043(e15, e36);
+                        XmlElement e36 = NodeAccessors.CreateXmlElement143(document, (string)StringTable.ReadSegment20972Of50());
+                        NodeAccessors.SetElementAttribute073(e36, (string)StringTable.SegmentAt3298Len28(), item.cpt.cqa.Width.ToString());
+                        NodeAccessors.SetElementAttribute1282(e36, (string)StringTable.SegmentAt36452Len14(), item.cpt.cqa.Thickness.ToString());
+                        NodeAccessors.SetElementAttribute1292(e36, (string)StringTable.SegmentAt27874Len48(), item.cpt.cqa.ProjectionHeight.ToString());
+                        NodeAccessors.AppendXmlNode132(e15, e36);
                     }
                     if (item.cpt.cqb != null)
                     {
-                        XmlElement e44 = NodeAccessors.CreateXmlElement045(document, (string)StringTable.ReadSegment26124Of58());
-                        NodeAccessors.SetAttribute108(e44, (string)StringTable.SegmentAt3298Len28(), item.cpt.cqb.Diameter.ToString());
-                        NodeAccessors.SetAttribute109(e44, (string)StringTable.SegmentAt36452Len14(), item.cpt.cqb.RadiusA.ToString());
-                        NodeAccessors.SetAttribute110(e44, (string)StringTable.SegmentAt4078Len30(), item.cpt.cqb.RadiusB.ToString());
-                        NodeAccessors.SetElementAttribute074(e44, (string)StringTable.SegmentAt27874Len48(), item.cpt.cqb.RadiusC.ToString());
-                        NodeAccessors.SetElementAttribute075(e44, (string)StringTable.SegmentAt30850Len40(), item.cpt.cqb.RadiusD.ToString());
-                        NodeAccessors.SetElementAttribute076(e44, (string)StringTable.SegmentAt5306Len50(), item.cpt.cqb.FirstJoint.ToString());
-                        NodeAccessors.AppendChildNode053(e15, e44);
+                        XmlElement e44 = NodeAccessors.CreateXmlElement153(document, (string)StringTable.ReadSegment26124Of58());
+                        NodeAccessors.SetElementAttribute1302(e44, (string)StringTable.SegmentAt3298Len28(), item.cpt.cqb.Diameter.ToString());
+                        NodeAccessors.SetElementAttribute1312(e44, (string)StringTable.SegmentAt36452Len14(), item.cpt.cqb.RadiusA.ToString());
+                        NodeAccessors.SetElementAttribute1322(e44, (string)StringTable.SegmentAt4078Len30(), item.cpt.cqb.RadiusB.ToString());
+                        NodeAccessors.SetElementAttribute1332(e44, (string)StringTable.SegmentAt27874Len48(), item.cpt.cqb.RadiusC.ToString());
+                        NodeAccessors.SetElementAttribute1342(e44, (string)StringTable.SegmentAt30850Len40(), item.cpt.cqb.RadiusD.ToString());
+                        NodeAccessors.SetElementAttribute1352(e44, (string)StringTable.SegmentAt5306Len50(), item.cpt.cqb.FirstJoint.ToString());
+                        NodeAccessors.AppendXmlNode142(e15, e44);
                     }
-                    NodeAccessors.AppendChildNode063(element, e15);
+                    NodeAccessors.AppendXmlNode152(element, e15);
                 }
                 if (item.cpu != null)
                 {
-                    XmlElement e57 = NodeAccessors.CreateXmlElement055(document, (string)StringTable.ReadSegment22312Of54());
-                    NodeAccessors.SetElementAttribute077(e57, (string)StringTable.SegmentAt1704Len22(), item.cpu.FrameWidth.ToString());
-                    NodeAccessors.SetElementAttribute078(e57, (string)StringTable.SegmentAt2006Len30(), item.cpu.FrameHeight.ToString());
+                    XmlElement e57 = NodeAccessors.CreateXmlElement163(document, (string)StringTable.ReadSegment22312Of54());
+                    NodeAccessors.SetElementAttribute1362(e57, (string)StringTable.SegmentAt1704Len22(), item.cpu.FrameWidth.ToString());
+                    NodeAccessors.SetElementAttribute1372(e57, (string)StringTable.SegmentAt2006Len30(), item.cpu.FrameHeight.ToString());
                     if (item.cpu.Judgment != null)
                     {
-                        XmlElement e62 = NodeAccessors.CreateXmlElement065(document, (string)StringTable.ReadSegment8418Of42());
-                        NodeAccessors.SetElementAttribute079(e62, (string)StringTable.SegmentAt24332Len62(), item.cpu.Judgment.cra);
-                        NodeAccessors.SetElementAttribute080(e62, (string)StringTable.SegmentAt1274Len48(), item.cpu.Judgment.cqw);
-                        NodeAccessors.SetElementAttribute081(e62, (string)StringTable.SegmentAt30306Len48(), item.cpu.Judgment.cre.ToString());
-                        NodeAccessors.SetElementAttribute082(e62, (string)StringTable.SegmentAt25502Len62(), item.cpu.Judgment.cra);
-                        NodeAccessors.SetElementAttribute083(e62, (string)StringTable.ReadSegment32428Of48(), item.cpu.Judgment.cqw);
-                        NodeAccessors.SetElementAttribute084(e62, (string)StringTable.SegmentAt20520Len48(), item.cpu.Judgment.cre.ToString());
-                        NodeAccessors.SetElementAttribute085(e62, (string)StringTable.SegmentAt34420Len36(), item.cpu.Judgment.crc);
-                        NodeAccessors.SetElementAttribute086(e62, (string)StringTable.SegmentAt31020Len22(), item.cpu.Judgment.cqy);
-                        NodeAccessors.SetElementAttribute087(e62, (string)StringTable.SegmentAt22132Len22(), item.cpu.Judgment.crg.ToString());
-                        NodeAccessors.SetElementAttribute088(e62, (string)StringTable.SegmentAt9150Len26(), item.cpu.Judgment.crd);
-                        NodeAccessors.SetElementAttribute089(e62, (string)StringTable.SegmentAt35970Len12(), item.cpu.Judgment.cqz);
-                        NodeAccessors.SetElementAttribute090(e62, (string)StringTable.SegmentAt24238Len20(), item.cpu.Judgment.crh.ToString());
-                        NodeAccessors.AppendChildNode073(e57, e62);
+                        XmlElement e62 = NodeAccessors.CreateXmlElement173(document, (string)StringTable.ReadSegment8418Of42());
+                        NodeAccessors.SetElementAttribute1382(e62, (string)StringTable.SegmentAt24332Len62(), item.cpu.Judgment.cra);
+                        NodeAccessors.SetElementAttribute1392(e62, (string)StringTable.SegmentAt1274Len48(), item.cpu.Judgment.cqw);
+                        NodeAccessors.SetElementAttribute1402(e62, (string)StringTable.SegmentAt30306Len48(), item.cpu.Judgment.cre.ToString());
+                        NodeAccessors.SetElementAttribute1412(e62, (string)StringTable.SegmentAt25502Len62(), item.cpu.Judgment.cra);
+                        NodeAccessors.SetElementAttribute1422(e62, (string)StringTable.ReadSegment32428Of48(), item.cpu.Judgment.cqw);
+                        NodeAccessors.SetElementAttribute1432(e62, (string)StringTable.SegmentAt20520Len48(), item.cpu.Judgment.cre.ToString());
+                        NodeAccessors.SetElementAttribute1442(e62, (string)StringTable.SegmentAt34420Len36(), item.cpu.Judgment.crc);
+                        NodeAccessors.SetElementAttribute1452(e62, (string)StringTable.SegmentAt31020Len22(), item.cpu.Judgment.cqy);
+                        NodeAccessors.SetElementAttribute1462(e62, (string)StringTable.SegmentAt22132Len22(), item.cpu.Judgment.crg.ToString());
+                        NodeAccessors.SetElementAttribute1472(e62, (string)StringTable.SegmentAt9150Len26(), item.cpu.Judgment.crd);
+                        NodeAccessors.SetElementAttribute1482(e62, (string)StringTable.SegmentAt35970Len12(), item.cpu.Judgment.cqz);
+                        NodeAccessors.SetElementAttribute1492(e62, (string)StringTable.SegmentAt24238Len20(), item.cpu.Judgment.crh.ToString());
+                        NodeAccessors.AppendXmlNode162(e57, e62);
                     }
                     if (item.cpu.SideFrames != null)
                     {
                         foreach (var x79 in item.cpu.SideFrames)
                         {
                             if (x79 == null) { continue; }
-                            XmlElement e79 = NodeAccessors.CreateXmlElement075(document, (string)StringTable.ReadSegment30660Of64());
-                            NodeAccessors.SetElementAttribute091(e79, (string)StringTable.SegmentAt10022Len6(), x79.crx);
-                            NodeAccessors.SetElementAttribute092(e79, (string)StringTable.SegmentAt24332Len62(), x79.csc);
-                            NodeAccessors.SetElementAttribute093(e79, (string)StringTable.SegmentAt1274Len48(), x79.cry);
-                            NodeAccessors.SetElementAttribute094(e79, (string)StringTable.SegmentAt30306Len48(), x79.csg.ToString());
-                            NodeAccessors.SetElementAttribute095(e79, (string)StringTable.SegmentAt25502Len62(), x79.csc);
-                            NodeAccessors.SetElementAttribute096(e79, (string)StringTable.ReadSegment32428Of48(), x79.cry);
-                            NodeAccessors.SetElementAttribute097(e79, (string)StringTable.SegmentAt20520Len48(), x79.csg.ToString());
-                            NodeAccessors.SetElementAttribute098(e79, (string)StringTable.SegmentAt34420Len36(), x79.cse);
-                            NodeAccessors.SetElementAttribute099(e79, (string)StringTable.SegmentAt31020Len22(), x79.csa);
-                            NodeAccessors.SetElementAttribute1002(e79, (string)StringTable.SegmentAt22132Len22(), x79.csi.ToString());
-                            NodeAccessors.SetElementAttribute1012(e79, (string)StringTable.SegmentAt9150Len26(), x79.csf);
-                            NodeAccessors.SetElementAttribute1022(e79, (string)StringTable.SegmentAt35970Len12(), x79.csb);
-                            NodeAccessors.SetElementAttribute1032(e79, (string)StringTable.SegmentAt24238Len20(), x79.csj.ToString());
-                            NodeAccessors.SetElementAttribute1042(e79, (string)StringTable.SegmentAt1590Len20(), x79.csj.ToString());
-                            NodeAccessors.SetElementAttribute1052(e79, (string)StringTable.SegmentAt1074Len28(), x79.csj.ToString());
-                            NodeAccessors.AppendChildNode083(e57, e79);
+                            XmlElement e79 = NodeAccessors.CreateXmlElement183(document, (string)StringTable.ReadSegment30660Of64());
+                            NodeAccessors.SetElementAttribute1502(e79, (string)StringTable.SegmentAt10022Len6(), x79.crx);
+                            NodeAccessors.SetElementAttribute1512(e79, (string)StringTable.SegmentAt24332Len62(), x79.csc);
+                            NodeAccessors.SetElementAttribute1522(e79, (string)StringTable.SegmentAt1274Len48(), x79.cry);
+                            NodeAccessors.SetElementAttribute1532(e79, (string)StringTable.SegmentAt30306Len48(), x79.csg.ToString());
+                            NodeAccessors.SetElementAttribute1542(e79, (string)StringTable.SegmentAt25502Len62(), x79.csc);
+                            NodeAccessors.SetElementAttribute1552(e79, (string)StringTable.ReadSegment32428Of48(), x79.cry);
+                            NodeAccessors.SetElementAttribute156(e79, (string)StringTable.SegmentAt20520Len48(), x79.csg.ToString());
+                            NodeAccessors.SetElementAttribute157(e79, (string)StringTable.SegmentAt34420Len36(), x79.cse);
+                            NodeAccessors.SetElementAttribute158(e79, (string)StringTable.SegmentAt31020Len22(), x79.csa);
+                            NodeAccessors.SetElementAttribute159(e79, (string)StringTable.SegmentAt22132Len22(), x79.csi.ToString());
+                            NodeAccessors.SetElementAttribute160(e79, (string)StringTable.SegmentAt9150Len26(), x79.csf);
+                            NodeAccessors.SetElementAttribute161(e79, (string)StringTable.SegmentAt35970Len12(), x79.csb);
+                            NodeAccessors.SetElementAttribute162(e79, (string)StringTable.SegmentAt24238Len20(), x79.csj.ToString());
+                            NodeAccessors.SetElementAttribute163(e79, (string)StringTable.SegmentAt1590Len20(), x79.csj.ToString());
+                            NodeAccessors.SetElementAttribute164(e79, (string)StringTable.SegmentAt1074Len28(), x79.csj.ToString());
+                            NodeAccessors.AppendXmlNode172(e57, e79);
                         }
                     }
                     if (item.cpu.FrontFrames != null)
@@ -1739,27 +1984,27 @@ namespace XmlAccess
                         foreach (var x103 in item.cpu.FrontFrames)
                         {
                             if (x103 == null) { continue; }
-                            XmlElement e103 = NodeAccessors.CreateXmlElement085(document, (string)StringTable.ReadSegment24504Of52());
-                            NodeAccessors.SetElementAttribute1062(e103, (string)StringTable.SegmentAt24332Len62(), x103.crn);
-                            NodeAccessors.SetElementAttribute1072(e103, (string)StringTable.SegmentAt1274Len48(), x103.crj);
-                            NodeAccessors.SetElementAttribute1082(e103, (string)StringTable.SegmentAt30306Len48(), x103.crr.ToString());
-                            NodeAccessors.SetElementAttribute1092(e103, (string)StringTable.SegmentAt25502Len62(), x103.crn);
-                            NodeAccessors.SetElementAttribute1102(e103, (string)StringTable.ReadSegment32428Of48(), x103.crj);
-                            NodeAccessors.SetElementAttribute1112(e103, (string)StringTable.SegmentAt20520Len48(), x103.crr.ToString());
-                            NodeAccessors.SetElementAttribute1122(e103, (string)StringTable.SegmentAt34420Len36(), x103.crp);
-                            NodeAccessors.SetElementAttribute1132(e103, (string)StringTable.SegmentAt31020Len22(), x103.crl);
-                            NodeAccessors.SetElementAttribute1142(e103, (string)StringTable.SegmentAt22132Len22(), x103.crt.ToString());
-                            NodeAccessors.SetElementAttribute1152(e103, (string)StringTable.SegmentAt9150Len26(), x103.crq);
-                            NodeAccessors.SetElementAttribute1162(e103, (string)StringTable.SegmentAt35970Len12(), x103.crm);
-                            NodeAccessors.SetElementAttribute1172(e103, (string)StringTable.SegmentAt24238Len20(), x103.cru.ToString());
-                            NodeAccessors.SetElementAttribute1182(e103, (string)StringTable.SegmentAt1590Len20(), x103.cru.ToString());
-                            NodeAccessors.SetElementAttribute1192(e103, (string)StringTable.SegmentAt1074Len28(), x103.cru.ToString());
-                            NodeAccessors.AppendChildNode093(e57, e103);
+                            XmlElement e103 = NodeAccessors.CreateXmlElement233(document, (string)StringTable.ReadSegment24504Of52());
+                            NodeAccessors.SetElementAttribute165(e103, (string)StringTable.SegmentAt24332Len62(), x103.crn);
+                            NodeAccessors.SetElementAttribute166(e103, (string)StringTable.SegmentAt1274Len48(), x103.crj);
+                            NodeAccessors.SetElementAttribute167(e103, (string)StringTable.SegmentAt30306Len48(), x103.crr.ToString());
+                            NodeAccessors.SetElementAttribute168(e103, (string)StringTable.SegmentAt25502Len62(), x103.crn);
+                            NodeAccessors.SetElementAttribute169(e103, (string)StringTable.ReadSegment32428Of48(), x103.crj);
+                            NodeAccessors.SetElementAttribute170(e103, (string)StringTable.SegmentAt20520Len48(), x103.crr.ToString());
+                            NodeAccessors.SetAttribute0012(e103, (string)StringTable.SegmentAt34420Len36(), x103.crp);
+                            NodeAccessors.SetAttribute0022(e103, (string)StringTable.SegmentAt31020Len22(), x103.crl);
+                            NodeAccessors.SetAttribute0032(e103, (string)StringTable.SegmentAt22132Len22(), x103.crt.ToString());
+                            NodeAccessors.SetAttribute0042(e103, (string)StringTable.SegmentAt9150Len26(), x103.crq);
+                            NodeAccessors.SetAttribute0662(e103, (string)StringTable.SegmentAt35970Len12(), x103.crm);
+                            NodeAccessors.SetAttribute0672(e103, (string)StringTable.SegmentAt24238Len20(), x103.cru.ToString());
+                            NodeAccessors.SetAttribute0682(e103, (string)StringTable.SegmentAt1590Len20(), x103.cru.ToString());
+                            NodeAccessors.SetAttribute0692(e103, (string)StringTable.SegmentAt1074Len28(), x103.cru.ToString());
+                            NodeAccessors.AppendXmlNode182(e57, e103);
                         }
                     }
-                    NodeAccessors.AppendChildNode103(element, e57);
+                    NodeAccessors.AppendChildNode013(element, e57);
                 }
-                NodeAccessors.AppendChildNode113(parent, element);
+                NodeAccessors.AppendChildNode252(parent, element);
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
         }
@@ -1779,54 +2024,54 @@ namespace XmlAccess
             {
                 this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.DefinitionData.GroupItems.Count * 100));
                 var item = this.Model.DefinitionData.GroupItems[index];
-                XmlElement element = NodeAccessors.CreateXmlElement095(document, (string)StringTable.SegmentAt286Len24());
-                NodeAccessors.SetElementAttribute1202(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
-                NodeAccessors.SetElementAttribute1212(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
-                NodeAccessors.SetElementAttribute1222(element, (string)StringTable.SegmentAt11052Len8(), item.Description);
+                XmlElement element = NodeAccessors.CreateXmlElement242(document, (string)StringTable.SegmentAt286Len24());
+                NodeAccessors.SetAttribute0702(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
+                NodeAccessors.SetAttribute0712(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
+                NodeAccessors.SetAttribute0722(element, (string)StringTable.SegmentAt11052Len8(), item.Description);
                 if (item.Rules != null)
                 {
-                    XmlElement e14 = NodeAccessors.CreateXmlElement105(document, (string)StringTable.ReadSegment14648Of36());
+                    XmlElement e14 = NodeAccessors.CreateXmlElement25(document, (string)StringTable.ReadSegment14648Of36());
                     if (item.Rules.Primary != null)
                     {
-                        XmlElement e17 = NodeAccessors.CreateXmlElement115(document, (string)StringTable.ReadSegment36300Of42());
-                        NodeAccessors.SetElementAttribute1232(e17, (string)StringTable.SegmentAt33800Len16(), item.Rules.Primary.Id.ToString());
-                        NodeAccessors.SetElementAttribute1242(e17, (string)StringTable.SegmentAt12940Len30(), item.Rules.Primary.Name);
-                        NodeAccessors.SetElementAttribute1252(e17, (string)StringTable.SegmentAt7528Len24(), item.Rules.Primary.Kind);
-                        NodeAccessors.SetElementAttribute1262(e17, (string)StringTable.SegmentAt33258Len22(), item.Rules.Primary.Value.ToString());
-                        NodeAccessors.SetElementAttribute1272(e17, (string)StringTable.SegmentAt340Len2(), item.Rules.Primary.ValueA.ToString());
-                        NodeAccessors.SetAttribute0052(e17, (string)StringTable.SegmentAt6Len2(), item.Rules.Primary.ValueB.ToString());
-                        NodeAccessors.SetAttribute0062(e17, (string)StringTable.SegmentAt876Len16(), item.Rules.Primary.Note);
-                        NodeAccessors.AppendChildNode123(e14, e17);
+                        XmlElement e17 = NodeAccessors.CreateXmlElement26(document, (string)StringTable.ReadSegment36300Of42());
+                        NodeAccessors.SetAttribute0732(e17, (string)StringTable.SegmentAt33800Len16(), item.Rules.Primary.Id.ToString());
+                        NodeAccessors.SetAttribute0742(e17, (string)StringTable.SegmentAt12940Len30(), item.Rules.Primary.Name);
+                        NodeAccessors.SetAttribute0752(e17, (string)StringTable.SegmentAt7528Len24(), item.Rules.Primary.Kind);
+                        NodeAccessors.SetAttribute0762(e17, (string)StringTable.SegmentAt33258Len22(), item.Rules.Primary.Value.ToString());
+                        NodeAccessors.SetAttribute1263(e17, (string)StringTable.SegmentAt340Len2(), item.Rules.Primary.ValueA.ToString());
+                        NodeAccessors.SetAttribute1273(e17, (string)StringTable.SegmentAt6Len2(), item.Rules.Primary.ValueB.ToString());
+                        NodeAccessors.SetAttribute1283(e17, (string)StringTable.SegmentAt876Len16(), item.Rules.Primary.Note);
+                        NodeAccessors.AppendChildNode26(e14, e17);
                     }
                     if (item.Rules.Secondary != null)
                     {
-                        XmlElement e29 = NodeAccessors.CreateXmlElement125(document, (string)StringTable.ReadSegment5826Of46());
-                        NodeAccessors.SetAttribute0072(e29, (string)StringTable.SegmentAt33800Len16(), item.Rules.Secondary.Id.ToString());
-                        NodeAccessors.SetAttribute0082(e29, (string)StringTable.SegmentAt12940Len30(), item.Rules.Secondary.Name);
-                        NodeAccessors.SetAttribute0092(e29, (string)StringTable.SegmentAt7528Len24(), item.Rules.Secondary.Kind);
-                        NodeAccessors.SetAttribute0102(e29, (string)StringTable.SegmentAt33258Len22(), item.Rules.Secondary.Value.ToString());
-                        NodeAccessors.SetAttribute0112(e29, (string)StringTable.SegmentAt12680Len4(), item.Rules.Secondary.ValueC.ToString());
-                        NodeAccessors.SetAttribute0122(e29, (string)StringTable.SegmentAt2196Len4(), item.Rules.Secondary.ValueD.ToString());
-                        NodeAccessors.SetAttribute0132(e29, (string)StringTable.SegmentAt6Len2(), item.Rules.Secondary.ValueB.ToString());
-                        NodeAccessors.SetAttribute0142(e29, (string)StringTable.SegmentAt876Len16(), item.Rules.Secondary.Note);
-                        NodeAccessors.AppendChildNode133(e14, e29);
+                        XmlElement e29 = NodeAccessors.CreateXmlElement27(document, (string)StringTable.ReadSegment5826Of46());
+                        NodeAccessors.SetAttribute1293(e29, (string)StringTable.SegmentAt33800Len16(), item.Rules.Secondary.Id.ToString());
+                        NodeAccessors.SetAttribute1303(e29, (string)StringTable.SegmentAt12940Len30(), item.Rules.Secondary.Name);
+                        NodeAccessors.SetAttribute1313(e29, (string)StringTable.SegmentAt7528Len24(), item.Rules.Secondary.Kind);
+                        NodeAccessors.SetAttribute1323(e29, (string)StringTable.SegmentAt33258Len22(), item.Rules.Secondary.Value.ToString());
+                        NodeAccessors.SetAttribute1333(e29, (string)StringTable.SegmentAt12680Len4(), item.Rules.Secondary.ValueC.ToString());
+                        NodeAccessors.SetAttribute1343(e29, (string)StringTable.SegmentAt2196Len4(), item.Rules.Secondary.ValueD.ToString());
+                        NodeAccessors.SetAttribute1353(e29, (string)StringTable.SegmentAt6Len2(), item.Rules.Secondary.ValueB.ToString());
+                        NodeAccessors.SetAttribute1363(e29, (string)StringTable.SegmentAt876Len16(), item.Rules.Secondary.Note);
+                        NodeAccessors.AppendChildNode27(e14, e29);
                     }
                     if (item.Rules.Tertiary != null)
                     {
-                        XmlElement e42 = NodeAccessors.CreateXmlElement135(document, (string)StringTable.ReadSegment34526Of36());
-                        NodeAccessors.SetAttribute0152(e42, (string)StringTable.SegmentAt33800Len16(), item.Rules.Tertiary.Id.ToString());
-                        NodeAccessors.SetAttribute0162(e42, (string)StringTable.SegmentAt12940Len30(), item.Rules.Tertiary.Name);
-                        NodeAccessors.SetAttribute0172(e42, (string)StringTable.SegmentAt7528Len24(), item.Rules.Tertiary.Kind);
-                        NodeAccessors.SetAttribute0182(e42, (string)StringTable.SegmentAt33258Len22(), item.Rules.Tertiary.Value.ToString());
-                        NodeAccessors.SetAttribute0192(e42, (string)StringTable.SegmentAt12680Len4(), item.Rules.Tertiary.ValueC.ToString());
-                        NodeAccessors.SetAttribute0202(e42, (string)StringTable.SegmentAt2196Len4(), item.Rules.Tertiary.ValueD.ToString());
-                        NodeAccessors.SetAttribute0212(e42, (string)StringTable.SegmentAt6Len2(), item.Rules.Tertiary.ValueB.ToString());
-                        NodeAccessors.SetAttribute0222(e42, (string)StringTable.SegmentAt876Len16(), item.Rules.Tertiary.Note);
-                        NodeAccessors.AppendChildNode143(e14, e42);
+                        XmlElement e42 = NodeAccessors.CreateXmlElement0122(document, (string)StringTable.ReadSegment34526Of36());
+                        NodeAccessors.SetAttribute0013(e42, (string)StringTable.SegmentAt33800Len16(), item.Rules.Tertiary.Id.ToString());
+                        NodeAccessors.SetAttribute0023(e42, (string)StringTable.SegmentAt12940Len30(), item.Rules.Tertiary.Name);
+                        NodeAccessors.SetAttribute0033(e42, (string)StringTable.SegmentAt7528Len24(), item.Rules.Tertiary.Kind);
+                        NodeAccessors.SetAttribute0043(e42, (string)StringTable.SegmentAt33258Len22(), item.Rules.Tertiary.Value.ToString());
+                        NodeAccessors.SetAttribute0053(e42, (string)StringTable.SegmentAt12680Len4(), item.Rules.Tertiary.ValueC.ToString());
+                        NodeAccessors.SetAttribute0063(e42, (string)StringTable.SegmentAt2196Len4(), item.Rules.Tertiary.ValueD.ToString());
+                        NodeAccessors.SetAttribute0073(e42, (string)StringTable.SegmentAt6Len2(), item.Rules.Tertiary.ValueB.ToString());
+                        NodeAccessors.SetAttribute0083(e42, (string)StringTable.SegmentAt876Len16(), item.Rules.Tertiary.Note);
+                        NodeAccessors.AppendChildNode28(e14, e42);
                     }
-                    NodeAccessors.AppendChildNode153(element, e14);
+                    NodeAccessors.AppendChildNode29(element, e14);
                 }
-                NodeAccessors.AppendChildNode163(parent, element);
+                NodeAccessors.AppendChildNode0142(parent, element);
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
         }
@@ -1846,159 +2091,159 @@ namespace XmlAccess
             {
                 this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.DefinitionData.EntryRecords.Count * 100));
                 var item = this.Model.DefinitionData.EntryRecords[index];
-                XmlElement element = NodeAccessors.CreateXmlElement145(document, (string)StringTable.ReadSegment12854Of34());
-                NodeAccessors.SetAttribute0232(element, (string)StringTable.SegmentAt716Len4(), item.idTag.ToString());
-                NodeAccessors.SetAttribute0242(element, (string)StringTable.SegmentAt7810Len8(), item.nameTag);
-                NodeAccessors.SetAttribute0252(element, (string)StringTable.SegmentAt11052Len8(), item.specificationTag);
+                XmlElement element = NodeAccessors.CreateXmlElement0132(document, (string)StringTable.ReadSegment12854Of34());
+                NodeAccessors.SetAttribute0093(element, (string)StringTable.SegmentAt716Len4(), item.idTag.ToString());
+                NodeAccessors.SetAttribute0103(element, (string)StringTable.SegmentAt7810Len8(), item.nameTag);
+                NodeAccessors.SetAttribute0113(element, (string)StringTable.SegmentAt11052Len8(), item.specificationTag);
                 if (item.keywordSet != null)
                 {
-                    XmlElement e14 = NodeAccessors.CreateXmlElement155(document, (string)StringTable.ReadSegment30016Of46());
+                    XmlElement e14 = NodeAccessors.CreateXmlElement0142(document, (string)StringTable.ReadSegment30016Of46());
                     if (item.keywordSet.andClause != null)
                     {
-                        XmlElement e17 = NodeAccessors.CreateXmlElement165(document, (string)StringTable.ReadSegment20472Of42());
-                        NodeAccessors.SetAttribute0262(e17, (string)StringTable.SegmentAt33800Len16(), item.keywordSet.andClause.id.ToString());
-                        NodeAccessors.SetAttribute0272(e17, (string)StringTable.SegmentAt12940Len30(), item.keywordSet.andClause.name);
-                        NodeAccessors.SetAttribute0282(e17, (string)StringTable.SegmentAt7528Len24(), item.keywordSet.andClause.code);
-                        NodeAccessors.SetAttribute0292(e17, (string)StringTable.SegmentAt33258Len22(), item.keywordSet.andClause.valueA.ToString());
-                        NodeAccessors.SetAttribute0302(e17, (string)StringTable.SegmentAt340Len2(), item.keywordSet.andClause.valueB.ToString());
-                        NodeAccessors.SetAttribute0312(e17, (string)StringTable.SegmentAt6Len2(), item.keywordSet.andClause.valueC.ToString());
-                        NodeAccessors.SetAttribute0322(e17, (string)StringTable.SegmentAt876Len16(), item.keywordSet.andClause.textA);
-                        NodeAccessors.SetAttribute0332(e17, (string)StringTable.SegmentAt12134Len8(), item.keywordSet.andClause.valueD.ToString());
-                        NodeAccessors.SetAttribute0342(e17, (string)StringTable.SegmentAt12040Len8(), item.keywordSet.andClause.numberA.ToString());
-                        NodeAccessors.SetAttribute0352(e17, (string)StringTable.SegmentAt11730Len22(), item.keywordSet.andClause.textB);
-                        NodeAccessors.AppendChildNode173(e14, e17);
+                        XmlElement e17 = NodeAccessors.CreateXmlElement0152(document, (string)StringTable.ReadSegment20472Of42());
+                        NodeAccessors.SetAttribute0123(e17, (string)StringTable.SegmentAt33800Len16(), item.keywordSet.andClause.id.ToString());
+                        NodeAccessors.SetAttribute0133(e17, (string)StringTable.SegmentAt12940Len30(), item.keywordSet.andClause.name);
+                        NodeAccessors.SetAttribute0143(e17, (string)StringTable.SegmentAt7528Len24(), item.keywordSet.andClause.code);
+                        NodeAccessors.SetAttribute0153(e17, (string)StringTable.SegmentAt33258Len22(), item.keywordSet.andClause.valueA.ToString());
+                        NodeAccessors.SetAttribute0163(e17, (string)StringTable.SegmentAt340Len2(), item.keywordSet.andClause.valueB.ToString());
+                        NodeAccessors.SetAttribute0173(e17, (string)StringTable.SegmentAt6Len2(), item.keywordSet.andClause.valueC.ToString());
+                        NodeAccessors.SetAttribute0183(e17, (string)StringTable.SegmentAt876Len16(), item.keywordSet.andClause.textA);
+                        NodeAccessors.SetAttribute0193(e17, (string)StringTable.SegmentAt12134Len8(), item.keywordSet.andClause.valueD.ToString());
+                        NodeAccessors.SetAttribute0203(e17, (string)StringTable.SegmentAt12040Len8(), item.keywordSet.andClause.numberA.ToString());
+                        NodeAccessors.SetAttribute0213(e17, (string)StringTable.SegmentAt11730Len22(), item.keywordSet.andClause.textB);
+                        NodeAccessors.AppendChildNode015(e14, e17);
                     }
                     if (item.keywordSet.forClause != null)
                     {
-                        XmlElement e32 = NodeAccessors.CreateXmlElement175(document, (string)StringTable.ReadSegment19430Of40());
-                        NodeAccessors.SetAttribute0362(e32, (string)StringTable.SegmentAt33800Len16(), item.keywordSet.forClause.id.ToString());
-                        NodeAccessors.SetAttribute0372(e32, (string)StringTable.SegmentAt12940Len30(), item.keywordSet.forClause.name);
-                        NodeAccessors.SetAttribute0382(e32, (string)StringTable.SegmentAt7528Len24(), item.keywordSet.forClause.code);
-                        NodeAccessors.SetAttribute0392(e32, (string)StringTable.SegmentAt33258Len22(), item.keywordSet.forClause.valueA.ToString());
-                        NodeAccessors.SetAttribute0402(e32, (string)StringTable.SegmentAt616Len8(), item.keywordSet.forClause.textC);
-                        NodeAccessors.SetAttribute0412(e32, (string)StringTable.SegmentAt12680Len4(), item.keywordSet.forClause.valueE.ToString());
-                        NodeAccessors.SetAttribute0422(e32, (string)StringTable.SegmentAt2196Len4(), item.keywordSet.forClause.valueF.ToString());
-                        NodeAccessors.SetAttribute0432(e32, (string)StringTable.SegmentAt746Len4(), item.keywordSet.forClause.valueG.ToString());
-                        NodeAccessors.SetAttribute0442(e32, (string)StringTable.SegmentAt612Len4(), item.keywordSet.forClause.valueH.ToString());
-                        NodeAccessors.SetAttribute0452(e32, (string)StringTable.SegmentAt876Len16(), item.keywordSet.forClause.textA);
-                        NodeAccessors.SetAttribute0462(e32, (string)StringTable.SegmentAt12134Len8(), item.keywordSet.forClause.valueD.ToString());
-                        NodeAccessors.SetAttribute0472(e32, (string)StringTable.SegmentAt12040Len8(), item.keywordSet.forClause.numberA.ToString());
-                        NodeAccessors.SetAttribute0482(e32, (string)StringTable.SegmentAt11730Len22(), item.keywordSet.forClause.textB);
-                        NodeAccessors.AppendChildNode183(e14, e32);
+                        XmlElement e32 = NodeAccessors.CreateXmlElement0162(document, (string)StringTable.ReadSegment19430Of40());
+                        NodeAccessors.SetAttribute0223(e32, (string)StringTable.SegmentAt33800Len16(), item.keywordSet.forClause.id.ToString());
+                        NodeAccessors.SetAttribute0233(e32, (string)StringTable.SegmentAt12940Len30(), item.keywordSet.forClause.name);
+                        NodeAccessors.SetAttribute0243(e32, (string)StringTable.SegmentAt7528Len24(), item.keywordSet.forClause.code);
+                        NodeAccessors.SetAttribute0253(e32, (string)StringTable.SegmentAt33258Len22(), item.keywordSet.forClause.valueA.ToString());
+                        NodeAccessors.SetAttribute0263(e32, (string)StringTable.SegmentAt616Len8(), item.keywordSet.forClause.textC);
+                        NodeAccessors.SetAttribute0273(e32, (string)StringTable.SegmentAt12680Len4(), item.keywordSet.forClause.valueE.ToString());
+                        NodeAccessors.SetAttribute0283(e32, (string)StringTable.SegmentAt2196Len4(), item.keywordSet.forClause.valueF.ToString());
+                        NodeAccessors.SetAttribute0293(e32, (string)StringTable.SegmentAt746Len4(), item.keywordSet.forClause.valueG.ToString());
+                        NodeAccessors.SetAttribute0303(e32, (string)StringTable.SegmentAt612Len4(), item.keywordSet.forClause.valueH.ToString());
+                        NodeAccessors.SetAttribute0313(e32, (string)StringTable.SegmentAt876Len16(), item.keywordSet.forClause.textA);
+                        NodeAccessors.SetAttribute0323(e32, (string)StringTable.SegmentAt12134Len8(), item.keywordSet.forClause.valueD.ToString());
+                        NodeAccessors.SetAttribute0333(e32, (string)StringTable.SegmentAt12040Len8(), item.keywordSet.forClause.numberA.ToString());
+                        NodeAccessors.SetAttribute0343(e32, (string)StringTable.SegmentAt11730Len22(), item.keywordSet.forClause.textB);
+                        NodeAccessors.AppendChildNode016(e14, e32);
                     }
                     if (item.keywordSet.getClause != null)
                     {
-                        XmlElement e50 = NodeAccessors.CreateXmlElement185(document, (string)StringTable.ReadSegment18708Of40());
-                        NodeAccessors.SetAttribute0492(e50, (string)StringTable.SegmentAt33800Len16(), item.keywordSet.getClause.id.ToString());
-                        NodeAccessors.SetAttribute0502(e50, (string)StringTable.SegmentAt12940Len30(), item.keywordSet.getClause.name);
-                        NodeAccessors.SetAttribute0512(e50, (string)StringTable.SegmentAt7528Len24(), item.keywordSet.getClause.code);
-                        NodeAccessors.SetAttribute0522(e50, (string)StringTable.SegmentAt33258Len22(), item.keywordSet.getClause.valueA.ToString());
-                        NodeAccessors.SetAttribute0532(e50, (string)StringTable.SegmentAt616Len8(), item.keywordSet.getClause.textC);
-                        NodeAccessors.SetAttribute0542(e50, (string)StringTable.SegmentAt340Len2(), item.keywordSet.getClause.valueB.ToString());
-                        NodeAccessors.SetAttribute0552(e50, (string)StringTable.SegmentAt8920Len4(), item.keywordSet.getClause.valueI.ToString());
-                        NodeAccessors.SetAttribute0562(e50, (string)StringTable.SegmentAt4106Len4(), item.keywordSet.getClause.valueJ.ToString());
-                        NodeAccessors.SetAttribute0572(e50, (string)StringTable.SegmentAt876Len16(), item.keywordSet.getClause.textA);
-                        NodeAccessors.SetAttribute0582(e50, (string)StringTable.SegmentAt36646Len26(), item.keywordSet.getClause.textD);
-                        NodeAccessors.AppendChildNode193(e14, e50);
+                        XmlElement e50 = NodeAccessors.CreateXmlElement017(document, (string)StringTable.ReadSegment18708Of40());
+                        NodeAccessors.SetAttribute0353(e50, (string)StringTable.SegmentAt33800Len16(), item.keywordSet.getClause.id.ToString());
+                        NodeAccessors.SetAttribute0363(e50, (string)StringTable.SegmentAt12940Len30(), item.keywordSet.getClause.name);
+                        NodeAccessors.SetAttribute0373(e50, (string)StringTable.SegmentAt7528Len24(), item.keywordSet.getClause.code);
+                        NodeAccessors.SetAttribute0383(e50, (string)StringTable.SegmentAt33258Len22(), item.keywordSet.getClause.valueA.ToString());
+                        NodeAccessors.SetAttribute0873(e50, (string)StringTable.SegmentAt616Len8(), item.keywordSet.getClause.textC);
+                        NodeAccessors.SetAttribute0883(e50, (string)StringTable.SegmentAt340Len2(), item.keywordSet.getClause.valueB.ToString());
+                        NodeAccessors.SetAttribute0893(e50, (string)StringTable.SegmentAt8920Len4(), item.keywordSet.getClause.valueI.ToString());
+                        NodeAccessors.SetAttribute0903(e50, (string)StringTable.SegmentAt4106Len4(), item.keywordSet.getClause.valueJ.ToString());
+                        NodeAccessors.SetAttribute0913(e50, (string)StringTable.SegmentAt876Len16(), item.keywordSet.getClause.textA);
+                        NodeAccessors.SetAttribute0923(e50, (string)StringTable.SegmentAt36646Len26(), item.keywordSet.getClause.textD);
+                        NodeAccessors.AppendChildNode017(e14, e50);
                     }
                     if (item.keywordSet.intClause != null)
                     {
-                        XmlElement e65 = NodeAccessors.CreateXmlElement195(document, (string)StringTable.ReadSegment17830Of42());
-                        NodeAccessors.SetAttribute0592(e65, (string)StringTable.SegmentAt33800Len16(), item.keywordSet.intClause.id.ToString());
-                        NodeAccessors.SetAttribute0602(e65, (string)StringTable.SegmentAt12940Len30(), item.keywordSet.intClause.name);
-                        NodeAccessors.SetAttribute0612(e65, (string)StringTable.SegmentAt7528Len24(), item.keywordSet.intClause.code);
-                        NodeAccessors.SetAttribute0622(e65, (string)StringTable.SegmentAt33258Len22(), item.keywordSet.intClause.valueA.ToString());
-                        NodeAccessors.SetAttribute0632(e65, (string)StringTable.SegmentAt616Len8(), item.keywordSet.intClause.textC);
-                        NodeAccessors.SetAttribute0642(e65, (string)StringTable.SegmentAt340Len2(), item.keywordSet.intClause.valueB.ToString());
-                        NodeAccessors.SetAttribute0652(e65, (string)StringTable.SegmentAt8920Len4(), item.keywordSet.intClause.valueI.ToString());
-                        NodeAccessors.SetAttribute0772(e65, (string)StringTable.SegmentAt876Len16(), item.keywordSet.intClause.textA);
-                        NodeAccessors.SetAttribute0782(e65, (string)StringTable.SegmentAt12134Len8(), item.keywordSet.intClause.valueD.ToString());
-                        NodeAccessors.SetAttribute0792(e65, (string)StringTable.SegmentAt12040Len8(), item.keywordSet.intClause.numberA.ToString());
-                        NodeAccessors.SetAttribute0802(e65, (string)StringTable.SegmentAt11730Len22(), item.keywordSet.intClause.textB);
-                        NodeAccessors.SetAttribute0812(e65, (string)StringTable.SegmentAt10994Len10(), item.keywordSet.intClause.valueK.ToString());
-                        NodeAccessors.SetAttribute0822(e65, (string)StringTable.SegmentAt2534Len10(), item.keywordSet.intClause.numberB.ToString());
-                        NodeAccessors.SetAttribute0832(e65, (string)StringTable.SegmentAt8174Len24(), item.keywordSet.intClause.textE);
-                        NodeAccessors.AppendChildNode203(e14, e65);
+                        XmlElement e65 = NodeAccessors.CreateXmlElement018(document, (string)StringTable.ReadSegment17830Of42());
+                        NodeAccessors.SetAttribute0933(e65, (string)StringTable.SegmentAt33800Len16(), item.keywordSet.intClause.id.ToString());
+                        NodeAccessors.SetAttribute0943(e65, (string)StringTable.SegmentAt12940Len30(), item.keywordSet.intClause.name);
+                        NodeAccessors.SetAttribute0953(e65, (string)StringTable.SegmentAt7528Len24(), item.keywordSet.intClause.code);
+                        NodeAccessors.SetAttribute0963(e65, (string)StringTable.SegmentAt33258Len22(), item.keywordSet.intClause.valueA.ToString());
+                        NodeAccessors.SetAttribute0973(e65, (string)StringTable.SegmentAt616Len8(), item.keywordSet.intClause.textC);
+                        NodeAccessors.SetAttribute0983(e65, (string)StringTable.SegmentAt340Len2(), item.keywordSet.intClause.valueB.ToString());
+                        NodeAccessors.SetAttribute0993(e65, (string)StringTable.SegmentAt8920Len4(), item.keywordSet.intClause.valueI.ToString());
+                        NodeAccessors.SetAttribute1004(e65, (string)StringTable.SegmentAt876Len16(), item.keywordSet.intClause.textA);
+                        NodeAccessors.SetAttribute1014(e65, (string)StringTable.SegmentAt12134Len8(), item.keywordSet.intClause.valueD.ToString());
+                        NodeAccessors.SetAttribute1024(e65, (string)StringTable.SegmentAt12040Len8(), item.keywordSet.intClause.numberA.ToString());
+                        NodeAccessors.SetAttribute1034(e65, (string)StringTable.SegmentAt11730Len22(), item.keywordSet.intClause.textB);
+                        NodeAccessors.SetAttribute1044(e65, (string)StringTable.SegmentAt10994Len10(), item.keywordSet.intClause.valueK.ToString());
+                        NodeAccessors.SetAttribute1054(e65, (string)StringTable.SegmentAt2534Len10(), item.keywordSet.intClause.numberB.ToString());
+                        NodeAccessors.SetAttribute1064(e65, (string)StringTable.SegmentAt8174Len24(), item.keywordSet.intClause.textE);
+                        NodeAccessors.AppendChildNode018(e14, e65);
                     }
                     if (item.keywordSet.letClause != null)
                     {
-                        XmlElement e84 = NodeAccessors.CreateXmlElement204(document, (string)StringTable.ReadSegment16792Of44());
-                        NodeAccessors.SetAttribute0842(e84, (string)StringTable.SegmentAt33800Len16(), item.keywordSet.letClause.id.ToString());
-                        NodeAccessors.SetAttribute0852(e84, (string)StringTable.SegmentAt12940Len30(), item.keywordSet.letClause.name);
-                        NodeAccessors.SetAttribute0862(e84, (string)StringTable.SegmentAt7528Len24(), item.keywordSet.letClause.code);
-                        NodeAccessors.SetAttribute0872(e84, (string)StringTable.SegmentAt33258Len22(), item.keywordSet.letClause.valueA.ToString());
-                        NodeAccessors.SetAttribute0882(e84, (string)StringTable.SegmentAt616Len8(), item.keywordSet.letClause.textC);
-                        NodeAccessors.SetAttribute0892(e84, (string)StringTable.SegmentAt340Len2(), item.keywordSet.letClause.valueB.ToString());
-                        NodeAccessors.SetAttribute0902(e84, (string)StringTable.SegmentAt8920Len4(), item.keywordSet.letClause.valueI.ToString());
-                        NodeAccessors.SetAttribute0912(e84, (string)StringTable.SegmentAt876Len16(), item.keywordSet.letClause.textA);
-                        NodeAccessors.SetAttribute0922(e84, (string)StringTable.SegmentAt12134Len8(), item.keywordSet.letClause.valueD.ToString());
-                        NodeAccessors.SetAttribute0932(e84, (string)StringTable.SegmentAt12040Len8(), item.keywordSet.letClause.numberA.ToString());
-                        NodeAccessors.SetAttribute0942(e84, (string)StringTable.SegmentAt11730Len22(), item.keywordSet.letClause.textB);
-                        NodeAccessors.SetAttribute0952(e84, (string)StringTable.SegmentAt10994Len10(), item.keywordSet.letClause.valueK.ToString());
-                        NodeAccessors.SetAttribute0962(e84, (string)StringTable.SegmentAt2534Len10(), item.keywordSet.letClause.numberB.ToString());
-                        NodeAccessors.SetAttribute0972(e84, (string)StringTable.SegmentAt8174Len24(), item.keywordSet.letClause.textE);
-                        NodeAccessors.AppendChildNode213(e14, e84);
+                        XmlElement e84 = NodeAccessors.CreateXmlElement019(document, (string)StringTable.ReadSegment16792Of44());
+                        NodeAccessors.SetAttribute1074(e84, (string)StringTable.SegmentAt33800Len16(), item.keywordSet.letClause.id.ToString());
+                        NodeAccessors.SetAttribute1084(e84, (string)StringTable.SegmentAt12940Len30(), item.keywordSet.letClause.name);
+                        NodeAccessors.SetAttribute1094(e84, (string)StringTable.SegmentAt7528Len24(), item.keywordSet.letClause.code);
+                        NodeAccessors.SetAttribute1104(e84, (string)StringTable.SegmentAt33258Len22(), item.keywordSet.letClause.valueA.ToString());
+                        NodeAccessors.SetAttribute1114(e84, (string)StringTable.SegmentAt616Len8(), item.keywordSet.letClause.textC);
+                        NodeAccessors.SetAttribute1124(e84, (string)StringTable.SegmentAt340Len2(), item.keywordSet.letClause.valueB.ToString());
+                        NodeAccessors.SetAttribute1134(e84, (string)StringTable.SegmentAt8920Len4(), item.keywordSet.letClause.valueI.ToString());
+                        NodeAccessors.SetAttribute1144(e84, (string)StringTable.SegmentAt876Len16(), item.keywordSet.letClause.textA);
+                        NodeAccessors.SetAttribute1154(e84, (string)StringTable.SegmentAt12134Len8(), item.keywordSet.letClause.valueD.ToString());
+                        NodeAccessors.SetAttribute1164(e84, (string)StringTable.SegmentAt12040Len8(), item.keywordSet.letClause.numberA.ToString());
+                        NodeAccessors.SetAttribute1174(e84, (string)StringTable.SegmentAt11730Len22(), item.keywordSet.letClause.textB);
+                        NodeAccessors.SetAttribute1184(e84, (string)StringTable.SegmentAt10994Len10(), item.keywordSet.letClause.valueK.ToString());
+                        NodeAccessors.SetAttribute1194(e84, (string)StringTable.SegmentAt2534Len10(), item.keywordSet.letClause.numberB.ToString());
+                        NodeAccessors.SetAttribute1204(e84, (string)StringTable.SegmentAt8174Len24(), item.keywordSet.letClause.textE);
+                        NodeAccessors.AppendChildNode019(e14, e84);
                     }
                     if (item.keywordSet.newClause != null)
                     {
-                        XmlElement e103 = NodeAccessors.CreateXmlElement214(document, (string)StringTable.ReadSegment15776Of56());
-                        NodeAccessors.SetAttribute0982(e103, (string)StringTable.SegmentAt33800Len16(), item.keywordSet.newClause.id.ToString());
-                        NodeAccessors.SetAttribute0992(e103, (string)StringTable.SegmentAt12940Len30(), item.keywordSet.newClause.name);
-                        NodeAccessors.SetAttribute1003(e103, (string)StringTable.SegmentAt7528Len24(), item.keywordSet.newClause.code);
-                        NodeAccessors.SetAttribute1013(e103, (string)StringTable.SegmentAt33258Len22(), item.keywordSet.newClause.valueA.ToString());
-                        NodeAccessors.SetAttribute1023(e103, (string)StringTable.SegmentAt616Len8(), item.keywordSet.newClause.textC);
-                        NodeAccessors.SetAttribute1033(e103, (string)StringTable.SegmentAt12680Len4(), item.keywordSet.newClause.valueE.ToString());
-                        NodeAccessors.SetAttribute1043(e103, (string)StringTable.SegmentAt2196Len4(), item.keywordSet.newClause.valueF.ToString());
-                        NodeAccessors.SetAttribute1053(e103, (string)StringTable.SegmentAt6Len2(), item.keywordSet.newClause.valueC.ToString());
-                        NodeAccessors.SetAttribute1063(e103, (string)StringTable.SegmentAt876Len16(), item.keywordSet.newClause.textA);
-                        NodeAccessors.SetAttribute1073(e103, (string)StringTable.SegmentAt12134Len8(), item.keywordSet.newClause.valueD.ToString());
-                        NodeAccessors.SetAttribute1083(e103, (string)StringTable.SegmentAt12040Len8(), item.keywordSet.newClause.numberA.ToString());
-                        NodeAccessors.SetAttribute1093(e103, (string)StringTable.SegmentAt11730Len22(), item.keywordSet.newClause.textB);
-                        NodeAccessors.AppendChildNode223(e14, e103);
+                        XmlElement e103 = NodeAccessors.CreateXmlElement020(document, (string)StringTable.ReadSegment15776Of56());
+                        NodeAccessors.SetAttribute1214(e103, (string)StringTable.SegmentAt33800Len16(), item.keywordSet.newClause.id.ToString());
+                        NodeAccessors.SetAttribute1224(e103, (string)StringTable.SegmentAt12940Len30(), item.keywordSet.newClause.name);
+                        NodeAccessors.SetAttribute1234(e103, (string)StringTable.SegmentAt7528Len24(), item.keywordSet.newClause.code);
+                        NodeAccessors.SetAttribute1244(e103, (string)StringTable.SegmentAt33258Len22(), item.keywordSet.newClause.valueA.ToString());
+                        NodeAccessors.SetAttribute1254(e103, (string)StringTable.SegmentAt616Len8(), item.keywordSet.newClause.textC);
+                        NodeAccessors.SetAttribute1264(e103, (string)StringTable.SegmentAt12680Len4(), item.keywordSet.newClause.valueE.ToString());
+                        NodeAccessors.SetAttribute1274(e103, (string)StringTable.SegmentAt2196Len4(), item.keywordSet.newClause.valueF.ToString());
+                        NodeAccessors.SetAttribute1284(e103, (string)StringTable.SegmentAt6Len2(), item.keywordSet.newClause.valueC.ToString());
+                        NodeAccessors.SetAttribute1294(e103, (string)StringTable.SegmentAt876Len16(), item.keywordSet.newClause.textA);
+                        NodeAccessors.SetAttribute1304(e103, (string)StringTable.SegmentAt12134Len8(), item.keywordSet.newClause.valueD.ToString());
+                        NodeAccessors.SetAttribute1314(e103, (string)StringTable.SegmentAt12040Len8(), item.keywordSet.newClause.numberA.ToString());
+                        NodeAccessors.SetAttribute1324(e103, (string)StringTable.SegmentAt11730Len22(), item.keywordSet.newClause.textB);
+                        NodeAccessors.AppendChildNode020(e14, e103);
                     }
                     if (item.keywordSet.notClause != null)
                     {
-                        XmlElement e120 = NodeAccessors.CreateXmlElement223(document, (string)StringTable.ReadSegment33982Of56());
-                        NodeAccessors.SetAttribute1103(e120, (string)StringTable.SegmentAt33800Len16(), item.keywordSet.notClause.id.ToString());
-                        NodeAccessors.SetAttribute1113(e120, (string)StringTable.SegmentAt12940Len30(), item.keywordSet.notClause.name);
-                        NodeAccessors.SetAttribute1123(e120, (string)StringTable.SegmentAt7528Len24(), item.keywordSet.notClause.code);
-                        NodeAccessors.SetAttribute1133(e120, (string)StringTable.SegmentAt33258Len22(), item.keywordSet.notClause.valueA.ToString());
-                        NodeAccessors.SetAttribute1143(e120, (string)StringTable.SegmentAt616Len8(), item.keywordSet.notClause.textC);
-                        NodeAccessors.SetAttribute1153(e120, (string)StringTable.SegmentAt12680Len4(), item.keywordSet.notClause.valueE.ToString());
-                        NodeAccessors.SetAttribute1163(e120, (string)StringTable.SegmentAt2196Len4(), item.keywordSet.notClause.valueF.ToString());
-                        NodeAccessors.SetAttribute1173(e120, (string)StringTable.SegmentAt8920Len4(), item.keywordSet.notClause.valueI.ToString());
-                        NodeAccessors.SetAttribute1183(e120, (string)StringTable.SegmentAt876Len16(), item.keywordSet.notClause.textA);
-                        NodeAccessors.SetAttribute1193(e120, (string)StringTable.SegmentAt12134Len8(), item.keywordSet.notClause.valueD.ToString());
-                        NodeAccessors.SetAttribute1203(e120, (string)StringTable.SegmentAt12040Len8(), item.keywordSet.notClause.numberA.ToString());
-                        NodeAccessors.SetAttribute1213(e120, (string)StringTable.SegmentAt11730Len22(), item.keywordSet.notClause.textB);
-                        NodeAccessors.SetAttribute1223(e120, (string)StringTable.SegmentAt10994Len10(), item.keywordSet.notClause.valueK.ToString());
-                        NodeAccessors.SetAttribute1233(e120, (string)StringTable.SegmentAt2534Len10(), item.keywordSet.notClause.numberB.ToString());
-                        NodeAccessors.SetAttribute1243(e120, (string)StringTable.SegmentAt8174Len24(), item.keywordSet.notClause.textE);
-                        NodeAccessors.AppendChildNode233(e14, e120);
+                        XmlElement e120 = NodeAccessors.CreateXmlElement021(document, (string)StringTable.ReadSegment33982Of56());
+                        NodeAccessors.SetAttribute1334(e120, (string)StringTable.SegmentAt33800Len16(), item.keywordSet.notClause.id.ToString());
+                        NodeAccessors.SetAttribute1344(e120, (string)StringTable.SegmentAt12940Len30(), item.keywordSet.notClause.name);
+                        NodeAccessors.SetAttribute1354(e120, (string)StringTable.SegmentAt7528Len24(), item.keywordSet.notClause.code);
+                        NodeAccessors.SetAttribute1364(e120, (string)StringTable.SegmentAt33258Len22(), item.keywordSet.notClause.valueA.ToString());
+                        NodeAccessors.SetAttribute1373(e120, (string)StringTable.SegmentAt616Len8(), item.keywordSet.notClause.textC);
+                        NodeAccessors.SetAttribute1383(e120, (string)StringTable.SegmentAt12680Len4(), item.keywordSet.notClause.valueE.ToString());
+                        NodeAccessors.SetAttribute1393(e120, (string)StringTable.SegmentAt2196Len4(), item.keywordSet.notClause.valueF.ToString());
+                        NodeAccessors.SetAttribute1403(e120, (string)StringTable.SegmentAt8920Len4(), item.keywordSet.notClause.valueI.ToString());
+                        NodeAccessors.SetXmlAttribute1(e120, (string)StringTable.SegmentAt876Len16(), item.keywordSet.notClause.textA);
+                        NodeAccessors.SetXmlAttribute2(e120, (string)StringTable.SegmentAt12134Len8(), item.keywordSet.notClause.valueD.ToString());
+                        NodeAccessors.SetXmlAttribute3(e120, (string)StringTable.SegmentAt12040Len8(), item.keywordSet.notClause.numberA.ToString());
+                        NodeAccessors.SetXmlAttribute4(e120, (string)StringTable.SegmentAt11730Len22(), item.keywordSet.notClause.textB);
+                        NodeAccessors.SetXmlAttribute5(e120, (string)StringTable.SegmentAt10994Len10(), item.keywordSet.notClause.valueK.ToString());
+                        NodeAccessors.SetXmlAttribute6(e120, (string)StringTable.SegmentAt2534Len10(), item.keywordSet.notClause.numberB.ToString());
+                        NodeAccessors.SetXmlAttribute7(e120, (string)StringTable.SegmentAt8174Len24(), item.keywordSet.notClause.textE);
+                        NodeAccessors.AppendChildNode021(e14, e120);
                     }
                     if (item.keywordSet.outClause != null)
                     {
-                        XmlElement e140 = NodeAccessors.CreateXmlElement28(document, (string)StringTable.ReadSegment13348Of58());
-                        NodeAccessors.SetAttribute1253(e140, (string)StringTable.SegmentAt33800Len16(), item.keywordSet.outClause.id.ToString());
-                        NodeAccessors.SetAttribute0393(e140, (string)StringTable.SegmentAt12940Len30(), item.keywordSet.outClause.name);
-                        NodeAccessors.SetAttribute0403(e140, (string)StringTable.SegmentAt7528Len24(), item.keywordSet.outClause.code);
-                        NodeAccessors.SetAttribute0413(e140, (string)StringTable.SegmentAt33258Len22(), item.keywordSet.outClause.valueA.ToString());
-                        NodeAccessors.SetAttribute0423(e140, (string)StringTable.SegmentAt616Len8(), item.keywordSet.outClause.textC);
-                        NodeAccessors.SetAttribute0433(e140, (string)StringTable.SegmentAt12680Len4(), item.keywordSet.outClause.valueE.ToString());
-                        NodeAccessors.SetAttribute0443(e140, (string)StringTable.SegmentAt2196Len4(), item.keywordSet.outClause.valueF.ToString());
-                        NodeAccessors.SetAttribute0453(e140, (string)StringTable.SegmentAt8920Len4(), item.keywordSet.outClause.valueI.ToString());
-                        NodeAccessors.SetAttribute0463(e140, (string)StringTable.SegmentAt876Len16(), item.keywordSet.outClause.textA);
-                        NodeAccessors.SetAttribute0473(e140, (string)StringTable.SegmentAt12134Len8(), item.keywordSet.outClause.valueD.ToString());
-                        NodeAccessors.SetAttribute0483(e140, (string)StringTable.SegmentAt12040Len8(), item.keywordSet.outClause.numberA.ToString());
-                        NodeAccessors.SetAttribute0493(e140, (string)StringTable.SegmentAt11730Len22(), item.keywordSet.outClause.textB);
-                        NodeAccessors.SetAttribute0503(e140, (string)StringTable.SegmentAt10994Len10(), item.keywordSet.outClause.valueK.ToString());
-                        NodeAccessors.SetAttribute0513(e140, (string)StringTable.SegmentAt2534Len10(), item.keywordSet.outClause.numberB.ToString());
-                        NodeAccessors.SetAttribute0523(e140, (string)StringTable.SegmentAt8174Len24(), item.keywordSet.outClause.textE);
-                        NodeAccessors.AppendChildNode242(e14, e140);
+                        XmlElement e140 = NodeAccessors.CreateXmlElement0222(document, (string)StringTable.ReadSegment13348Of58());
+                        NodeAccessors.SetXmlAttribute8(e140, (string)StringTable.SegmentAt33800Len16(), item.keywordSet.outClause.id.ToString());
+                        NodeAccessors.SetXmlAttribute9(e140, (string)StringTable.SegmentAt12940Len30(), item.keywordSet.outClause.name);
+                        NodeAccessors.SetXmlAttribute10(e140, (string)StringTable.SegmentAt7528Len24(), item.keywordSet.outClause.code);
+                        NodeAccessors.SetXmlAttribute11(e140, (string)StringTable.SegmentAt33258Len22(), item.keywordSet.outClause.valueA.ToString());
+                        NodeAccessors.SetXmlAttribute12(e140, (string)StringTable.SegmentAt616Len8(), item.keywordSet.outClause.textC);
+                        NodeAccessors.SetXmlAttribute13(e140, (string)StringTable.SegmentAt12680Len4(), item.keywordSet.outClause.valueE.ToString());
+                        NodeAccessors.SetXmlAttribute14(e140, (string)StringTable.SegmentAt2196Len4(), item.keywordSet.outClause.valueF.ToString());
+                        NodeAccessors.SetXmlAttribute15(e140, (string)StringTable.SegmentAt8920Len4(), item.keywordSet.outClause.valueI.ToString());
+                        NodeAccessors.SetXmlAttribute16(e140, (string)StringTable.SegmentAt876Len16(), item.keywordSet.outClause.textA);
+                        NodeAccessors.SetXmlAttribute17(e140, (string)StringTable.SegmentAt12134Len8(), item.keywordSet.outClause.valueD.ToString());
+                        NodeAccessors.SetXmlAttribute18(e140, (string)StringTable.SegmentAt12040Len8(), item.keywordSet.outClause.numberA.ToString());
+                        NodeAccessors.SetXmlAttribute19(e140, (string)StringTable.SegmentAt11730Len22(), item.keywordSet.outClause.textB);
+                        NodeAccessors.SetXmlAttribute20(e140, (string)StringTable.SegmentAt10994Len10(), item.keywordSet.outClause.valueK.ToString());
+                        NodeAccessors.SetXmlAttribute21(e140, (string)StringTable.SegmentAt2534Len10(), item.keywordSet.outClause.numberB.ToString());
+                        NodeAccessors.SetXmlAttribute22(e140, (string)StringTable.SegmentAt8174Len24(), item.keywordSet.outClause.textE);
+                        NodeAccessors.AppendChildNode0222(e14, e140);
                     }
-                    NodeAccessors.AppendChildNode001(element, e14);
+                    NodeAccessors.AppendChildNode0232(element, e14);
                 }
-                NodeAccessors.AppendChildNode002(parent, element);
+                NodeAccessors.AppendChildNode0242(parent, element);
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
         }
@@ -2018,25 +2263,25 @@ namespace XmlAccess
             {
                 this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.DefinitionData.Entries.Count * 100));
                 var item = this.Model.DefinitionData.Entries[index];
-                XmlElement element = NodeAccessors.CreateXmlElement29(document, (string)StringTable.SegmentAt8882Len26());
-                NodeAccessors.SetAttribute0533(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
-                NodeAccessors.SetAttribute0543(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
-                NodeAccessors.SetAttribute0553(element, (string)StringTable.SegmentAt11052Len8(), item.Name);
+                XmlElement element = NodeAccessors.CreateXmlElement0232(document, (string)StringTable.SegmentAt8882Len26());
+                NodeAccessors.SetXmlAttribute23(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
+                NodeAccessors.SetXmlAttribute24(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
+                NodeAccessors.SetXmlAttribute25(element, (string)StringTable.SegmentAt11052Len8(), item.Name);
                 if (item.Group != null)
                 {
-                    XmlElement e14 = NodeAccessors.CreateXmlElement001(document, (string)StringTable.ReadSegment6954Of54());
+                    XmlElement e14 = NodeAccessors.CreateXmlElement24(document, (string)StringTable.ReadSegment6954Of54());
                     if (item.Group.Variants != null)
                     {
                         foreach (var x17 in item.Group.Variants)
                         {
                             if (x17 == null) { continue; }
-                            XmlElement e17 = NodeAccessors.CreateXmlElement002(document, (string)StringTable.ReadSegment750Of16());
-                            NodeAccessors.SetAttribute0563(e17, (string)StringTable.SegmentAt10022Len6(), x17.Kind);
-                            NodeAccessors.SetAttribute0573(e17, (string)StringTable.SegmentAt876Len16(), x17.Text);
-                            NodeAccessors.SetAttribute0583(e17, (string)StringTable.SegmentAt340Len2(), x17.Code);
-                            NodeAccessors.SetAttribute0593(e17, (string)StringTable.SegmentAt128Len2(), x17.Count.ToString());
-                            NodeAccessors.SetAttribute0603(e17, (string)StringTable.SegmentAt578Len12(), x17.Value.ToString());
-                            NodeAccessors.AppendChildNode003(e14, e17);
+                            XmlElement e17 = NodeAccessors.CreateXmlElement012(document, (string)StringTable.ReadSegment750Of16());
+                            NodeAccessors.SetXmlAttribute26(e17, (string)StringTable.SegmentAt10022Len6(), x17.Kind);
+                            NodeAccessors.SetXmlAttribute27(e17, (string)StringTable.SegmentAt876Len16(), x17.Text);
+                            NodeAccessors.SetXmlAttribute28(e17, (string)StringTable.SegmentAt340Len2(), x17.Code);
+                            NodeAccessors.SetXmlAttribute29(e17, (string)StringTable.SegmentAt128Len2(), x17.Count.ToString());
+                            NodeAccessors.SetXmlAttribute30(e17, (string)StringTable.SegmentAt578Len12(), x17.Value.ToString());
+                            NodeAccessors.AppendChildNode025(e14, e17);
                         }
                     }
                     if (item.Group.Fields != null)
@@ -2044,17 +2289,17 @@ namespace XmlAccess
                         foreach (var x31 in item.Group.Fields)
                         {
                             if (x31 == null) { continue; }
-                            XmlElement e31 = NodeAccessors.CreateXmlElement003(document, (string)StringTable.ReadSegment750Of30());
-                            NodeAccessors.SetAttribute0613(e31, (string)StringTable.SegmentAt876Len16(), x31.Text);
-                            NodeAccessors.SetAttribute0623(e31, (string)StringTable.SegmentAt340Len2(), x31.Code);
-                            NodeAccessors.SetAttribute0633(e31, (string)StringTable.SegmentAt128Len2(), x31.Count.ToString());
-                            NodeAccessors.SetAttribute0643(e31, (string)StringTable.SegmentAt578Len12(), x31.Value.ToString());
-                            NodeAccessors.AppendChildNode004(e14, e31);
+                            XmlElement e31 = NodeAccessors.CreateXmlElement022(document, (string)StringTable.ReadSegment750Of30());
+                            NodeAccessors.SetXmlAttribute31(e31, (string)StringTable.SegmentAt876Len16(), x31.Text);
+                            NodeAccessors.SetAttribute111(e31, (string)StringTable.SegmentAt340Len2(), x31.Code);
+                            NodeAccessors.SetAttribute112(e31, (string)StringTable.SegmentAt128Len2(), x31.Count.ToString());
+                            NodeAccessors.SetAttribute113(e31, (string)StringTable.SegmentAt578Len12(), x31.Value.ToString());
+                            NodeAccessors.AppendChildNode25(e14, e31);
                         }
                     }
-                    NodeAccessors.AppendChildNode005(element, e14);
+                    NodeAccessors.AppendXmlNode01(element, e14);
                 }
-                NodeAccessors.AppendChildNode006(parent, element);
+                NodeAccessors.AppendXmlNode02(parent, element);
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
         }
@@ -2074,60 +2319,60 @@ namespace XmlAccess
             {
                 this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.DefinitionData.TypeEntries.Count * 100));
                 var item = this.Model.DefinitionData.TypeEntries[index];
-                XmlElement element = NodeAccessors.CreateXmlElement004(document, (string)StringTable.SegmentAt12276Len32());
-                NodeAccessors.SetAttribute0653(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
-                NodeAccessors.SetAttribute0663(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
-                NodeAccessors.SetAttribute0673(element, (string)StringTable.SegmentAt11052Len8(), item.Code);
-                NodeAccessors.SetAttribute0683(element, (string)StringTable.SegmentAt7724Len34(), item.Remark);
+                XmlElement element = NodeAccessors.CreateXmlElement032(document, (string)StringTable.SegmentAt12276Len32());
+                NodeAccessors.SetAttribute114(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
+                NodeAccessors.SetAttribute115(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
+                NodeAccessors.SetAttribute116(element, (string)StringTable.SegmentAt11052Len8(), item.Code);
+                NodeAccessors.SetAttribute117(element, (string)StringTable.SegmentAt7724Len34(), item.Remark);
                 if (item.Properties != null)
                 {
-                    XmlElement e15 = NodeAccessors.CreateXmlElement005(document, (string)StringTable.ReadSegment37446Of44());
+                    XmlElement e15 = NodeAccessors.CreateXmlElement042(document, (string)StringTable.ReadSegment37446Of44());
                     if (item.Properties.Getter != null)
                     {
-                        XmlElement e18 = NodeAccessors.CreateXmlElement006(document, (string)StringTable.ReadSegment32594Of44());
-                        NodeAccessors.SetAttribute0693(e18, (string)StringTable.SegmentAt21568Len6(), item.Properties.Getter.Value1.ToString());
-                        NodeAccessors.SetAttribute0703(e18, (string)StringTable.SegmentAt8044Len14(), item.Properties.Getter.Value2.ToString());
-                        NodeAccessors.SetAttribute0713(e18, (string)StringTable.SegmentAt33886Len8(), item.Properties.Getter.Value3.ToString());
-                        NodeAccessors.SetAttribute0723(e18, (string)StringTable.SegmentAt12788Len16(), item.Properties.Getter.Value4.ToString());
-                        NodeAccessors.SetAttribute0733(e18, (string)StringTable.SegmentAt15242Len16(), item.Properties.Getter.Value5.ToString());
-                        NodeAccessors.AppendChildNode007(e15, e18);
+                        XmlElement e18 = NodeAccessors.CreateXmlElement052(document, (string)StringTable.ReadSegment32594Of44());
+                        NodeAccessors.SetAttribute118(e18, (string)StringTable.SegmentAt21568Len6(), item.Properties.Getter.Value1.ToString());
+                        NodeAccessors.SetAttribute119(e18, (string)StringTable.SegmentAt8044Len14(), item.Properties.Getter.Value2.ToString());
+                        NodeAccessors.SetAttribute120(e18, (string)StringTable.SegmentAt33886Len8(), item.Properties.Getter.Value3.ToString());
+                        NodeAccessors.SetAttribute121(e18, (string)StringTable.SegmentAt12788Len16(), item.Properties.Getter.Value4.ToString());
+                        NodeAccessors.SetAttribute122(e18, (string)StringTable.SegmentAt15242Len16(), item.Properties.Getter.Value5.ToString());
+                        NodeAccessors.AppendXmlNode03(e15, e18);
                     }
                     if (item.Properties.Setter != null)
                     {
-                        XmlElement e28 = NodeAccessors.CreateXmlElement007(document, (string)StringTable.ReadSegment31846Of44());
-                        NodeAccessors.SetAttribute0743(e28, (string)StringTable.SegmentAt21568Len6(), item.Properties.Setter.Value1.ToString());
-                        NodeAccessors.SetAttribute0753(e28, (string)StringTable.SegmentAt8044Len14(), item.Properties.Setter.Value2.ToString());
-                        NodeAccessors.SetAttribute0763(e28, (string)StringTable.SegmentAt33886Len8(), item.Properties.Setter.Value3.ToString());
-                        NodeAccessors.SetAttribute0773(e28, (string)StringTable.SegmentAt12788Len16(), item.Properties.Setter.Value4.ToString());
-                        NodeAccessors.SetAttribute0783(e28, (string)StringTable.SegmentAt15242Len16(), item.Properties.Setter.Value5.ToString());
-                        NodeAccessors.SetAttribute0793(e28, (string)StringTable.SegmentAt8044Len16(), item.Properties.Setter.Value6.ToString());
-                        NodeAccessors.AppendChildNode008(e15, e28);
+                        XmlElement e28 = NodeAccessors.CreateXmlElement062(document, (string)StringTable.ReadSegment31846Of44());
+                        NodeAccessors.SetAttribute123(e28, (string)StringTable.SegmentAt21568Len6(), item.Properties.Setter.Value1.ToString());
+                        NodeAccessors.SetAttribute124(e28, (string)StringTable.SegmentAt8044Len14(), item.Properties.Setter.Value2.ToString());
+                        NodeAccessors.SetAttribute125(e28, (string)StringTable.SegmentAt33886Len8(), item.Properties.Setter.Value3.ToString());
+                        NodeAccessors.SetAttribute126(e28, (string)StringTable.SegmentAt12788Len16(), item.Properties.Setter.Value4.ToString());
+                        NodeAccessors.SetAttribute127(e28, (string)StringTable.SegmentAt15242Len16(), item.Properties.Setter.Value5.ToString());
+                        NodeAccessors.SetAttribute128(e28, (string)StringTable.SegmentAt8044Len16(), item.Properties.Setter.Value6.ToString());
+                        NodeAccessors.AppendXmlNode04(e15, e28);
                     }
                     if (item.Properties.Reset != null)
                     {
-                        XmlElement e39 = NodeAccessors.CreateXmlElement008(document, (string)StringTable.ReadSegment30616Of44());
-                        NodeAccessors.SetAttribute0803(e39, (string)StringTable.SegmentAt21568Len6(), item.Properties.Reset.Value1.ToString());
-                        NodeAccessors.SetAttribute0813(e39, (string)StringTable.SegmentAt8044Len14(), item.Properties.Reset.Value2.ToString());
-                        NodeAccessors.AppendChildNode009(e15, e39);
+                        XmlElement e39 = NodeAccessors.CreateXmlElement072(document, (string)StringTable.ReadSegment30616Of44());
+                        NodeAccessors.SetAttribute129(e39, (string)StringTable.SegmentAt21568Len6(), item.Properties.Reset.Value1.ToString());
+                        NodeAccessors.SetAttribute130(e39, (string)StringTable.SegmentAt8044Len14(), item.Properties.Reset.Value2.ToString());
+                        NodeAccessors.AppendXmlNode05(e15, e39);
                     }
-                    NodeAccessors.AppendChildNode010(element, e15);
+                    NodeAccessors.AppendXmlNode06(element, e15);
                 }
                 if (item.Methods != null)
                 {
-                    XmlElement e48 = NodeAccessors.CreateXmlElement009(document, (string)StringTable.ReadSegment36498Of60());
-                    NodeAccessors.SetAttribute0823(e48, (string)StringTable.SegmentAt10236Len38(), item.Methods.Value1.ToString());
-                    NodeAccessors.SetAttribute0833(e48, (string)StringTable.SegmentAt25616Len36(), item.Methods.Value2.ToString());
+                    XmlElement e48 = NodeAccessors.CreateXmlElement082(document, (string)StringTable.ReadSegment36498Of60());
+                    NodeAccessors.SetAttribute131(e48, (string)StringTable.SegmentAt10236Len38(), item.Methods.Value1.ToString());
+                    NodeAccessors.SetAttribute132(e48, (string)StringTable.SegmentAt25616Len36(), item.Methods.Value2.ToString());
                     if (item.Methods.Enums != null)
                     {
                         foreach (var x53 in item.Methods.Enums)
                         {
                             if (x53 == null) { continue; }
-                            XmlElement e53 = NodeAccessors.CreateXmlElement010(document, (string)StringTable.ReadSegment10516Of34());
-                            NodeAccessors.SetAttribute0843(e53, (string)StringTable.SegmentAt10022Len6(), x53.Key);
-                            NodeAccessors.SetAttribute0853(e53, (string)StringTable.SegmentAt876Len16(), x53.Name);
-                            NodeAccessors.SetAttribute0863(e53, (string)StringTable.SegmentAt340Len2(), x53.Symbol);
-                            NodeAccessors.SetElementAttribute08(e53, (string)StringTable.SegmentAt128Len2(), x53.Count.ToString());
-                            NodeAccessors.AppendChildNode011(e48, e53);
+                            XmlElement e53 = NodeAccessors.CreateXmlElement092(document, (string)StringTable.ReadSegment10516Of34());
+                            NodeAccessors.SetAttribute133(e53, (string)StringTable.SegmentAt10022Len6(), x53.Key);
+                            NodeAccessors.SetAttribute134(e53, (string)StringTable.SegmentAt876Len16(), x53.Name);
+                            NodeAccessors.SetAttribute135(e53, (string)StringTable.SegmentAt340Len2(), x53.Symbol);
+                            NodeAccessors.SetAttribute136(e53, (string)StringTable.SegmentAt128Len2(), x53.Count.ToString());
+                            NodeAccessors.AppendXmlNode07(e48, e53);
                         }
                     }
                     if (item.Methods.Values != null)
@@ -2135,11 +2380,11 @@ namespace XmlAccess
                         foreach (var x66 in item.Methods.Values)
                         {
                             if (x66 == null) { continue; }
-                            XmlElement e66 = NodeAccessors.CreateXmlElement011(document, (string)StringTable.ReadSegment7356Of20());
-                            NodeAccessors.SetElementAttribute09(e66, (string)StringTable.SegmentAt876Len16(), x66.Name);
-                            NodeAccessors.SetElementAttribute10(e66, (string)StringTable.SegmentAt340Len2(), x66.Symbol);
-                            NodeAccessors.SetElementAttribute11(e66, (string)StringTable.SegmentAt8916Len10(), x66.Value.ToString());
-                            NodeAccessors.AppendChildNode0122(e48, e66);
+                            XmlElement e66 = NodeAccessors.CreateXmlElement102(document, (string)StringTable.ReadSegment7356Of20());
+                            NodeAccessors.SetAttribute137(e66, (string)StringTable.SegmentAt876Len16(), x66.Name);
+                            NodeAccessors.SetAttribute138(e66, (string)StringTable.SegmentAt340Len2(), x66.Symbol);
+                            NodeAccessors.SetAttribute139(e66, (string)StringTable.SegmentAt8916Len10(), x66.Value.ToString());
+                            NodeAccessors.AppendXmlNode08(e48, e66);
                         }
                     }
                     if (item.Methods.Commands != null)
@@ -2147,11 +2392,11 @@ namespace XmlAccess
                         foreach (var x78 in item.Methods.Commands)
                         {
                             if (x78 == null) { continue; }
-                            XmlElement e78 = NodeAccessors.CreateXmlElement0242(document, (string)StringTable.ReadSegment7356Of20());
-                            NodeAccessors.SetElementAttribute12(e78, (string)StringTable.SegmentAt876Len16(), x78.Name);
-                            NodeAccessors.SetElementAttribute13(e78, (string)StringTable.SegmentAt340Len2(), x78.Symbol);
-                            NodeAccessors.SetElementAttribute14(e78, (string)StringTable.SegmentAt8916Len10(), x78.Value.ToString());
-                            NodeAccessors.AppendChildNode0132(e48, e78);
+                            XmlElement e78 = NodeAccessors.CreateXmlElement112(document, (string)StringTable.ReadSegment7356Of20());
+                            NodeAccessors.SetAttribute140(e78, (string)StringTable.SegmentAt876Len16(), x78.Name);
+                            NodeAccessors.SetAttribute141(e78, (string)StringTable.SegmentAt340Len2(), x78.Symbol);
+                            NodeAccessors.SetAttribute142(e78, (string)StringTable.SegmentAt8916Len10(), x78.Value.ToString());
+                            NodeAccessors.AppendXmlNode09(e48, e78);
                         }
                     }
                     if (item.Methods.Events != null)
@@ -2159,11 +2404,11 @@ namespace XmlAccess
                         foreach (var x90 in item.Methods.Events)
                         {
                             if (x90 == null) { continue; }
-                            XmlElement e90 = NodeAccessors.CreateXmlElement0252(document, (string)StringTable.ReadSegment7356Of20());
-                            NodeAccessors.SetElementAttribute15(e90, (string)StringTable.SegmentAt876Len16(), x90.Name);
-                            NodeAccessors.SetElementAttribute16(e90, (string)StringTable.SegmentAt340Len2(), x90.Symbol);
-                            NodeAccessors.SetElementAttribute17(e90, (string)StringTable.SegmentAt8916Len10(), x90.Value.ToString());
-                            NodeAccessors.AppendChildNode026(e48, e90);
+                            XmlElement e90 = NodeAccessors.CreateXmlElement122(document, (string)StringTable.ReadSegment7356Of20());
+                            NodeAccessors.SetAttribute143(e90, (string)StringTable.SegmentAt876Len16(), x90.Name);
+                            NodeAccessors.SetAttribute144(e90, (string)StringTable.SegmentAt340Len2(), x90.Symbol);
+                            NodeAccessors.SetAttribute145(e90, (string)StringTable.SegmentAt8916Len10(), x90.Value.ToString());
+                            NodeAccessors.AppendXmlNode10(e48, e90);
                         }
                     }
                     if (item.Methods.Delegates != null)
@@ -2171,17 +2416,17 @@ namespace XmlAccess
                         foreach (var x102 in item.Methods.Delegates)
                         {
                             if (x102 == null) { continue; }
-                            XmlElement e102 = NodeAccessors.CreateXmlElement0262(document, (string)StringTable.ReadSegment11246Of18());
-                            NodeAccessors.SetElementAttribute18(e102, (string)StringTable.SegmentAt876Len16(), x102.Name);
-                            NodeAccessors.SetElementAttribute19(e102, (string)StringTable.SegmentAt340Len2(), x102.Symbol);
-                            NodeAccessors.SetElementAttribute20(e102, (string)StringTable.SegmentAt8916Len10(), x102.Value.ToString());
-                            NodeAccessors.SetElementAttribute21(e102, (string)StringTable.SegmentAt128Len2(), x102.Count.ToString());
-                            NodeAccessors.AppendChildNode027(e48, e102);
+                            XmlElement e102 = NodeAccessors.CreateXmlElement132(document, (string)StringTable.ReadSegment11246Of18());
+                            NodeAccessors.SetAttribute146(e102, (string)StringTable.SegmentAt876Len16(), x102.Name);
+                            NodeAccessors.SetAttribute147(e102, (string)StringTable.SegmentAt340Len2(), x102.Symbol);
+                            NodeAccessors.SetAttribute148(e102, (string)StringTable.SegmentAt8916Len10(), x102.Value.ToString());
+                            NodeAccessors.SetAttribute149(e102, (string)StringTable.SegmentAt128Len2(), x102.Count.ToString());
+                            NodeAccessors.AppendXmlNode11(e48, e102);
                         }
                     }
-                    NodeAccessors.AppendXmlChild1(element, e48);
+                    NodeAccessors.AppendXmlNode12(element, e48);
                 }
-                NodeAccessors.AppendXmlChild2(parent, element);
+                NodeAccessors.AppendXmlNode13(parent, element);
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
         }
