@@ -1376,135 +1376,152 @@ namespace XmlAccess
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText195(), item.Margin.ToString());
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText196(), item.Padding.ToString());
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText197(), item.Radius.ToString());
-                    if (item.Border != null && item.Border.Extent != null)
+                    if (item.Border != null)
                     {
-                        XmlElement child1 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText164());
-                        Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText198(), item.Border.Extent.Minimum.ToString());
-                        Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText120(), item.Border.Extent.Maximum.ToString());
-                        Proxy.AppendXmlNode01(element, child1);
-                    }
-                    if (item.Border != null && item.Border.Bounds != null)
-                    {
-                        XmlElement child2 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText164());
-                        Proxy.SetXmlAttribute41(child2, (string)StringTable.LoadText199(), item.Border.Bounds.Left.ToString());
-                        Proxy.SetXmlAttribute41(child2, (string)StringTable.LoadText200(), item.Border.Bounds.Top.ToString());
-                        Proxy.SetXmlAttribute41(child2, (string)StringTable.LoadText201(), item.Border.Bounds.Width.ToString());
-                        Proxy.SetXmlAttribute41(child2, (string)StringTable.LoadText202(), item.Border.Bounds.Height.ToString());
-                        Proxy.AppendXmlNode01(element, child2);
-                    }
-                    if (item.Border != null && item.Border.Transform != null)
-                    {
-                        XmlElement child3 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText164());
-                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText199(), item.Border.Transform.ScaleX.ToString());
-                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText200(), item.Border.Transform.ScaleY.ToString());
-                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText203(), item.Border.Transform.ScaleZ.ToString());
-                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText165(), item.Border.Transform.RotateX.ToString());
-                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText201(), item.Border.Transform.RotateY.ToString());
-                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText202(), item.Border.Transform.RotateZ.ToString());
-                        Proxy.AppendXmlNode01(element, child3);
-                    }
-                    if (item.Fill != null && item.Fill.Margin != null)
-                    {
-                        XmlElement child4 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText223());
-                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText205(), item.Fill.Margin.Index.ToString());
-                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText206(), item.Fill.Margin.Span.ToString());
-                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText207(), item.Fill.Margin.MinWidth.ToString());
-                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText208(), item.Fill.Margin.MaxWidth.ToString());
-                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText209(), item.Fill.Margin.Align.ToString());
-                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText210(), item.Fill.Margin.Padding.ToString());
-                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText211(), item.Fill.Margin.Order.ToString());
-                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText212(), item.Fill.Margin.Level.ToString());
-                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText213(), item.Fill.Margin.Group.ToString());
-                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText214(), item.Fill.Margin.Flags.ToString());
-                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText215(), item.Fill.Margin.Red.ToString());
-                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText216(), item.Fill.Margin.Green.ToString());
-                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText217(), item.Fill.Margin.Blue.ToString());
-                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText218(), item.Fill.Margin.Weight.ToString());
-                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText219(), item.Fill.Margin.Alpha.ToString());
-                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText220(), item.Fill.Margin.Shade.ToString());
-                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText221(), item.Fill.Margin.Ratio.ToString());
-                        Proxy.AppendXmlNode01(element, child4);
-                    }
-                    if (item.Fill != null && item.Fill.Columns != null)
-                    {
-                        foreach (var part5_1 in item.Fill.Columns)
+                        XmlElement border = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText093());
+                        var parts = NewPartKinds(3);
+                        if (item.Border.Extent != null)
                         {
-                            if (part5_1 == null)
+                            XmlElement extent = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText094());
+                            Proxy.SetXmlAttribute41(extent, (string)StringTable.LoadText198(), item.Border.Extent.Minimum.ToString());
+                            Proxy.SetXmlAttribute41(extent, (string)StringTable.LoadText120(), item.Border.Extent.Maximum.ToString());
+                            parts[0].Add(extent);
+                        }
+                        if (item.Border.Bounds != null)
+                        {
+                            XmlElement bounds = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText163());
+                            Proxy.SetXmlAttribute41(bounds, (string)StringTable.LoadText199(), item.Border.Bounds.Left.ToString());
+                            Proxy.SetXmlAttribute41(bounds, (string)StringTable.LoadText200(), item.Border.Bounds.Top.ToString());
+                            Proxy.SetXmlAttribute41(bounds, (string)StringTable.LoadText201(), item.Border.Bounds.Width.ToString());
+                            Proxy.SetXmlAttribute41(bounds, (string)StringTable.LoadText202(), item.Border.Bounds.Height.ToString());
+                            parts[1].Add(bounds);
+                        }
+                        if (item.Border.Transform != null)
+                        {
+                            XmlElement transform = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText164());
+                            Proxy.SetXmlAttribute41(transform, (string)StringTable.LoadText199(), item.Border.Transform.ScaleX.ToString());
+                            Proxy.SetXmlAttribute41(transform, (string)StringTable.LoadText200(), item.Border.Transform.ScaleY.ToString());
+                            Proxy.SetXmlAttribute41(transform, (string)StringTable.LoadText203(), item.Border.Transform.ScaleZ.ToString());
+                            Proxy.SetXmlAttribute41(transform, (string)StringTable.LoadText165(), item.Border.Transform.RotateX.ToString());
+                            Proxy.SetXmlAttribute41(transform, (string)StringTable.LoadText201(), item.Border.Transform.RotateY.ToString());
+                            Proxy.SetXmlAttribute41(transform, (string)StringTable.LoadText202(), item.Border.Transform.RotateZ.ToString());
+                            parts[2].Add(transform);
+                        }
+                        AppendPartKinds(border, parts, item.Border.Id);
+                        Proxy.AppendXmlNode01(element, border);
+                    }
+                    if (item.Fill != null)
+                    {
+                        XmlElement fill = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText075());
+                        var parts = NewPartKinds(3);
+                        if (item.Fill.Margin != null)
+                        {
+                            XmlElement margin = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText204());
+                            Proxy.SetXmlAttribute41(margin, (string)StringTable.LoadText205(), item.Fill.Margin.Index.ToString());
+                            Proxy.SetXmlAttribute41(margin, (string)StringTable.LoadText206(), item.Fill.Margin.Span.ToString());
+                            Proxy.SetXmlAttribute41(margin, (string)StringTable.LoadText207(), item.Fill.Margin.MinWidth.ToString());
+                            Proxy.SetXmlAttribute41(margin, (string)StringTable.LoadText208(), item.Fill.Margin.MaxWidth.ToString());
+                            Proxy.SetXmlAttribute41(margin, (string)StringTable.LoadText209(), item.Fill.Margin.Align.ToString());
+                            Proxy.SetXmlAttribute41(margin, (string)StringTable.LoadText210(), item.Fill.Margin.Padding.ToString());
+                            Proxy.SetXmlAttribute41(margin, (string)StringTable.LoadText211(), item.Fill.Margin.Order.ToString());
+                            Proxy.SetXmlAttribute41(margin, (string)StringTable.LoadText212(), item.Fill.Margin.Level.ToString());
+                            Proxy.SetXmlAttribute41(margin, (string)StringTable.LoadText213(), item.Fill.Margin.Group.ToString());
+                            Proxy.SetXmlAttribute41(margin, (string)StringTable.LoadText214(), item.Fill.Margin.Flags.ToString());
+                            Proxy.SetXmlAttribute41(margin, (string)StringTable.LoadText215(), item.Fill.Margin.Red.ToString());
+                            Proxy.SetXmlAttribute41(margin, (string)StringTable.LoadText216(), item.Fill.Margin.Green.ToString());
+                            Proxy.SetXmlAttribute41(margin, (string)StringTable.LoadText217(), item.Fill.Margin.Blue.ToString());
+                            Proxy.SetXmlAttribute41(margin, (string)StringTable.LoadText218(), item.Fill.Margin.Weight.ToString());
+                            Proxy.SetXmlAttribute41(margin, (string)StringTable.LoadText219(), item.Fill.Margin.Alpha.ToString());
+                            Proxy.SetXmlAttribute41(margin, (string)StringTable.LoadText220(), item.Fill.Margin.Shade.ToString());
+                            Proxy.SetXmlAttribute41(margin, (string)StringTable.LoadText221(), item.Fill.Margin.Ratio.ToString());
+                            parts[0].Add(margin);
+                        }
+                        if (item.Fill.Columns != null)
+                        {
+                            // The text picks the slot.
+                            string[] texts = { (string)StringTable.DecodeCdb(), (string)StringTable.DecodeCdc(), (string)StringTable.DecodeCdd() };
+                            for (int slot = 0; slot < item.Fill.Columns.Length && slot < texts.Length; slot++)
                             {
-                                continue;
-                            }
-                            if (part5_1 != null)
-                            {
-                                XmlElement child5 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText223());
-                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText205(), part5_1.Index.ToString());
-                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText206(), part5_1.Span.ToString());
-                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText207(), part5_1.MinHeight.ToString());
-                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText208(), part5_1.MaxHeight.ToString());
-                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText209(), part5_1.Align.ToString());
-                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText210(), part5_1.Padding.ToString());
-                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText211(), part5_1.Order.ToString());
-                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText212(), part5_1.Level.ToString());
-                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText213(), part5_1.Group.ToString());
-                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText214(), part5_1.Flags.ToString());
-                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText215(), part5_1.Red.ToString());
-                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText216(), part5_1.Green.ToString());
-                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText217(), part5_1.Blue.ToString());
-                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText218(), part5_1.Weight.ToString());
-                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText219(), part5_1.Alpha.ToString());
-                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText220(), part5_1.Shade.ToString());
-                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText221(), part5_1.Ratio.ToString());
-                                Proxy.AppendXmlNode01(element, child5);
+                                var entry = item.Fill.Columns[slot];
+                                if (entry == null)
+                                {
+                                    continue;
+                                }
+                                XmlElement column = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText222());
+                                Proxy.SetXmlAttribute41(column, (string)StringTable.LoadText026(), texts[slot]);
+                                Proxy.SetXmlAttribute41(column, (string)StringTable.LoadText205(), entry.Index.ToString());
+                                Proxy.SetXmlAttribute41(column, (string)StringTable.LoadText206(), entry.Span.ToString());
+                                Proxy.SetXmlAttribute41(column, (string)StringTable.LoadText207(), entry.MinHeight.ToString());
+                                Proxy.SetXmlAttribute41(column, (string)StringTable.LoadText208(), entry.MaxHeight.ToString());
+                                Proxy.SetXmlAttribute41(column, (string)StringTable.LoadText209(), entry.Align.ToString());
+                                Proxy.SetXmlAttribute41(column, (string)StringTable.LoadText210(), entry.Padding.ToString());
+                                Proxy.SetXmlAttribute41(column, (string)StringTable.LoadText211(), entry.Order.ToString());
+                                Proxy.SetXmlAttribute41(column, (string)StringTable.LoadText212(), entry.Level.ToString());
+                                Proxy.SetXmlAttribute41(column, (string)StringTable.LoadText213(), entry.Group.ToString());
+                                Proxy.SetXmlAttribute41(column, (string)StringTable.LoadText214(), entry.Flags.ToString());
+                                Proxy.SetXmlAttribute41(column, (string)StringTable.LoadText215(), entry.Red.ToString());
+                                Proxy.SetXmlAttribute41(column, (string)StringTable.LoadText216(), entry.Green.ToString());
+                                Proxy.SetXmlAttribute41(column, (string)StringTable.LoadText217(), entry.Blue.ToString());
+                                Proxy.SetXmlAttribute41(column, (string)StringTable.LoadText218(), entry.Weight.ToString());
+                                Proxy.SetXmlAttribute41(column, (string)StringTable.LoadText219(), entry.Alpha.ToString());
+                                Proxy.SetXmlAttribute41(column, (string)StringTable.LoadText220(), entry.Shade.ToString());
+                                Proxy.SetXmlAttribute41(column, (string)StringTable.LoadText221(), entry.Ratio.ToString());
+                                parts[1].Add(column);
                             }
                         }
-                    }
-                    if (item.Fill != null && item.Fill.Rows != null)
-                    {
-                        foreach (var part6_1 in item.Fill.Rows)
+                        if (item.Fill.Rows != null)
                         {
-                            if (part6_1 == null)
+                            // The text picks the slot.
+                            string[] texts = { (string)StringTable.DecodeCdb(), (string)StringTable.DecodeCdd() };
+                            for (int slot = 0; slot < item.Fill.Rows.Length && slot < texts.Length; slot++)
                             {
-                                continue;
-                            }
-                            if (part6_1 != null)
-                            {
-                                XmlElement child6 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText223());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText205(), part6_1.Index.ToString());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText206(), part6_1.Span.ToString());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText207(), part6_1.MinSize.ToString());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText208(), part6_1.MaxSize.ToString());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText209(), part6_1.Align.ToString());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText210(), part6_1.Padding.ToString());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText211(), part6_1.Order.ToString());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText212(), part6_1.Level.ToString());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText213(), part6_1.Group.ToString());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText214(), part6_1.Flags.ToString());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText215(), part6_1.Red.ToString());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText216(), part6_1.Green.ToString());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText217(), part6_1.Blue.ToString());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText218(), part6_1.Weight.ToString());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText219(), part6_1.Alpha.ToString());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText220(), part6_1.Shade.ToString());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText221(), part6_1.Ratio.ToString());
-                                Proxy.AppendXmlNode01(element, child6);
+                                var entry = item.Fill.Rows[slot];
+                                if (entry == null)
+                                {
+                                    continue;
+                                }
+                                XmlElement row = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText223());
+                                Proxy.SetXmlAttribute41(row, (string)StringTable.LoadText026(), texts[slot]);
+                                Proxy.SetXmlAttribute41(row, (string)StringTable.LoadText205(), entry.Index.ToString());
+                                Proxy.SetXmlAttribute41(row, (string)StringTable.LoadText206(), entry.Span.ToString());
+                                Proxy.SetXmlAttribute41(row, (string)StringTable.LoadText207(), entry.MinSize.ToString());
+                                Proxy.SetXmlAttribute41(row, (string)StringTable.LoadText208(), entry.MaxSize.ToString());
+                                Proxy.SetXmlAttribute41(row, (string)StringTable.LoadText209(), entry.Align.ToString());
+                                Proxy.SetXmlAttribute41(row, (string)StringTable.LoadText210(), entry.Padding.ToString());
+                                Proxy.SetXmlAttribute41(row, (string)StringTable.LoadText211(), entry.Order.ToString());
+                                Proxy.SetXmlAttribute41(row, (string)StringTable.LoadText212(), entry.Level.ToString());
+                                Proxy.SetXmlAttribute41(row, (string)StringTable.LoadText213(), entry.Group.ToString());
+                                Proxy.SetXmlAttribute41(row, (string)StringTable.LoadText214(), entry.Flags.ToString());
+                                Proxy.SetXmlAttribute41(row, (string)StringTable.LoadText215(), entry.Red.ToString());
+                                Proxy.SetXmlAttribute41(row, (string)StringTable.LoadText216(), entry.Green.ToString());
+                                Proxy.SetXmlAttribute41(row, (string)StringTable.LoadText217(), entry.Blue.ToString());
+                                Proxy.SetXmlAttribute41(row, (string)StringTable.LoadText218(), entry.Weight.ToString());
+                                Proxy.SetXmlAttribute41(row, (string)StringTable.LoadText219(), entry.Alpha.ToString());
+                                Proxy.SetXmlAttribute41(row, (string)StringTable.LoadText220(), entry.Shade.ToString());
+                                Proxy.SetXmlAttribute41(row, (string)StringTable.LoadText221(), entry.Ratio.ToString());
+                                parts[2].Add(row);
                             }
                         }
+                        AppendPartKinds(fill, parts, item.Fill.Id);
+                        Proxy.AppendXmlNode01(element, fill);
                     }
                     if (item.Cells != null)
                     {
-                        foreach (var part7_1 in item.Cells)
+                        // One cell element per filled slot; its title is the one that makes the reader fill that slot alone.
+                        string[] titles = { (string)StringTable.DecodeCdb(), (string)StringTable.DecodeCdc(), (string)StringTable.DecodeCdd(), (string)StringTable.DecodeAt3936Len16(), (string)StringTable.DecodeAt3634Len16() };
+                        for (int slot = 0; slot < item.Cells.Length && slot < titles.Length; slot++)
                         {
-                            if (part7_1 == null)
+                            var cell = item.Cells[slot];
+                            if (cell == null)
                             {
                                 continue;
                             }
-                            if (part7_1 != null)
-                            {
-                                XmlElement child7 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText140());
-                                Proxy.SetXmlAttribute41(child7, (string)StringTable.LoadText174(), part7_1.Subtitle);
-                                Proxy.SetXmlAttribute41(child7, (string)StringTable.LoadText175(), part7_1.Footer);
-                                Proxy.SetXmlAttribute41(child7, (string)StringTable.LoadText176(), part7_1.Notes);
-                                Proxy.AppendXmlNode01(element, child7);
-                            }
+                            XmlElement cellElement = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText224());
+                            Proxy.SetXmlAttribute41(cellElement, (string)StringTable.LoadText026(), titles[slot]);
+                            Proxy.SetXmlAttribute41(cellElement, (string)StringTable.LoadText174(), cell.Subtitle);
+                            Proxy.SetXmlAttribute41(cellElement, (string)StringTable.LoadText175(), cell.Footer);
+                            Proxy.SetXmlAttribute41(cellElement, (string)StringTable.LoadText176(), cell.Notes);
+                            Proxy.AppendXmlNode01(element, cellElement);
                         }
                     }
                     Proxy.AppendXmlNode01(parent, element);
@@ -1531,20 +1548,22 @@ namespace XmlAccess
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText172(), item.Currency);
                     if (item.Notes != null)
                     {
-                        foreach (var part1_1 in item.Notes)
+                        // One note element per filled slot; its kind attribute is the one that
+                        // makes the reader fill that slot alone.
+                        string[] kinds = { (string)StringTable.DecodeCdj(), (string)StringTable.DecodeCdc(), (string)StringTable.DecodeCdk() };
+                        for (int slot = 0; slot < item.Notes.Length && slot < kinds.Length; slot++)
                         {
-                            if (part1_1 == null)
+                            var note = item.Notes[slot];
+                            if (note == null)
                             {
                                 continue;
                             }
-                            if (part1_1 != null)
-                            {
-                                XmlElement child1 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText170());
-                                Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText174(), part1_1.Body);
-                                Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText175(), part1_1.Author);
-                                Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText176(), part1_1.Date);
-                                Proxy.AppendXmlNode01(element, child1);
-                            }
+                            XmlElement noteElement = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText173());
+                            Proxy.SetXmlAttribute41(noteElement, (string)StringTable.LoadText026(), kinds[slot]);
+                            Proxy.SetXmlAttribute41(noteElement, (string)StringTable.LoadText174(), note.Body);
+                            Proxy.SetXmlAttribute41(noteElement, (string)StringTable.LoadText175(), note.Author);
+                            Proxy.SetXmlAttribute41(noteElement, (string)StringTable.LoadText176(), note.Date);
+                            Proxy.AppendXmlNode01(element, noteElement);
                         }
                     }
                     Proxy.AppendXmlNode01(parent, element);
