@@ -1954,9 +1954,160 @@ namespace App.Xml
             this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 100);
         }
 
+        /// <summary>
+        /// Writes Model.Extras.Dots as ParseDocument reads them: each column with its constraints
+        /// section, holding one element per filled constraint, and its parameters section,
+        /// holding one element per filled parameter.
+        /// </summary>
         private void WriteSectionPart13(XmlDocument document, XmlElement parent)
         {
-            throw new NotImplementedException();
+            this.sourcePath = (string)SegmentReader.GetText143();
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 0);
+            if (this.Model.Extras.Dots != null)
+            {
+                foreach (Model2.Catalog.Column column in this.Model.Extras.Dots)
+                {
+                    XmlElement element = document.CreateElement((string)SegmentReader.GetText144());
+                    element.SetAttribute((string)SegmentReader.GetText044(), column.Id.ToString());
+                    element.SetAttribute((string)SegmentReader.GetText045(), column.Name);
+                    element.SetAttribute((string)SegmentReader.GetText019(), column.Label);
+                    element.SetAttribute((string)SegmentReader.GetText046(), column.Code);
+                    if (column.ConstraintData != null)
+                    {
+                        XmlElement constraints = document.CreateElement((string)SegmentReader.GetText145());
+                        if (column.ConstraintData.PrimaryKey != null)
+                        {
+                            XmlElement constraint = document.CreateElement((string)SegmentReader.GetText146());
+                            constraint.SetAttribute((string)SegmentReader.GetText147(), column.ConstraintData.PrimaryKey.ValueA.ToString());
+                            constraint.SetAttribute((string)SegmentReader.GetText148(), column.ConstraintData.PrimaryKey.ValueB.ToString());
+                            constraint.SetAttribute((string)SegmentReader.GetText149(), column.ConstraintData.PrimaryKey.ValueC.ToString());
+                            constraints.AppendChild(constraint);
+                        }
+                        if (column.ConstraintData.Unique != null)
+                        {
+                            XmlElement constraint = document.CreateElement((string)SegmentReader.GetText150());
+                            constraint.SetAttribute((string)SegmentReader.GetText147(), column.ConstraintData.Unique.ValueA.ToString());
+                            constraint.SetAttribute((string)SegmentReader.GetText148(), column.ConstraintData.Unique.ValueB.ToString());
+                            constraint.SetAttribute((string)SegmentReader.GetText151(), column.ConstraintData.Unique.ValueD.ToString());
+                            constraint.SetAttribute((string)SegmentReader.GetText152(), column.ConstraintData.Unique.ValueE.ToString());
+                            constraints.AppendChild(constraint);
+                        }
+                        if (column.ConstraintData.ForeignKey != null)
+                        {
+                            XmlElement constraint = document.CreateElement((string)SegmentReader.GetText153());
+                            constraint.SetAttribute((string)SegmentReader.GetText147(), column.ConstraintData.ForeignKey.ValueA.ToString());
+                            constraint.SetAttribute((string)SegmentReader.GetText148(), column.ConstraintData.ForeignKey.ValueB.ToString());
+                            constraint.SetAttribute((string)SegmentReader.GetText149(), column.ConstraintData.ForeignKey.ValueC.ToString());
+                            constraints.AppendChild(constraint);
+                        }
+                        if (column.ConstraintData.Check != null)
+                        {
+                            XmlElement constraint = document.CreateElement((string)SegmentReader.DecodedText206());
+                            constraint.SetAttribute((string)SegmentReader.GetText155(), column.ConstraintData.Check.ValueF.ToString());
+                            constraint.SetAttribute((string)SegmentReader.GetText156(), column.ConstraintData.Check.ValueG.ToString());
+                            constraint.SetAttribute((string)SegmentReader.GetText149(), column.ConstraintData.Check.ValueC.ToString());
+                            constraints.AppendChild(constraint);
+                        }
+                        if (column.ConstraintData.Index != null)
+                        {
+                            XmlElement constraint = document.CreateElement((string)SegmentReader.GetText157());
+                            constraint.SetAttribute((string)SegmentReader.GetText147(), column.ConstraintData.Index.ValueA.ToString());
+                            constraint.SetAttribute((string)SegmentReader.GetText148(), column.ConstraintData.Index.ValueB.ToString());
+                            constraint.SetAttribute((string)SegmentReader.GetText158(), column.ConstraintData.Index.ValueH.ToString());
+                            constraint.SetAttribute((string)SegmentReader.GetText159(), column.ConstraintData.Index.ValueI.ToString());
+                            constraint.SetAttribute((string)SegmentReader.GetText160(), column.ConstraintData.Index.ValueJ.ToString());
+                            constraint.SetAttribute((string)SegmentReader.GetText161(), column.ConstraintData.Index.ValueK.ToString());
+                            constraint.SetAttribute((string)SegmentReader.GetText162(), column.ConstraintData.Index.ValueL.ToString());
+                            constraint.SetAttribute((string)SegmentReader.GetText163(), column.ConstraintData.Index.ValueM.ToString());
+                            constraint.SetAttribute((string)SegmentReader.GetText164(), column.ConstraintData.Index.ValueN.ToString());
+                            constraint.SetAttribute((string)SegmentReader.GetText165(), column.ConstraintData.Index.ValueO.ToString());
+                            constraint.SetAttribute((string)SegmentReader.GetText149(), column.ConstraintData.Index.ValueC.ToString());
+                            constraints.AppendChild(constraint);
+                        }
+                        if (column.ConstraintData.Default != null)
+                        {
+                            XmlElement constraint = document.CreateElement((string)SegmentReader.GetText166());
+                            constraint.SetAttribute((string)SegmentReader.GetText167(), column.ConstraintData.Default.ValueP.ToString());
+                            constraint.SetAttribute((string)SegmentReader.GetText151(), column.ConstraintData.Default.ValueD.ToString());
+                            constraint.SetAttribute((string)SegmentReader.GetText152(), column.ConstraintData.Default.ValueE.ToString());
+                            constraint.SetAttribute((string)SegmentReader.GetText014(), column.ConstraintData.Default.Text);
+                            constraints.AppendChild(constraint);
+                        }
+                        element.AppendChild(constraints);
+                    }
+                    if (column.ParameterData != null)
+                    {
+                        XmlElement parameters = document.CreateElement((string)SegmentReader.GetText168());
+                        parameters.SetAttribute((string)SegmentReader.GetText125(), column.ParameterData.PrimaryValue.ToString());
+                        parameters.SetAttribute((string)SegmentReader.GetText169(), column.ParameterData.SecondaryValue.ToString());
+                        parameters.SetAttribute((string)SegmentReader.GetText170(), column.ParameterData.TertiaryValue.ToString());
+                        if (column.ParameterData.Inputs != null)
+                        {
+                            foreach (Model2.Catalog.Column.Parameters.InputParameter item in column.ParameterData.Inputs)
+                            {
+                                if (item != null)
+                                {
+                                    XmlElement part = document.CreateElement((string)SegmentReader.GetText171());
+                                    part.SetAttribute((string)SegmentReader.GetText061(), item.Tag);
+                                    part.SetAttribute((string)SegmentReader.GetText062(), item.Name);
+                                    part.SetAttribute((string)SegmentReader.GetText030(), item.Kind);
+                                    part.SetAttribute((string)SegmentReader.GetText067(), item.Count.ToString());
+                                    parameters.AppendChild(part);
+                                }
+                            }
+                        }
+                        if (column.ParameterData.Outputs != null)
+                        {
+                            foreach (Model2.Catalog.Column.Parameters.OutputParameter item in column.ParameterData.Outputs)
+                            {
+                                if (item != null)
+                                {
+                                    XmlElement part = document.CreateElement((string)SegmentReader.GetText172());
+                                    part.SetAttribute((string)SegmentReader.GetText061(), item.Tag);
+                                    part.SetAttribute((string)SegmentReader.GetText062(), item.Name);
+                                    part.SetAttribute((string)SegmentReader.GetText030(), item.Kind);
+                                    part.SetAttribute((string)SegmentReader.GetText067(), item.Count.ToString());
+                                    parameters.AppendChild(part);
+                                }
+                            }
+                        }
+                        if (column.ParameterData.References != null)
+                        {
+                            foreach (Model2.Catalog.Column.Parameters.ReferenceParameter item in column.ParameterData.References)
+                            {
+                                if (item != null)
+                                {
+                                    XmlElement part = document.CreateElement((string)SegmentReader.GetText173());
+                                    part.SetAttribute((string)SegmentReader.GetText061(), item.Tag);
+                                    part.SetAttribute((string)SegmentReader.GetText062(), item.Name);
+                                    part.SetAttribute((string)SegmentReader.GetText030(), item.Kind);
+                                    part.SetAttribute((string)SegmentReader.GetText067(), item.Count.ToString());
+                                    parameters.AppendChild(part);
+                                }
+                            }
+                        }
+                        if (column.ParameterData.Returns != null)
+                        {
+                            foreach (Model2.Catalog.Column.Parameters.ReturnParameter item in column.ParameterData.Returns)
+                            {
+                                if (item != null)
+                                {
+                                    XmlElement part = document.CreateElement((string)SegmentReader.GetText174());
+                                    part.SetAttribute((string)SegmentReader.GetText061(), item.Tag);
+                                    part.SetAttribute((string)SegmentReader.GetText062(), item.Name);
+                                    part.SetAttribute((string)SegmentReader.GetText030(), item.Kind);
+                                    part.SetAttribute((string)SegmentReader.GetText067(), item.Count.ToString());
+                                    part.SetAttribute((string)SegmentReader.GetText063(), item.Amount.ToString());
+                                    parameters.AppendChild(part);
+                                }
+                            }
+                        }
+                        element.AppendChild(parameters);
+                    }
+                    parent.AppendChild(element);
+                }
+            }
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 100);
         }
 
         private void WriteSectionPart14(XmlDocument document, XmlElement parent)
