@@ -2110,9 +2110,150 @@ namespace App.Xml
             this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 100);
         }
 
+        /// <summary>
+        /// Writes Model.Extras.Wedges as ParseDocument2 reads them: each entry with its property
+        /// part (get, add, remove and full accessors) and its method part (return, ref and value
+        /// parameters). Where the reader reads one field from two attributes, both carry it.
+        /// </summary>
         private void WriteSectionPart14(XmlDocument document, XmlElement parent)
         {
-            throw new NotImplementedException();
+            this.sourcePath = (string)SegmentReader.GetText108();
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 0);
+            if (this.Model.Extras.Wedges != null)
+            {
+                foreach (Model2.Catalog.Entry wedge in this.Model.Extras.Wedges)
+                {
+                    XmlElement element = document.CreateElement((string)SegmentReader.GetText109());
+                    element.SetAttribute((string)SegmentReader.GetText044(), wedge.Id.ToString());
+                    element.SetAttribute((string)SegmentReader.GetText045(), wedge.Name);
+                    element.SetAttribute((string)SegmentReader.GetText019(), wedge.Code);
+                    element.SetAttribute((string)SegmentReader.GetText046(), wedge.Kind);
+                    if (wedge.Property != null)
+                    {
+                        XmlElement property = document.CreateElement((string)SegmentReader.GetText110());
+                        property.SetAttribute((string)SegmentReader.GetText111(), wedge.Property.ValueA.ToString());
+                        property.SetAttribute((string)SegmentReader.GetText112(), wedge.Property.ValueB.ToString());
+                        property.SetAttribute((string)SegmentReader.GetText093(), wedge.Property.Label);
+                        if (wedge.Property.Get != null)
+                        {
+                            XmlElement accessor = document.CreateElement((string)SegmentReader.GetText113());
+                            accessor.SetAttribute((string)SegmentReader.GetText030(), wedge.Property.Get.Value.ToString());
+                            property.AppendChild(accessor);
+                        }
+                        if (wedge.Property.Add != null)
+                        {
+                            XmlElement accessor = document.CreateElement((string)SegmentReader.GetText114());
+                            accessor.SetAttribute((string)SegmentReader.GetText115(), wedge.Property.Add.ValueA.ToString());
+                            accessor.SetAttribute((string)SegmentReader.GetText116(), wedge.Property.Add.ValueB.ToString());
+                            accessor.SetAttribute((string)SegmentReader.GetText117(), wedge.Property.Add.ValueC.ToString());
+                            accessor.SetAttribute((string)SegmentReader.GetText118(), wedge.Property.Add.ValueD.ToString());
+                            property.AppendChild(accessor);
+                        }
+                        if (wedge.Property.Remove != null)
+                        {
+                            XmlElement accessor = document.CreateElement((string)SegmentReader.GetText119());
+                            accessor.SetAttribute((string)SegmentReader.GetText120(), wedge.Property.Remove.ValueA.ToString());
+                            accessor.SetAttribute((string)SegmentReader.GetText115(), wedge.Property.Remove.ValueB.ToString());
+                            accessor.SetAttribute((string)SegmentReader.GetText121(), wedge.Property.Remove.ValueC.ToString());
+                            property.AppendChild(accessor);
+                        }
+                        if (wedge.Property.Full != null)
+                        {
+                            XmlElement accessor = document.CreateElement((string)SegmentReader.GetText122());
+                            accessor.SetAttribute((string)SegmentReader.GetText120(), wedge.Property.Full.ValueA.ToString());
+                            accessor.SetAttribute((string)SegmentReader.GetText115(), wedge.Property.Full.ValueB.ToString());
+                            accessor.SetAttribute((string)SegmentReader.GetText116(), wedge.Property.Full.ValueC.ToString());
+                            accessor.SetAttribute((string)SegmentReader.GetText121(), wedge.Property.Full.ValueD.ToString());
+                            accessor.SetAttribute((string)SegmentReader.GetText117(), wedge.Property.Full.ValueE.ToString());
+                            accessor.SetAttribute((string)SegmentReader.GetText118(), wedge.Property.Full.ValueF.ToString());
+                            property.AppendChild(accessor);
+                        }
+                        element.AppendChild(property);
+                    }
+                    if (wedge.Method != null)
+                    {
+                        XmlElement method = document.CreateElement((string)SegmentReader.GetText123());
+                        method.SetAttribute((string)SegmentReader.GetText124(), wedge.Method.ValueA.ToString());
+                        method.SetAttribute((string)SegmentReader.GetText125(), wedge.Method.ValueB.ToString());
+                        if (wedge.Method.Flag)
+                        {
+                            method.SetAttribute((string)SegmentReader.GetText126(), (string)SegmentReader.ebv());
+                        }
+                        if (wedge.Method.Return != null)
+                        {
+                            XmlElement returned = document.CreateElement((string)SegmentReader.GetText127());
+                            returned.SetAttribute((string)SegmentReader.GetText136(), wedge.Method.Return.TextA);
+                            returned.SetAttribute((string)SegmentReader.GetText128(), wedge.Method.Return.TextB);
+                            returned.SetAttribute((string)SegmentReader.GetText132(), wedge.Method.Return.NumberA.ToString());
+                            returned.SetAttribute((string)SegmentReader.GetText137(), wedge.Method.Return.TextA);
+                            returned.SetAttribute((string)SegmentReader.DecodedText200(), wedge.Method.Return.TextB);
+                            returned.SetAttribute((string)SegmentReader.GetText133(), wedge.Method.Return.NumberA.ToString());
+                            returned.SetAttribute((string)SegmentReader.GetText129(), wedge.Method.Return.TextC);
+                            returned.SetAttribute((string)SegmentReader.GetText130(), wedge.Method.Return.TextD);
+                            returned.SetAttribute((string)SegmentReader.GetText134(), wedge.Method.Return.NumberB.ToString());
+                            returned.SetAttribute((string)SegmentReader.GetText138(), wedge.Method.Return.TextE);
+                            returned.SetAttribute((string)SegmentReader.GetText131(), wedge.Method.Return.TextF);
+                            returned.SetAttribute((string)SegmentReader.GetText135(), wedge.Method.Return.Value.ToString());
+                            method.AppendChild(returned);
+                        }
+                        if (wedge.Method.RefParameters != null)
+                        {
+                            foreach (Model2.Catalog.Entry.MethodInfo.RefParameter item in wedge.Method.RefParameters)
+                            {
+                                if (item != null)
+                                {
+                                    XmlElement parameter = document.CreateElement((string)SegmentReader.GetText139());
+                                    parameter.SetAttribute((string)SegmentReader.GetText061(), item.Kind);
+                                    parameter.SetAttribute((string)SegmentReader.GetText136(), item.TextA);
+                                    parameter.SetAttribute((string)SegmentReader.GetText128(), item.TextB);
+                                    parameter.SetAttribute((string)SegmentReader.GetText132(), item.NumberA.ToString());
+                                    parameter.SetAttribute((string)SegmentReader.GetText137(), item.TextA);
+                                    parameter.SetAttribute((string)SegmentReader.DecodedText200(), item.TextB);
+                                    parameter.SetAttribute((string)SegmentReader.GetText133(), item.NumberA.ToString());
+                                    parameter.SetAttribute((string)SegmentReader.GetText129(), item.TextC);
+                                    parameter.SetAttribute((string)SegmentReader.GetText130(), item.TextD);
+                                    parameter.SetAttribute((string)SegmentReader.GetText134(), item.NumberB.ToString());
+                                    parameter.SetAttribute((string)SegmentReader.GetText138(), item.TextE);
+                                    parameter.SetAttribute((string)SegmentReader.GetText131(), item.TextF);
+                                    parameter.SetAttribute((string)SegmentReader.GetText135(), item.Value.ToString());
+                                    parameter.SetAttribute((string)SegmentReader.GetText140(), item.Value.ToString());
+                                    parameter.SetAttribute((string)SegmentReader.GetText141(), item.Value.ToString());
+                                    method.AppendChild(parameter);
+                                }
+                            }
+                        }
+                        if (wedge.Method.ValueParameters != null)
+                        {
+                            foreach (Model2.Catalog.Entry.MethodInfo.ValueParameter item in wedge.Method.ValueParameters)
+                            {
+                                if (item != null)
+                                {
+                                    XmlElement parameter = document.CreateElement((string)SegmentReader.GetText142());
+                                    parameter.SetAttribute((string)SegmentReader.GetText061(), item.Kind);
+                                    parameter.SetAttribute((string)SegmentReader.GetText136(), item.TextA);
+                                    parameter.SetAttribute((string)SegmentReader.GetText128(), item.TextB);
+                                    parameter.SetAttribute((string)SegmentReader.GetText132(), item.NumberA.ToString());
+                                    parameter.SetAttribute((string)SegmentReader.GetText137(), item.TextA);
+                                    parameter.SetAttribute((string)SegmentReader.DecodedText200(), item.TextB);
+                                    parameter.SetAttribute((string)SegmentReader.GetText133(), item.NumberA.ToString());
+                                    parameter.SetAttribute((string)SegmentReader.GetText129(), item.TextC);
+                                    parameter.SetAttribute((string)SegmentReader.GetText130(), item.TextD);
+                                    parameter.SetAttribute((string)SegmentReader.GetText134(), item.NumberB.ToString());
+                                    parameter.SetAttribute((string)SegmentReader.GetText138(), item.TextE);
+                                    parameter.SetAttribute((string)SegmentReader.GetText131(), item.TextF);
+                                    parameter.SetAttribute((string)SegmentReader.GetText135(), item.Value.ToString());
+                                    parameter.SetAttribute((string)SegmentReader.GetText140(), item.Value.ToString());
+                                    parameter.SetAttribute((string)SegmentReader.GetText141(), item.Value.ToString());
+                                    method.AppendChild(parameter);
+                                }
+                            }
+                        }
+                        element.AppendChild(method);
+                    }
+                    parent.AppendChild(element);
+                }
+            }
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 100);
         }
 
         /// <summary>
