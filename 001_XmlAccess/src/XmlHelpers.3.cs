@@ -29,11 +29,11 @@ namespace XmlAccess
                     ImportModel.ConfigHeader.ConfigHeaderItem entryItem = new ImportModel.ConfigHeader.ConfigHeaderItem();
                     entryItem.Id = FindInt(entryList[entryCount], (string)StringTable.SegmentAt716Len4());
                     entryItem.Name = FindString(entryList[entryCount], (string)StringTable.SegmentAt7810Len8());
-                    entryItem.Value1 = FindDouble(entryList[entryCount], (string)StringTable.ReadSegment712Of2());
-                    entryItem.Value2 = FindDouble(entryList[entryCount], (string)StringTable.ReadSegment744Of2());
-                    entryItem.Value3 = FindDouble(entryList[entryCount], (string)StringTable.ReadSegment3046Of2());
-                    entryItem.Category = FindString(entryList[entryCount], (string)StringTable.SegmentAt616Len8());
-                    entryItem.Level = FindInt(entryList[entryCount], (string)StringTable.ReadSegment2804Of18());
+                    entryItem.X = FindDouble(entryList[entryCount], (string)StringTable.ReadSegment712Of2());
+                    entryItem.Y = FindDouble(entryList[entryCount], (string)StringTable.ReadSegment744Of2());
+                    entryItem.Z = FindDouble(entryList[entryCount], (string)StringTable.ReadSegment3046Of2());
+                    entryItem.Label = FindString(entryList[entryCount], (string)StringTable.SegmentAt616Len8());
+                    entryItem.Number1 = FindInt(entryList[entryCount], (string)StringTable.ReadSegment2804Of18());
                     Model.Header.Cells.Add(entryItem);
                 }
                 // The attribute check runs as a second pass after every entry has been added. A
@@ -98,8 +98,8 @@ namespace XmlAccess
                     ImportModel.BodySection.BodyRow rowItem = new ImportModel.BodySection.BodyRow();
                     rowItem.Name = FindString(rowList[rowCount], (string)StringTable.ReadSegment39724Of20());
                     rowItem.RowTop = FindDouble(rowList[rowCount], (string)StringTable.ReadSegment712Of2());
-                    rowItem.Value1 = FindDouble(rowList[rowCount], (string)StringTable.ReadSegment744Of2());
-                    rowItem.Value2 = FindDouble(rowList[rowCount], (string)StringTable.ReadSegment5306Of10());
+                    rowItem.Offset = FindDouble(rowList[rowCount], (string)StringTable.ReadSegment744Of2());
+                    rowItem.Height = FindDouble(rowList[rowCount], (string)StringTable.ReadSegment5306Of10());
                     // Each row gets a fresh cell list. Every child node of the row is turned into
                     // a cell, whatever its element name.
                     rowItem.Cells = new List<ImportModel.BodySection.BodyRow.BodyCell>();

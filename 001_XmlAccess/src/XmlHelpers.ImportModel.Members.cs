@@ -1980,8 +1980,6 @@ namespace XmlAccess
             {
                 public partial class BodyRow
                 {
-                    public double Value1;
-                    public double Value2;
                     public partial class BodyCell
                     {
                         public int Id;
@@ -2005,11 +2003,6 @@ namespace XmlAccess
                 }
                 public partial class ConfigHeaderItem
                 {
-                    public double Value1;
-                    public double Value2;
-                    public double Value3;
-                    public string Category = "";
-                    public int Level;
                 }
                 public partial class IntList
                 {
@@ -2068,27 +2061,6 @@ namespace XmlAccess
                 }
                 public partial class ProductRecord
                 {
-                    public int IntValue1;
-                    public string TextValue1 = "";
-                    public string TextValue2 = "";
-                    public int IntValue2;
-                    public int IntValue3;
-                    public double NumberValue1;
-                    public int IntValue4;
-                    public string TextValue3 = "";
-                    public double NumberValue2;
-                    public double NumberValue3;
-                    public double NumberValue4;
-                    public double NumberValue5;
-                    public double NumberValue6;
-                    public double NumberValue7;
-                    public string TextValue4 = "";
-                    public string TextValue5 = "";
-                    public string TextValue6 = "";
-                    public double NumberValue8;
-                    public double NumberValue9;
-                    public string TextValue7 = "";
-                    public string TextValue8 = "";
                 }
                 public partial class ItemRecord2
                 {
