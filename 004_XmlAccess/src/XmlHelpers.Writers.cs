@@ -1601,95 +1601,111 @@ namespace XmlAccess
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText072(), item.Region);
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText091(), item.Rating.ToString());
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText092(), item.Lead.ToString());
-                    if (item.Terms != null && item.Terms.Discount != null)
+                    if (item.Terms != null)
                     {
-                        XmlElement child1 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText100());
-                        Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText050(), item.Terms.Discount.Percent.ToString());
-                        Proxy.AppendXmlNode01(element, child1);
-                    }
-                    if (item.Terms != null && item.Terms.Penalty != null)
-                    {
-                        XmlElement child2 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText100());
-                        Proxy.SetXmlAttribute41(child2, (string)StringTable.LoadText096(), item.Terms.Penalty.Amount.ToString());
-                        Proxy.SetXmlAttribute41(child2, (string)StringTable.LoadText097(), item.Terms.Penalty.Days.ToString());
-                        Proxy.AppendXmlNode01(element, child2);
-                    }
-                    if (item.Terms != null && item.Terms.Interest != null)
-                    {
-                        XmlElement child3 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText100());
-                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText099(), item.Terms.Interest.Rate.ToString());
-                        Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText096(), item.Terms.Interest.Period.ToString());
-                        Proxy.AppendXmlNode01(element, child3);
-                    }
-                    if (item.Terms != null && item.Terms.Rebate != null)
-                    {
-                        XmlElement child4 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText100());
-                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText099(), item.Terms.Rebate.Amount.ToString());
-                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText096(), item.Terms.Rebate.Threshold.ToString());
-                        Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText097(), item.Terms.Rebate.Percent.ToString());
-                        Proxy.AppendXmlNode01(element, child4);
-                    }
-                    if (item.Shipment != null && item.Shipment.Route != null)
-                    {
-                        XmlElement child5 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText112());
-                        Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText102(), item.Shipment.Route.Origin);
-                        Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText103(), item.Shipment.Route.Destination);
-                        Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText104(), item.Shipment.Route.Number.ToString());
-                        Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText105(), item.Shipment.Route.Mode);
-                        Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText106(), item.Shipment.Route.Carrier);
-                        Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText107(), item.Shipment.Route.Distance.ToString());
-                        Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText108(), item.Shipment.Route.Notes);
-                        Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText109(), item.Shipment.Route.Code);
-                        Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText110(), item.Shipment.Route.Duration.ToString());
-                        Proxy.AppendXmlNode01(element, child5);
-                    }
-                    if (item.Shipment != null && item.Shipment.Stops != null)
-                    {
-                        foreach (var part6_1 in item.Shipment.Stops)
+                        XmlElement terms = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText093());
+                        var parts = NewPartKinds(4);
+                        if (item.Terms.Discount != null)
                         {
-                            if (part6_1 == null)
+                            XmlElement discount = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText094());
+                            Proxy.SetXmlAttribute41(discount, (string)StringTable.LoadText050(), item.Terms.Discount.Percent.ToString());
+                            parts[0].Add(discount);
+                        }
+                        if (item.Terms.Penalty != null)
+                        {
+                            XmlElement penalty = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText095());
+                            Proxy.SetXmlAttribute41(penalty, (string)StringTable.LoadText096(), item.Terms.Penalty.Amount.ToString());
+                            Proxy.SetXmlAttribute41(penalty, (string)StringTable.LoadText097(), item.Terms.Penalty.Days.ToString());
+                            parts[1].Add(penalty);
+                        }
+                        if (item.Terms.Interest != null)
+                        {
+                            XmlElement interest = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText098());
+                            Proxy.SetXmlAttribute41(interest, (string)StringTable.LoadText099(), item.Terms.Interest.Rate.ToString());
+                            Proxy.SetXmlAttribute41(interest, (string)StringTable.LoadText096(), item.Terms.Interest.Period.ToString());
+                            parts[2].Add(interest);
+                        }
+                        if (item.Terms.Rebate != null)
+                        {
+                            XmlElement rebate = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText100());
+                            Proxy.SetXmlAttribute41(rebate, (string)StringTable.LoadText099(), item.Terms.Rebate.Amount.ToString());
+                            Proxy.SetXmlAttribute41(rebate, (string)StringTable.LoadText096(), item.Terms.Rebate.Threshold.ToString());
+                            Proxy.SetXmlAttribute41(rebate, (string)StringTable.LoadText097(), item.Terms.Rebate.Percent.ToString());
+                            parts[3].Add(rebate);
+                        }
+                        AppendPartKinds(terms, parts, item.Terms.Count);
+                        Proxy.AppendXmlNode01(element, terms);
+                    }
+                    if (item.Shipment != null)
+                    {
+                        XmlElement shipment = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText075());
+                        var parts = NewPartKinds(3);
+                        if (item.Shipment.Route != null)
+                        {
+                            XmlElement route = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText101());
+                            Proxy.SetXmlAttribute41(route, (string)StringTable.LoadText102(), item.Shipment.Route.Origin);
+                            Proxy.SetXmlAttribute41(route, (string)StringTable.LoadText103(), item.Shipment.Route.Destination);
+                            Proxy.SetXmlAttribute41(route, (string)StringTable.LoadText104(), item.Shipment.Route.Number.ToString());
+                            Proxy.SetXmlAttribute41(route, (string)StringTable.LoadText105(), item.Shipment.Route.Mode);
+                            Proxy.SetXmlAttribute41(route, (string)StringTable.LoadText106(), item.Shipment.Route.Carrier);
+                            Proxy.SetXmlAttribute41(route, (string)StringTable.LoadText107(), item.Shipment.Route.Distance.ToString());
+                            Proxy.SetXmlAttribute41(route, (string)StringTable.LoadText108(), item.Shipment.Route.Notes);
+                            Proxy.SetXmlAttribute41(route, (string)StringTable.LoadText109(), item.Shipment.Route.Code);
+                            Proxy.SetXmlAttribute41(route, (string)StringTable.LoadText110(), item.Shipment.Route.Duration.ToString());
+                            parts[0].Add(route);
+                        }
+                        if (item.Shipment.Stops != null)
+                        {
+                            // The type picks the slot.
+                            string[] types = { (string)StringTable.DecodeCdk(), (string)StringTable.DecodeCdj() };
+                            for (int slot = 0; slot < item.Shipment.Stops.Length && slot < types.Length; slot++)
                             {
-                                continue;
-                            }
-                            if (part6_1 != null)
-                            {
-                                XmlElement child6 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText112());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText102(), part6_1.Address);
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText103(), part6_1.Contact);
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText104(), part6_1.Sequence.ToString());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText105(), part6_1.Instructions);
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText106(), part6_1.Signature);
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText107(), part6_1.Arrival.ToString());
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText108(), part6_1.Photo);
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText109(), part6_1.Status);
-                                Proxy.SetXmlAttribute41(child6, (string)StringTable.LoadText110(), part6_1.Dwell.ToString());
-                                Proxy.AppendXmlNode01(element, child6);
+                                var entry = item.Shipment.Stops[slot];
+                                if (entry == null)
+                                {
+                                    continue;
+                                }
+                                XmlElement stop = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText111());
+                                Proxy.SetXmlAttribute41(stop, (string)StringTable.LoadText026(), types[slot]);
+                                Proxy.SetXmlAttribute41(stop, (string)StringTable.LoadText102(), entry.Address);
+                                Proxy.SetXmlAttribute41(stop, (string)StringTable.LoadText103(), entry.Contact);
+                                Proxy.SetXmlAttribute41(stop, (string)StringTable.LoadText104(), entry.Sequence.ToString());
+                                Proxy.SetXmlAttribute41(stop, (string)StringTable.LoadText105(), entry.Instructions);
+                                Proxy.SetXmlAttribute41(stop, (string)StringTable.LoadText106(), entry.Signature);
+                                Proxy.SetXmlAttribute41(stop, (string)StringTable.LoadText107(), entry.Arrival.ToString());
+                                Proxy.SetXmlAttribute41(stop, (string)StringTable.LoadText108(), entry.Photo);
+                                Proxy.SetXmlAttribute41(stop, (string)StringTable.LoadText109(), entry.Status);
+                                Proxy.SetXmlAttribute41(stop, (string)StringTable.LoadText110(), entry.Dwell.ToString());
+                                parts[1].Add(stop);
                             }
                         }
-                    }
-                    if (item.Shipment != null && item.Shipment.Legs != null)
-                    {
-                        foreach (var part7_1 in item.Shipment.Legs)
+                        if (item.Shipment.Legs != null)
                         {
-                            if (part7_1 == null)
+                            // The type picks the slot.
+                            string[] types = { (string)StringTable.DecodeCdk(), (string)StringTable.DecodeCdc(), (string)StringTable.DecodeCdj() };
+                            for (int slot = 0; slot < item.Shipment.Legs.Length && slot < types.Length; slot++)
                             {
-                                continue;
-                            }
-                            if (part7_1 != null)
-                            {
-                                XmlElement child7 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText112());
-                                Proxy.SetXmlAttribute41(child7, (string)StringTable.LoadText102(), part7_1.To);
-                                Proxy.SetXmlAttribute41(child7, (string)StringTable.LoadText103(), part7_1.Via);
-                                Proxy.SetXmlAttribute41(child7, (string)StringTable.LoadText104(), part7_1.Index.ToString());
-                                Proxy.SetXmlAttribute41(child7, (string)StringTable.LoadText105(), part7_1.Driver);
-                                Proxy.SetXmlAttribute41(child7, (string)StringTable.LoadText106(), part7_1.Route);
-                                Proxy.SetXmlAttribute41(child7, (string)StringTable.LoadText107(), part7_1.Hours.ToString());
-                                Proxy.SetXmlAttribute41(child7, (string)StringTable.LoadText108(), part7_1.Status);
-                                Proxy.SetXmlAttribute41(child7, (string)StringTable.LoadText109(), part7_1.Note);
-                                Proxy.SetXmlAttribute41(child7, (string)StringTable.LoadText110(), part7_1.Cost.ToString());
-                                Proxy.AppendXmlNode01(element, child7);
+                                var entry = item.Shipment.Legs[slot];
+                                if (entry == null)
+                                {
+                                    continue;
+                                }
+                                XmlElement leg = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText112());
+                                Proxy.SetXmlAttribute41(leg, (string)StringTable.LoadText026(), types[slot]);
+                                Proxy.SetXmlAttribute41(leg, (string)StringTable.LoadText102(), entry.To);
+                                Proxy.SetXmlAttribute41(leg, (string)StringTable.LoadText103(), entry.Via);
+                                Proxy.SetXmlAttribute41(leg, (string)StringTable.LoadText104(), entry.Index.ToString());
+                                Proxy.SetXmlAttribute41(leg, (string)StringTable.LoadText105(), entry.Driver);
+                                Proxy.SetXmlAttribute41(leg, (string)StringTable.LoadText106(), entry.Route);
+                                Proxy.SetXmlAttribute41(leg, (string)StringTable.LoadText107(), entry.Hours.ToString());
+                                Proxy.SetXmlAttribute41(leg, (string)StringTable.LoadText108(), entry.Status);
+                                Proxy.SetXmlAttribute41(leg, (string)StringTable.LoadText109(), entry.Note);
+                                Proxy.SetXmlAttribute41(leg, (string)StringTable.LoadText110(), entry.Cost.ToString());
+                                parts[2].Add(leg);
                             }
                         }
+                        AppendPartKinds(shipment, parts, item.Shipment.Count);
+                        Proxy.AppendXmlNode01(element, shipment);
                     }
                     Proxy.AppendXmlNode01(parent, element);
                 }
@@ -1725,96 +1741,105 @@ namespace XmlAccess
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText072(), item.Firmware);
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText073(), item.Interval.ToString());
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText074(), item.Timeout.ToString());
-                    if (item.Sensor != null && item.Sensor.Readings != null)
+                    if (item.Sensor != null)
                     {
-                        foreach (var part1_1 in item.Sensor.Readings)
+                        XmlElement sensor = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText075());
+                        // Kinds 1 readings, 2 samples, 3 pulses, 4 calibrations, 5 alarms (the last two leave
+                        // Sensor.Count alone); within a kind, the unit picks the slot.
+                        var parts = NewPartKinds(5);
+                        if (item.Sensor.Readings != null)
                         {
-                            if (part1_1 == null)
+                            string[] units = { (string)StringTable.DecodeAt6686Len16(), (string)StringTable.DecodeAt5982Len20() };
+                            for (int slot = 0; slot < item.Sensor.Readings.Length && slot < units.Length; slot++)
                             {
-                                continue;
-                            }
-                            if (part1_1 != null)
-                            {
-                                XmlElement child1 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText065());
-                                Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText077(), part1_1.Timestamp);
-                                Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText050(), part1_1.Source);
-                                Proxy.SetXmlAttribute41(child1, (string)StringTable.LoadText078(), part1_1.Value.ToString());
-                                Proxy.AppendXmlNode01(element, child1);
+                                var entry = item.Sensor.Readings[slot];
+                                if (entry == null)
+                                {
+                                    continue;
+                                }
+                                XmlElement reading = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText076());
+                                Proxy.SetXmlAttribute41(reading, (string)StringTable.LoadText026(), units[slot]);
+                                Proxy.SetXmlAttribute41(reading, (string)StringTable.LoadText077(), entry.Timestamp);
+                                Proxy.SetXmlAttribute41(reading, (string)StringTable.LoadText050(), entry.Source);
+                                Proxy.SetXmlAttribute41(reading, (string)StringTable.LoadText078(), entry.Value.ToString());
+                                parts[0].Add(reading);
                             }
                         }
-                    }
-                    if (item.Sensor != null && item.Sensor.Samples != null)
-                    {
-                        foreach (var part2_1 in item.Sensor.Samples)
+                        if (item.Sensor.Samples != null)
                         {
-                            if (part2_1 == null)
+                            string[] units = { (string)StringTable.DecodeAt6686Len16(), (string)StringTable.DecodeAt5982Len20() };
+                            for (int slot = 0; slot < item.Sensor.Samples.Length && slot < units.Length; slot++)
                             {
-                                continue;
-                            }
-                            if (part2_1 != null)
-                            {
-                                XmlElement child2 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText065());
-                                Proxy.SetXmlAttribute41(child2, (string)StringTable.LoadText077(), part2_1.Timestamp);
-                                Proxy.SetXmlAttribute41(child2, (string)StringTable.LoadText050(), part2_1.Source);
-                                Proxy.SetXmlAttribute41(child2, (string)StringTable.LoadText078(), part2_1.Value.ToString());
-                                Proxy.AppendXmlNode01(element, child2);
+                                var entry = item.Sensor.Samples[slot];
+                                if (entry == null)
+                                {
+                                    continue;
+                                }
+                                XmlElement sample = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText079());
+                                Proxy.SetXmlAttribute41(sample, (string)StringTable.LoadText026(), units[slot]);
+                                Proxy.SetXmlAttribute41(sample, (string)StringTable.LoadText077(), entry.Timestamp);
+                                Proxy.SetXmlAttribute41(sample, (string)StringTable.LoadText050(), entry.Source);
+                                Proxy.SetXmlAttribute41(sample, (string)StringTable.LoadText078(), entry.Value.ToString());
+                                parts[1].Add(sample);
                             }
                         }
-                    }
-                    if (item.Sensor != null && item.Sensor.Pulses != null)
-                    {
-                        foreach (var part3_1 in item.Sensor.Pulses)
+                        if (item.Sensor.Pulses != null)
                         {
-                            if (part3_1 == null)
+                            string[] units = { (string)StringTable.DecodeAt6686Len16(), (string)StringTable.DecodeAt5982Len20() };
+                            for (int slot = 0; slot < item.Sensor.Pulses.Length && slot < units.Length; slot++)
                             {
-                                continue;
-                            }
-                            if (part3_1 != null)
-                            {
-                                XmlElement child3 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText065());
-                                Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText077(), part3_1.Timestamp);
-                                Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText050(), part3_1.Source);
-                                Proxy.SetXmlAttribute41(child3, (string)StringTable.LoadText078(), part3_1.Frequency.ToString());
-                                Proxy.AppendXmlNode01(element, child3);
+                                var entry = item.Sensor.Pulses[slot];
+                                if (entry == null)
+                                {
+                                    continue;
+                                }
+                                XmlElement pulse = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText080());
+                                Proxy.SetXmlAttribute41(pulse, (string)StringTable.LoadText026(), units[slot]);
+                                Proxy.SetXmlAttribute41(pulse, (string)StringTable.LoadText077(), entry.Timestamp);
+                                Proxy.SetXmlAttribute41(pulse, (string)StringTable.LoadText050(), entry.Source);
+                                Proxy.SetXmlAttribute41(pulse, (string)StringTable.LoadText078(), entry.Frequency.ToString());
+                                parts[2].Add(pulse);
                             }
                         }
-                    }
-                    if (item.Sensor != null && item.Sensor.Calibrations != null)
-                    {
-                        foreach (var part4_1 in item.Sensor.Calibrations)
+                        if (item.Sensor.Calibrations != null)
                         {
-                            if (part4_1 == null)
+                            string[] units = { (string)StringTable.DecodeAt10394Len20(), (string)StringTable.DecodeAt10012Len18() };
+                            for (int slot = 0; slot < item.Sensor.Calibrations.Length && slot < units.Length; slot++)
                             {
-                                continue;
-                            }
-                            if (part4_1 != null)
-                            {
-                                XmlElement child4 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText065());
-                                Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText077(), part4_1.Technician);
-                                Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText050(), part4_1.Notes);
-                                Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText078(), part4_1.Factor.ToString());
-                                Proxy.SetXmlAttribute41(child4, (string)StringTable.LoadText082(), part4_1.Steps.ToString());
-                                Proxy.AppendXmlNode01(element, child4);
+                                var entry = item.Sensor.Calibrations[slot];
+                                if (entry == null)
+                                {
+                                    continue;
+                                }
+                                XmlElement calibration = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText081());
+                                Proxy.SetXmlAttribute41(calibration, (string)StringTable.LoadText026(), units[slot]);
+                                Proxy.SetXmlAttribute41(calibration, (string)StringTable.LoadText077(), entry.Technician);
+                                Proxy.SetXmlAttribute41(calibration, (string)StringTable.LoadText050(), entry.Notes);
+                                Proxy.SetXmlAttribute41(calibration, (string)StringTable.LoadText078(), entry.Factor.ToString());
+                                Proxy.SetXmlAttribute41(calibration, (string)StringTable.LoadText082(), entry.Steps.ToString());
+                                parts[3].Add(calibration);
                             }
                         }
-                    }
-                    if (item.Sensor != null && item.Sensor.Alarms != null)
-                    {
-                        foreach (var part5_1 in item.Sensor.Alarms)
+                        if (item.Sensor.Alarms != null)
                         {
-                            if (part5_1 == null)
+                            string[] units = { (string)StringTable.DecodeAt7062Len28(), (string)StringTable.DecodeAt6686Len24(), (string)StringTable.DecodeAt8414Len34(), (string)StringTable.DecodeAt5982Len28() };
+                            for (int slot = 0; slot < item.Sensor.Alarms.Length && slot < units.Length; slot++)
                             {
-                                continue;
-                            }
-                            if (part5_1 != null)
-                            {
-                                XmlElement child5 = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText065());
-                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText077(), part5_1.Sound);
-                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText050(), part5_1.Recipient);
-                                Proxy.SetXmlAttribute41(child5, (string)StringTable.LoadText082(), part5_1.Level.ToString());
-                                Proxy.AppendXmlNode01(element, child5);
+                                var entry = item.Sensor.Alarms[slot];
+                                if (entry == null)
+                                {
+                                    continue;
+                                }
+                                XmlElement alarm = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText083());
+                                Proxy.SetXmlAttribute41(alarm, (string)StringTable.LoadText026(), units[slot]);
+                                Proxy.SetXmlAttribute41(alarm, (string)StringTable.LoadText077(), entry.Sound);
+                                Proxy.SetXmlAttribute41(alarm, (string)StringTable.LoadText050(), entry.Recipient);
+                                Proxy.SetXmlAttribute41(alarm, (string)StringTable.LoadText082(), entry.Level.ToString());
+                                parts[4].Add(alarm);
                             }
                         }
+                        AppendPartKinds(sensor, parts, item.Sensor.Count);
+                        Proxy.AppendXmlNode01(element, sensor);
                     }
                     Proxy.AppendXmlNode01(parent, element);
                 }
