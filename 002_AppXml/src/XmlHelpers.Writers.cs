@@ -752,9 +752,187 @@ namespace App.Xml
             this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 100);
         }
 
+        /// <summary>
+        /// Writes Model.Extras.Blocks as ImportDocument5 reads them: each block with its layout
+        /// (origin, spacing) and its shape (outline, segments, fill, points, style). Where the
+        /// reader reads several fields from one attribute, the field it reads last is written.
+        /// </summary>
         private void WriteSectionPart1(XmlDocument document, XmlElement parent)
         {
-            throw new NotImplementedException();
+            this.sourcePath = SegmentReader.TextAt29470Len44();
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 0);
+            if (this.Model.Extras.Blocks != null)
+            {
+                foreach (Model2.Catalog.BlockItem block in this.Model.Extras.Blocks)
+                {
+                    XmlElement element = document.CreateElement(SegmentReader.TextAt25482Len30());
+                    element.SetAttribute(SegmentReader.GetText044(), block.Index.ToString());
+                    element.SetAttribute(SegmentReader.GetText045(), block.Caption);
+                    element.SetAttribute(SegmentReader.GetText019(), block.Title);
+                    element.SetAttribute(SegmentReader.GetText230(), block.Note);
+                    element.SetAttribute(SegmentReader.TextAt28808Len22(), block.Tag);
+                    element.SetAttribute(SegmentReader.GetText046(), block.Code);
+                    if (block.Layout != null)
+                    {
+                        XmlElement layout = document.CreateElement(SegmentReader.TextAt28670Len42());
+                        if (block.Layout.Origin != null)
+                        {
+                            XmlElement origin = document.CreateElement(SegmentReader.TextAt25942Len40());
+                            origin.SetAttribute(SegmentReader.GetText147(), block.Layout.Origin.X.ToString());
+                            origin.SetAttribute(SegmentReader.GetText148(), block.Layout.Origin.Y.ToString());
+                            layout.AppendChild(origin);
+                        }
+                        if (block.Layout.Spacing != null)
+                        {
+                            XmlElement spacing = document.CreateElement(SegmentReader.TextAt25482Len44());
+                            spacing.SetAttribute(SegmentReader.GetText030(), block.Layout.Spacing.Value.ToString());
+                            layout.AppendChild(spacing);
+                        }
+                        element.AppendChild(layout);
+                    }
+                    if (block.Shape != null)
+                    {
+                        XmlElement shape = document.CreateElement(SegmentReader.TextAt28160Len58());
+                        shape.SetAttribute(SegmentReader.TextAt6300Len24(), block.Shape.Label);
+                        shape.SetAttribute(SegmentReader.TextAt29514Len24(), block.Shape.Scale.ToString());
+                        shape.SetAttribute(SegmentReader.TextAt20268Len30(), block.Shape.Angle.ToString());
+                        shape.SetAttribute(SegmentReader.TextAt6530Len28(), block.Shape.Top.ToString());
+                        shape.SetAttribute(SegmentReader.TextAt5948Len28(), block.Shape.Bottom.ToString());
+                        shape.SetAttribute(SegmentReader.TextAt7824Len34(), block.Shape.Y1.ToString());
+                        shape.SetAttribute(SegmentReader.TextAt6954Len34(), block.Shape.Y2.ToString());
+                        shape.SetAttribute(SegmentReader.TextAt8128Len38(), block.Shape.X1.ToString());
+                        shape.SetAttribute(SegmentReader.TextAt7464Len38(), block.Shape.X2.ToString());
+                        shape.SetAttribute(SegmentReader.TextAt20282Len16(), block.Shape.Left.ToString());
+                        if (block.Shape.Outline != null)
+                        {
+                            XmlElement part = document.CreateElement(SegmentReader.TextAt23512Len54());
+                            part.SetAttribute(SegmentReader.GetText253(), block.Shape.Outline.FontName);
+                            part.SetAttribute(SegmentReader.GetText251(), block.Shape.Outline.FontFamily);
+                            part.SetAttribute(SegmentReader.GetText115(), block.Shape.Outline.FontColor);
+                            part.SetAttribute(SegmentReader.GetText131(), block.Shape.Outline.BackColor);
+                            part.SetAttribute(SegmentReader.GetText252(), block.Shape.Outline.Language);
+                            part.SetAttribute(SegmentReader.GetText237(), block.Shape.Outline.Hyperlink);
+                            part.SetAttribute(SegmentReader.TextAt22054Len34(), block.Shape.Outline.Tooltip);
+                            part.SetAttribute(SegmentReader.TextAt4958Len28(), block.Shape.Outline.Label);
+                            part.SetAttribute(SegmentReader.GetText138(), block.Shape.Outline.Notes);
+                            part.SetAttribute(SegmentReader.TextAt11030Len40(), block.Shape.Outline.Comment);
+                            part.SetAttribute(SegmentReader.TextAt4728Len24(), block.Shape.Outline.Indent.ToString());
+                            part.SetAttribute(SegmentReader.TextAt41986Len24(), block.Shape.Outline.SpaceBefore.ToString());
+                            part.SetAttribute(SegmentReader.TextAt4222Len24(), block.Shape.Outline.SpaceAfter.ToString());
+                            part.SetAttribute(SegmentReader.TextAt3878Len24(), block.Shape.Outline.LineCount.ToString());
+                            part.SetAttribute(SegmentReader.TextAt41162Len32(), block.Shape.Outline.Weight.ToString());
+                            part.SetAttribute(SegmentReader.TextAt2992Len32(), block.Shape.Outline.Tracking.ToString());
+                            part.SetAttribute(SegmentReader.TextAt2696Len32(), block.Shape.Outline.Kerning.ToString());
+                            part.SetAttribute(SegmentReader.TextAt1458Len32(), block.Shape.Outline.Baseline.ToString());
+                            part.SetAttribute(SegmentReader.TextAt1126Len24(), block.Shape.Outline.ColumnIndex.ToString());
+                            part.SetAttribute(SegmentReader.TextAt746Len14(), block.Shape.Outline.Alignment.ToString());
+                            part.SetAttribute(SegmentReader.GetText135(), block.Shape.Outline.LineSpacing.ToString());
+                            part.SetAttribute(SegmentReader.TextAt454Len36(), block.Shape.Outline.Left.ToString());
+                            part.SetAttribute(SegmentReader.TextAt160Len36(), block.Shape.Outline.Right.ToString());
+                            part.SetAttribute(SegmentReader.TextAt11668Len34(), block.Shape.Outline.Scale.ToString());
+                            part.SetAttribute(SegmentReader.TextAt37588Len30(), block.Shape.Outline.Top.ToString());
+                            part.SetAttribute(SegmentReader.TextAt36490Len30(), block.Shape.Outline.Bottom.ToString());
+                            shape.AppendChild(part);
+                        }
+                        if (block.Shape.Segments != null)
+                        {
+                            foreach (Model2.Catalog.BlockItem.MemberGroup.OutParameters item in block.Shape.Segments)
+                            {
+                                if (item != null)
+                                {
+                                    XmlElement part = document.CreateElement(SegmentReader.TextAt27914Len60());
+                                    part.SetAttribute(SegmentReader.GetText061(), item.Content);
+                                    part.SetAttribute(SegmentReader.GetText253(), item.Name);
+                                    part.SetAttribute(SegmentReader.GetText251(), item.Style);
+                                    part.SetAttribute(SegmentReader.GetText115(), item.Font);
+                                    part.SetAttribute(SegmentReader.GetText131(), item.Color);
+                                    part.SetAttribute(SegmentReader.GetText252(), item.Align);
+                                    part.SetAttribute(SegmentReader.GetText237(), item.Tag);
+                                    part.SetAttribute(SegmentReader.TextAt22054Len34(), item.Prefix);
+                                    part.SetAttribute(SegmentReader.TextAt4958Len28(), item.Suffix);
+                                    part.SetAttribute(SegmentReader.GetText138(), item.Format);
+                                    part.SetAttribute(SegmentReader.TextAt11030Len40(), item.Note);
+                                    part.SetAttribute(SegmentReader.TextAt4728Len24(), item.IndentLevel.ToString());
+                                    part.SetAttribute(SegmentReader.TextAt41986Len24(), item.Columns.ToString());
+                                    part.SetAttribute(SegmentReader.TextAt4222Len24(), item.Widow.ToString());
+                                    part.SetAttribute(SegmentReader.TextAt3878Len24(), item.Orphan.ToString());
+                                    part.SetAttribute(SegmentReader.TextAt41162Len32(), item.Gutter.ToString());
+                                    part.SetAttribute(SegmentReader.TextAt2992Len32(), item.Padding.ToString());
+                                    part.SetAttribute(SegmentReader.TextAt2696Len32(), item.Margin.ToString());
+                                    part.SetAttribute(SegmentReader.TextAt1458Len32(), item.Rank.ToString());
+                                    part.SetAttribute(SegmentReader.TextAt1126Len24(), item.Order.ToString());
+                                    part.SetAttribute(SegmentReader.TextAt746Len14(), item.Depth.ToString());
+                                    part.SetAttribute(SegmentReader.GetText135(), item.Ratio.ToString());
+                                    part.SetAttribute(SegmentReader.TextAt454Len36(), item.Count.ToString());
+                                    part.SetAttribute(SegmentReader.TextAt160Len36(), item.Start.ToString());
+                                    part.SetAttribute(SegmentReader.TextAt11668Len34(), item.Factor.ToString());
+                                    part.SetAttribute(SegmentReader.TextAt37588Len30(), item.End.ToString());
+                                    part.SetAttribute(SegmentReader.TextAt36490Len30(), item.Step.ToString());
+                                    shape.AppendChild(part);
+                                }
+                            }
+                        }
+                        if (block.Shape.Fill != null)
+                        {
+                            XmlElement part = document.CreateElement(SegmentReader.TextAt21740Len58());
+                            part.SetAttribute(SegmentReader.GetText253(), block.Shape.Fill.Caption);
+                            part.SetAttribute(SegmentReader.GetText115(), block.Shape.Fill.BorderColor);
+                            part.SetAttribute(SegmentReader.GetText131(), block.Shape.Fill.FillColor);
+                            part.SetAttribute(SegmentReader.GetText252(), block.Shape.Fill.Alignment);
+                            part.SetAttribute(SegmentReader.GetText237(), block.Shape.Fill.Font);
+                            part.SetAttribute(SegmentReader.TextAt4958Len28(), block.Shape.Fill.Theme);
+                            part.SetAttribute(SegmentReader.GetText138(), block.Shape.Fill.Layout);
+                            part.SetAttribute(SegmentReader.TextAt11030Len40(), block.Shape.Fill.Comment);
+                            part.SetAttribute(SegmentReader.TextAt1126Len12(), block.Shape.Fill.Rows.ToString());
+                            part.SetAttribute(SegmentReader.TextAt746Len14(), block.Shape.Fill.Cols.ToString());
+                            part.SetAttribute(SegmentReader.TextAt160Len12(), block.Shape.Fill.HeaderRows.ToString());
+                            part.SetAttribute(SegmentReader.GetText135(), block.Shape.Fill.CellWidth.ToString());
+                            part.SetAttribute(SegmentReader.TextAt11668Len34(), block.Shape.Fill.CellHeight.ToString());
+                            part.SetAttribute(SegmentReader.TextAt37588Len30(), block.Shape.Fill.BorderWidth.ToString());
+                            part.SetAttribute(SegmentReader.TextAt36490Len30(), block.Shape.Fill.Spacing.ToString());
+                            shape.AppendChild(part);
+                        }
+                        if (block.Shape.Points != null)
+                        {
+                            foreach (Model2.Catalog.BlockItem.MemberGroup.ImageStyle item in block.Shape.Points)
+                            {
+                                if (item != null)
+                                {
+                                    XmlElement part = document.CreateElement(SegmentReader.TextAt24870Len64());
+                                    part.SetAttribute(SegmentReader.GetText061(), item.Source);
+                                    part.SetAttribute(SegmentReader.GetText253(), item.Alt);
+                                    part.SetAttribute(SegmentReader.GetText115(), item.Credit);
+                                    part.SetAttribute(SegmentReader.GetText131(), item.Format);
+                                    part.SetAttribute(SegmentReader.GetText252(), item.Path);
+                                    part.SetAttribute(SegmentReader.GetText237(), item.Mime);
+                                    part.SetAttribute(SegmentReader.TextAt4958Len28(), item.Checksum);
+                                    part.SetAttribute(SegmentReader.GetText138(), item.Title);
+                                    part.SetAttribute(SegmentReader.TextAt11030Len40(), item.Link);
+                                    part.SetAttribute(SegmentReader.TextAt1126Len12(), item.Width.ToString());
+                                    part.SetAttribute(SegmentReader.TextAt746Len14(), item.Height.ToString());
+                                    part.SetAttribute(SegmentReader.TextAt160Len12(), item.Dpi.ToString());
+                                    part.SetAttribute(SegmentReader.GetText135(), item.Scale.ToString());
+                                    part.SetAttribute(SegmentReader.TextAt11668Len34(), item.Opacity.ToString());
+                                    part.SetAttribute(SegmentReader.TextAt37588Len30(), item.Rotation.ToString());
+                                    part.SetAttribute(SegmentReader.TextAt36490Len30(), item.Quality.ToString());
+                                    shape.AppendChild(part);
+                                }
+                            }
+                        }
+                        if (block.Shape.Style != null)
+                        {
+                            XmlElement part = document.CreateElement(SegmentReader.TextAt20710Len52());
+                            part.SetAttribute(SegmentReader.TextAt4728Len16(), block.Shape.Style.Top.ToString());
+                            part.SetAttribute(SegmentReader.TextAt3878Len16(), block.Shape.Style.Bottom.ToString());
+                            part.SetAttribute(SegmentReader.TextAt1126Len24(), block.Shape.Style.Gap.ToString());
+                            shape.AppendChild(part);
+                        }
+                        element.AppendChild(shape);
+                    }
+                    parent.AppendChild(element);
+                }
+            }
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 100);
         }
 
         /// <summary>
