@@ -167,3 +167,68 @@ namespace AppXml.Tests
         }
     }
 }
+
+namespace AppXml.Tests
+{
+    using System.Runtime.Serialization;
+    using System.Xml;
+
+    /// <summary>
+    /// The lookup helpers every reader uses, run on an instance made without the constructor
+    /// (the constructor stops at the hidden root version).
+    /// </summary>
+    public class LookupRulesTests
+    {
+        private static XmlHelpers Helpers(bool skipAttributes)
+        {
+            XmlHelpers helpers = (XmlHelpers)FormatterServices.GetUninitializedObject(typeof(XmlHelpers));
+            helpers.SkipAttributes = skipAttributes;
+            return helpers;
+        }
+
+        private static object Call(XmlHelpers helpers, string name, params object[] args)
+        {
+            MethodInfo method = typeof(XmlHelpers).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance);
+            return method.Invoke(helpers, args);
+        }
+
+        private static XmlDocument Load(string xml)
+        {
+            XmlDocument document = new XmlDocument();
+            document.LoadXml(xml);
+            return document;
+        }
+
+        [Fact]
+        public void AttributeLookup_FallsBackOnlyWhenAttributesAreNotSkipped()
+        {
+            XmlNode node = Load("<a WIDTH='2.5' Count='7' name='n'/>").DocumentElement;
+            Assert.Equal(0.0, (double)Call(Helpers(true), "GetDouble", node, "width"));
+            Assert.Equal(2.5, (double)Call(Helpers(false), "GetDouble", node, "width"));
+            Assert.Equal(7, (int)Call(Helpers(false), "GetInt", node, "COUNT"));
+            Assert.Equal("n", (string)Call(Helpers(true), "GetString", node, "name"));
+            Assert.Equal("", (string)Call(Helpers(false), "GetString", node, "missing"));
+            Assert.Equal("n", (string)Call(Helpers(false), "ReadElementText", (XmlElement)node, "NaMe"));
+        }
+
+        [Fact]
+        public void SelectNodes_SearchesOtherSpellingsOnlyWhenAttributesAreNotSkipped()
+        {
+            XmlDocument document = Load("<root><group><Item/><Item/></group></root>");
+            Assert.Equal(0, ((XmlNodeList)Call(Helpers(true), "SelectNodes", document, "iTeM")).Count);
+            Assert.Equal(2, ((XmlNodeList)Call(Helpers(false), "SelectNodes", document, "iTeM")).Count);
+        }
+
+        [Fact]
+        public void IndexList_WrittenTextIsReadBackWithoutUnparsableParts()
+        {
+            XmlDocument document = new XmlDocument();
+            XmlHelpers.Model2.ItemContainer.IndexList list = new XmlHelpers.Model2.ItemContainer.IndexList();
+            list.Indexes = new List<int> { 3, 1, 2 };
+            XmlElement element = (XmlElement)Call(Helpers(false), "CreateIndexList", document, "list", list);
+            Assert.Equal(new List<int> { 3, 1, 2 }, (List<int>)Call(Helpers(false), "SplitIntegers", element, ' '));
+            element.InnerText = "4 x  5";
+            Assert.Equal(new List<int> { 4, 5 }, (List<int>)Call(Helpers(false), "SplitIntegers", element, ' '));
+        }
+    }
+}
