@@ -2017,17 +2017,23 @@ namespace XmlAccess
         {
             sourcePath = (string)StringTable.DecodeCdu();
             this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 0);
-            if (Context.Appendix.Index.Entries != null)
+            var index = Context.Appendix.Index;
+            if (index != null)
             {
-                for (int i = 0; i < Context.Appendix.Index.Entries.Count; i++)
+                XmlElement indexElement = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeCdv());
+                if (index.Entries != null)
                 {
-                    this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)(i + 1) / (double)Context.Appendix.Index.Entries.Count * 100d));
-                    var item = Context.Appendix.Index.Entries[i];
-                    XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeCdv());
-                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText033(), item.Start8.ToString());
-                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText034(), item.Length.ToString());
-                    Proxy.AppendXmlNode01(parent, element);
+                    for (int i = 0; i < index.Entries.Count; i++)
+                    {
+                        this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)(i + 1) / (double)index.Entries.Count * 100d));
+                        var item = index.Entries[i];
+                        XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.DecodeCdw());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText033(), item.Start8.ToString());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText034(), item.Length.ToString());
+                        Proxy.AppendXmlNode01(indexElement, element);
+                    }
                 }
+                Proxy.AppendXmlNode01(parent, indexElement);
             }
             this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
         }
@@ -2037,21 +2043,41 @@ namespace XmlAccess
         {
             sourcePath = (string)StringTable.DecodeCdu();
             this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 0);
-            if (Context.Appendix.Catalog.Books != null)
+            var catalog = Context.Appendix.Catalog;
+            if (catalog != null)
             {
-                for (int i = 0; i < Context.Appendix.Catalog.Books.Count; i++)
+                XmlElement catalogElement = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText017());
+                if (catalog.Books != null)
                 {
-                    this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)(i + 1) / (double)Context.Appendix.Catalog.Books.Count * 100d));
-                    var item = Context.Appendix.Catalog.Books[i];
-                    XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText017());
-                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText019(), item.Number.ToString());
-                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText020(), item.Title);
-                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText021(), item.Author);
-                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText022(), item.Isbn);
-                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText023(), item.Pages.ToString());
-                    Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText024(), item.Rating.ToString());
-                    Proxy.AppendXmlNode01(parent, element);
+                    for (int i = 0; i < catalog.Books.Count; i++)
+                    {
+                        this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)(i + 1) / (double)catalog.Books.Count * 100d));
+                        var item = catalog.Books[i];
+                        XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText018());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText019(), item.Number.ToString());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText020(), item.Title);
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText021(), item.Author);
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText022(), item.Isbn);
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText023(), item.Pages.ToString());
+                        Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText024(), item.Rating.ToString());
+                        if (item.Chapters != null)
+                        {
+                            foreach (var chapter in item.Chapters)
+                            {
+                                XmlElement chapterElement = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText025());
+                                Proxy.SetXmlAttribute41(chapterElement, (string)StringTable.LoadText026(), chapter.Weight.ToString());
+                                Proxy.SetXmlAttribute41(chapterElement, (string)StringTable.LoadText027(), chapter.Number.ToString());
+                                Proxy.SetXmlAttribute41(chapterElement, (string)StringTable.LoadText028(), chapter.Length.ToString());
+                                Proxy.SetXmlAttribute41(chapterElement, (string)StringTable.LoadText029(), chapter.Title);
+                                Proxy.SetXmlAttribute41(chapterElement, (string)StringTable.LoadText023(), chapter.Pages.ToString());
+                                Proxy.SetXmlAttribute41(chapterElement, (string)StringTable.LoadText024(), chapter.Score.ToString());
+                                Proxy.AppendXmlNode01(element, chapterElement);
+                            }
+                        }
+                        Proxy.AppendXmlNode01(catalogElement, element);
+                    }
                 }
+                Proxy.AppendXmlNode01(parent, catalogElement);
             }
             this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
         }
@@ -2070,6 +2096,27 @@ namespace XmlAccess
                     XmlElement element = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText006());
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText007(), item.Name);
                     Proxy.SetXmlAttribute41(element, (string)StringTable.LoadText008(), item.Code);
+                    if (item.Subcategories != null)
+                    {
+                        foreach (var subcategory in item.Subcategories)
+                        {
+                            XmlElement subcategoryElement = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText009());
+                            Proxy.SetXmlAttribute41(subcategoryElement, (string)StringTable.LoadText010(), subcategory.Name);
+                            Proxy.SetXmlAttribute41(subcategoryElement, (string)StringTable.LoadText011(), subcategory.Level.ToString());
+                            if (subcategory.Keywords != null)
+                            {
+                                foreach (var keyword in subcategory.Keywords)
+                                {
+                                    XmlElement keywordElement = Proxy.CreateXmlElement0110(doc, (string)StringTable.LoadText012());
+                                    Proxy.SetXmlAttribute41(keywordElement, (string)StringTable.LoadText013(), keyword.Term);
+                                    Proxy.SetXmlAttribute41(keywordElement, (string)StringTable.LoadText014(), keyword.Language);
+                                    Proxy.SetXmlAttribute41(keywordElement, (string)StringTable.LoadText015(), keyword.Weight);
+                                    Proxy.AppendXmlNode01(subcategoryElement, keywordElement);
+                                }
+                            }
+                            Proxy.AppendXmlNode01(element, subcategoryElement);
+                        }
+                    }
                     Proxy.AppendXmlNode01(parent, element);
                 }
             }
