@@ -1,3 +1,5 @@
+// Steps of ProcessDocument and ExportToString that the first commit calls but does not hold:
+// ImportDocument6 and the 36 writers, each writing what its matching reader reads.
 using System;
 using System.Xml;
 
