@@ -3,10 +3,14 @@ using System.Xml;
 
 namespace XmlAccess
 {
-    // The writers of Export. Each writes the section that its reader reads, with the reader's
+    // The writers of Export. Each writes the tree that its reader reads, with the reader's
     // accessors for the element and attribute names and the same model fields: one element per
-    // record under the given parent, the record's values as attributes, and each part that the
-    // reader finds in a child element as a child element of the same name.
+    // record under the given parent, the record's values as attributes, and its parts nested as
+    // the reader walks them (a part element under the element that the reader takes its children
+    // from). Where the reader picks an array slot by an attribute, the writer writes the value that
+    // selects that slot; where it keeps the kind of the last part it met in an index field, the
+    // parts of that kind are written last. Booleans are written as the value NodeMatchesValue
+    // accepts (or empty), numbers as the current culture formats and parses them.
     internal partial class XmlHelpers
     {
         /// <summary>Writes what ReadItems reads.</summary>
