@@ -100,6 +100,8 @@ namespace Exporter.Tests
             Assert.True(part.IsSameAs(reversed, 0.0001, true));
             Assert.False(part.IsSameAs(reversed, 0.0001, false));
             Assert.Equal(0.0, part.PointA.Z);
+            Assert.Equal(0.0, part.PointB.Z);
+            Assert.Equal(1.0, part.Origin.Z);
 
             var c1 = new Connection(new Point3(0, 0, 0), new Point3(1, 0, 0), ModelTypes.LineType.LineTypeValue0);
             var c2 = new Connection(new Point3(1, 0, 0), new Point3(0, 0, 0), ModelTypes.LineType.LineTypeValue0);
