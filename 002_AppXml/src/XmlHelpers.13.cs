@@ -96,63 +96,61 @@ namespace App.Xml
 						entry.Terms.Count = GetInt(detailNode, SegmentReader.GetText233());
 						entry.Terms.Index = GetInt(detailNode, SegmentReader.GetText234());
 						items = entryNode.ChildNodes[a].ChildNodes;
-						// The item kind is taken from a single child and then applies to every
-						// child in the loop below. Choosing that child by the outer position means
-						// the flags are set once for the whole detail.
-						string itemName = items[a].Name;
-						if (itemName == SegmentReader.TextAt15962Len52())
-						{
-							isLead = true;
-						}
-						else if (itemName == SegmentReader.TextAt15242Len46())
-						{
-							isChoice = true;
-						}
-						else if (itemName == SegmentReader.TextAt14654Len46())
-						{
-							isDefinition = true;
-						}
-						else if (itemName == SegmentReader.TextAt14264Len48())
-						{
-							isNote = true;
-						}
-						else if (itemName == SegmentReader.TextAt31600Len54())
-						{
-							isFlag = true;
-						}
-						// When SkipAttributes is false, the name is also compared in upper case,
-						// so differently cased element names still set a flag. When it is true,
-						// only an exact match counts.
-						if (!SkipAttributes)
-						{
-							string upperItemName = items[a].Name.ToUpper();
-							if (upperItemName == SegmentReader.DecodedText310())
-							{
-								isLead = true;
-							}
-							else if (upperItemName == SegmentReader.DecodedText311())
-							{
-								isChoice = true;
-							}
-							else if (upperItemName == SegmentReader.DecodedText312())
-							{
-								isDefinition = true;
-							}
-							else if (upperItemName == SegmentReader.DecodedText313())
-							{
-								isNote = true;
-							}
-							else if (upperItemName == SegmentReader.DecodedText314())
-							{
-								isFlag = true;
-							}
-						}
-						// Each flag replaces the item's data. Several lead items overwrite one
-						// Lead, and items of the same kind overwrite the same array slot, so the
-						// last one wins.
 						for (int g = 0; g < items.Count; g++)
 						{
 							XmlNode itemNode = items[g];
+							isLead = isChoice = isDefinition = isNote = isFlag = false;
+							string itemName = itemNode.Name;
+							if (itemName == SegmentReader.TextAt15962Len52())
+							{
+								isLead = true;
+							}
+							else if (itemName == SegmentReader.TextAt15242Len46())
+							{
+								isChoice = true;
+							}
+							else if (itemName == SegmentReader.TextAt14654Len46())
+							{
+								isDefinition = true;
+							}
+							else if (itemName == SegmentReader.TextAt14264Len48())
+							{
+								isNote = true;
+							}
+							else if (itemName == SegmentReader.TextAt31600Len54())
+							{
+								isFlag = true;
+							}
+							// When SkipAttributes is false, the name is also compared in upper case,
+							// so differently cased element names still set a flag. When it is true,
+							// only an exact match counts.
+							if (!SkipAttributes)
+							{
+								string upperItemName = itemNode.Name.ToUpper();
+								if (upperItemName == SegmentReader.DecodedText310())
+								{
+									isLead = true;
+								}
+								else if (upperItemName == SegmentReader.DecodedText311())
+								{
+									isChoice = true;
+								}
+								else if (upperItemName == SegmentReader.DecodedText312())
+								{
+									isDefinition = true;
+								}
+								else if (upperItemName == SegmentReader.DecodedText313())
+								{
+									isNote = true;
+								}
+								else if (upperItemName == SegmentReader.DecodedText314())
+								{
+									isFlag = true;
+								}
+							}
+							// Each flag replaces the item's data. Several lead items overwrite one
+							// Lead, and items of the same kind overwrite the same array slot, so the
+							// last one wins.
 							if (isLead)
 							{
 								entry.Terms.Lead = new Model2.Catalog.Entry2.Detail.GlossaryLead();

@@ -523,9 +523,9 @@ namespace App.Xml
                                         entry.Method.Return.TextA = GetString(XmlProxies.GetNodeListItem432(partItems, paramIndex), ((string)(SegmentReader.GetText136())));
                                         entry.Method.Return.TextB = GetString(XmlProxies.GetNodeListItem442(partItems, paramIndex), ((string)(SegmentReader.GetText128())));
                                         entry.Method.Return.NumberA = GetInt(XmlProxies.GetNodeListItem452(partItems, paramIndex), ((string)(SegmentReader.GetText132())));
-                                        entry.Method.Return.TextA = GetString(XmlProxies.GetNodeListItem462(partItems, paramIndex), ((string)(SegmentReader.GetText137())));
-                                        entry.Method.Return.TextB = GetString(XmlProxies.GetNodeListItem472(partItems, paramIndex), ((string)(SegmentReader.DecodedText200())));
-                                        entry.Method.Return.NumberA = GetInt(XmlProxies.GetNodeListItem482(partItems, paramIndex), ((string)(SegmentReader.GetText133())));
+                                        entry.Method.Return.Text7 = GetString(XmlProxies.GetNodeListItem462(partItems, paramIndex), ((string)(SegmentReader.GetText137())));
+                                        entry.Method.Return.Text8 = GetString(XmlProxies.GetNodeListItem472(partItems, paramIndex), ((string)(SegmentReader.DecodedText200())));
+                                        entry.Method.Return.Number3 = GetInt(XmlProxies.GetNodeListItem482(partItems, paramIndex), ((string)(SegmentReader.GetText133())));
                                         entry.Method.Return.TextC = GetString(XmlProxies.GetNodeListItem492(partItems, paramIndex), ((string)(SegmentReader.GetText129())));
                                         entry.Method.Return.TextD = GetString(XmlProxies.GetNodeListItem502(partItems, paramIndex), ((string)(SegmentReader.GetText130())));
                                         entry.Method.Return.NumberB = GetInt(XmlProxies.GetNodeListItem512(partItems, paramIndex), ((string)(SegmentReader.GetText134())));
@@ -579,17 +579,17 @@ namespace App.Xml
                                             entry.Method.RefParameters[refSlot].TextA = GetString(XmlProxies.GetNodeListItem562(partItems, paramIndex), ((string)(SegmentReader.GetText136())));
                                             entry.Method.RefParameters[refSlot].TextB = GetString(XmlProxies.GetNodeListItem572(partItems, paramIndex), ((string)(SegmentReader.GetText128())));
                                             entry.Method.RefParameters[refSlot].NumberA = GetInt(XmlProxies.GetNodeListItem582(partItems, paramIndex), ((string)(SegmentReader.GetText132())));
-                                            entry.Method.RefParameters[refSlot].TextA = GetString(XmlProxies.GetNodeListItem592(partItems, paramIndex), ((string)(SegmentReader.GetText137())));
-                                            entry.Method.RefParameters[refSlot].TextB = GetString(XmlProxies.GetNodeListItem602(partItems, paramIndex), ((string)(SegmentReader.DecodedText200())));
-                                            entry.Method.RefParameters[refSlot].NumberA = GetInt(XmlProxies.GetNodeListItem612(partItems, paramIndex), ((string)(SegmentReader.GetText133())));
+                                            entry.Method.RefParameters[refSlot].Text8 = GetString(XmlProxies.GetNodeListItem592(partItems, paramIndex), ((string)(SegmentReader.GetText137())));
+                                            entry.Method.RefParameters[refSlot].Text9 = GetString(XmlProxies.GetNodeListItem602(partItems, paramIndex), ((string)(SegmentReader.DecodedText200())));
+                                            entry.Method.RefParameters[refSlot].Number3 = GetInt(XmlProxies.GetNodeListItem612(partItems, paramIndex), ((string)(SegmentReader.GetText133())));
                                             entry.Method.RefParameters[refSlot].TextC = GetString(XmlProxies.GetNodeListItem622(partItems, paramIndex), ((string)(SegmentReader.GetText129())));
                                             entry.Method.RefParameters[refSlot].TextD = GetString(XmlProxies.GetNodeListItem632(partItems, paramIndex), ((string)(SegmentReader.GetText130())));
                                             entry.Method.RefParameters[refSlot].NumberB = GetInt(XmlProxies.GetNodeListItem642(partItems, paramIndex), ((string)(SegmentReader.GetText134())));
                                             entry.Method.RefParameters[refSlot].TextE = GetString(XmlProxies.GetNodeListItem652(partItems, paramIndex), ((string)(SegmentReader.GetText138())));
                                             entry.Method.RefParameters[refSlot].TextF = GetString(XmlProxies.GetNodeListItem662(partItems, paramIndex), ((string)(SegmentReader.GetText131())));
                                             entry.Method.RefParameters[refSlot].Value = GetDouble(XmlProxies.GetNodeListItem672(partItems, paramIndex), ((string)(SegmentReader.GetText135())));
-                                            entry.Method.RefParameters[refSlot].Value = GetDouble(XmlProxies.GetNodeListItem682(partItems, paramIndex), ((string)(SegmentReader.GetText140())));
-                                            entry.Method.RefParameters[refSlot].Value = GetDouble(XmlProxies.GetNodeListItem692(partItems, paramIndex), ((string)(SegmentReader.GetText141())));
+                                            entry.Method.RefParameters[refSlot].Value2 = GetDouble(XmlProxies.GetNodeListItem682(partItems, paramIndex), ((string)(SegmentReader.GetText140())));
+                                            entry.Method.RefParameters[refSlot].Value3 = GetDouble(XmlProxies.GetNodeListItem692(partItems, paramIndex), ((string)(SegmentReader.GetText141())));
                                         }
                                         else
                                         {
@@ -644,17 +644,17 @@ namespace App.Xml
                                                 entry.Method.ValueParameters[valueSlot].TextA = GetString(XmlProxies.GetNodeListItem712(partItems, paramIndex), ((string)(SegmentReader.GetText136())));
                                                 entry.Method.ValueParameters[valueSlot].TextB = GetString(XmlProxies.GetNodeListItem722(partItems, paramIndex), ((string)(SegmentReader.GetText128())));
                                                 entry.Method.ValueParameters[valueSlot].NumberA = GetInt(XmlProxies.GetNodeListItem732(partItems, paramIndex), ((string)(SegmentReader.GetText132())));
-                                                entry.Method.ValueParameters[valueSlot].TextA = GetString(XmlProxies.GetNodeListItem742(partItems, paramIndex), ((string)(SegmentReader.GetText137())));
-                                                entry.Method.ValueParameters[valueSlot].TextB = GetString(XmlProxies.GetNodeListItem752(partItems, paramIndex), ((string)(SegmentReader.DecodedText200())));
-                                                entry.Method.ValueParameters[valueSlot].NumberA = GetInt(XmlProxies.GetNodeListItem762(partItems, paramIndex), ((string)(SegmentReader.GetText133())));
+                                                entry.Method.ValueParameters[valueSlot].Text8 = GetString(XmlProxies.GetNodeListItem742(partItems, paramIndex), ((string)(SegmentReader.GetText137())));
+                                                entry.Method.ValueParameters[valueSlot].Text9 = GetString(XmlProxies.GetNodeListItem752(partItems, paramIndex), ((string)(SegmentReader.DecodedText200())));
+                                                entry.Method.ValueParameters[valueSlot].Number3 = GetInt(XmlProxies.GetNodeListItem762(partItems, paramIndex), ((string)(SegmentReader.GetText133())));
                                                 entry.Method.ValueParameters[valueSlot].TextC = GetString(XmlProxies.GetNodeListItem772(partItems, paramIndex), ((string)(SegmentReader.GetText129())));
                                                 entry.Method.ValueParameters[valueSlot].TextD = GetString(XmlProxies.GetNodeListItem782(partItems, paramIndex), ((string)(SegmentReader.GetText130())));
                                                 entry.Method.ValueParameters[valueSlot].NumberB = GetInt(XmlProxies.GetNodeListItem792(partItems, paramIndex), ((string)(SegmentReader.GetText134())));
                                                 entry.Method.ValueParameters[valueSlot].TextE = GetString(XmlProxies.GetNodeListItem802(partItems, paramIndex), ((string)(SegmentReader.GetText138())));
                                                 entry.Method.ValueParameters[valueSlot].TextF = GetString(XmlProxies.GetNodeListItem812(partItems, paramIndex), ((string)(SegmentReader.GetText131())));
                                                 entry.Method.ValueParameters[valueSlot].Value = GetDouble(XmlProxies.GetNodeListItem822(partItems, paramIndex), ((string)(SegmentReader.GetText135())));
-                                                entry.Method.ValueParameters[valueSlot].Value = GetDouble(XmlProxies.GetNodeListItem832(partItems, paramIndex), ((string)(SegmentReader.GetText140())));
-                                                entry.Method.ValueParameters[valueSlot].Value = GetDouble(XmlProxies.GetNodeListItem842(partItems, paramIndex), ((string)(SegmentReader.GetText141())));
+                                                entry.Method.ValueParameters[valueSlot].Value2 = GetDouble(XmlProxies.GetNodeListItem832(partItems, paramIndex), ((string)(SegmentReader.GetText140())));
+                                                entry.Method.ValueParameters[valueSlot].Value3 = GetDouble(XmlProxies.GetNodeListItem842(partItems, paramIndex), ((string)(SegmentReader.GetText141())));
                                             }
                                         }
                                     }

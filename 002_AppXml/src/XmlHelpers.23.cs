@@ -34,7 +34,7 @@ namespace App.Xml
                     Model2.Catalog.ImportRow row = new Model2.Catalog.ImportRow();
                     row.Id = this.GetInt(parts[i], Convert.ToString(SegmentReader.GetText044()));
                     row.Name = this.GetString(parts[i], Convert.ToString(SegmentReader.GetText045()));
-                    row.Name = this.GetString(parts[i], Convert.ToString(SegmentReader.GetText019()));
+                    row.Text2 = this.GetString(parts[i], Convert.ToString(SegmentReader.GetText019()));
                     // This first pass over the children only decides whether the row gets a
                     // Details object. It has to finish before the fill pass below, because that
                     // pass writes into row.Details without checking it for null. When no child

@@ -370,7 +370,7 @@ namespace App.Xml
                         }
                         else if (isLegend)
                         {
-                            children = XmlHelpers.NodeCalls.GetChildNodes08(XmlHelpers.NodeCalls.ItemAt70(nodes, i));
+                            children = XmlHelpers.NodeCalls.GetChildNodes08(XmlHelpers.NodeCalls.ItemAt70(children, k));
                             // The item list is replaced for every legend child, so only the
                             // entries from the last such child are kept.
                             chart.Legend.Items = new System.Collections.Generic.List<XmlHelpers.Model2.ImportTables.ChartUnit.AttributeGroup.AttributeItem>();

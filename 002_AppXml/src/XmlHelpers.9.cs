@@ -176,8 +176,8 @@ namespace App.Xml
                             block.Shape.X1 = GetDouble(nodes[i].ChildNodes[childIndex], SegmentReader.TextAt8128Len38());
                             block.Shape.X2 = GetDouble(nodes[i].ChildNodes[childIndex], SegmentReader.TextAt7464Len38());
                             block.Shape.Left = GetDouble(nodes[i].ChildNodes[childIndex], SegmentReader.TextAt20282Len16());
-                            block.Shape.Filled = this.IsTrueValue(nodes[i].ChildNodes[childIndex], SegmentReader.TextAt6300Len24());
-                            block.Shape.Label = GetString(nodes[i].ChildNodes[childIndex], SegmentReader.TextAt6300Len24());
+                            block.Shape.Filled = this.IsTrueValue(nodes[i].ChildNodes[childIndex], SegmentReader.GetText126());
+                            block.Shape.Label = GetString(nodes[i].ChildNodes[childIndex], SegmentReader.TextAt5230Len22());
                             // This first pass over the shape's parts creates the containers and
                             // the two-slot arrays. The filling pass below indexes into them and
                             // would fail on null. Each repeated part resets its container, which

@@ -756,8 +756,7 @@ namespace App.Xml
 
         /// <summary>
         /// Writes Model.Extras.Blocks as ImportDocument5 reads them: each block with its layout
-        /// (origin, spacing) and its shape (outline, segments, fill, points, style). Where the
-        /// reader reads several fields from one attribute, the field it reads last is written.
+        /// (origin, spacing) and its shape (outline, segments, fill, points, style).
         /// </summary>
         private void WriteSectionPart1(XmlDocument document, XmlElement parent)
         {
@@ -795,7 +794,7 @@ namespace App.Xml
                     if (block.Shape != null)
                     {
                         XmlElement shape = document.CreateElement(SegmentReader.TextAt28160Len58());
-                        shape.SetAttribute(SegmentReader.TextAt6300Len24(), block.Shape.Label);
+                        shape.SetAttribute(SegmentReader.TextAt6300Len24(), block.Shape.Right.ToString());
                         shape.SetAttribute(SegmentReader.TextAt29514Len24(), block.Shape.Scale.ToString());
                         shape.SetAttribute(SegmentReader.TextAt20268Len30(), block.Shape.Angle.ToString());
                         shape.SetAttribute(SegmentReader.TextAt6530Len28(), block.Shape.Top.ToString());
@@ -805,6 +804,11 @@ namespace App.Xml
                         shape.SetAttribute(SegmentReader.TextAt8128Len38(), block.Shape.X1.ToString());
                         shape.SetAttribute(SegmentReader.TextAt7464Len38(), block.Shape.X2.ToString());
                         shape.SetAttribute(SegmentReader.TextAt20282Len16(), block.Shape.Left.ToString());
+                        if (block.Shape.Filled)
+                        {
+                            shape.SetAttribute(SegmentReader.GetText126(), SegmentReader.ebv());
+                        }
+                        shape.SetAttribute(SegmentReader.TextAt5230Len22(), block.Shape.Label);
                         if (block.Shape.Outline != null)
                         {
                             XmlElement part = document.CreateElement(SegmentReader.TextAt23512Len54());
@@ -2293,7 +2297,7 @@ namespace App.Xml
         /// <summary>
         /// Writes Model.Extras.Wedges as ParseDocument2 reads them: each entry with its property
         /// part (get, add, remove and full accessors) and its method part (return, ref and value
-        /// parameters). Where the reader reads one field from two attributes, both carry it.
+        /// parameters).
         /// </summary>
         private void WriteSectionPart14(XmlDocument document, XmlElement parent)
         {
@@ -2365,9 +2369,9 @@ namespace App.Xml
                             returned.SetAttribute((string)SegmentReader.GetText136(), wedge.Method.Return.TextA);
                             returned.SetAttribute((string)SegmentReader.GetText128(), wedge.Method.Return.TextB);
                             returned.SetAttribute((string)SegmentReader.GetText132(), wedge.Method.Return.NumberA.ToString());
-                            returned.SetAttribute((string)SegmentReader.GetText137(), wedge.Method.Return.TextA);
-                            returned.SetAttribute((string)SegmentReader.DecodedText200(), wedge.Method.Return.TextB);
-                            returned.SetAttribute((string)SegmentReader.GetText133(), wedge.Method.Return.NumberA.ToString());
+                            returned.SetAttribute((string)SegmentReader.GetText137(), wedge.Method.Return.Text7);
+                            returned.SetAttribute((string)SegmentReader.DecodedText200(), wedge.Method.Return.Text8);
+                            returned.SetAttribute((string)SegmentReader.GetText133(), wedge.Method.Return.Number3.ToString());
                             returned.SetAttribute((string)SegmentReader.GetText129(), wedge.Method.Return.TextC);
                             returned.SetAttribute((string)SegmentReader.GetText130(), wedge.Method.Return.TextD);
                             returned.SetAttribute((string)SegmentReader.GetText134(), wedge.Method.Return.NumberB.ToString());
@@ -2387,17 +2391,17 @@ namespace App.Xml
                                     parameter.SetAttribute((string)SegmentReader.GetText136(), item.TextA);
                                     parameter.SetAttribute((string)SegmentReader.GetText128(), item.TextB);
                                     parameter.SetAttribute((string)SegmentReader.GetText132(), item.NumberA.ToString());
-                                    parameter.SetAttribute((string)SegmentReader.GetText137(), item.TextA);
-                                    parameter.SetAttribute((string)SegmentReader.DecodedText200(), item.TextB);
-                                    parameter.SetAttribute((string)SegmentReader.GetText133(), item.NumberA.ToString());
+                                    parameter.SetAttribute((string)SegmentReader.GetText137(), item.Text8);
+                                    parameter.SetAttribute((string)SegmentReader.DecodedText200(), item.Text9);
+                                    parameter.SetAttribute((string)SegmentReader.GetText133(), item.Number3.ToString());
                                     parameter.SetAttribute((string)SegmentReader.GetText129(), item.TextC);
                                     parameter.SetAttribute((string)SegmentReader.GetText130(), item.TextD);
                                     parameter.SetAttribute((string)SegmentReader.GetText134(), item.NumberB.ToString());
                                     parameter.SetAttribute((string)SegmentReader.GetText138(), item.TextE);
                                     parameter.SetAttribute((string)SegmentReader.GetText131(), item.TextF);
                                     parameter.SetAttribute((string)SegmentReader.GetText135(), item.Value.ToString());
-                                    parameter.SetAttribute((string)SegmentReader.GetText140(), item.Value.ToString());
-                                    parameter.SetAttribute((string)SegmentReader.GetText141(), item.Value.ToString());
+                                    parameter.SetAttribute((string)SegmentReader.GetText140(), item.Value2.ToString());
+                                    parameter.SetAttribute((string)SegmentReader.GetText141(), item.Value3.ToString());
                                     method.AppendChild(parameter);
                                 }
                             }
@@ -2413,17 +2417,17 @@ namespace App.Xml
                                     parameter.SetAttribute((string)SegmentReader.GetText136(), item.TextA);
                                     parameter.SetAttribute((string)SegmentReader.GetText128(), item.TextB);
                                     parameter.SetAttribute((string)SegmentReader.GetText132(), item.NumberA.ToString());
-                                    parameter.SetAttribute((string)SegmentReader.GetText137(), item.TextA);
-                                    parameter.SetAttribute((string)SegmentReader.DecodedText200(), item.TextB);
-                                    parameter.SetAttribute((string)SegmentReader.GetText133(), item.NumberA.ToString());
+                                    parameter.SetAttribute((string)SegmentReader.GetText137(), item.Text8);
+                                    parameter.SetAttribute((string)SegmentReader.DecodedText200(), item.Text9);
+                                    parameter.SetAttribute((string)SegmentReader.GetText133(), item.Number3.ToString());
                                     parameter.SetAttribute((string)SegmentReader.GetText129(), item.TextC);
                                     parameter.SetAttribute((string)SegmentReader.GetText130(), item.TextD);
                                     parameter.SetAttribute((string)SegmentReader.GetText134(), item.NumberB.ToString());
                                     parameter.SetAttribute((string)SegmentReader.GetText138(), item.TextE);
                                     parameter.SetAttribute((string)SegmentReader.GetText131(), item.TextF);
                                     parameter.SetAttribute((string)SegmentReader.GetText135(), item.Value.ToString());
-                                    parameter.SetAttribute((string)SegmentReader.GetText140(), item.Value.ToString());
-                                    parameter.SetAttribute((string)SegmentReader.GetText141(), item.Value.ToString());
+                                    parameter.SetAttribute((string)SegmentReader.GetText140(), item.Value2.ToString());
+                                    parameter.SetAttribute((string)SegmentReader.GetText141(), item.Value3.ToString());
                                     method.AppendChild(parameter);
                                 }
                             }
@@ -2676,8 +2680,7 @@ namespace App.Xml
 
         /// <summary>
         /// Writes Model.Extras.Tags as LoadEntries3 reads them: each row with its details element,
-        /// which holds one element per filled entry slot and per filled choice slot. The reader
-        /// takes the row's name from the second of its two name attributes, so both carry it.
+        /// which holds one element per filled entry slot and per filled choice slot.
         /// </summary>
         private void WriteSectionPart17(XmlDocument document, XmlElement parent)
         {
@@ -2690,7 +2693,7 @@ namespace App.Xml
                     XmlElement element = document.CreateElement(Convert.ToString(SegmentReader.GetText070()));
                     element.SetAttribute(Convert.ToString(SegmentReader.GetText044()), row.Id.ToString());
                     element.SetAttribute(Convert.ToString(SegmentReader.GetText045()), row.Name);
-                    element.SetAttribute(Convert.ToString(SegmentReader.GetText019()), row.Name);
+                    element.SetAttribute(Convert.ToString(SegmentReader.GetText019()), row.Text2);
                     if (row.Details != null)
                     {
                         XmlElement details = document.CreateElement(Convert.ToString(SegmentReader.GetText071()));
