@@ -6,7 +6,7 @@ namespace XmlAccess
     {
         /// <summary>
         /// Gives every definition of the model the code and version (or caption and index) of the
-        /// first matching library type, when a library is loaded, then makes the names of the
+        /// first matching type among the model's definitions, then makes the names of the
         /// segments unique within their palette (the segment's Order). False on any failure.
         /// </summary>
         internal bool D()
@@ -19,7 +19,7 @@ namespace XmlAccess
                 nameCount = 0;
                 var model = SettingsReader.CurrentReportSettings.Model;
                 var definitions = model.DefinitionData;
-                if (model.Library != null && definitions != null)
+                if (definitions != null)
                 {
                     if (definitions.AnnotationList != null) { foreach (var elem in definitions.AnnotationList) { TryApplyType(elem, false, false); } }
                     if (definitions.EntityRecords != null) { foreach (var elem in definitions.EntityRecords) { TryApplyType(elem, false, false); } }

@@ -353,7 +353,7 @@ namespace XmlAccess
         /// </summary>
         private bool TryApplyType(Definitions.Annotations elem, bool isSolid, bool isCore)
         {
-            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.AnnotationList)
+            foreach (var type in SettingsReader.CurrentReportSettings.Model.DefinitionData.AnnotationList)
             {
                 if (SettingsReader.IsSameRecord(type, elem, isSolid, isCore))
                 {
@@ -370,7 +370,7 @@ namespace XmlAccess
         /// </summary>
         private bool TryApplyType(Definitions.EntityRecord elem, bool isSolid, bool isCore)
         {
-            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.EntityRecords)
+            foreach (var type in SettingsReader.CurrentReportSettings.Model.DefinitionData.EntityRecords)
             {
                 if (SettingsReader.IsSameRecord(type, elem, isSolid, isCore))
                 {
@@ -387,7 +387,7 @@ namespace XmlAccess
         /// </summary>
         private bool TryApplyType(Definitions.ReportPage elem, bool isSolid, bool isCore)
         {
-            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.ReportPages)
+            foreach (var type in SettingsReader.CurrentReportSettings.Model.DefinitionData.ReportPages)
             {
                 if (SettingsReader.IsSameRecord(type, elem, isSolid, isCore))
                 {
@@ -404,7 +404,7 @@ namespace XmlAccess
         /// </summary>
         private bool TryApplyType(Definitions.Chart elem, bool isSolid, bool isCore)
         {
-            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.Charts)
+            foreach (var type in SettingsReader.CurrentReportSettings.Model.DefinitionData.Charts)
             {
                 if (SettingsReader.IsSameRecord(type, elem, isSolid, isCore))
                 {
@@ -420,7 +420,7 @@ namespace XmlAccess
         /// </summary>
         private bool TryApplyType(Definitions.TypeDefinition elem, bool isSolid, bool isCore)
         {
-            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.TypeDefinitions)
+            foreach (var type in SettingsReader.CurrentReportSettings.Model.DefinitionData.TypeDefinitions)
             {
                 if (SettingsReader.IsSameRecord(type, elem, isSolid, isCore))
                 {
@@ -436,7 +436,7 @@ namespace XmlAccess
         /// </summary>
         private bool TryApplyType(Definitions.Item elem, bool isSolid, bool isCore)
         {
-            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.Items)
+            foreach (var type in SettingsReader.CurrentReportSettings.Model.DefinitionData.Items)
             {
                 if (SettingsReader.IsSameRecord(type, elem, isSolid, isCore))
                 {
@@ -452,7 +452,7 @@ namespace XmlAccess
         /// </summary>
         private bool TryApplyType(Definitions.Record elem, bool isSolid, bool isCore)
         {
-            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.Records)
+            foreach (var type in SettingsReader.CurrentReportSettings.Model.DefinitionData.Records)
             {
                 if (SettingsReader.IsSameRecord(type, elem, isSolid, isCore))
                 {
@@ -468,7 +468,7 @@ namespace XmlAccess
         /// </summary>
         private bool TryApplyType(Definitions.CatalogItem elem, bool isSolid, bool isCore)
         {
-            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.CatalogItems)
+            foreach (var type in SettingsReader.CurrentReportSettings.Model.DefinitionData.CatalogItems)
             {
                 if (SettingsReader.IsSameRecord(type, elem, isSolid, isCore))
                 {
@@ -484,7 +484,7 @@ namespace XmlAccess
         /// </summary>
         private bool TryApplyType(Definitions.SchemaEntry elem, bool isSolid, bool isCore)
         {
-            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.SchemaEntries)
+            foreach (var type in SettingsReader.CurrentReportSettings.Model.DefinitionData.SchemaEntries)
             {
                 if (SettingsReader.IsSameRecord(type, elem, isSolid, isCore))
                 {
@@ -502,11 +502,11 @@ namespace XmlAccess
         /// </summary>
         private bool TryApplyType(Definitions.SheetSpec elem, bool isSolid)
         {
-            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.SheetSpecs)
+            foreach (var type in SettingsReader.CurrentReportSettings.Model.DefinitionData.SheetSpecs)
             {
                 if (SettingsReader.IsSameRecord(type, elem, isSolid))
                 {
-                    elem.Code = type.Code;
+                    elem.Material = type.Material;
                     elem.Version = type.Version;
                     return true;
                 }
@@ -519,11 +519,11 @@ namespace XmlAccess
         /// </summary>
         private bool TryApplyType(Definitions.TypeEntry elem, bool isSolid)
         {
-            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.TypeEntries)
+            foreach (var type in SettingsReader.CurrentReportSettings.Model.DefinitionData.TypeEntries)
             {
                 if (SettingsReader.IsSameRecord(type, elem, isSolid))
                 {
-                    elem.Code = type.Code;
+                    elem.Material = type.Material;
                     elem.Version = type.Version;
                     return true;
                 }
@@ -536,11 +536,11 @@ namespace XmlAccess
         /// </summary>
         private bool TryApplyType(Definitions.EntryRecord2 elem, bool isSolid)
         {
-            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.EntryRecords2)
+            foreach (var type in SettingsReader.CurrentReportSettings.Model.DefinitionData.EntryRecords2)
             {
                 if (SettingsReader.IsSameRecord(type, elem, isSolid))
                 {
-                    elem.Code = type.Code;
+                    elem.Material = type.Material;
                     elem.Version = type.Version;
                     return true;
                 }
@@ -552,7 +552,7 @@ namespace XmlAccess
         /// </summary>
         private bool TryApplyType(Definitions.Row2 elem, bool isSolid)
         {
-            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.Rows2)
+            foreach (var type in SettingsReader.CurrentReportSettings.Model.DefinitionData.Rows2)
             {
                 if (SettingsReader.IsSameRecord(type, elem, isSolid))
                 {
@@ -568,7 +568,7 @@ namespace XmlAccess
         /// </summary>
         private bool TryApplyType(Definitions.Entry elem, bool isSolid)
         {
-            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.Entries)
+            foreach (var type in SettingsReader.CurrentReportSettings.Model.DefinitionData.Entries)
             {
                 if (SettingsReader.IsSameRecord(type, elem, isSolid))
                 {
@@ -595,7 +595,7 @@ namespace XmlAccess
         /// </summary>
         private bool TryApplyType(Definitions.BadgeSpec elem, bool isSolid)
         {
-            foreach (var type in SettingsReader.CurrentReportSettings.Model.Library.BadgeSpecs)
+            foreach (var type in SettingsReader.CurrentReportSettings.Model.DefinitionData.BadgeSpecs)
             {
                 if (SettingsReader.IsSameRecord(type, elem, isSolid))
                 {

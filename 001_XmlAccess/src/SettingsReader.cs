@@ -1877,7 +1877,7 @@ namespace XmlAccess
                     }
                     for (int k = 0; k < System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.CatalogItem.ItemSecondary.EntryTag>(i.Tags); k++)
                     {
-                        if (i.Tags[k].Caption != j.Tags[k].Caption || i.Tags[k].Color != j.Tags[k].Color || i.Tags[k].Text != j.Tags[k].Text || i.Tags[k].Format != j.Tags[k].Format || i.Tags[k].Style != j.Tags[k].Style || i.Tags[k].MaxHeight != j.Tags[k].MaxHeight || i.Tags[k].Order != j.Tags[k].Order || i.Tags[k].Level != j.Tags[k].Level || i.Tags[k].MinWidth != j.Tags[k].MinWidth || i.Tags[k].MinHeight != j.Tags[k].MinHeight || i.Tags[k].MaxWidth != j.Tags[k].MaxWidth || i.Tags[k].Index != j.Tags[k].Index || i.Tags[k].Indent != j.Tags[k].Indent || i.Tags[k].Width != j.Tags[k].Width || i.Tags[k].Height != j.Tags[k].Height || i.Tags[k].Row != j.Tags[k].Row || i.Tags[k].Column != j.Tags[k].Column || i.Tags[k].Span != j.Tags[k].Span || i.Tags[k].Top != j.Tags[k].Top || i.Tags[k].Bottom != j.Tags[k].Bottom || i.Tags[k].Ratio != j.Tags[k].Ratio || i.Tags[k].Weight != j.Tags[k].Weight || i.Tags[k].Key != j.Tags[k].Key || i.Tags[k].Value != j.Tags[k].Value || i.Tags[k].Alignment != j.Tags[k].Alignment || i.Tags[k].Hint != j.Tags[k].Hint || i.Tags[k].Font != j.Tags[k].Font || i.Tags[k].Tag != j.Tags[k].Tag || i.Tags[k].Label != j.Tags[k].Label)
+                        if (i.Tags[k].Landing != j.Tags[k].Landing || i.Tags[k].FireSectionSeparation != j.Tags[k].FireSectionSeparation || i.Tags[k].RampDirection != j.Tags[k].RampDirection || i.Tags[k].HeightChanged != j.Tags[k].HeightChanged || i.Tags[k].HouseSpecific != j.Tags[k].HouseSpecific || i.Tags[k].NamespaceNameId != j.Tags[k].NamespaceNameId || i.Tags[k].Order != j.Tags[k].Order || i.Tags[k].Level != j.Tags[k].Level || i.Tags[k].LinkbaseId != j.Tags[k].LinkbaseId || i.Tags[k].LocationId != j.Tags[k].LocationId || i.Tags[k].SchemaLocationId != j.Tags[k].SchemaLocationId || i.Tags[k].SecondaryId != j.Tags[k].SecondaryId || i.Tags[k].TypeId != j.Tags[k].TypeId || i.Tags[k].HrefId != j.Tags[k].HrefId || i.Tags[k].TitleId != j.Tags[k].TitleId || i.Tags[k].BindId != j.Tags[k].BindId || i.Tags[k].NamespaceId != j.Tags[k].NamespaceId || i.Tags[k].XlinkId != j.Tags[k].XlinkId || i.Tags[k].Id != j.Tags[k].Id || i.Tags[k].RampId != j.Tags[k].RampId || i.Tags[k].FloorHeightDifference != j.Tags[k].FloorHeightDifference || i.Tags[k].StandardHeight != j.Tags[k].StandardHeight || i.Tags[k].Types != j.Tags[k].Types || i.Tags[k].StaircaseDirection != j.Tags[k].StaircaseDirection || i.Tags[k].NumberOfLandings != j.Tags[k].NumberOfLandings || i.Tags[k].Hint != j.Tags[k].Hint || i.Tags[k].NumberOfStories != j.Tags[k].NumberOfStories || i.Tags[k].BindText != j.Tags[k].BindText || i.Tags[k].Label != j.Tags[k].Label)
                         {
                             return false;
                         }
@@ -1893,7 +1893,7 @@ namespace XmlAccess
                         }
                         for (int l = 0; l < System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.CatalogItem.ItemSecondary.EntryLine>(i.Lines); l++)
                         {
-                            if (i.Lines[l].Caption != j.Lines[l].Caption || i.Lines[l].Color != j.Lines[l].Color || i.Lines[l].Text != j.Lines[l].Text || i.Lines[l].Format != j.Lines[l].Format || i.Lines[l].Style != j.Lines[l].Style || i.Lines[l].MinHeight != j.Lines[l].MinHeight || i.Lines[l].MaxWidth != j.Lines[l].MaxWidth || i.Lines[l].MaxHeight != j.Lines[l].MaxHeight || i.Lines[l].Width != j.Lines[l].Width || i.Lines[l].Height != j.Lines[l].Height || i.Lines[l].MinWidth != j.Lines[l].MinWidth || i.Lines[l].Index != j.Lines[l].Index || i.Lines[l].RowSpan != j.Lines[l].RowSpan || i.Lines[l].ColSpan != j.Lines[l].ColSpan || i.Lines[l].Indent != j.Lines[l].Indent || i.Lines[l].Row != j.Lines[l].Row || i.Lines[l].Column != j.Lines[l].Column || i.Lines[l].Span != j.Lines[l].Span || i.Lines[l].Top != j.Lines[l].Top || i.Lines[l].Bottom != j.Lines[l].Bottom || i.Lines[l].Ratio != j.Lines[l].Ratio || i.Lines[l].Weight != j.Lines[l].Weight || i.Lines[l].Key != j.Lines[l].Key || i.Lines[l].Value != j.Lines[l].Value || i.Lines[l].Alignment != j.Lines[l].Alignment || i.Lines[l].Hint != j.Lines[l].Hint || i.Lines[l].Font != j.Lines[l].Font || i.Lines[l].Tag != j.Lines[l].Tag || i.Lines[l].Label != j.Lines[l].Label)
+                            if (i.Lines[l].ReferenceCount != j.Lines[l].ReferenceCount || i.Lines[l].PaintableSurface != j.Lines[l].PaintableSurface || i.Lines[l].Material != j.Lines[l].Material || i.Lines[l].GeometryType != j.Lines[l].GeometryType || i.Lines[l].ConstructionMethod != j.Lines[l].ConstructionMethod || i.Lines[l].MinHeight != j.Lines[l].MinHeight || i.Lines[l].MaxWidth != j.Lines[l].MaxWidth || i.Lines[l].MaxHeight != j.Lines[l].MaxHeight || i.Lines[l].Width != j.Lines[l].Width || i.Lines[l].Height != j.Lines[l].Height || i.Lines[l].MinWidth != j.Lines[l].MinWidth || i.Lines[l].Index != j.Lines[l].Index || i.Lines[l].RowSpan != j.Lines[l].RowSpan || i.Lines[l].ColSpan != j.Lines[l].ColSpan || i.Lines[l].Indent != j.Lines[l].Indent || i.Lines[l].Row != j.Lines[l].Row || i.Lines[l].Column != j.Lines[l].Column || i.Lines[l].Span != j.Lines[l].Span || i.Lines[l].Top != j.Lines[l].Top || i.Lines[l].Bottom != j.Lines[l].Bottom || i.Lines[l].Ratio != j.Lines[l].Ratio || i.Lines[l].Weight != j.Lines[l].Weight || i.Lines[l].Key != j.Lines[l].Key || i.Lines[l].Value != j.Lines[l].Value || i.Lines[l].HiddenPart != j.Lines[l].HiddenPart || i.Lines[l].Hint != j.Lines[l].Hint || i.Lines[l].Interior != j.Lines[l].Interior || i.Lines[l].BindId != j.Lines[l].BindId || i.Lines[l].Label != j.Lines[l].Label)
                             {
                                 return false;
                             }
@@ -2066,7 +2066,7 @@ namespace XmlAccess
                     }
                     for (int k = 0; k < System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.SchemaEntry.EntryDetails.ParameterInfo>(i.Parameters); k++)
                     {
-                        if (i.Parameters[k].Name != j.Parameters[k].Name || i.Parameters[k].Code != j.Parameters[k].Code || i.Parameters[k].Label != j.Parameters[k].Label || i.Parameters[k].Kind != j.Parameters[k].Kind)
+                        if (i.Parameters[k].Number != j.Parameters[k].Number || i.Parameters[k].Code != j.Parameters[k].Code || i.Parameters[k].Label != j.Parameters[k].Label || i.Parameters[k].Kind != j.Parameters[k].Kind)
                         {
                             return false;
                         }
@@ -2082,7 +2082,7 @@ namespace XmlAccess
                         }
                         for (int l = 0; l < System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.SchemaEntry.EntryDetails.ReturnInfo>(i.Returns); l++)
                         {
-                            if (i.Returns[l].Name != j.Returns[l].Name || i.Returns[l].Code != j.Returns[l].Code || i.Returns[l].Label != j.Returns[l].Label || i.Returns[l].Kind != j.Returns[l].Kind)
+                            if (i.Returns[l].Number != j.Returns[l].Number || i.Returns[l].Code != j.Returns[l].Code || i.Returns[l].Label != j.Returns[l].Label || i.Returns[l].Kind != j.Returns[l].Kind)
                             {
                                 return false;
                             }
@@ -2101,7 +2101,7 @@ namespace XmlAccess
             XmlHelpers.ImportModel.Definitions.SheetSpec j,
             bool k)
         {
-            if (k && i.Code != j.Code)
+            if (k && i.Material != j.Material)
             {
                 return false;
             }
@@ -2252,7 +2252,7 @@ namespace XmlAccess
             XmlHelpers.ImportModel.Definitions.TypeEntry j,
             bool k)
         {
-            if (k && i.Code != j.Code)
+            if (k && i.Material != j.Material)
             {
                 return false;
             }
@@ -2410,7 +2410,7 @@ namespace XmlAccess
             XmlHelpers.ImportModel.Definitions.EntryRecord2 j,
             bool k)
         {
-            if (k && i.Code != j.Code)
+            if (k && i.Material != j.Material)
             {
                 return false;
             }
@@ -2501,7 +2501,7 @@ namespace XmlAccess
             {
                 return false;
             }
-            if (i.Height != j.Height || i.Width != j.Width)
+            if (i.SizeX != j.SizeX || i.FloorHeightDifference != j.FloorHeightDifference)
             {
                 return false;
             }
@@ -2517,7 +2517,7 @@ namespace XmlAccess
                 }
                 for (int k = 0; k < System.Linq.Enumerable.Count(i.ItemsC); k++)
                 {
-                    if (i.ItemsC[k].Name != j.ItemsC[k].Name || i.ItemsC[k].Count != j.ItemsC[k].Count || i.ItemsC[k].Code != j.ItemsC[k].Code || i.ItemsC[k].Label != j.ItemsC[k].Label)
+                    if (i.ItemsC[k].TurnPost != j.ItemsC[k].TurnPost || i.ItemsC[k].Count != j.ItemsC[k].Count || i.ItemsC[k].Code != j.ItemsC[k].Code || i.ItemsC[k].Label != j.ItemsC[k].Label)
                     {
                         return false;
                     }
@@ -2531,7 +2531,7 @@ namespace XmlAccess
                 }
                 for (int l = 0; l < System.Linq.Enumerable.Count(i.ItemsD); l++)
                 {
-                    if (i.ItemsD[l].Name != j.ItemsD[l].Name || i.ItemsD[l].Count != j.ItemsD[l].Count || i.ItemsD[l].Code != j.ItemsD[l].Code || i.ItemsD[l].Label != j.ItemsD[l].Label)
+                    if (i.ItemsD[l].TurnOffAxis != j.ItemsD[l].TurnOffAxis || i.ItemsD[l].Count != j.ItemsD[l].Count || i.ItemsD[l].Code != j.ItemsD[l].Code || i.ItemsD[l].Label != j.ItemsD[l].Label)
                     {
                         return false;
                     }
@@ -2545,7 +2545,7 @@ namespace XmlAccess
                 }
                 for (int m = 0; m < System.Linq.Enumerable.Count(i.ItemsB); m++)
                 {
-                    if (i.ItemsB[m].Name != j.ItemsB[m].Name || i.ItemsB[m].Count != j.ItemsB[m].Count || i.ItemsB[m].Code != j.ItemsB[m].Code || i.ItemsB[m].Label != j.ItemsB[m].Label)
+                    if (i.ItemsB[m].RestAgainstBuildingPart != j.ItemsB[m].RestAgainstBuildingPart || i.ItemsB[m].Count != j.ItemsB[m].Count || i.ItemsB[m].Code != j.ItemsB[m].Code || i.ItemsB[m].Label != j.ItemsB[m].Label)
                     {
                         return false;
                     }
@@ -2559,7 +2559,7 @@ namespace XmlAccess
                 }
                 for (int n = 0; n < System.Linq.Enumerable.Count(i.ItemsA); n++)
                 {
-                    if (i.ItemsA[n].Name != j.ItemsA[n].Name || i.ItemsA[n].Count != j.ItemsA[n].Count || i.ItemsA[n].Code != j.ItemsA[n].Code || i.ItemsA[n].Label != j.ItemsA[n].Label)
+                    if (i.ItemsA[n].RestAgainstBuildingPart != j.ItemsA[n].RestAgainstBuildingPart || i.ItemsA[n].Count != j.ItemsA[n].Count || i.ItemsA[n].Code != j.ItemsA[n].Code || i.ItemsA[n].Label != j.ItemsA[n].Label)
                     {
                         return false;
                     }
@@ -2649,7 +2649,7 @@ namespace XmlAccess
                 }
                 for (int k = 0; k < System.Linq.Enumerable.Count(i.ItemsC); k++)
                 {
-                    if (i.ItemsC[k].Name != j.ItemsC[k].Name || i.ItemsC[k].Count != j.ItemsC[k].Count || i.ItemsC[k].Code != j.ItemsC[k].Code || i.ItemsC[k].Label != j.ItemsC[k].Label)
+                    if (i.ItemsC[k].OtherSide != j.ItemsC[k].OtherSide || i.ItemsC[k].Count != j.ItemsC[k].Count || i.ItemsC[k].OwnSide != j.ItemsC[k].OwnSide || i.ItemsC[k].Label != j.ItemsC[k].Label)
                     {
                         return false;
                     }
@@ -2663,7 +2663,7 @@ namespace XmlAccess
                 }
                 for (int l = 0; l < System.Linq.Enumerable.Count(i.ItemsB); l++)
                 {
-                    if (i.ItemsB[l].Name != j.ItemsB[l].Name || i.ItemsB[l].Count != j.ItemsB[l].Count || i.ItemsB[l].Code != j.ItemsB[l].Code || i.ItemsB[l].Label != j.ItemsB[l].Label)
+                    if (i.ItemsB[l].Up != j.ItemsB[l].Up || i.ItemsB[l].Count != j.ItemsB[l].Count || i.ItemsB[l].Wall != j.ItemsB[l].Wall || i.ItemsB[l].Label != j.ItemsB[l].Label)
                     {
                         return false;
                     }
@@ -2677,7 +2677,7 @@ namespace XmlAccess
                 }
                 for (int m = 0; m < System.Linq.Enumerable.Count(i.ItemsA); m++)
                 {
-                    if (i.ItemsA[m].Name != j.ItemsA[m].Name || i.ItemsA[m].Count != j.ItemsA[m].Count || i.ItemsA[m].Code != j.ItemsA[m].Code || i.ItemsA[m].Label != j.ItemsA[m].Label)
+                    if (i.ItemsA[m].Up != j.ItemsA[m].Up || i.ItemsA[m].Count != j.ItemsA[m].Count || i.ItemsA[m].Wall != j.ItemsA[m].Wall || i.ItemsA[m].Label != j.ItemsA[m].Label)
                     {
                         return false;
                     }
@@ -2700,7 +2700,7 @@ namespace XmlAccess
             {
                 return false;
             }
-            if (i.Count != j.Count || i.Name != j.Name || i.Code != j.Code)
+            if (i.Count != j.Count || i.LandingPoints != j.LandingPoints || i.TreadPoints != j.TreadPoints)
             {
                 return false;
             }

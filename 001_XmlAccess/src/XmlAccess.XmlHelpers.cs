@@ -209,7 +209,7 @@ namespace XmlAccess {
                                     // A new item is created on each match, so an earlier Value is
                                     // discarded rather than merged.
                                     row.InlineData.Item = new ImportModel.Definitions.Row2.InlineBlock.InlineItem();
-                                    row.InlineData.Item.Value = FindDouble(NodeAccessors.NodeItem22(parts, valueIndex), (string)StringTable.SegmentAt780Len10());
+                                    row.InlineData.Item.Depth = FindDouble(NodeAccessors.NodeItem22(parts, valueIndex), (string)StringTable.SegmentAt780Len10());
                                 }
                             }
                         }
@@ -218,8 +218,8 @@ namespace XmlAccess {
                             // part node itself. The entries are its children.
                             partNode = NodeAccessors.NodeItem24(NodeAccessors.ChildNodes9(NodeAccessors.NodeItem23(nodes, rowIndex)), partIndex);
                             parts = NodeAccessors.ChildNodes11(NodeAccessors.NodeItem26(NodeAccessors.ChildNodes10(NodeAccessors.NodeItem25(nodes, rowIndex)), partIndex));
-                            row.ListData.FirstValue = FindDouble(partNode, (string)StringTable.SegmentAt2006Len30());
-                            row.ListData.SecondValue = FindDouble(partNode, (string)StringTable.SegmentAt20224Len36());
+                            row.ListData.ExtentToOtherSide = FindDouble(partNode, (string)StringTable.SegmentAt2006Len30());
+                            row.ListData.ExtentToOwnSide = FindDouble(partNode, (string)StringTable.SegmentAt20224Len36());
                             // Creates the fixed-size arrays for entry groups A, B and C before the
                             // next loop places entries into them by slot. An entry whose group
                             // element has not created its array here has nowhere to go.
@@ -389,10 +389,10 @@ namespace XmlAccess {
                                     // A second entry with the same key replaces the first in that
                                     // slot. Slots with no matching entry stay null.
                                     row.ListData.ItemsA[slot] = new ImportModel.Definitions.Row2.ListBlock.ListItemA();
-                                    row.ListData.ItemsA[slot].Key = key;
-                                    row.ListData.ItemsA[slot].Name = FindString(NodeAccessors.NodeItem34(parts, entryIndex), (string)StringTable.SegmentAt876Len16());
-                                    row.ListData.ItemsA[slot].Code = FindString(NodeAccessors.NodeItem35(parts, entryIndex), (string)StringTable.SegmentAt340Len2());
-                                    row.ListData.ItemsA[slot].Value = FindDouble(NodeAccessors.NodeItem36(parts, entryIndex), (string)StringTable.SegmentAt8916Len10());
+                                    row.ListData.ItemsA[slot].Number = key;
+                                    row.ListData.ItemsA[slot].Up = FindString(NodeAccessors.NodeItem34(parts, entryIndex), (string)StringTable.SegmentAt876Len16());
+                                    row.ListData.ItemsA[slot].Wall = FindString(NodeAccessors.NodeItem35(parts, entryIndex), (string)StringTable.SegmentAt340Len2());
+                                    row.ListData.ItemsA[slot].Height = FindDouble(NodeAccessors.NodeItem36(parts, entryIndex), (string)StringTable.SegmentAt8916Len10());
                                 }
                                 else if (isEntryB) {
                                     key = FindString(NodeAccessors.NodeItem37(parts, entryIndex), (string)StringTable.SegmentAt10022Len6());
@@ -426,10 +426,10 @@ namespace XmlAccess {
                                         }
                                     }
                                     row.ListData.ItemsB[slot] = new ImportModel.Definitions.Row2.ListBlock.ListItemB();
-                                    row.ListData.ItemsB[slot].Key = key;
-                                    row.ListData.ItemsB[slot].Name = FindString(NodeAccessors.NodeItem38(parts, entryIndex), (string)StringTable.SegmentAt876Len16());
-                                    row.ListData.ItemsB[slot].Code = FindString(NodeAccessors.NodeItem39(parts, entryIndex), (string)StringTable.SegmentAt340Len2());
-                                    row.ListData.ItemsB[slot].Value = FindDouble(NodeAccessors.NodeItem40(parts, entryIndex), (string)StringTable.SegmentAt8916Len10());
+                                    row.ListData.ItemsB[slot].Number = key;
+                                    row.ListData.ItemsB[slot].Up = FindString(NodeAccessors.NodeItem38(parts, entryIndex), (string)StringTable.SegmentAt876Len16());
+                                    row.ListData.ItemsB[slot].Wall = FindString(NodeAccessors.NodeItem39(parts, entryIndex), (string)StringTable.SegmentAt340Len2());
+                                    row.ListData.ItemsB[slot].Height = FindDouble(NodeAccessors.NodeItem40(parts, entryIndex), (string)StringTable.SegmentAt8916Len10());
                                 }
                                 else if (isEntryC) {
                                     key = FindString(NodeAccessors.NodeItem41(parts, entryIndex), (string)StringTable.SegmentAt10022Len6());
@@ -469,10 +469,10 @@ namespace XmlAccess {
                                         }
                                     }
                                     row.ListData.ItemsC[slot] = new ImportModel.Definitions.Row2.ListBlock.ListItemC();
-                                    row.ListData.ItemsC[slot].Key = key;
-                                    row.ListData.ItemsC[slot].Name = FindString(NodeAccessors.NodeItem42(parts, entryIndex), (string)StringTable.SegmentAt876Len16());
-                                    row.ListData.ItemsC[slot].Code = FindString(NodeAccessors.NodeItem43(parts, entryIndex), (string)StringTable.SegmentAt340Len2());
-                                    row.ListData.ItemsC[slot].Value = FindDouble(NodeAccessors.NodeItem44(parts, entryIndex), (string)StringTable.SegmentAt8916Len10());
+                                    row.ListData.ItemsC[slot].Number = key;
+                                    row.ListData.ItemsC[slot].OtherSide = FindString(NodeAccessors.NodeItem42(parts, entryIndex), (string)StringTable.SegmentAt876Len16());
+                                    row.ListData.ItemsC[slot].OwnSide = FindString(NodeAccessors.NodeItem43(parts, entryIndex), (string)StringTable.SegmentAt340Len2());
+                                    row.ListData.ItemsC[slot].DepthCut = FindDouble(NodeAccessors.NodeItem44(parts, entryIndex), (string)StringTable.SegmentAt8916Len10());
                                 }
                             }
                         }
@@ -480,9 +480,9 @@ namespace XmlAccess {
                             // The scalar block takes its three values from attributes of the part
                             // node. It reads no child elements.
                             partNode = NodeAccessors.NodeItem46(NodeAccessors.ChildNodes14(NodeAccessors.NodeItem45(nodes, rowIndex)), partIndex);
-                            row.ScalarData.Name = FindString(partNode, (string)StringTable.SegmentAt12940Len30());
-                            row.ScalarData.Code = FindString(partNode, (string)StringTable.SegmentAt7528Len24());
-                            row.ScalarData.Value = FindDouble(partNode, (string)StringTable.SegmentAt780Len20());
+                            row.ScalarData.LandingPoints = FindString(partNode, (string)StringTable.SegmentAt12940Len30());
+                            row.ScalarData.TreadPoints = FindString(partNode, (string)StringTable.SegmentAt7528Len24());
+                            row.ScalarData.HeightDifference = FindDouble(partNode, (string)StringTable.SegmentAt780Len20());
                         }
                     }
                     // The record is added even when some of its blocks or fields were not found in

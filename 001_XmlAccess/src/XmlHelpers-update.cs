@@ -406,16 +406,16 @@ namespace XmlAccess
 									item.Entry.Lines[index] = line;
 									line.Key = label;
 									line.Value = FindString(subNode, (string) StringTable.ValueKey());
-									line.Text = FindString(subNode, (string) StringTable.TextKey());
-									line.Caption = FindString(subNode, (string) StringTable.CaptionKey());
-									line.Format = FindString(subNode, (string) StringTable.FormatKey());
-									line.Style = FindString(subNode, (string) StringTable.StyleKey());
-									line.Color = FindString(subNode, (string) StringTable.ColorKey());
-									line.Font = FindString(subNode, (string) StringTable.FontKey());
-									line.Alignment = FindString(subNode, (string) StringTable.AlignmentKey());
-									line.Tag = FindString(subNode, (string) StringTable.DecodeText4108_32());
+									line.Material = FindString(subNode, (string) StringTable.TextKey());
+									line.ReferenceCount = FindString(subNode, (string) StringTable.CaptionKey());
+									line.GeometryType = FindString(subNode, (string) StringTable.FormatKey());
+									line.ConstructionMethod = FindString(subNode, (string) StringTable.StyleKey());
+									line.PaintableSurface = FindString(subNode, (string) StringTable.ColorKey());
+									line.Interior = FindString(subNode, (string) StringTable.FontKey());
+									line.HiddenPart = FindString(subNode, (string) StringTable.AlignmentKey());
+									line.BindId = FindString(subNode, (string) StringTable.DecodeText4108_32());
 									line.Name = FindString(subNode, (string) StringTable.NameKey());
-									line.Code = FindString(subNode, (string) StringTable.CodeKey());
+									line.NamespaceUri = FindString(subNode, (string) StringTable.CodeKey());
 									line.Row = FindInt(subNode, (string) StringTable.RowKey());
 									line.Column = FindInt(subNode, (string) StringTable.ColumnKey());
 									line.Span = FindInt(subNode, (string) StringTable.SpanKey());
@@ -465,35 +465,35 @@ namespace XmlAccess
 									}
 									CatalogItem.ItemSecondary.EntryTag tag = new CatalogItem.ItemSecondary.EntryTag();
 									item.Entry.Tags[index] = tag;
-									tag.Key = label;
-									tag.Value = FindString(subNode, (string) StringTable.ValueKey());
-									tag.Text = FindString(subNode, (string) StringTable.TextKey());
-									tag.Caption = FindString(subNode, (string) StringTable.CaptionKey());
-									tag.Format = FindString(subNode, (string) StringTable.FormatKey());
-									tag.Style = FindString(subNode, (string) StringTable.StyleKey());
-									tag.Color = FindString(subNode, (string) StringTable.ColorKey());
-									tag.Font = FindString(subNode, (string) StringTable.FontKey());
-									tag.Alignment = FindString(subNode, (string) StringTable.AlignmentKey());
-									tag.Tag = FindString(subNode, (string) StringTable.DecodeText4108_32());
+									tag.Types = label;
+									tag.StaircaseDirection = FindString(subNode, (string) StringTable.ValueKey());
+									tag.RampDirection = FindString(subNode, (string) StringTable.TextKey());
+									tag.Landing = FindString(subNode, (string) StringTable.CaptionKey());
+									tag.HeightChanged = FindString(subNode, (string) StringTable.FormatKey());
+									tag.HouseSpecific = FindString(subNode, (string) StringTable.StyleKey());
+									tag.FireSectionSeparation = FindString(subNode, (string) StringTable.ColorKey());
+									tag.NumberOfStories = FindString(subNode, (string) StringTable.FontKey());
+									tag.NumberOfLandings = FindString(subNode, (string) StringTable.AlignmentKey());
+									tag.BindText = FindString(subNode, (string) StringTable.DecodeText4108_32());
 									tag.Name = FindString(subNode, (string) StringTable.NameKey());
-									tag.Code = FindString(subNode, (string) StringTable.CodeKey());
-									tag.Row = FindInt(subNode, (string) StringTable.RowKey());
-									tag.Column = FindInt(subNode, (string) StringTable.ColumnKey());
-									tag.Span = FindInt(subNode, (string) StringTable.SpanKey());
-									tag.RowSpan = FindInt(subNode, (string) StringTable.RowSpanKey());
-									tag.ColSpan = FindInt(subNode, (string) StringTable.ColSpanKey());
-									tag.Indent = FindInt(subNode, (string) StringTable.IndentKey());
-									tag.Width = FindInt(subNode, (string) StringTable.WidthKey());
-									tag.Height = FindInt(subNode, (string) StringTable.HeightKey());
-									tag.MinWidth = FindInt(subNode, (string) StringTable.MinWidthKey());
-									tag.MinHeight = FindInt(subNode, (string) StringTable.MinHeightKey());
-									tag.MaxWidth = FindInt(subNode, (string) StringTable.MaxWidthKey());
-									tag.MaxHeight = FindInt(subNode, (string) StringTable.MaxHeightKey());
-									tag.Top = FindInt(subNode, (string) StringTable.TopKey());
-									tag.Weight = FindDouble(subNode, (string) StringTable.WeightKey());
-									tag.Bottom = FindInt(subNode, (string) StringTable.BottomKey());
-									tag.Index = FindInt(subNode, (string) StringTable.IndexKey());
-									tag.Ratio = FindDouble(subNode, (string) StringTable.RatioKey());
+									tag.NamespaceText = FindString(subNode, (string) StringTable.CodeKey());
+									tag.BindId = FindInt(subNode, (string) StringTable.RowKey());
+									tag.NamespaceId = FindInt(subNode, (string) StringTable.ColumnKey());
+									tag.XlinkId = FindInt(subNode, (string) StringTable.SpanKey());
+									tag.SchemaId = FindInt(subNode, (string) StringTable.RowSpanKey());
+									tag.XsiId = FindInt(subNode, (string) StringTable.ColSpanKey());
+									tag.TypeId = FindInt(subNode, (string) StringTable.IndentKey());
+									tag.HrefId = FindInt(subNode, (string) StringTable.WidthKey());
+									tag.TitleId = FindInt(subNode, (string) StringTable.HeightKey());
+									tag.LinkbaseId = FindInt(subNode, (string) StringTable.MinWidthKey());
+									tag.LocationId = FindInt(subNode, (string) StringTable.MinHeightKey());
+									tag.SchemaLocationId = FindInt(subNode, (string) StringTable.MaxWidthKey());
+									tag.NamespaceNameId = FindInt(subNode, (string) StringTable.MaxHeightKey());
+									tag.Id = FindInt(subNode, (string) StringTable.TopKey());
+									tag.StandardHeight = FindDouble(subNode, (string) StringTable.WeightKey());
+									tag.RampId = FindInt(subNode, (string) StringTable.BottomKey());
+									tag.SecondaryId = FindInt(subNode, (string) StringTable.IndexKey());
+									tag.FloorHeightDifference = FindDouble(subNode, (string) StringTable.RatioKey());
 								}
 							}
 						}
@@ -565,7 +565,7 @@ namespace XmlAccess
 								if (isHeader)
 								{
 									item.Note.Header = new CatalogItem.ItemTertiary.TertiaryHeader();
-									item.Note.Header.Label = FindString(subNode, (string) StringTable.LabelKey());
+									item.Note.Header.Code = FindString(subNode, (string) StringTable.LabelKey());
 									item.Note.Header.Font = FindString(subNode, (string) StringTable.FontKey());
 									item.Note.Header.Name = FindString(subNode, (string) StringTable.NameKey());
 								}
@@ -599,10 +599,10 @@ namespace XmlAccess
 										}
 									}
 									item.Note.OptionsA[index] = new CatalogItem.ItemTertiary.TertiaryOptionA();
-									item.Note.OptionsA[index].Key = label;
-									item.Note.OptionsA[index].Value = FindString(subNode, (string) StringTable.ValueKey());
-									item.Note.OptionsA[index].Label = FindString(subNode, (string) StringTable.LabelKey());
-									item.Note.OptionsA[index].Font = FindString(subNode, (string) StringTable.FontKey());
+									item.Note.OptionsA[index].Number = label;
+									item.Note.OptionsA[index].Kind = FindString(subNode, (string) StringTable.ValueKey());
+									item.Note.OptionsA[index].Position = FindString(subNode, (string) StringTable.LabelKey());
+									item.Note.OptionsA[index].Note = FindString(subNode, (string) StringTable.FontKey());
 									item.Note.OptionsA[index].Name = FindString(subNode, (string) StringTable.NameKey());
 								}
 								else if (isOptionB)
@@ -640,10 +640,10 @@ namespace XmlAccess
 										}
 									}
 									item.Note.OptionsB[index] = new CatalogItem.ItemTertiary.TertiaryOptionB();
-									item.Note.OptionsB[index].Key = label;
-									item.Note.OptionsB[index].Value = FindString(subNode, (string) StringTable.ValueKey());
-									item.Note.OptionsB[index].Label = FindString(subNode, (string) StringTable.LabelKey());
-									item.Note.OptionsB[index].Font = FindString(subNode, (string) StringTable.FontKey());
+									item.Note.OptionsB[index].Number = label;
+									item.Note.OptionsB[index].Kind = FindString(subNode, (string) StringTable.ValueKey());
+									item.Note.OptionsB[index].Position = FindString(subNode, (string) StringTable.LabelKey());
+									item.Note.OptionsB[index].Note = FindString(subNode, (string) StringTable.FontKey());
 									item.Note.OptionsB[index].Name = FindString(subNode, (string) StringTable.NameKey());
 								}
 								else if (isOptionC)
@@ -681,10 +681,10 @@ namespace XmlAccess
 										}
 									}
 									item.Note.OptionsC[index] = new CatalogItem.ItemTertiary.TertiaryOptionC();
-									item.Note.OptionsC[index].Key = label;
-									item.Note.OptionsC[index].Value = FindString(subNode, (string) StringTable.ValueKey());
-									item.Note.OptionsC[index].Label = FindString(subNode, (string) StringTable.LabelKey());
-									item.Note.OptionsC[index].Font = FindString(subNode, (string) StringTable.FontKey());
+									item.Note.OptionsC[index].Number = label;
+									item.Note.OptionsC[index].Kind = FindString(subNode, (string) StringTable.ValueKey());
+									item.Note.OptionsC[index].Position = FindString(subNode, (string) StringTable.LabelKey());
+									item.Note.OptionsC[index].Note = FindString(subNode, (string) StringTable.FontKey());
 									item.Note.OptionsC[index].Name = FindString(subNode, (string) StringTable.NameKey());
 								}
 								else if (isOptionD)
@@ -740,10 +740,10 @@ namespace XmlAccess
 										}
 									}
 									item.Note.OptionsD[index] = new CatalogItem.ItemTertiary.TertiaryOptionD();
-									item.Note.OptionsD[index].Key = label;
-									item.Note.OptionsD[index].Value = FindString(subNode, (string) StringTable.ValueKey());
-									item.Note.OptionsD[index].Label = FindString(subNode, (string) StringTable.LabelKey());
-									item.Note.OptionsD[index].Font = FindString(subNode, (string) StringTable.FontKey());
+									item.Note.OptionsD[index].Number = label;
+									item.Note.OptionsD[index].Kind = FindString(subNode, (string) StringTable.ValueKey());
+									item.Note.OptionsD[index].Position = FindString(subNode, (string) StringTable.LabelKey());
+									item.Note.OptionsD[index].Note = FindString(subNode, (string) StringTable.FontKey());
 									item.Note.OptionsD[index].Name = FindString(subNode, (string) StringTable.NameKey());
 								}
 							}

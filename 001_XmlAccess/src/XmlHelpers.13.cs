@@ -116,8 +116,8 @@ namespace XmlAccess
 							// element has more than one base child only the sides of the last one
 							// are kept.
 							entry.Details = new ImportModel.Definitions.SchemaEntry.EntryDetails();
-							entry.Details.Position = FindInt(baseNode, StringTable.LookupKey1());
-							entry.Details.Size = FindInt(baseNode, StringTable.LookupKey2());
+							entry.Details.StepCount = FindInt(baseNode, StringTable.LookupKey1());
+							entry.Details.LandingCount = FindInt(baseNode, StringTable.LookupKey2());
 							sides = NodeAccessors.ChildListOf(NodeAccessors.ItemAt18(NodeAccessors.ChildrenOf8(NodeAccessors.ItemAt19(nodes, i)), k));
 							int s;
 							s = 0;
@@ -172,9 +172,9 @@ namespace XmlAccess
 								if (isExtended)
 								{
 									entry.Details.Extended = new ImportModel.Definitions.SchemaEntry.EntryDetails.ExtendedDetail();
-									entry.Details.Extended.First = FindString(NodeAccessors.ItemAt22(sides, s), StringTable.LookupKey4());
-									entry.Details.Extended.Second = FindString(NodeAccessors.ItemAt23(sides, s), StringTable.LookupKey5());
-									entry.Details.Extended.Third = FindString(NodeAccessors.ItemAt24(sides, s), StringTable.LookupKey6());
+									entry.Details.Extended.Number = FindString(NodeAccessors.ItemAt22(sides, s), StringTable.LookupKey4());
+									entry.Details.Extended.RiserHeight = FindString(NodeAccessors.ItemAt23(sides, s), StringTable.LookupKey5());
+									entry.Details.Extended.NumberingMethod = FindString(NodeAccessors.ItemAt24(sides, s), StringTable.LookupKey6());
 								}
 								else if (isPair)
 								{
@@ -214,10 +214,10 @@ namespace XmlAccess
 											}
 										}
 										entry.Details.Parameters[slot] = new ImportModel.Definitions.SchemaEntry.EntryDetails.ParameterInfo();
-										entry.Details.Parameters[slot].Name = side;
-										entry.Details.Parameters[slot].First = FindString(NodeAccessors.ItemAt28(NodeAccessors.ChildrenOf11(NodeAccessors.ItemAt29(sides, s)), p), StringTable.LookupKey4());
-										entry.Details.Parameters[slot].Second = FindString(NodeAccessors.ItemAt30(NodeAccessors.ChildrenOf12(NodeAccessors.ItemAt31(sides, s)), p), StringTable.LookupKey5());
-										entry.Details.Parameters[slot].Third = FindString(NodeAccessors.ItemAt32(NodeAccessors.ChildrenOf13(NodeAccessors.ItemAt33(sides, s)), p), StringTable.LookupKey6());
+										entry.Details.Parameters[slot].Number = side;
+										entry.Details.Parameters[slot].Depth = FindString(NodeAccessors.ItemAt28(NodeAccessors.ChildrenOf11(NodeAccessors.ItemAt29(sides, s)), p), StringTable.LookupKey4());
+										entry.Details.Parameters[slot].TreadAngle = FindString(NodeAccessors.ItemAt30(NodeAccessors.ChildrenOf12(NodeAccessors.ItemAt31(sides, s)), p), StringTable.LookupKey5());
+										entry.Details.Parameters[slot].OpeningAngle = FindString(NodeAccessors.ItemAt32(NodeAccessors.ChildrenOf13(NodeAccessors.ItemAt33(sides, s)), p), StringTable.LookupKey6());
 										p ++;
 									}
 								}
@@ -269,10 +269,10 @@ namespace XmlAccess
 											}
 										}
 										entry.Details.Returns[slot] = new ImportModel.Definitions.SchemaEntry.EntryDetails.ReturnInfo();
-										entry.Details.Returns[slot].Name = corner;
-										entry.Details.Returns[slot].First = FindString(NodeAccessors.ItemAt36(NodeAccessors.ChildrenOf15(NodeAccessors.ItemAt37(sides, s)), q), StringTable.LookupKey4());
-										entry.Details.Returns[slot].Second = FindString(NodeAccessors.ItemAt38(NodeAccessors.ChildrenOf16(NodeAccessors.ItemAt39(sides, s)), q), StringTable.LookupKey5());
-										entry.Details.Returns[slot].Third = FindString(NodeAccessors.ItemAt40(NodeAccessors.ChildrenOf17(NodeAccessors.ItemAt41(sides, s)), q), StringTable.LookupKey6());
+										entry.Details.Returns[slot].Number = corner;
+										entry.Details.Returns[slot].Depth = FindString(NodeAccessors.ItemAt36(NodeAccessors.ChildrenOf15(NodeAccessors.ItemAt37(sides, s)), q), StringTable.LookupKey4());
+										entry.Details.Returns[slot].TreadAngle = FindString(NodeAccessors.ItemAt38(NodeAccessors.ChildrenOf16(NodeAccessors.ItemAt39(sides, s)), q), StringTable.LookupKey5());
+										entry.Details.Returns[slot].OpeningAngle = FindString(NodeAccessors.ItemAt40(NodeAccessors.ChildrenOf17(NodeAccessors.ItemAt41(sides, s)), q), StringTable.LookupKey6());
 										q ++;
 									}
 								}

@@ -42,11 +42,11 @@ namespace XmlAccess
 					// missing attribute decides the default.
 					record.Id = FindInt(NodeAccessors.GetChildNode762(records, recordIndex), StringTable.SegmentAt716Len4());
 					record.Name = FindString(NodeAccessors.GetChildNode772(records, recordIndex), StringTable.SegmentAt7810Len8());
-					record.Code = FindString(NodeAccessors.GetChildNode782(records, recordIndex), StringTable.SegmentAt11052Len8());
-					record.Flag1 = IsNodeEnabled(NodeAccessors.GetChildNode79(records, recordIndex), StringTable.SegmentAt22818Len24());
-					record.Flag2 = IsNodeEnabled(NodeAccessors.GetChildNode80(records, recordIndex), StringTable.SegmentAt10894Len18());
-					record.Flag3 = IsNodeEnabled(NodeAccessors.GetChildNode81(records, recordIndex), StringTable.SegmentAt23262Len14());
-					record.Comment = FindString(NodeAccessors.GetChildNode82(records, recordIndex), StringTable.SegmentAt7724Len34());
+					record.Material = FindString(NodeAccessors.GetChildNode782(records, recordIndex), StringTable.SegmentAt11052Len8());
+					record.HasCornerAngle = IsNodeEnabled(NodeAccessors.GetChildNode79(records, recordIndex), StringTable.SegmentAt22818Len24());
+					record.ConvertLandingToTread = IsNodeEnabled(NodeAccessors.GetChildNode80(records, recordIndex), StringTable.SegmentAt10894Len18());
+					record.RestAgainstBuildingPart = IsNodeEnabled(NodeAccessors.GetChildNode81(records, recordIndex), StringTable.SegmentAt23262Len14());
+					record.ReferenceCount = FindString(NodeAccessors.GetChildNode82(records, recordIndex), StringTable.SegmentAt7724Len34());
 					// The first pass over the child elements only creates empty group objects. A
 					// later child of the same kind replaces the earlier object, so only one
 					// Content and one Actions group survive per record.
@@ -199,7 +199,7 @@ namespace XmlAccess
 								{
 									record.Content.Item = new ImportModel.Definitions.EntryRecord2.ContentGroup.GroupItem();
 									
-									record.Content.Item.Value = FindDouble(NodeAccessors.NodeItem1(nodes, childIndex), StringTable.SegmentAt780Len10());
+									record.Content.Item.Projection = FindDouble(NodeAccessors.NodeItem1(nodes, childIndex), StringTable.SegmentAt780Len10());
 								}
 								if (isSecondKind)
 								{
@@ -229,16 +229,16 @@ namespace XmlAccess
 									}
 									record.Content.Slots[slotIndex] = new ImportModel.Definitions.EntryRecord2.ContentGroup.GroupSlot();
 									
-									record.Content.Slots[slotIndex].Position = position;
-									record.Content.Slots[slotIndex].Value = FindDouble(NodeAccessors.NodeItem3(nodes, childIndex), StringTable.SegmentAt780Len10());
+									record.Content.Slots[slotIndex].Number = position;
+									record.Content.Slots[slotIndex].RiserHeight = FindDouble(NodeAccessors.NodeItem3(nodes, childIndex), StringTable.SegmentAt780Len10());
 								}
 								if (isThirdKind)
 								{
 									// The extras array has three entries: index 0 and 1 for the
 									// two recognised positions and index 2 for everything else.
-									if (record.Content.Extras == null)
+									if (record.Content.ExtraSlots == null)
 									{
-										record.Content.Extras = new ImportModel.Definitions.EntryRecord2.ContentGroup.GroupSlotExtra[3];
+										record.Content.ExtraSlots = new ImportModel.Definitions.EntryRecord2.ContentGroup.GroupSlotExtra[3];
 									}
 									position = FindString(NodeAccessors.NodeItem4(nodes, childIndex), StringTable.SegmentAt10022Len6());
 									var extraIndex = 2;
@@ -264,10 +264,10 @@ namespace XmlAccess
 											extraIndex = 1;
 										}
 									}
-									record.Content.Extras[extraIndex] = new ImportModel.Definitions.EntryRecord2.ContentGroup.GroupSlotExtra();
+									record.Content.ExtraSlots[extraIndex] = new ImportModel.Definitions.EntryRecord2.ContentGroup.GroupSlotExtra();
 									
-									record.Content.Extras[extraIndex].Position = position;
-									record.Content.Extras[extraIndex].Value = FindDouble(NodeAccessors.NodeItem5(nodes, childIndex), StringTable.SegmentAt780Len10());
+									record.Content.ExtraSlots[extraIndex].Number = position;
+									record.Content.ExtraSlots[extraIndex].RiserHeight = FindDouble(NodeAccessors.NodeItem5(nodes, childIndex), StringTable.SegmentAt780Len10());
 								}
 							}
 						}
@@ -279,8 +279,8 @@ namespace XmlAccess
 							// loaded by an earlier section of the same kind.
 							record.Actions = new ImportModel.Definitions.EntryRecord2.ActionGroup();
 							
-							record.Actions.Width = FindDouble(NodeAccessors.NodeItem9(NodeAccessors.ChildList3(NodeAccessors.NodeItem8(records, recordIndex)), sectionIndex), StringTable.SegmentAt2006Len30());
-							record.Actions.Height = FindDouble(NodeAccessors.NodeItem11(NodeAccessors.ChildList4(NodeAccessors.NodeItem10(records, recordIndex)), sectionIndex), StringTable.SegmentAt20224Len36());
+							record.Actions.FloorHeightDifference = FindDouble(NodeAccessors.NodeItem9(NodeAccessors.ChildList3(NodeAccessors.NodeItem8(records, recordIndex)), sectionIndex), StringTable.SegmentAt2006Len30());
+							record.Actions.SizeX = FindDouble(NodeAccessors.NodeItem11(NodeAccessors.ChildList4(NodeAccessors.NodeItem10(records, recordIndex)), sectionIndex), StringTable.SegmentAt20224Len36());
 							// This loop only allocates the item arrays, sized 12, 4, 4 and 6. Its
 							// flags are never cleared, so once a kind has been seen it stays set
 							// for the rest of the section, and the else-if order means the
@@ -472,10 +472,10 @@ namespace XmlAccess
 									// position replaces the first.
 									record.Actions.ItemsA[slot] = new ImportModel.Definitions.EntryRecord2.ActionGroup.ActionItemA();
 									
-									record.Actions.ItemsA[slot].Position = position;
-									record.Actions.ItemsA[slot].Name = FindString(NodeAccessors.NodeItem15(nodes, valueIndex), StringTable.SegmentAt876Len16());
-									record.Actions.ItemsA[slot].Kind = FindString(NodeAccessors.NodeItem16(nodes, valueIndex), StringTable.SegmentAt340Len2());
-									record.Actions.ItemsA[slot].Value = FindDouble(NodeAccessors.NodeItem17(nodes, valueIndex), StringTable.SegmentAt8916Len10());
+									record.Actions.ItemsA[slot].ConvertLandingToTread = position;
+									record.Actions.ItemsA[slot].RestAgainstBuildingPart = FindString(NodeAccessors.NodeItem15(nodes, valueIndex), StringTable.SegmentAt876Len16());
+									record.Actions.ItemsA[slot].RestAgainstWall = FindString(NodeAccessors.NodeItem16(nodes, valueIndex), StringTable.SegmentAt340Len2());
+									record.Actions.ItemsA[slot].Thickness = FindDouble(NodeAccessors.NodeItem17(nodes, valueIndex), StringTable.SegmentAt8916Len10());
 								}
 								else if (isFourthKind)
 								{
@@ -521,10 +521,10 @@ namespace XmlAccess
 									
 									record.Actions.ItemsB[slot] = new ImportModel.Definitions.EntryRecord2.ActionGroup.ActionItemB();
 									
-									record.Actions.ItemsB[slot].Position = position;
-									record.Actions.ItemsB[slot].Name = FindString(NodeAccessors.NodeItem19(nodes, valueIndex), StringTable.SegmentAt876Len16());
-									record.Actions.ItemsB[slot].Kind = FindString(NodeAccessors.NodeItem20(nodes, valueIndex), StringTable.SegmentAt340Len2());
-									record.Actions.ItemsB[slot].Value = FindDouble(NodeAccessors.NodeItem21(nodes, valueIndex), StringTable.SegmentAt8916Len10());
+									record.Actions.ItemsB[slot].ConvertLandingToTread = position;
+									record.Actions.ItemsB[slot].RestAgainstBuildingPart = FindString(NodeAccessors.NodeItem19(nodes, valueIndex), StringTable.SegmentAt876Len16());
+									record.Actions.ItemsB[slot].RestAgainstWall = FindString(NodeAccessors.NodeItem20(nodes, valueIndex), StringTable.SegmentAt340Len2());
+									record.Actions.ItemsB[slot].PostDistanceX = FindDouble(NodeAccessors.NodeItem21(nodes, valueIndex), StringTable.SegmentAt8916Len10());
 								}
 								else if (isFifthKind)
 								{
@@ -570,10 +570,10 @@ namespace XmlAccess
 									
 									record.Actions.ItemsC[slot] = new ImportModel.Definitions.EntryRecord2.ActionGroup.ActionItemC();
 									
-									record.Actions.ItemsC[slot].Position = position;
-									record.Actions.ItemsC[slot].Name = FindString(NodeAccessors.NodeItem23(nodes, valueIndex), StringTable.SegmentAt876Len16());
-									record.Actions.ItemsC[slot].Kind = FindString(NodeAccessors.NodeItem24(nodes, valueIndex), StringTable.SegmentAt340Len2());
-									record.Actions.ItemsC[slot].Value = FindDouble(NodeAccessors.NodeItem25(nodes, valueIndex), StringTable.SegmentAt8916Len10());
+									record.Actions.ItemsC[slot].Number = position;
+									record.Actions.ItemsC[slot].TurnPost = FindString(NodeAccessors.NodeItem23(nodes, valueIndex), StringTable.SegmentAt876Len16());
+									record.Actions.ItemsC[slot].Steepness = FindString(NodeAccessors.NodeItem24(nodes, valueIndex), StringTable.SegmentAt340Len2());
+									record.Actions.ItemsC[slot].WindingAngle = FindDouble(NodeAccessors.NodeItem25(nodes, valueIndex), StringTable.SegmentAt8916Len10());
 								}
 								else if (isSixthKind)
 								{
@@ -635,10 +635,10 @@ namespace XmlAccess
 									
 									record.Actions.ItemsD[slot] = new ImportModel.Definitions.EntryRecord2.ActionGroup.ActionItemD();
 									
-									record.Actions.ItemsD[slot].Position = position;
-									record.Actions.ItemsD[slot].Name = FindString(NodeAccessors.NodeItem27(nodes, valueIndex), StringTable.SegmentAt876Len16());
-									record.Actions.ItemsD[slot].Kind = FindString(NodeAccessors.NodeItem28(nodes, valueIndex), StringTable.SegmentAt340Len2());
-									record.Actions.ItemsD[slot].Value = FindDouble(NodeAccessors.NodeItem29(nodes, valueIndex), StringTable.SegmentAt8916Len10());
+									record.Actions.ItemsD[slot].Number = position;
+									record.Actions.ItemsD[slot].TurnOffAxis = FindString(NodeAccessors.NodeItem27(nodes, valueIndex), StringTable.SegmentAt876Len16());
+									record.Actions.ItemsD[slot].TurnPost = FindString(NodeAccessors.NodeItem28(nodes, valueIndex), StringTable.SegmentAt340Len2());
+									record.Actions.ItemsD[slot].PreviousSegmentAngle = FindDouble(NodeAccessors.NodeItem29(nodes, valueIndex), StringTable.SegmentAt8916Len10());
 									
 								}
 							}

@@ -35,9 +35,9 @@ namespace XmlAccess
 					ImportModel.Definitions.Row row = new ImportModel.Definitions.Row();
 					row.Id = FindInt(node, StringTable.SegmentAt716Len4());
 					row.Name = FindString(node, StringTable.SegmentAt7810Len8());
-					row.Code = FindString(node, StringTable.SegmentAt11052Len8());
-					row.Kind = FindString(node, StringTable.DecodeText16688_24());
-					row.Note = FindString(node, StringTable.SegmentAt7724Len34());
+					row.Material = FindString(node, StringTable.SegmentAt11052Len8());
+					row.ReferenceCount = FindString(node, StringTable.DecodeText16688_24());
+					row.GeometryType = FindString(node, StringTable.SegmentAt7724Len34());
 					// The first pass over children only creates the part objects, so the second
 					// pass can fill them in. If a node has two children of the same kind, the
 					// later one replaces the earlier object before any values are read.
@@ -156,7 +156,7 @@ namespace XmlAccess
 								if (hasValue)
 								{
 									row.Simple.Item = new ImportModel.Definitions.Row.SimplePart.SubItem();
-									row.Simple.Item.Value = FindDouble(entries[m], StringTable.SegmentAt6816Len28());
+									row.Simple.Item.Height = FindDouble(entries[m], StringTable.SegmentAt6816Len28());
 								}
 							}
 						}
@@ -166,7 +166,7 @@ namespace XmlAccess
 							XmlNodeList entries = section.ChildNodes;
 							// The section's own attribute goes on the part itself, separate from
 							// the per-entry slots filled below.
-							row.Complex.Value = FindDouble(section, StringTable.SegmentAt2006Len30());
+							row.Complex.Width = FindDouble(section, StringTable.SegmentAt2006Len30());
 							for (int entryIndex = 0; entryIndex < entries.Count; entryIndex++)
 							{
 								XmlNode entry = entries[entryIndex];
@@ -257,10 +257,10 @@ namespace XmlAccess
 									// being rejected. The array is indexed directly, which relies
 									// on the slot types allowing member assignment on an array
 									// element.
-									row.Complex.Fields[slot].Key = key;
-									row.Complex.Fields[slot].Name = FindString(entry, StringTable.SegmentAt876Len16());
-									row.Complex.Fields[slot].Code = FindString(entry, StringTable.SegmentAt340Len2());
-									row.Complex.Fields[slot].Value = FindDouble(entry, StringTable.SegmentAt8916Len10());
+									row.Complex.Fields[slot].Number = key;
+									row.Complex.Fields[slot].Situation = FindString(entry, StringTable.SegmentAt876Len16());
+									row.Complex.Fields[slot].DecorationPillar = FindString(entry, StringTable.SegmentAt340Len2());
+									row.Complex.Fields[slot].Diameter = FindDouble(entry, StringTable.SegmentAt8916Len10());
 								}
 								else if (isArg)
 								{
@@ -296,10 +296,10 @@ namespace XmlAccess
 											}
 										}
 									}
-									row.Complex.Args[slot].Key = key;
-									row.Complex.Args[slot].Name = FindString(entry, StringTable.SegmentAt876Len16());
-									row.Complex.Args[slot].Code = FindString(entry, StringTable.SegmentAt340Len2());
-									row.Complex.Args[slot].Value = FindDouble(entry, StringTable.SegmentAt8916Len10());
+									row.Complex.Args[slot].Number = key;
+									row.Complex.Args[slot].Situation = FindString(entry, StringTable.SegmentAt876Len16());
+									row.Complex.Args[slot].DecorationPillar = FindString(entry, StringTable.SegmentAt340Len2());
+									row.Complex.Args[slot].Diameter = FindDouble(entry, StringTable.SegmentAt8916Len10());
 								}
 								else if (isCall)
 								{
@@ -336,20 +336,20 @@ namespace XmlAccess
 											}
 										}
 									}
-									row.Complex.Calls[slot].Key = key;
-									row.Complex.Calls[slot].Name = FindString(entry, StringTable.SegmentAt876Len16());
-									row.Complex.Calls[slot].Code = FindString(entry, StringTable.SegmentAt340Len2());
-									row.Complex.Calls[slot].Value = FindDouble(entry, StringTable.SegmentAt8916Len10());
+									row.Complex.Calls[slot].Number = key;
+									row.Complex.Calls[slot].Situation = FindString(entry, StringTable.SegmentAt876Len16());
+									row.Complex.Calls[slot].DecorationPillar = FindString(entry, StringTable.SegmentAt340Len2());
+									row.Complex.Calls[slot].Diameter = FindDouble(entry, StringTable.SegmentAt8916Len10());
 								}
 							}
 						}
 						else if (isListPart)
 						{
 							XmlNode section = node.ChildNodes[k];
-							row.Listing.Name = FindString(section, StringTable.SegmentAt12940Len30());
-							row.Listing.Code = FindString(section, StringTable.SegmentAt34154Len24());
-							row.Listing.Kind = FindString(section, StringTable.SegmentAt7528Len24());
-							row.Listing.Value = FindDouble(section, StringTable.SegmentAt780Len10());
+							row.Listing.Situation = FindString(section, StringTable.SegmentAt12940Len30());
+							row.Listing.SituationY = FindString(section, StringTable.SegmentAt34154Len24());
+							row.Listing.SituationX = FindString(section, StringTable.SegmentAt7528Len24());
+							row.Listing.Thickness = FindDouble(section, StringTable.SegmentAt780Len10());
 						}
 					}
 					Model.DefinitionData.Rows.Add(row);

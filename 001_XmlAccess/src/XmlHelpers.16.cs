@@ -44,8 +44,8 @@ namespace XmlAccess
                     // check after the import accepts exactly these four names on it.
                     spec.Id = FindInt(NodeAccessors.GetChildNodeAt4515(sheetNodes, sheetIndex), (string)StringTable.SegmentAt716Len4());
                     spec.Name = FindString(NodeAccessors.GetChildNodeAt4615(sheetNodes, sheetIndex), (string)StringTable.SegmentAt7810Len8());
-                    spec.Code = FindString(NodeAccessors.GetChildNodeAt4714(sheetNodes, sheetIndex), (string)StringTable.SegmentAt11052Len8());
-                    spec.Description = FindString(NodeAccessors.GetChildNodeAt4817(sheetNodes, sheetIndex), (string)StringTable.SegmentAt7724Len34());
+                    spec.Material = FindString(NodeAccessors.GetChildNodeAt4714(sheetNodes, sheetIndex), (string)StringTable.SegmentAt11052Len8());
+                    spec.ReferenceCount = FindString(NodeAccessors.GetChildNodeAt4817(sheetNodes, sheetIndex), (string)StringTable.SegmentAt7724Len34());
                     // This first pass over the sheet's children only creates the Field and
                     // Parameters containers, and the second pass writes into them. The second pass
                     // recognises a section with exactly the same name tests, so spec.Field or
@@ -184,7 +184,7 @@ namespace XmlAccess
                                 if (isAttribute)
                                 {
                                     spec.Field.Attribute = new ImportModel.Definitions.SheetSpec.FieldDefinition.AttributeDefinition();
-                                    spec.Field.Attribute.Value = FindDouble(NodeAccessors.GetChildNodeAt6618(entries, entryIndex), (string)StringTable.SegmentAt6Len2());
+                                    spec.Field.Attribute.Thickness = FindDouble(NodeAccessors.GetChildNodeAt6618(entries, entryIndex), (string)StringTable.SegmentAt6Len2());
                                 }
                             }
                         }
@@ -193,8 +193,8 @@ namespace XmlAccess
                             // Width and Height are read from the section element itself, not from
                             // its entries.
                             sectionNode = NodeAccessors.GetChildNodeAt6817(NodeAccessors.GetChildNodes3836(NodeAccessors.GetChildNodeAt6714(sheetNodes, sheetIndex)), sectionIndex);
-                            spec.Parameters.Width = FindDouble(sectionNode, (string)StringTable.SegmentAt10236Len38());
-                            spec.Parameters.Height = FindDouble(sectionNode, (string)StringTable.SegmentAt25616Len36());
+                            spec.Parameters.SizeX = FindDouble(sectionNode, (string)StringTable.SegmentAt10236Len38());
+                            spec.Parameters.SizeY = FindDouble(sectionNode, (string)StringTable.SegmentAt25616Len36());
 
                             entries = NodeAccessors.GetChildNodes4037(NodeAccessors.GetChildNodeAt7016(NodeAccessors.GetChildNodes3935(NodeAccessors.GetChildNodeAt6914(sheetNodes, sheetIndex)), sectionIndex));
                             // This pass only allocates the arrays, and all filling happens in the
@@ -415,10 +415,10 @@ namespace XmlAccess
                                     // Writes the slot chosen above. A second In entry resolving to
                                     // the same slot replaces this one.
                                     spec.Parameters.InParameters[slot] = new ImportModel.Definitions.SheetSpec.ParameterSet.InParameter();
-                                    spec.Parameters.InParameters[slot].Kind = kind;
-                                    spec.Parameters.InParameters[slot].Label = FindString(NodeAccessors.GetChildNodeAt7614(entries, entryIndex), (string)StringTable.SegmentAt876Len16());
-                                    spec.Parameters.InParameters[slot].Unit = FindString(NodeAccessors.GetChildNodeAt7717(entries, entryIndex), (string)StringTable.SegmentAt340Len2());
-                                    spec.Parameters.InParameters[slot].Value = FindDouble(NodeAccessors.GetChildNodeAt7814(entries, entryIndex), (string)StringTable.SegmentAt8916Len10());
+                                    spec.Parameters.InParameters[slot].Upper = kind;
+                                    spec.Parameters.InParameters[slot].Middle = FindString(NodeAccessors.GetChildNodeAt7614(entries, entryIndex), (string)StringTable.SegmentAt876Len16());
+                                    spec.Parameters.InParameters[slot].Lower = FindString(NodeAccessors.GetChildNodeAt7717(entries, entryIndex), (string)StringTable.SegmentAt340Len2());
+                                    spec.Parameters.InParameters[slot].PartHeight = FindDouble(NodeAccessors.GetChildNodeAt7814(entries, entryIndex), (string)StringTable.SegmentAt8916Len10());
                                 }
                                 else if (isOut)
                                 {
@@ -449,10 +449,10 @@ namespace XmlAccess
                                         }
                                     }
                                     spec.Parameters.OutParameters[slot] = new ImportModel.Definitions.SheetSpec.ParameterSet.OutParameter();
-                                    spec.Parameters.OutParameters[slot].Kind = kind;
-                                    spec.Parameters.OutParameters[slot].Label = FindString(NodeAccessors.GetChildNodeAt8013(entries, entryIndex), (string)StringTable.SegmentAt876Len16());
-                                    spec.Parameters.OutParameters[slot].Unit = FindString(NodeAccessors.GetChildNodeAt8114(entries, entryIndex), (string)StringTable.SegmentAt340Len2());
-                                    spec.Parameters.OutParameters[slot].Value = FindDouble(NodeAccessors.GetChildNodeAt8214(entries, entryIndex), (string)StringTable.SegmentAt8916Len10());
+                                    spec.Parameters.OutParameters[slot].Left = kind;
+                                    spec.Parameters.OutParameters[slot].Middle = FindString(NodeAccessors.GetChildNodeAt8013(entries, entryIndex), (string)StringTable.SegmentAt876Len16());
+                                    spec.Parameters.OutParameters[slot].Right = FindString(NodeAccessors.GetChildNodeAt8114(entries, entryIndex), (string)StringTable.SegmentAt340Len2());
+                                    spec.Parameters.OutParameters[slot].PartWidth = FindDouble(NodeAccessors.GetChildNodeAt8214(entries, entryIndex), (string)StringTable.SegmentAt8916Len10());
                                 }
                                 else if (isRef)
                                 {
@@ -483,10 +483,10 @@ namespace XmlAccess
                                         }
                                     }
                                     spec.Parameters.RefParameters[slot] = new ImportModel.Definitions.SheetSpec.ParameterSet.RefParameter();
-                                    spec.Parameters.RefParameters[slot].Kind = kind;
-                                    spec.Parameters.RefParameters[slot].Label = FindString(NodeAccessors.GetChildNodeAt8416(entries, entryIndex), (string)StringTable.SegmentAt876Len16());
-                                    spec.Parameters.RefParameters[slot].Unit = FindString(NodeAccessors.GetChildNodeAt8511(entries, entryIndex), (string)StringTable.SegmentAt340Len2());
-                                    spec.Parameters.RefParameters[slot].Value = FindDouble(NodeAccessors.GetChildNodeAt8613(entries, entryIndex), (string)StringTable.SegmentAt8916Len10());
+                                    spec.Parameters.RefParameters[slot].Left = kind;
+                                    spec.Parameters.RefParameters[slot].Middle = FindString(NodeAccessors.GetChildNodeAt8416(entries, entryIndex), (string)StringTable.SegmentAt876Len16());
+                                    spec.Parameters.RefParameters[slot].Right = FindString(NodeAccessors.GetChildNodeAt8511(entries, entryIndex), (string)StringTable.SegmentAt340Len2());
+                                    spec.Parameters.RefParameters[slot].Depth = FindDouble(NodeAccessors.GetChildNodeAt8613(entries, entryIndex), (string)StringTable.SegmentAt8916Len10());
                                 }
                                 else if (isSetter)
                                 {
@@ -711,11 +711,11 @@ namespace XmlAccess
                                     for (slot = first; slot <= last; slot++)
                                     {
                                         spec.Parameters.Setters[slot] = new ImportModel.Definitions.SheetSpec.ParameterSet.SetterParameter();
-                                        spec.Parameters.Setters[slot].Kind = kind;
-                                        spec.Parameters.Setters[slot].Position = position;
-                                        spec.Parameters.Setters[slot].Label = FindString(NodeAccessors.NodeListItem178(entries, entryIndex), (string)StringTable.SegmentAt876Len16());
-                                        spec.Parameters.Setters[slot].Unit = FindString(NodeAccessors.NodeListItem217(entries, entryIndex), (string)StringTable.SegmentAt340Len2());
-                                        spec.Parameters.Setters[slot].Value = FindDouble(NodeAccessors.NodeListItem315(entries, entryIndex), (string)StringTable.SegmentAt8916Len10());
+                                        spec.Parameters.Setters[slot].Upper = kind;
+                                        spec.Parameters.Setters[slot].Middle = position;
+                                        spec.Parameters.Setters[slot].Lower = FindString(NodeAccessors.NodeListItem178(entries, entryIndex), (string)StringTable.SegmentAt876Len16());
+                                        spec.Parameters.Setters[slot].Count = FindString(NodeAccessors.NodeListItem217(entries, entryIndex), (string)StringTable.SegmentAt340Len2());
+                                        spec.Parameters.Setters[slot].Depth = FindDouble(NodeAccessors.NodeListItem315(entries, entryIndex), (string)StringTable.SegmentAt8916Len10());
                                     }
                                 }
                                 else if (isStrokeMark)
@@ -766,11 +766,11 @@ namespace XmlAccess
                                         }
                                     }
                                     spec.Parameters.StrokeMarks[slot] = new ImportModel.Definitions.SheetSpec.ParameterSet.StrokeMark();
-                                    spec.Parameters.StrokeMarks[slot].Kind = kind;
-                                    spec.Parameters.StrokeMarks[slot].Label = FindString(NodeAccessors.NodeListItem511(entries, entryIndex), (string)StringTable.SegmentAt876Len16());
-                                    spec.Parameters.StrokeMarks[slot].Unit = FindString(NodeAccessors.NodeListItem614(entries, entryIndex), (string)StringTable.SegmentAt340Len2());
+                                    spec.Parameters.StrokeMarks[slot].Group = kind;
+                                    spec.Parameters.StrokeMarks[slot].Number = FindString(NodeAccessors.NodeListItem511(entries, entryIndex), (string)StringTable.SegmentAt876Len16());
+                                    spec.Parameters.StrokeMarks[slot].DoorFrame = FindString(NodeAccessors.NodeListItem614(entries, entryIndex), (string)StringTable.SegmentAt340Len2());
                                     // Stroke marks carry an integer Count in place of a Value.
-                                    spec.Parameters.StrokeMarks[slot].Count = FindInt(NodeAccessors.NodeListItem716(entries, entryIndex), (string)StringTable.SegmentAt128Len2());
+                                    spec.Parameters.StrokeMarks[slot].PaneNumber = FindInt(NodeAccessors.NodeListItem716(entries, entryIndex), (string)StringTable.SegmentAt128Len2());
                                 }
                                 else if (isStrokeWidth)
                                 {
@@ -810,12 +810,12 @@ namespace XmlAccess
                                         }
                                     }
                                     spec.Parameters.StrokeWidths[slot] = new ImportModel.Definitions.SheetSpec.ParameterSet.StrokeWidth();
-                                    spec.Parameters.StrokeWidths[slot].Kind = kind;
-                                    spec.Parameters.StrokeWidths[slot].Label = FindString(NodeAccessors.NodeListItem911(entries, entryIndex), (string)StringTable.SegmentAt876Len16());
-                                    spec.Parameters.StrokeWidths[slot].Unit = FindString(NodeAccessors.NodeListItem1011(entries, entryIndex), (string)StringTable.SegmentAt340Len2());
-                                    spec.Parameters.StrokeWidths[slot].Count = FindInt(NodeAccessors.NodeListItem1110(entries, entryIndex), (string)StringTable.SegmentAt128Len2());
+                                    spec.Parameters.StrokeWidths[slot].Group = kind;
+                                    spec.Parameters.StrokeWidths[slot].Number = FindString(NodeAccessors.NodeListItem911(entries, entryIndex), (string)StringTable.SegmentAt876Len16());
+                                    spec.Parameters.StrokeWidths[slot].DoorFrame = FindString(NodeAccessors.NodeListItem1011(entries, entryIndex), (string)StringTable.SegmentAt340Len2());
+                                    spec.Parameters.StrokeWidths[slot].FlatNumber = FindInt(NodeAccessors.NodeListItem1110(entries, entryIndex), (string)StringTable.SegmentAt128Len2());
                                     // Stroke widths carry both a Count and a Size.
-                                    spec.Parameters.StrokeWidths[slot].Size = FindDouble(NodeAccessors.NodeListItem1212(entries, entryIndex), (string)StringTable.SegmentAt578Len12());
+                                    spec.Parameters.StrokeWidths[slot].FlatStep = FindDouble(NodeAccessors.NodeListItem1212(entries, entryIndex), (string)StringTable.SegmentAt578Len12());
                                 }
                             }
                         }

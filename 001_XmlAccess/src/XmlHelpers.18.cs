@@ -112,9 +112,9 @@ namespace XmlAccess
                         {
                             XNL = nodes[i].ChildNodes[j].ChildNodes;
                             XN = nodes[i].ChildNodes[j];
-                            definition.cpt.cpv = FindDouble(XN, StringTable.SegmentAt6932Len22());
-                            definition.cpt.cpw = FindDouble(XN, StringTable.SegmentAt5666Len12());
-                            definition.cpt.cpx = FindString(XN, StringTable.SegmentAt36646Len26());
+                            definition.cpt.CenterX = FindDouble(XN, StringTable.SegmentAt6932Len22());
+                            definition.cpt.CenterY = FindDouble(XN, StringTable.SegmentAt5666Len12());
+                            definition.cpt.CenterZ = FindString(XN, StringTable.SegmentAt36646Len26());
                             // Each sub-part kind owns one slot. A repeated kind replaces the
                             // earlier object, so the last occurrence wins.
                             for (int k = 0; k < XNL.Count; k++)
@@ -151,35 +151,35 @@ namespace XmlAccess
                                 {
                                     // The object is created here, not in the first pass, so cpy
                                     // stays null when no such part exists.
-                                    definition.cpt.cpy = new ImportModel.Definitions.TypeDefinition.MethodDefinition.ReturnDefinition();
-                                    definition.cpt.cpy.Height = FindDouble(XNL[k], StringTable.SegmentAt340Len2());
+                                    definition.cpt.Height = new ImportModel.Definitions.TypeDefinition.MethodDefinition.ReturnDefinition();
+                                    definition.cpt.Height.Height = FindDouble(XNL[k], StringTable.SegmentAt340Len2());
                                 }
                                 else if (isParameter)
                                 {
-                                    definition.cpt.cpz = new ImportModel.Definitions.TypeDefinition.MethodDefinition.ParameterDefinition();
-                                    definition.cpt.cpz.Width = FindDouble(XNL[k], StringTable.SegmentAt36452Len14());
-                                    definition.cpt.cpz.Thickness = FindDouble(XNL[k], StringTable.SegmentAt4078Len30());
-                                    definition.cpt.cpz.ThicknessRequired = FindDouble(XNL[k], StringTable.SegmentAt30850Len40());
-                                    definition.cpt.cpz.OutsideThicknessRequired = FindDouble(XNL[k], StringTable.SegmentAt5306Len50());
+                                    definition.cpt.Trunk = new ImportModel.Definitions.TypeDefinition.MethodDefinition.ParameterDefinition();
+                                    definition.cpt.Trunk.Width = FindDouble(XNL[k], StringTable.SegmentAt36452Len14());
+                                    definition.cpt.Trunk.Thickness = FindDouble(XNL[k], StringTable.SegmentAt4078Len30());
+                                    definition.cpt.Trunk.ThicknessRequired = FindDouble(XNL[k], StringTable.SegmentAt30850Len40());
+                                    definition.cpt.Trunk.OutsideThicknessRequired = FindDouble(XNL[k], StringTable.SegmentAt5306Len50());
                                 }
                                 else if (isEvent)
                                 {
                                     // Reads three values; the field part below reuses two of the
                                     // same attribute names together with four others.
-                                    definition.cpt.cqa = new ImportModel.Definitions.TypeDefinition.MethodDefinition.EventDefinition();
-                                    definition.cpt.cqa.Width = FindDouble(XNL[k], StringTable.SegmentAt3298Len28());
-                                    definition.cpt.cqa.Thickness = FindDouble(XNL[k], StringTable.SegmentAt36452Len14());
-                                    definition.cpt.cqa.ProjectionHeight = FindDouble(XNL[k], StringTable.SegmentAt27874Len48());
+                                    definition.cpt.Section = new ImportModel.Definitions.TypeDefinition.MethodDefinition.EventDefinition();
+                                    definition.cpt.Section.Width = FindDouble(XNL[k], StringTable.SegmentAt3298Len28());
+                                    definition.cpt.Section.Thickness = FindDouble(XNL[k], StringTable.SegmentAt36452Len14());
+                                    definition.cpt.Section.ProjectionHeight = FindDouble(XNL[k], StringTable.SegmentAt27874Len48());
                                 }
                                 else if (isField)
                                 {
-                                    definition.cpt.cqb = new ImportModel.Definitions.TypeDefinition.MethodDefinition.FieldDefinition();
-                                    definition.cpt.cqb.Diameter = FindDouble(XNL[k], StringTable.SegmentAt3298Len28());
-                                    definition.cpt.cqb.RadiusA = FindDouble(XNL[k], StringTable.SegmentAt36452Len14());
-                                    definition.cpt.cqb.RadiusB = FindDouble(XNL[k], StringTable.SegmentAt4078Len30());
-                                    definition.cpt.cqb.RadiusC = FindDouble(XNL[k], StringTable.SegmentAt27874Len48());
-                                    definition.cpt.cqb.RadiusD = FindDouble(XNL[k], StringTable.SegmentAt30850Len40());
-                                    definition.cpt.cqb.FirstJoint = FindDouble(XNL[k], StringTable.SegmentAt5306Len50());
+                                    definition.cpt.Handrail = new ImportModel.Definitions.TypeDefinition.MethodDefinition.FieldDefinition();
+                                    definition.cpt.Handrail.Diameter = FindDouble(XNL[k], StringTable.SegmentAt3298Len28());
+                                    definition.cpt.Handrail.RadiusA = FindDouble(XNL[k], StringTable.SegmentAt36452Len14());
+                                    definition.cpt.Handrail.RadiusB = FindDouble(XNL[k], StringTable.SegmentAt4078Len30());
+                                    definition.cpt.Handrail.RadiusC = FindDouble(XNL[k], StringTable.SegmentAt27874Len48());
+                                    definition.cpt.Handrail.RadiusD = FindDouble(XNL[k], StringTable.SegmentAt30850Len40());
+                                    definition.cpt.Handrail.FirstJoint = FindDouble(XNL[k], StringTable.SegmentAt5306Len50());
                                 }
                             }
                         }
@@ -256,18 +256,18 @@ namespace XmlAccess
 
                                 if (isGetAccessor)
                                 {
-                                    definition.cpu.Judgment.cra = FindString(XNL[k], StringTable.SegmentAt24332Len62());
-                                    definition.cpu.Judgment.cqw = FindString(XNL[k], StringTable.SegmentAt1274Len48());
-                                    definition.cpu.Judgment.cre = FindInt(XNL[k], StringTable.SegmentAt30306Len48());
-                                    definition.cpu.Judgment.cra = FindString(XNL[k], StringTable.SegmentAt25502Len62());
-                                    definition.cpu.Judgment.cqw = FindString(XNL[k], StringTable.ReadSegment32428Of48());
-                                    definition.cpu.Judgment.cre = FindInt(XNL[k], StringTable.SegmentAt20520Len48());
-                                    definition.cpu.Judgment.crc = FindString(XNL[k], StringTable.SegmentAt34420Len36());
-                                    definition.cpu.Judgment.cqy = FindString(XNL[k], StringTable.SegmentAt31020Len22());
-                                    definition.cpu.Judgment.crg = FindInt(XNL[k], StringTable.SegmentAt22132Len22());
-                                    definition.cpu.Judgment.crd = FindString(XNL[k], StringTable.SegmentAt9150Len26());
-                                    definition.cpu.Judgment.cqz = FindString(XNL[k], StringTable.SegmentAt35970Len12());
-                                    definition.cpu.Judgment.crh = FindDouble(XNL[k], StringTable.SegmentAt24238Len20());
+                                    definition.cpu.Judgment.LeftRightOperator = FindString(XNL[k], StringTable.SegmentAt24332Len62());
+                                    definition.cpu.Judgment.LeftRightClassification = FindString(XNL[k], StringTable.SegmentAt1274Len48());
+                                    definition.cpu.Judgment.PlaneClass = FindInt(XNL[k], StringTable.SegmentAt30306Len48());
+                                    definition.cpu.Judgment.LeftRightOperator = FindString(XNL[k], StringTable.SegmentAt25502Len62());
+                                    definition.cpu.Judgment.LeftRightClassification = FindString(XNL[k], StringTable.ReadSegment32428Of48());
+                                    definition.cpu.Judgment.PlaneClass = FindInt(XNL[k], StringTable.SegmentAt20520Len48());
+                                    definition.cpu.Judgment.LeftRightJudgment = FindString(XNL[k], StringTable.SegmentAt34420Len36());
+                                    definition.cpu.Judgment.Oblique = FindString(XNL[k], StringTable.SegmentAt31020Len22());
+                                    definition.cpu.Judgment.LeftRightClass = FindInt(XNL[k], StringTable.SegmentAt22132Len22());
+                                    definition.cpu.Judgment.UpperLowerClassification = FindString(XNL[k], StringTable.SegmentAt9150Len26());
+                                    definition.cpu.Judgment.UpperLowerOperator = FindString(XNL[k], StringTable.SegmentAt35970Len12());
+                                    definition.cpu.Judgment.LeftRightDifference = FindDouble(XNL[k], StringTable.SegmentAt24238Len20());
                                 }
                                 else if (isAccessorPair)
                                 {
@@ -298,22 +298,22 @@ namespace XmlAccess
                                     // slot empty.
                                     definition.cpu.FrontFrames[index] = new ImportModel.Definitions.TypeDefinition.PropertyDefinition.AccessorPair();
                                     // The raw text that chose the slot is kept with the entry.
-                                    definition.cpu.FrontFrames[index].cri = str;
+                                    definition.cpu.FrontFrames[index].RelativePlane = str;
 
-                                    definition.cpu.FrontFrames[index].crn = FindString(XNL[k], StringTable.SegmentAt24332Len62());
-                                    definition.cpu.FrontFrames[index].crj = FindString(XNL[k], StringTable.SegmentAt1274Len48());
-                                    definition.cpu.FrontFrames[index].crr = FindInt(XNL[k], StringTable.SegmentAt30306Len48());
-                                    definition.cpu.FrontFrames[index].crn = FindString(XNL[k], StringTable.SegmentAt25502Len62());
-                                    definition.cpu.FrontFrames[index].crj = FindString(XNL[k], StringTable.ReadSegment32428Of48());
-                                    definition.cpu.FrontFrames[index].crr = FindInt(XNL[k], StringTable.SegmentAt20520Len48());
-                                    definition.cpu.FrontFrames[index].crp = FindString(XNL[k], StringTable.SegmentAt34420Len36());
-                                    definition.cpu.FrontFrames[index].crl = FindString(XNL[k], StringTable.SegmentAt31020Len22());
-                                    definition.cpu.FrontFrames[index].crt = FindInt(XNL[k], StringTable.SegmentAt22132Len22());
-                                    definition.cpu.FrontFrames[index].crq = FindString(XNL[k], StringTable.SegmentAt9150Len26());
-                                    definition.cpu.FrontFrames[index].crm = FindString(XNL[k], StringTable.SegmentAt35970Len12());
-                                    definition.cpu.FrontFrames[index].cru = FindDouble(XNL[k], StringTable.SegmentAt24238Len20());
-                                    definition.cpu.FrontFrames[index].cru = FindDouble(XNL[k], StringTable.SegmentAt1590Len20());
-                                    definition.cpu.FrontFrames[index].cru = FindDouble(XNL[k], StringTable.SegmentAt1074Len28());
+                                    definition.cpu.FrontFrames[index].PlaneOperator = FindString(XNL[k], StringTable.SegmentAt24332Len62());
+                                    definition.cpu.FrontFrames[index].PlaneLateral = FindString(XNL[k], StringTable.SegmentAt1274Len48());
+                                    definition.cpu.FrontFrames[index].PlaneClass = FindInt(XNL[k], StringTable.SegmentAt30306Len48());
+                                    definition.cpu.FrontFrames[index].PlaneOperator = FindString(XNL[k], StringTable.SegmentAt25502Len62());
+                                    definition.cpu.FrontFrames[index].PlaneLateral = FindString(XNL[k], StringTable.ReadSegment32428Of48());
+                                    definition.cpu.FrontFrames[index].PlaneClass = FindInt(XNL[k], StringTable.SegmentAt20520Len48());
+                                    definition.cpu.FrontFrames[index].RelativeLeftRight = FindString(XNL[k], StringTable.SegmentAt34420Len36());
+                                    definition.cpu.FrontFrames[index].LeftRightOperator = FindString(XNL[k], StringTable.SegmentAt31020Len22());
+                                    definition.cpu.FrontFrames[index].LeftRightClass = FindInt(XNL[k], StringTable.SegmentAt22132Len22());
+                                    definition.cpu.FrontFrames[index].LeftRightLateral = FindString(XNL[k], StringTable.SegmentAt9150Len26());
+                                    definition.cpu.FrontFrames[index].RelativeUpperLower = FindString(XNL[k], StringTable.SegmentAt35970Len12());
+                                    definition.cpu.FrontFrames[index].HorizontalLength = FindDouble(XNL[k], StringTable.SegmentAt24238Len20());
+                                    definition.cpu.FrontFrames[index].HorizontalLength = FindDouble(XNL[k], StringTable.SegmentAt1590Len20());
+                                    definition.cpu.FrontFrames[index].HorizontalLength = FindDouble(XNL[k], StringTable.SegmentAt1074Len28());
                                 }
                                 else if (isEventAccessor)
                                 {
@@ -339,22 +339,22 @@ namespace XmlAccess
                                     // As with pairs, a repeated slot replaces the earlier entry,
                                     // and any unfilled slot stays null.
                                     definition.cpu.SideFrames[index] = new ImportModel.Definitions.TypeDefinition.PropertyDefinition.EventAccessor();
-                                    definition.cpu.SideFrames[index].crx = str;
+                                    definition.cpu.SideFrames[index].RelativePlane = str;
 
-                                    definition.cpu.SideFrames[index].csc = FindString(XNL[k], StringTable.SegmentAt24332Len62());
-                                    definition.cpu.SideFrames[index].cry = FindString(XNL[k], StringTable.SegmentAt1274Len48());
-                                    definition.cpu.SideFrames[index].csg = FindInt(XNL[k], StringTable.SegmentAt30306Len48());
-                                    definition.cpu.SideFrames[index].csc = FindString(XNL[k], StringTable.SegmentAt25502Len62());
-                                    definition.cpu.SideFrames[index].cry = FindString(XNL[k], StringTable.ReadSegment32428Of48());
-                                    definition.cpu.SideFrames[index].csg = FindInt(XNL[k], StringTable.SegmentAt20520Len48());
-                                    definition.cpu.SideFrames[index].cse = FindString(XNL[k], StringTable.SegmentAt34420Len36());
-                                    definition.cpu.SideFrames[index].csa = FindString(XNL[k], StringTable.SegmentAt31020Len22());
-                                    definition.cpu.SideFrames[index].csi = FindInt(XNL[k], StringTable.SegmentAt22132Len22());
-                                    definition.cpu.SideFrames[index].csf = FindString(XNL[k], StringTable.SegmentAt9150Len26());
-                                    definition.cpu.SideFrames[index].csb = FindString(XNL[k], StringTable.SegmentAt35970Len12());
-                                    definition.cpu.SideFrames[index].csj = FindDouble(XNL[k], StringTable.SegmentAt24238Len20());
-                                    definition.cpu.SideFrames[index].csj = FindDouble(XNL[k], StringTable.SegmentAt1590Len20());
-                                    definition.cpu.SideFrames[index].csj = FindDouble(XNL[k], StringTable.SegmentAt1074Len28());
+                                    definition.cpu.SideFrames[index].PlaneOperator = FindString(XNL[k], StringTable.SegmentAt24332Len62());
+                                    definition.cpu.SideFrames[index].PlaneLateral = FindString(XNL[k], StringTable.SegmentAt1274Len48());
+                                    definition.cpu.SideFrames[index].PlaneClass = FindInt(XNL[k], StringTable.SegmentAt30306Len48());
+                                    definition.cpu.SideFrames[index].PlaneOperator = FindString(XNL[k], StringTable.SegmentAt25502Len62());
+                                    definition.cpu.SideFrames[index].PlaneLateral = FindString(XNL[k], StringTable.ReadSegment32428Of48());
+                                    definition.cpu.SideFrames[index].PlaneClass = FindInt(XNL[k], StringTable.SegmentAt20520Len48());
+                                    definition.cpu.SideFrames[index].LeftRightLateral = FindString(XNL[k], StringTable.SegmentAt34420Len36());
+                                    definition.cpu.SideFrames[index].RelativeLeftRight = FindString(XNL[k], StringTable.SegmentAt31020Len22());
+                                    definition.cpu.SideFrames[index].LeftRightClass = FindInt(XNL[k], StringTable.SegmentAt22132Len22());
+                                    definition.cpu.SideFrames[index].LeftRightOperator = FindString(XNL[k], StringTable.SegmentAt9150Len26());
+                                    definition.cpu.SideFrames[index].UpperLowerLateral = FindString(XNL[k], StringTable.SegmentAt35970Len12());
+                                    definition.cpu.SideFrames[index].ParallelLength = FindDouble(XNL[k], StringTable.SegmentAt24238Len20());
+                                    definition.cpu.SideFrames[index].ParallelLength = FindDouble(XNL[k], StringTable.SegmentAt1590Len20());
+                                    definition.cpu.SideFrames[index].ParallelLength = FindDouble(XNL[k], StringTable.SegmentAt1074Len28());
                                 }
                             }
                         }

@@ -45,9 +45,9 @@ namespace XmlAccess
                     // The three record attributes read here are the same three listed in
                     // knownRecordAttributes in the report pass. If one is added or removed here,
                     // change that list as well, or valid files will be reported as unrecognised.
-                    PSetHandler.idTag = FindInt(recordNode, (string)StringTable.SegmentAt716Len4());
-                    PSetHandler.nameTag = FindString(recordNode, (string)StringTable.SegmentAt7810Len8());
-                    PSetHandler.specificationTag = FindString(recordNode, (string)StringTable.SegmentAt11052Len8());
+                    PSetHandler.Id = FindInt(recordNode, (string)StringTable.SegmentAt716Len4());
+                    PSetHandler.Name = FindString(recordNode, (string)StringTable.SegmentAt7810Len8());
+                    PSetHandler.Material = FindString(recordNode, (string)StringTable.SegmentAt11052Len8());
 
                     int propCount;
                     for (propCount = 0; propCount < recordNode.ChildNodes.Count; propCount++)
@@ -79,7 +79,7 @@ namespace XmlAccess
 
                         if (proceed)
                         {
-                            PSetHandler.keywordSet = new ImportModel.Definitions.EntryRecord.KeywordSet();
+                            PSetHandler.Keywords = new ImportModel.Definitions.EntryRecord.KeywordSet();
                         }
                     }
 
@@ -120,7 +120,7 @@ namespace XmlAccess
                             // is not visited, and any text or comment nodes fall through every
                             // name test and are ignored.
                             ifcPropertyDefs = recordNode.ChildNodes[childIndex].ChildNodes;
-                            PSetHandler.keywordSet = new ImportModel.Definitions.EntryRecord.KeywordSet();
+                            PSetHandler.Keywords = new ImportModel.Definitions.EntryRecord.KeywordSet();
 
                             int countPropDefs;
                             for (countPropDefs = 0; countPropDefs < ifcPropertyDefs.Count; countPropDefs++)
@@ -219,141 +219,141 @@ namespace XmlAccess
                                 // Reads the attributes of the identified definition.
                                 if (isAndClause)
                                 {
-                                    PSetHandler.keywordSet.andClause = new ImportModel.Definitions.EntryRecord.KeywordSet.AndClause();
+                                    PSetHandler.Keywords.AndItem = new ImportModel.Definitions.EntryRecord.KeywordSet.AndClause();
                                     // Every kind reads id, name, code and valueA from the same
                                     // attribute names. The remaining attributes differ by kind and
                                     // must match that kind's list in the report pass.
-                                    PSetHandler.keywordSet.andClause.id = FindInt(clauseNode, (string)StringTable.SegmentAt33800Len16());
-                                    PSetHandler.keywordSet.andClause.name = FindString(clauseNode, (string)StringTable.SegmentAt12940Len30());
-                                    PSetHandler.keywordSet.andClause.code = FindString(clauseNode, (string)StringTable.SegmentAt7528Len24());
-                                    PSetHandler.keywordSet.andClause.valueA = FindDouble(clauseNode, (string)StringTable.SegmentAt33258Len22());
-                                    PSetHandler.keywordSet.andClause.valueB = FindDouble(clauseNode, (string)StringTable.SegmentAt340Len2());
-                                    PSetHandler.keywordSet.andClause.valueC = FindDouble(clauseNode, (string)StringTable.SegmentAt6Len2());
-                                    PSetHandler.keywordSet.andClause.textA = FindString(clauseNode, (string)StringTable.SegmentAt876Len16());
-                                    PSetHandler.keywordSet.andClause.valueD = FindDouble(clauseNode, (string)StringTable.SegmentAt12134Len8());
-                                    PSetHandler.keywordSet.andClause.numberA = FindInt(clauseNode, (string)StringTable.SegmentAt12040Len8());
-                                    PSetHandler.keywordSet.andClause.textB = FindString(clauseNode, (string)StringTable.SegmentAt11730Len22());
+                                    PSetHandler.Keywords.AndItem.Number = FindInt(clauseNode, (string)StringTable.SegmentAt33800Len16());
+                                    PSetHandler.Keywords.AndItem.Wall = FindString(clauseNode, (string)StringTable.SegmentAt12940Len30());
+                                    PSetHandler.Keywords.AndItem.MouldingTopBottom = FindString(clauseNode, (string)StringTable.SegmentAt7528Len24());
+                                    PSetHandler.Keywords.AndItem.WidthTopBottom = FindDouble(clauseNode, (string)StringTable.SegmentAt33258Len22());
+                                    PSetHandler.Keywords.AndItem.WidthTop = FindDouble(clauseNode, (string)StringTable.SegmentAt340Len2());
+                                    PSetHandler.Keywords.AndItem.MouldingBottom = FindDouble(clauseNode, (string)StringTable.SegmentAt6Len2());
+                                    PSetHandler.Keywords.AndItem.MouldingTop = FindString(clauseNode, (string)StringTable.SegmentAt876Len16());
+                                    PSetHandler.Keywords.AndItem.MouldingHeight = FindDouble(clauseNode, (string)StringTable.SegmentAt12134Len8());
+                                    PSetHandler.Keywords.AndItem.JointLine = FindInt(clauseNode, (string)StringTable.SegmentAt12040Len8());
+                                    PSetHandler.Keywords.AndItem.WidthBottom = FindString(clauseNode, (string)StringTable.SegmentAt11730Len22());
                                 }
                                 else if (isForClause)
                                 {
-                                    PSetHandler.keywordSet.forClause = new ImportModel.Definitions.EntryRecord.KeywordSet.ForClause();
-                                    PSetHandler.keywordSet.forClause.id = FindInt(clauseNode, (string)StringTable.SegmentAt33800Len16());
-                                    PSetHandler.keywordSet.forClause.name = FindString(clauseNode, (string)StringTable.SegmentAt12940Len30());
-                                    PSetHandler.keywordSet.forClause.code = FindString(clauseNode, (string)StringTable.SegmentAt7528Len24());
-                                    PSetHandler.keywordSet.forClause.valueA = FindDouble(clauseNode, (string)StringTable.SegmentAt33258Len22());
-                                    PSetHandler.keywordSet.forClause.textC = FindString(clauseNode, (string)StringTable.SegmentAt616Len8());
-                                    PSetHandler.keywordSet.forClause.valueE = FindDouble(clauseNode, (string)StringTable.SegmentAt12680Len4());
-                                    PSetHandler.keywordSet.forClause.valueF = FindDouble(clauseNode, (string)StringTable.SegmentAt2196Len4());
-                                    PSetHandler.keywordSet.forClause.valueG = FindDouble(clauseNode, (string)StringTable.SegmentAt746Len4());
-                                    PSetHandler.keywordSet.forClause.valueH = FindDouble(clauseNode, (string)StringTable.SegmentAt612Len4());
-                                    PSetHandler.keywordSet.forClause.textA = FindString(clauseNode, (string)StringTable.SegmentAt876Len16());
-                                    PSetHandler.keywordSet.forClause.valueD = FindDouble(clauseNode, (string)StringTable.SegmentAt12134Len8());
-                                    PSetHandler.keywordSet.forClause.numberA = FindInt(clauseNode, (string)StringTable.SegmentAt12040Len8());
-                                    PSetHandler.keywordSet.forClause.textB = FindString(clauseNode, (string)StringTable.SegmentAt11730Len22());
+                                    PSetHandler.Keywords.ForItem = new ImportModel.Definitions.EntryRecord.KeywordSet.ForClause();
+                                    PSetHandler.Keywords.ForItem.Number = FindInt(clauseNode, (string)StringTable.SegmentAt33800Len16());
+                                    PSetHandler.Keywords.ForItem.Wall = FindString(clauseNode, (string)StringTable.SegmentAt12940Len30());
+                                    PSetHandler.Keywords.ForItem.BoxY = FindString(clauseNode, (string)StringTable.SegmentAt7528Len24());
+                                    PSetHandler.Keywords.ForItem.BoxZ = FindDouble(clauseNode, (string)StringTable.SegmentAt33258Len22());
+                                    PSetHandler.Keywords.ForItem.ArcDegree = FindString(clauseNode, (string)StringTable.SegmentAt616Len8());
+                                    PSetHandler.Keywords.ForItem.MouldingTopBottom = FindDouble(clauseNode, (string)StringTable.SegmentAt12680Len4());
+                                    PSetHandler.Keywords.ForItem.WidthTopBottom = FindDouble(clauseNode, (string)StringTable.SegmentAt2196Len4());
+                                    PSetHandler.Keywords.ForItem.Compression = FindDouble(clauseNode, (string)StringTable.SegmentAt746Len4());
+                                    PSetHandler.Keywords.ForItem.Projection = FindDouble(clauseNode, (string)StringTable.SegmentAt612Len4());
+                                    PSetHandler.Keywords.ForItem.ProjectionAngleText = FindString(clauseNode, (string)StringTable.SegmentAt876Len16());
+                                    PSetHandler.Keywords.ForItem.ProjectionAngle = FindDouble(clauseNode, (string)StringTable.SegmentAt12134Len8());
+                                    PSetHandler.Keywords.ForItem.Concave = FindInt(clauseNode, (string)StringTable.SegmentAt12040Len8());
+                                    PSetHandler.Keywords.ForItem.ConcaveText = FindString(clauseNode, (string)StringTable.SegmentAt11730Len22());
                                 }
                                 else if (isGetClause)
                                 {
-                                    PSetHandler.keywordSet.getClause = new ImportModel.Definitions.EntryRecord.KeywordSet.GetClause();
-                                    PSetHandler.keywordSet.getClause.id = FindInt(clauseNode, (string)StringTable.SegmentAt33800Len16());
-                                    PSetHandler.keywordSet.getClause.name = FindString(clauseNode, (string)StringTable.SegmentAt12940Len30());
-                                    PSetHandler.keywordSet.getClause.code = FindString(clauseNode, (string)StringTable.SegmentAt7528Len24());
-                                    PSetHandler.keywordSet.getClause.valueA = FindDouble(clauseNode, (string)StringTable.SegmentAt33258Len22());
-                                    PSetHandler.keywordSet.getClause.textC = FindString(clauseNode, (string)StringTable.SegmentAt616Len8());
-                                    PSetHandler.keywordSet.getClause.valueB = FindDouble(clauseNode, (string)StringTable.SegmentAt340Len2());
-                                    PSetHandler.keywordSet.getClause.valueI = FindDouble(clauseNode, (string)StringTable.SegmentAt8920Len4());
-                                    PSetHandler.keywordSet.getClause.valueJ = FindDouble(clauseNode, (string)StringTable.SegmentAt4106Len4());
-                                    PSetHandler.keywordSet.getClause.textA = FindString(clauseNode, (string)StringTable.SegmentAt876Len16());
-                                    PSetHandler.keywordSet.getClause.textD = FindString(clauseNode, (string)StringTable.SegmentAt36646Len26());
+                                    PSetHandler.Keywords.GetItem = new ImportModel.Definitions.EntryRecord.KeywordSet.GetClause();
+                                    PSetHandler.Keywords.GetItem.Number = FindInt(clauseNode, (string)StringTable.SegmentAt33800Len16());
+                                    PSetHandler.Keywords.GetItem.Wall = FindString(clauseNode, (string)StringTable.SegmentAt12940Len30());
+                                    PSetHandler.Keywords.GetItem.SplayTop = FindString(clauseNode, (string)StringTable.SegmentAt7528Len24());
+                                    PSetHandler.Keywords.GetItem.WidthTop = FindDouble(clauseNode, (string)StringTable.SegmentAt33258Len22());
+                                    PSetHandler.Keywords.GetItem.SplayBottom = FindString(clauseNode, (string)StringTable.SegmentAt616Len8());
+                                    PSetHandler.Keywords.GetItem.WidthBottom = FindDouble(clauseNode, (string)StringTable.SegmentAt340Len2());
+                                    PSetHandler.Keywords.GetItem.MouldingHeight = FindDouble(clauseNode, (string)StringTable.SegmentAt8920Len4());
+                                    PSetHandler.Keywords.GetItem.JointLine = FindDouble(clauseNode, (string)StringTable.SegmentAt4106Len4());
+                                    PSetHandler.Keywords.GetItem.SplayTopText = FindString(clauseNode, (string)StringTable.SegmentAt876Len16());
+                                    PSetHandler.Keywords.GetItem.SplayBottomText = FindString(clauseNode, (string)StringTable.SegmentAt36646Len26());
                                 }
                                 else if (isIntClause)
                                 {
-                                    PSetHandler.keywordSet.intClause = new ImportModel.Definitions.EntryRecord.KeywordSet.IntClause();
-                                    PSetHandler.keywordSet.intClause.id = FindInt(clauseNode, (string)StringTable.SegmentAt33800Len16());
-                                    PSetHandler.keywordSet.intClause.name = FindString(clauseNode, (string)StringTable.SegmentAt12940Len30());
-                                    PSetHandler.keywordSet.intClause.code = FindString(clauseNode, (string)StringTable.SegmentAt7528Len24());
-                                    PSetHandler.keywordSet.intClause.valueA = FindDouble(clauseNode, (string)StringTable.SegmentAt33258Len22());
-                                    PSetHandler.keywordSet.intClause.textC = FindString(clauseNode, (string)StringTable.SegmentAt616Len8());
-                                    PSetHandler.keywordSet.intClause.valueB = FindDouble(clauseNode, (string)StringTable.SegmentAt340Len2());
-                                    PSetHandler.keywordSet.intClause.valueI = FindDouble(clauseNode, (string)StringTable.SegmentAt8920Len4());
-                                    PSetHandler.keywordSet.intClause.textA = FindString(clauseNode, (string)StringTable.SegmentAt876Len16());
-                                    PSetHandler.keywordSet.intClause.valueD = FindDouble(clauseNode, (string)StringTable.SegmentAt12134Len8());
-                                    PSetHandler.keywordSet.intClause.numberA = FindInt(clauseNode, (string)StringTable.SegmentAt12040Len8());
-                                    PSetHandler.keywordSet.intClause.textB = FindString(clauseNode, (string)StringTable.SegmentAt11730Len22());
-                                    PSetHandler.keywordSet.intClause.valueK = FindDouble(clauseNode, (string)StringTable.SegmentAt10994Len10());
-                                    PSetHandler.keywordSet.intClause.numberB = FindInt(clauseNode, (string)StringTable.SegmentAt2534Len10());
-                                    PSetHandler.keywordSet.intClause.textE = FindString(clauseNode, (string)StringTable.SegmentAt8174Len24());
+                                    PSetHandler.Keywords.IntItem = new ImportModel.Definitions.EntryRecord.KeywordSet.IntClause();
+                                    PSetHandler.Keywords.IntItem.Number = FindInt(clauseNode, (string)StringTable.SegmentAt33800Len16());
+                                    PSetHandler.Keywords.IntItem.Wall = FindString(clauseNode, (string)StringTable.SegmentAt12940Len30());
+                                    PSetHandler.Keywords.IntItem.StartX = FindString(clauseNode, (string)StringTable.SegmentAt7528Len24());
+                                    PSetHandler.Keywords.IntItem.StartY = FindDouble(clauseNode, (string)StringTable.SegmentAt33258Len22());
+                                    PSetHandler.Keywords.IntItem.DepthZ = FindString(clauseNode, (string)StringTable.SegmentAt616Len8());
+                                    PSetHandler.Keywords.IntItem.ArcDegree = FindDouble(clauseNode, (string)StringTable.SegmentAt340Len2());
+                                    PSetHandler.Keywords.IntItem.MouldingTopBottom = FindDouble(clauseNode, (string)StringTable.SegmentAt8920Len4());
+                                    PSetHandler.Keywords.IntItem.SemicircleSection = FindString(clauseNode, (string)StringTable.SegmentAt876Len16());
+                                    PSetHandler.Keywords.IntItem.SemicircleDiameter = FindDouble(clauseNode, (string)StringTable.SegmentAt12134Len8());
+                                    PSetHandler.Keywords.IntItem.TrapezoidSection = FindInt(clauseNode, (string)StringTable.SegmentAt12040Len8());
+                                    PSetHandler.Keywords.IntItem.Projection = FindString(clauseNode, (string)StringTable.SegmentAt11730Len22());
+                                    PSetHandler.Keywords.IntItem.ProjectionAngle = FindDouble(clauseNode, (string)StringTable.SegmentAt10994Len10());
+                                    PSetHandler.Keywords.IntItem.Concave = FindInt(clauseNode, (string)StringTable.SegmentAt2534Len10());
+                                    PSetHandler.Keywords.IntItem.Extra = FindString(clauseNode, (string)StringTable.SegmentAt8174Len24());
                                 }
                                 else if (isLetClause)
                                 {
-                                    PSetHandler.keywordSet.letClause = new ImportModel.Definitions.EntryRecord.KeywordSet.LetClause();
-                                    PSetHandler.keywordSet.letClause.id = FindInt(clauseNode, (string)StringTable.SegmentAt33800Len16());
-                                    PSetHandler.keywordSet.letClause.name = FindString(clauseNode, (string)StringTable.SegmentAt12940Len30());
-                                    PSetHandler.keywordSet.letClause.code = FindString(clauseNode, (string)StringTable.SegmentAt7528Len24());
-                                    PSetHandler.keywordSet.letClause.valueA = FindDouble(clauseNode, (string)StringTable.SegmentAt33258Len22());
-                                    PSetHandler.keywordSet.letClause.textC = FindString(clauseNode, (string)StringTable.SegmentAt616Len8());
-                                    PSetHandler.keywordSet.letClause.valueB = FindDouble(clauseNode, (string)StringTable.SegmentAt340Len2());
-                                    PSetHandler.keywordSet.letClause.valueI = FindDouble(clauseNode, (string)StringTable.SegmentAt8920Len4());
-                                    PSetHandler.keywordSet.letClause.textA = FindString(clauseNode, (string)StringTable.SegmentAt876Len16());
-                                    PSetHandler.keywordSet.letClause.valueD = FindDouble(clauseNode, (string)StringTable.SegmentAt12134Len8());
-                                    PSetHandler.keywordSet.letClause.numberA = FindInt(clauseNode, (string)StringTable.SegmentAt12040Len8());
-                                    PSetHandler.keywordSet.letClause.textB = FindString(clauseNode, (string)StringTable.SegmentAt11730Len22());
-                                    PSetHandler.keywordSet.letClause.valueK = FindDouble(clauseNode, (string)StringTable.SegmentAt10994Len10());
-                                    PSetHandler.keywordSet.letClause.numberB = FindInt(clauseNode, (string)StringTable.SegmentAt2534Len10());
-                                    PSetHandler.keywordSet.letClause.textE = FindString(clauseNode, (string)StringTable.SegmentAt8174Len24());
+                                    PSetHandler.Keywords.LetItem = new ImportModel.Definitions.EntryRecord.KeywordSet.LetClause();
+                                    PSetHandler.Keywords.LetItem.Number = FindInt(clauseNode, (string)StringTable.SegmentAt33800Len16());
+                                    PSetHandler.Keywords.LetItem.Wall = FindString(clauseNode, (string)StringTable.SegmentAt12940Len30());
+                                    PSetHandler.Keywords.LetItem.StartY = FindString(clauseNode, (string)StringTable.SegmentAt7528Len24());
+                                    PSetHandler.Keywords.LetItem.StartZ = FindDouble(clauseNode, (string)StringTable.SegmentAt33258Len22());
+                                    PSetHandler.Keywords.LetItem.WidthX = FindString(clauseNode, (string)StringTable.SegmentAt616Len8());
+                                    PSetHandler.Keywords.LetItem.ArcDegree = FindDouble(clauseNode, (string)StringTable.SegmentAt340Len2());
+                                    PSetHandler.Keywords.LetItem.WidthTop = FindDouble(clauseNode, (string)StringTable.SegmentAt8920Len4());
+                                    PSetHandler.Keywords.LetItem.SemicircleSection = FindString(clauseNode, (string)StringTable.SegmentAt876Len16());
+                                    PSetHandler.Keywords.LetItem.SemicircleDiameter = FindDouble(clauseNode, (string)StringTable.SegmentAt12134Len8());
+                                    PSetHandler.Keywords.LetItem.TrapezoidSection = FindInt(clauseNode, (string)StringTable.SegmentAt12040Len8());
+                                    PSetHandler.Keywords.LetItem.Projection = FindString(clauseNode, (string)StringTable.SegmentAt11730Len22());
+                                    PSetHandler.Keywords.LetItem.ProjectionAngle = FindDouble(clauseNode, (string)StringTable.SegmentAt10994Len10());
+                                    PSetHandler.Keywords.LetItem.Concave = FindInt(clauseNode, (string)StringTable.SegmentAt2534Len10());
+                                    PSetHandler.Keywords.LetItem.Extra = FindString(clauseNode, (string)StringTable.SegmentAt8174Len24());
                                 }
                                 else if (isNewClause)
                                 {
-                                    PSetHandler.keywordSet.newClause = new ImportModel.Definitions.EntryRecord.KeywordSet.NewClause();
-                                    PSetHandler.keywordSet.newClause.id = FindInt(clauseNode, (string)StringTable.SegmentAt33800Len16());
-                                    PSetHandler.keywordSet.newClause.name = FindString(clauseNode, (string)StringTable.SegmentAt12940Len30());
-                                    PSetHandler.keywordSet.newClause.code = FindString(clauseNode, (string)StringTable.SegmentAt7528Len24());
-                                    PSetHandler.keywordSet.newClause.valueA = FindDouble(clauseNode, (string)StringTable.SegmentAt33258Len22());
-                                    PSetHandler.keywordSet.newClause.textC = FindString(clauseNode, (string)StringTable.SegmentAt616Len8());
-                                    PSetHandler.keywordSet.newClause.valueE = FindDouble(clauseNode, (string)StringTable.SegmentAt12680Len4());
-                                    PSetHandler.keywordSet.newClause.valueF = FindDouble(clauseNode, (string)StringTable.SegmentAt2196Len4());
-                                    PSetHandler.keywordSet.newClause.valueC = FindDouble(clauseNode, (string)StringTable.SegmentAt6Len2());
-                                    PSetHandler.keywordSet.newClause.textA = FindString(clauseNode, (string)StringTable.SegmentAt876Len16());
-                                    PSetHandler.keywordSet.newClause.valueD = FindDouble(clauseNode, (string)StringTable.SegmentAt12134Len8());
-                                    PSetHandler.keywordSet.newClause.numberA = FindInt(clauseNode, (string)StringTable.SegmentAt12040Len8());
-                                    PSetHandler.keywordSet.newClause.textB = FindString(clauseNode, (string)StringTable.SegmentAt11730Len22());
+                                    PSetHandler.Keywords.NewItem = new ImportModel.Definitions.EntryRecord.KeywordSet.NewClause();
+                                    PSetHandler.Keywords.NewItem.Number = FindInt(clauseNode, (string)StringTable.SegmentAt33800Len16());
+                                    PSetHandler.Keywords.NewItem.Wall = FindString(clauseNode, (string)StringTable.SegmentAt12940Len30());
+                                    PSetHandler.Keywords.NewItem.StartY = FindString(clauseNode, (string)StringTable.SegmentAt7528Len24());
+                                    PSetHandler.Keywords.NewItem.StartZ = FindDouble(clauseNode, (string)StringTable.SegmentAt33258Len22());
+                                    PSetHandler.Keywords.NewItem.WidthY = FindString(clauseNode, (string)StringTable.SegmentAt616Len8());
+                                    PSetHandler.Keywords.NewItem.ArcDegree = FindDouble(clauseNode, (string)StringTable.SegmentAt12680Len4());
+                                    PSetHandler.Keywords.NewItem.MouldingTopBottom = FindDouble(clauseNode, (string)StringTable.SegmentAt2196Len4());
+                                    PSetHandler.Keywords.NewItem.Projection = FindDouble(clauseNode, (string)StringTable.SegmentAt6Len2());
+                                    PSetHandler.Keywords.NewItem.ProjectionAngle = FindString(clauseNode, (string)StringTable.SegmentAt876Len16());
+                                    PSetHandler.Keywords.NewItem.Depth = FindDouble(clauseNode, (string)StringTable.SegmentAt12134Len8());
+                                    PSetHandler.Keywords.NewItem.Concave = FindInt(clauseNode, (string)StringTable.SegmentAt12040Len8());
+                                    PSetHandler.Keywords.NewItem.Extra = FindString(clauseNode, (string)StringTable.SegmentAt11730Len22());
                                 }
                                 else if (isNotClause)
                                 {
-                                    PSetHandler.keywordSet.notClause = new ImportModel.Definitions.EntryRecord.KeywordSet.NotClause();
-                                    PSetHandler.keywordSet.notClause.id = FindInt(clauseNode, (string)StringTable.SegmentAt33800Len16());
-                                    PSetHandler.keywordSet.notClause.name = FindString(clauseNode, (string)StringTable.SegmentAt12940Len30());
-                                    PSetHandler.keywordSet.notClause.code = FindString(clauseNode, (string)StringTable.SegmentAt7528Len24());
-                                    PSetHandler.keywordSet.notClause.valueA = FindDouble(clauseNode, (string)StringTable.SegmentAt33258Len22());
-                                    PSetHandler.keywordSet.notClause.textC = FindString(clauseNode, (string)StringTable.SegmentAt616Len8());
-                                    PSetHandler.keywordSet.notClause.valueE = FindDouble(clauseNode, (string)StringTable.SegmentAt12680Len4());
-                                    PSetHandler.keywordSet.notClause.valueF = FindDouble(clauseNode, (string)StringTable.SegmentAt2196Len4());
-                                    PSetHandler.keywordSet.notClause.valueI = FindDouble(clauseNode, (string)StringTable.SegmentAt8920Len4());
-                                    PSetHandler.keywordSet.notClause.textA = FindString(clauseNode, (string)StringTable.SegmentAt876Len16());
-                                    PSetHandler.keywordSet.notClause.valueD = FindDouble(clauseNode, (string)StringTable.SegmentAt12134Len8());
-                                    PSetHandler.keywordSet.notClause.numberA = FindInt(clauseNode, (string)StringTable.SegmentAt12040Len8());
-                                    PSetHandler.keywordSet.notClause.textB = FindString(clauseNode, (string)StringTable.SegmentAt11730Len22());
-                                    PSetHandler.keywordSet.notClause.valueK = FindDouble(clauseNode, (string)StringTable.SegmentAt10994Len10());
-                                    PSetHandler.keywordSet.notClause.numberB = FindInt(clauseNode, (string)StringTable.SegmentAt2534Len10());
-                                    PSetHandler.keywordSet.notClause.textE = FindString(clauseNode, (string)StringTable.SegmentAt8174Len24());
+                                    PSetHandler.Keywords.NotItem = new ImportModel.Definitions.EntryRecord.KeywordSet.NotClause();
+                                    PSetHandler.Keywords.NotItem.Number = FindInt(clauseNode, (string)StringTable.SegmentAt33800Len16());
+                                    PSetHandler.Keywords.NotItem.Wall = FindString(clauseNode, (string)StringTable.SegmentAt12940Len30());
+                                    PSetHandler.Keywords.NotItem.MainX = FindString(clauseNode, (string)StringTable.SegmentAt7528Len24());
+                                    PSetHandler.Keywords.NotItem.MainY = FindDouble(clauseNode, (string)StringTable.SegmentAt33258Len22());
+                                    PSetHandler.Keywords.NotItem.WidthX = FindString(clauseNode, (string)StringTable.SegmentAt616Len8());
+                                    PSetHandler.Keywords.NotItem.ArcDegree = FindDouble(clauseNode, (string)StringTable.SegmentAt12680Len4());
+                                    PSetHandler.Keywords.NotItem.MouldingTopBottom = FindDouble(clauseNode, (string)StringTable.SegmentAt2196Len4());
+                                    PSetHandler.Keywords.NotItem.WidthTopBottom = FindDouble(clauseNode, (string)StringTable.SegmentAt8920Len4());
+                                    PSetHandler.Keywords.NotItem.ProtrusionText = FindString(clauseNode, (string)StringTable.SegmentAt876Len16());
+                                    PSetHandler.Keywords.NotItem.Protrusion = FindDouble(clauseNode, (string)StringTable.SegmentAt12134Len8());
+                                    PSetHandler.Keywords.NotItem.ProtrusionCount = FindInt(clauseNode, (string)StringTable.SegmentAt12040Len8());
+                                    PSetHandler.Keywords.NotItem.TrapezoidSection = FindString(clauseNode, (string)StringTable.SegmentAt11730Len22());
+                                    PSetHandler.Keywords.NotItem.Projection = FindDouble(clauseNode, (string)StringTable.SegmentAt10994Len10());
+                                    PSetHandler.Keywords.NotItem.Concave = FindInt(clauseNode, (string)StringTable.SegmentAt2534Len10());
+                                    PSetHandler.Keywords.NotItem.ProjectionAngleText = FindString(clauseNode, (string)StringTable.SegmentAt8174Len24());
                                 }
                                 else if (isOutClause)
                                 {
-                                    PSetHandler.keywordSet.outClause = new ImportModel.Definitions.EntryRecord.KeywordSet.OutClause();
-                                    PSetHandler.keywordSet.outClause.id = FindInt(clauseNode, (string)StringTable.SegmentAt33800Len16());
-                                    PSetHandler.keywordSet.outClause.name = FindString(clauseNode, (string)StringTable.SegmentAt12940Len30());
-                                    PSetHandler.keywordSet.outClause.code = FindString(clauseNode, (string)StringTable.SegmentAt7528Len24());
-                                    PSetHandler.keywordSet.outClause.valueA = FindDouble(clauseNode, (string)StringTable.SegmentAt33258Len22());
-                                    PSetHandler.keywordSet.outClause.textC = FindString(clauseNode, (string)StringTable.SegmentAt616Len8());
-                                    PSetHandler.keywordSet.outClause.valueE = FindDouble(clauseNode, (string)StringTable.SegmentAt12680Len4());
-                                    PSetHandler.keywordSet.outClause.valueF = FindDouble(clauseNode, (string)StringTable.SegmentAt2196Len4());
-                                    PSetHandler.keywordSet.outClause.valueI = FindDouble(clauseNode, (string)StringTable.SegmentAt8920Len4());
-                                    PSetHandler.keywordSet.outClause.textA = FindString(clauseNode, (string)StringTable.SegmentAt876Len16());
-                                    PSetHandler.keywordSet.outClause.valueD = FindDouble(clauseNode, (string)StringTable.SegmentAt12134Len8());
-                                    PSetHandler.keywordSet.outClause.numberA = FindInt(clauseNode, (string)StringTable.SegmentAt12040Len8());
-                                    PSetHandler.keywordSet.outClause.textB = FindString(clauseNode, (string)StringTable.SegmentAt11730Len22());
-                                    PSetHandler.keywordSet.outClause.valueK = FindDouble(clauseNode, (string)StringTable.SegmentAt10994Len10());
-                                    PSetHandler.keywordSet.outClause.numberB = FindInt(clauseNode, (string)StringTable.SegmentAt2534Len10());
-                                    PSetHandler.keywordSet.outClause.textE = FindString(clauseNode, (string)StringTable.SegmentAt8174Len24());
+                                    PSetHandler.Keywords.OutItem = new ImportModel.Definitions.EntryRecord.KeywordSet.OutClause();
+                                    PSetHandler.Keywords.OutItem.Number = FindInt(clauseNode, (string)StringTable.SegmentAt33800Len16());
+                                    PSetHandler.Keywords.OutItem.Wall = FindString(clauseNode, (string)StringTable.SegmentAt12940Len30());
+                                    PSetHandler.Keywords.OutItem.MainX = FindString(clauseNode, (string)StringTable.SegmentAt7528Len24());
+                                    PSetHandler.Keywords.OutItem.MainY = FindDouble(clauseNode, (string)StringTable.SegmentAt33258Len22());
+                                    PSetHandler.Keywords.OutItem.WidthZ = FindString(clauseNode, (string)StringTable.SegmentAt616Len8());
+                                    PSetHandler.Keywords.OutItem.ArcDegree = FindDouble(clauseNode, (string)StringTable.SegmentAt12680Len4());
+                                    PSetHandler.Keywords.OutItem.MouldingTopBottom = FindDouble(clauseNode, (string)StringTable.SegmentAt2196Len4());
+                                    PSetHandler.Keywords.OutItem.WidthTopBottom = FindDouble(clauseNode, (string)StringTable.SegmentAt8920Len4());
+                                    PSetHandler.Keywords.OutItem.ProtrusionText = FindString(clauseNode, (string)StringTable.SegmentAt876Len16());
+                                    PSetHandler.Keywords.OutItem.Protrusion = FindDouble(clauseNode, (string)StringTable.SegmentAt12134Len8());
+                                    PSetHandler.Keywords.OutItem.ProtrusionCount = FindInt(clauseNode, (string)StringTable.SegmentAt12040Len8());
+                                    PSetHandler.Keywords.OutItem.TrapezoidSection = FindString(clauseNode, (string)StringTable.SegmentAt11730Len22());
+                                    PSetHandler.Keywords.OutItem.Projection = FindDouble(clauseNode, (string)StringTable.SegmentAt10994Len10());
+                                    PSetHandler.Keywords.OutItem.Concave = FindInt(clauseNode, (string)StringTable.SegmentAt2534Len10());
+                                    PSetHandler.Keywords.OutItem.ProjectionAngleText = FindString(clauseNode, (string)StringTable.SegmentAt8174Len24());
                                 }
                             }
                         }

@@ -117,10 +117,10 @@ namespace XmlAccess
                         // below read the same fields with the same strings.
                         DocumentSettings.BodySection.Table item = new DocumentSettings.BodySection.Table();
                         item.Enabled = this.IsNodeEnabled(NodeAccessors.ListItem12(tableNodes, i), StringTable.DecodeText15726_22());
-                        item.Label = this.FindString(NodeAccessors.ListItem13(tableNodes, i), StringTable.ReadText03());
-                        item.Size = this.FindDouble(NodeAccessors.ListItem14(tableNodes, i), StringTable.ReadText07());
-                        item.Count = this.FindInt(NodeAccessors.ListItem15(tableNodes, i), StringTable.ReadText08());
-                        item.Index = this.FindInt(NodeAccessors.ListItem16(tableNodes, i), StringTable.ReadText09());
+                        item.Text = this.FindString(NodeAccessors.ListItem13(tableNodes, i), StringTable.ReadText03());
+                        item.Value = this.FindDouble(NodeAccessors.ListItem14(tableNodes, i), StringTable.ReadText07());
+                        item.Number1 = this.FindInt(NodeAccessors.ListItem15(tableNodes, i), StringTable.ReadText08());
+                        item.Number2 = this.FindInt(NodeAccessors.ListItem16(tableNodes, i), StringTable.ReadText09());
                         this.Document.Layout.Tables.Add(item);
                     }
                 }
@@ -145,10 +145,10 @@ namespace XmlAccess
                     {
                         DocumentSettings.BodySection.Hyperlink item = new DocumentSettings.BodySection.Hyperlink();
                         item.Enabled = this.IsNodeEnabled(NodeAccessors.ListItem22(hyperlinkNodes, i), StringTable.DecodeText15726_22());
-                        item.Label = this.FindString(NodeAccessors.ListItem23(hyperlinkNodes, i), StringTable.ReadText03());
-                        item.Size = this.FindDouble(NodeAccessors.ListItem24(hyperlinkNodes, i), StringTable.ReadText07());
-                        item.Count = this.FindInt(NodeAccessors.ListItem25(hyperlinkNodes, i), StringTable.ReadText08());
-                        item.Index = this.FindInt(NodeAccessors.ListItem26(hyperlinkNodes, i), StringTable.ReadText09());
+                        item.Text = this.FindString(NodeAccessors.ListItem23(hyperlinkNodes, i), StringTable.ReadText03());
+                        item.Value = this.FindDouble(NodeAccessors.ListItem24(hyperlinkNodes, i), StringTable.ReadText07());
+                        item.Number1 = this.FindInt(NodeAccessors.ListItem25(hyperlinkNodes, i), StringTable.ReadText08());
+                        item.Number2 = this.FindInt(NodeAccessors.ListItem26(hyperlinkNodes, i), StringTable.ReadText09());
                         this.Document.Layout.Hyperlinks.Add(item);
                     }
                 }
@@ -176,7 +176,7 @@ namespace XmlAccess
                         // read the same pair with the same strings.
                         DocumentSettings.BodySection.Heading item = new DocumentSettings.BodySection.Heading();
                         item.Enabled = this.IsNodeEnabled(NodeAccessors.ListItem33(headingNodes, i), StringTable.DecodeText15726_22());
-                        item.Code = this.FindString(NodeAccessors.ListItem34(headingNodes, i), StringTable.ReadText04());
+                        item.Text = this.FindString(NodeAccessors.ListItem34(headingNodes, i), StringTable.ReadText04());
                         item.Level = this.FindInt(NodeAccessors.ListItem35(headingNodes, i), StringTable.ReadText05());
                         this.Document.Layout.Headings.Add(item);
                     }
@@ -190,9 +190,9 @@ namespace XmlAccess
                         // field is looked up by name.
                         DocumentSettings.BodySection.BoxField item = new DocumentSettings.BodySection.BoxField();
                         item.Enabled = this.IsNodeEnabled(NodeAccessors.ListItem36(boxFieldNodes, i), StringTable.DecodeText15726_22());
-                        item.Label = this.FindString(NodeAccessors.ListItem37(boxFieldNodes, i), StringTable.ReadText03());
+                        item.Text = this.FindString(NodeAccessors.ListItem37(boxFieldNodes, i), StringTable.ReadText03());
                         item.Number = this.FindInt(NodeAccessors.ListItem38(boxFieldNodes, i), StringTable.ReadText06());
-                        item.Size = this.FindDouble(NodeAccessors.ListItem39(boxFieldNodes, i), StringTable.ReadText07());
+                        item.Value = this.FindDouble(NodeAccessors.ListItem39(boxFieldNodes, i), StringTable.ReadText07());
                         this.Document.Layout.BoxFields.Add(item);
                     }
                 }
@@ -220,7 +220,7 @@ namespace XmlAccess
                     {
                         DocumentSettings.BodySection.Chart item = new DocumentSettings.BodySection.Chart();
                         item.Enabled = this.IsNodeEnabled(NodeAccessors.ListItem47(chartNodes, i), StringTable.DecodeText15726_22());
-                        item.Code = this.FindString(NodeAccessors.ListItem48(chartNodes, i), StringTable.ReadText04());
+                        item.Text = this.FindString(NodeAccessors.ListItem48(chartNodes, i), StringTable.ReadText04());
                         item.Level = this.FindInt(NodeAccessors.ListItem49(chartNodes, i), StringTable.ReadText05());
                         this.Document.Layout.Charts.Add(item);
                     }
@@ -231,8 +231,8 @@ namespace XmlAccess
                     {
                         DocumentSettings.BodySection.BarcodeField item = new DocumentSettings.BodySection.BarcodeField();
                         item.Enabled = this.IsNodeEnabled(NodeAccessors.ListItem50(barcodeNodes, i), StringTable.DecodeText15726_22());
-                        item.Label = this.FindString(NodeAccessors.ListItem51(barcodeNodes, i), StringTable.ReadText03());
-                        item.Size = this.FindDouble(NodeAccessors.ListItem52(barcodeNodes, i), StringTable.ReadText07());
+                        item.Text = this.FindString(NodeAccessors.ListItem51(barcodeNodes, i), StringTable.ReadText03());
+                        item.Value = this.FindDouble(NodeAccessors.ListItem52(barcodeNodes, i), StringTable.ReadText07());
                         item.Number = this.FindInt(NodeAccessors.ListItem53(barcodeNodes, i), StringTable.ReadText06());
                         this.Document.Layout.BarcodeFields.Add(item);
                     }

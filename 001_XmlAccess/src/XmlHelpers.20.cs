@@ -229,11 +229,11 @@ namespace XmlAccess
                                     // The raw kind text is stored, not the upper-cased form, so a
                                     // value matched case-insensitively keeps its original
                                     // spelling.
-                                    cls_dataItem.Group.Fields[int_slot].Kind = str_tempNM;
-                                    cls_dataItem.Group.Fields[int_slot].Text = FindString(xl_items[int_index2], (string)StringTable.SegmentAt876Len16());
-                                    cls_dataItem.Group.Fields[int_slot].Code = FindString(xl_items[int_index2], (string)StringTable.SegmentAt340Len2());
-                                    cls_dataItem.Group.Fields[int_slot].Count = FindInt(xl_items[int_index2], (string)StringTable.SegmentAt128Len2());
-                                    cls_dataItem.Group.Fields[int_slot].Value = FindDouble(xl_items[int_index2], (string)StringTable.SegmentAt578Len12());
+                                    cls_dataItem.Group.Fields[int_slot].DecorationClass = str_tempNM;
+                                    cls_dataItem.Group.Fields[int_slot].Arrangement = FindString(xl_items[int_index2], (string)StringTable.SegmentAt876Len16());
+                                    cls_dataItem.Group.Fields[int_slot].StyleClass = FindString(xl_items[int_index2], (string)StringTable.SegmentAt340Len2());
+                                    cls_dataItem.Group.Fields[int_slot].Number = FindInt(xl_items[int_index2], (string)StringTable.SegmentAt128Len2());
+                                    cls_dataItem.Group.Fields[int_slot].Projection = FindDouble(xl_items[int_index2], (string)StringTable.SegmentAt578Len12());
                                 }
                                 else if (bool_variant)
                                 {
@@ -272,11 +272,11 @@ namespace XmlAccess
                                     // names as for fields, so both item types share one attribute
                                     // set.
                                     cls_dataItem.Group.Variants[int_slot] = new ImportModel.Definitions.Entry.EntryGroup.Variant();
-                                    cls_dataItem.Group.Variants[int_slot].Kind = str_tempNM;
-                                    cls_dataItem.Group.Variants[int_slot].Text = FindString(xl_items[int_index2], (string)StringTable.SegmentAt876Len16());
-                                    cls_dataItem.Group.Variants[int_slot].Code = FindString(xl_items[int_index2], (string)StringTable.SegmentAt340Len2());
-                                    cls_dataItem.Group.Variants[int_slot].Count = FindInt(xl_items[int_index2], (string)StringTable.SegmentAt128Len2());
-                                    cls_dataItem.Group.Variants[int_slot].Value = FindDouble(xl_items[int_index2], (string)StringTable.SegmentAt578Len12());
+                                    cls_dataItem.Group.Variants[int_slot].DecorationClass = str_tempNM;
+                                    cls_dataItem.Group.Variants[int_slot].WallText = FindString(xl_items[int_index2], (string)StringTable.SegmentAt876Len16());
+                                    cls_dataItem.Group.Variants[int_slot].Arrangement = FindString(xl_items[int_index2], (string)StringTable.SegmentAt340Len2());
+                                    cls_dataItem.Group.Variants[int_slot].Number = FindInt(xl_items[int_index2], (string)StringTable.SegmentAt128Len2());
+                                    cls_dataItem.Group.Variants[int_slot].Wall = FindDouble(xl_items[int_index2], (string)StringTable.SegmentAt578Len12());
                                 }
                             }
                         }

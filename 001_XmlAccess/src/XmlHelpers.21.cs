@@ -191,116 +191,116 @@ namespace XmlAccess
 						if (kinds[0])
 						{
 							LanguageRules.OnKeywords item = new LanguageRules.OnKeywords();
-							item.Name = FindString(node, nameKey);
-							item.Label = FindString(node, labelKey);
-							item.Value1 = FindDouble(node, valueKey1);
-							item.Value2 = FindDouble(node, valueKey2);
-							item.Value3 = FindDouble(node, valueKey3);
-							item.Value4 = FindDouble(node, valueKey4);
-							item.Value5 = FindDouble(node, valueKey5);
+							item.IssueLine = FindString(node, nameKey);
+							item.Use = FindString(node, labelKey);
+							item.X1 = FindDouble(node, valueKey1);
+							item.Y1 = FindDouble(node, valueKey2);
+							item.Z1 = FindDouble(node, valueKey3);
+							item.X2 = FindDouble(node, valueKey4);
+							item.Y2 = FindDouble(node, valueKey5);
 							rules.OnItems.Add(item);
 						}
 						else if (kinds[1])
 						{
 							LanguageRules.OrKeywords item = new LanguageRules.OrKeywords();
-							item.Name = FindString(node, nameKey);
-							item.Value1 = FindDouble(node, valueKey1);
-							item.Value2 = FindDouble(node, valueKey2);
-							item.Value3 = FindDouble(node, valueKey3);
-							item.Value4 = FindDouble(node, valueKey4);
+							item.Use = FindString(node, nameKey);
+							item.Level = FindDouble(node, valueKey1);
+							item.Z = FindDouble(node, valueKey2);
+							item.X = FindDouble(node, valueKey3);
+							item.Y = FindDouble(node, valueKey4);
 							rules.OrItems.Add(item);
 						}
 						else if (kinds[2])
 						{
 							LanguageRules.AddKeywords item = new LanguageRules.AddKeywords();
-							item.Name = FindString(node, nameKey);
-							item.Label = FindString(node, labelKey);
-							item.Value1 = FindDouble(node, valueKey1);
-							item.Value2 = FindDouble(node, valueKey2);
-							item.Value6 = FindDouble(node, valueKey6);
-							item.Value5 = FindDouble(node, valueKey5);
+							item.Use = FindString(node, nameKey);
+							item.Comment = FindString(node, labelKey);
+							item.X1 = FindDouble(node, valueKey1);
+							item.Y1 = FindDouble(node, valueKey2);
+							item.X2 = FindDouble(node, valueKey6);
+							item.Y2 = FindDouble(node, valueKey5);
 							rules.AddItems.Add(item);
 						}
 						else if (kinds[3])
 						{
 							LanguageRules.AndKeywords item = new LanguageRules.AndKeywords();
-							item.Name = FindString(node, nameKey);
-							item.Value1 = FindDouble(node, valueKey1);
-							item.Value2 = FindDouble(node, valueKey2);
-							item.Value3 = FindDouble(node, valueKey3);
-							item.Value4 = FindDouble(node, valueKey4);
+							item.Use = FindString(node, nameKey);
+							item.X1 = FindDouble(node, valueKey1);
+							item.Y1 = FindDouble(node, valueKey2);
+							item.X2 = FindDouble(node, valueKey3);
+							item.Y2 = FindDouble(node, valueKey4);
 							rules.AndItems.Add(item);
 						}
 						else if (kinds[4])
 						{
 							LanguageRules.ForKeywords item = new LanguageRules.ForKeywords();
-							item.Name = FindString(node, nameKey);
-							item.Value7 = FindDouble(node, valueKey7);
-							item.Value6 = FindDouble(node, valueKey6);
+							item.FloorName = FindString(node, nameKey);
+							item.Level = FindDouble(node, valueKey7);
+							item.Height = FindDouble(node, valueKey6);
 							rules.ForItems.Add(item);
 						}
 						else if (kinds[5])
 						{
 							LanguageRules.GetKeywords item = new LanguageRules.GetKeywords();
-							item.Name = FindString(node, nameKey);
-							item.Label = FindString(node, labelKey);
-							item.Value1 = FindDouble(node, valueKey1);
-							item.Value2 = FindDouble(node, valueKey2);
-							item.Value3 = FindDouble(node, valueKey3);
-							item.Value4 = FindDouble(node, valueKey4);
-							item.Value5 = FindDouble(node, valueKey5);
+							item.Use = FindString(node, nameKey);
+							item.Dimension = FindString(node, labelKey);
+							item.X1 = FindDouble(node, valueKey1);
+							item.Y1 = FindDouble(node, valueKey2);
+							item.Z1 = FindDouble(node, valueKey3);
+							item.X2 = FindDouble(node, valueKey4);
+							item.Y2 = FindDouble(node, valueKey5);
 							rules.GetItems.Add(item);
 						}
 						else if (kinds[6])
 						{
 							LanguageRules.IntKeywords item = new LanguageRules.IntKeywords();
-							item.Name = FindString(node, nameKey);
-							item.Label = FindString(node, labelKey);
-							item.Value1 = FindDouble(node, valueKey1);
-							item.Value2 = FindDouble(node, valueKey2);
-							item.Value3 = FindDouble(node, valueKey3);
-							item.Value4 = FindDouble(node, valueKey4);
-							item.Value8 = FindDouble(node, valueKey8);
-							item.Value9 = FindDouble(node, valueKey9);
+							item.Use = FindString(node, nameKey);
+							item.Dimension = FindString(node, labelKey);
+							item.X1 = FindDouble(node, valueKey1);
+							item.Y1 = FindDouble(node, valueKey2);
+							item.Z1 = FindDouble(node, valueKey3);
+							item.X2 = FindDouble(node, valueKey4);
+							item.Y2 = FindDouble(node, valueKey8);
+							item.Z2 = FindDouble(node, valueKey9);
 							rules.IntItems.Add(item);
 						}
 						else if (kinds[7])
 						{
 							LanguageRules.LetKeywords item = new LanguageRules.LetKeywords();
-							item.Name = FindString(node, nameKey);
-							item.Label = FindString(node, labelKey);
-							item.Value1 = FindDouble(node, valueKey1);
-							item.Value2 = FindDouble(node, valueKey2);
-							item.Value3 = FindDouble(node, valueKey3);
-							item.Value4 = FindDouble(node, valueKey4);
-							item.Value8 = FindDouble(node, valueKey8);
-							item.Value9 = FindDouble(node, valueKey9);
+							item.Use = FindString(node, nameKey);
+							item.Dimension = FindString(node, labelKey);
+							item.X1 = FindDouble(node, valueKey1);
+							item.Y1 = FindDouble(node, valueKey2);
+							item.X2 = FindDouble(node, valueKey3);
+							item.Y2 = FindDouble(node, valueKey4);
+							item.Z1 = FindDouble(node, valueKey8);
+							item.Z2 = FindDouble(node, valueKey9);
 							rules.LetItems.Add(item);
 						}
 						else if (kinds[8])
 						{
 							LanguageRules.NewKeywords item = new LanguageRules.NewKeywords();
-							item.Name = FindString(node, nameKey);
-							item.Label = FindString(node, labelKey);
-							item.Value10 = FindDouble(node, valueKey10);
-							item.Value1 = FindDouble(node, valueKey1);
-							item.Value11 = FindDouble(node, valueKey11);
-							item.Value6 = FindDouble(node, valueKey6);
+							item.Use = FindString(node, nameKey);
+							item.Dimension = FindString(node, labelKey);
+							item.X1 = FindDouble(node, valueKey10);
+							item.Y1 = FindDouble(node, valueKey1);
+							item.X2 = FindDouble(node, valueKey11);
+							item.Y2 = FindDouble(node, valueKey6);
 							rules.NewItems.Add(item);
 						}
 						else if (kinds[9])
 						{
 							LanguageRules.NotKeywords item = new LanguageRules.NotKeywords();
-							item.Name = FindString(node, nameKey);
-							item.Value2 = FindDouble(node, valueKey2);
-							item.Value6 = FindDouble(node, valueKey6);
+							item.Use = FindString(node, nameKey);
+							item.X1 = FindDouble(node, valueKey2);
+							item.Y1 = FindDouble(node, valueKey6);
 							rules.NotItems.Add(item);
 						}
 						else if (kinds[10])
 						{
 							LanguageRules.OutKeywords item = new LanguageRules.OutKeywords();
-							item.Name = FindString(node, nameKey);
-							item.Value12 = FindDouble(node, valueKey12);
+							item.Dimension = FindString(node, nameKey);
+							item.Measure = FindDouble(node, valueKey12);
 							rules.OutItems.Add(item);
 						}
 					}

@@ -509,10 +509,10 @@ namespace XmlAccess
                 public partial class Paragraph
                 {
                     public bool Enabled = false;
-                    public double Value1 = 0f;
-                    public double Value2 = 0f;
-                    public double Value3 = 0f;
-                    public double Value4 = 0f;
+                    public double Amount = 0f;
+                    public double Offset = 0f;
+                    public double Scale = 0f;
+                    public double Factor = 0f;
                     public Paragraph()
                     {
                     }
@@ -535,10 +535,10 @@ namespace XmlAccess
                 public partial class Image2
                 {
                     public bool Enabled = false;
-                    public double Value1 = 0f;
-                    public double Value2 = 0f;
-                    public double Value3 = 0f;
-                    public double Value4 = 0f;
+                    public double Amount = 0f;
+                    public double Offset = 0f;
+                    public double Scale = 0f;
+                    public double Factor = 0f;
                     public Image2()
                     {
                     }
@@ -561,11 +561,11 @@ namespace XmlAccess
                 public partial class BulletList
                 {
                     public bool Enabled = false;
-                    public double Value1 = 0f;
-                    public double Value2 = 0f;
-                    public double Value3 = 0f;
-                    public double Value4 = 0f;
-                    public double Value5 = 0f;
+                    public double Start = 0f;
+                    public double End = 0f;
+                    public double Offset = 0f;
+                    public double Step = 0f;
+                    public double Factor = 0f;
                     public double Value6 = 0f;
                     public BulletList()
                     {
@@ -577,7 +577,7 @@ namespace XmlAccess
                 {
                     public bool Enabled = false;
                     public string Text = "";
-                    public int Number = 0;
+                    public int Level = 0;
                     public Heading()
                     {
                     }
@@ -599,12 +599,12 @@ namespace XmlAccess
                 public partial class Quote
                 {
                     public bool Enabled = false;
-                    public double Value1 = 0f;
-                    public double Value2 = 0f;
-                    public double Value3 = 0f;
-                    public double Value4 = 0f;
-                    public double Value5 = 0f;
-                    public double Value6 = 0f;
+                    public double Start = 0f;
+                    public double End = 0f;
+                    public double Offset = 0f;
+                    public double Step = 0f;
+                    public double Limit = 0f;
+                    public double Factor = 0f;
                     public Quote()
                     {
                     }
@@ -615,7 +615,7 @@ namespace XmlAccess
                 {
                     public bool Enabled = false;
                     public string Text = "";
-                    public int Number = 0;
+                    public int Level = 0;
                     public Chart()
                     {
                     }
@@ -637,7 +637,7 @@ namespace XmlAccess
                 public partial class Caption
                 {
                     public bool Enabled = false;
-                    public double Value = 0f;
+                    public double Amount = 0f;
                     public Caption()
                     {
                     }
@@ -648,7 +648,7 @@ namespace XmlAccess
                 {
 
                     public bool Enabled = false;
-                    public double Value = 0f;
+                    public double Amount = 0f;
                     public Figure()
                     {
                     }
@@ -658,7 +658,7 @@ namespace XmlAccess
                 public partial class CodeBlock
                 {
                     public bool Enabled = false;
-                    public double Value = 0f;
+                    public double Amount = 0f;
                     public CodeBlock()
                     {
                     }
@@ -669,7 +669,7 @@ namespace XmlAccess
                 {
 
                     public bool Enabled = false;
-                    public double Value = 0f;
+                    public double Amount = 0f;
                     public Formula()
                     {
                     }
@@ -679,7 +679,7 @@ namespace XmlAccess
                 public partial class Divider
                 {
                     public bool Enabled = false;
-                    public double Value = 0f;
+                    public double Amount = 0f;
                     public Divider()
                     {
                     }
@@ -795,7 +795,7 @@ namespace XmlAccess
                         public string Name = "";
                         public string Text = "";
                         public int Index = 0;
-                        public double Value = 0f;
+                        public double Weight = 0f;
                         public XmlHelpers.ImportModel.ConfigHeader.CellStyle Style;
                         public BodyCell()
                         {
@@ -883,7 +883,7 @@ namespace XmlAccess
                 public string Name = "";
                 public string Code = "";
                 public string Text = "";
-                public double Value = 0;
+                public double Amount = 0;
                 public string Note = "";
                 public int Number = 0;
                 public XmlHelpers.ImportModel.ConfigHeader.CellStyle Style;
@@ -1262,10 +1262,10 @@ namespace XmlAccess
                 {
                     public int Id = 0;
                     public string Name = "";
-                    public string Code = "";
-                    public int Number1 = 0;
-                    public int Number2 = 0;
-                    public string Text1 = "";
+                    public string Guid = "";
+                    public int Order = 0;
+                    public int ParentId = 0;
+                    public string Note = "";
                     public double Value1 = 0;
                     public double Value2 = 0;
                     public double Value3 = 0;
@@ -1282,27 +1282,27 @@ namespace XmlAccess
                 {
                     public int Id = 0;
                     public string Name = "";
-                    public string Code = "";
-                    public int Number1 = 0;
+                    public string Guid = "";
+                    public int Order = 0;
+                    public double Level = 0f;
                     public double Value1 = 0f;
-                    public double Value2 = 0f;
-                    public int Number2 = 0;
-                    public string Text1 = "";
+                    public int Kind = 0;
+                    public string Note = "";
+                    public double Value2 = 0;
                     public double Value3 = 0;
                     public double Value4 = 0;
                     public double Value5 = 0;
                     public double Value6 = 0;
                     public double Value7 = 0;
                     public double Value8 = 0;
+                    public int Mode = 0;
                     public double Value9 = 0;
-                    public int Number3 = 0;
                     public double Value10 = 0;
                     public double Value11 = 0;
                     public double Value12 = 0;
                     public double Value13 = 0;
                     public double Value14 = 0;
                     public double Value15 = 0;
-                    public double Value16 = 0;
                     public RangeRecord()
                     {
                     }
@@ -1313,13 +1313,13 @@ namespace XmlAccess
                 {
                     public int Id = 0;
                     public string Name = "";
-                    public string Code = "";
-                    public int Number1 = 0;
-                    public int Number2 = 0;
-                    public int Number3 = 0;
+                    public string Guid = "";
+                    public int StartId = 0;
+                    public int EndId = 0;
+                    public int ParentId = 0;
+                    public string Note = "";
                     public string Text1 = "";
                     public string Text2 = "";
-                    public string Text3 = "";
                     public double Value1 = 0;
                     public double Value2 = 0;
                     public LinkRecord()
@@ -1332,13 +1332,13 @@ namespace XmlAccess
                 {
                     public int Id = 0;
                     public string Name = "";
-                    public string Code = "";
-                    public int Number1 = 0;
+                    public string Guid = "";
+                    public int ParentId = 0;
                     public double Value1 = 0f;
                     public double Value2 = 0f;
                     public double Value3 = 0f;
                     public double Value4 = 0f;
-                    public double Value5 = 0f;
+                    public double Level = 0f;
                     public PointRecord()
                     {
                     }
@@ -1428,7 +1428,7 @@ namespace XmlAccess
                         public double Value8 = 0;
                         public double Value9 = 0;
                         public double Value10 = 0;
-                        public bool Flag = false;
+                        public bool Enabled = false;
                         public XmlHelpers.ImportModel.Definitions.Annotations.FormGrid.ClassDescriptor ClassData;
                         /// <summary>
                         /// Rows and Events are arrays, so their size is fixed once they are

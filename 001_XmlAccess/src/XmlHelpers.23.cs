@@ -99,7 +99,7 @@ namespace XmlAccess
      {
        public string Name="";
        public string Code="";
-       public string Value="";
+       public string Font="";
      }
      /// <summary>
      /// The four option classes have identical fields but are distinct types. An array of one

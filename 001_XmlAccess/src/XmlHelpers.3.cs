@@ -107,9 +107,9 @@ namespace XmlAccess
                     for (int cellCount = 0; cellCount < cellList.Count; cellCount++)
                     {
                         ImportModel.BodySection.BodyRow.BodyCell cellItem = new ImportModel.BodySection.BodyRow.BodyCell();
-                        cellItem.Id = FindInt(cellList[cellCount], (string)StringTable.SegmentAt716Len4());
+                        cellItem.Index = FindInt(cellList[cellCount], (string)StringTable.SegmentAt716Len4());
                         cellItem.Name = FindString(cellList[cellCount], (string)StringTable.SegmentAt7810Len8());
-                        cellItem.Kind = FindString(cellList[cellCount], (string)StringTable.SegmentAt11052Len8());
+                        cellItem.Text = FindString(cellList[cellCount], (string)StringTable.SegmentAt11052Len8());
                         cellItem.Weight = FindDouble(cellList[cellCount], (string)StringTable.ReadSegment39228Of16());
                         cellItem.Style = new ImportModel.ConfigHeader.CellStyle();
                         cellItem.Style.Items = new List<ImportModel.ConfigHeader.CellStyle.StyleItem>();
@@ -127,7 +127,7 @@ namespace XmlAccess
                                     for (int styleCount = 0; styleCount < styleList.Count; styleCount++)
                                     {
                                         ImportModel.ConfigHeader.CellStyle.StyleItem styleItem = new ImportModel.ConfigHeader.CellStyle.StyleItem();
-                                        styleItem.Id = FindInt(styleList[styleCount], (string)StringTable.SegmentAt716Len4());
+                                        styleItem.Value = FindInt(styleList[styleCount], (string)StringTable.SegmentAt716Len4());
                                         cellItem.Style.Items.Add(styleItem);
                                     }
                                 }
@@ -201,7 +201,7 @@ namespace XmlAccess
                     doneCount++;
                     ReportProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)doneCount / totalCount * 100));
                     ImportModel.BodySection.ConfigMapping mappingItem = new ImportModel.BodySection.ConfigMapping();
-                    mappingItem.Kind = FindString(mappingList[mappingCount], (string)StringTable.SegmentAt11052Len8());
+                    mappingItem.Name = FindString(mappingList[mappingCount], (string)StringTable.SegmentAt11052Len8());
                     mappingItem.Value1 = FindDouble(mappingList[mappingCount], (string)StringTable.ReadSegment35224Of14());
                     mappingItem.Value2 = FindDouble(mappingList[mappingCount], (string)StringTable.ReadSegment34892Of14());
                     mappingItem.Value3 = FindDouble(mappingList[mappingCount], (string)StringTable.ReadSegment34474Of10());
@@ -283,9 +283,9 @@ namespace XmlAccess
                     ImportModel.Annotation regionItem = new ImportModel.Annotation();
                     regionItem.Id = FindInt(regionList[regionCount], (string)StringTable.SegmentAt716Len4());
                     regionItem.Name = FindString(regionList[regionCount], (string)StringTable.SegmentAt7810Len8());
-                    regionItem.Kind = FindString(regionList[regionCount], (string)StringTable.SegmentAt11052Len8());
+                    regionItem.Code = FindString(regionList[regionCount], (string)StringTable.SegmentAt11052Len8());
                     regionItem.Amount = FindDouble(regionList[regionCount], (string)StringTable.ReadSegment11778Of12());
-                    regionItem.Category = FindString(regionList[regionCount], (string)StringTable.SegmentAt616Len8());
+                    regionItem.Note = FindString(regionList[regionCount], (string)StringTable.SegmentAt616Len8());
                     regionItem.Number = FindInt(regionList[regionCount], (string)StringTable.ReadSegment31480Of26());
                     regionItem.Text = FindString(regionList[regionCount], (string)StringTable.SegmentAt7724Len34());
                     regionItem.Style = new ImportModel.ConfigHeader.CellStyle();
@@ -299,7 +299,7 @@ namespace XmlAccess
                         for (int styleCount = 0; styleCount < styleList.Count; styleCount++)
                         {
                             ImportModel.ConfigHeader.CellStyle.StyleItem styleItem = new ImportModel.ConfigHeader.CellStyle.StyleItem();
-                            styleItem.Id = FindInt(styleList[styleCount], (string)StringTable.SegmentAt716Len4());
+                            styleItem.Value = FindInt(styleList[styleCount], (string)StringTable.SegmentAt716Len4());
                             regionItem.Style.Items.Add(styleItem);
                         }
                     }

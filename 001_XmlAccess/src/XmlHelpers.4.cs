@@ -27,9 +27,9 @@ namespace XmlAccess
             {
                 // The list is created only when absent. Records are appended after any already
                 // present, so running this import twice on the same model holds each entry twice.
-                if (Model.IndexData.ItemRecord3List == null)
+                if (Model.IndexData.BaseRecords == null)
                 {
-                    Model.IndexData.ItemRecord3List = new System.Collections.Generic.List<ImportModel.ConfigIndex.ItemRecord3>();
+                    Model.IndexData.BaseRecords = new System.Collections.Generic.List<ImportModel.ConfigIndex.BaseRecord>();
                 }
                 for (int index = 0; index < nodes.Count; index++)
                 {
@@ -39,34 +39,34 @@ namespace XmlAccess
                     this.ReportProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / (double)nodes.Count * 100d));
                     // The reader used for each field fixes its type: FindInt, FindDouble or
                     // FindString. Changing a field's type means changing its reader as well.
-                    ImportModel.ConfigIndex.ItemRecord3 record = new ImportModel.ConfigIndex.ItemRecord3();
-                    record.Field01 = FindInt(nodes[index], (string)StringTable.SegmentAt716Len4());
-                    record.Field02 = FindString(nodes[index], (string)StringTable.SegmentAt7810Len8());
-                    record.Field03 = FindString(nodes[index], (string)StringTable.SegmentAt11052Len8());
-                    record.Field04 = FindInt(nodes[index], (string)StringTable.ReadSegment28576Of28());
-                    record.Field05 = FindInt(nodes[index], (string)StringTable.ReadSegment27852Of22());
-                    record.Field06 = FindDouble(nodes[index], (string)StringTable.DecodeText27338Len12());
-                    record.Field07 = FindInt(nodes[index], (string)StringTable.DecodeText4184Len20());
-                    record.Field08 = FindString(nodes[index], (string)StringTable.DecodeText26642Len28());
-                    record.Field09 = FindDouble(nodes[index], (string)StringTable.ReadSegment3702Of30());
-                    record.Field10 = FindDouble(nodes[index], (string)StringTable.ReadSegment25402Of30());
-                    record.Field11 = FindDouble(nodes[index], (string)StringTable.ReadSegment24752Of30());
-                    record.Field12 = FindDouble(nodes[index], (string)StringTable.ReadSegment24098Of24());
-                    record.Field13 = FindDouble(nodes[index], (string)StringTable.ReadSegment23636Of24());
-                    record.Field14 = FindDouble(nodes[index], (string)StringTable.ReadSegment23160Of24());
-                    record.Field15 = FindDouble(nodes[index], (string)StringTable.ReadSegment22536Of42());
-                    record.Field16 = FindDouble(nodes[index], (string)StringTable.ReadSegment21464Of38());
-                    record.Field17 = FindDouble(nodes[index], (string)StringTable.ReadSegment20736Of42());
-                    record.Field18 = FindDouble(nodes[index], (string)StringTable.ReadSegment19608Of38());
-                    record.Field19 = FindString(nodes[index], (string)StringTable.ReadSegment18964Of32());
-                    record.Field20 = FindString(nodes[index], (string)StringTable.ReadSegment18282Of26());
-                    record.Field21 = FindDouble(nodes[index], (string)StringTable.ReadSegment16570Of24());
-                    record.Field22 = FindDouble(nodes[index], (string)StringTable.ReadSegment15758Of18());
-                    record.Field23 = FindString(nodes[index], (string)StringTable.ReadSegment16560Of34());
-                    record.Field24 = FindString(nodes[index], (string)StringTable.ReadSegment15748Of28());
+                    ImportModel.ConfigIndex.BaseRecord record = new ImportModel.ConfigIndex.BaseRecord();
+                    record.Id = FindInt(nodes[index], (string)StringTable.SegmentAt716Len4());
+                    record.Name = FindString(nodes[index], (string)StringTable.SegmentAt7810Len8());
+                    record.Code = FindString(nodes[index], (string)StringTable.SegmentAt11052Len8());
+                    record.Number1 = FindInt(nodes[index], (string)StringTable.ReadSegment28576Of28());
+                    record.Number2 = FindInt(nodes[index], (string)StringTable.ReadSegment27852Of22());
+                    record.Value1 = FindDouble(nodes[index], (string)StringTable.DecodeText27338Len12());
+                    record.Number3 = FindInt(nodes[index], (string)StringTable.DecodeText4184Len20());
+                    record.Text1 = FindString(nodes[index], (string)StringTable.DecodeText26642Len28());
+                    record.Value2 = FindDouble(nodes[index], (string)StringTable.ReadSegment3702Of30());
+                    record.Value3 = FindDouble(nodes[index], (string)StringTable.ReadSegment25402Of30());
+                    record.Value4 = FindDouble(nodes[index], (string)StringTable.ReadSegment24752Of30());
+                    record.Value5 = FindDouble(nodes[index], (string)StringTable.ReadSegment24098Of24());
+                    record.Value6 = FindDouble(nodes[index], (string)StringTable.ReadSegment23636Of24());
+                    record.Value7 = FindDouble(nodes[index], (string)StringTable.ReadSegment23160Of24());
+                    record.Value8 = FindDouble(nodes[index], (string)StringTable.ReadSegment22536Of42());
+                    record.Value9 = FindDouble(nodes[index], (string)StringTable.ReadSegment21464Of38());
+                    record.Value10 = FindDouble(nodes[index], (string)StringTable.ReadSegment20736Of42());
+                    record.Value11 = FindDouble(nodes[index], (string)StringTable.ReadSegment19608Of38());
+                    record.Text2 = FindString(nodes[index], (string)StringTable.ReadSegment18964Of32());
+                    record.Text3 = FindString(nodes[index], (string)StringTable.ReadSegment18282Of26());
+                    record.Value12 = FindDouble(nodes[index], (string)StringTable.ReadSegment16570Of24());
+                    record.Value13 = FindDouble(nodes[index], (string)StringTable.ReadSegment15758Of18());
+                    record.Text4 = FindString(nodes[index], (string)StringTable.ReadSegment16560Of34());
+                    record.Text5 = FindString(nodes[index], (string)StringTable.ReadSegment15748Of28());
                     // Records are added in the order the nodes come back, so a record's list
                     // position matches its node's position.
-                    Model.IndexData.ItemRecord3List.Add(record);
+                    Model.IndexData.BaseRecords.Add(record);
                 }
                 // This pass runs only after every record has been added. Each entry gives a record
                 // whether or not it carries unknown attributes, and the messages follow all the
@@ -220,42 +220,42 @@ namespace XmlAccess
             {
                 // Same rule as in ImportIndexNodes: records are appended to an existing list, which is
                 // never cleared here.
-                if (Model.IndexData.ItemDetailRecordList == null)
+                if (Model.IndexData.BaseRecords2 == null)
                 {
-                    Model.IndexData.ItemDetailRecordList = new System.Collections.Generic.List<ImportModel.ConfigIndex.ItemDetailRecord>();
+                    Model.IndexData.BaseRecords2 = new System.Collections.Generic.List<ImportModel.ConfigIndex.BaseRecord2>();
                 }
                 for (int index = 0; index < nodes.Count; index++)
                 {
                     this.ReportProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / (double)nodes.Count * 100d));
                     // Field numbering and the reader for each field match ImportIndexNodes one for
                     // one.
-                    ImportModel.ConfigIndex.ItemDetailRecord record = new ImportModel.ConfigIndex.ItemDetailRecord();
-                    record.Field01 = FindInt(nodes[index], (string)StringTable.SegmentAt716Len4());
-                    record.Field02 = FindString(nodes[index], (string)StringTable.SegmentAt7810Len8());
-                    record.Field03 = FindString(nodes[index], (string)StringTable.SegmentAt11052Len8());
-                    record.Field04 = FindInt(nodes[index], (string)StringTable.ReadSegment28576Of28());
-                    record.Field05 = FindInt(nodes[index], (string)StringTable.ReadSegment27852Of22());
-                    record.Field06 = FindDouble(nodes[index], (string)StringTable.DecodeText27338Len12());
-                    record.Field07 = FindInt(nodes[index], (string)StringTable.DecodeText4184Len20());
-                    record.Field08 = FindString(nodes[index], (string)StringTable.DecodeText26642Len28());
-                    record.Field09 = FindDouble(nodes[index], (string)StringTable.ReadSegment3702Of30());
-                    record.Field10 = FindDouble(nodes[index], (string)StringTable.ReadSegment25402Of30());
-                    record.Field11 = FindDouble(nodes[index], (string)StringTable.ReadSegment24752Of30());
-                    record.Field12 = FindDouble(nodes[index], (string)StringTable.ReadSegment24098Of24());
-                    record.Field13 = FindDouble(nodes[index], (string)StringTable.ReadSegment23636Of24());
-                    record.Field14 = FindDouble(nodes[index], (string)StringTable.ReadSegment23160Of24());
-                    record.Field15 = FindDouble(nodes[index], (string)StringTable.ReadSegment22536Of42());
-                    record.Field16 = FindDouble(nodes[index], (string)StringTable.ReadSegment21464Of38());
-                    record.Field17 = FindDouble(nodes[index], (string)StringTable.ReadSegment20736Of42());
-                    record.Field18 = FindDouble(nodes[index], (string)StringTable.ReadSegment19608Of38());
-                    record.Field19 = FindString(nodes[index], (string)StringTable.ReadSegment18964Of32());
-                    record.Field20 = FindString(nodes[index], (string)StringTable.ReadSegment18282Of26());
-                    record.Field21 = FindDouble(nodes[index], (string)StringTable.ReadSegment16570Of24());
-                    record.Field22 = FindDouble(nodes[index], (string)StringTable.ReadSegment15758Of18());
-                    record.Field23 = FindString(nodes[index], (string)StringTable.ReadSegment16560Of34());
-                    record.Field24 = FindString(nodes[index], (string)StringTable.ReadSegment15748Of28());
+                    ImportModel.ConfigIndex.BaseRecord2 record = new ImportModel.ConfigIndex.BaseRecord2();
+                    record.Id = FindInt(nodes[index], (string)StringTable.SegmentAt716Len4());
+                    record.Name = FindString(nodes[index], (string)StringTable.SegmentAt7810Len8());
+                    record.Code = FindString(nodes[index], (string)StringTable.SegmentAt11052Len8());
+                    record.Number1 = FindInt(nodes[index], (string)StringTable.ReadSegment28576Of28());
+                    record.Number2 = FindInt(nodes[index], (string)StringTable.ReadSegment27852Of22());
+                    record.Value1 = FindDouble(nodes[index], (string)StringTable.DecodeText27338Len12());
+                    record.Number3 = FindInt(nodes[index], (string)StringTable.DecodeText4184Len20());
+                    record.Text1 = FindString(nodes[index], (string)StringTable.DecodeText26642Len28());
+                    record.Value2 = FindDouble(nodes[index], (string)StringTable.ReadSegment3702Of30());
+                    record.Value3 = FindDouble(nodes[index], (string)StringTable.ReadSegment25402Of30());
+                    record.Value4 = FindDouble(nodes[index], (string)StringTable.ReadSegment24752Of30());
+                    record.Value5 = FindDouble(nodes[index], (string)StringTable.ReadSegment24098Of24());
+                    record.Value6 = FindDouble(nodes[index], (string)StringTable.ReadSegment23636Of24());
+                    record.Value7 = FindDouble(nodes[index], (string)StringTable.ReadSegment23160Of24());
+                    record.Value8 = FindDouble(nodes[index], (string)StringTable.ReadSegment22536Of42());
+                    record.Value9 = FindDouble(nodes[index], (string)StringTable.ReadSegment21464Of38());
+                    record.Value10 = FindDouble(nodes[index], (string)StringTable.ReadSegment20736Of42());
+                    record.Value11 = FindDouble(nodes[index], (string)StringTable.ReadSegment19608Of38());
+                    record.Text2 = FindString(nodes[index], (string)StringTable.ReadSegment18964Of32());
+                    record.Text3 = FindString(nodes[index], (string)StringTable.ReadSegment18282Of26());
+                    record.Value12 = FindDouble(nodes[index], (string)StringTable.ReadSegment16570Of24());
+                    record.Value13 = FindDouble(nodes[index], (string)StringTable.ReadSegment15758Of18());
+                    record.Text4 = FindString(nodes[index], (string)StringTable.ReadSegment16560Of34());
+                    record.Text5 = FindString(nodes[index], (string)StringTable.ReadSegment15748Of28());
                     // Records are added in the order the nodes come back.
-                    Model.IndexData.ItemDetailRecordList.Add(record);
+                    Model.IndexData.BaseRecords2.Add(record);
                 }
                 for (int i = 0; i < nodes.Count; i++)
                 {

@@ -29,9 +29,9 @@ namespace XmlAccess
             {
                 // The list is created only when null and never cleared. A second import appends to
                 // the rows already there, and records read twice appear twice.
-                if (this.Model.IndexData.ReportRows == null)
+                if (this.Model.IndexData.DetailRecords == null)
                 {
-                    this.Model.IndexData.ReportRows = new List<XmlHelpers.ImportModel.ConfigIndex.ReportRow>();
+                    this.Model.IndexData.DetailRecords = new List<XmlHelpers.ImportModel.ConfigIndex.DetailRecord>();
                 }
                 // Records are read in node-list order, so row n in ReportRows comes from the n-th
                 // record only when the list was empty beforehand.
@@ -46,45 +46,45 @@ namespace XmlAccess
                     // doubles depending on the Find method used, and Field11 holds a flag. What
                     // each Find method returns when an attribute is absent or unparsable is up to
                     // that method.
-                    XmlHelpers.ImportModel.ConfigIndex.ReportRow row = new XmlHelpers.ImportModel.ConfigIndex.ReportRow();
-                    row.Field01 = this.FindInt(NodeAccessors.GetNodeListItem038(xmlNodeList, i), StringTable.SegmentAt716Len4());
-                    row.Field02 = this.FindString(NodeAccessors.GetNodeListItem039(xmlNodeList, i), StringTable.SegmentAt7810Len8());
-                    row.Field03 = this.FindString(NodeAccessors.GetNodeListItem040(xmlNodeList, i), StringTable.SegmentAt11052Len8());
-                    row.Field04 = this.FindInt(NodeAccessors.GetNodeListItem041(xmlNodeList, i), StringTable.DecodeText13114Len26());
-                    row.Field05 = this.FindInt(NodeAccessors.GetNodeListItem042(xmlNodeList, i), StringTable.DecodeText12694Len22());
-                    row.Field06 = this.FindDouble(NodeAccessors.GetNodeListItem043(xmlNodeList, i), StringTable.DecodeText27338Len12());
-                    row.Field07 = this.FindInt(NodeAccessors.GetNodeListItem044(xmlNodeList, i), StringTable.DecodeText4184Len20());
-                    row.Field08 = this.FindString(NodeAccessors.GetNodeListItem045(xmlNodeList, i), StringTable.ReadSegment9058Of32());
-                    row.Field09 = this.FindString(NodeAccessors.GetNodeListItem046(xmlNodeList, i), StringTable.ReadSegment11340Of28());
-                    row.Field10 = this.FindString(NodeAccessors.GetNodeListItem047(xmlNodeList, i), StringTable.DecodeText26642Len28());
+                    XmlHelpers.ImportModel.ConfigIndex.DetailRecord row = new XmlHelpers.ImportModel.ConfigIndex.DetailRecord();
+                    row.Id = this.FindInt(NodeAccessors.GetNodeListItem038(xmlNodeList, i), StringTable.SegmentAt716Len4());
+                    row.Name = this.FindString(NodeAccessors.GetNodeListItem039(xmlNodeList, i), StringTable.SegmentAt7810Len8());
+                    row.Code = this.FindString(NodeAccessors.GetNodeListItem040(xmlNodeList, i), StringTable.SegmentAt11052Len8());
+                    row.Number1 = this.FindInt(NodeAccessors.GetNodeListItem041(xmlNodeList, i), StringTable.DecodeText13114Len26());
+                    row.Number2 = this.FindInt(NodeAccessors.GetNodeListItem042(xmlNodeList, i), StringTable.DecodeText12694Len22());
+                    row.Value1 = this.FindDouble(NodeAccessors.GetNodeListItem043(xmlNodeList, i), StringTable.DecodeText27338Len12());
+                    row.Number3 = this.FindInt(NodeAccessors.GetNodeListItem044(xmlNodeList, i), StringTable.DecodeText4184Len20());
+                    row.Text1 = this.FindString(NodeAccessors.GetNodeListItem045(xmlNodeList, i), StringTable.ReadSegment9058Of32());
+                    row.Text2 = this.FindString(NodeAccessors.GetNodeListItem046(xmlNodeList, i), StringTable.ReadSegment11340Of28());
+                    row.Text3 = this.FindString(NodeAccessors.GetNodeListItem047(xmlNodeList, i), StringTable.DecodeText26642Len28());
                     // Field11 is the only value read through IsNodeEnabled rather than a Find
                     // method.
-                    row.Field11 = this.IsNodeEnabled(NodeAccessors.GetNodeListItem048(xmlNodeList, i), StringTable.SegmentAt22818Len24());
-                    row.Field12 = this.FindDouble(NodeAccessors.GetNodeListItem049(xmlNodeList, i), StringTable.ReadSegment34360Of28());
-                    row.Field13 = this.FindDouble(NodeAccessors.GetNodeListItem050(xmlNodeList, i), StringTable.ReadSegment10600Of28());
-                    row.Field14 = this.FindDouble(NodeAccessors.GetNodeListItem051(xmlNodeList, i), StringTable.ReadSegment9532Of28());
-                    row.Field15 = this.FindDouble(NodeAccessors.GetNodeListItem052(xmlNodeList, i), StringTable.ReadSegment8762Of24());
-                    row.Field16 = this.FindDouble(NodeAccessors.GetNodeListItem053(xmlNodeList, i), StringTable.ReadSegment8060Of24());
-                    row.Field17 = this.FindDouble(NodeAccessors.GetNodeListItem054(xmlNodeList, i), StringTable.ReadSegment7596Of24());
-                    row.Field18 = this.FindDouble(NodeAccessors.GetNodeListItem055(xmlNodeList, i), StringTable.ReadSegment7048Of34());
-                    row.Field19 = this.FindDouble(NodeAccessors.GetNodeListItem056(xmlNodeList, i), StringTable.ReadSegment27760Of40());
-                    row.Field20 = this.FindDouble(NodeAccessors.GetNodeListItem057(xmlNodeList, i), StringTable.ReadSegment6060Of38());
-                    row.Field21 = this.FindDouble(NodeAccessors.GetNodeListItem058(xmlNodeList, i), StringTable.ReadSegment5226Of36());
-                    row.Field22 = this.FindString(NodeAccessors.GetNodeListItem059(xmlNodeList, i), StringTable.ReadSegment4306Of30());
-                    row.Field23 = this.FindString(NodeAccessors.GetNodeListItem060(xmlNodeList, i), StringTable.ReadSegment3440Of26());
-                    row.Field24 = this.FindDouble(NodeAccessors.GetNodeListItem061(xmlNodeList, i), StringTable.ReadSegment626Of24());
-                    row.Field25 = this.FindDouble(NodeAccessors.GetNodeListItem062(xmlNodeList, i), StringTable.ReadSegment16058Of20());
-                    row.Field26 = this.FindDouble(NodeAccessors.GetNodeListItem063(xmlNodeList, i), StringTable.ReadSegment1682Of22());
-                    row.Field27 = this.FindDouble(NodeAccessors.GetNodeListItem064(xmlNodeList, i), StringTable.ReadSegment1102Of18());
-                    row.Field28 = this.FindString(NodeAccessors.GetNodeListItem065(xmlNodeList, i), StringTable.ReadSegment616Of34());
-                    row.Field29 = this.FindString(NodeAccessors.GetNodeListItem066(xmlNodeList, i), StringTable.ReadSegment40328Of30());
-                    row.Field30 = this.FindString(NodeAccessors.GetNodeListItem067(xmlNodeList, i), StringTable.ReadSegment39950Of26());
-                    row.Field31 = this.FindString(NodeAccessors.GetNodeListItem068(xmlNodeList, i), StringTable.ReadSegment39454Of26());
-                    row.Field32 = this.FindString(NodeAccessors.GetNodeListItem069(xmlNodeList, i), StringTable.ReadSegment39196Of32());
-                    row.Field33 = this.FindString(NodeAccessors.GetNodeListItem070(xmlNodeList, i), StringTable.ReadSegment38534Of28());
+                    row.Flag = this.IsNodeEnabled(NodeAccessors.GetNodeListItem048(xmlNodeList, i), StringTable.SegmentAt22818Len24());
+                    row.Value2 = this.FindDouble(NodeAccessors.GetNodeListItem049(xmlNodeList, i), StringTable.ReadSegment34360Of28());
+                    row.Value3 = this.FindDouble(NodeAccessors.GetNodeListItem050(xmlNodeList, i), StringTable.ReadSegment10600Of28());
+                    row.Value4 = this.FindDouble(NodeAccessors.GetNodeListItem051(xmlNodeList, i), StringTable.ReadSegment9532Of28());
+                    row.Value5 = this.FindDouble(NodeAccessors.GetNodeListItem052(xmlNodeList, i), StringTable.ReadSegment8762Of24());
+                    row.Value6 = this.FindDouble(NodeAccessors.GetNodeListItem053(xmlNodeList, i), StringTable.ReadSegment8060Of24());
+                    row.Value7 = this.FindDouble(NodeAccessors.GetNodeListItem054(xmlNodeList, i), StringTable.ReadSegment7596Of24());
+                    row.Value8 = this.FindDouble(NodeAccessors.GetNodeListItem055(xmlNodeList, i), StringTable.ReadSegment7048Of34());
+                    row.Value9 = this.FindDouble(NodeAccessors.GetNodeListItem056(xmlNodeList, i), StringTable.ReadSegment27760Of40());
+                    row.Value10 = this.FindDouble(NodeAccessors.GetNodeListItem057(xmlNodeList, i), StringTable.ReadSegment6060Of38());
+                    row.Value11 = this.FindDouble(NodeAccessors.GetNodeListItem058(xmlNodeList, i), StringTable.ReadSegment5226Of36());
+                    row.Text4 = this.FindString(NodeAccessors.GetNodeListItem059(xmlNodeList, i), StringTable.ReadSegment4306Of30());
+                    row.Text5 = this.FindString(NodeAccessors.GetNodeListItem060(xmlNodeList, i), StringTable.ReadSegment3440Of26());
+                    row.Value12 = this.FindDouble(NodeAccessors.GetNodeListItem061(xmlNodeList, i), StringTable.ReadSegment626Of24());
+                    row.Value13 = this.FindDouble(NodeAccessors.GetNodeListItem062(xmlNodeList, i), StringTable.ReadSegment16058Of20());
+                    row.Value14 = this.FindDouble(NodeAccessors.GetNodeListItem063(xmlNodeList, i), StringTable.ReadSegment1682Of22());
+                    row.Value15 = this.FindDouble(NodeAccessors.GetNodeListItem064(xmlNodeList, i), StringTable.ReadSegment1102Of18());
+                    row.Text6 = this.FindString(NodeAccessors.GetNodeListItem065(xmlNodeList, i), StringTable.ReadSegment616Of34());
+                    row.Text7 = this.FindString(NodeAccessors.GetNodeListItem066(xmlNodeList, i), StringTable.ReadSegment40328Of30());
+                    row.Text8 = this.FindString(NodeAccessors.GetNodeListItem067(xmlNodeList, i), StringTable.ReadSegment39950Of26());
+                    row.Text9 = this.FindString(NodeAccessors.GetNodeListItem068(xmlNodeList, i), StringTable.ReadSegment39454Of26());
+                    row.Text10 = this.FindString(NodeAccessors.GetNodeListItem069(xmlNodeList, i), StringTable.ReadSegment39196Of32());
+                    row.Text11 = this.FindString(NodeAccessors.GetNodeListItem070(xmlNodeList, i), StringTable.ReadSegment38534Of28());
                     // The row is added as soon as it is filled, so rows already added stay in the
                     // list if a later record throws.
-                    this.Model.IndexData.ReportRows.Add(row);
+                    this.Model.IndexData.DetailRecords.Add(row);
                 }
                 // Second pass over the same records. It checks each attribute name against the 33
                 // names read above, in the same order. Adding a field to the read block without
@@ -270,52 +270,52 @@ namespace XmlAccess
             {
                 // The list is appended to and never cleared, so repeated imports accumulate detail
                 // rows.
-                if (this.Model.IndexData.ReportDetailRows == null)
+                if (this.Model.IndexData.DetailRecords2 == null)
                 {
-                    this.Model.IndexData.ReportDetailRows = new List<XmlHelpers.ImportModel.ConfigIndex.ReportDetailRow>();
+                    this.Model.IndexData.DetailRecords2 = new List<XmlHelpers.ImportModel.ConfigIndex.DetailRecord2>();
                 }
                 for (int i = 0; i < NodeAccessors.GetNodeListCount04(xmlNodeList); i++)
                 {
                     // Progress is (i + 1) / count * 100, truncated. For example, 5 of 8 gives
                     // 62.5, which is reported as 62, and the last record gives 100.
                     this.ReportProgress(NodeAccessors.ConcatTwo03(this.sourcePath, StringTable.ReadSegment14108Of10()), (int)((double)(i + 1) / (double)NodeAccessors.GetNodeListCount03(xmlNodeList) * 100.0));
-                    XmlHelpers.ImportModel.ConfigIndex.ReportDetailRow detailRow = new XmlHelpers.ImportModel.ConfigIndex.ReportDetailRow();
-                    detailRow.Field01 = this.FindInt(NodeAccessors.GetChildNode20(xmlNodeList, i), StringTable.SegmentAt716Len4());
-                    detailRow.Field02 = this.FindString(NodeAccessors.GetChildNode21(xmlNodeList, i), StringTable.SegmentAt7810Len8());
-                    detailRow.Field03 = this.FindString(NodeAccessors.GetChildNode22(xmlNodeList, i), StringTable.SegmentAt11052Len8());
-                    detailRow.Field04 = this.FindInt(NodeAccessors.GetChildNode23(xmlNodeList, i), StringTable.DecodeText13114Len26());
-                    detailRow.Field05 = this.FindInt(NodeAccessors.GetChildNode24(xmlNodeList, i), StringTable.DecodeText12694Len22());
-                    detailRow.Field06 = this.FindDouble(NodeAccessors.GetChildNode25(xmlNodeList, i), StringTable.DecodeText27338Len12());
-                    detailRow.Field07 = this.FindInt(NodeAccessors.GetChildNode26(xmlNodeList, i), StringTable.DecodeText4184Len20());
-                    detailRow.Field08 = this.FindString(NodeAccessors.GetChildNode27(xmlNodeList, i), StringTable.ReadSegment9058Of32());
-                    detailRow.Field09 = this.FindString(NodeAccessors.GetChildNode28(xmlNodeList, i), StringTable.ReadSegment11340Of28());
-                    detailRow.Field10 = this.FindString(NodeAccessors.GetChildNode29(xmlNodeList, i), StringTable.DecodeText26642Len28());
+                    XmlHelpers.ImportModel.ConfigIndex.DetailRecord2 detailRow = new XmlHelpers.ImportModel.ConfigIndex.DetailRecord2();
+                    detailRow.Id = this.FindInt(NodeAccessors.GetChildNode20(xmlNodeList, i), StringTable.SegmentAt716Len4());
+                    detailRow.Name = this.FindString(NodeAccessors.GetChildNode21(xmlNodeList, i), StringTable.SegmentAt7810Len8());
+                    detailRow.Code = this.FindString(NodeAccessors.GetChildNode22(xmlNodeList, i), StringTable.SegmentAt11052Len8());
+                    detailRow.Number1 = this.FindInt(NodeAccessors.GetChildNode23(xmlNodeList, i), StringTable.DecodeText13114Len26());
+                    detailRow.Number2 = this.FindInt(NodeAccessors.GetChildNode24(xmlNodeList, i), StringTable.DecodeText12694Len22());
+                    detailRow.Value1 = this.FindDouble(NodeAccessors.GetChildNode25(xmlNodeList, i), StringTable.DecodeText27338Len12());
+                    detailRow.Number3 = this.FindInt(NodeAccessors.GetChildNode26(xmlNodeList, i), StringTable.DecodeText4184Len20());
+                    detailRow.Text1 = this.FindString(NodeAccessors.GetChildNode27(xmlNodeList, i), StringTable.ReadSegment9058Of32());
+                    detailRow.Text2 = this.FindString(NodeAccessors.GetChildNode28(xmlNodeList, i), StringTable.ReadSegment11340Of28());
+                    detailRow.Text3 = this.FindString(NodeAccessors.GetChildNode29(xmlNodeList, i), StringTable.DecodeText26642Len28());
                     // Field11 is again the only flag, read through IsNodeEnabled.
-                    detailRow.Field11 = this.IsNodeEnabled(NodeAccessors.GetChildNode30(xmlNodeList, i), StringTable.SegmentAt22818Len24());
-                    detailRow.Field12 = this.FindDouble(NodeAccessors.GetChildNode31(xmlNodeList, i), StringTable.ReadSegment34360Of28());
-                    detailRow.Field13 = this.FindDouble(NodeAccessors.GetChildNode32(xmlNodeList, i), StringTable.ReadSegment10600Of28());
-                    detailRow.Field14 = this.FindDouble(NodeAccessors.GetChildNode33(xmlNodeList, i), StringTable.ReadSegment9532Of28());
-                    detailRow.Field15 = this.FindDouble(NodeAccessors.GetChildNode34(xmlNodeList, i), StringTable.ReadSegment8762Of24());
-                    detailRow.Field16 = this.FindDouble(NodeAccessors.GetChildNode35(xmlNodeList, i), StringTable.ReadSegment8060Of24());
-                    detailRow.Field17 = this.FindDouble(NodeAccessors.GetChildNode36(xmlNodeList, i), StringTable.ReadSegment7596Of24());
-                    detailRow.Field18 = this.FindDouble(NodeAccessors.GetChildNode37(xmlNodeList, i), StringTable.ReadSegment7048Of34());
-                    detailRow.Field19 = this.FindDouble(NodeAccessors.GetChildNode38(xmlNodeList, i), StringTable.ReadSegment27760Of40());
-                    detailRow.Field20 = this.FindDouble(NodeAccessors.GetChildNode39(xmlNodeList, i), StringTable.ReadSegment6060Of38());
-                    detailRow.Field21 = this.FindDouble(NodeAccessors.GetChildNode40(xmlNodeList, i), StringTable.ReadSegment5226Of36());
-                    detailRow.Field22 = this.FindString(NodeAccessors.GetChildNode41(xmlNodeList, i), StringTable.ReadSegment4306Of30());
-                    detailRow.Field23 = this.FindString(NodeAccessors.GetChildNode42(xmlNodeList, i), StringTable.ReadSegment3440Of26());
-                    detailRow.Field24 = this.FindDouble(NodeAccessors.GetChildNode43(xmlNodeList, i), StringTable.ReadSegment626Of24());
-                    detailRow.Field25 = this.FindDouble(NodeAccessors.GetChildNode44(xmlNodeList, i), StringTable.ReadSegment16058Of20());
-                    detailRow.Field26 = this.FindDouble(NodeAccessors.GetChildNode45(xmlNodeList, i), StringTable.ReadSegment1682Of22());
-                    detailRow.Field27 = this.FindDouble(NodeAccessors.GetChildNode46(xmlNodeList, i), StringTable.ReadSegment1102Of18());
-                    detailRow.Field28 = this.FindString(NodeAccessors.GetChildNode47(xmlNodeList, i), StringTable.ReadSegment616Of34());
-                    detailRow.Field29 = this.FindString(NodeAccessors.GetChildNode48(xmlNodeList, i), StringTable.ReadSegment40328Of30());
-                    detailRow.Field30 = this.FindString(NodeAccessors.GetChildNode49(xmlNodeList, i), StringTable.ReadSegment39950Of26());
-                    detailRow.Field31 = this.FindString(NodeAccessors.GetChildNode50(xmlNodeList, i), StringTable.ReadSegment39454Of26());
-                    detailRow.Field32 = this.FindString(NodeAccessors.GetChildNode51(xmlNodeList, i), StringTable.ReadSegment39196Of32());
-                    detailRow.Field33 = this.FindString(NodeAccessors.GetChildNode52(xmlNodeList, i), StringTable.ReadSegment38534Of28());
+                    detailRow.Flag = this.IsNodeEnabled(NodeAccessors.GetChildNode30(xmlNodeList, i), StringTable.SegmentAt22818Len24());
+                    detailRow.Value2 = this.FindDouble(NodeAccessors.GetChildNode31(xmlNodeList, i), StringTable.ReadSegment34360Of28());
+                    detailRow.Value3 = this.FindDouble(NodeAccessors.GetChildNode32(xmlNodeList, i), StringTable.ReadSegment10600Of28());
+                    detailRow.Value4 = this.FindDouble(NodeAccessors.GetChildNode33(xmlNodeList, i), StringTable.ReadSegment9532Of28());
+                    detailRow.Value5 = this.FindDouble(NodeAccessors.GetChildNode34(xmlNodeList, i), StringTable.ReadSegment8762Of24());
+                    detailRow.Value6 = this.FindDouble(NodeAccessors.GetChildNode35(xmlNodeList, i), StringTable.ReadSegment8060Of24());
+                    detailRow.Value7 = this.FindDouble(NodeAccessors.GetChildNode36(xmlNodeList, i), StringTable.ReadSegment7596Of24());
+                    detailRow.Value8 = this.FindDouble(NodeAccessors.GetChildNode37(xmlNodeList, i), StringTable.ReadSegment7048Of34());
+                    detailRow.Value9 = this.FindDouble(NodeAccessors.GetChildNode38(xmlNodeList, i), StringTable.ReadSegment27760Of40());
+                    detailRow.Value10 = this.FindDouble(NodeAccessors.GetChildNode39(xmlNodeList, i), StringTable.ReadSegment6060Of38());
+                    detailRow.Value11 = this.FindDouble(NodeAccessors.GetChildNode40(xmlNodeList, i), StringTable.ReadSegment5226Of36());
+                    detailRow.Text4 = this.FindString(NodeAccessors.GetChildNode41(xmlNodeList, i), StringTable.ReadSegment4306Of30());
+                    detailRow.Text5 = this.FindString(NodeAccessors.GetChildNode42(xmlNodeList, i), StringTable.ReadSegment3440Of26());
+                    detailRow.Value12 = this.FindDouble(NodeAccessors.GetChildNode43(xmlNodeList, i), StringTable.ReadSegment626Of24());
+                    detailRow.Value13 = this.FindDouble(NodeAccessors.GetChildNode44(xmlNodeList, i), StringTable.ReadSegment16058Of20());
+                    detailRow.Value14 = this.FindDouble(NodeAccessors.GetChildNode45(xmlNodeList, i), StringTable.ReadSegment1682Of22());
+                    detailRow.Value15 = this.FindDouble(NodeAccessors.GetChildNode46(xmlNodeList, i), StringTable.ReadSegment1102Of18());
+                    detailRow.Text6 = this.FindString(NodeAccessors.GetChildNode47(xmlNodeList, i), StringTable.ReadSegment616Of34());
+                    detailRow.Text7 = this.FindString(NodeAccessors.GetChildNode48(xmlNodeList, i), StringTable.ReadSegment40328Of30());
+                    detailRow.Text8 = this.FindString(NodeAccessors.GetChildNode49(xmlNodeList, i), StringTable.ReadSegment39950Of26());
+                    detailRow.Text9 = this.FindString(NodeAccessors.GetChildNode50(xmlNodeList, i), StringTable.ReadSegment39454Of26());
+                    detailRow.Text10 = this.FindString(NodeAccessors.GetChildNode51(xmlNodeList, i), StringTable.ReadSegment39196Of32());
+                    detailRow.Text11 = this.FindString(NodeAccessors.GetChildNode52(xmlNodeList, i), StringTable.ReadSegment38534Of28());
                     // The detail row is added immediately, before any warning pass for its record.
-                    this.Model.IndexData.ReportDetailRows.Add(detailRow);
+                    this.Model.IndexData.DetailRecords2.Add(detailRow);
                 }
                 // Warning pass over the detail records. Its name list is the 33 read names plus
                 // the two compared just after Field11's name.

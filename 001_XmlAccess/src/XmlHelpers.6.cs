@@ -183,19 +183,19 @@ namespace XmlAccess
                     this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(i + 1) / (double)nodes.Count * 100d));
                     XmlNode node = nodes[i];
                     ImportModel.ConfigIndex.ItemRecord record = new ImportModel.ConfigIndex.ItemRecord();
-                    record.IntValue1 = FindInt(node, (string)StringTable.SegmentAt716Len4());
-                    record.TextValue1 = FindString(node, (string)StringTable.SegmentAt7810Len8());
-                    record.TextValue2 = FindString(node, (string)StringTable.SegmentAt11052Len8());
-                    record.IntValue2 = FindInt(node, (string)StringTable.ReadSegmentD());
-                    record.TextValue3 = FindString(node, (string)StringTable.ReadSegmentE());
-                    record.TextValue4 = FindString(node, (string)StringTable.ReadSegment35156Of18());
-                    record.NumberValue1 = FindDouble(node, (string)StringTable.ReadSegment34562Of38());
-                    record.NumberValue2 = FindDouble(node, (string)StringTable.ReadSegment27760Of40());
-                    record.TextValue5 = FindString(node, (string)StringTable.ReadSegment33816Of28());
-                    record.NumberValue3 = FindDouble(node, (string)StringTable.ReadSegment33010Of20());
-                    record.NumberValue4 = FindDouble(node, (string)StringTable.ReadSegment32720Of48());
-                    record.FlagValue1 = this.IsNodeEnabled(node, (string)StringTable.SegmentAt22818Len24());
-                    record.TextValue6 = FindString(node, (string)StringTable.ReadSegment31914Of22());
+                    record.Id = FindInt(node, (string)StringTable.SegmentAt716Len4());
+                    record.Name = FindString(node, (string)StringTable.SegmentAt7810Len8());
+                    record.Code = FindString(node, (string)StringTable.SegmentAt11052Len8());
+                    record.Number1 = FindInt(node, (string)StringTable.ReadSegmentD());
+                    record.Text1 = FindString(node, (string)StringTable.ReadSegmentE());
+                    record.Text2 = FindString(node, (string)StringTable.ReadSegment35156Of18());
+                    record.Value1 = FindDouble(node, (string)StringTable.ReadSegment34562Of38());
+                    record.Value2 = FindDouble(node, (string)StringTable.ReadSegment27760Of40());
+                    record.Text3 = FindString(node, (string)StringTable.ReadSegment33816Of28());
+                    record.Value3 = FindDouble(node, (string)StringTable.ReadSegment33010Of20());
+                    record.Value4 = FindDouble(node, (string)StringTable.ReadSegment32720Of48());
+                    record.Flag = this.IsNodeEnabled(node, (string)StringTable.SegmentAt22818Len24());
+                    record.Text4 = FindString(node, (string)StringTable.ReadSegment31914Of22());
 
                     bool hasIndexList = false;
                     bool hasAttributes = false;
@@ -245,7 +245,7 @@ namespace XmlAccess
                     // must allow null IndexList, Attributes and Links.
                     if (hasIndexList)
                     {
-                        record.IndexList = new ImportModel.ConfigHeader.IntList();
+                        record.Values = new ImportModel.ConfigHeader.IntList();
                     }
                     if (hasAttributes)
                     {
@@ -298,8 +298,8 @@ namespace XmlAccess
                         {
                             // The list is created again here, so a repeated index-list child
                             // replaces the earlier values rather than adding to them.
-                            record.IndexList = new ImportModel.ConfigHeader.IntList();
-                            record.IndexList.Values = this.SplitToIntegers(child, ' ');
+                            record.Values = new ImportModel.ConfigHeader.IntList();
+                            record.Values.Values = this.SplitToIntegers(child, ' ');
                         }
                         else if (isAttributes)
                         {
@@ -307,15 +307,15 @@ namespace XmlAccess
                             // A fresh list for each matching child means only the last attribute
                             // group in a node survives. Every child of the group is read as a
                             // value, whatever its name; wrong names are only reported later.
-                            record.Attributes.Values = new List<ImportModel.ConfigIndex.ItemRecord.AttributeGroup.AttributeValue>();
+                            record.Attributes.Items = new List<ImportModel.ConfigIndex.ItemRecord.AttributeGroup.AttributeValue>();
                             for (int k = 0; k < valueNodes.Count; k++)
                             {
                                 ImportModel.ConfigIndex.ItemRecord.AttributeGroup.AttributeValue value = new ImportModel.ConfigIndex.ItemRecord.AttributeGroup.AttributeValue();
-                                value.IntValue1 = FindInt(valueNodes[k], (string)StringTable.ReadSegmentF());
-                                value.NumberValue1 = FindDouble(valueNodes[k], (string)StringTable.ReadSegmentG());
-                                value.NumberValue2 = FindDouble(valueNodes[k], (string)StringTable.ReadSegmentH());
-                                value.NumberValue3 = FindDouble(valueNodes[k], (string)StringTable.ReadSegmentI());
-                                record.Attributes.Values.Add(value);
+                                value.Id = FindInt(valueNodes[k], (string)StringTable.ReadSegmentF());
+                                value.Value1 = FindDouble(valueNodes[k], (string)StringTable.ReadSegmentG());
+                                value.Value2 = FindDouble(valueNodes[k], (string)StringTable.ReadSegmentH());
+                                value.Value3 = FindDouble(valueNodes[k], (string)StringTable.ReadSegmentI());
+                                record.Attributes.Items.Add(value);
                             }
                         }
                         else if (isLinks)
@@ -323,12 +323,12 @@ namespace XmlAccess
                             XmlNodeList entryNodes = child.ChildNodes;
                             // Same rule as the attribute group: the last link group wins, and each
                             // child becomes one entry.
-                            record.Links.Entries = new List<ImportModel.ConfigIndex.ItemRecord.LinkGroup.LinkEntry>();
+                            record.Links.Items = new List<ImportModel.ConfigIndex.ItemRecord.LinkGroup.LinkEntry>();
                             for (int k = 0; k < entryNodes.Count; k++)
                             {
                                 ImportModel.ConfigIndex.ItemRecord.LinkGroup.LinkEntry entry = new ImportModel.ConfigIndex.ItemRecord.LinkGroup.LinkEntry();
-                                entry.IntValue1 = FindInt(entryNodes[k], (string)StringTable.SegmentAt716Len4());
-                                record.Links.Entries.Add(entry);
+                                entry.Id = FindInt(entryNodes[k], (string)StringTable.SegmentAt716Len4());
+                                record.Links.Items.Add(entry);
                             }
                         }
                     }

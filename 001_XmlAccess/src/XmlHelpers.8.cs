@@ -28,9 +28,9 @@ namespace XmlAccess
             {
                 // The list is created only when missing, so entries from an earlier import are
                 // kept and new ones go after them.
-                if (this.Model.IndexData.Entries == null)
+                if (this.Model.IndexData.QuaternaryRecords == null)
                 {
-                    this.Model.IndexData.Entries = new System.Collections.Generic.List<XmlHelpers.ImportModel.ConfigIndex.EntryRecord>();
+                    this.Model.IndexData.QuaternaryRecords = new System.Collections.Generic.List<XmlHelpers.ImportModel.ConfigIndex.QuaternaryRecord>();
                 }
                 // First pass: builds and stores every record. Unknown attributes are checked only
                 // in the second pass, after all records are already in the list. An odd attribute
@@ -42,7 +42,7 @@ namespace XmlAccess
                     // reports 0 because 0.5 truncates to 0.
                     double percent = (double)(i + 1) / (double)XmlHelpers.NodeAccessors.ListCount08((object)nodes) * 100.0;
                     this.ReportProgress(XmlHelpers.NodeAccessors.ConcatTwo06(this.sourcePath, (string)StringTable.ReadSegment14108Of10()), (int)percent);
-                    XmlHelpers.ImportModel.ConfigIndex.EntryRecord item = new XmlHelpers.ImportModel.ConfigIndex.EntryRecord();
+                    XmlHelpers.ImportModel.ConfigIndex.QuaternaryRecord item = new XmlHelpers.ImportModel.ConfigIndex.QuaternaryRecord();
                     // Each attribute name used here must also appear in the second loop's checks.
                     // Otherwise every node carrying it is reported as unknown even though its
                     // value was read.
@@ -60,7 +60,7 @@ namespace XmlAccess
                     item.Value6 = this.FindDouble(XmlHelpers.NodeAccessors.ListNodeAt67((object)nodes, i), (string)StringTable.ReadSegment5896Of22());
                     // Added before the attribute checks run, so every matched node yields a record
                     // whatever attributes it carries.
-                    this.Model.IndexData.Entries.Add(item);
+                    this.Model.IndexData.QuaternaryRecords.Add(item);
                 }
                 // Second pass over the same nodes, only to report attributes. It changes no
                 // record, and a reported attribute does not remove or change the record already
@@ -159,9 +159,9 @@ namespace XmlAccess
             if (XmlHelpers.NodeAccessors.GetNodeListCount022((object)nodes) > 0)
             {
                 // Created only when missing; existing groups stay ahead of the new ones.
-                if (this.Model.IndexData.Groups == null)
+                if (this.Model.IndexData.RangeRecords == null)
                 {
-                    this.Model.IndexData.Groups = new System.Collections.Generic.List<XmlHelpers.ImportModel.ConfigIndex.GroupRecord>();
+                    this.Model.IndexData.RangeRecords = new System.Collections.Generic.List<XmlHelpers.ImportModel.ConfigIndex.RangeRecord>();
                 }
                 // Records are built and added before any attribute is checked, so an unexpected
                 // attribute never prevents a group from being stored.
@@ -171,7 +171,7 @@ namespace XmlAccess
                     // 100.
                     double percent = (double)(i + 1) / (double)XmlHelpers.NodeAccessors.GetNodeListCount032((object)nodes) * 100.0;
                     this.ReportProgress(XmlHelpers.NodeAccessors.ConcatStrings03(this.sourcePath, (string)StringTable.ReadSegment14108Of10()), (int)percent);
-                    XmlHelpers.ImportModel.ConfigIndex.GroupRecord item = new XmlHelpers.ImportModel.ConfigIndex.GroupRecord();
+                    XmlHelpers.ImportModel.ConfigIndex.RangeRecord item = new XmlHelpers.ImportModel.ConfigIndex.RangeRecord();
                     // The names for Id, Name, Guid, Order and Note are fetched with the same calls
                     // as in the other import methods. Level uses the same call as in
                     // ImportIndexNodes8.
@@ -201,7 +201,7 @@ namespace XmlAccess
                     item.Value14 = this.FindDouble(XmlHelpers.NodeAccessors.GetNodeListItem222((object)nodes, i), (string)StringTable.ReadSegment40214Of48());
                     item.Value15 = this.FindDouble(XmlHelpers.NodeAccessors.GetNodeListItem232((object)nodes, i), (string)StringTable.ReadSegment39480Of44());
                     // Stored before the second pass, so every matched node becomes a group.
-                    this.Model.IndexData.Groups.Add(item);
+                    this.Model.IndexData.RangeRecords.Add(item);
                 }
                 // Attribute-only pass; it reads nothing into the records built above.
                 for (int j = 0; j < XmlHelpers.NodeAccessors.GetNodeListCount05((object)nodes); j++)
@@ -338,9 +338,9 @@ namespace XmlAccess
             if (XmlHelpers.NodeAccessors.GetNodeListCount06((object)nodes) > 0)
             {
                 // Created only when missing, so earlier details remain at the front of the list.
-                if (this.Model.IndexData.DetailRecords == null)
+                if (this.Model.IndexData.LinkRecords == null)
                 {
-                    this.Model.IndexData.DetailRecords = new System.Collections.Generic.List<XmlHelpers.ImportModel.ConfigIndex.DetailRecord>();
+                    this.Model.IndexData.LinkRecords = new System.Collections.Generic.List<XmlHelpers.ImportModel.ConfigIndex.LinkRecord>();
                 }
                 // All details are stored before any attribute is checked.
                 for (int i = 0; i < XmlHelpers.NodeAccessors.GetNodeListCount08((object)nodes); i++)
@@ -349,7 +349,7 @@ namespace XmlAccess
                     // 100.
                     double percent = (double)(i + 1) / (double)XmlHelpers.NodeAccessors.GetNodeListCount07((object)nodes) * 100.0;
                     this.ReportProgress(XmlHelpers.NodeAccessors.ConcatStrings06(this.sourcePath, (string)StringTable.ReadSegment14108Of10()), (int)percent);
-                    XmlHelpers.ImportModel.ConfigIndex.DetailRecord item = new XmlHelpers.ImportModel.ConfigIndex.DetailRecord();
+                    XmlHelpers.ImportModel.ConfigIndex.LinkRecord item = new XmlHelpers.ImportModel.ConfigIndex.LinkRecord();
                     item.Id = this.FindInt(XmlHelpers.NodeAccessors.GetNodeListItem492((object)nodes, i), (string)StringTable.SegmentAt716Len4());
                     item.Name = this.FindString(XmlHelpers.NodeAccessors.GetNodeListItem502((object)nodes, i), (string)StringTable.SegmentAt7810Len8());
                     item.Guid = this.FindString(XmlHelpers.NodeAccessors.GetNodeListItem512((object)nodes, i), (string)StringTable.SegmentAt11052Len8());
@@ -367,7 +367,7 @@ namespace XmlAccess
                     item.Value2 = this.FindDouble(XmlHelpers.NodeAccessors.GetNodeListItem592((object)nodes, i), (string)StringTable.DecodeText4856Len10());
                     // Added before the second pass, so an unexpected attribute never drops a
                     // detail.
-                    this.Model.IndexData.DetailRecords.Add(item);
+                    this.Model.IndexData.LinkRecords.Add(item);
                 }
                 // Attribute-only pass; it changes no stored detail.
                 for (int j = 0; j < XmlHelpers.NodeAccessors.GetNodeListCount09((object)nodes); j++)
@@ -455,9 +455,9 @@ namespace XmlAccess
             if (XmlHelpers.NodeAccessors.GetNodeListCount10((object)nodes) > 0)
             {
                 // Created only when missing; earlier summaries stay first.
-                if (this.Model.IndexData.Summaries == null)
+                if (this.Model.IndexData.PointRecords == null)
                 {
-                    this.Model.IndexData.Summaries = new System.Collections.Generic.List<XmlHelpers.ImportModel.ConfigIndex.SummaryRecord>();
+                    this.Model.IndexData.PointRecords = new System.Collections.Generic.List<XmlHelpers.ImportModel.ConfigIndex.PointRecord>();
                 }
                 // Summaries are all stored before any attribute check runs.
                 for (int i = 0; i < XmlHelpers.NodeAccessors.GetNodeListCount122((object)nodes); i++)
@@ -465,7 +465,7 @@ namespace XmlAccess
                     // Truncated percentage; with 3 nodes this gives 33, 66 and 100.
                     double percent = (double)(i + 1) / (double)XmlHelpers.NodeAccessors.GetNodeListCount11((object)nodes) * 100.0;
                     this.ReportProgress(XmlHelpers.NodeAccessors.ConcatStrings09(this.sourcePath, (string)StringTable.ReadSegment14108Of10()), (int)percent);
-                    XmlHelpers.ImportModel.ConfigIndex.SummaryRecord item = new XmlHelpers.ImportModel.ConfigIndex.SummaryRecord();
+                    XmlHelpers.ImportModel.ConfigIndex.PointRecord item = new XmlHelpers.ImportModel.ConfigIndex.PointRecord();
                     item.Id = this.FindInt(XmlHelpers.NodeAccessors.GetNodeListItem732((object)nodes, i), (string)StringTable.SegmentAt716Len4());
                     item.Name = this.FindString(XmlHelpers.NodeAccessors.GetNodeListItem742((object)nodes, i), (string)StringTable.SegmentAt7810Len8());
                     item.Guid = this.FindString(XmlHelpers.NodeAccessors.GetNodeListItem752((object)nodes, i), (string)StringTable.SegmentAt11052Len8());
@@ -478,7 +478,7 @@ namespace XmlAccess
                     item.Value4 = this.FindDouble(XmlHelpers.NodeAccessors.GetNodeListItem802((object)nodes, i), (string)StringTable.DecodeText35140Len16());
                     item.Level = this.FindDouble(XmlHelpers.NodeAccessors.GetNodeListItem812((object)nodes, i), (string)StringTable.DecodeText27338Len12());
                     // Added before the second pass, so every matched node becomes a summary.
-                    this.Model.IndexData.Summaries.Add(item);
+                    this.Model.IndexData.PointRecords.Add(item);
                 }
                 // Attribute-only pass; records built above are not changed.
                 for (int j = 0; j < XmlHelpers.NodeAccessors.NodeListCount17((object)nodes); j++)

@@ -237,16 +237,16 @@ namespace XmlAccess
                             // The measures are assigned in a fixed order that differs from their
                             // key numbering. Order does not matter, because each one reads an
                             // independent attribute.
-                            annotation.Grid.Measure7 = FindDouble(NodeAccessors.AnnotationChildAt7(NodeAccessors.AnnotationChildren9(NodeAccessors.AnnotationAt15(nodes, nodeIndex)), sectionIndex), StringTable.GridKey7());
-                            annotation.Grid.Measure9 = FindDouble(NodeAccessors.AnnotationChildAt8(NodeAccessors.AnnotationChildren10(NodeAccessors.AnnotationAt16(nodes, nodeIndex)), sectionIndex), StringTable.GridKey9());
-                            annotation.Grid.Measure10 = FindDouble(NodeAccessors.AnnotationChildAt9(NodeAccessors.AnnotationChildren11(NodeAccessors.AnnotationAt17(nodes, nodeIndex)), sectionIndex), StringTable.GridKey10());
-                            annotation.Grid.Measure6 = FindDouble(NodeAccessors.AnnotationChildAt10(NodeAccessors.AnnotationChildren12(NodeAccessors.AnnotationAt18(nodes, nodeIndex)), sectionIndex), StringTable.GridKey6());
-                            annotation.Grid.Measure8 = FindDouble(NodeAccessors.AnnotationChildAt11(NodeAccessors.AnnotationChildren13(NodeAccessors.AnnotationAt19(nodes, nodeIndex)), sectionIndex), StringTable.GridKey8());
-                            annotation.Grid.Measure2 = FindDouble(NodeAccessors.AnnotationChildAt12(NodeAccessors.AnnotationChildren14(NodeAccessors.AnnotationAt20(nodes, nodeIndex)), sectionIndex), StringTable.GridKey2());
-                            annotation.Grid.Measure4 = FindDouble(NodeAccessors.AnnotationChildAt13(NodeAccessors.AnnotationChildren15(NodeAccessors.AnnotationAt21(nodes, nodeIndex)), sectionIndex), StringTable.GridKey4());
-                            annotation.Grid.Measure1 = FindDouble(NodeAccessors.AnnotationChildAt14(NodeAccessors.AnnotationChildren16(NodeAccessors.AnnotationAt22(nodes, nodeIndex)), sectionIndex), StringTable.GridKey1());
-                            annotation.Grid.Measure3 = FindDouble(NodeAccessors.AnnotationChildAt15(NodeAccessors.AnnotationChildren17(NodeAccessors.AnnotationAt23(nodes, nodeIndex)), sectionIndex), StringTable.GridKey3());
-                            annotation.Grid.Measure5 = FindDouble(NodeAccessors.AnnotationChildAt16(NodeAccessors.AnnotationChildren18(NodeAccessors.AnnotationAt24(nodes, nodeIndex)), sectionIndex), StringTable.GridKey5());
+                            annotation.Grid.Value7 = FindDouble(NodeAccessors.AnnotationChildAt7(NodeAccessors.AnnotationChildren9(NodeAccessors.AnnotationAt15(nodes, nodeIndex)), sectionIndex), StringTable.GridKey7());
+                            annotation.Grid.Value9 = FindDouble(NodeAccessors.AnnotationChildAt8(NodeAccessors.AnnotationChildren10(NodeAccessors.AnnotationAt16(nodes, nodeIndex)), sectionIndex), StringTable.GridKey9());
+                            annotation.Grid.Value10 = FindDouble(NodeAccessors.AnnotationChildAt9(NodeAccessors.AnnotationChildren11(NodeAccessors.AnnotationAt17(nodes, nodeIndex)), sectionIndex), StringTable.GridKey10());
+                            annotation.Grid.Value6 = FindDouble(NodeAccessors.AnnotationChildAt10(NodeAccessors.AnnotationChildren12(NodeAccessors.AnnotationAt18(nodes, nodeIndex)), sectionIndex), StringTable.GridKey6());
+                            annotation.Grid.Value8 = FindDouble(NodeAccessors.AnnotationChildAt11(NodeAccessors.AnnotationChildren13(NodeAccessors.AnnotationAt19(nodes, nodeIndex)), sectionIndex), StringTable.GridKey8());
+                            annotation.Grid.Value2 = FindDouble(NodeAccessors.AnnotationChildAt12(NodeAccessors.AnnotationChildren14(NodeAccessors.AnnotationAt20(nodes, nodeIndex)), sectionIndex), StringTable.GridKey2());
+                            annotation.Grid.Value4 = FindDouble(NodeAccessors.AnnotationChildAt13(NodeAccessors.AnnotationChildren15(NodeAccessors.AnnotationAt21(nodes, nodeIndex)), sectionIndex), StringTable.GridKey4());
+                            annotation.Grid.Value1 = FindDouble(NodeAccessors.AnnotationChildAt14(NodeAccessors.AnnotationChildren16(NodeAccessors.AnnotationAt22(nodes, nodeIndex)), sectionIndex), StringTable.GridKey1());
+                            annotation.Grid.Value3 = FindDouble(NodeAccessors.AnnotationChildAt15(NodeAccessors.AnnotationChildren17(NodeAccessors.AnnotationAt23(nodes, nodeIndex)), sectionIndex), StringTable.GridKey3());
+                            annotation.Grid.Value5 = FindDouble(NodeAccessors.AnnotationChildAt16(NodeAccessors.AnnotationChildren18(NodeAccessors.AnnotationAt24(nodes, nodeIndex)), sectionIndex), StringTable.GridKey5());
                             // Enabled and Text are read with GridKey7, the same key as Measure7.
                             // All three values therefore come from one attribute.
                             annotation.Grid.Enabled = IsNodeEnabled(NodeAccessors.AnnotationChildAt17(NodeAccessors.AnnotationChildren19(NodeAccessors.AnnotationAt25(nodes, nodeIndex)), sectionIndex), StringTable.GridKey7());
@@ -431,10 +431,10 @@ namespace XmlAccess
                                     annotation.Grid.ClassData.Number8 = FindInt(NodeAccessors.ItemAt27(items, entryIndex), StringTable.NumberKey8());
                                     annotation.Grid.ClassData.Number9 = FindInt(NodeAccessors.ItemAt28(items, entryIndex), StringTable.NumberKey9());
                                     annotation.Grid.ClassData.Number10 = FindInt(NodeAccessors.ItemAt29(items, entryIndex), StringTable.NumberKey10());
-                                    annotation.Grid.ClassData.Ratio1 = FindDouble(NodeAccessors.ItemAt30(items, entryIndex), StringTable.SegmentAt24238Len20());
+                                    annotation.Grid.ClassData.Value1 = FindDouble(NodeAccessors.ItemAt30(items, entryIndex), StringTable.SegmentAt24238Len20());
                                     annotation.Grid.ClassData.Number11 = FindInt(NodeAccessors.ItemAt31(items, entryIndex), StringTable.NumberKey11());
                                     annotation.Grid.ClassData.Number12 = FindInt(NodeAccessors.ItemAt32(items, entryIndex), StringTable.NumberKey12());
-                                    annotation.Grid.ClassData.Ratio2 = FindDouble(NodeAccessors.ItemAt33(items, entryIndex), StringTable.RatioKey());
+                                    annotation.Grid.ClassData.Value2 = FindDouble(NodeAccessors.ItemAt33(items, entryIndex), StringTable.RatioKey());
                                     annotation.Grid.ClassData.Number13 = FindInt(NodeAccessors.ItemAt34(items, entryIndex), StringTable.NumberKey13());
                                     annotation.Grid.ClassData.Number14 = FindInt(NodeAccessors.ItemAt35(items, entryIndex), StringTable.NumberKey14());
                                 }
@@ -473,7 +473,7 @@ namespace XmlAccess
                                     // one already there. With three rows whose keys match neither
                                     // text, all three go to slot 1 and only the third survives.
                                     annotation.Grid.Rows[slot] = new ImportModel.Definitions.Annotations.FormGrid.GridRow();
-                                    annotation.Grid.Rows[slot].Key = key;
+                                    annotation.Grid.Rows[slot].Text11 = key;
                                     annotation.Grid.Rows[slot].Text1 = FindString(NodeAccessors.ItemAt37(items, entryIndex), StringTable.TextKey1());
                                     annotation.Grid.Rows[slot].Text2 = FindString(NodeAccessors.ItemAt38(items, entryIndex), StringTable.TextKey2());
                                     annotation.Grid.Rows[slot].Text3 = FindString(NodeAccessors.ItemAt39(items, entryIndex), StringTable.SegmentAt36452Len14());
@@ -494,10 +494,10 @@ namespace XmlAccess
                                     annotation.Grid.Rows[slot].Number8 = FindInt(NodeAccessors.ItemAt54(items, entryIndex), StringTable.NumberKey8());
                                     annotation.Grid.Rows[slot].Number9 = FindInt(NodeAccessors.ItemAt55(items, entryIndex), StringTable.NumberKey9());
                                     annotation.Grid.Rows[slot].Number10 = FindInt(NodeAccessors.ItemAt56(items, entryIndex), StringTable.NumberKey10());
-                                    annotation.Grid.Rows[slot].Ratio1 = FindDouble(NodeAccessors.ItemAt57(items, entryIndex), StringTable.SegmentAt24238Len20());
+                                    annotation.Grid.Rows[slot].Value1 = FindDouble(NodeAccessors.ItemAt57(items, entryIndex), StringTable.SegmentAt24238Len20());
                                     annotation.Grid.Rows[slot].Number11 = FindInt(NodeAccessors.ItemAt58(items, entryIndex), StringTable.NumberKey11());
                                     annotation.Grid.Rows[slot].Number12 = FindInt(NodeAccessors.ItemAt59(items, entryIndex), StringTable.NumberKey12());
-                                    annotation.Grid.Rows[slot].Ratio2 = FindDouble(NodeAccessors.ItemAt60(items, entryIndex), StringTable.RatioKey());
+                                    annotation.Grid.Rows[slot].Value2 = FindDouble(NodeAccessors.ItemAt60(items, entryIndex), StringTable.RatioKey());
                                     annotation.Grid.Rows[slot].Number13 = FindInt(NodeAccessors.ItemAt61(items, entryIndex), StringTable.NumberKey13());
                                     annotation.Grid.Rows[slot].Number14 = FindInt(NodeAccessors.ItemAt62(items, entryIndex), StringTable.NumberKey14());
                                 }
@@ -518,8 +518,8 @@ namespace XmlAccess
                                     annotation.Grid.ConstructorData.Number1 = FindInt(NodeAccessors.ItemAt71(items, entryIndex), StringTable.NumberKey15());
                                     annotation.Grid.ConstructorData.Number2 = FindInt(NodeAccessors.ItemAt72(items, entryIndex), StringTable.NumberKey10());
                                     annotation.Grid.ConstructorData.Number3 = FindInt(NodeAccessors.ItemAt73(items, entryIndex), StringTable.NumberKey16());
-                                    annotation.Grid.ConstructorData.Ratio1 = FindDouble(NodeAccessors.ItemAt74(items, entryIndex), StringTable.SegmentAt24238Len20());
-                                    annotation.Grid.ConstructorData.Ratio2 = FindDouble(NodeAccessors.ItemAt75(items, entryIndex), StringTable.RatioKey());
+                                    annotation.Grid.ConstructorData.Value1 = FindDouble(NodeAccessors.ItemAt74(items, entryIndex), StringTable.SegmentAt24238Len20());
+                                    annotation.Grid.ConstructorData.Value2 = FindDouble(NodeAccessors.ItemAt75(items, entryIndex), StringTable.RatioKey());
                                     annotation.Grid.ConstructorData.Number4 = FindInt(NodeAccessors.ItemAt76(items, entryIndex), StringTable.NumberKey13());
                                     annotation.Grid.ConstructorData.Number5 = FindInt(NodeAccessors.ItemAt77(items, entryIndex), StringTable.NumberKey14());
                                 }
@@ -564,8 +564,8 @@ namespace XmlAccess
                                     annotation.Grid.Events[slot].Number1 = FindInt(NodeAccessors.ItemAt87(items, entryIndex), StringTable.NumberKey15());
                                     annotation.Grid.Events[slot].Number2 = FindInt(NodeAccessors.ItemAt88(items, entryIndex), StringTable.NumberKey10());
                                     annotation.Grid.Events[slot].Number3 = FindInt(NodeAccessors.ItemAt89(items, entryIndex), StringTable.NumberKey16());
-                                    annotation.Grid.Events[slot].Ratio1 = FindDouble(NodeAccessors.ItemAt90(items, entryIndex), StringTable.SegmentAt24238Len20());
-                                    annotation.Grid.Events[slot].Ratio2 = FindDouble(NodeAccessors.ItemAt91(items, entryIndex), StringTable.RatioKey());
+                                    annotation.Grid.Events[slot].Value1 = FindDouble(NodeAccessors.ItemAt90(items, entryIndex), StringTable.SegmentAt24238Len20());
+                                    annotation.Grid.Events[slot].Value2 = FindDouble(NodeAccessors.ItemAt91(items, entryIndex), StringTable.RatioKey());
                                     annotation.Grid.Events[slot].Number4 = FindInt(NodeAccessors.ItemAt92(items, entryIndex), StringTable.NumberKey13());
                                     annotation.Grid.Events[slot].Number5 = FindInt(NodeAccessors.ItemAt93(items, entryIndex), StringTable.NumberKey14());
                                 }

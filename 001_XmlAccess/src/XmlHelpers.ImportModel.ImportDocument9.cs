@@ -29,7 +29,7 @@ namespace XmlAccess
                     ImportModel.Definitions.GroupItem group = new ImportModel.Definitions.GroupItem();
                     group.Id = FindInt(nodes[i], StringTable.SegmentAt716Len4());
                     group.Name = FindString(nodes[i], StringTable.SegmentAt7810Len8());
-                    group.Description = FindString(nodes[i], StringTable.SegmentAt11052Len8());
+                    group.Material = FindString(nodes[i], StringTable.SegmentAt11052Len8());
                     // This first pass only decides whether the entry has at least one rule
                     // container, so that group.Rules exists before any rule is assigned in the
                     // next loop. Entries with no container keep Rules unset, which is how "no rule
@@ -103,38 +103,38 @@ namespace XmlAccess
                                 // reported in the second pass.
                                 if (isPrimary) {
                                     group.Rules.Primary = new ImportModel.Definitions.GroupItem.RuleSet.PrimaryRule();
-                                    group.Rules.Primary.Id = FindInt(ruleNodes[ruleIndex], StringTable.SegmentAt33800Len16());
-                                    group.Rules.Primary.Name = FindString(ruleNodes[ruleIndex], StringTable.SegmentAt12940Len30());
-                                    group.Rules.Primary.Kind = FindString(ruleNodes[ruleIndex], StringTable.SegmentAt7528Len24());
-                                    group.Rules.Primary.Value = FindDouble(ruleNodes[ruleIndex], StringTable.SegmentAt33258Len22());
+                                    group.Rules.Primary.Number = FindInt(ruleNodes[ruleIndex], StringTable.SegmentAt33800Len16());
+                                    group.Rules.Primary.Upper = FindString(ruleNodes[ruleIndex], StringTable.SegmentAt12940Len30());
+                                    group.Rules.Primary.DepthText = FindString(ruleNodes[ruleIndex], StringTable.SegmentAt7528Len24());
+                                    group.Rules.Primary.Width = FindDouble(ruleNodes[ruleIndex], StringTable.SegmentAt33258Len22());
                                     // Primary reads ValueA, while Secondary and Tertiary read
                                     // ValueC and ValueD instead. All three kinds share Id, Name,
                                     // Kind, Value, ValueB and Note under the same attribute names.
                                     // The attribute checks further down must list the same names
                                     // for each kind, or valid attributes get reported as unknown.
-                                    group.Rules.Primary.ValueA = FindDouble(ruleNodes[ruleIndex], StringTable.SegmentAt340Len2());
-                                    group.Rules.Primary.ValueB = FindDouble(ruleNodes[ruleIndex], StringTable.SegmentAt6Len2());
-                                    group.Rules.Primary.Note = FindString(ruleNodes[ruleIndex], StringTable.SegmentAt876Len16());
+                                    group.Rules.Primary.Depth = FindDouble(ruleNodes[ruleIndex], StringTable.SegmentAt340Len2());
+                                    group.Rules.Primary.Height = FindDouble(ruleNodes[ruleIndex], StringTable.SegmentAt6Len2());
+                                    group.Rules.Primary.DecorativeForm = FindString(ruleNodes[ruleIndex], StringTable.SegmentAt876Len16());
                                 } else if (isSecondary) {
                                     group.Rules.Secondary = new ImportModel.Definitions.GroupItem.RuleSet.SecondaryRule();
-                                    group.Rules.Secondary.Id = FindInt(ruleNodes[ruleIndex], StringTable.SegmentAt33800Len16());
-                                    group.Rules.Secondary.Name = FindString(ruleNodes[ruleIndex], StringTable.SegmentAt12940Len30());
-                                    group.Rules.Secondary.Kind = FindString(ruleNodes[ruleIndex], StringTable.SegmentAt7528Len24());
-                                    group.Rules.Secondary.Value = FindDouble(ruleNodes[ruleIndex], StringTable.SegmentAt33258Len22());
-                                    group.Rules.Secondary.ValueC = FindDouble(ruleNodes[ruleIndex], StringTable.SegmentAt12680Len4());
-                                    group.Rules.Secondary.ValueD = FindDouble(ruleNodes[ruleIndex], StringTable.SegmentAt2196Len4());
-                                    group.Rules.Secondary.ValueB = FindDouble(ruleNodes[ruleIndex], StringTable.SegmentAt6Len2());
+                                    group.Rules.Secondary.Number = FindInt(ruleNodes[ruleIndex], StringTable.SegmentAt33800Len16());
+                                    group.Rules.Secondary.DepthText = FindString(ruleNodes[ruleIndex], StringTable.SegmentAt12940Len30());
+                                    group.Rules.Secondary.DecorativeForm = FindString(ruleNodes[ruleIndex], StringTable.SegmentAt7528Len24());
+                                    group.Rules.Secondary.BottomDepth = FindDouble(ruleNodes[ruleIndex], StringTable.SegmentAt33258Len22());
+                                    group.Rules.Secondary.PeakHeight = FindDouble(ruleNodes[ruleIndex], StringTable.SegmentAt12680Len4());
+                                    group.Rules.Secondary.Width = FindDouble(ruleNodes[ruleIndex], StringTable.SegmentAt2196Len4());
+                                    group.Rules.Secondary.BottomWidth = FindDouble(ruleNodes[ruleIndex], StringTable.SegmentAt6Len2());
                                     group.Rules.Secondary.Note = FindString(ruleNodes[ruleIndex], StringTable.SegmentAt876Len16());
                                 } else if (isTertiary) {
                                     group.Rules.Tertiary = new ImportModel.Definitions.GroupItem.RuleSet.TertiaryRule();
-                                    group.Rules.Tertiary.Id = FindInt(ruleNodes[ruleIndex], StringTable.SegmentAt33800Len16());
-                                    group.Rules.Tertiary.Name = FindString(ruleNodes[ruleIndex], StringTable.SegmentAt12940Len30());
-                                    group.Rules.Tertiary.Kind = FindString(ruleNodes[ruleIndex], StringTable.SegmentAt7528Len24());
-                                    group.Rules.Tertiary.Value = FindDouble(ruleNodes[ruleIndex], StringTable.SegmentAt33258Len22());
-                                    group.Rules.Tertiary.ValueC = FindDouble(ruleNodes[ruleIndex], StringTable.SegmentAt12680Len4());
-                                    group.Rules.Tertiary.ValueD = FindDouble(ruleNodes[ruleIndex], StringTable.SegmentAt2196Len4());
-                                    group.Rules.Tertiary.ValueB = FindDouble(ruleNodes[ruleIndex], StringTable.SegmentAt6Len2());
-                                    group.Rules.Tertiary.Note = FindString(ruleNodes[ruleIndex], StringTable.SegmentAt876Len16());
+                                    group.Rules.Tertiary.Number = FindInt(ruleNodes[ruleIndex], StringTable.SegmentAt33800Len16());
+                                    group.Rules.Tertiary.TopView = FindString(ruleNodes[ruleIndex], StringTable.SegmentAt12940Len30());
+                                    group.Rules.Tertiary.CenterLine = FindString(ruleNodes[ruleIndex], StringTable.SegmentAt7528Len24());
+                                    group.Rules.Tertiary.ArcHeightA = FindDouble(ruleNodes[ruleIndex], StringTable.SegmentAt33258Len22());
+                                    group.Rules.Tertiary.ArcHeightB = FindDouble(ruleNodes[ruleIndex], StringTable.SegmentAt12680Len4());
+                                    group.Rules.Tertiary.DistanceXA = FindDouble(ruleNodes[ruleIndex], StringTable.SegmentAt2196Len4());
+                                    group.Rules.Tertiary.DistanceXB = FindDouble(ruleNodes[ruleIndex], StringTable.SegmentAt6Len2());
+                                    group.Rules.Tertiary.CuttingPoint = FindString(ruleNodes[ruleIndex], StringTable.SegmentAt876Len16());
                                 }
                             }
                         }

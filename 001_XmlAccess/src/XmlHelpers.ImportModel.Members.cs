@@ -6,16 +6,13 @@ namespace XmlAccess
     {
         public partial class ImportModel
         {
-            public XmlHelpers.ImportModel.Definitions Library;
             public partial class Definitions
             {
                 public partial class SheetSpec
                 {
-                    public string Code = "";
                     public string Version = "";
                     public XmlHelpers.ImportModel.Definitions.Annotations.FormHeader Reference;
                     public XmlHelpers.ImportModel.Definitions.Annotations.FormGrid Detail;
-                    public string Description = "";
                     public partial class SheetReference
                     {
                         public XmlHelpers.ImportModel.Definitions.SheetSpec.SheetReference.TargetPart Target;
@@ -77,62 +74,6 @@ namespace XmlAccess
                             public string Label = "";
                             public string Name = "";
                             public int Count;
-                        }
-                    }
-                    public partial class FieldDefinition
-                    {
-                        public partial class AttributeDefinition
-                        {
-                            public double Value;
-                        }
-                    }
-                    public partial class ParameterSet
-                    {
-                        public double Width;
-                        public double Height;
-                        public partial class InParameter
-                        {
-                            public string Kind = "";
-                            public string Label = "";
-                            public string Unit = "";
-                            public double Value;
-                        }
-                        public partial class OutParameter
-                        {
-                            public string Kind = "";
-                            public string Label = "";
-                            public string Unit = "";
-                            public double Value;
-                        }
-                        public partial class RefParameter
-                        {
-                            public string Kind = "";
-                            public string Label = "";
-                            public string Unit = "";
-                            public double Value;
-                        }
-                        public partial class SetterParameter
-                        {
-                            public string Kind = "";
-                            public string Position = "";
-                            public string Label = "";
-                            public string Unit = "";
-                            public double Value;
-                        }
-                        public partial class StrokeMark
-                        {
-                            public string Kind = "";
-                            public string Label = "";
-                            public string Unit = "";
-                            public int Count;
-                        }
-                        public partial class StrokeWidth
-                        {
-                            public string Kind = "";
-                            public string Label = "";
-                            public string Unit = "";
-                            public int Count;
-                            public double Size;
                         }
                     }
                 }
@@ -374,17 +315,6 @@ namespace XmlAccess
                         public XmlHelpers.ImportModel.Definitions.Annotations.FormGrid.SectionPart Section;
                         public XmlHelpers.ImportModel.Definitions.Annotations.FormGrid.SummaryPart Summary;
                         public XmlHelpers.ImportModel.Definitions.Annotations.FormGrid.JointPart Joint;
-                        public double Measure7;
-                        public double Measure9;
-                        public double Measure10;
-                        public double Measure6;
-                        public double Measure8;
-                        public double Measure2;
-                        public double Measure4;
-                        public double Measure1;
-                        public double Measure3;
-                        public double Measure5;
-                        public bool Enabled;
                         public string Text = "";
                         public partial class SectionPart
                         {
@@ -444,9 +374,6 @@ namespace XmlAccess
                             public string Kind = "";
                             public string Shape = "";
                             public string Note = "";
-                            public string Key = "";
-                            public double Ratio1;
-                            public double Ratio2;
                         }
                         public partial class SummaryPart
                         {
@@ -475,24 +402,12 @@ namespace XmlAccess
                             public double Width;
                             public double Length;
                             public double Thickness;
-                            public double Ratio1;
-                            public double Ratio2;
                         }
                         public partial class JointPart
                         {
                             public int End;
                             public string Mode = "";
                             public int Start;
-                        }
-                        public partial class ClassDescriptor
-                        {
-                            public double Ratio1;
-                            public double Ratio2;
-                        }
-                        public partial class ConstructorDescriptor
-                        {
-                            public double Ratio1;
-                            public double Ratio2;
                         }
                     }
                 }
@@ -512,13 +427,6 @@ namespace XmlAccess
                         public XmlHelpers.ImportModel.Definitions.TypeDefinition.MethodDefinition.LinePart Line;
                         public XmlHelpers.ImportModel.Definitions.TypeDefinition.MethodDefinition.CirclePart Circle;
                         public XmlHelpers.ImportModel.Definitions.TypeDefinition.MethodDefinition.BoxPart Box;
-                        public double cpv;
-                        public double cpw;
-                        public string cpx = "";
-                        public XmlHelpers.ImportModel.Definitions.TypeDefinition.MethodDefinition.ReturnDefinition cpy;
-                        public XmlHelpers.ImportModel.Definitions.TypeDefinition.MethodDefinition.ParameterDefinition cpz;
-                        public XmlHelpers.ImportModel.Definitions.TypeDefinition.MethodDefinition.EventDefinition cqa;
-                        public XmlHelpers.ImportModel.Definitions.TypeDefinition.MethodDefinition.FieldDefinition cqb;
                         public partial class PointPart
                         {
                             public double Value;
@@ -544,18 +452,6 @@ namespace XmlAccess
                             public double MaxY;
                             public double MaxZ;
                             public double MaxX;
-                        }
-                        public partial class ReturnDefinition
-                        {
-                        }
-                        public partial class ParameterDefinition
-                        {
-                        }
-                        public partial class EventDefinition
-                        {
-                        }
-                        public partial class FieldDefinition
-                        {
                         }
                     }
                     public partial class PropertyDefinition
@@ -597,16 +493,6 @@ namespace XmlAccess
                             public string Remark = "";
                             public string Symbol = "";
                             public string Kind = "";
-                            public string cri = "";
-                            public string crn = "";
-                            public string crj = "";
-                            public int crr;
-                            public string crp = "";
-                            public string crl = "";
-                            public int crt;
-                            public string crq = "";
-                            public string crm = "";
-                            public double cru;
                         }
                         public partial class EventAccessor
                         {
@@ -624,28 +510,6 @@ namespace XmlAccess
                             public string Remark = "";
                             public string Symbol = "";
                             public string Kind = "";
-                            public string crx = "";
-                            public string csc = "";
-                            public string cry = "";
-                            public int csg;
-                            public string cse = "";
-                            public string csa = "";
-                            public int csi;
-                            public string csf = "";
-                            public string csb = "";
-                            public double csj;
-                        }
-                        public partial class GetAccessor
-                        {
-                            public string cra = "";
-                            public string cqw = "";
-                            public int cre;
-                            public string crc = "";
-                            public string cqy = "";
-                            public int crg;
-                            public string crd = "";
-                            public string cqz = "";
-                            public double crh;
                         }
                     }
                 }
@@ -663,8 +527,6 @@ namespace XmlAccess
                         public double Height;
                         public double Width;
                         public XmlHelpers.ImportModel.Definitions.SchemaEntry.EntryDetails.SummaryPart Summary;
-                        public int Position;
-                        public int Size;
                         public partial class SummaryPart
                         {
                             public string Label = "";
@@ -676,36 +538,20 @@ namespace XmlAccess
                             public string Code = "";
                             public string Label = "";
                             public string Kind = "";
-                            public string Name = "";
-                            public string First = "";
-                            public string Second = "";
-                            public string Third = "";
                         }
                         public partial class ReturnInfo
                         {
                             public string Code = "";
                             public string Label = "";
                             public string Kind = "";
-                            public string Name = "";
-                            public string First = "";
-                            public string Second = "";
-                            public string Third = "";
-                        }
-                        public partial class ExtendedDetail
-                        {
-                            public string First = "";
-                            public string Second = "";
-                            public string Third = "";
                         }
                     }
                 }
                 public partial class TypeEntry
                 {
-                    public string Code = "";
                     public string Version = "";
                     public XmlHelpers.ImportModel.Definitions.Annotations.FormHeader Property;
                     public XmlHelpers.ImportModel.Definitions.Annotations.FormGrid Method;
-                    public string Remark = "";
                     public partial class PropertyBlock
                     {
                         public XmlHelpers.ImportModel.Definitions.TypeEntry.PropertyBlock.RangePart Range;
@@ -733,28 +579,6 @@ namespace XmlAccess
                             public double MaxX;
                             public double MaxY;
                         }
-                        public partial class GetterAccessor
-                        {
-                            public double Value1;
-                            public double Value2;
-                            public double Value3;
-                            public double Value4;
-                            public double Value5;
-                        }
-                        public partial class SetterAccessor
-                        {
-                            public double Value1;
-                            public double Value2;
-                            public double Value3;
-                            public double Value4;
-                            public double Value5;
-                            public double Value6;
-                        }
-                        public partial class ResetAccessor
-                        {
-                            public double Value1;
-                            public double Value2;
-                        }
                     }
                     public partial class MethodBlock
                     {
@@ -766,9 +590,6 @@ namespace XmlAccess
                         public XmlHelpers.ImportModel.Definitions.TypeEntry.MethodBlock.PointsEntry[] Points;
                         public XmlHelpers.ImportModel.Definitions.TypeEntry.MethodBlock.LinesEntry[] Lines;
                         public XmlHelpers.ImportModel.Definitions.TypeEntry.MethodBlock.HatchesEntry[] Hatches;
-                        public double Value1;
-                        public double Value2;
-                        public bool Enabled;
                         public partial class ArcsEntry
                         {
                             public string Code = "";
@@ -805,57 +626,19 @@ namespace XmlAccess
                             public string Label = "";
                             public string Name = "";
                         }
-                        public partial class ValueOption
-                        {
-                            public string Key = "";
-                            public string Name = "";
-                            public string Symbol = "";
-                        }
-                        public partial class CommandOption
-                        {
-                            public string Key = "";
-                            public string Name = "";
-                            public string Symbol = "";
-                        }
-                        public partial class EventOption
-                        {
-                            public string Key = "";
-                            public string Name = "";
-                            public string Symbol = "";
-                        }
-                        public partial class DelegateOption
-                        {
-                            public string Key = "";
-                            public string Name = "";
-                            public string Symbol = "";
-                            public double Value;
-                            public int Count;
-                        }
-                        public partial class EnumOption
-                        {
-                            public string Key = "";
-                            public string Symbol = "";
-                            public int Count;
-                        }
                     }
                 }
                 public partial class EntryRecord2
                 {
-                    public string Code = "";
                     public string Version = "";
                     public double Depth;
                     public double Height;
                     public double Width;
-                    public bool Flag1;
-                    public bool Flag2;
-                    public bool Flag3;
-                    public string Comment = "";
                     public partial class ContentGroup
                     {
                         public XmlHelpers.ImportModel.Definitions.EntryRecord2.ContentGroup.SinglePart Single;
                         public XmlHelpers.ImportModel.Definitions.EntryRecord2.ContentGroup.ItemsEntry[] Items;
                         public XmlHelpers.ImportModel.Definitions.EntryRecord2.ContentGroup.EntriesEntry[] Entries;
-                        public XmlHelpers.ImportModel.Definitions.EntryRecord2.ContentGroup.GroupSlotExtra[] Extras;
                         public partial class SinglePart
                         {
                             public double Value;
@@ -870,64 +653,32 @@ namespace XmlAccess
                             public string Name = "";
                             public int Count;
                         }
-                        public partial class GroupItem
-                        {
-                            public double Value;
-                        }
-                        public partial class GroupSlot
-                        {
-                            public string Position = "";
-                            public double Value;
-                        }
-                        public partial class GroupSlotExtra
-                        {
-                            public string Position = "";
-                            public double Value;
-                        }
                     }
                     public partial class ActionGroup
                     {
-                        public double Height;
-                        public double Width;
                         public partial class ActionItemC
                         {
                             public string Code = "";
                             public string Label = "";
-                            public string Name = "";
                             public int Count;
-                            public string Position = "";
-                            public string Kind = "";
-                            public double Value;
                         }
                         public partial class ActionItemD
                         {
                             public string Code = "";
                             public string Label = "";
-                            public string Name = "";
                             public int Count;
-                            public string Position = "";
-                            public string Kind = "";
-                            public double Value;
                         }
                         public partial class ActionItemB
                         {
                             public string Code = "";
                             public string Label = "";
-                            public string Name = "";
                             public int Count;
-                            public string Position = "";
-                            public string Kind = "";
-                            public double Value;
                         }
                         public partial class ActionItemA
                         {
                             public string Code = "";
                             public string Label = "";
-                            public string Name = "";
                             public int Count;
-                            public string Position = "";
-                            public string Kind = "";
-                            public double Value;
                         }
                     }
                 }
@@ -949,76 +700,36 @@ namespace XmlAccess
                         {
                             public double Value;
                         }
-                        public partial class InlineItem
-                        {
-                            public double Value;
-                        }
                     }
                     public partial class ListBlock
                     {
                         public double Height;
                         public double Width;
-                        public double FirstValue;
-                        public double SecondValue;
                         public partial class ListItemC
                         {
-                            public string Code = "";
                             public string Label = "";
-                            public string Name = "";
                             public int Count;
-                            public string Key = "";
-                            public double Value;
                         }
                         public partial class ListItemB
                         {
-                            public string Code = "";
                             public string Label = "";
-                            public string Name = "";
                             public int Count;
-                            public string Key = "";
-                            public double Value;
                         }
                         public partial class ListItemA
                         {
-                            public string Code = "";
                             public string Label = "";
-                            public string Name = "";
                             public int Count;
-                            public string Key = "";
-                            public double Value;
                         }
                     }
                     public partial class ScalarBlock
                     {
                         public int Count;
-                        public string Name = "";
-                        public string Code = "";
-                        public double Value;
                     }
                 }
                 public partial class Entry
                 {
                     public string Code = "";
                     public string Version = "";
-                    public partial class EntryGroup
-                    {
-                        public partial class Field
-                        {
-                            public string Kind = "";
-                            public string Text = "";
-                            public string Code = "";
-                            public int Count;
-                            public double Value;
-                        }
-                        public partial class Variant
-                        {
-                            public string Kind = "";
-                            public string Text = "";
-                            public string Code = "";
-                            public int Count;
-                            public double Value;
-                        }
-                    }
                 }
                 public partial class ReportPage
                 {
@@ -1398,52 +1109,15 @@ namespace XmlAccess
                         }
                         public partial class EntryTag
                         {
-                            public string Color = "";
-                            public string Alignment = "";
                             public string Hint = "";
-                            public string Font = "";
-                            public string Tag = "";
                             public string Label = "";
-                            public string Text = "";
-                            public string Format = "";
-                            public string Style = "";
-                            public int MaxHeight;
                             public int Order;
                             public int Level;
-                            public int MinWidth;
-                            public string Caption = "";
-                            public int MinHeight;
-                            public int MaxWidth;
-                            public int Index;
-                            public int Indent;
-                            public int Width;
-                            public int Height;
-                            public int Row;
-                            public int Column;
-                            public int Span;
-                            public int Top;
-                            public int Bottom;
-                            public double Ratio;
-                            public double Weight;
-                            public string Key = "";
-                            public string Value = "";
-                            public string Code = "";
-                            public int RowSpan;
-                            public int ColSpan;
                         }
                         public partial class EntryLine
                         {
-                            public string Alignment = "";
-                            public string Color = "";
                             public string Hint = "";
-                            public string Font = "";
-                            public string Tag = "";
                             public string Label = "";
-                            public string Text = "";
-                            public string Format = "";
-                            public string Style = "";
-                            public string Caption = "";
-                            public string Code = "";
                         }
                     }
                     public partial class ItemTertiary
@@ -1498,39 +1172,6 @@ namespace XmlAccess
                             public string Kind = "";
                             public string Note = "";
                             public string Name = "";
-                        }
-                        public partial class TertiaryHeader
-                        {
-                            public string Label = "";
-                            public string Font = "";
-                        }
-                        public partial class TertiaryOptionA
-                        {
-                            public string Key = "";
-                            public string Value = "";
-                            public string Label = "";
-                            public string Font = "";
-                        }
-                        public partial class TertiaryOptionB
-                        {
-                            public string Key = "";
-                            public string Value = "";
-                            public string Label = "";
-                            public string Font = "";
-                        }
-                        public partial class TertiaryOptionC
-                        {
-                            public string Key = "";
-                            public string Value = "";
-                            public string Label = "";
-                            public string Font = "";
-                        }
-                        public partial class TertiaryOptionD
-                        {
-                            public string Key = "";
-                            public string Value = "";
-                            public string Label = "";
-                            public string Font = "";
                         }
                     }
                 }
@@ -1651,717 +1292,10 @@ namespace XmlAccess
                         }
                     }
                 }
-                public partial class Row
-                {
-                    public string Code = "";
-                    public string Kind = "";
-                    public string Note = "";
-                    public partial class SimplePart
-                    {
-                        public partial class SubItem
-                        {
-                            public double Value;
-                        }
-                    }
-                    public partial class ComplexPart
-                    {
-                        public double Value;
-                        public partial class FieldSlot
-                        {
-                            public string Key = "";
-                            public string Name = "";
-                            public string Code = "";
-                            public double Value;
-                        }
-                        public partial class ArgSlot
-                        {
-                            public string Key = "";
-                            public string Name = "";
-                            public string Code = "";
-                            public double Value;
-                        }
-                        public partial class CallSlot
-                        {
-                            public string Key = "";
-                            public string Name = "";
-                            public string Code = "";
-                            public double Value;
-                        }
-                    }
-                    public partial class ListPart
-                    {
-                        public string Name = "";
-                        public string Code = "";
-                        public string Kind = "";
-                        public double Value;
-                    }
-                }
-                public partial class EntryRecord
-                {
-                    public XmlHelpers.ImportModel.Definitions.EntryRecord.KeywordSet keywordSet;
-                    public int idTag;
-                    public string nameTag = "";
-                    public string specificationTag = "";
-                    public partial class KeywordSet
-                    {
-                        public XmlHelpers.ImportModel.Definitions.EntryRecord.KeywordSet.AndClause andClause;
-                        public XmlHelpers.ImportModel.Definitions.EntryRecord.KeywordSet.ForClause forClause;
-                        public XmlHelpers.ImportModel.Definitions.EntryRecord.KeywordSet.GetClause getClause;
-                        public XmlHelpers.ImportModel.Definitions.EntryRecord.KeywordSet.IntClause intClause;
-                        public XmlHelpers.ImportModel.Definitions.EntryRecord.KeywordSet.LetClause letClause;
-                        public XmlHelpers.ImportModel.Definitions.EntryRecord.KeywordSet.NewClause newClause;
-                        public XmlHelpers.ImportModel.Definitions.EntryRecord.KeywordSet.NotClause notClause;
-                        public XmlHelpers.ImportModel.Definitions.EntryRecord.KeywordSet.OutClause outClause;
-                        public partial class AndClause
-                        {
-                            public int id;
-                            public string name = "";
-                            public string code = "";
-                            public double valueA;
-                            public double valueB;
-                            public double valueC;
-                            public string textA = "";
-                            public double valueD;
-                            public int numberA;
-                            public string textB = "";
-                        }
-                        public partial class ForClause
-                        {
-                            public int id;
-                            public string name = "";
-                            public string code = "";
-                            public double valueA;
-                            public string textC = "";
-                            public double valueE;
-                            public double valueF;
-                            public double valueG;
-                            public double valueH;
-                            public string textA = "";
-                            public double valueD;
-                            public int numberA;
-                            public string textB = "";
-                        }
-                        public partial class GetClause
-                        {
-                            public int id;
-                            public string name = "";
-                            public string code = "";
-                            public double valueA;
-                            public string textC = "";
-                            public double valueB;
-                            public double valueI;
-                            public double valueJ;
-                            public string textA = "";
-                            public string textD = "";
-                        }
-                        public partial class IntClause
-                        {
-                            public int id;
-                            public string name = "";
-                            public string code = "";
-                            public double valueA;
-                            public string textC = "";
-                            public double valueB;
-                            public double valueI;
-                            public string textA = "";
-                            public double valueD;
-                            public int numberA;
-                            public string textB = "";
-                            public double valueK;
-                            public int numberB;
-                            public string textE = "";
-                        }
-                        public partial class LetClause
-                        {
-                            public int id;
-                            public string name = "";
-                            public string code = "";
-                            public double valueA;
-                            public string textC = "";
-                            public double valueB;
-                            public double valueI;
-                            public string textA = "";
-                            public double valueD;
-                            public int numberA;
-                            public string textB = "";
-                            public double valueK;
-                            public int numberB;
-                            public string textE = "";
-                        }
-                        public partial class NewClause
-                        {
-                            public int id;
-                            public string name = "";
-                            public string code = "";
-                            public double valueA;
-                            public string textC = "";
-                            public double valueE;
-                            public double valueF;
-                            public double valueC;
-                            public string textA = "";
-                            public double valueD;
-                            public int numberA;
-                            public string textB = "";
-                        }
-                        public partial class NotClause
-                        {
-                            public int id;
-                            public string name = "";
-                            public string code = "";
-                            public double valueA;
-                            public string textC = "";
-                            public double valueE;
-                            public double valueF;
-                            public double valueI;
-                            public string textA = "";
-                            public double valueD;
-                            public int numberA;
-                            public string textB = "";
-                            public double valueK;
-                            public int numberB;
-                            public string textE = "";
-                        }
-                        public partial class OutClause
-                        {
-                            public int id;
-                            public string name = "";
-                            public string code = "";
-                            public double valueA;
-                            public string textC = "";
-                            public double valueE;
-                            public double valueF;
-                            public double valueI;
-                            public string textA = "";
-                            public double valueD;
-                            public int numberA;
-                            public string textB = "";
-                            public double valueK;
-                            public int numberB;
-                            public string textE = "";
-                        }
-                    }
-                }
-                public partial class LanguageRules
-                {
-                    public partial class OnKeywords
-                    {
-                        public string Name = "";
-                        public string Label = "";
-                        public double Value1;
-                        public double Value2;
-                        public double Value3;
-                        public double Value4;
-                        public double Value5;
-                    }
-                    public partial class OrKeywords
-                    {
-                        public string Name = "";
-                        public double Value1;
-                        public double Value2;
-                        public double Value3;
-                        public double Value4;
-                    }
-                    public partial class AddKeywords
-                    {
-                        public string Name = "";
-                        public string Label = "";
-                        public double Value1;
-                        public double Value2;
-                        public double Value6;
-                        public double Value5;
-                    }
-                    public partial class AndKeywords
-                    {
-                        public string Name = "";
-                        public double Value1;
-                        public double Value2;
-                        public double Value3;
-                        public double Value4;
-                    }
-                    public partial class ForKeywords
-                    {
-                        public string Name = "";
-                        public double Value7;
-                        public double Value6;
-                    }
-                    public partial class GetKeywords
-                    {
-                        public string Name = "";
-                        public string Label = "";
-                        public double Value1;
-                        public double Value2;
-                        public double Value3;
-                        public double Value4;
-                        public double Value5;
-                    }
-                    public partial class IntKeywords
-                    {
-                        public string Name = "";
-                        public string Label = "";
-                        public double Value1;
-                        public double Value2;
-                        public double Value3;
-                        public double Value4;
-                        public double Value8;
-                        public double Value9;
-                    }
-                    public partial class LetKeywords
-                    {
-                        public string Name = "";
-                        public string Label = "";
-                        public double Value1;
-                        public double Value2;
-                        public double Value3;
-                        public double Value4;
-                        public double Value8;
-                        public double Value9;
-                    }
-                    public partial class NewKeywords
-                    {
-                        public string Name = "";
-                        public string Label = "";
-                        public double Value10;
-                        public double Value1;
-                        public double Value11;
-                        public double Value6;
-                    }
-                    public partial class NotKeywords
-                    {
-                        public string Name = "";
-                        public double Value2;
-                        public double Value6;
-                    }
-                    public partial class OutKeywords
-                    {
-                        public string Name = "";
-                        public double Value12;
-                    }
-                }
-                public partial class GroupItem
-                {
-                    public string Description = "";
-                    public partial class RuleSet
-                    {
-                        public partial class PrimaryRule
-                        {
-                            public int Id;
-                            public string Name = "";
-                            public string Kind = "";
-                            public double Value;
-                            public double ValueA;
-                            public double ValueB;
-                            public string Note = "";
-                        }
-                        public partial class SecondaryRule
-                        {
-                            public int Id;
-                            public string Name = "";
-                            public string Kind = "";
-                            public double Value;
-                            public double ValueC;
-                            public double ValueD;
-                            public double ValueB;
-                        }
-                        public partial class TertiaryRule
-                        {
-                            public int Id;
-                            public string Name = "";
-                            public string Kind = "";
-                            public double Value;
-                            public double ValueC;
-                            public double ValueD;
-                            public double ValueB;
-                            public string Note = "";
-                        }
-                    }
-                }
-            }
-            public partial class BodySection
-            {
-                public partial class BodyRow
-                {
-                    public partial class BodyCell
-                    {
-                        public int Id;
-                        public string Kind = "";
-                        public double Weight;
-                    }
-                }
-                public partial class ConfigMapping
-                {
-                    public string Kind = "";
-                }
-            }
-            public partial class ConfigHeader
-            {
-                public partial class CellStyle
-                {
-                    public partial class StyleItem
-                    {
-                        public int Id;
-                    }
-                }
-                public partial class ConfigHeaderItem
-                {
-                }
-                public partial class IntList
-                {
-                }
-            }
-            public partial class Annotation
-            {
-                public string Kind = "";
-                public double Amount;
-                public string Category = "";
-            }
-            public partial class ConfigIndex
-            {
-                public System.Collections.Generic.List<ImportModel.ConfigIndex.ItemDetailRecord> ItemDetailRecordList;
-                public System.Collections.Generic.List<ImportModel.ConfigIndex.ItemRecord3> ItemRecord3List;
-                public System.Collections.Generic.List<XmlHelpers.ImportModel.ConfigIndex.ReportDetailRow> ReportDetailRows;
-                public System.Collections.Generic.List<XmlHelpers.ImportModel.ConfigIndex.ReportRow> ReportRows;
-                public System.Collections.Generic.List<XmlHelpers.ImportModel.ConfigIndex.GroupRecord> Groups;
-                public System.Collections.Generic.List<XmlHelpers.ImportModel.ConfigIndex.EntryRecord> Entries;
-                public System.Collections.Generic.List<XmlHelpers.ImportModel.ConfigIndex.SummaryRecord> Summaries;
-                public partial class ItemRecord
-                {
-                    public int IntValue1;
-                    public string TextValue1 = "";
-                    public string TextValue2 = "";
-                    public int IntValue2;
-                    public string TextValue3 = "";
-                    public string TextValue4 = "";
-                    public double NumberValue1;
-                    public double NumberValue2;
-                    public string TextValue5 = "";
-                    public double NumberValue3;
-                    public double NumberValue4;
-                    public bool FlagValue1;
-                    public string TextValue6 = "";
-                    public XmlHelpers.ImportModel.ConfigHeader.IntList IndexList;
-                    public partial class AttributeGroup
-                    {
-                        public System.Collections.Generic.List<ImportModel.ConfigIndex.ItemRecord.AttributeGroup.AttributeValue> Values;
-                        public partial class AttributeValue
-                        {
-                            public int IntValue1;
-                            public double NumberValue1;
-                            public double NumberValue2;
-                            public double NumberValue3;
-                        }
-                    }
-                    public partial class LinkGroup
-                    {
-                        public System.Collections.Generic.List<ImportModel.ConfigIndex.ItemRecord.LinkGroup.LinkEntry> Entries;
-                        public partial class LinkEntry
-                        {
-                            public int IntValue1;
-                        }
-                    }
-                }
-                public partial class ProductRecord
-                {
-                }
-                public partial class ItemRecord2
-                {
-                    public partial class ItemDetails
-                    {
-                        public partial class ItemDetail
-                        {
-                        }
-                    }
-                    public partial class ItemExtras
-                    {
-                        public partial class ItemExtra
-                        {
-                        }
-                    }
-                }
-                public partial class SecondaryRecord
-                {
-                }
-                public partial class TertiaryRecord
-                {
-                }
-                public partial class DetailRecord
-                {
-                    public string Guid = "";
-                    public int StartId;
-                    public int EndId;
-                    public int ParentId;
-                    public string Note = "";
-                }
-                public partial class ItemDetailRecord
-                {
-                    public int Field01;
-                    public string Field02 = "";
-                    public string Field03 = "";
-                    public int Field04;
-                    public int Field05;
-                    public double Field06;
-                    public int Field07;
-                    public string Field08 = "";
-                    public double Field09;
-                    public double Field10;
-                    public double Field11;
-                    public double Field12;
-                    public double Field13;
-                    public double Field14;
-                    public double Field15;
-                    public double Field16;
-                    public double Field17;
-                    public double Field18;
-                    public string Field19 = "";
-                    public string Field20 = "";
-                    public double Field21;
-                    public double Field22;
-                    public string Field23 = "";
-                    public string Field24 = "";
-                }
-                public partial class ItemRecord3
-                {
-                    public int Field01;
-                    public string Field02 = "";
-                    public string Field03 = "";
-                    public int Field04;
-                    public int Field05;
-                    public double Field06;
-                    public int Field07;
-                    public string Field08 = "";
-                    public double Field09;
-                    public double Field10;
-                    public double Field11;
-                    public double Field12;
-                    public double Field13;
-                    public double Field14;
-                    public double Field15;
-                    public double Field16;
-                    public double Field17;
-                    public double Field18;
-                    public string Field19 = "";
-                    public string Field20 = "";
-                    public double Field21;
-                    public double Field22;
-                    public string Field23 = "";
-                    public string Field24 = "";
-                }
-                public partial class ReportDetailRow
-                {
-                    public int Field01;
-                    public string Field02 = "";
-                    public string Field03 = "";
-                    public int Field04;
-                    public int Field05;
-                    public double Field06;
-                    public int Field07;
-                    public string Field08 = "";
-                    public string Field09 = "";
-                    public string Field10 = "";
-                    public bool Field11;
-                    public double Field12;
-                    public double Field13;
-                    public double Field14;
-                    public double Field15;
-                    public double Field16;
-                    public double Field17;
-                    public double Field18;
-                    public double Field19;
-                    public double Field20;
-                    public double Field21;
-                    public string Field22 = "";
-                    public string Field23 = "";
-                    public double Field24;
-                    public double Field25;
-                    public double Field26;
-                    public double Field27;
-                    public string Field28 = "";
-                    public string Field29 = "";
-                    public string Field30 = "";
-                    public string Field31 = "";
-                    public string Field32 = "";
-                    public string Field33 = "";
-                }
-                public partial class ReportRow
-                {
-                    public int Field01;
-                    public string Field02 = "";
-                    public string Field03 = "";
-                    public int Field04;
-                    public int Field05;
-                    public double Field06;
-                    public int Field07;
-                    public string Field08 = "";
-                    public string Field09 = "";
-                    public string Field10 = "";
-                    public bool Field11;
-                    public double Field12;
-                    public double Field13;
-                    public double Field14;
-                    public double Field15;
-                    public double Field16;
-                    public double Field17;
-                    public double Field18;
-                    public double Field19;
-                    public double Field20;
-                    public double Field21;
-                    public string Field22 = "";
-                    public string Field23 = "";
-                    public double Field24;
-                    public double Field25;
-                    public double Field26;
-                    public double Field27;
-                    public string Field28 = "";
-                    public string Field29 = "";
-                    public string Field30 = "";
-                    public string Field31 = "";
-                    public string Field32 = "";
-                    public string Field33 = "";
-                }
-                public partial class GroupRecord
-                {
-                    public int Id;
-                    public string Name = "";
-                    public string Guid = "";
-                    public int Order;
-                    public double Level;
-                    public double Value1;
-                    public string Note = "";
-                    public int Kind;
-                    public double Value2;
-                    public double Value3;
-                    public double Value4;
-                    public double Value5;
-                    public double Value6;
-                    public double Value7;
-                    public double Value8;
-                    public int Mode;
-                    public double Value9;
-                    public double Value10;
-                    public double Value11;
-                    public double Value12;
-                    public double Value13;
-                    public double Value14;
-                    public double Value15;
-                }
-                public partial class EntryRecord
-                {
-                    public int Id;
-                    public string Name = "";
-                    public string Guid = "";
-                    public int Order;
-                    public int ParentId;
-                    public string Note = "";
-                    public double Value1;
-                    public double Value2;
-                    public double Value3;
-                    public double Value4;
-                    public double Value5;
-                    public double Value6;
-                }
-                public partial class SummaryRecord
-                {
-                    public int Id;
-                    public string Name = "";
-                    public string Guid = "";
-                    public int ParentId;
-                    public double Value1;
-                    public double Value2;
-                    public double Value3;
-                    public double Value4;
-                    public double Level;
-                }
             }
         }
         public partial class DocumentSettings
         {
-            public partial class BodySection
-            {
-                public partial class Paragraph
-                {
-                    public double Amount;
-                    public double Offset;
-                    public double Scale;
-                    public double Factor;
-                }
-                public partial class Table
-                {
-                    public string Label = "";
-                    public double Size;
-                    public int Count;
-                    public int Index;
-                }
-                public partial class Image2
-                {
-                    public double Amount;
-                    public double Offset;
-                    public double Scale;
-                    public double Factor;
-                }
-                public partial class Hyperlink
-                {
-                    public string Label = "";
-                    public double Size;
-                    public int Count;
-                    public int Index;
-                }
-                public partial class BulletList
-                {
-                    public double Start;
-                    public double End;
-                    public double Offset;
-                    public double Step;
-                    public double Factor;
-                }
-                public partial class Heading
-                {
-                    public string Code = "";
-                    public int Level;
-                }
-                public partial class BoxField
-                {
-                    public string Label = "";
-                    public double Size;
-                }
-                public partial class Quote
-                {
-                    public double Start;
-                    public double End;
-                    public double Offset;
-                    public double Step;
-                    public double Limit;
-                    public double Factor;
-                }
-                public partial class Chart
-                {
-                    public string Code = "";
-                    public int Level;
-                }
-                public partial class BarcodeField
-                {
-                    public string Label = "";
-                    public double Size;
-                }
-                public partial class Caption
-                {
-                    public double Amount;
-                }
-                public partial class Figure
-                {
-                    public double Amount;
-                }
-                public partial class CodeBlock
-                {
-                    public double Amount;
-                }
-                public partial class Formula
-                {
-                    public double Amount;
-                }
-                public partial class Divider
-                {
-                    public double Amount;
-                }
-            }
             public partial class HeaderSection
             {
                 public partial class HeaderItem

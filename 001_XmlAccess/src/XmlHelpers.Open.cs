@@ -43,8 +43,8 @@ namespace XmlAccess
                 // pass near the end accepts the same four attribute names.
                 entry.Id = FindInt(NodeAccessors.NodeAt824(entryNodes, entryIndex), StringTable.SegmentAt716Len4());
                 entry.Name = FindString(NodeAccessors.NodeAt833(entryNodes, entryIndex), StringTable.SegmentAt7810Len8());
-                entry.Code = FindString(NodeAccessors.NodeAt843(entryNodes, entryIndex), StringTable.SegmentAt11052Len8());
-                entry.Remark = FindString(NodeAccessors.NodeAt852(entryNodes, entryIndex), StringTable.SegmentAt7724Len34());
+                entry.Material = FindString(NodeAccessors.NodeAt843(entryNodes, entryIndex), StringTable.SegmentAt11052Len8());
+                entry.ReferenceCount = FindString(NodeAccessors.NodeAt852(entryNodes, entryIndex), StringTable.SegmentAt7724Len34());
                 string nodeName;
                 // First pass over the entry's children. It only creates the PropertyBlock and
                 // MethodBlock objects, because the second pass below writes into entry.Properties
@@ -218,29 +218,29 @@ namespace XmlAccess
                                 // Each FindDouble call reads one named attribute from the same
                                 // accessor node. The ItemAt variants all take the same list and
                                 // index.
-                                entry.Properties.Getter.Value1 = FindDouble(NodeAccessors.ItemAt9(blockChildren, readIndex), StringTable.SegmentAt21568Len6());
-                                entry.Properties.Getter.Value2 = FindDouble(NodeAccessors.ItemAt10(blockChildren, readIndex), StringTable.SegmentAt8044Len14());
-                                entry.Properties.Getter.Value3 = FindDouble(NodeAccessors.ItemAt11(blockChildren, readIndex), StringTable.SegmentAt33886Len8());
-                                entry.Properties.Getter.Value4 = FindDouble(NodeAccessors.ItemAt12(blockChildren, readIndex), StringTable.SegmentAt12788Len16());
-                                entry.Properties.Getter.Value5 = FindDouble(NodeAccessors.ItemAt13(blockChildren, readIndex), StringTable.SegmentAt15242Len16());
+                                entry.Properties.Getter.X1 = FindDouble(NodeAccessors.ItemAt9(blockChildren, readIndex), StringTable.SegmentAt21568Len6());
+                                entry.Properties.Getter.Y1 = FindDouble(NodeAccessors.ItemAt10(blockChildren, readIndex), StringTable.SegmentAt8044Len14());
+                                entry.Properties.Getter.Z1 = FindDouble(NodeAccessors.ItemAt11(blockChildren, readIndex), StringTable.SegmentAt33886Len8());
+                                entry.Properties.Getter.X2 = FindDouble(NodeAccessors.ItemAt12(blockChildren, readIndex), StringTable.SegmentAt12788Len16());
+                                entry.Properties.Getter.Y2 = FindDouble(NodeAccessors.ItemAt13(blockChildren, readIndex), StringTable.SegmentAt15242Len16());
                             }
                             else if (readSetter)
                             {
                                 entry.Properties.Setter = new ImportModel.Definitions.TypeEntry.PropertyBlock.SetterAccessor();
-                                entry.Properties.Setter.Value1 = FindDouble(NodeAccessors.ItemAt14(blockChildren, readIndex), StringTable.SegmentAt21568Len6());
-                                entry.Properties.Setter.Value2 = FindDouble(NodeAccessors.ItemAt15(blockChildren, readIndex), StringTable.SegmentAt8044Len14());
-                                entry.Properties.Setter.Value3 = FindDouble(NodeAccessors.ItemAt16(blockChildren, readIndex), StringTable.SegmentAt33886Len8());
-                                entry.Properties.Setter.Value4 = FindDouble(NodeAccessors.ItemAt17(blockChildren, readIndex), StringTable.SegmentAt12788Len16());
-                                entry.Properties.Setter.Value5 = FindDouble(NodeAccessors.ItemAt18(blockChildren, readIndex), StringTable.SegmentAt15242Len16());
+                                entry.Properties.Setter.X1 = FindDouble(NodeAccessors.ItemAt14(blockChildren, readIndex), StringTable.SegmentAt21568Len6());
+                                entry.Properties.Setter.Y1 = FindDouble(NodeAccessors.ItemAt15(blockChildren, readIndex), StringTable.SegmentAt8044Len14());
+                                entry.Properties.Setter.Z1 = FindDouble(NodeAccessors.ItemAt16(blockChildren, readIndex), StringTable.SegmentAt33886Len8());
+                                entry.Properties.Setter.X2 = FindDouble(NodeAccessors.ItemAt17(blockChildren, readIndex), StringTable.SegmentAt12788Len16());
+                                entry.Properties.Setter.Y2 = FindDouble(NodeAccessors.ItemAt18(blockChildren, readIndex), StringTable.SegmentAt15242Len16());
                                 // Value6 exists only for the setter. Its attribute name differs
                                 // from Value2's.
-                                entry.Properties.Setter.Value6 = FindDouble(NodeAccessors.ItemAt19(blockChildren, readIndex), StringTable.SegmentAt8044Len16());
+                                entry.Properties.Setter.Z2 = FindDouble(NodeAccessors.ItemAt19(blockChildren, readIndex), StringTable.SegmentAt8044Len16());
                             }
                             else if (readReset)
                             {
                                 entry.Properties.Reset = new ImportModel.Definitions.TypeEntry.PropertyBlock.ResetAccessor();
-                                entry.Properties.Reset.Value1 = FindDouble(NodeAccessors.ItemAt20(blockChildren, readIndex), StringTable.SegmentAt21568Len6());
-                                entry.Properties.Reset.Value2 = FindDouble(NodeAccessors.ItemAt21(blockChildren, readIndex), StringTable.SegmentAt8044Len14());
+                                entry.Properties.Reset.SizeX = FindDouble(NodeAccessors.ItemAt20(blockChildren, readIndex), StringTable.SegmentAt21568Len6());
+                                entry.Properties.Reset.SizeXZ = FindDouble(NodeAccessors.ItemAt21(blockChildren, readIndex), StringTable.SegmentAt8044Len14());
                             }
                         }
                     }
@@ -251,11 +251,11 @@ namespace XmlAccess
                         methodNode = NodeAccessors.ItemAt22(NodeAccessors.Children5(NodeAccessors.ItemAt23(entryNodes, entryIndex)), blockIndex);
                         // entry.Methods was created in the first pass over this entry's children.
                         // That pass saw the same child, so it is not null here.
-                        entry.Methods.Value1 = FindDouble(methodNode, StringTable.SegmentAt10236Len38());
-                        entry.Methods.Value2 = FindDouble(methodNode, StringTable.SegmentAt25616Len36());
+                        entry.Methods.SizeX = FindDouble(methodNode, StringTable.SegmentAt10236Len38());
+                        entry.Methods.SizeY = FindDouble(methodNode, StringTable.SegmentAt25616Len36());
                         // Enabled comes from IsNodeEnabled rather than FindDouble, so this
                         // attribute is read as a flag.
-                        entry.Methods.Enabled = this.IsNodeEnabled(methodNode, StringTable.SegmentAt12142Len18());
+                        entry.Methods.HasMark = this.IsNodeEnabled(methodNode, StringTable.SegmentAt12142Len18());
                         blockChildren = NodeAccessors.Children6(NodeAccessors.ItemAt24(NodeAccessors.Children7(NodeAccessors.ItemAt25(entryNodes, entryIndex)), blockIndex));
                         // First option pass: it sizes the arrays that the second pass indexes
                         // into. Values, Commands, Events and Delegates hold 2 slots and Enums
@@ -410,11 +410,11 @@ namespace XmlAccess
                                 // option with the same slot left there. With two options whose
                                 // keys map to slot 1, the later one is kept.
                                 entry.Methods.Values[valueSlot] = new ImportModel.Definitions.TypeEntry.MethodBlock.ValueOption();
-                                entry.Methods.Values[valueSlot].Key = key;
+                                entry.Methods.Values[valueSlot].BeginX = key;
                                 // Name, Symbol and Value come from attributes of the option node.
                                 // The validation pass accepts exactly these plus the key.
-                                entry.Methods.Values[valueSlot].Name = FindString(NodeAccessors.ItemAt31(blockChildren, optionReadIndex), StringTable.SegmentAt876Len16());
-                                entry.Methods.Values[valueSlot].Symbol = FindString(NodeAccessors.ItemAt32(blockChildren, optionReadIndex), StringTable.SegmentAt340Len2());
+                                entry.Methods.Values[valueSlot].BeginY = FindString(NodeAccessors.ItemAt31(blockChildren, optionReadIndex), StringTable.SegmentAt876Len16());
+                                entry.Methods.Values[valueSlot].EndX = FindString(NodeAccessors.ItemAt32(blockChildren, optionReadIndex), StringTable.SegmentAt340Len2());
                                 entry.Methods.Values[valueSlot].Value = FindDouble(NodeAccessors.ItemAt33(blockChildren, optionReadIndex), StringTable.SegmentAt8916Len10());
                             }
                             else if (readCommand)
@@ -447,9 +447,9 @@ namespace XmlAccess
                                 // Same slot rule and attribute set as for values, stored in
                                 // Commands.
                                 entry.Methods.Commands[commandSlot] = new ImportModel.Definitions.TypeEntry.MethodBlock.CommandOption();
-                                entry.Methods.Commands[commandSlot].Key = key;
-                                entry.Methods.Commands[commandSlot].Name = FindString(NodeAccessors.ItemAt35(blockChildren, optionReadIndex), StringTable.SegmentAt876Len16());
-                                entry.Methods.Commands[commandSlot].Symbol = FindString(NodeAccessors.ItemAt36(blockChildren, optionReadIndex), StringTable.SegmentAt340Len2());
+                                entry.Methods.Commands[commandSlot].BeginX = key;
+                                entry.Methods.Commands[commandSlot].BeginY = FindString(NodeAccessors.ItemAt35(blockChildren, optionReadIndex), StringTable.SegmentAt876Len16());
+                                entry.Methods.Commands[commandSlot].EndX = FindString(NodeAccessors.ItemAt36(blockChildren, optionReadIndex), StringTable.SegmentAt340Len2());
                                 entry.Methods.Commands[commandSlot].Value = FindDouble(NodeAccessors.ItemAt37(blockChildren, optionReadIndex), StringTable.SegmentAt8916Len10());
                             }
                             else if (readEvent)
@@ -482,9 +482,9 @@ namespace XmlAccess
                                 // Same slot rule and attribute set as for values, stored in
                                 // Events.
                                 entry.Methods.Events[eventSlot] = new ImportModel.Definitions.TypeEntry.MethodBlock.EventOption();
-                                entry.Methods.Events[eventSlot].Key = key;
-                                entry.Methods.Events[eventSlot].Name = FindString(NodeAccessors.ItemAt39(blockChildren, optionReadIndex), StringTable.SegmentAt876Len16());
-                                entry.Methods.Events[eventSlot].Symbol = FindString(NodeAccessors.ItemAt40(blockChildren, optionReadIndex), StringTable.SegmentAt340Len2());
+                                entry.Methods.Events[eventSlot].BeginX = key;
+                                entry.Methods.Events[eventSlot].BeginY = FindString(NodeAccessors.ItemAt39(blockChildren, optionReadIndex), StringTable.SegmentAt876Len16());
+                                entry.Methods.Events[eventSlot].EndY = FindString(NodeAccessors.ItemAt40(blockChildren, optionReadIndex), StringTable.SegmentAt340Len2());
                                 entry.Methods.Events[eventSlot].Value = FindDouble(NodeAccessors.ItemAt41(blockChildren, optionReadIndex), StringTable.SegmentAt8916Len10());
                             }
                             else if (readDelegate)
@@ -517,14 +517,14 @@ namespace XmlAccess
                                 }
 
                                 entry.Methods.Delegates[delegateSlot] = new ImportModel.Definitions.TypeEntry.MethodBlock.DelegateOption();
-                                entry.Methods.Delegates[delegateSlot].Key = key;
-                                entry.Methods.Delegates[delegateSlot].Name = FindString(NodeAccessors.ItemAt43(blockChildren, optionReadIndex), StringTable.SegmentAt876Len16());
-                                entry.Methods.Delegates[delegateSlot].Symbol = FindString(NodeAccessors.ItemAt44(blockChildren, optionReadIndex), StringTable.SegmentAt340Len2());
-                                entry.Methods.Delegates[delegateSlot].Value = FindDouble(NodeAccessors.ItemAt45(blockChildren, optionReadIndex), StringTable.SegmentAt8916Len10());
+                                entry.Methods.Delegates[delegateSlot].XText = key;
+                                entry.Methods.Delegates[delegateSlot].DimensionText = FindString(NodeAccessors.ItemAt43(blockChildren, optionReadIndex), StringTable.SegmentAt876Len16());
+                                entry.Methods.Delegates[delegateSlot].ZText = FindString(NodeAccessors.ItemAt44(blockChildren, optionReadIndex), StringTable.SegmentAt340Len2());
+                                entry.Methods.Delegates[delegateSlot].DimensionX = FindDouble(NodeAccessors.ItemAt45(blockChildren, optionReadIndex), StringTable.SegmentAt8916Len10());
                                 // Only delegate and enum options carry Count, read with FindInt.
                                 // The validation pass accepts that attribute only for these two
                                 // kinds.
-                                entry.Methods.Delegates[delegateSlot].Count = FindInt(NodeAccessors.ItemAt46(blockChildren, optionReadIndex), StringTable.SegmentAt128Len2());
+                                entry.Methods.Delegates[delegateSlot].DimensionZ = FindInt(NodeAccessors.ItemAt46(blockChildren, optionReadIndex), StringTable.SegmentAt128Len2());
                             }
                             else if (readEnum)
                             {
@@ -581,11 +581,11 @@ namespace XmlAccess
                                 }
 
                                 entry.Methods.Enums[enumSlot] = new ImportModel.Definitions.TypeEntry.MethodBlock.EnumOption();
-                                entry.Methods.Enums[enumSlot].Key = key;
+                                entry.Methods.Enums[enumSlot].Kind = key;
                                 entry.Methods.Enums[enumSlot].Name = FindString(NodeAccessors.ItemAt48(blockChildren, optionReadIndex), StringTable.SegmentAt876Len16());
-                                entry.Methods.Enums[enumSlot].Symbol = FindString(NodeAccessors.ItemAt49(blockChildren, optionReadIndex), StringTable.SegmentAt340Len2());
+                                entry.Methods.Enums[enumSlot].Value = FindString(NodeAccessors.ItemAt49(blockChildren, optionReadIndex), StringTable.SegmentAt340Len2());
                                 // Enum options have no numeric Value, only Count.
-                                entry.Methods.Enums[enumSlot].Count = FindInt(NodeAccessors.ItemAt50(blockChildren, optionReadIndex), StringTable.SegmentAt128Len2());
+                                entry.Methods.Enums[enumSlot].Number = FindInt(NodeAccessors.ItemAt50(blockChildren, optionReadIndex), StringTable.SegmentAt128Len2());
                             }
                         }
                     }

@@ -76,9 +76,9 @@ namespace XmlAccess
                 XmlElement element = NodeAccessors.CreateXmlElement022(document, (string)StringTable.ReadSegment32186Of16());
                 NodeAccessors.SetAttribute122(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
                 NodeAccessors.SetAttribute123(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
-                NodeAccessors.SetAttribute124(element, (string)StringTable.SegmentAt11052Len8(), item.Kind);
+                NodeAccessors.SetAttribute124(element, (string)StringTable.SegmentAt11052Len8(), item.Code);
                 NodeAccessors.SetAttribute125(element, (string)StringTable.ReadSegment11778Of12(), item.Amount.ToString());
-                NodeAccessors.SetAttribute126(element, (string)StringTable.SegmentAt616Len8(), item.Category);
+                NodeAccessors.SetAttribute126(element, (string)StringTable.SegmentAt616Len8(), item.Note);
                 NodeAccessors.SetAttribute127(element, (string)StringTable.ReadSegment31480Of26(), item.Number.ToString());
                 NodeAccessors.SetAttribute128(element, (string)StringTable.SegmentAt7724Len34(), item.Text);
                 NodeAccessors.AppendXmlNode02(parent, element);
@@ -93,39 +93,39 @@ namespace XmlAccess
         {
             this.sourcePath = (string)StringTable.ReadSegment29792Of26();
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 0);
-            if (this.Model.IndexData.ItemRecord3List == null)
+            if (this.Model.IndexData.BaseRecords == null)
             {
                 return;
             }
-            for (int index = 0; index < this.Model.IndexData.ItemRecord3List.Count; index++)
+            for (int index = 0; index < this.Model.IndexData.BaseRecords.Count; index++)
             {
-                this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.IndexData.ItemRecord3List.Count * 100));
-                var item = this.Model.IndexData.ItemRecord3List[index];
+                this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.IndexData.BaseRecords.Count * 100));
+                var item = this.Model.IndexData.BaseRecords[index];
                 XmlElement element = NodeAccessors.CreateXmlElement032(document, (string)StringTable.ReadSegment9176Of18());
-                NodeAccessors.SetAttribute129(element, (string)StringTable.SegmentAt716Len4(), item.Field01.ToString());
-                NodeAccessors.SetAttribute130(element, (string)StringTable.SegmentAt7810Len8(), item.Field02);
-                NodeAccessors.SetAttribute131(element, (string)StringTable.SegmentAt11052Len8(), item.Field03);
-                NodeAccessors.SetAttribute132(element, (string)StringTable.ReadSegment28576Of28(), item.Field04.ToString());
-                NodeAccessors.SetAttribute133(element, (string)StringTable.ReadSegment27852Of22(), item.Field05.ToString());
-                NodeAccessors.SetAttribute134(element, (string)StringTable.DecodeText27338Len12(), item.Field06.ToString());
-                NodeAccessors.SetAttribute135(element, (string)StringTable.DecodeText4184Len20(), item.Field07.ToString());
-                NodeAccessors.SetAttribute136(element, (string)StringTable.DecodeText26642Len28(), item.Field08);
-                NodeAccessors.SetAttribute137(element, (string)StringTable.ReadSegment3702Of30(), item.Field09.ToString());
-                NodeAccessors.SetAttribute138(element, (string)StringTable.ReadSegment25402Of30(), item.Field10.ToString());
-                NodeAccessors.SetAttribute139(element, (string)StringTable.ReadSegment24752Of30(), item.Field11.ToString());
-                NodeAccessors.SetAttribute140(element, (string)StringTable.ReadSegment24098Of24(), item.Field12.ToString());
-                NodeAccessors.SetAttribute141(element, (string)StringTable.ReadSegment23636Of24(), item.Field13.ToString());
-                NodeAccessors.SetAttribute142(element, (string)StringTable.ReadSegment23160Of24(), item.Field14.ToString());
-                NodeAccessors.SetAttribute143(element, (string)StringTable.ReadSegment22536Of42(), item.Field15.ToString());
-                NodeAccessors.SetAttribute144(element, (string)StringTable.ReadSegment21464Of38(), item.Field16.ToString());
-                NodeAccessors.SetAttribute145(element, (string)StringTable.ReadSegment20736Of42(), item.Field17.ToString());
-                NodeAccessors.SetAttribute146(element, (string)StringTable.ReadSegment19608Of38(), item.Field18.ToString());
-                NodeAccessors.SetAttribute147(element, (string)StringTable.ReadSegment18964Of32(), item.Field19);
-                NodeAccessors.SetAttribute148(element, (string)StringTable.ReadSegment18282Of26(), item.Field20);
-                NodeAccessors.SetAttribute149(element, (string)StringTable.ReadSegment16570Of24(), item.Field21.ToString());
-                NodeAccessors.SetAttribute150(element, (string)StringTable.ReadSegment15758Of18(), item.Field22.ToString());
-                NodeAccessors.SetAttribute151(element, (string)StringTable.ReadSegment16560Of34(), item.Field23);
-                NodeAccessors.SetAttribute152(element, (string)StringTable.ReadSegment15748Of28(), item.Field24);
+                NodeAccessors.SetAttribute129(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
+                NodeAccessors.SetAttribute130(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
+                NodeAccessors.SetAttribute131(element, (string)StringTable.SegmentAt11052Len8(), item.Code);
+                NodeAccessors.SetAttribute132(element, (string)StringTable.ReadSegment28576Of28(), item.Number1.ToString());
+                NodeAccessors.SetAttribute133(element, (string)StringTable.ReadSegment27852Of22(), item.Number2.ToString());
+                NodeAccessors.SetAttribute134(element, (string)StringTable.DecodeText27338Len12(), item.Value1.ToString());
+                NodeAccessors.SetAttribute135(element, (string)StringTable.DecodeText4184Len20(), item.Number3.ToString());
+                NodeAccessors.SetAttribute136(element, (string)StringTable.DecodeText26642Len28(), item.Text1);
+                NodeAccessors.SetAttribute137(element, (string)StringTable.ReadSegment3702Of30(), item.Value2.ToString());
+                NodeAccessors.SetAttribute138(element, (string)StringTable.ReadSegment25402Of30(), item.Value3.ToString());
+                NodeAccessors.SetAttribute139(element, (string)StringTable.ReadSegment24752Of30(), item.Value4.ToString());
+                NodeAccessors.SetAttribute140(element, (string)StringTable.ReadSegment24098Of24(), item.Value5.ToString());
+                NodeAccessors.SetAttribute141(element, (string)StringTable.ReadSegment23636Of24(), item.Value6.ToString());
+                NodeAccessors.SetAttribute142(element, (string)StringTable.ReadSegment23160Of24(), item.Value7.ToString());
+                NodeAccessors.SetAttribute143(element, (string)StringTable.ReadSegment22536Of42(), item.Value8.ToString());
+                NodeAccessors.SetAttribute144(element, (string)StringTable.ReadSegment21464Of38(), item.Value9.ToString());
+                NodeAccessors.SetAttribute145(element, (string)StringTable.ReadSegment20736Of42(), item.Value10.ToString());
+                NodeAccessors.SetAttribute146(element, (string)StringTable.ReadSegment19608Of38(), item.Value11.ToString());
+                NodeAccessors.SetAttribute147(element, (string)StringTable.ReadSegment18964Of32(), item.Text2);
+                NodeAccessors.SetAttribute148(element, (string)StringTable.ReadSegment18282Of26(), item.Text3);
+                NodeAccessors.SetAttribute149(element, (string)StringTable.ReadSegment16570Of24(), item.Value12.ToString());
+                NodeAccessors.SetAttribute150(element, (string)StringTable.ReadSegment15758Of18(), item.Value13.ToString());
+                NodeAccessors.SetAttribute151(element, (string)StringTable.ReadSegment16560Of34(), item.Text4);
+                NodeAccessors.SetAttribute152(element, (string)StringTable.ReadSegment15748Of28(), item.Text5);
                 NodeAccessors.AppendXmlNode03(parent, element);
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
@@ -138,39 +138,39 @@ namespace XmlAccess
         {
             this.sourcePath = (string)StringTable.ReadSegment15258Of24();
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 0);
-            if (this.Model.IndexData.ItemDetailRecordList == null)
+            if (this.Model.IndexData.BaseRecords2 == null)
             {
                 return;
             }
-            for (int index = 0; index < this.Model.IndexData.ItemDetailRecordList.Count; index++)
+            for (int index = 0; index < this.Model.IndexData.BaseRecords2.Count; index++)
             {
-                this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.IndexData.ItemDetailRecordList.Count * 100));
-                var item = this.Model.IndexData.ItemDetailRecordList[index];
+                this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.IndexData.BaseRecords2.Count * 100));
+                var item = this.Model.IndexData.BaseRecords2[index];
                 XmlElement element = NodeAccessors.CreateXmlElement042(document, (string)StringTable.ReadSegment14710Of14());
-                NodeAccessors.SetAttribute153(element, (string)StringTable.SegmentAt716Len4(), item.Field01.ToString());
-                NodeAccessors.SetAttribute154(element, (string)StringTable.SegmentAt7810Len8(), item.Field02);
-                NodeAccessors.SetAttribute155(element, (string)StringTable.SegmentAt11052Len8(), item.Field03);
-                NodeAccessors.SetAttribute156(element, (string)StringTable.ReadSegment28576Of28(), item.Field04.ToString());
-                NodeAccessors.SetAttribute157(element, (string)StringTable.ReadSegment27852Of22(), item.Field05.ToString());
-                NodeAccessors.SetAttribute158(element, (string)StringTable.DecodeText27338Len12(), item.Field06.ToString());
-                NodeAccessors.SetAttribute159(element, (string)StringTable.DecodeText4184Len20(), item.Field07.ToString());
-                NodeAccessors.SetElementAttribute001(element, (string)StringTable.DecodeText26642Len28(), item.Field08);
-                NodeAccessors.SetElementAttribute002(element, (string)StringTable.ReadSegment3702Of30(), item.Field09.ToString());
-                NodeAccessors.SetElementAttribute003(element, (string)StringTable.ReadSegment25402Of30(), item.Field10.ToString());
-                NodeAccessors.SetElementAttribute004(element, (string)StringTable.ReadSegment24752Of30(), item.Field11.ToString());
-                NodeAccessors.SetElementAttribute005(element, (string)StringTable.ReadSegment24098Of24(), item.Field12.ToString());
-                NodeAccessors.SetElementAttribute006(element, (string)StringTable.ReadSegment23636Of24(), item.Field13.ToString());
-                NodeAccessors.SetElementAttribute007(element, (string)StringTable.ReadSegment23160Of24(), item.Field14.ToString());
-                NodeAccessors.SetElementAttribute008(element, (string)StringTable.ReadSegment22536Of42(), item.Field15.ToString());
-                NodeAccessors.SetElementAttribute009(element, (string)StringTable.ReadSegment21464Of38(), item.Field16.ToString());
-                NodeAccessors.SetElementAttribute010(element, (string)StringTable.ReadSegment20736Of42(), item.Field17.ToString());
-                NodeAccessors.SetElementAttribute011(element, (string)StringTable.ReadSegment19608Of38(), item.Field18.ToString());
-                NodeAccessors.SetElementAttribute012(element, (string)StringTable.ReadSegment18964Of32(), item.Field19);
-                NodeAccessors.SetElementAttribute013(element, (string)StringTable.ReadSegment18282Of26(), item.Field20);
-                NodeAccessors.SetElementAttribute014(element, (string)StringTable.ReadSegment16570Of24(), item.Field21.ToString());
-                NodeAccessors.SetElementAttribute015(element, (string)StringTable.ReadSegment15758Of18(), item.Field22.ToString());
-                NodeAccessors.SetElementAttribute016(element, (string)StringTable.ReadSegment16560Of34(), item.Field23);
-                NodeAccessors.SetElementAttribute017(element, (string)StringTable.ReadSegment15748Of28(), item.Field24);
+                NodeAccessors.SetAttribute153(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
+                NodeAccessors.SetAttribute154(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
+                NodeAccessors.SetAttribute155(element, (string)StringTable.SegmentAt11052Len8(), item.Code);
+                NodeAccessors.SetAttribute156(element, (string)StringTable.ReadSegment28576Of28(), item.Number1.ToString());
+                NodeAccessors.SetAttribute157(element, (string)StringTable.ReadSegment27852Of22(), item.Number2.ToString());
+                NodeAccessors.SetAttribute158(element, (string)StringTable.DecodeText27338Len12(), item.Value1.ToString());
+                NodeAccessors.SetAttribute159(element, (string)StringTable.DecodeText4184Len20(), item.Number3.ToString());
+                NodeAccessors.SetElementAttribute001(element, (string)StringTable.DecodeText26642Len28(), item.Text1);
+                NodeAccessors.SetElementAttribute002(element, (string)StringTable.ReadSegment3702Of30(), item.Value2.ToString());
+                NodeAccessors.SetElementAttribute003(element, (string)StringTable.ReadSegment25402Of30(), item.Value3.ToString());
+                NodeAccessors.SetElementAttribute004(element, (string)StringTable.ReadSegment24752Of30(), item.Value4.ToString());
+                NodeAccessors.SetElementAttribute005(element, (string)StringTable.ReadSegment24098Of24(), item.Value5.ToString());
+                NodeAccessors.SetElementAttribute006(element, (string)StringTable.ReadSegment23636Of24(), item.Value6.ToString());
+                NodeAccessors.SetElementAttribute007(element, (string)StringTable.ReadSegment23160Of24(), item.Value7.ToString());
+                NodeAccessors.SetElementAttribute008(element, (string)StringTable.ReadSegment22536Of42(), item.Value8.ToString());
+                NodeAccessors.SetElementAttribute009(element, (string)StringTable.ReadSegment21464Of38(), item.Value9.ToString());
+                NodeAccessors.SetElementAttribute010(element, (string)StringTable.ReadSegment20736Of42(), item.Value10.ToString());
+                NodeAccessors.SetElementAttribute011(element, (string)StringTable.ReadSegment19608Of38(), item.Value11.ToString());
+                NodeAccessors.SetElementAttribute012(element, (string)StringTable.ReadSegment18964Of32(), item.Text2);
+                NodeAccessors.SetElementAttribute013(element, (string)StringTable.ReadSegment18282Of26(), item.Text3);
+                NodeAccessors.SetElementAttribute014(element, (string)StringTable.ReadSegment16570Of24(), item.Value12.ToString());
+                NodeAccessors.SetElementAttribute015(element, (string)StringTable.ReadSegment15758Of18(), item.Value13.ToString());
+                NodeAccessors.SetElementAttribute016(element, (string)StringTable.ReadSegment16560Of34(), item.Text4);
+                NodeAccessors.SetElementAttribute017(element, (string)StringTable.ReadSegment15748Of28(), item.Text5);
                 NodeAccessors.AppendXmlNode04(parent, element);
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
@@ -183,47 +183,47 @@ namespace XmlAccess
         {
             this.sourcePath = (string)StringTable.ReadSegment14432Of28();
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 0);
-            if (this.Model.IndexData.ReportRows == null)
+            if (this.Model.IndexData.DetailRecords == null)
             {
                 return;
             }
-            for (int index = 0; index < this.Model.IndexData.ReportRows.Count; index++)
+            for (int index = 0; index < this.Model.IndexData.DetailRecords.Count; index++)
             {
-                this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.IndexData.ReportRows.Count * 100));
-                var item = this.Model.IndexData.ReportRows[index];
+                this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.IndexData.DetailRecords.Count * 100));
+                var item = this.Model.IndexData.DetailRecords[index];
                 XmlElement element = NodeAccessors.CreateXmlElement052(document, (string)StringTable.ReadSegment82Of18());
-                NodeAccessors.SetElementAttribute018(element, (string)StringTable.SegmentAt716Len4(), item.Field01.ToString());
-                NodeAccessors.SetElementAttribute019(element, (string)StringTable.SegmentAt7810Len8(), item.Field02);
-                NodeAccessors.SetElementAttribute020(element, (string)StringTable.SegmentAt11052Len8(), item.Field03);
-                NodeAccessors.SetElementAttribute021(element, (string)StringTable.DecodeText13114Len26(), item.Field04.ToString());
-                NodeAccessors.SetElementAttribute022(element, (string)StringTable.DecodeText12694Len22(), item.Field05.ToString());
-                NodeAccessors.SetElementAttribute023(element, (string)StringTable.DecodeText27338Len12(), item.Field06.ToString());
-                NodeAccessors.SetElementAttribute024(element, (string)StringTable.DecodeText4184Len20(), item.Field07.ToString());
-                NodeAccessors.SetElementAttribute025(element, (string)StringTable.ReadSegment9058Of32(), item.Field08);
-                NodeAccessors.SetElementAttribute026(element, (string)StringTable.ReadSegment11340Of28(), item.Field09);
-                NodeAccessors.SetElementAttribute027(element, (string)StringTable.DecodeText26642Len28(), item.Field10);
-                NodeAccessors.SetElementAttribute028(element, (string)StringTable.ReadSegment34360Of28(), item.Field12.ToString());
-                NodeAccessors.SetElementAttribute029(element, (string)StringTable.ReadSegment10600Of28(), item.Field13.ToString());
-                NodeAccessors.SetElementAttribute030(element, (string)StringTable.ReadSegment9532Of28(), item.Field14.ToString());
-                NodeAccessors.SetElementAttribute031(element, (string)StringTable.ReadSegment8762Of24(), item.Field15.ToString());
-                NodeAccessors.SetElementAttribute032(element, (string)StringTable.ReadSegment8060Of24(), item.Field16.ToString());
-                NodeAccessors.SetElementAttribute033(element, (string)StringTable.ReadSegment7596Of24(), item.Field17.ToString());
-                NodeAccessors.SetElementAttribute034(element, (string)StringTable.ReadSegment7048Of34(), item.Field18.ToString());
-                NodeAccessors.SetElementAttribute035(element, (string)StringTable.ReadSegment27760Of40(), item.Field19.ToString());
-                NodeAccessors.SetElementAttribute036(element, (string)StringTable.ReadSegment6060Of38(), item.Field20.ToString());
-                NodeAccessors.SetElementAttribute037(element, (string)StringTable.ReadSegment5226Of36(), item.Field21.ToString());
-                NodeAccessors.SetElementAttribute038(element, (string)StringTable.ReadSegment4306Of30(), item.Field22);
-                NodeAccessors.SetElementAttribute039(element, (string)StringTable.ReadSegment3440Of26(), item.Field23);
-                NodeAccessors.SetElementAttribute040(element, (string)StringTable.ReadSegment626Of24(), item.Field24.ToString());
-                NodeAccessors.SetElementAttribute041(element, (string)StringTable.ReadSegment16058Of20(), item.Field25.ToString());
-                NodeAccessors.SetElementAttribute042(element, (string)StringTable.ReadSegment1682Of22(), item.Field26.ToString());
-                NodeAccessors.SetElementAttribute043(element, (string)StringTable.ReadSegment1102Of18(), item.Field27.ToString());
-                NodeAccessors.SetElementAttribute044(element, (string)StringTable.ReadSegment616Of34(), item.Field28);
-                NodeAccessors.SetElementAttribute045(element, (string)StringTable.ReadSegment40328Of30(), item.Field29);
-                NodeAccessors.SetElementAttribute046(element, (string)StringTable.ReadSegment39950Of26(), item.Field30);
-                NodeAccessors.SetElementAttribute047(element, (string)StringTable.ReadSegment39454Of26(), item.Field31);
-                NodeAccessors.SetElementAttribute048(element, (string)StringTable.ReadSegment39196Of32(), item.Field32);
-                NodeAccessors.SetElementAttribute049(element, (string)StringTable.ReadSegment38534Of28(), item.Field33);
+                NodeAccessors.SetElementAttribute018(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
+                NodeAccessors.SetElementAttribute019(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
+                NodeAccessors.SetElementAttribute020(element, (string)StringTable.SegmentAt11052Len8(), item.Code);
+                NodeAccessors.SetElementAttribute021(element, (string)StringTable.DecodeText13114Len26(), item.Number1.ToString());
+                NodeAccessors.SetElementAttribute022(element, (string)StringTable.DecodeText12694Len22(), item.Number2.ToString());
+                NodeAccessors.SetElementAttribute023(element, (string)StringTable.DecodeText27338Len12(), item.Value1.ToString());
+                NodeAccessors.SetElementAttribute024(element, (string)StringTable.DecodeText4184Len20(), item.Number3.ToString());
+                NodeAccessors.SetElementAttribute025(element, (string)StringTable.ReadSegment9058Of32(), item.Text1);
+                NodeAccessors.SetElementAttribute026(element, (string)StringTable.ReadSegment11340Of28(), item.Text2);
+                NodeAccessors.SetElementAttribute027(element, (string)StringTable.DecodeText26642Len28(), item.Text3);
+                NodeAccessors.SetElementAttribute028(element, (string)StringTable.ReadSegment34360Of28(), item.Value2.ToString());
+                NodeAccessors.SetElementAttribute029(element, (string)StringTable.ReadSegment10600Of28(), item.Value3.ToString());
+                NodeAccessors.SetElementAttribute030(element, (string)StringTable.ReadSegment9532Of28(), item.Value4.ToString());
+                NodeAccessors.SetElementAttribute031(element, (string)StringTable.ReadSegment8762Of24(), item.Value5.ToString());
+                NodeAccessors.SetElementAttribute032(element, (string)StringTable.ReadSegment8060Of24(), item.Value6.ToString());
+                NodeAccessors.SetElementAttribute033(element, (string)StringTable.ReadSegment7596Of24(), item.Value7.ToString());
+                NodeAccessors.SetElementAttribute034(element, (string)StringTable.ReadSegment7048Of34(), item.Value8.ToString());
+                NodeAccessors.SetElementAttribute035(element, (string)StringTable.ReadSegment27760Of40(), item.Value9.ToString());
+                NodeAccessors.SetElementAttribute036(element, (string)StringTable.ReadSegment6060Of38(), item.Value10.ToString());
+                NodeAccessors.SetElementAttribute037(element, (string)StringTable.ReadSegment5226Of36(), item.Value11.ToString());
+                NodeAccessors.SetElementAttribute038(element, (string)StringTable.ReadSegment4306Of30(), item.Text4);
+                NodeAccessors.SetElementAttribute039(element, (string)StringTable.ReadSegment3440Of26(), item.Text5);
+                NodeAccessors.SetElementAttribute040(element, (string)StringTable.ReadSegment626Of24(), item.Value12.ToString());
+                NodeAccessors.SetElementAttribute041(element, (string)StringTable.ReadSegment16058Of20(), item.Value13.ToString());
+                NodeAccessors.SetElementAttribute042(element, (string)StringTable.ReadSegment1682Of22(), item.Value14.ToString());
+                NodeAccessors.SetElementAttribute043(element, (string)StringTable.ReadSegment1102Of18(), item.Value15.ToString());
+                NodeAccessors.SetElementAttribute044(element, (string)StringTable.ReadSegment616Of34(), item.Text6);
+                NodeAccessors.SetElementAttribute045(element, (string)StringTable.ReadSegment40328Of30(), item.Text7);
+                NodeAccessors.SetElementAttribute046(element, (string)StringTable.ReadSegment39950Of26(), item.Text8);
+                NodeAccessors.SetElementAttribute047(element, (string)StringTable.ReadSegment39454Of26(), item.Text9);
+                NodeAccessors.SetElementAttribute048(element, (string)StringTable.ReadSegment39196Of32(), item.Text10);
+                NodeAccessors.SetElementAttribute049(element, (string)StringTable.ReadSegment38534Of28(), item.Text11);
                 NodeAccessors.AppendXmlNode05(parent, element);
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
@@ -236,47 +236,47 @@ namespace XmlAccess
         {
             this.sourcePath = (string)StringTable.ReadSegment38080Of24();
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 0);
-            if (this.Model.IndexData.ReportDetailRows == null)
+            if (this.Model.IndexData.DetailRecords2 == null)
             {
                 return;
             }
-            for (int index = 0; index < this.Model.IndexData.ReportDetailRows.Count; index++)
+            for (int index = 0; index < this.Model.IndexData.DetailRecords2.Count; index++)
             {
-                this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.IndexData.ReportDetailRows.Count * 100));
-                var item = this.Model.IndexData.ReportDetailRows[index];
+                this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.IndexData.DetailRecords2.Count * 100));
+                var item = this.Model.IndexData.DetailRecords2[index];
                 XmlElement element = NodeAccessors.CreateXmlElement062(document, (string)StringTable.ReadSegment10760Of14());
-                NodeAccessors.SetElementAttribute050(element, (string)StringTable.SegmentAt716Len4(), item.Field01.ToString());
-                NodeAccessors.SetElementAttribute051(element, (string)StringTable.SegmentAt7810Len8(), item.Field02);
-                NodeAccessors.SetElementAttribute052(element, (string)StringTable.SegmentAt11052Len8(), item.Field03);
-                NodeAccessors.SetElementAttribute053(element, (string)StringTable.DecodeText13114Len26(), item.Field04.ToString());
-                NodeAccessors.SetElementAttribute054(element, (string)StringTable.DecodeText12694Len22(), item.Field05.ToString());
-                NodeAccessors.SetElementAttribute055(element, (string)StringTable.DecodeText27338Len12(), item.Field06.ToString());
-                NodeAccessors.SetElementAttribute056(element, (string)StringTable.DecodeText4184Len20(), item.Field07.ToString());
-                NodeAccessors.SetElementAttribute057(element, (string)StringTable.ReadSegment9058Of32(), item.Field08);
-                NodeAccessors.SetElementAttribute058(element, (string)StringTable.ReadSegment11340Of28(), item.Field09);
-                NodeAccessors.SetElementAttribute059(element, (string)StringTable.DecodeText26642Len28(), item.Field10);
-                NodeAccessors.SetElementAttribute060(element, (string)StringTable.ReadSegment34360Of28(), item.Field12.ToString());
-                NodeAccessors.SetElementAttribute061(element, (string)StringTable.ReadSegment10600Of28(), item.Field13.ToString());
-                NodeAccessors.SetElementAttribute062(element, (string)StringTable.ReadSegment9532Of28(), item.Field14.ToString());
-                NodeAccessors.SetElementAttribute063(element, (string)StringTable.ReadSegment8762Of24(), item.Field15.ToString());
-                NodeAccessors.SetElementAttribute064(element, (string)StringTable.ReadSegment8060Of24(), item.Field16.ToString());
-                NodeAccessors.SetElementAttribute065(element, (string)StringTable.ReadSegment7596Of24(), item.Field17.ToString());
-                NodeAccessors.SetElementAttribute066(element, (string)StringTable.ReadSegment7048Of34(), item.Field18.ToString());
-                NodeAccessors.SetElementAttribute067(element, (string)StringTable.ReadSegment27760Of40(), item.Field19.ToString());
-                NodeAccessors.SetElementAttribute068(element, (string)StringTable.ReadSegment6060Of38(), item.Field20.ToString());
-                NodeAccessors.SetElementAttribute069(element, (string)StringTable.ReadSegment5226Of36(), item.Field21.ToString());
-                NodeAccessors.SetElementAttribute070(element, (string)StringTable.ReadSegment4306Of30(), item.Field22);
-                NodeAccessors.SetElementAttribute071(element, (string)StringTable.ReadSegment3440Of26(), item.Field23);
-                NodeAccessors.SetElementAttribute072(element, (string)StringTable.ReadSegment626Of24(), item.Field24.ToString());
-                NodeAccessors.SetElementAttribute073(element, (string)StringTable.ReadSegment16058Of20(), item.Field25.ToString());
-                NodeAccessors.SetElementAttribute1282(element, (string)StringTable.ReadSegment1682Of22(), item.Field26.ToString());
-                NodeAccessors.SetElementAttribute1292(element, (string)StringTable.ReadSegment1102Of18(), item.Field27.ToString());
-                NodeAccessors.SetElementAttribute1302(element, (string)StringTable.ReadSegment616Of34(), item.Field28);
-                NodeAccessors.SetElementAttribute1312(element, (string)StringTable.ReadSegment40328Of30(), item.Field29);
-                NodeAccessors.SetElementAttribute1322(element, (string)StringTable.ReadSegment39950Of26(), item.Field30);
-                NodeAccessors.SetElementAttribute1332(element, (string)StringTable.ReadSegment39454Of26(), item.Field31);
-                NodeAccessors.SetElementAttribute1342(element, (string)StringTable.ReadSegment39196Of32(), item.Field32);
-                NodeAccessors.SetElementAttribute1352(element, (string)StringTable.ReadSegment38534Of28(), item.Field33);
+                NodeAccessors.SetElementAttribute050(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
+                NodeAccessors.SetElementAttribute051(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
+                NodeAccessors.SetElementAttribute052(element, (string)StringTable.SegmentAt11052Len8(), item.Code);
+                NodeAccessors.SetElementAttribute053(element, (string)StringTable.DecodeText13114Len26(), item.Number1.ToString());
+                NodeAccessors.SetElementAttribute054(element, (string)StringTable.DecodeText12694Len22(), item.Number2.ToString());
+                NodeAccessors.SetElementAttribute055(element, (string)StringTable.DecodeText27338Len12(), item.Value1.ToString());
+                NodeAccessors.SetElementAttribute056(element, (string)StringTable.DecodeText4184Len20(), item.Number3.ToString());
+                NodeAccessors.SetElementAttribute057(element, (string)StringTable.ReadSegment9058Of32(), item.Text1);
+                NodeAccessors.SetElementAttribute058(element, (string)StringTable.ReadSegment11340Of28(), item.Text2);
+                NodeAccessors.SetElementAttribute059(element, (string)StringTable.DecodeText26642Len28(), item.Text3);
+                NodeAccessors.SetElementAttribute060(element, (string)StringTable.ReadSegment34360Of28(), item.Value2.ToString());
+                NodeAccessors.SetElementAttribute061(element, (string)StringTable.ReadSegment10600Of28(), item.Value3.ToString());
+                NodeAccessors.SetElementAttribute062(element, (string)StringTable.ReadSegment9532Of28(), item.Value4.ToString());
+                NodeAccessors.SetElementAttribute063(element, (string)StringTable.ReadSegment8762Of24(), item.Value5.ToString());
+                NodeAccessors.SetElementAttribute064(element, (string)StringTable.ReadSegment8060Of24(), item.Value6.ToString());
+                NodeAccessors.SetElementAttribute065(element, (string)StringTable.ReadSegment7596Of24(), item.Value7.ToString());
+                NodeAccessors.SetElementAttribute066(element, (string)StringTable.ReadSegment7048Of34(), item.Value8.ToString());
+                NodeAccessors.SetElementAttribute067(element, (string)StringTable.ReadSegment27760Of40(), item.Value9.ToString());
+                NodeAccessors.SetElementAttribute068(element, (string)StringTable.ReadSegment6060Of38(), item.Value10.ToString());
+                NodeAccessors.SetElementAttribute069(element, (string)StringTable.ReadSegment5226Of36(), item.Value11.ToString());
+                NodeAccessors.SetElementAttribute070(element, (string)StringTable.ReadSegment4306Of30(), item.Text4);
+                NodeAccessors.SetElementAttribute071(element, (string)StringTable.ReadSegment3440Of26(), item.Text5);
+                NodeAccessors.SetElementAttribute072(element, (string)StringTable.ReadSegment626Of24(), item.Value12.ToString());
+                NodeAccessors.SetElementAttribute073(element, (string)StringTable.ReadSegment16058Of20(), item.Value13.ToString());
+                NodeAccessors.SetElementAttribute1282(element, (string)StringTable.ReadSegment1682Of22(), item.Value14.ToString());
+                NodeAccessors.SetElementAttribute1292(element, (string)StringTable.ReadSegment1102Of18(), item.Value15.ToString());
+                NodeAccessors.SetElementAttribute1302(element, (string)StringTable.ReadSegment616Of34(), item.Text6);
+                NodeAccessors.SetElementAttribute1312(element, (string)StringTable.ReadSegment40328Of30(), item.Text7);
+                NodeAccessors.SetElementAttribute1322(element, (string)StringTable.ReadSegment39950Of26(), item.Text8);
+                NodeAccessors.SetElementAttribute1332(element, (string)StringTable.ReadSegment39454Of26(), item.Text9);
+                NodeAccessors.SetElementAttribute1342(element, (string)StringTable.ReadSegment39196Of32(), item.Text10);
+                NodeAccessors.SetElementAttribute1352(element, (string)StringTable.ReadSegment38534Of28(), item.Text11);
                 NodeAccessors.AppendXmlNode06(parent, element);
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
@@ -340,18 +340,18 @@ namespace XmlAccess
                 this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.IndexData.ItemRecords.Count * 100));
                 var item = this.Model.IndexData.ItemRecords[index];
                 XmlElement element = NodeAccessors.CreateXmlElement082(document, (string)StringTable.ReadSegment26218Of14());
-                NodeAccessors.SetElementAttribute157(element, (string)StringTable.SegmentAt716Len4(), item.IntValue1.ToString());
-                NodeAccessors.SetElementAttribute158(element, (string)StringTable.SegmentAt7810Len8(), item.TextValue1);
-                NodeAccessors.SetElementAttribute159(element, (string)StringTable.SegmentAt11052Len8(), item.TextValue2);
-                NodeAccessors.SetElementAttribute160(element, (string)StringTable.ReadSegmentD(), item.IntValue2.ToString());
-                NodeAccessors.SetElementAttribute161(element, (string)StringTable.ReadSegmentE(), item.TextValue3);
-                NodeAccessors.SetElementAttribute162(element, (string)StringTable.ReadSegment35156Of18(), item.TextValue4);
-                NodeAccessors.SetElementAttribute163(element, (string)StringTable.ReadSegment34562Of38(), item.NumberValue1.ToString());
-                NodeAccessors.SetElementAttribute164(element, (string)StringTable.ReadSegment27760Of40(), item.NumberValue2.ToString());
-                NodeAccessors.SetElementAttribute165(element, (string)StringTable.ReadSegment33816Of28(), item.TextValue5);
-                NodeAccessors.SetElementAttribute166(element, (string)StringTable.ReadSegment33010Of20(), item.NumberValue3.ToString());
-                NodeAccessors.SetElementAttribute167(element, (string)StringTable.ReadSegment32720Of48(), item.NumberValue4.ToString());
-                NodeAccessors.SetElementAttribute168(element, (string)StringTable.ReadSegment31914Of22(), item.TextValue6);
+                NodeAccessors.SetElementAttribute157(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
+                NodeAccessors.SetElementAttribute158(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
+                NodeAccessors.SetElementAttribute159(element, (string)StringTable.SegmentAt11052Len8(), item.Code);
+                NodeAccessors.SetElementAttribute160(element, (string)StringTable.ReadSegmentD(), item.Number1.ToString());
+                NodeAccessors.SetElementAttribute161(element, (string)StringTable.ReadSegmentE(), item.Text1);
+                NodeAccessors.SetElementAttribute162(element, (string)StringTable.ReadSegment35156Of18(), item.Text2);
+                NodeAccessors.SetElementAttribute163(element, (string)StringTable.ReadSegment34562Of38(), item.Value1.ToString());
+                NodeAccessors.SetElementAttribute164(element, (string)StringTable.ReadSegment27760Of40(), item.Value2.ToString());
+                NodeAccessors.SetElementAttribute165(element, (string)StringTable.ReadSegment33816Of28(), item.Text3);
+                NodeAccessors.SetElementAttribute166(element, (string)StringTable.ReadSegment33010Of20(), item.Value3.ToString());
+                NodeAccessors.SetElementAttribute167(element, (string)StringTable.ReadSegment32720Of48(), item.Value4.ToString());
+                NodeAccessors.SetElementAttribute168(element, (string)StringTable.ReadSegment31914Of22(), item.Text4);
                 NodeAccessors.AppendXmlNode08(parent, element);
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
@@ -467,14 +467,14 @@ namespace XmlAccess
         {
             this.sourcePath = (string)StringTable.ReadSegment14684Of26();
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 0);
-            if (this.Model.IndexData.Entries == null)
+            if (this.Model.IndexData.QuaternaryRecords == null)
             {
                 return;
             }
-            for (int index = 0; index < this.Model.IndexData.Entries.Count; index++)
+            for (int index = 0; index < this.Model.IndexData.QuaternaryRecords.Count; index++)
             {
-                this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.IndexData.Entries.Count * 100));
-                var item = this.Model.IndexData.Entries[index];
+                this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.IndexData.QuaternaryRecords.Count * 100));
+                var item = this.Model.IndexData.QuaternaryRecords[index];
                 XmlElement element = NodeAccessors.CreateXmlElement122(document, (string)StringTable.ReadSegment14206Of14());
                 NodeAccessors.SetAttribute0133(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
                 NodeAccessors.SetAttribute0143(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
@@ -500,14 +500,14 @@ namespace XmlAccess
         {
             this.sourcePath = (string)StringTable.DecodeText12804Len50();
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 0);
-            if (this.Model.IndexData.Groups == null)
+            if (this.Model.IndexData.RangeRecords == null)
             {
                 return;
             }
-            for (int index = 0; index < this.Model.IndexData.Groups.Count; index++)
+            for (int index = 0; index < this.Model.IndexData.RangeRecords.Count; index++)
             {
-                this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.IndexData.Groups.Count * 100));
-                var item = this.Model.IndexData.Groups[index];
+                this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.IndexData.RangeRecords.Count * 100));
+                var item = this.Model.IndexData.RangeRecords[index];
                 XmlElement element = NodeAccessors.CreateXmlElement132(document, (string)StringTable.DecodeText11692Len38());
                 NodeAccessors.SetAttribute0253(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
                 NodeAccessors.SetAttribute0263(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
@@ -544,14 +544,14 @@ namespace XmlAccess
         {
             this.sourcePath = (string)StringTable.DecodeText38892Len36();
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 0);
-            if (this.Model.IndexData.DetailRecords == null)
+            if (this.Model.IndexData.LinkRecords == null)
             {
                 return;
             }
-            for (int index = 0; index < this.Model.IndexData.DetailRecords.Count; index++)
+            for (int index = 0; index < this.Model.IndexData.LinkRecords.Count; index++)
             {
-                this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.IndexData.DetailRecords.Count * 100));
-                var item = this.Model.IndexData.DetailRecords[index];
+                this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.IndexData.LinkRecords.Count * 100));
+                var item = this.Model.IndexData.LinkRecords[index];
                 XmlElement element = NodeAccessors.CreateXmlElement142(document, (string)StringTable.DecodeText7872Len20());
                 NodeAccessors.SetAttribute0963(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
                 NodeAccessors.SetAttribute0973(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
@@ -576,14 +576,14 @@ namespace XmlAccess
         {
             this.sourcePath = (string)StringTable.DecodeText36960Len24();
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 0);
-            if (this.Model.IndexData.Summaries == null)
+            if (this.Model.IndexData.PointRecords == null)
             {
                 return;
             }
-            for (int index = 0; index < this.Model.IndexData.Summaries.Count; index++)
+            for (int index = 0; index < this.Model.IndexData.PointRecords.Count; index++)
             {
-                this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.IndexData.Summaries.Count * 100));
-                var item = this.Model.IndexData.Summaries[index];
+                this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.IndexData.PointRecords.Count * 100));
+                var item = this.Model.IndexData.PointRecords[index];
                 XmlElement element = NodeAccessors.CreateXmlElement152(document, (string)StringTable.DecodeText14936Len14());
                 NodeAccessors.SetAttribute1074(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
                 NodeAccessors.SetAttribute1084(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
@@ -642,16 +642,16 @@ namespace XmlAccess
                 if (item.Grid != null)
                 {
                     XmlElement e35 = NodeAccessors.CreateXmlElement113(document, (string)StringTable.GridNode());
-                    NodeAccessors.SetAttribute1254(e35, (string)StringTable.GridKey7(), item.Grid.Measure7.ToString());
-                    NodeAccessors.SetAttribute1264(e35, (string)StringTable.GridKey9(), item.Grid.Measure9.ToString());
-                    NodeAccessors.SetAttribute1274(e35, (string)StringTable.GridKey10(), item.Grid.Measure10.ToString());
-                    NodeAccessors.SetAttribute1284(e35, (string)StringTable.GridKey6(), item.Grid.Measure6.ToString());
-                    NodeAccessors.SetAttribute1294(e35, (string)StringTable.GridKey8(), item.Grid.Measure8.ToString());
-                    NodeAccessors.SetAttribute1304(e35, (string)StringTable.GridKey2(), item.Grid.Measure2.ToString());
-                    NodeAccessors.SetAttribute1314(e35, (string)StringTable.GridKey4(), item.Grid.Measure4.ToString());
-                    NodeAccessors.SetAttribute1324(e35, (string)StringTable.GridKey1(), item.Grid.Measure1.ToString());
-                    NodeAccessors.SetAttribute1334(e35, (string)StringTable.GridKey3(), item.Grid.Measure3.ToString());
-                    NodeAccessors.SetAttribute1344(e35, (string)StringTable.GridKey5(), item.Grid.Measure5.ToString());
+                    NodeAccessors.SetAttribute1254(e35, (string)StringTable.GridKey7(), item.Grid.Value7.ToString());
+                    NodeAccessors.SetAttribute1264(e35, (string)StringTable.GridKey9(), item.Grid.Value9.ToString());
+                    NodeAccessors.SetAttribute1274(e35, (string)StringTable.GridKey10(), item.Grid.Value10.ToString());
+                    NodeAccessors.SetAttribute1284(e35, (string)StringTable.GridKey6(), item.Grid.Value6.ToString());
+                    NodeAccessors.SetAttribute1294(e35, (string)StringTable.GridKey8(), item.Grid.Value8.ToString());
+                    NodeAccessors.SetAttribute1304(e35, (string)StringTable.GridKey2(), item.Grid.Value2.ToString());
+                    NodeAccessors.SetAttribute1314(e35, (string)StringTable.GridKey4(), item.Grid.Value4.ToString());
+                    NodeAccessors.SetAttribute1324(e35, (string)StringTable.GridKey1(), item.Grid.Value1.ToString());
+                    NodeAccessors.SetAttribute1334(e35, (string)StringTable.GridKey3(), item.Grid.Value3.ToString());
+                    NodeAccessors.SetAttribute1344(e35, (string)StringTable.GridKey5(), item.Grid.Value5.ToString());
                     NodeAccessors.SetAttribute1354(e35, (string)StringTable.GridKey7(), item.Grid.Text);
                     if (item.Grid.ClassData != null)
                     {
@@ -676,10 +676,10 @@ namespace XmlAccess
                         NodeAccessors.SetXmlAttribute13(e49, (string)StringTable.NumberKey8(), item.Grid.ClassData.Number8.ToString());
                         NodeAccessors.SetXmlAttribute14(e49, (string)StringTable.NumberKey9(), item.Grid.ClassData.Number9.ToString());
                         NodeAccessors.SetXmlAttribute15(e49, (string)StringTable.NumberKey10(), item.Grid.ClassData.Number10.ToString());
-                        NodeAccessors.SetXmlAttribute16(e49, (string)StringTable.SegmentAt24238Len20(), item.Grid.ClassData.Ratio1.ToString());
+                        NodeAccessors.SetXmlAttribute16(e49, (string)StringTable.SegmentAt24238Len20(), item.Grid.ClassData.Value1.ToString());
                         NodeAccessors.SetXmlAttribute17(e49, (string)StringTable.NumberKey11(), item.Grid.ClassData.Number11.ToString());
                         NodeAccessors.SetXmlAttribute18(e49, (string)StringTable.NumberKey12(), item.Grid.ClassData.Number12.ToString());
-                        NodeAccessors.SetXmlAttribute19(e49, (string)StringTable.RatioKey(), item.Grid.ClassData.Ratio2.ToString());
+                        NodeAccessors.SetXmlAttribute19(e49, (string)StringTable.RatioKey(), item.Grid.ClassData.Value2.ToString());
                         NodeAccessors.SetXmlAttribute20(e49, (string)StringTable.NumberKey13(), item.Grid.ClassData.Number13.ToString());
                         NodeAccessors.SetXmlAttribute21(e49, (string)StringTable.NumberKey14(), item.Grid.ClassData.Number14.ToString());
                         NodeAccessors.AppendXmlNode112(e35, e49);
@@ -702,8 +702,8 @@ namespace XmlAccess
                             NodeAccessors.SetXmlAttribute31(e80, (string)StringTable.NumberKey15(), x80.Number1.ToString());
                             NodeAccessors.SetAttribute111(e80, (string)StringTable.NumberKey10(), x80.Number2.ToString());
                             NodeAccessors.SetAttribute112(e80, (string)StringTable.NumberKey16(), x80.Number3.ToString());
-                            NodeAccessors.SetAttribute113(e80, (string)StringTable.SegmentAt24238Len20(), x80.Ratio1.ToString());
-                            NodeAccessors.SetAttribute114(e80, (string)StringTable.RatioKey(), x80.Ratio2.ToString());
+                            NodeAccessors.SetAttribute113(e80, (string)StringTable.SegmentAt24238Len20(), x80.Value1.ToString());
+                            NodeAccessors.SetAttribute114(e80, (string)StringTable.RatioKey(), x80.Value2.ToString());
                             NodeAccessors.SetAttribute115(e80, (string)StringTable.NumberKey13(), x80.Number4.ToString());
                             NodeAccessors.SetAttribute116(e80, (string)StringTable.NumberKey14(), x80.Number5.ToString());
                             NodeAccessors.AppendXmlNode122(e35, e80);
@@ -735,10 +735,10 @@ namespace XmlAccess
                             NodeAccessors.SetAttribute134(e105, (string)StringTable.NumberKey8(), x105.Number8.ToString());
                             NodeAccessors.SetAttribute135(e105, (string)StringTable.NumberKey9(), x105.Number9.ToString());
                             NodeAccessors.SetAttribute136(e105, (string)StringTable.NumberKey10(), x105.Number10.ToString());
-                            NodeAccessors.SetAttribute137(e105, (string)StringTable.SegmentAt24238Len20(), x105.Ratio1.ToString());
+                            NodeAccessors.SetAttribute137(e105, (string)StringTable.SegmentAt24238Len20(), x105.Value1.ToString());
                             NodeAccessors.SetAttribute138(e105, (string)StringTable.NumberKey11(), x105.Number11.ToString());
                             NodeAccessors.SetAttribute139(e105, (string)StringTable.NumberKey12(), x105.Number12.ToString());
-                            NodeAccessors.SetAttribute140(e105, (string)StringTable.RatioKey(), x105.Ratio2.ToString());
+                            NodeAccessors.SetAttribute140(e105, (string)StringTable.RatioKey(), x105.Value2.ToString());
                             NodeAccessors.SetAttribute141(e105, (string)StringTable.NumberKey13(), x105.Number13.ToString());
                             NodeAccessors.SetAttribute142(e105, (string)StringTable.NumberKey14(), x105.Number14.ToString());
                             NodeAccessors.AppendXmlNode132(e35, e105);
@@ -758,8 +758,8 @@ namespace XmlAccess
                         NodeAccessors.SetAttribute151(e140, (string)StringTable.NumberKey15(), item.Grid.ConstructorData.Number1.ToString());
                         NodeAccessors.SetAttribute152(e140, (string)StringTable.NumberKey10(), item.Grid.ConstructorData.Number2.ToString());
                         NodeAccessors.SetAttribute153(e140, (string)StringTable.NumberKey16(), item.Grid.ConstructorData.Number3.ToString());
-                        NodeAccessors.SetAttribute154(e140, (string)StringTable.SegmentAt24238Len20(), item.Grid.ConstructorData.Ratio1.ToString());
-                        NodeAccessors.SetAttribute155(e140, (string)StringTable.RatioKey(), item.Grid.ConstructorData.Ratio2.ToString());
+                        NodeAccessors.SetAttribute154(e140, (string)StringTable.SegmentAt24238Len20(), item.Grid.ConstructorData.Value1.ToString());
+                        NodeAccessors.SetAttribute155(e140, (string)StringTable.RatioKey(), item.Grid.ConstructorData.Value2.ToString());
                         NodeAccessors.SetAttribute156(e140, (string)StringTable.NumberKey13(), item.Grid.ConstructorData.Number4.ToString());
                         NodeAccessors.SetAttribute157(e140, (string)StringTable.NumberKey14(), item.Grid.ConstructorData.Number5.ToString());
                         NodeAccessors.AppendXmlNode142(e35, e140);
@@ -1174,10 +1174,10 @@ namespace XmlAccess
                         {
                             if (x58 == null) { continue; }
                             XmlElement e58 = NodeAccessors.CreateXmlElement112(document, (string)StringTable.DecodeText28156_16());
-                            NodeAccessors.SetAttribute0732(e58, (string)StringTable.SegmentAt10022Len6(), x58.Key);
-                            NodeAccessors.SetAttribute0742(e58, (string)StringTable.ValueKey(), x58.Value);
-                            NodeAccessors.SetAttribute0752(e58, (string)StringTable.LabelKey(), x58.Label);
-                            NodeAccessors.SetAttribute0762(e58, (string)StringTable.FontKey(), x58.Font);
+                            NodeAccessors.SetAttribute0732(e58, (string)StringTable.SegmentAt10022Len6(), x58.Number);
+                            NodeAccessors.SetAttribute0742(e58, (string)StringTable.ValueKey(), x58.Kind);
+                            NodeAccessors.SetAttribute0752(e58, (string)StringTable.LabelKey(), x58.Position);
+                            NodeAccessors.SetAttribute0762(e58, (string)StringTable.FontKey(), x58.Note);
                             NodeAccessors.SetAttribute1263(e58, (string)StringTable.NameKey(), x58.Name);
                             NodeAccessors.AppendXmlNode09(e51, e58);
                         }
@@ -1185,7 +1185,7 @@ namespace XmlAccess
                     if (item.Note.Header != null)
                     {
                         XmlElement e72 = NodeAccessors.CreateXmlElement122(document, (string)StringTable.DecodeText37776_56());
-                        NodeAccessors.SetAttribute1273(e72, (string)StringTable.LabelKey(), item.Note.Header.Label);
+                        NodeAccessors.SetAttribute1273(e72, (string)StringTable.LabelKey(), item.Note.Header.Code);
                         NodeAccessors.SetAttribute1283(e72, (string)StringTable.FontKey(), item.Note.Header.Font);
                         NodeAccessors.SetAttribute1293(e72, (string)StringTable.NameKey(), item.Note.Header.Name);
                         NodeAccessors.AppendXmlNode10(e51, e72);
@@ -1196,9 +1196,9 @@ namespace XmlAccess
                         {
                             if (x80 == null) { continue; }
                             XmlElement e80 = NodeAccessors.CreateXmlElement132(document, (string)StringTable.DecodeText1412_6());
-                            NodeAccessors.SetAttribute1303(e80, (string)StringTable.ValueKey(), x80.Value);
-                            NodeAccessors.SetAttribute1313(e80, (string)StringTable.LabelKey(), x80.Label);
-                            NodeAccessors.SetAttribute1323(e80, (string)StringTable.FontKey(), x80.Font);
+                            NodeAccessors.SetAttribute1303(e80, (string)StringTable.ValueKey(), x80.Kind);
+                            NodeAccessors.SetAttribute1313(e80, (string)StringTable.LabelKey(), x80.Position);
+                            NodeAccessors.SetAttribute1323(e80, (string)StringTable.FontKey(), x80.Note);
                             NodeAccessors.SetAttribute1333(e80, (string)StringTable.NameKey(), x80.Name);
                             NodeAccessors.AppendXmlNode11(e51, e80);
                         }
@@ -1209,9 +1209,9 @@ namespace XmlAccess
                         {
                             if (x93 == null) { continue; }
                             XmlElement e93 = NodeAccessors.CreateXmlElement142(document, (string)StringTable.DecodeText1412_6());
-                            NodeAccessors.SetAttribute1343(e93, (string)StringTable.ValueKey(), x93.Value);
-                            NodeAccessors.SetAttribute1353(e93, (string)StringTable.LabelKey(), x93.Label);
-                            NodeAccessors.SetAttribute1363(e93, (string)StringTable.FontKey(), x93.Font);
+                            NodeAccessors.SetAttribute1343(e93, (string)StringTable.ValueKey(), x93.Kind);
+                            NodeAccessors.SetAttribute1353(e93, (string)StringTable.LabelKey(), x93.Position);
+                            NodeAccessors.SetAttribute1363(e93, (string)StringTable.FontKey(), x93.Note);
                             NodeAccessors.SetAttribute0013(e93, (string)StringTable.NameKey(), x93.Name);
                             NodeAccessors.AppendXmlNode12(e51, e93);
                         }
@@ -1222,9 +1222,9 @@ namespace XmlAccess
                         {
                             if (x106 == null) { continue; }
                             XmlElement e106 = NodeAccessors.CreateXmlElement152(document, (string)StringTable.DecodeText1412_6());
-                            NodeAccessors.SetAttribute0023(e106, (string)StringTable.ValueKey(), x106.Value);
-                            NodeAccessors.SetAttribute0033(e106, (string)StringTable.LabelKey(), x106.Label);
-                            NodeAccessors.SetAttribute0043(e106, (string)StringTable.FontKey(), x106.Font);
+                            NodeAccessors.SetAttribute0023(e106, (string)StringTable.ValueKey(), x106.Kind);
+                            NodeAccessors.SetAttribute0033(e106, (string)StringTable.LabelKey(), x106.Position);
+                            NodeAccessors.SetAttribute0043(e106, (string)StringTable.FontKey(), x106.Note);
                             NodeAccessors.SetAttribute0053(e106, (string)StringTable.NameKey(), x106.Name);
                             NodeAccessors.AppendXmlNode13(e51, e106);
                         }
@@ -1284,16 +1284,16 @@ namespace XmlAccess
                             if (x167 == null) { continue; }
                             XmlElement e167 = NodeAccessors.CreateXmlElement093(document, (string)StringTable.DecodeText5136_56());
                             NodeAccessors.SetAttribute0923(e167, (string)StringTable.ValueKey(), x167.Value);
-                            NodeAccessors.SetAttribute0933(e167, (string)StringTable.TextKey(), x167.Text);
-                            NodeAccessors.SetAttribute0943(e167, (string)StringTable.CaptionKey(), x167.Caption);
-                            NodeAccessors.SetAttribute0953(e167, (string)StringTable.FormatKey(), x167.Format);
-                            NodeAccessors.SetAttribute0963(e167, (string)StringTable.StyleKey(), x167.Style);
-                            NodeAccessors.SetAttribute0973(e167, (string)StringTable.ColorKey(), x167.Color);
-                            NodeAccessors.SetAttribute0983(e167, (string)StringTable.FontKey(), x167.Font);
-                            NodeAccessors.SetAttribute0993(e167, (string)StringTable.AlignmentKey(), x167.Alignment);
-                            NodeAccessors.SetAttribute1004(e167, (string)StringTable.DecodeText4108_32(), x167.Tag);
+                            NodeAccessors.SetAttribute0933(e167, (string)StringTable.TextKey(), x167.Material);
+                            NodeAccessors.SetAttribute0943(e167, (string)StringTable.CaptionKey(), x167.ReferenceCount);
+                            NodeAccessors.SetAttribute0953(e167, (string)StringTable.FormatKey(), x167.GeometryType);
+                            NodeAccessors.SetAttribute0963(e167, (string)StringTable.StyleKey(), x167.ConstructionMethod);
+                            NodeAccessors.SetAttribute0973(e167, (string)StringTable.ColorKey(), x167.PaintableSurface);
+                            NodeAccessors.SetAttribute0983(e167, (string)StringTable.FontKey(), x167.Interior);
+                            NodeAccessors.SetAttribute0993(e167, (string)StringTable.AlignmentKey(), x167.HiddenPart);
+                            NodeAccessors.SetAttribute1004(e167, (string)StringTable.DecodeText4108_32(), x167.BindId);
                             NodeAccessors.SetAttribute1014(e167, (string)StringTable.NameKey(), x167.Name);
-                            NodeAccessors.SetAttribute1024(e167, (string)StringTable.CodeKey(), x167.Code);
+                            NodeAccessors.SetAttribute1024(e167, (string)StringTable.CodeKey(), x167.NamespaceUri);
                             NodeAccessors.SetAttribute1034(e167, (string)StringTable.RowKey(), x167.Row.ToString());
                             NodeAccessors.SetAttribute1044(e167, (string)StringTable.ColumnKey(), x167.Column.ToString());
                             NodeAccessors.SetAttribute1054(e167, (string)StringTable.SpanKey(), x167.Span.ToString());
@@ -1320,34 +1320,34 @@ namespace XmlAccess
                         {
                             if (x204 == null) { continue; }
                             XmlElement e204 = NodeAccessors.CreateXmlElement103(document, (string)StringTable.DecodeText3764_52());
-                            NodeAccessors.SetAttribute1204(e204, (string)StringTable.ValueKey(), x204.Value);
-                            NodeAccessors.SetAttribute1214(e204, (string)StringTable.TextKey(), x204.Text);
-                            NodeAccessors.SetAttribute1224(e204, (string)StringTable.CaptionKey(), x204.Caption);
-                            NodeAccessors.SetAttribute1234(e204, (string)StringTable.FormatKey(), x204.Format);
-                            NodeAccessors.SetAttribute1244(e204, (string)StringTable.StyleKey(), x204.Style);
-                            NodeAccessors.SetAttribute1254(e204, (string)StringTable.ColorKey(), x204.Color);
-                            NodeAccessors.SetAttribute1264(e204, (string)StringTable.FontKey(), x204.Font);
-                            NodeAccessors.SetAttribute1274(e204, (string)StringTable.AlignmentKey(), x204.Alignment);
-                            NodeAccessors.SetAttribute1284(e204, (string)StringTable.DecodeText4108_32(), x204.Tag);
+                            NodeAccessors.SetAttribute1204(e204, (string)StringTable.ValueKey(), x204.StaircaseDirection);
+                            NodeAccessors.SetAttribute1214(e204, (string)StringTable.TextKey(), x204.RampDirection);
+                            NodeAccessors.SetAttribute1224(e204, (string)StringTable.CaptionKey(), x204.Landing);
+                            NodeAccessors.SetAttribute1234(e204, (string)StringTable.FormatKey(), x204.HeightChanged);
+                            NodeAccessors.SetAttribute1244(e204, (string)StringTable.StyleKey(), x204.HouseSpecific);
+                            NodeAccessors.SetAttribute1254(e204, (string)StringTable.ColorKey(), x204.FireSectionSeparation);
+                            NodeAccessors.SetAttribute1264(e204, (string)StringTable.FontKey(), x204.NumberOfStories);
+                            NodeAccessors.SetAttribute1274(e204, (string)StringTable.AlignmentKey(), x204.NumberOfLandings);
+                            NodeAccessors.SetAttribute1284(e204, (string)StringTable.DecodeText4108_32(), x204.BindText);
                             NodeAccessors.SetAttribute1294(e204, (string)StringTable.NameKey(), x204.Name);
-                            NodeAccessors.SetAttribute1304(e204, (string)StringTable.CodeKey(), x204.Code);
-                            NodeAccessors.SetAttribute1314(e204, (string)StringTable.RowKey(), x204.Row.ToString());
-                            NodeAccessors.SetAttribute1324(e204, (string)StringTable.ColumnKey(), x204.Column.ToString());
-                            NodeAccessors.SetAttribute1334(e204, (string)StringTable.SpanKey(), x204.Span.ToString());
-                            NodeAccessors.SetAttribute1344(e204, (string)StringTable.RowSpanKey(), x204.RowSpan.ToString());
-                            NodeAccessors.SetAttribute1354(e204, (string)StringTable.ColSpanKey(), x204.ColSpan.ToString());
-                            NodeAccessors.SetAttribute1364(e204, (string)StringTable.IndentKey(), x204.Indent.ToString());
-                            NodeAccessors.SetAttribute1373(e204, (string)StringTable.WidthKey(), x204.Width.ToString());
-                            NodeAccessors.SetAttribute1383(e204, (string)StringTable.HeightKey(), x204.Height.ToString());
-                            NodeAccessors.SetAttribute1393(e204, (string)StringTable.MinWidthKey(), x204.MinWidth.ToString());
-                            NodeAccessors.SetAttribute1403(e204, (string)StringTable.MinHeightKey(), x204.MinHeight.ToString());
-                            NodeAccessors.SetXmlAttribute1(e204, (string)StringTable.MaxWidthKey(), x204.MaxWidth.ToString());
-                            NodeAccessors.SetXmlAttribute2(e204, (string)StringTable.MaxHeightKey(), x204.MaxHeight.ToString());
-                            NodeAccessors.SetXmlAttribute3(e204, (string)StringTable.TopKey(), x204.Top.ToString());
-                            NodeAccessors.SetXmlAttribute4(e204, (string)StringTable.WeightKey(), x204.Weight.ToString());
-                            NodeAccessors.SetXmlAttribute5(e204, (string)StringTable.BottomKey(), x204.Bottom.ToString());
-                            NodeAccessors.SetXmlAttribute6(e204, (string)StringTable.IndexKey(), x204.Index.ToString());
-                            NodeAccessors.SetXmlAttribute7(e204, (string)StringTable.RatioKey(), x204.Ratio.ToString());
+                            NodeAccessors.SetAttribute1304(e204, (string)StringTable.CodeKey(), x204.NamespaceText);
+                            NodeAccessors.SetAttribute1314(e204, (string)StringTable.RowKey(), x204.BindId.ToString());
+                            NodeAccessors.SetAttribute1324(e204, (string)StringTable.ColumnKey(), x204.NamespaceId.ToString());
+                            NodeAccessors.SetAttribute1334(e204, (string)StringTable.SpanKey(), x204.XlinkId.ToString());
+                            NodeAccessors.SetAttribute1344(e204, (string)StringTable.RowSpanKey(), x204.SchemaId.ToString());
+                            NodeAccessors.SetAttribute1354(e204, (string)StringTable.ColSpanKey(), x204.XsiId.ToString());
+                            NodeAccessors.SetAttribute1364(e204, (string)StringTable.IndentKey(), x204.TypeId.ToString());
+                            NodeAccessors.SetAttribute1373(e204, (string)StringTable.WidthKey(), x204.HrefId.ToString());
+                            NodeAccessors.SetAttribute1383(e204, (string)StringTable.HeightKey(), x204.TitleId.ToString());
+                            NodeAccessors.SetAttribute1393(e204, (string)StringTable.MinWidthKey(), x204.LinkbaseId.ToString());
+                            NodeAccessors.SetAttribute1403(e204, (string)StringTable.MinHeightKey(), x204.LocationId.ToString());
+                            NodeAccessors.SetXmlAttribute1(e204, (string)StringTable.MaxWidthKey(), x204.SchemaLocationId.ToString());
+                            NodeAccessors.SetXmlAttribute2(e204, (string)StringTable.MaxHeightKey(), x204.NamespaceNameId.ToString());
+                            NodeAccessors.SetXmlAttribute3(e204, (string)StringTable.TopKey(), x204.Id.ToString());
+                            NodeAccessors.SetXmlAttribute4(e204, (string)StringTable.WeightKey(), x204.StandardHeight.ToString());
+                            NodeAccessors.SetXmlAttribute5(e204, (string)StringTable.BottomKey(), x204.RampId.ToString());
+                            NodeAccessors.SetXmlAttribute6(e204, (string)StringTable.IndexKey(), x204.SecondaryId.ToString());
+                            NodeAccessors.SetXmlAttribute7(e204, (string)StringTable.RatioKey(), x204.FloorHeightDifference.ToString());
                             NodeAccessors.AppendXmlNode092(e121, e204);
                         }
                     }
@@ -1382,14 +1382,14 @@ namespace XmlAccess
                 if (item.Details != null)
                 {
                     XmlElement e16 = NodeAccessors.CreateXmlElement123(document, (string)StringTable.DecodeText26726_48());
-                    NodeAccessors.SetXmlAttribute13(e16, (string)StringTable.LookupKey1(), item.Details.Position.ToString());
-                    NodeAccessors.SetXmlAttribute14(e16, (string)StringTable.LookupKey2(), item.Details.Size.ToString());
+                    NodeAccessors.SetXmlAttribute13(e16, (string)StringTable.LookupKey1(), item.Details.StepCount.ToString());
+                    NodeAccessors.SetXmlAttribute14(e16, (string)StringTable.LookupKey2(), item.Details.LandingCount.ToString());
                     if (item.Details.Extended != null)
                     {
                         XmlElement e21 = NodeAccessors.CreateXmlElement133(document, (string)StringTable.DecodeText22366_46());
-                        NodeAccessors.SetXmlAttribute15(e21, (string)StringTable.LookupKey4(), item.Details.Extended.First);
-                        NodeAccessors.SetXmlAttribute16(e21, (string)StringTable.LookupKey5(), item.Details.Extended.Second);
-                        NodeAccessors.SetXmlAttribute17(e21, (string)StringTable.LookupKey6(), item.Details.Extended.Third);
+                        NodeAccessors.SetXmlAttribute15(e21, (string)StringTable.LookupKey4(), item.Details.Extended.Number);
+                        NodeAccessors.SetXmlAttribute16(e21, (string)StringTable.LookupKey5(), item.Details.Extended.RiserHeight);
+                        NodeAccessors.SetXmlAttribute17(e21, (string)StringTable.LookupKey6(), item.Details.Extended.NumberingMethod);
                         NodeAccessors.AppendXmlNode122(e16, e21);
                     }
                     if (item.Details.Parameters != null)
@@ -1398,10 +1398,10 @@ namespace XmlAccess
                         {
                             if (x29 == null) { continue; }
                             XmlElement e29 = NodeAccessors.CreateXmlElement143(document, (string)StringTable.ReadSegment322Of12());
-                            NodeAccessors.SetXmlAttribute18(e29, (string)StringTable.SegmentAt10022Len6(), x29.Name);
-                            NodeAccessors.SetXmlAttribute19(e29, (string)StringTable.LookupKey4(), x29.First);
-                            NodeAccessors.SetXmlAttribute20(e29, (string)StringTable.LookupKey5(), x29.Second);
-                            NodeAccessors.SetXmlAttribute21(e29, (string)StringTable.LookupKey6(), x29.Third);
+                            NodeAccessors.SetXmlAttribute18(e29, (string)StringTable.SegmentAt10022Len6(), x29.Number);
+                            NodeAccessors.SetXmlAttribute19(e29, (string)StringTable.LookupKey4(), x29.Depth);
+                            NodeAccessors.SetXmlAttribute20(e29, (string)StringTable.LookupKey5(), x29.TreadAngle);
+                            NodeAccessors.SetXmlAttribute21(e29, (string)StringTable.LookupKey6(), x29.OpeningAngle);
                             NodeAccessors.AppendXmlNode132(e16, e29);
                         }
                     }
@@ -1411,10 +1411,10 @@ namespace XmlAccess
                         {
                             if (x42 == null) { continue; }
                             XmlElement e42 = NodeAccessors.CreateXmlElement153(document, (string)StringTable.ReadSegment344Of12());
-                            NodeAccessors.SetXmlAttribute22(e42, (string)StringTable.SegmentAt10022Len6(), x42.Name);
-                            NodeAccessors.SetXmlAttribute23(e42, (string)StringTable.LookupKey4(), x42.First);
-                            NodeAccessors.SetXmlAttribute24(e42, (string)StringTable.LookupKey5(), x42.Second);
-                            NodeAccessors.SetXmlAttribute25(e42, (string)StringTable.LookupKey6(), x42.Third);
+                            NodeAccessors.SetXmlAttribute22(e42, (string)StringTable.SegmentAt10022Len6(), x42.Number);
+                            NodeAccessors.SetXmlAttribute23(e42, (string)StringTable.LookupKey4(), x42.Depth);
+                            NodeAccessors.SetXmlAttribute24(e42, (string)StringTable.LookupKey5(), x42.TreadAngle);
+                            NodeAccessors.SetXmlAttribute25(e42, (string)StringTable.LookupKey6(), x42.OpeningAngle);
                             NodeAccessors.AppendXmlNode142(e16, e42);
                         }
                     }
@@ -1443,15 +1443,15 @@ namespace XmlAccess
                 XmlElement element = NodeAccessors.CreateXmlElement163(document, (string)StringTable.SegmentAt174Len26());
                 NodeAccessors.SetXmlAttribute26(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
                 NodeAccessors.SetXmlAttribute27(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
-                NodeAccessors.SetXmlAttribute28(element, (string)StringTable.SegmentAt11052Len8(), item.Code);
-                NodeAccessors.SetXmlAttribute29(element, (string)StringTable.SegmentAt7724Len34(), item.Comment);
+                NodeAccessors.SetXmlAttribute28(element, (string)StringTable.SegmentAt11052Len8(), item.Material);
+                NodeAccessors.SetXmlAttribute29(element, (string)StringTable.SegmentAt7724Len34(), item.ReferenceCount);
                 if (item.Content != null)
                 {
                     XmlElement e15 = NodeAccessors.CreateXmlElement173(document, (string)StringTable.DecodeText12558_38());
                     if (item.Content.Item != null)
                     {
                         XmlElement e18 = NodeAccessors.CreateXmlElement183(document, (string)StringTable.DecodeText33068_44());
-                        NodeAccessors.SetXmlAttribute30(e18, (string)StringTable.SegmentAt780Len10(), item.Content.Item.Value.ToString());
+                        NodeAccessors.SetXmlAttribute30(e18, (string)StringTable.SegmentAt780Len10(), item.Content.Item.Projection.ToString());
                         NodeAccessors.AppendXmlNode172(e15, e18);
                     }
                     if (item.Content.Slots != null)
@@ -1460,17 +1460,17 @@ namespace XmlAccess
                         {
                             if (x24 == null) { continue; }
                             XmlElement e24 = NodeAccessors.CreateXmlElement233(document, (string)StringTable.ReadSegment1238Of8());
-                            NodeAccessors.SetXmlAttribute31(e24, (string)StringTable.SegmentAt780Len10(), x24.Value.ToString());
+                            NodeAccessors.SetXmlAttribute31(e24, (string)StringTable.SegmentAt780Len10(), x24.RiserHeight.ToString());
                             NodeAccessors.AppendXmlNode182(e15, e24);
                         }
                     }
-                    if (item.Content.Extras != null)
+                    if (item.Content.ExtraSlots != null)
                     {
-                        foreach (var x34 in item.Content.Extras)
+                        foreach (var x34 in item.Content.ExtraSlots)
                         {
                             if (x34 == null) { continue; }
                             XmlElement e34 = NodeAccessors.CreateXmlElement242(document, (string)StringTable.ReadSegment344Of12());
-                            NodeAccessors.SetAttribute111(e34, (string)StringTable.SegmentAt780Len10(), x34.Value.ToString());
+                            NodeAccessors.SetAttribute111(e34, (string)StringTable.SegmentAt780Len10(), x34.RiserHeight.ToString());
                             NodeAccessors.AppendChildNode013(e15, e34);
                         }
                     }
@@ -1479,18 +1479,18 @@ namespace XmlAccess
                 if (item.Actions != null)
                 {
                     XmlElement e46 = NodeAccessors.CreateXmlElement25(document, (string)StringTable.DecodeText11634_54());
-                    NodeAccessors.SetAttribute112(e46, (string)StringTable.SegmentAt2006Len30(), item.Actions.Width.ToString());
-                    NodeAccessors.SetAttribute113(e46, (string)StringTable.SegmentAt20224Len36(), item.Actions.Height.ToString());
+                    NodeAccessors.SetAttribute112(e46, (string)StringTable.SegmentAt2006Len30(), item.Actions.FloorHeightDifference.ToString());
+                    NodeAccessors.SetAttribute113(e46, (string)StringTable.SegmentAt20224Len36(), item.Actions.SizeX.ToString());
                     if (item.Actions.ItemsD != null)
                     {
                         foreach (var x51 in item.Actions.ItemsD)
                         {
                             if (x51 == null) { continue; }
                             XmlElement e51 = NodeAccessors.CreateXmlElement26(document, (string)StringTable.DecodeText4450_28());
-                            NodeAccessors.SetAttribute114(e51, (string)StringTable.SegmentAt10022Len6(), x51.Position);
-                            NodeAccessors.SetAttribute115(e51, (string)StringTable.SegmentAt876Len16(), x51.Name);
-                            NodeAccessors.SetAttribute116(e51, (string)StringTable.SegmentAt340Len2(), x51.Kind);
-                            NodeAccessors.SetAttribute117(e51, (string)StringTable.SegmentAt8916Len10(), x51.Value.ToString());
+                            NodeAccessors.SetAttribute114(e51, (string)StringTable.SegmentAt10022Len6(), x51.Number);
+                            NodeAccessors.SetAttribute115(e51, (string)StringTable.SegmentAt876Len16(), x51.TurnOffAxis);
+                            NodeAccessors.SetAttribute116(e51, (string)StringTable.SegmentAt340Len2(), x51.TurnPost);
+                            NodeAccessors.SetAttribute117(e51, (string)StringTable.SegmentAt8916Len10(), x51.PreviousSegmentAngle.ToString());
                             NodeAccessors.AppendChildNode26(e46, e51);
                         }
                     }
@@ -1500,9 +1500,9 @@ namespace XmlAccess
                         {
                             if (x64 == null) { continue; }
                             XmlElement e64 = NodeAccessors.CreateXmlElement27(document, (string)StringTable.DecodeText312_44());
-                            NodeAccessors.SetAttribute118(e64, (string)StringTable.SegmentAt876Len16(), x64.Name);
-                            NodeAccessors.SetAttribute119(e64, (string)StringTable.SegmentAt340Len2(), x64.Kind);
-                            NodeAccessors.SetAttribute120(e64, (string)StringTable.SegmentAt8916Len10(), x64.Value.ToString());
+                            NodeAccessors.SetAttribute118(e64, (string)StringTable.SegmentAt876Len16(), x64.RestAgainstBuildingPart);
+                            NodeAccessors.SetAttribute119(e64, (string)StringTable.SegmentAt340Len2(), x64.RestAgainstWall);
+                            NodeAccessors.SetAttribute120(e64, (string)StringTable.SegmentAt8916Len10(), x64.Thickness.ToString());
                             NodeAccessors.AppendChildNode27(e46, e64);
                         }
                     }
@@ -1512,9 +1512,9 @@ namespace XmlAccess
                         {
                             if (x76 == null) { continue; }
                             XmlElement e76 = NodeAccessors.CreateXmlElement0122(document, (string)StringTable.DecodeText312_22());
-                            NodeAccessors.SetAttribute121(e76, (string)StringTable.SegmentAt876Len16(), x76.Name);
-                            NodeAccessors.SetAttribute122(e76, (string)StringTable.SegmentAt340Len2(), x76.Kind);
-                            NodeAccessors.SetAttribute123(e76, (string)StringTable.SegmentAt8916Len10(), x76.Value.ToString());
+                            NodeAccessors.SetAttribute121(e76, (string)StringTable.SegmentAt876Len16(), x76.RestAgainstBuildingPart);
+                            NodeAccessors.SetAttribute122(e76, (string)StringTable.SegmentAt340Len2(), x76.RestAgainstWall);
+                            NodeAccessors.SetAttribute123(e76, (string)StringTable.SegmentAt8916Len10(), x76.PostDistanceX.ToString());
                             NodeAccessors.AppendChildNode28(e46, e76);
                         }
                     }
@@ -1524,9 +1524,9 @@ namespace XmlAccess
                         {
                             if (x88 == null) { continue; }
                             XmlElement e88 = NodeAccessors.CreateXmlElement0132(document, (string)StringTable.ReadSegment9234Of32());
-                            NodeAccessors.SetAttribute124(e88, (string)StringTable.SegmentAt876Len16(), x88.Name);
-                            NodeAccessors.SetAttribute125(e88, (string)StringTable.SegmentAt340Len2(), x88.Kind);
-                            NodeAccessors.SetAttribute126(e88, (string)StringTable.SegmentAt8916Len10(), x88.Value.ToString());
+                            NodeAccessors.SetAttribute124(e88, (string)StringTable.SegmentAt876Len16(), x88.TurnPost);
+                            NodeAccessors.SetAttribute125(e88, (string)StringTable.SegmentAt340Len2(), x88.Steepness);
+                            NodeAccessors.SetAttribute126(e88, (string)StringTable.SegmentAt8916Len10(), x88.WindingAngle.ToString());
                             NodeAccessors.AppendChildNode29(e46, e88);
                         }
                     }
@@ -1564,7 +1564,7 @@ namespace XmlAccess
                     if (item.InlineData.Item != null)
                     {
                         XmlElement e19 = NodeAccessors.CreateXmlElement0162(document, (string)StringTable.DecodeText33492_46());
-                        NodeAccessors.SetAttribute132(e19, (string)StringTable.SegmentAt780Len10(), item.InlineData.Item.Value.ToString());
+                        NodeAccessors.SetAttribute132(e19, (string)StringTable.SegmentAt780Len10(), item.InlineData.Item.Depth.ToString());
                         NodeAccessors.AppendChildNode016(e16, e19);
                     }
                     NodeAccessors.AppendChildNode017(element, e16);
@@ -1572,18 +1572,18 @@ namespace XmlAccess
                 if (item.ListData != null)
                 {
                     XmlElement e27 = NodeAccessors.CreateXmlElement017(document, (string)StringTable.DecodeText32130_56());
-                    NodeAccessors.SetAttribute133(e27, (string)StringTable.SegmentAt2006Len30(), item.ListData.FirstValue.ToString());
-                    NodeAccessors.SetAttribute134(e27, (string)StringTable.SegmentAt20224Len36(), item.ListData.SecondValue.ToString());
+                    NodeAccessors.SetAttribute133(e27, (string)StringTable.SegmentAt2006Len30(), item.ListData.ExtentToOtherSide.ToString());
+                    NodeAccessors.SetAttribute134(e27, (string)StringTable.SegmentAt20224Len36(), item.ListData.ExtentToOwnSide.ToString());
                     if (item.ListData.ItemsC != null)
                     {
                         foreach (var x32 in item.ListData.ItemsC)
                         {
                             if (x32 == null) { continue; }
                             XmlElement e32 = NodeAccessors.CreateXmlElement018(document, (string)StringTable.DecodeText34238_20());
-                            NodeAccessors.SetAttribute135(e32, (string)StringTable.SegmentAt10022Len6(), x32.Key);
-                            NodeAccessors.SetAttribute136(e32, (string)StringTable.SegmentAt876Len16(), x32.Name);
-                            NodeAccessors.SetAttribute137(e32, (string)StringTable.SegmentAt340Len2(), x32.Code);
-                            NodeAccessors.SetAttribute138(e32, (string)StringTable.SegmentAt8916Len10(), x32.Value.ToString());
+                            NodeAccessors.SetAttribute135(e32, (string)StringTable.SegmentAt10022Len6(), x32.Number);
+                            NodeAccessors.SetAttribute136(e32, (string)StringTable.SegmentAt876Len16(), x32.OtherSide);
+                            NodeAccessors.SetAttribute137(e32, (string)StringTable.SegmentAt340Len2(), x32.OwnSide);
+                            NodeAccessors.SetAttribute138(e32, (string)StringTable.SegmentAt8916Len10(), x32.DepthCut.ToString());
                             NodeAccessors.AppendChildNode018(e27, e32);
                         }
                     }
@@ -1593,9 +1593,9 @@ namespace XmlAccess
                         {
                             if (x45 == null) { continue; }
                             XmlElement e45 = NodeAccessors.CreateXmlElement019(document, (string)StringTable.DecodeText312_44());
-                            NodeAccessors.SetAttribute139(e45, (string)StringTable.SegmentAt876Len16(), x45.Name);
-                            NodeAccessors.SetAttribute140(e45, (string)StringTable.SegmentAt340Len2(), x45.Code);
-                            NodeAccessors.SetAttribute141(e45, (string)StringTable.SegmentAt8916Len10(), x45.Value.ToString());
+                            NodeAccessors.SetAttribute139(e45, (string)StringTable.SegmentAt876Len16(), x45.Up);
+                            NodeAccessors.SetAttribute140(e45, (string)StringTable.SegmentAt340Len2(), x45.Wall);
+                            NodeAccessors.SetAttribute141(e45, (string)StringTable.SegmentAt8916Len10(), x45.Height.ToString());
                             NodeAccessors.AppendChildNode019(e27, e45);
                         }
                     }
@@ -1605,9 +1605,9 @@ namespace XmlAccess
                         {
                             if (x57 == null) { continue; }
                             XmlElement e57 = NodeAccessors.CreateXmlElement020(document, (string)StringTable.DecodeText312_22());
-                            NodeAccessors.SetAttribute142(e57, (string)StringTable.SegmentAt876Len16(), x57.Name);
-                            NodeAccessors.SetAttribute143(e57, (string)StringTable.SegmentAt340Len2(), x57.Code);
-                            NodeAccessors.SetAttribute144(e57, (string)StringTable.SegmentAt8916Len10(), x57.Value.ToString());
+                            NodeAccessors.SetAttribute142(e57, (string)StringTable.SegmentAt876Len16(), x57.Up);
+                            NodeAccessors.SetAttribute143(e57, (string)StringTable.SegmentAt340Len2(), x57.Wall);
+                            NodeAccessors.SetAttribute144(e57, (string)StringTable.SegmentAt8916Len10(), x57.Height.ToString());
                             NodeAccessors.AppendChildNode020(e27, e57);
                         }
                     }
@@ -1616,9 +1616,9 @@ namespace XmlAccess
                 if (item.ScalarData != null)
                 {
                     XmlElement e71 = NodeAccessors.CreateXmlElement021(document, (string)StringTable.DecodeText20610_42());
-                    NodeAccessors.SetAttribute145(e71, (string)StringTable.SegmentAt12940Len30(), item.ScalarData.Name);
-                    NodeAccessors.SetAttribute146(e71, (string)StringTable.SegmentAt7528Len24(), item.ScalarData.Code);
-                    NodeAccessors.SetAttribute147(e71, (string)StringTable.SegmentAt780Len20(), item.ScalarData.Value.ToString());
+                    NodeAccessors.SetAttribute145(e71, (string)StringTable.SegmentAt12940Len30(), item.ScalarData.LandingPoints);
+                    NodeAccessors.SetAttribute146(e71, (string)StringTable.SegmentAt7528Len24(), item.ScalarData.TreadPoints);
+                    NodeAccessors.SetAttribute147(e71, (string)StringTable.SegmentAt780Len20(), item.ScalarData.HeightDifference.ToString());
                     NodeAccessors.AppendChildNode0222(element, e71);
                 }
                 NodeAccessors.AppendChildNode0232(parent, element);
@@ -1644,23 +1644,23 @@ namespace XmlAccess
                 XmlElement element = NodeAccessors.CreateXmlElement0222(document, (string)StringTable.DecodeText17506_34());
                 NodeAccessors.SetAttribute148(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
                 NodeAccessors.SetAttribute149(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
-                NodeAccessors.SetAttribute150(element, (string)StringTable.SegmentAt11052Len8(), item.Code);
-                NodeAccessors.SetAttribute151(element, (string)StringTable.DecodeText16688_24(), item.Kind);
-                NodeAccessors.SetAttribute152(element, (string)StringTable.SegmentAt7724Len34(), item.Note);
+                NodeAccessors.SetAttribute150(element, (string)StringTable.SegmentAt11052Len8(), item.Material);
+                NodeAccessors.SetAttribute151(element, (string)StringTable.DecodeText16688_24(), item.ReferenceCount);
+                NodeAccessors.SetAttribute152(element, (string)StringTable.SegmentAt7724Len34(), item.GeometryType);
                 if (item.Complex != null)
                 {
                     XmlElement e16 = NodeAccessors.CreateXmlElement0232(document, (string)StringTable.DecodeText39786_62());
-                    NodeAccessors.SetAttribute153(e16, (string)StringTable.SegmentAt2006Len30(), item.Complex.Value.ToString());
+                    NodeAccessors.SetAttribute153(e16, (string)StringTable.SegmentAt2006Len30(), item.Complex.Width.ToString());
                     if (item.Complex.Fields != null)
                     {
                         foreach (var x20 in item.Complex.Fields)
                         {
                             if (x20 == null) { continue; }
                             XmlElement e20 = NodeAccessors.CreateXmlElement24(document, (string)StringTable.DecodeText2430_56());
-                            NodeAccessors.SetAttribute154(e20, (string)StringTable.SegmentAt10022Len6(), x20.Key);
-                            NodeAccessors.SetAttribute155(e20, (string)StringTable.SegmentAt876Len16(), x20.Name);
-                            NodeAccessors.SetAttribute156(e20, (string)StringTable.SegmentAt340Len2(), x20.Code);
-                            NodeAccessors.SetAttribute157(e20, (string)StringTable.SegmentAt8916Len10(), x20.Value.ToString());
+                            NodeAccessors.SetAttribute154(e20, (string)StringTable.SegmentAt10022Len6(), x20.Number);
+                            NodeAccessors.SetAttribute155(e20, (string)StringTable.SegmentAt876Len16(), x20.Situation);
+                            NodeAccessors.SetAttribute156(e20, (string)StringTable.SegmentAt340Len2(), x20.DecorationPillar);
+                            NodeAccessors.SetAttribute157(e20, (string)StringTable.SegmentAt8916Len10(), x20.Diameter.ToString());
                             NodeAccessors.AppendChildNode0242(e16, e20);
                         }
                     }
@@ -1670,10 +1670,10 @@ namespace XmlAccess
                         {
                             if (x33 == null) { continue; }
                             XmlElement e33 = NodeAccessors.CreateXmlElement012(document, (string)StringTable.DecodeText976_48());
-                            NodeAccessors.SetAttribute158(e33, (string)StringTable.SegmentAt10022Len6(), x33.Key);
-                            NodeAccessors.SetAttribute159(e33, (string)StringTable.SegmentAt876Len16(), x33.Name);
-                            NodeAccessors.SetElementAttribute001(e33, (string)StringTable.SegmentAt340Len2(), x33.Code);
-                            NodeAccessors.SetElementAttribute002(e33, (string)StringTable.SegmentAt8916Len10(), x33.Value.ToString());
+                            NodeAccessors.SetAttribute158(e33, (string)StringTable.SegmentAt10022Len6(), x33.Number);
+                            NodeAccessors.SetAttribute159(e33, (string)StringTable.SegmentAt876Len16(), x33.Situation);
+                            NodeAccessors.SetElementAttribute001(e33, (string)StringTable.SegmentAt340Len2(), x33.DecorationPillar);
+                            NodeAccessors.SetElementAttribute002(e33, (string)StringTable.SegmentAt8916Len10(), x33.Diameter.ToString());
                             NodeAccessors.AppendChildNode025(e16, e33);
                         }
                     }
@@ -1683,10 +1683,10 @@ namespace XmlAccess
                         {
                             if (x46 == null) { continue; }
                             XmlElement e46 = NodeAccessors.CreateXmlElement022(document, (string)StringTable.DecodeText40280_48());
-                            NodeAccessors.SetElementAttribute003(e46, (string)StringTable.SegmentAt10022Len6(), x46.Key);
-                            NodeAccessors.SetElementAttribute004(e46, (string)StringTable.SegmentAt876Len16(), x46.Name);
-                            NodeAccessors.SetElementAttribute005(e46, (string)StringTable.SegmentAt340Len2(), x46.Code);
-                            NodeAccessors.SetElementAttribute006(e46, (string)StringTable.SegmentAt8916Len10(), x46.Value.ToString());
+                            NodeAccessors.SetElementAttribute003(e46, (string)StringTable.SegmentAt10022Len6(), x46.Number);
+                            NodeAccessors.SetElementAttribute004(e46, (string)StringTable.SegmentAt876Len16(), x46.Situation);
+                            NodeAccessors.SetElementAttribute005(e46, (string)StringTable.SegmentAt340Len2(), x46.DecorationPillar);
+                            NodeAccessors.SetElementAttribute006(e46, (string)StringTable.SegmentAt8916Len10(), x46.Diameter.ToString());
                             NodeAccessors.AppendChildNode25(e16, e46);
                         }
                     }
@@ -1698,7 +1698,7 @@ namespace XmlAccess
                     if (item.Simple.Item != null)
                     {
                         XmlElement e64 = NodeAccessors.CreateXmlElement042(document, (string)StringTable.DecodeText22074_50());
-                        NodeAccessors.SetElementAttribute007(e64, (string)StringTable.SegmentAt6816Len28(), item.Simple.Item.Value.ToString());
+                        NodeAccessors.SetElementAttribute007(e64, (string)StringTable.SegmentAt6816Len28(), item.Simple.Item.Height.ToString());
                         NodeAccessors.AppendXmlNode02(e61, e64);
                     }
                     NodeAccessors.AppendXmlNode03(element, e61);
@@ -1706,10 +1706,10 @@ namespace XmlAccess
                 if (item.Listing != null)
                 {
                     XmlElement e72 = NodeAccessors.CreateXmlElement052(document, (string)StringTable.DecodeText10452_48());
-                    NodeAccessors.SetElementAttribute008(e72, (string)StringTable.SegmentAt12940Len30(), item.Listing.Name);
-                    NodeAccessors.SetElementAttribute009(e72, (string)StringTable.SegmentAt34154Len24(), item.Listing.Code);
-                    NodeAccessors.SetElementAttribute010(e72, (string)StringTable.SegmentAt7528Len24(), item.Listing.Kind);
-                    NodeAccessors.SetElementAttribute011(e72, (string)StringTable.SegmentAt780Len10(), item.Listing.Value.ToString());
+                    NodeAccessors.SetElementAttribute008(e72, (string)StringTable.SegmentAt12940Len30(), item.Listing.Situation);
+                    NodeAccessors.SetElementAttribute009(e72, (string)StringTable.SegmentAt34154Len24(), item.Listing.SituationY);
+                    NodeAccessors.SetElementAttribute010(e72, (string)StringTable.SegmentAt7528Len24(), item.Listing.SituationX);
+                    NodeAccessors.SetElementAttribute011(e72, (string)StringTable.SegmentAt780Len10(), item.Listing.Thickness.ToString());
                     NodeAccessors.AppendXmlNode04(element, e72);
                 }
                 NodeAccessors.AppendXmlNode05(parent, element);
@@ -1894,41 +1894,41 @@ namespace XmlAccess
                 if (item.cpt != null)
                 {
                     XmlElement e15 = NodeAccessors.CreateXmlElement113(document, (string)StringTable.ReadSegment23276Of38());
-                    NodeAccessors.SetElementAttribute065(e15, (string)StringTable.SegmentAt6932Len22(), item.cpt.cpv.ToString());
-                    NodeAccessors.SetElementAttribute066(e15, (string)StringTable.SegmentAt5666Len12(), item.cpt.cpw.ToString());
-                    NodeAccessors.SetElementAttribute067(e15, (string)StringTable.SegmentAt36646Len26(), item.cpt.cpx);
-                    if (item.cpt.cpy != null)
+                    NodeAccessors.SetElementAttribute065(e15, (string)StringTable.SegmentAt6932Len22(), item.cpt.CenterX.ToString());
+                    NodeAccessors.SetElementAttribute066(e15, (string)StringTable.SegmentAt5666Len12(), item.cpt.CenterY.ToString());
+                    NodeAccessors.SetElementAttribute067(e15, (string)StringTable.SegmentAt36646Len26(), item.cpt.CenterZ);
+                    if (item.cpt.Height != null)
                     {
                         XmlElement e21 = NodeAccessors.CreateXmlElement123(document, (string)StringTable.ReadSegment16594Of44());
-                        NodeAccessors.SetElementAttribute068(e21, (string)StringTable.SegmentAt340Len2(), item.cpt.cpy.Height.ToString());
+                        NodeAccessors.SetElementAttribute068(e21, (string)StringTable.SegmentAt340Len2(), item.cpt.Height.Height.ToString());
                         NodeAccessors.AppendXmlNode112(e15, e21);
                     }
-                    if (item.cpt.cpz != null)
+                    if (item.cpt.Trunk != null)
                     {
                         XmlElement e27 = NodeAccessors.CreateXmlElement133(document, (string)StringTable.ReadSegment15540Of52());
-                        NodeAccessors.SetElementAttribute069(e27, (string)StringTable.SegmentAt36452Len14(), item.cpt.cpz.Width.ToString());
-                        NodeAccessors.SetElementAttribute070(e27, (string)StringTable.SegmentAt4078Len30(), item.cpt.cpz.Thickness.ToString());
-                        NodeAccessors.SetElementAttribute071(e27, (string)StringTable.SegmentAt30850Len40(), item.cpt.cpz.ThicknessRequired.ToString());
-                        NodeAccessors.SetElementAttribute072(e27, (string)StringTable.SegmentAt5306Len50(), item.cpt.cpz.OutsideThicknessRequired.ToString());
+                        NodeAccessors.SetElementAttribute069(e27, (string)StringTable.SegmentAt36452Len14(), item.cpt.Trunk.Width.ToString());
+                        NodeAccessors.SetElementAttribute070(e27, (string)StringTable.SegmentAt4078Len30(), item.cpt.Trunk.Thickness.ToString());
+                        NodeAccessors.SetElementAttribute071(e27, (string)StringTable.SegmentAt30850Len40(), item.cpt.Trunk.ThicknessRequired.ToString());
+                        NodeAccessors.SetElementAttribute072(e27, (string)StringTable.SegmentAt5306Len50(), item.cpt.Trunk.OutsideThicknessRequired.ToString());
                         NodeAccessors.AppendXmlNode122(e15, e27);
                     }
-                    if (item.cpt.cqa != null)
+                    if (item.cpt.Section != null)
                     {
                         XmlElement e36 = NodeAccessors.CreateXmlElement143(document, (string)StringTable.ReadSegment20972Of50());
-                        NodeAccessors.SetElementAttribute073(e36, (string)StringTable.SegmentAt3298Len28(), item.cpt.cqa.Width.ToString());
-                        NodeAccessors.SetElementAttribute1282(e36, (string)StringTable.SegmentAt36452Len14(), item.cpt.cqa.Thickness.ToString());
-                        NodeAccessors.SetElementAttribute1292(e36, (string)StringTable.SegmentAt27874Len48(), item.cpt.cqa.ProjectionHeight.ToString());
+                        NodeAccessors.SetElementAttribute073(e36, (string)StringTable.SegmentAt3298Len28(), item.cpt.Section.Width.ToString());
+                        NodeAccessors.SetElementAttribute1282(e36, (string)StringTable.SegmentAt36452Len14(), item.cpt.Section.Thickness.ToString());
+                        NodeAccessors.SetElementAttribute1292(e36, (string)StringTable.SegmentAt27874Len48(), item.cpt.Section.ProjectionHeight.ToString());
                         NodeAccessors.AppendXmlNode132(e15, e36);
                     }
-                    if (item.cpt.cqb != null)
+                    if (item.cpt.Handrail != null)
                     {
                         XmlElement e44 = NodeAccessors.CreateXmlElement153(document, (string)StringTable.ReadSegment26124Of58());
-                        NodeAccessors.SetElementAttribute1302(e44, (string)StringTable.SegmentAt3298Len28(), item.cpt.cqb.Diameter.ToString());
-                        NodeAccessors.SetElementAttribute1312(e44, (string)StringTable.SegmentAt36452Len14(), item.cpt.cqb.RadiusA.ToString());
-                        NodeAccessors.SetElementAttribute1322(e44, (string)StringTable.SegmentAt4078Len30(), item.cpt.cqb.RadiusB.ToString());
-                        NodeAccessors.SetElementAttribute1332(e44, (string)StringTable.SegmentAt27874Len48(), item.cpt.cqb.RadiusC.ToString());
-                        NodeAccessors.SetElementAttribute1342(e44, (string)StringTable.SegmentAt30850Len40(), item.cpt.cqb.RadiusD.ToString());
-                        NodeAccessors.SetElementAttribute1352(e44, (string)StringTable.SegmentAt5306Len50(), item.cpt.cqb.FirstJoint.ToString());
+                        NodeAccessors.SetElementAttribute1302(e44, (string)StringTable.SegmentAt3298Len28(), item.cpt.Handrail.Diameter.ToString());
+                        NodeAccessors.SetElementAttribute1312(e44, (string)StringTable.SegmentAt36452Len14(), item.cpt.Handrail.RadiusA.ToString());
+                        NodeAccessors.SetElementAttribute1322(e44, (string)StringTable.SegmentAt4078Len30(), item.cpt.Handrail.RadiusB.ToString());
+                        NodeAccessors.SetElementAttribute1332(e44, (string)StringTable.SegmentAt27874Len48(), item.cpt.Handrail.RadiusC.ToString());
+                        NodeAccessors.SetElementAttribute1342(e44, (string)StringTable.SegmentAt30850Len40(), item.cpt.Handrail.RadiusD.ToString());
+                        NodeAccessors.SetElementAttribute1352(e44, (string)StringTable.SegmentAt5306Len50(), item.cpt.Handrail.FirstJoint.ToString());
                         NodeAccessors.AppendXmlNode142(e15, e44);
                     }
                     NodeAccessors.AppendXmlNode152(element, e15);
@@ -1941,18 +1941,18 @@ namespace XmlAccess
                     if (item.cpu.Judgment != null)
                     {
                         XmlElement e62 = NodeAccessors.CreateXmlElement173(document, (string)StringTable.ReadSegment8418Of42());
-                        NodeAccessors.SetElementAttribute1382(e62, (string)StringTable.SegmentAt24332Len62(), item.cpu.Judgment.cra);
-                        NodeAccessors.SetElementAttribute1392(e62, (string)StringTable.SegmentAt1274Len48(), item.cpu.Judgment.cqw);
-                        NodeAccessors.SetElementAttribute1402(e62, (string)StringTable.SegmentAt30306Len48(), item.cpu.Judgment.cre.ToString());
-                        NodeAccessors.SetElementAttribute1412(e62, (string)StringTable.SegmentAt25502Len62(), item.cpu.Judgment.cra);
-                        NodeAccessors.SetElementAttribute1422(e62, (string)StringTable.ReadSegment32428Of48(), item.cpu.Judgment.cqw);
-                        NodeAccessors.SetElementAttribute1432(e62, (string)StringTable.SegmentAt20520Len48(), item.cpu.Judgment.cre.ToString());
-                        NodeAccessors.SetElementAttribute1442(e62, (string)StringTable.SegmentAt34420Len36(), item.cpu.Judgment.crc);
-                        NodeAccessors.SetElementAttribute1452(e62, (string)StringTable.SegmentAt31020Len22(), item.cpu.Judgment.cqy);
-                        NodeAccessors.SetElementAttribute1462(e62, (string)StringTable.SegmentAt22132Len22(), item.cpu.Judgment.crg.ToString());
-                        NodeAccessors.SetElementAttribute1472(e62, (string)StringTable.SegmentAt9150Len26(), item.cpu.Judgment.crd);
-                        NodeAccessors.SetElementAttribute1482(e62, (string)StringTable.SegmentAt35970Len12(), item.cpu.Judgment.cqz);
-                        NodeAccessors.SetElementAttribute1492(e62, (string)StringTable.SegmentAt24238Len20(), item.cpu.Judgment.crh.ToString());
+                        NodeAccessors.SetElementAttribute1382(e62, (string)StringTable.SegmentAt24332Len62(), item.cpu.Judgment.LeftRightOperator);
+                        NodeAccessors.SetElementAttribute1392(e62, (string)StringTable.SegmentAt1274Len48(), item.cpu.Judgment.LeftRightClassification);
+                        NodeAccessors.SetElementAttribute1402(e62, (string)StringTable.SegmentAt30306Len48(), item.cpu.Judgment.PlaneClass.ToString());
+                        NodeAccessors.SetElementAttribute1412(e62, (string)StringTable.SegmentAt25502Len62(), item.cpu.Judgment.LeftRightOperator);
+                        NodeAccessors.SetElementAttribute1422(e62, (string)StringTable.ReadSegment32428Of48(), item.cpu.Judgment.LeftRightClassification);
+                        NodeAccessors.SetElementAttribute1432(e62, (string)StringTable.SegmentAt20520Len48(), item.cpu.Judgment.PlaneClass.ToString());
+                        NodeAccessors.SetElementAttribute1442(e62, (string)StringTable.SegmentAt34420Len36(), item.cpu.Judgment.LeftRightJudgment);
+                        NodeAccessors.SetElementAttribute1452(e62, (string)StringTable.SegmentAt31020Len22(), item.cpu.Judgment.Oblique);
+                        NodeAccessors.SetElementAttribute1462(e62, (string)StringTable.SegmentAt22132Len22(), item.cpu.Judgment.LeftRightClass.ToString());
+                        NodeAccessors.SetElementAttribute1472(e62, (string)StringTable.SegmentAt9150Len26(), item.cpu.Judgment.UpperLowerClassification);
+                        NodeAccessors.SetElementAttribute1482(e62, (string)StringTable.SegmentAt35970Len12(), item.cpu.Judgment.UpperLowerOperator);
+                        NodeAccessors.SetElementAttribute1492(e62, (string)StringTable.SegmentAt24238Len20(), item.cpu.Judgment.LeftRightDifference.ToString());
                         NodeAccessors.AppendXmlNode162(e57, e62);
                     }
                     if (item.cpu.SideFrames != null)
@@ -1961,21 +1961,21 @@ namespace XmlAccess
                         {
                             if (x79 == null) { continue; }
                             XmlElement e79 = NodeAccessors.CreateXmlElement183(document, (string)StringTable.ReadSegment30660Of64());
-                            NodeAccessors.SetElementAttribute1502(e79, (string)StringTable.SegmentAt10022Len6(), x79.crx);
-                            NodeAccessors.SetElementAttribute1512(e79, (string)StringTable.SegmentAt24332Len62(), x79.csc);
-                            NodeAccessors.SetElementAttribute1522(e79, (string)StringTable.SegmentAt1274Len48(), x79.cry);
-                            NodeAccessors.SetElementAttribute1532(e79, (string)StringTable.SegmentAt30306Len48(), x79.csg.ToString());
-                            NodeAccessors.SetElementAttribute1542(e79, (string)StringTable.SegmentAt25502Len62(), x79.csc);
-                            NodeAccessors.SetElementAttribute1552(e79, (string)StringTable.ReadSegment32428Of48(), x79.cry);
-                            NodeAccessors.SetElementAttribute156(e79, (string)StringTable.SegmentAt20520Len48(), x79.csg.ToString());
-                            NodeAccessors.SetElementAttribute157(e79, (string)StringTable.SegmentAt34420Len36(), x79.cse);
-                            NodeAccessors.SetElementAttribute158(e79, (string)StringTable.SegmentAt31020Len22(), x79.csa);
-                            NodeAccessors.SetElementAttribute159(e79, (string)StringTable.SegmentAt22132Len22(), x79.csi.ToString());
-                            NodeAccessors.SetElementAttribute160(e79, (string)StringTable.SegmentAt9150Len26(), x79.csf);
-                            NodeAccessors.SetElementAttribute161(e79, (string)StringTable.SegmentAt35970Len12(), x79.csb);
-                            NodeAccessors.SetElementAttribute162(e79, (string)StringTable.SegmentAt24238Len20(), x79.csj.ToString());
-                            NodeAccessors.SetElementAttribute163(e79, (string)StringTable.SegmentAt1590Len20(), x79.csj.ToString());
-                            NodeAccessors.SetElementAttribute164(e79, (string)StringTable.SegmentAt1074Len28(), x79.csj.ToString());
+                            NodeAccessors.SetElementAttribute1502(e79, (string)StringTable.SegmentAt10022Len6(), x79.RelativePlane);
+                            NodeAccessors.SetElementAttribute1512(e79, (string)StringTable.SegmentAt24332Len62(), x79.PlaneOperator);
+                            NodeAccessors.SetElementAttribute1522(e79, (string)StringTable.SegmentAt1274Len48(), x79.PlaneLateral);
+                            NodeAccessors.SetElementAttribute1532(e79, (string)StringTable.SegmentAt30306Len48(), x79.PlaneClass.ToString());
+                            NodeAccessors.SetElementAttribute1542(e79, (string)StringTable.SegmentAt25502Len62(), x79.PlaneOperator);
+                            NodeAccessors.SetElementAttribute1552(e79, (string)StringTable.ReadSegment32428Of48(), x79.PlaneLateral);
+                            NodeAccessors.SetElementAttribute156(e79, (string)StringTable.SegmentAt20520Len48(), x79.PlaneClass.ToString());
+                            NodeAccessors.SetElementAttribute157(e79, (string)StringTable.SegmentAt34420Len36(), x79.LeftRightLateral);
+                            NodeAccessors.SetElementAttribute158(e79, (string)StringTable.SegmentAt31020Len22(), x79.RelativeLeftRight);
+                            NodeAccessors.SetElementAttribute159(e79, (string)StringTable.SegmentAt22132Len22(), x79.LeftRightClass.ToString());
+                            NodeAccessors.SetElementAttribute160(e79, (string)StringTable.SegmentAt9150Len26(), x79.LeftRightOperator);
+                            NodeAccessors.SetElementAttribute161(e79, (string)StringTable.SegmentAt35970Len12(), x79.UpperLowerLateral);
+                            NodeAccessors.SetElementAttribute162(e79, (string)StringTable.SegmentAt24238Len20(), x79.ParallelLength.ToString());
+                            NodeAccessors.SetElementAttribute163(e79, (string)StringTable.SegmentAt1590Len20(), x79.ParallelLength.ToString());
+                            NodeAccessors.SetElementAttribute164(e79, (string)StringTable.SegmentAt1074Len28(), x79.ParallelLength.ToString());
                             NodeAccessors.AppendXmlNode172(e57, e79);
                         }
                     }
@@ -1985,20 +1985,20 @@ namespace XmlAccess
                         {
                             if (x103 == null) { continue; }
                             XmlElement e103 = NodeAccessors.CreateXmlElement233(document, (string)StringTable.ReadSegment24504Of52());
-                            NodeAccessors.SetElementAttribute165(e103, (string)StringTable.SegmentAt24332Len62(), x103.crn);
-                            NodeAccessors.SetElementAttribute166(e103, (string)StringTable.SegmentAt1274Len48(), x103.crj);
-                            NodeAccessors.SetElementAttribute167(e103, (string)StringTable.SegmentAt30306Len48(), x103.crr.ToString());
-                            NodeAccessors.SetElementAttribute168(e103, (string)StringTable.SegmentAt25502Len62(), x103.crn);
-                            NodeAccessors.SetElementAttribute169(e103, (string)StringTable.ReadSegment32428Of48(), x103.crj);
-                            NodeAccessors.SetElementAttribute170(e103, (string)StringTable.SegmentAt20520Len48(), x103.crr.ToString());
-                            NodeAccessors.SetAttribute0012(e103, (string)StringTable.SegmentAt34420Len36(), x103.crp);
-                            NodeAccessors.SetAttribute0022(e103, (string)StringTable.SegmentAt31020Len22(), x103.crl);
-                            NodeAccessors.SetAttribute0032(e103, (string)StringTable.SegmentAt22132Len22(), x103.crt.ToString());
-                            NodeAccessors.SetAttribute0042(e103, (string)StringTable.SegmentAt9150Len26(), x103.crq);
-                            NodeAccessors.SetAttribute0662(e103, (string)StringTable.SegmentAt35970Len12(), x103.crm);
-                            NodeAccessors.SetAttribute0672(e103, (string)StringTable.SegmentAt24238Len20(), x103.cru.ToString());
-                            NodeAccessors.SetAttribute0682(e103, (string)StringTable.SegmentAt1590Len20(), x103.cru.ToString());
-                            NodeAccessors.SetAttribute0692(e103, (string)StringTable.SegmentAt1074Len28(), x103.cru.ToString());
+                            NodeAccessors.SetElementAttribute165(e103, (string)StringTable.SegmentAt24332Len62(), x103.PlaneOperator);
+                            NodeAccessors.SetElementAttribute166(e103, (string)StringTable.SegmentAt1274Len48(), x103.PlaneLateral);
+                            NodeAccessors.SetElementAttribute167(e103, (string)StringTable.SegmentAt30306Len48(), x103.PlaneClass.ToString());
+                            NodeAccessors.SetElementAttribute168(e103, (string)StringTable.SegmentAt25502Len62(), x103.PlaneOperator);
+                            NodeAccessors.SetElementAttribute169(e103, (string)StringTable.ReadSegment32428Of48(), x103.PlaneLateral);
+                            NodeAccessors.SetElementAttribute170(e103, (string)StringTable.SegmentAt20520Len48(), x103.PlaneClass.ToString());
+                            NodeAccessors.SetAttribute0012(e103, (string)StringTable.SegmentAt34420Len36(), x103.RelativeLeftRight);
+                            NodeAccessors.SetAttribute0022(e103, (string)StringTable.SegmentAt31020Len22(), x103.LeftRightOperator);
+                            NodeAccessors.SetAttribute0032(e103, (string)StringTable.SegmentAt22132Len22(), x103.LeftRightClass.ToString());
+                            NodeAccessors.SetAttribute0042(e103, (string)StringTable.SegmentAt9150Len26(), x103.LeftRightLateral);
+                            NodeAccessors.SetAttribute0662(e103, (string)StringTable.SegmentAt35970Len12(), x103.RelativeUpperLower);
+                            NodeAccessors.SetAttribute0672(e103, (string)StringTable.SegmentAt24238Len20(), x103.HorizontalLength.ToString());
+                            NodeAccessors.SetAttribute0682(e103, (string)StringTable.SegmentAt1590Len20(), x103.HorizontalLength.ToString());
+                            NodeAccessors.SetAttribute0692(e103, (string)StringTable.SegmentAt1074Len28(), x103.HorizontalLength.ToString());
                             NodeAccessors.AppendXmlNode182(e57, e103);
                         }
                     }
@@ -2027,46 +2027,46 @@ namespace XmlAccess
                 XmlElement element = NodeAccessors.CreateXmlElement242(document, (string)StringTable.SegmentAt286Len24());
                 NodeAccessors.SetAttribute0702(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
                 NodeAccessors.SetAttribute0712(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
-                NodeAccessors.SetAttribute0722(element, (string)StringTable.SegmentAt11052Len8(), item.Description);
+                NodeAccessors.SetAttribute0722(element, (string)StringTable.SegmentAt11052Len8(), item.Material);
                 if (item.Rules != null)
                 {
                     XmlElement e14 = NodeAccessors.CreateXmlElement25(document, (string)StringTable.ReadSegment14648Of36());
                     if (item.Rules.Primary != null)
                     {
                         XmlElement e17 = NodeAccessors.CreateXmlElement26(document, (string)StringTable.ReadSegment36300Of42());
-                        NodeAccessors.SetAttribute0732(e17, (string)StringTable.SegmentAt33800Len16(), item.Rules.Primary.Id.ToString());
-                        NodeAccessors.SetAttribute0742(e17, (string)StringTable.SegmentAt12940Len30(), item.Rules.Primary.Name);
-                        NodeAccessors.SetAttribute0752(e17, (string)StringTable.SegmentAt7528Len24(), item.Rules.Primary.Kind);
-                        NodeAccessors.SetAttribute0762(e17, (string)StringTable.SegmentAt33258Len22(), item.Rules.Primary.Value.ToString());
-                        NodeAccessors.SetAttribute1263(e17, (string)StringTable.SegmentAt340Len2(), item.Rules.Primary.ValueA.ToString());
-                        NodeAccessors.SetAttribute1273(e17, (string)StringTable.SegmentAt6Len2(), item.Rules.Primary.ValueB.ToString());
-                        NodeAccessors.SetAttribute1283(e17, (string)StringTable.SegmentAt876Len16(), item.Rules.Primary.Note);
+                        NodeAccessors.SetAttribute0732(e17, (string)StringTable.SegmentAt33800Len16(), item.Rules.Primary.Number.ToString());
+                        NodeAccessors.SetAttribute0742(e17, (string)StringTable.SegmentAt12940Len30(), item.Rules.Primary.Upper);
+                        NodeAccessors.SetAttribute0752(e17, (string)StringTable.SegmentAt7528Len24(), item.Rules.Primary.DepthText);
+                        NodeAccessors.SetAttribute0762(e17, (string)StringTable.SegmentAt33258Len22(), item.Rules.Primary.Width.ToString());
+                        NodeAccessors.SetAttribute1263(e17, (string)StringTable.SegmentAt340Len2(), item.Rules.Primary.Depth.ToString());
+                        NodeAccessors.SetAttribute1273(e17, (string)StringTable.SegmentAt6Len2(), item.Rules.Primary.Height.ToString());
+                        NodeAccessors.SetAttribute1283(e17, (string)StringTable.SegmentAt876Len16(), item.Rules.Primary.DecorativeForm);
                         NodeAccessors.AppendChildNode26(e14, e17);
                     }
                     if (item.Rules.Secondary != null)
                     {
                         XmlElement e29 = NodeAccessors.CreateXmlElement27(document, (string)StringTable.ReadSegment5826Of46());
-                        NodeAccessors.SetAttribute1293(e29, (string)StringTable.SegmentAt33800Len16(), item.Rules.Secondary.Id.ToString());
-                        NodeAccessors.SetAttribute1303(e29, (string)StringTable.SegmentAt12940Len30(), item.Rules.Secondary.Name);
-                        NodeAccessors.SetAttribute1313(e29, (string)StringTable.SegmentAt7528Len24(), item.Rules.Secondary.Kind);
-                        NodeAccessors.SetAttribute1323(e29, (string)StringTable.SegmentAt33258Len22(), item.Rules.Secondary.Value.ToString());
-                        NodeAccessors.SetAttribute1333(e29, (string)StringTable.SegmentAt12680Len4(), item.Rules.Secondary.ValueC.ToString());
-                        NodeAccessors.SetAttribute1343(e29, (string)StringTable.SegmentAt2196Len4(), item.Rules.Secondary.ValueD.ToString());
-                        NodeAccessors.SetAttribute1353(e29, (string)StringTable.SegmentAt6Len2(), item.Rules.Secondary.ValueB.ToString());
+                        NodeAccessors.SetAttribute1293(e29, (string)StringTable.SegmentAt33800Len16(), item.Rules.Secondary.Number.ToString());
+                        NodeAccessors.SetAttribute1303(e29, (string)StringTable.SegmentAt12940Len30(), item.Rules.Secondary.DepthText);
+                        NodeAccessors.SetAttribute1313(e29, (string)StringTable.SegmentAt7528Len24(), item.Rules.Secondary.DecorativeForm);
+                        NodeAccessors.SetAttribute1323(e29, (string)StringTable.SegmentAt33258Len22(), item.Rules.Secondary.BottomDepth.ToString());
+                        NodeAccessors.SetAttribute1333(e29, (string)StringTable.SegmentAt12680Len4(), item.Rules.Secondary.PeakHeight.ToString());
+                        NodeAccessors.SetAttribute1343(e29, (string)StringTable.SegmentAt2196Len4(), item.Rules.Secondary.Width.ToString());
+                        NodeAccessors.SetAttribute1353(e29, (string)StringTable.SegmentAt6Len2(), item.Rules.Secondary.BottomWidth.ToString());
                         NodeAccessors.SetAttribute1363(e29, (string)StringTable.SegmentAt876Len16(), item.Rules.Secondary.Note);
                         NodeAccessors.AppendChildNode27(e14, e29);
                     }
                     if (item.Rules.Tertiary != null)
                     {
                         XmlElement e42 = NodeAccessors.CreateXmlElement0122(document, (string)StringTable.ReadSegment34526Of36());
-                        NodeAccessors.SetAttribute0013(e42, (string)StringTable.SegmentAt33800Len16(), item.Rules.Tertiary.Id.ToString());
-                        NodeAccessors.SetAttribute0023(e42, (string)StringTable.SegmentAt12940Len30(), item.Rules.Tertiary.Name);
-                        NodeAccessors.SetAttribute0033(e42, (string)StringTable.SegmentAt7528Len24(), item.Rules.Tertiary.Kind);
-                        NodeAccessors.SetAttribute0043(e42, (string)StringTable.SegmentAt33258Len22(), item.Rules.Tertiary.Value.ToString());
-                        NodeAccessors.SetAttribute0053(e42, (string)StringTable.SegmentAt12680Len4(), item.Rules.Tertiary.ValueC.ToString());
-                        NodeAccessors.SetAttribute0063(e42, (string)StringTable.SegmentAt2196Len4(), item.Rules.Tertiary.ValueD.ToString());
-                        NodeAccessors.SetAttribute0073(e42, (string)StringTable.SegmentAt6Len2(), item.Rules.Tertiary.ValueB.ToString());
-                        NodeAccessors.SetAttribute0083(e42, (string)StringTable.SegmentAt876Len16(), item.Rules.Tertiary.Note);
+                        NodeAccessors.SetAttribute0013(e42, (string)StringTable.SegmentAt33800Len16(), item.Rules.Tertiary.Number.ToString());
+                        NodeAccessors.SetAttribute0023(e42, (string)StringTable.SegmentAt12940Len30(), item.Rules.Tertiary.TopView);
+                        NodeAccessors.SetAttribute0033(e42, (string)StringTable.SegmentAt7528Len24(), item.Rules.Tertiary.CenterLine);
+                        NodeAccessors.SetAttribute0043(e42, (string)StringTable.SegmentAt33258Len22(), item.Rules.Tertiary.ArcHeightA.ToString());
+                        NodeAccessors.SetAttribute0053(e42, (string)StringTable.SegmentAt12680Len4(), item.Rules.Tertiary.ArcHeightB.ToString());
+                        NodeAccessors.SetAttribute0063(e42, (string)StringTable.SegmentAt2196Len4(), item.Rules.Tertiary.DistanceXA.ToString());
+                        NodeAccessors.SetAttribute0073(e42, (string)StringTable.SegmentAt6Len2(), item.Rules.Tertiary.DistanceXB.ToString());
+                        NodeAccessors.SetAttribute0083(e42, (string)StringTable.SegmentAt876Len16(), item.Rules.Tertiary.CuttingPoint);
                         NodeAccessors.AppendChildNode28(e14, e42);
                     }
                     NodeAccessors.AppendChildNode29(element, e14);
@@ -2092,153 +2092,153 @@ namespace XmlAccess
                 this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.DefinitionData.EntryRecords.Count * 100));
                 var item = this.Model.DefinitionData.EntryRecords[index];
                 XmlElement element = NodeAccessors.CreateXmlElement0132(document, (string)StringTable.ReadSegment12854Of34());
-                NodeAccessors.SetAttribute0093(element, (string)StringTable.SegmentAt716Len4(), item.idTag.ToString());
-                NodeAccessors.SetAttribute0103(element, (string)StringTable.SegmentAt7810Len8(), item.nameTag);
-                NodeAccessors.SetAttribute0113(element, (string)StringTable.SegmentAt11052Len8(), item.specificationTag);
-                if (item.keywordSet != null)
+                NodeAccessors.SetAttribute0093(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
+                NodeAccessors.SetAttribute0103(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
+                NodeAccessors.SetAttribute0113(element, (string)StringTable.SegmentAt11052Len8(), item.Material);
+                if (item.Keywords != null)
                 {
                     XmlElement e14 = NodeAccessors.CreateXmlElement0142(document, (string)StringTable.ReadSegment30016Of46());
-                    if (item.keywordSet.andClause != null)
+                    if (item.Keywords.AndItem != null)
                     {
                         XmlElement e17 = NodeAccessors.CreateXmlElement0152(document, (string)StringTable.ReadSegment20472Of42());
-                        NodeAccessors.SetAttribute0123(e17, (string)StringTable.SegmentAt33800Len16(), item.keywordSet.andClause.id.ToString());
-                        NodeAccessors.SetAttribute0133(e17, (string)StringTable.SegmentAt12940Len30(), item.keywordSet.andClause.name);
-                        NodeAccessors.SetAttribute0143(e17, (string)StringTable.SegmentAt7528Len24(), item.keywordSet.andClause.code);
-                        NodeAccessors.SetAttribute0153(e17, (string)StringTable.SegmentAt33258Len22(), item.keywordSet.andClause.valueA.ToString());
-                        NodeAccessors.SetAttribute0163(e17, (string)StringTable.SegmentAt340Len2(), item.keywordSet.andClause.valueB.ToString());
-                        NodeAccessors.SetAttribute0173(e17, (string)StringTable.SegmentAt6Len2(), item.keywordSet.andClause.valueC.ToString());
-                        NodeAccessors.SetAttribute0183(e17, (string)StringTable.SegmentAt876Len16(), item.keywordSet.andClause.textA);
-                        NodeAccessors.SetAttribute0193(e17, (string)StringTable.SegmentAt12134Len8(), item.keywordSet.andClause.valueD.ToString());
-                        NodeAccessors.SetAttribute0203(e17, (string)StringTable.SegmentAt12040Len8(), item.keywordSet.andClause.numberA.ToString());
-                        NodeAccessors.SetAttribute0213(e17, (string)StringTable.SegmentAt11730Len22(), item.keywordSet.andClause.textB);
+                        NodeAccessors.SetAttribute0123(e17, (string)StringTable.SegmentAt33800Len16(), item.Keywords.AndItem.Number.ToString());
+                        NodeAccessors.SetAttribute0133(e17, (string)StringTable.SegmentAt12940Len30(), item.Keywords.AndItem.Wall);
+                        NodeAccessors.SetAttribute0143(e17, (string)StringTable.SegmentAt7528Len24(), item.Keywords.AndItem.MouldingTopBottom);
+                        NodeAccessors.SetAttribute0153(e17, (string)StringTable.SegmentAt33258Len22(), item.Keywords.AndItem.WidthTopBottom.ToString());
+                        NodeAccessors.SetAttribute0163(e17, (string)StringTable.SegmentAt340Len2(), item.Keywords.AndItem.WidthTop.ToString());
+                        NodeAccessors.SetAttribute0173(e17, (string)StringTable.SegmentAt6Len2(), item.Keywords.AndItem.MouldingBottom.ToString());
+                        NodeAccessors.SetAttribute0183(e17, (string)StringTable.SegmentAt876Len16(), item.Keywords.AndItem.MouldingTop);
+                        NodeAccessors.SetAttribute0193(e17, (string)StringTable.SegmentAt12134Len8(), item.Keywords.AndItem.MouldingHeight.ToString());
+                        NodeAccessors.SetAttribute0203(e17, (string)StringTable.SegmentAt12040Len8(), item.Keywords.AndItem.JointLine.ToString());
+                        NodeAccessors.SetAttribute0213(e17, (string)StringTable.SegmentAt11730Len22(), item.Keywords.AndItem.WidthBottom);
                         NodeAccessors.AppendChildNode015(e14, e17);
                     }
-                    if (item.keywordSet.forClause != null)
+                    if (item.Keywords.ForItem != null)
                     {
                         XmlElement e32 = NodeAccessors.CreateXmlElement0162(document, (string)StringTable.ReadSegment19430Of40());
-                        NodeAccessors.SetAttribute0223(e32, (string)StringTable.SegmentAt33800Len16(), item.keywordSet.forClause.id.ToString());
-                        NodeAccessors.SetAttribute0233(e32, (string)StringTable.SegmentAt12940Len30(), item.keywordSet.forClause.name);
-                        NodeAccessors.SetAttribute0243(e32, (string)StringTable.SegmentAt7528Len24(), item.keywordSet.forClause.code);
-                        NodeAccessors.SetAttribute0253(e32, (string)StringTable.SegmentAt33258Len22(), item.keywordSet.forClause.valueA.ToString());
-                        NodeAccessors.SetAttribute0263(e32, (string)StringTable.SegmentAt616Len8(), item.keywordSet.forClause.textC);
-                        NodeAccessors.SetAttribute0273(e32, (string)StringTable.SegmentAt12680Len4(), item.keywordSet.forClause.valueE.ToString());
-                        NodeAccessors.SetAttribute0283(e32, (string)StringTable.SegmentAt2196Len4(), item.keywordSet.forClause.valueF.ToString());
-                        NodeAccessors.SetAttribute0293(e32, (string)StringTable.SegmentAt746Len4(), item.keywordSet.forClause.valueG.ToString());
-                        NodeAccessors.SetAttribute0303(e32, (string)StringTable.SegmentAt612Len4(), item.keywordSet.forClause.valueH.ToString());
-                        NodeAccessors.SetAttribute0313(e32, (string)StringTable.SegmentAt876Len16(), item.keywordSet.forClause.textA);
-                        NodeAccessors.SetAttribute0323(e32, (string)StringTable.SegmentAt12134Len8(), item.keywordSet.forClause.valueD.ToString());
-                        NodeAccessors.SetAttribute0333(e32, (string)StringTable.SegmentAt12040Len8(), item.keywordSet.forClause.numberA.ToString());
-                        NodeAccessors.SetAttribute0343(e32, (string)StringTable.SegmentAt11730Len22(), item.keywordSet.forClause.textB);
+                        NodeAccessors.SetAttribute0223(e32, (string)StringTable.SegmentAt33800Len16(), item.Keywords.ForItem.Number.ToString());
+                        NodeAccessors.SetAttribute0233(e32, (string)StringTable.SegmentAt12940Len30(), item.Keywords.ForItem.Wall);
+                        NodeAccessors.SetAttribute0243(e32, (string)StringTable.SegmentAt7528Len24(), item.Keywords.ForItem.BoxY);
+                        NodeAccessors.SetAttribute0253(e32, (string)StringTable.SegmentAt33258Len22(), item.Keywords.ForItem.BoxZ.ToString());
+                        NodeAccessors.SetAttribute0263(e32, (string)StringTable.SegmentAt616Len8(), item.Keywords.ForItem.ArcDegree);
+                        NodeAccessors.SetAttribute0273(e32, (string)StringTable.SegmentAt12680Len4(), item.Keywords.ForItem.MouldingTopBottom.ToString());
+                        NodeAccessors.SetAttribute0283(e32, (string)StringTable.SegmentAt2196Len4(), item.Keywords.ForItem.WidthTopBottom.ToString());
+                        NodeAccessors.SetAttribute0293(e32, (string)StringTable.SegmentAt746Len4(), item.Keywords.ForItem.Compression.ToString());
+                        NodeAccessors.SetAttribute0303(e32, (string)StringTable.SegmentAt612Len4(), item.Keywords.ForItem.Projection.ToString());
+                        NodeAccessors.SetAttribute0313(e32, (string)StringTable.SegmentAt876Len16(), item.Keywords.ForItem.ProjectionAngleText);
+                        NodeAccessors.SetAttribute0323(e32, (string)StringTable.SegmentAt12134Len8(), item.Keywords.ForItem.ProjectionAngle.ToString());
+                        NodeAccessors.SetAttribute0333(e32, (string)StringTable.SegmentAt12040Len8(), item.Keywords.ForItem.Concave.ToString());
+                        NodeAccessors.SetAttribute0343(e32, (string)StringTable.SegmentAt11730Len22(), item.Keywords.ForItem.ConcaveText);
                         NodeAccessors.AppendChildNode016(e14, e32);
                     }
-                    if (item.keywordSet.getClause != null)
+                    if (item.Keywords.GetItem != null)
                     {
                         XmlElement e50 = NodeAccessors.CreateXmlElement017(document, (string)StringTable.ReadSegment18708Of40());
-                        NodeAccessors.SetAttribute0353(e50, (string)StringTable.SegmentAt33800Len16(), item.keywordSet.getClause.id.ToString());
-                        NodeAccessors.SetAttribute0363(e50, (string)StringTable.SegmentAt12940Len30(), item.keywordSet.getClause.name);
-                        NodeAccessors.SetAttribute0373(e50, (string)StringTable.SegmentAt7528Len24(), item.keywordSet.getClause.code);
-                        NodeAccessors.SetAttribute0383(e50, (string)StringTable.SegmentAt33258Len22(), item.keywordSet.getClause.valueA.ToString());
-                        NodeAccessors.SetAttribute0873(e50, (string)StringTable.SegmentAt616Len8(), item.keywordSet.getClause.textC);
-                        NodeAccessors.SetAttribute0883(e50, (string)StringTable.SegmentAt340Len2(), item.keywordSet.getClause.valueB.ToString());
-                        NodeAccessors.SetAttribute0893(e50, (string)StringTable.SegmentAt8920Len4(), item.keywordSet.getClause.valueI.ToString());
-                        NodeAccessors.SetAttribute0903(e50, (string)StringTable.SegmentAt4106Len4(), item.keywordSet.getClause.valueJ.ToString());
-                        NodeAccessors.SetAttribute0913(e50, (string)StringTable.SegmentAt876Len16(), item.keywordSet.getClause.textA);
-                        NodeAccessors.SetAttribute0923(e50, (string)StringTable.SegmentAt36646Len26(), item.keywordSet.getClause.textD);
+                        NodeAccessors.SetAttribute0353(e50, (string)StringTable.SegmentAt33800Len16(), item.Keywords.GetItem.Number.ToString());
+                        NodeAccessors.SetAttribute0363(e50, (string)StringTable.SegmentAt12940Len30(), item.Keywords.GetItem.Wall);
+                        NodeAccessors.SetAttribute0373(e50, (string)StringTable.SegmentAt7528Len24(), item.Keywords.GetItem.SplayTop);
+                        NodeAccessors.SetAttribute0383(e50, (string)StringTable.SegmentAt33258Len22(), item.Keywords.GetItem.WidthTop.ToString());
+                        NodeAccessors.SetAttribute0873(e50, (string)StringTable.SegmentAt616Len8(), item.Keywords.GetItem.SplayBottom);
+                        NodeAccessors.SetAttribute0883(e50, (string)StringTable.SegmentAt340Len2(), item.Keywords.GetItem.WidthBottom.ToString());
+                        NodeAccessors.SetAttribute0893(e50, (string)StringTable.SegmentAt8920Len4(), item.Keywords.GetItem.MouldingHeight.ToString());
+                        NodeAccessors.SetAttribute0903(e50, (string)StringTable.SegmentAt4106Len4(), item.Keywords.GetItem.JointLine.ToString());
+                        NodeAccessors.SetAttribute0913(e50, (string)StringTable.SegmentAt876Len16(), item.Keywords.GetItem.SplayTopText);
+                        NodeAccessors.SetAttribute0923(e50, (string)StringTable.SegmentAt36646Len26(), item.Keywords.GetItem.SplayBottomText);
                         NodeAccessors.AppendChildNode017(e14, e50);
                     }
-                    if (item.keywordSet.intClause != null)
+                    if (item.Keywords.IntItem != null)
                     {
                         XmlElement e65 = NodeAccessors.CreateXmlElement018(document, (string)StringTable.ReadSegment17830Of42());
-                        NodeAccessors.SetAttribute0933(e65, (string)StringTable.SegmentAt33800Len16(), item.keywordSet.intClause.id.ToString());
-                        NodeAccessors.SetAttribute0943(e65, (string)StringTable.SegmentAt12940Len30(), item.keywordSet.intClause.name);
-                        NodeAccessors.SetAttribute0953(e65, (string)StringTable.SegmentAt7528Len24(), item.keywordSet.intClause.code);
-                        NodeAccessors.SetAttribute0963(e65, (string)StringTable.SegmentAt33258Len22(), item.keywordSet.intClause.valueA.ToString());
-                        NodeAccessors.SetAttribute0973(e65, (string)StringTable.SegmentAt616Len8(), item.keywordSet.intClause.textC);
-                        NodeAccessors.SetAttribute0983(e65, (string)StringTable.SegmentAt340Len2(), item.keywordSet.intClause.valueB.ToString());
-                        NodeAccessors.SetAttribute0993(e65, (string)StringTable.SegmentAt8920Len4(), item.keywordSet.intClause.valueI.ToString());
-                        NodeAccessors.SetAttribute1004(e65, (string)StringTable.SegmentAt876Len16(), item.keywordSet.intClause.textA);
-                        NodeAccessors.SetAttribute1014(e65, (string)StringTable.SegmentAt12134Len8(), item.keywordSet.intClause.valueD.ToString());
-                        NodeAccessors.SetAttribute1024(e65, (string)StringTable.SegmentAt12040Len8(), item.keywordSet.intClause.numberA.ToString());
-                        NodeAccessors.SetAttribute1034(e65, (string)StringTable.SegmentAt11730Len22(), item.keywordSet.intClause.textB);
-                        NodeAccessors.SetAttribute1044(e65, (string)StringTable.SegmentAt10994Len10(), item.keywordSet.intClause.valueK.ToString());
-                        NodeAccessors.SetAttribute1054(e65, (string)StringTable.SegmentAt2534Len10(), item.keywordSet.intClause.numberB.ToString());
-                        NodeAccessors.SetAttribute1064(e65, (string)StringTable.SegmentAt8174Len24(), item.keywordSet.intClause.textE);
+                        NodeAccessors.SetAttribute0933(e65, (string)StringTable.SegmentAt33800Len16(), item.Keywords.IntItem.Number.ToString());
+                        NodeAccessors.SetAttribute0943(e65, (string)StringTable.SegmentAt12940Len30(), item.Keywords.IntItem.Wall);
+                        NodeAccessors.SetAttribute0953(e65, (string)StringTable.SegmentAt7528Len24(), item.Keywords.IntItem.StartX);
+                        NodeAccessors.SetAttribute0963(e65, (string)StringTable.SegmentAt33258Len22(), item.Keywords.IntItem.StartY.ToString());
+                        NodeAccessors.SetAttribute0973(e65, (string)StringTable.SegmentAt616Len8(), item.Keywords.IntItem.DepthZ);
+                        NodeAccessors.SetAttribute0983(e65, (string)StringTable.SegmentAt340Len2(), item.Keywords.IntItem.ArcDegree.ToString());
+                        NodeAccessors.SetAttribute0993(e65, (string)StringTable.SegmentAt8920Len4(), item.Keywords.IntItem.MouldingTopBottom.ToString());
+                        NodeAccessors.SetAttribute1004(e65, (string)StringTable.SegmentAt876Len16(), item.Keywords.IntItem.SemicircleSection);
+                        NodeAccessors.SetAttribute1014(e65, (string)StringTable.SegmentAt12134Len8(), item.Keywords.IntItem.SemicircleDiameter.ToString());
+                        NodeAccessors.SetAttribute1024(e65, (string)StringTable.SegmentAt12040Len8(), item.Keywords.IntItem.TrapezoidSection.ToString());
+                        NodeAccessors.SetAttribute1034(e65, (string)StringTable.SegmentAt11730Len22(), item.Keywords.IntItem.Projection);
+                        NodeAccessors.SetAttribute1044(e65, (string)StringTable.SegmentAt10994Len10(), item.Keywords.IntItem.ProjectionAngle.ToString());
+                        NodeAccessors.SetAttribute1054(e65, (string)StringTable.SegmentAt2534Len10(), item.Keywords.IntItem.Concave.ToString());
+                        NodeAccessors.SetAttribute1064(e65, (string)StringTable.SegmentAt8174Len24(), item.Keywords.IntItem.Extra);
                         NodeAccessors.AppendChildNode018(e14, e65);
                     }
-                    if (item.keywordSet.letClause != null)
+                    if (item.Keywords.LetItem != null)
                     {
                         XmlElement e84 = NodeAccessors.CreateXmlElement019(document, (string)StringTable.ReadSegment16792Of44());
-                        NodeAccessors.SetAttribute1074(e84, (string)StringTable.SegmentAt33800Len16(), item.keywordSet.letClause.id.ToString());
-                        NodeAccessors.SetAttribute1084(e84, (string)StringTable.SegmentAt12940Len30(), item.keywordSet.letClause.name);
-                        NodeAccessors.SetAttribute1094(e84, (string)StringTable.SegmentAt7528Len24(), item.keywordSet.letClause.code);
-                        NodeAccessors.SetAttribute1104(e84, (string)StringTable.SegmentAt33258Len22(), item.keywordSet.letClause.valueA.ToString());
-                        NodeAccessors.SetAttribute1114(e84, (string)StringTable.SegmentAt616Len8(), item.keywordSet.letClause.textC);
-                        NodeAccessors.SetAttribute1124(e84, (string)StringTable.SegmentAt340Len2(), item.keywordSet.letClause.valueB.ToString());
-                        NodeAccessors.SetAttribute1134(e84, (string)StringTable.SegmentAt8920Len4(), item.keywordSet.letClause.valueI.ToString());
-                        NodeAccessors.SetAttribute1144(e84, (string)StringTable.SegmentAt876Len16(), item.keywordSet.letClause.textA);
-                        NodeAccessors.SetAttribute1154(e84, (string)StringTable.SegmentAt12134Len8(), item.keywordSet.letClause.valueD.ToString());
-                        NodeAccessors.SetAttribute1164(e84, (string)StringTable.SegmentAt12040Len8(), item.keywordSet.letClause.numberA.ToString());
-                        NodeAccessors.SetAttribute1174(e84, (string)StringTable.SegmentAt11730Len22(), item.keywordSet.letClause.textB);
-                        NodeAccessors.SetAttribute1184(e84, (string)StringTable.SegmentAt10994Len10(), item.keywordSet.letClause.valueK.ToString());
-                        NodeAccessors.SetAttribute1194(e84, (string)StringTable.SegmentAt2534Len10(), item.keywordSet.letClause.numberB.ToString());
-                        NodeAccessors.SetAttribute1204(e84, (string)StringTable.SegmentAt8174Len24(), item.keywordSet.letClause.textE);
+                        NodeAccessors.SetAttribute1074(e84, (string)StringTable.SegmentAt33800Len16(), item.Keywords.LetItem.Number.ToString());
+                        NodeAccessors.SetAttribute1084(e84, (string)StringTable.SegmentAt12940Len30(), item.Keywords.LetItem.Wall);
+                        NodeAccessors.SetAttribute1094(e84, (string)StringTable.SegmentAt7528Len24(), item.Keywords.LetItem.StartY);
+                        NodeAccessors.SetAttribute1104(e84, (string)StringTable.SegmentAt33258Len22(), item.Keywords.LetItem.StartZ.ToString());
+                        NodeAccessors.SetAttribute1114(e84, (string)StringTable.SegmentAt616Len8(), item.Keywords.LetItem.WidthX);
+                        NodeAccessors.SetAttribute1124(e84, (string)StringTable.SegmentAt340Len2(), item.Keywords.LetItem.ArcDegree.ToString());
+                        NodeAccessors.SetAttribute1134(e84, (string)StringTable.SegmentAt8920Len4(), item.Keywords.LetItem.WidthTop.ToString());
+                        NodeAccessors.SetAttribute1144(e84, (string)StringTable.SegmentAt876Len16(), item.Keywords.LetItem.SemicircleSection);
+                        NodeAccessors.SetAttribute1154(e84, (string)StringTable.SegmentAt12134Len8(), item.Keywords.LetItem.SemicircleDiameter.ToString());
+                        NodeAccessors.SetAttribute1164(e84, (string)StringTable.SegmentAt12040Len8(), item.Keywords.LetItem.TrapezoidSection.ToString());
+                        NodeAccessors.SetAttribute1174(e84, (string)StringTable.SegmentAt11730Len22(), item.Keywords.LetItem.Projection);
+                        NodeAccessors.SetAttribute1184(e84, (string)StringTable.SegmentAt10994Len10(), item.Keywords.LetItem.ProjectionAngle.ToString());
+                        NodeAccessors.SetAttribute1194(e84, (string)StringTable.SegmentAt2534Len10(), item.Keywords.LetItem.Concave.ToString());
+                        NodeAccessors.SetAttribute1204(e84, (string)StringTable.SegmentAt8174Len24(), item.Keywords.LetItem.Extra);
                         NodeAccessors.AppendChildNode019(e14, e84);
                     }
-                    if (item.keywordSet.newClause != null)
+                    if (item.Keywords.NewItem != null)
                     {
                         XmlElement e103 = NodeAccessors.CreateXmlElement020(document, (string)StringTable.ReadSegment15776Of56());
-                        NodeAccessors.SetAttribute1214(e103, (string)StringTable.SegmentAt33800Len16(), item.keywordSet.newClause.id.ToString());
-                        NodeAccessors.SetAttribute1224(e103, (string)StringTable.SegmentAt12940Len30(), item.keywordSet.newClause.name);
-                        NodeAccessors.SetAttribute1234(e103, (string)StringTable.SegmentAt7528Len24(), item.keywordSet.newClause.code);
-                        NodeAccessors.SetAttribute1244(e103, (string)StringTable.SegmentAt33258Len22(), item.keywordSet.newClause.valueA.ToString());
-                        NodeAccessors.SetAttribute1254(e103, (string)StringTable.SegmentAt616Len8(), item.keywordSet.newClause.textC);
-                        NodeAccessors.SetAttribute1264(e103, (string)StringTable.SegmentAt12680Len4(), item.keywordSet.newClause.valueE.ToString());
-                        NodeAccessors.SetAttribute1274(e103, (string)StringTable.SegmentAt2196Len4(), item.keywordSet.newClause.valueF.ToString());
-                        NodeAccessors.SetAttribute1284(e103, (string)StringTable.SegmentAt6Len2(), item.keywordSet.newClause.valueC.ToString());
-                        NodeAccessors.SetAttribute1294(e103, (string)StringTable.SegmentAt876Len16(), item.keywordSet.newClause.textA);
-                        NodeAccessors.SetAttribute1304(e103, (string)StringTable.SegmentAt12134Len8(), item.keywordSet.newClause.valueD.ToString());
-                        NodeAccessors.SetAttribute1314(e103, (string)StringTable.SegmentAt12040Len8(), item.keywordSet.newClause.numberA.ToString());
-                        NodeAccessors.SetAttribute1324(e103, (string)StringTable.SegmentAt11730Len22(), item.keywordSet.newClause.textB);
+                        NodeAccessors.SetAttribute1214(e103, (string)StringTable.SegmentAt33800Len16(), item.Keywords.NewItem.Number.ToString());
+                        NodeAccessors.SetAttribute1224(e103, (string)StringTable.SegmentAt12940Len30(), item.Keywords.NewItem.Wall);
+                        NodeAccessors.SetAttribute1234(e103, (string)StringTable.SegmentAt7528Len24(), item.Keywords.NewItem.StartY);
+                        NodeAccessors.SetAttribute1244(e103, (string)StringTable.SegmentAt33258Len22(), item.Keywords.NewItem.StartZ.ToString());
+                        NodeAccessors.SetAttribute1254(e103, (string)StringTable.SegmentAt616Len8(), item.Keywords.NewItem.WidthY);
+                        NodeAccessors.SetAttribute1264(e103, (string)StringTable.SegmentAt12680Len4(), item.Keywords.NewItem.ArcDegree.ToString());
+                        NodeAccessors.SetAttribute1274(e103, (string)StringTable.SegmentAt2196Len4(), item.Keywords.NewItem.MouldingTopBottom.ToString());
+                        NodeAccessors.SetAttribute1284(e103, (string)StringTable.SegmentAt6Len2(), item.Keywords.NewItem.Projection.ToString());
+                        NodeAccessors.SetAttribute1294(e103, (string)StringTable.SegmentAt876Len16(), item.Keywords.NewItem.ProjectionAngle);
+                        NodeAccessors.SetAttribute1304(e103, (string)StringTable.SegmentAt12134Len8(), item.Keywords.NewItem.Depth.ToString());
+                        NodeAccessors.SetAttribute1314(e103, (string)StringTable.SegmentAt12040Len8(), item.Keywords.NewItem.Concave.ToString());
+                        NodeAccessors.SetAttribute1324(e103, (string)StringTable.SegmentAt11730Len22(), item.Keywords.NewItem.Extra);
                         NodeAccessors.AppendChildNode020(e14, e103);
                     }
-                    if (item.keywordSet.notClause != null)
+                    if (item.Keywords.NotItem != null)
                     {
                         XmlElement e120 = NodeAccessors.CreateXmlElement021(document, (string)StringTable.ReadSegment33982Of56());
-                        NodeAccessors.SetAttribute1334(e120, (string)StringTable.SegmentAt33800Len16(), item.keywordSet.notClause.id.ToString());
-                        NodeAccessors.SetAttribute1344(e120, (string)StringTable.SegmentAt12940Len30(), item.keywordSet.notClause.name);
-                        NodeAccessors.SetAttribute1354(e120, (string)StringTable.SegmentAt7528Len24(), item.keywordSet.notClause.code);
-                        NodeAccessors.SetAttribute1364(e120, (string)StringTable.SegmentAt33258Len22(), item.keywordSet.notClause.valueA.ToString());
-                        NodeAccessors.SetAttribute1373(e120, (string)StringTable.SegmentAt616Len8(), item.keywordSet.notClause.textC);
-                        NodeAccessors.SetAttribute1383(e120, (string)StringTable.SegmentAt12680Len4(), item.keywordSet.notClause.valueE.ToString());
-                        NodeAccessors.SetAttribute1393(e120, (string)StringTable.SegmentAt2196Len4(), item.keywordSet.notClause.valueF.ToString());
-                        NodeAccessors.SetAttribute1403(e120, (string)StringTable.SegmentAt8920Len4(), item.keywordSet.notClause.valueI.ToString());
-                        NodeAccessors.SetXmlAttribute1(e120, (string)StringTable.SegmentAt876Len16(), item.keywordSet.notClause.textA);
-                        NodeAccessors.SetXmlAttribute2(e120, (string)StringTable.SegmentAt12134Len8(), item.keywordSet.notClause.valueD.ToString());
-                        NodeAccessors.SetXmlAttribute3(e120, (string)StringTable.SegmentAt12040Len8(), item.keywordSet.notClause.numberA.ToString());
-                        NodeAccessors.SetXmlAttribute4(e120, (string)StringTable.SegmentAt11730Len22(), item.keywordSet.notClause.textB);
-                        NodeAccessors.SetXmlAttribute5(e120, (string)StringTable.SegmentAt10994Len10(), item.keywordSet.notClause.valueK.ToString());
-                        NodeAccessors.SetXmlAttribute6(e120, (string)StringTable.SegmentAt2534Len10(), item.keywordSet.notClause.numberB.ToString());
-                        NodeAccessors.SetXmlAttribute7(e120, (string)StringTable.SegmentAt8174Len24(), item.keywordSet.notClause.textE);
+                        NodeAccessors.SetAttribute1334(e120, (string)StringTable.SegmentAt33800Len16(), item.Keywords.NotItem.Number.ToString());
+                        NodeAccessors.SetAttribute1344(e120, (string)StringTable.SegmentAt12940Len30(), item.Keywords.NotItem.Wall);
+                        NodeAccessors.SetAttribute1354(e120, (string)StringTable.SegmentAt7528Len24(), item.Keywords.NotItem.MainX);
+                        NodeAccessors.SetAttribute1364(e120, (string)StringTable.SegmentAt33258Len22(), item.Keywords.NotItem.MainY.ToString());
+                        NodeAccessors.SetAttribute1373(e120, (string)StringTable.SegmentAt616Len8(), item.Keywords.NotItem.WidthX);
+                        NodeAccessors.SetAttribute1383(e120, (string)StringTable.SegmentAt12680Len4(), item.Keywords.NotItem.ArcDegree.ToString());
+                        NodeAccessors.SetAttribute1393(e120, (string)StringTable.SegmentAt2196Len4(), item.Keywords.NotItem.MouldingTopBottom.ToString());
+                        NodeAccessors.SetAttribute1403(e120, (string)StringTable.SegmentAt8920Len4(), item.Keywords.NotItem.WidthTopBottom.ToString());
+                        NodeAccessors.SetXmlAttribute1(e120, (string)StringTable.SegmentAt876Len16(), item.Keywords.NotItem.ProtrusionText);
+                        NodeAccessors.SetXmlAttribute2(e120, (string)StringTable.SegmentAt12134Len8(), item.Keywords.NotItem.Protrusion.ToString());
+                        NodeAccessors.SetXmlAttribute3(e120, (string)StringTable.SegmentAt12040Len8(), item.Keywords.NotItem.ProtrusionCount.ToString());
+                        NodeAccessors.SetXmlAttribute4(e120, (string)StringTable.SegmentAt11730Len22(), item.Keywords.NotItem.TrapezoidSection);
+                        NodeAccessors.SetXmlAttribute5(e120, (string)StringTable.SegmentAt10994Len10(), item.Keywords.NotItem.Projection.ToString());
+                        NodeAccessors.SetXmlAttribute6(e120, (string)StringTable.SegmentAt2534Len10(), item.Keywords.NotItem.Concave.ToString());
+                        NodeAccessors.SetXmlAttribute7(e120, (string)StringTable.SegmentAt8174Len24(), item.Keywords.NotItem.ProjectionAngleText);
                         NodeAccessors.AppendChildNode021(e14, e120);
                     }
-                    if (item.keywordSet.outClause != null)
+                    if (item.Keywords.OutItem != null)
                     {
                         XmlElement e140 = NodeAccessors.CreateXmlElement0222(document, (string)StringTable.ReadSegment13348Of58());
-                        NodeAccessors.SetXmlAttribute8(e140, (string)StringTable.SegmentAt33800Len16(), item.keywordSet.outClause.id.ToString());
-                        NodeAccessors.SetXmlAttribute9(e140, (string)StringTable.SegmentAt12940Len30(), item.keywordSet.outClause.name);
-                        NodeAccessors.SetXmlAttribute10(e140, (string)StringTable.SegmentAt7528Len24(), item.keywordSet.outClause.code);
-                        NodeAccessors.SetXmlAttribute11(e140, (string)StringTable.SegmentAt33258Len22(), item.keywordSet.outClause.valueA.ToString());
-                        NodeAccessors.SetXmlAttribute12(e140, (string)StringTable.SegmentAt616Len8(), item.keywordSet.outClause.textC);
-                        NodeAccessors.SetXmlAttribute13(e140, (string)StringTable.SegmentAt12680Len4(), item.keywordSet.outClause.valueE.ToString());
-                        NodeAccessors.SetXmlAttribute14(e140, (string)StringTable.SegmentAt2196Len4(), item.keywordSet.outClause.valueF.ToString());
-                        NodeAccessors.SetXmlAttribute15(e140, (string)StringTable.SegmentAt8920Len4(), item.keywordSet.outClause.valueI.ToString());
-                        NodeAccessors.SetXmlAttribute16(e140, (string)StringTable.SegmentAt876Len16(), item.keywordSet.outClause.textA);
-                        NodeAccessors.SetXmlAttribute17(e140, (string)StringTable.SegmentAt12134Len8(), item.keywordSet.outClause.valueD.ToString());
-                        NodeAccessors.SetXmlAttribute18(e140, (string)StringTable.SegmentAt12040Len8(), item.keywordSet.outClause.numberA.ToString());
-                        NodeAccessors.SetXmlAttribute19(e140, (string)StringTable.SegmentAt11730Len22(), item.keywordSet.outClause.textB);
-                        NodeAccessors.SetXmlAttribute20(e140, (string)StringTable.SegmentAt10994Len10(), item.keywordSet.outClause.valueK.ToString());
-                        NodeAccessors.SetXmlAttribute21(e140, (string)StringTable.SegmentAt2534Len10(), item.keywordSet.outClause.numberB.ToString());
-                        NodeAccessors.SetXmlAttribute22(e140, (string)StringTable.SegmentAt8174Len24(), item.keywordSet.outClause.textE);
+                        NodeAccessors.SetXmlAttribute8(e140, (string)StringTable.SegmentAt33800Len16(), item.Keywords.OutItem.Number.ToString());
+                        NodeAccessors.SetXmlAttribute9(e140, (string)StringTable.SegmentAt12940Len30(), item.Keywords.OutItem.Wall);
+                        NodeAccessors.SetXmlAttribute10(e140, (string)StringTable.SegmentAt7528Len24(), item.Keywords.OutItem.MainX);
+                        NodeAccessors.SetXmlAttribute11(e140, (string)StringTable.SegmentAt33258Len22(), item.Keywords.OutItem.MainY.ToString());
+                        NodeAccessors.SetXmlAttribute12(e140, (string)StringTable.SegmentAt616Len8(), item.Keywords.OutItem.WidthZ);
+                        NodeAccessors.SetXmlAttribute13(e140, (string)StringTable.SegmentAt12680Len4(), item.Keywords.OutItem.ArcDegree.ToString());
+                        NodeAccessors.SetXmlAttribute14(e140, (string)StringTable.SegmentAt2196Len4(), item.Keywords.OutItem.MouldingTopBottom.ToString());
+                        NodeAccessors.SetXmlAttribute15(e140, (string)StringTable.SegmentAt8920Len4(), item.Keywords.OutItem.WidthTopBottom.ToString());
+                        NodeAccessors.SetXmlAttribute16(e140, (string)StringTable.SegmentAt876Len16(), item.Keywords.OutItem.ProtrusionText);
+                        NodeAccessors.SetXmlAttribute17(e140, (string)StringTable.SegmentAt12134Len8(), item.Keywords.OutItem.Protrusion.ToString());
+                        NodeAccessors.SetXmlAttribute18(e140, (string)StringTable.SegmentAt12040Len8(), item.Keywords.OutItem.ProtrusionCount.ToString());
+                        NodeAccessors.SetXmlAttribute19(e140, (string)StringTable.SegmentAt11730Len22(), item.Keywords.OutItem.TrapezoidSection);
+                        NodeAccessors.SetXmlAttribute20(e140, (string)StringTable.SegmentAt10994Len10(), item.Keywords.OutItem.Projection.ToString());
+                        NodeAccessors.SetXmlAttribute21(e140, (string)StringTable.SegmentAt2534Len10(), item.Keywords.OutItem.Concave.ToString());
+                        NodeAccessors.SetXmlAttribute22(e140, (string)StringTable.SegmentAt8174Len24(), item.Keywords.OutItem.ProjectionAngleText);
                         NodeAccessors.AppendChildNode0222(e14, e140);
                     }
                     NodeAccessors.AppendChildNode0232(element, e14);
@@ -2276,11 +2276,11 @@ namespace XmlAccess
                         {
                             if (x17 == null) { continue; }
                             XmlElement e17 = NodeAccessors.CreateXmlElement012(document, (string)StringTable.ReadSegment750Of16());
-                            NodeAccessors.SetXmlAttribute26(e17, (string)StringTable.SegmentAt10022Len6(), x17.Kind);
-                            NodeAccessors.SetXmlAttribute27(e17, (string)StringTable.SegmentAt876Len16(), x17.Text);
-                            NodeAccessors.SetXmlAttribute28(e17, (string)StringTable.SegmentAt340Len2(), x17.Code);
-                            NodeAccessors.SetXmlAttribute29(e17, (string)StringTable.SegmentAt128Len2(), x17.Count.ToString());
-                            NodeAccessors.SetXmlAttribute30(e17, (string)StringTable.SegmentAt578Len12(), x17.Value.ToString());
+                            NodeAccessors.SetXmlAttribute26(e17, (string)StringTable.SegmentAt10022Len6(), x17.DecorationClass);
+                            NodeAccessors.SetXmlAttribute27(e17, (string)StringTable.SegmentAt876Len16(), x17.WallText);
+                            NodeAccessors.SetXmlAttribute28(e17, (string)StringTable.SegmentAt340Len2(), x17.Arrangement);
+                            NodeAccessors.SetXmlAttribute29(e17, (string)StringTable.SegmentAt128Len2(), x17.Number.ToString());
+                            NodeAccessors.SetXmlAttribute30(e17, (string)StringTable.SegmentAt578Len12(), x17.Wall.ToString());
                             NodeAccessors.AppendChildNode025(e14, e17);
                         }
                     }
@@ -2290,10 +2290,10 @@ namespace XmlAccess
                         {
                             if (x31 == null) { continue; }
                             XmlElement e31 = NodeAccessors.CreateXmlElement022(document, (string)StringTable.ReadSegment750Of30());
-                            NodeAccessors.SetXmlAttribute31(e31, (string)StringTable.SegmentAt876Len16(), x31.Text);
-                            NodeAccessors.SetAttribute111(e31, (string)StringTable.SegmentAt340Len2(), x31.Code);
-                            NodeAccessors.SetAttribute112(e31, (string)StringTable.SegmentAt128Len2(), x31.Count.ToString());
-                            NodeAccessors.SetAttribute113(e31, (string)StringTable.SegmentAt578Len12(), x31.Value.ToString());
+                            NodeAccessors.SetXmlAttribute31(e31, (string)StringTable.SegmentAt876Len16(), x31.Arrangement);
+                            NodeAccessors.SetAttribute111(e31, (string)StringTable.SegmentAt340Len2(), x31.StyleClass);
+                            NodeAccessors.SetAttribute112(e31, (string)StringTable.SegmentAt128Len2(), x31.Number.ToString());
+                            NodeAccessors.SetAttribute113(e31, (string)StringTable.SegmentAt578Len12(), x31.Projection.ToString());
                             NodeAccessors.AppendChildNode25(e14, e31);
                         }
                     }
@@ -2322,37 +2322,37 @@ namespace XmlAccess
                 XmlElement element = NodeAccessors.CreateXmlElement032(document, (string)StringTable.SegmentAt12276Len32());
                 NodeAccessors.SetAttribute114(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
                 NodeAccessors.SetAttribute115(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
-                NodeAccessors.SetAttribute116(element, (string)StringTable.SegmentAt11052Len8(), item.Code);
-                NodeAccessors.SetAttribute117(element, (string)StringTable.SegmentAt7724Len34(), item.Remark);
+                NodeAccessors.SetAttribute116(element, (string)StringTable.SegmentAt11052Len8(), item.Material);
+                NodeAccessors.SetAttribute117(element, (string)StringTable.SegmentAt7724Len34(), item.ReferenceCount);
                 if (item.Properties != null)
                 {
                     XmlElement e15 = NodeAccessors.CreateXmlElement042(document, (string)StringTable.ReadSegment37446Of44());
                     if (item.Properties.Getter != null)
                     {
                         XmlElement e18 = NodeAccessors.CreateXmlElement052(document, (string)StringTable.ReadSegment32594Of44());
-                        NodeAccessors.SetAttribute118(e18, (string)StringTable.SegmentAt21568Len6(), item.Properties.Getter.Value1.ToString());
-                        NodeAccessors.SetAttribute119(e18, (string)StringTable.SegmentAt8044Len14(), item.Properties.Getter.Value2.ToString());
-                        NodeAccessors.SetAttribute120(e18, (string)StringTable.SegmentAt33886Len8(), item.Properties.Getter.Value3.ToString());
-                        NodeAccessors.SetAttribute121(e18, (string)StringTable.SegmentAt12788Len16(), item.Properties.Getter.Value4.ToString());
-                        NodeAccessors.SetAttribute122(e18, (string)StringTable.SegmentAt15242Len16(), item.Properties.Getter.Value5.ToString());
+                        NodeAccessors.SetAttribute118(e18, (string)StringTable.SegmentAt21568Len6(), item.Properties.Getter.X1.ToString());
+                        NodeAccessors.SetAttribute119(e18, (string)StringTable.SegmentAt8044Len14(), item.Properties.Getter.Y1.ToString());
+                        NodeAccessors.SetAttribute120(e18, (string)StringTable.SegmentAt33886Len8(), item.Properties.Getter.Z1.ToString());
+                        NodeAccessors.SetAttribute121(e18, (string)StringTable.SegmentAt12788Len16(), item.Properties.Getter.X2.ToString());
+                        NodeAccessors.SetAttribute122(e18, (string)StringTable.SegmentAt15242Len16(), item.Properties.Getter.Y2.ToString());
                         NodeAccessors.AppendXmlNode03(e15, e18);
                     }
                     if (item.Properties.Setter != null)
                     {
                         XmlElement e28 = NodeAccessors.CreateXmlElement062(document, (string)StringTable.ReadSegment31846Of44());
-                        NodeAccessors.SetAttribute123(e28, (string)StringTable.SegmentAt21568Len6(), item.Properties.Setter.Value1.ToString());
-                        NodeAccessors.SetAttribute124(e28, (string)StringTable.SegmentAt8044Len14(), item.Properties.Setter.Value2.ToString());
-                        NodeAccessors.SetAttribute125(e28, (string)StringTable.SegmentAt33886Len8(), item.Properties.Setter.Value3.ToString());
-                        NodeAccessors.SetAttribute126(e28, (string)StringTable.SegmentAt12788Len16(), item.Properties.Setter.Value4.ToString());
-                        NodeAccessors.SetAttribute127(e28, (string)StringTable.SegmentAt15242Len16(), item.Properties.Setter.Value5.ToString());
-                        NodeAccessors.SetAttribute128(e28, (string)StringTable.SegmentAt8044Len16(), item.Properties.Setter.Value6.ToString());
+                        NodeAccessors.SetAttribute123(e28, (string)StringTable.SegmentAt21568Len6(), item.Properties.Setter.X1.ToString());
+                        NodeAccessors.SetAttribute124(e28, (string)StringTable.SegmentAt8044Len14(), item.Properties.Setter.Y1.ToString());
+                        NodeAccessors.SetAttribute125(e28, (string)StringTable.SegmentAt33886Len8(), item.Properties.Setter.Z1.ToString());
+                        NodeAccessors.SetAttribute126(e28, (string)StringTable.SegmentAt12788Len16(), item.Properties.Setter.X2.ToString());
+                        NodeAccessors.SetAttribute127(e28, (string)StringTable.SegmentAt15242Len16(), item.Properties.Setter.Y2.ToString());
+                        NodeAccessors.SetAttribute128(e28, (string)StringTable.SegmentAt8044Len16(), item.Properties.Setter.Z2.ToString());
                         NodeAccessors.AppendXmlNode04(e15, e28);
                     }
                     if (item.Properties.Reset != null)
                     {
                         XmlElement e39 = NodeAccessors.CreateXmlElement072(document, (string)StringTable.ReadSegment30616Of44());
-                        NodeAccessors.SetAttribute129(e39, (string)StringTable.SegmentAt21568Len6(), item.Properties.Reset.Value1.ToString());
-                        NodeAccessors.SetAttribute130(e39, (string)StringTable.SegmentAt8044Len14(), item.Properties.Reset.Value2.ToString());
+                        NodeAccessors.SetAttribute129(e39, (string)StringTable.SegmentAt21568Len6(), item.Properties.Reset.SizeX.ToString());
+                        NodeAccessors.SetAttribute130(e39, (string)StringTable.SegmentAt8044Len14(), item.Properties.Reset.SizeXZ.ToString());
                         NodeAccessors.AppendXmlNode05(e15, e39);
                     }
                     NodeAccessors.AppendXmlNode06(element, e15);
@@ -2360,18 +2360,18 @@ namespace XmlAccess
                 if (item.Methods != null)
                 {
                     XmlElement e48 = NodeAccessors.CreateXmlElement082(document, (string)StringTable.ReadSegment36498Of60());
-                    NodeAccessors.SetAttribute131(e48, (string)StringTable.SegmentAt10236Len38(), item.Methods.Value1.ToString());
-                    NodeAccessors.SetAttribute132(e48, (string)StringTable.SegmentAt25616Len36(), item.Methods.Value2.ToString());
+                    NodeAccessors.SetAttribute131(e48, (string)StringTable.SegmentAt10236Len38(), item.Methods.SizeX.ToString());
+                    NodeAccessors.SetAttribute132(e48, (string)StringTable.SegmentAt25616Len36(), item.Methods.SizeY.ToString());
                     if (item.Methods.Enums != null)
                     {
                         foreach (var x53 in item.Methods.Enums)
                         {
                             if (x53 == null) { continue; }
                             XmlElement e53 = NodeAccessors.CreateXmlElement092(document, (string)StringTable.ReadSegment10516Of34());
-                            NodeAccessors.SetAttribute133(e53, (string)StringTable.SegmentAt10022Len6(), x53.Key);
+                            NodeAccessors.SetAttribute133(e53, (string)StringTable.SegmentAt10022Len6(), x53.Kind);
                             NodeAccessors.SetAttribute134(e53, (string)StringTable.SegmentAt876Len16(), x53.Name);
-                            NodeAccessors.SetAttribute135(e53, (string)StringTable.SegmentAt340Len2(), x53.Symbol);
-                            NodeAccessors.SetAttribute136(e53, (string)StringTable.SegmentAt128Len2(), x53.Count.ToString());
+                            NodeAccessors.SetAttribute135(e53, (string)StringTable.SegmentAt340Len2(), x53.Value);
+                            NodeAccessors.SetAttribute136(e53, (string)StringTable.SegmentAt128Len2(), x53.Number.ToString());
                             NodeAccessors.AppendXmlNode07(e48, e53);
                         }
                     }
@@ -2381,8 +2381,8 @@ namespace XmlAccess
                         {
                             if (x66 == null) { continue; }
                             XmlElement e66 = NodeAccessors.CreateXmlElement102(document, (string)StringTable.ReadSegment7356Of20());
-                            NodeAccessors.SetAttribute137(e66, (string)StringTable.SegmentAt876Len16(), x66.Name);
-                            NodeAccessors.SetAttribute138(e66, (string)StringTable.SegmentAt340Len2(), x66.Symbol);
+                            NodeAccessors.SetAttribute137(e66, (string)StringTable.SegmentAt876Len16(), x66.BeginY);
+                            NodeAccessors.SetAttribute138(e66, (string)StringTable.SegmentAt340Len2(), x66.EndX);
                             NodeAccessors.SetAttribute139(e66, (string)StringTable.SegmentAt8916Len10(), x66.Value.ToString());
                             NodeAccessors.AppendXmlNode08(e48, e66);
                         }
@@ -2393,8 +2393,8 @@ namespace XmlAccess
                         {
                             if (x78 == null) { continue; }
                             XmlElement e78 = NodeAccessors.CreateXmlElement112(document, (string)StringTable.ReadSegment7356Of20());
-                            NodeAccessors.SetAttribute140(e78, (string)StringTable.SegmentAt876Len16(), x78.Name);
-                            NodeAccessors.SetAttribute141(e78, (string)StringTable.SegmentAt340Len2(), x78.Symbol);
+                            NodeAccessors.SetAttribute140(e78, (string)StringTable.SegmentAt876Len16(), x78.BeginY);
+                            NodeAccessors.SetAttribute141(e78, (string)StringTable.SegmentAt340Len2(), x78.EndX);
                             NodeAccessors.SetAttribute142(e78, (string)StringTable.SegmentAt8916Len10(), x78.Value.ToString());
                             NodeAccessors.AppendXmlNode09(e48, e78);
                         }
@@ -2405,8 +2405,8 @@ namespace XmlAccess
                         {
                             if (x90 == null) { continue; }
                             XmlElement e90 = NodeAccessors.CreateXmlElement122(document, (string)StringTable.ReadSegment7356Of20());
-                            NodeAccessors.SetAttribute143(e90, (string)StringTable.SegmentAt876Len16(), x90.Name);
-                            NodeAccessors.SetAttribute144(e90, (string)StringTable.SegmentAt340Len2(), x90.Symbol);
+                            NodeAccessors.SetAttribute143(e90, (string)StringTable.SegmentAt876Len16(), x90.BeginY);
+                            NodeAccessors.SetAttribute144(e90, (string)StringTable.SegmentAt340Len2(), x90.EndY);
                             NodeAccessors.SetAttribute145(e90, (string)StringTable.SegmentAt8916Len10(), x90.Value.ToString());
                             NodeAccessors.AppendXmlNode10(e48, e90);
                         }
@@ -2417,10 +2417,10 @@ namespace XmlAccess
                         {
                             if (x102 == null) { continue; }
                             XmlElement e102 = NodeAccessors.CreateXmlElement132(document, (string)StringTable.ReadSegment11246Of18());
-                            NodeAccessors.SetAttribute146(e102, (string)StringTable.SegmentAt876Len16(), x102.Name);
-                            NodeAccessors.SetAttribute147(e102, (string)StringTable.SegmentAt340Len2(), x102.Symbol);
-                            NodeAccessors.SetAttribute148(e102, (string)StringTable.SegmentAt8916Len10(), x102.Value.ToString());
-                            NodeAccessors.SetAttribute149(e102, (string)StringTable.SegmentAt128Len2(), x102.Count.ToString());
+                            NodeAccessors.SetAttribute146(e102, (string)StringTable.SegmentAt876Len16(), x102.DimensionText);
+                            NodeAccessors.SetAttribute147(e102, (string)StringTable.SegmentAt340Len2(), x102.ZText);
+                            NodeAccessors.SetAttribute148(e102, (string)StringTable.SegmentAt8916Len10(), x102.DimensionX.ToString());
+                            NodeAccessors.SetAttribute149(e102, (string)StringTable.SegmentAt128Len2(), x102.DimensionZ.ToString());
                             NodeAccessors.AppendXmlNode11(e48, e102);
                         }
                     }
@@ -2450,13 +2450,13 @@ namespace XmlAccess
                 foreach (var item in rules.OnItems)
                 {
                     XmlElement element = document.CreateElement((string)StringTable.SegmentAt31890Len24());
-                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.Name);
-                    element.SetAttribute((string)StringTable.SegmentAt8104Len8(), item.Label);
-                    element.SetAttribute((string)StringTable.SegmentAt74Len2(), item.Value1.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt104Len2(), item.Value2.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt746Len4(), item.Value3.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt612Len4(), item.Value4.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt10Len2(), item.Value5.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.IssueLine);
+                    element.SetAttribute((string)StringTable.SegmentAt8104Len8(), item.Use);
+                    element.SetAttribute((string)StringTable.SegmentAt74Len2(), item.X1.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt104Len2(), item.Y1.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt746Len4(), item.Z1.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt612Len4(), item.X2.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt10Len2(), item.Y2.ToString());
                     section.AppendChild(element);
                 }
             }
@@ -2465,11 +2465,11 @@ namespace XmlAccess
                 foreach (var item in rules.OrItems)
                 {
                     XmlElement element = document.CreateElement((string)StringTable.SegmentAt15962Len26());
-                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.Name);
-                    element.SetAttribute((string)StringTable.SegmentAt74Len2(), item.Value1.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt104Len2(), item.Value2.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt746Len4(), item.Value3.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt612Len4(), item.Value4.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.Use);
+                    element.SetAttribute((string)StringTable.SegmentAt74Len2(), item.Level.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt104Len2(), item.Z.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt746Len4(), item.X.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt612Len4(), item.Y.ToString());
                     section.AppendChild(element);
                 }
             }
@@ -2478,12 +2478,12 @@ namespace XmlAccess
                 foreach (var item in rules.AddItems)
                 {
                     XmlElement element = document.CreateElement((string)StringTable.SegmentAt15458Len28());
-                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.Name);
-                    element.SetAttribute((string)StringTable.SegmentAt8104Len8(), item.Label);
-                    element.SetAttribute((string)StringTable.SegmentAt74Len2(), item.Value1.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt104Len2(), item.Value2.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt6Len2(), item.Value6.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt10Len2(), item.Value5.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.Use);
+                    element.SetAttribute((string)StringTable.SegmentAt8104Len8(), item.Comment);
+                    element.SetAttribute((string)StringTable.SegmentAt74Len2(), item.X1.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt104Len2(), item.Y1.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt6Len2(), item.X2.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt10Len2(), item.Y2.ToString());
                     section.AppendChild(element);
                 }
             }
@@ -2492,11 +2492,11 @@ namespace XmlAccess
                 foreach (var item in rules.AndItems)
                 {
                     XmlElement element = document.CreateElement((string)StringTable.SegmentAt14852Len30());
-                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.Name);
-                    element.SetAttribute((string)StringTable.SegmentAt74Len2(), item.Value1.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt104Len2(), item.Value2.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt746Len4(), item.Value3.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt612Len4(), item.Value4.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.Use);
+                    element.SetAttribute((string)StringTable.SegmentAt74Len2(), item.X1.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt104Len2(), item.Y1.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt746Len4(), item.X2.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt612Len4(), item.Y2.ToString());
                     section.AppendChild(element);
                 }
             }
@@ -2505,9 +2505,9 @@ namespace XmlAccess
                 foreach (var item in rules.ForItems)
                 {
                     XmlElement element = document.CreateElement((string)StringTable.SegmentAt14258Len20());
-                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.Name);
-                    element.SetAttribute((string)StringTable.SegmentAt340Len2(), item.Value7.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt6Len2(), item.Value6.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.FloorName);
+                    element.SetAttribute((string)StringTable.SegmentAt340Len2(), item.Level.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt6Len2(), item.Height.ToString());
                     section.AppendChild(element);
                 }
             }
@@ -2516,13 +2516,13 @@ namespace XmlAccess
                 foreach (var item in rules.GetItems)
                 {
                     XmlElement element = document.CreateElement((string)StringTable.SegmentAt13686Len24());
-                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.Name);
-                    element.SetAttribute((string)StringTable.SegmentAt8104Len8(), item.Label);
-                    element.SetAttribute((string)StringTable.SegmentAt74Len2(), item.Value1.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt104Len2(), item.Value2.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt746Len4(), item.Value3.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt612Len4(), item.Value4.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt10Len2(), item.Value5.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.Use);
+                    element.SetAttribute((string)StringTable.SegmentAt8104Len8(), item.Dimension);
+                    element.SetAttribute((string)StringTable.SegmentAt74Len2(), item.X1.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt104Len2(), item.Y1.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt746Len4(), item.Z1.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt612Len4(), item.X2.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt10Len2(), item.Y2.ToString());
                     section.AppendChild(element);
                 }
             }
@@ -2531,14 +2531,14 @@ namespace XmlAccess
                 foreach (var item in rules.IntItems)
                 {
                     XmlElement element = document.CreateElement((string)StringTable.SegmentAt13028Len24());
-                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.Name);
-                    element.SetAttribute((string)StringTable.SegmentAt8104Len8(), item.Label);
-                    element.SetAttribute((string)StringTable.SegmentAt74Len2(), item.Value1.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt104Len2(), item.Value2.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt746Len4(), item.Value3.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt612Len4(), item.Value4.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt374Len4(), item.Value8.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt35332Len4(), item.Value9.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.Use);
+                    element.SetAttribute((string)StringTable.SegmentAt8104Len8(), item.Dimension);
+                    element.SetAttribute((string)StringTable.SegmentAt74Len2(), item.X1.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt104Len2(), item.Y1.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt746Len4(), item.Z1.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt612Len4(), item.X2.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt374Len4(), item.Y2.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt35332Len4(), item.Z2.ToString());
                     section.AppendChild(element);
                 }
             }
@@ -2547,14 +2547,14 @@ namespace XmlAccess
                 foreach (var item in rules.LetItems)
                 {
                     XmlElement element = document.CreateElement((string)StringTable.SegmentAt12656Len24());
-                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.Name);
-                    element.SetAttribute((string)StringTable.SegmentAt8104Len8(), item.Label);
-                    element.SetAttribute((string)StringTable.SegmentAt74Len2(), item.Value1.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt104Len2(), item.Value2.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt746Len4(), item.Value3.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt612Len4(), item.Value4.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt374Len4(), item.Value8.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt35332Len4(), item.Value9.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.Use);
+                    element.SetAttribute((string)StringTable.SegmentAt8104Len8(), item.Dimension);
+                    element.SetAttribute((string)StringTable.SegmentAt74Len2(), item.X1.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt104Len2(), item.Y1.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt746Len4(), item.X2.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt612Len4(), item.Y2.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt374Len4(), item.Z1.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt35332Len4(), item.Z2.ToString());
                     section.AppendChild(element);
                 }
             }
@@ -2563,12 +2563,12 @@ namespace XmlAccess
                 foreach (var item in rules.NewItems)
                 {
                     XmlElement element = document.CreateElement((string)StringTable.SegmentAt12066Len20());
-                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.Name);
-                    element.SetAttribute((string)StringTable.SegmentAt8104Len8(), item.Label);
-                    element.SetAttribute((string)StringTable.SegmentAt202Len2(), item.Value10.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt74Len2(), item.Value1.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt30Len2(), item.Value11.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt6Len2(), item.Value6.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.Use);
+                    element.SetAttribute((string)StringTable.SegmentAt8104Len8(), item.Dimension);
+                    element.SetAttribute((string)StringTable.SegmentAt202Len2(), item.X1.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt74Len2(), item.Y1.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt30Len2(), item.X2.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt6Len2(), item.Y2.ToString());
                     section.AppendChild(element);
                 }
             }
@@ -2577,9 +2577,9 @@ namespace XmlAccess
                 foreach (var item in rules.NotItems)
                 {
                     XmlElement element = document.CreateElement((string)StringTable.SegmentAt11520Len26());
-                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.Name);
-                    element.SetAttribute((string)StringTable.SegmentAt104Len2(), item.Value2.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt6Len2(), item.Value6.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.Use);
+                    element.SetAttribute((string)StringTable.SegmentAt104Len2(), item.X1.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt6Len2(), item.Y1.ToString());
                     section.AppendChild(element);
                 }
             }
@@ -2588,8 +2588,8 @@ namespace XmlAccess
                 foreach (var item in rules.OutItems)
                 {
                     XmlElement element = document.CreateElement((string)StringTable.SegmentAt10966Len28());
-                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.Name);
-                    element.SetAttribute((string)StringTable.SegmentAt28Len2(), item.Value12.ToString());
+                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.Dimension);
+                    element.SetAttribute((string)StringTable.SegmentAt28Len2(), item.Measure.ToString());
                     section.AppendChild(element);
                 }
             }
