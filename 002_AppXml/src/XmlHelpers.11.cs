@@ -247,96 +247,99 @@ namespace App.Xml
 							block.Reference = new AppendixBlock.AppendixReference();
 							block.Reference.Score = GetInt( referenceNode, SegmentReader.TextAt28522Len26() );
 
-							string referenceName = referenceNode.Name;
-							bool isPrimary = false, isSecondary = false, isTertiary = false;
+							for( int p = 0; p < entryNode.ChildNodes[j].ChildNodes.Count; p++ )
+							{
+								referenceNode = entryNode.ChildNodes[j].ChildNodes[p];
+								string referenceName = referenceNode.Name;
+								bool isPrimary = false, isSecondary = false, isTertiary = false;
 
-							// These tests look at the name of the reference node itself, not its
-							// children. Whichever flag is set decides which of Primary, Secondary
-							// or Tertiary is filled; the other two stay null.
-							if( referenceName == SegmentReader.TagName14() )
-							{
-								isPrimary = true;
-							}
-							else if( referenceName == SegmentReader.TagName15() )
-							{
-								isSecondary = true;
-							}
-							else if( referenceName == SegmentReader.TagName16() )
-							{
-								isTertiary = true;
-							}
-
-							// Same rule as for the section names above: when SkipAttributes is
-							// false, an upper-cased name may also set a flag.
-							if( !SkipAttributes )
-							{
-								string upperName = referenceNode.Name.ToUpper();
-								if( upperName == SegmentReader.TagName17() )
+								// Each child of the reference is one part: its name decides which of
+								// Primary, Secondary or Tertiary it fills.
+								if( referenceName == SegmentReader.TagName14() )
 								{
 									isPrimary = true;
 								}
-								else if( upperName == SegmentReader.TagName18() )
+								else if( referenceName == SegmentReader.TagName15() )
 								{
 									isSecondary = true;
 								}
-								else if( upperName == SegmentReader.TagName19() )
+								else if( referenceName == SegmentReader.TagName16() )
 								{
 									isTertiary = true;
 								}
-							}
 
-							// Only one of the three branches runs for a given reference node,
-							// because the flags are tested with else-if in the fixed order
-							// Primary, Secondary, Tertiary.
-							if( isPrimary )
-							{
-								block.Reference.Primary = new AppendixBlock.AppendixReference.BlockPrimary();
-								block.Reference.Primary.Pages = GetDouble( referenceNode, SegmentReader.TextAt32640Len6() );
-								block.Reference.Primary.Volume = GetDouble( referenceNode, SegmentReader.TextAt32558Len6() );
-								block.Reference.Primary.Issue = GetDouble( referenceNode, SegmentReader.TextAt33958Len8() );
-								block.Reference.Primary.Weight = GetDouble( referenceNode, SegmentReader.TextAt44064Len8() );
-								block.Reference.Primary.Rating = GetDouble( referenceNode, SegmentReader.TextAt32350Len8() );
-								block.Reference.Primary.Ratio = GetDouble( referenceNode, SegmentReader.TextAt32168Len8() );
-								block.Reference.Primary.Start = GetDouble( referenceNode, SegmentReader.TextAt32098Len8() );
-								block.Reference.Primary.Stop = GetDouble( referenceNode, SegmentReader.TextAt32068Len8() );
-								block.Reference.Primary.Offset = GetDouble( referenceNode, SegmentReader.TextAt31944Len8() );
-								block.Reference.Primary.Total = GetDouble( referenceNode, SegmentReader.TextAt31842Len8() );
-								block.Reference.Primary.Left = GetDouble( referenceNode, SegmentReader.GetText027() );
-								block.Reference.Primary.Citation = GetString( referenceNode, SegmentReader.GetText062() );
-								block.Reference.Primary.Right = GetDouble( referenceNode, SegmentReader.TextAt31438Len20() );
-								block.Reference.Primary.Top = GetDouble( referenceNode, SegmentReader.TextAt15224Len16() );
-								block.Reference.Primary.Bottom = GetDouble( referenceNode, SegmentReader.TextAt14586Len16() );
-							}
-							else if( isSecondary )
-							{
-								block.Reference.Secondary = new AppendixBlock.AppendixReference.BlockSecondary();
-								block.Reference.Secondary.Count = GetInt( referenceNode, SegmentReader.TextAt29386Len6() );
-								block.Reference.Secondary.Index = GetInt( referenceNode, SegmentReader.TextAt29380Len6() );
-								block.Reference.Secondary.Height = GetDouble( referenceNode, SegmentReader.TextAt29706Len8() );
-								block.Reference.Secondary.Width = GetDouble( referenceNode, SegmentReader.TextAt35062Len8() );
-								block.Reference.Secondary.Radius = GetDouble( referenceNode, SegmentReader.TextAt24812Len8() );
-								block.Reference.Secondary.Spacing = GetDouble( referenceNode, SegmentReader.TextAt29450Len8() );
-								block.Reference.Secondary.Depth = GetDouble( referenceNode, SegmentReader.TextAt30412Len22() );
-								block.Reference.Secondary.Title = GetString( referenceNode, SegmentReader.TextAt9532Len18() );
-								block.Reference.Secondary.Author = GetString( referenceNode, SegmentReader.TextAt30792Len18() );
-								block.Reference.Secondary.Publisher = GetString( referenceNode, SegmentReader.TextAt24580Len26() );
-								block.Reference.Secondary.Url = GetString( referenceNode, SegmentReader.TextAt40054Len32() );
-							}
-							else if( isTertiary )
-							{
-								block.Reference.Tertiary = new AppendixBlock.AppendixReference.BlockTertiary();
-								block.Reference.Tertiary.Alpha = GetInt( referenceNode, SegmentReader.TextAt2504Len4() );
-								block.Reference.Tertiary.Beta = GetInt( referenceNode, SegmentReader.TextAt2436Len4() );
-								block.Reference.Tertiary.Gamma = GetDouble( referenceNode, SegmentReader.TextAt28712Len4() );
-								block.Reference.Tertiary.Delta = GetDouble( referenceNode, SegmentReader.TextAt20320Len4() );
-								block.Reference.Tertiary.Epsilon = GetDouble( referenceNode, SegmentReader.GetText027() );
-								block.Reference.Tertiary.Note = GetString( referenceNode, SegmentReader.GetText062() );
-								// Order and Rank read the same two attribute names that Secondary
-								// uses for Count and Index.
-								block.Reference.Tertiary.Order = GetInt( referenceNode, SegmentReader.TextAt29386Len6() );
-								block.Reference.Tertiary.Rank = GetInt( referenceNode, SegmentReader.TextAt29380Len6() );
-								block.Reference.Tertiary.Mass = GetDouble( referenceNode, SegmentReader.TextAt29276Len20() );
-								block.Reference.Tertiary.Density = GetDouble( referenceNode, SegmentReader.TextAt29050Len20() );
+								// Same rule as for the section names above: when SkipAttributes is
+								// false, an upper-cased name may also set a flag.
+								if( !SkipAttributes )
+								{
+									string upperName = referenceNode.Name.ToUpper();
+									if( upperName == SegmentReader.TagName17() )
+									{
+										isPrimary = true;
+									}
+									else if( upperName == SegmentReader.TagName18() )
+									{
+										isSecondary = true;
+									}
+									else if( upperName == SegmentReader.TagName19() )
+									{
+										isTertiary = true;
+									}
+								}
+
+								// Only one of the three branches runs for a given part,
+								// because the flags are tested with else-if in the fixed order
+								// Primary, Secondary, Tertiary.
+								if( isPrimary )
+								{
+									block.Reference.Primary = new AppendixBlock.AppendixReference.BlockPrimary();
+									block.Reference.Primary.Pages = GetDouble( referenceNode, SegmentReader.TextAt32640Len6() );
+									block.Reference.Primary.Volume = GetDouble( referenceNode, SegmentReader.TextAt32558Len6() );
+									block.Reference.Primary.Issue = GetDouble( referenceNode, SegmentReader.TextAt33958Len8() );
+									block.Reference.Primary.Weight = GetDouble( referenceNode, SegmentReader.TextAt44064Len8() );
+									block.Reference.Primary.Rating = GetDouble( referenceNode, SegmentReader.TextAt32350Len8() );
+									block.Reference.Primary.Ratio = GetDouble( referenceNode, SegmentReader.TextAt32168Len8() );
+									block.Reference.Primary.Start = GetDouble( referenceNode, SegmentReader.TextAt32098Len8() );
+									block.Reference.Primary.Stop = GetDouble( referenceNode, SegmentReader.TextAt32068Len8() );
+									block.Reference.Primary.Offset = GetDouble( referenceNode, SegmentReader.TextAt31944Len8() );
+									block.Reference.Primary.Total = GetDouble( referenceNode, SegmentReader.TextAt31842Len8() );
+									block.Reference.Primary.Left = GetDouble( referenceNode, SegmentReader.GetText027() );
+									block.Reference.Primary.Citation = GetString( referenceNode, SegmentReader.GetText062() );
+									block.Reference.Primary.Right = GetDouble( referenceNode, SegmentReader.TextAt31438Len20() );
+									block.Reference.Primary.Top = GetDouble( referenceNode, SegmentReader.TextAt15224Len16() );
+									block.Reference.Primary.Bottom = GetDouble( referenceNode, SegmentReader.TextAt14586Len16() );
+								}
+								else if( isSecondary )
+								{
+									block.Reference.Secondary = new AppendixBlock.AppendixReference.BlockSecondary();
+									block.Reference.Secondary.Count = GetInt( referenceNode, SegmentReader.TextAt29386Len6() );
+									block.Reference.Secondary.Index = GetInt( referenceNode, SegmentReader.TextAt29380Len6() );
+									block.Reference.Secondary.Height = GetDouble( referenceNode, SegmentReader.TextAt29706Len8() );
+									block.Reference.Secondary.Width = GetDouble( referenceNode, SegmentReader.TextAt35062Len8() );
+									block.Reference.Secondary.Radius = GetDouble( referenceNode, SegmentReader.TextAt24812Len8() );
+									block.Reference.Secondary.Spacing = GetDouble( referenceNode, SegmentReader.TextAt29450Len8() );
+									block.Reference.Secondary.Depth = GetDouble( referenceNode, SegmentReader.TextAt30412Len22() );
+									block.Reference.Secondary.Title = GetString( referenceNode, SegmentReader.TextAt9532Len18() );
+									block.Reference.Secondary.Author = GetString( referenceNode, SegmentReader.TextAt30792Len18() );
+									block.Reference.Secondary.Publisher = GetString( referenceNode, SegmentReader.TextAt24580Len26() );
+									block.Reference.Secondary.Url = GetString( referenceNode, SegmentReader.TextAt40054Len32() );
+								}
+								else if( isTertiary )
+								{
+									block.Reference.Tertiary = new AppendixBlock.AppendixReference.BlockTertiary();
+									block.Reference.Tertiary.Alpha = GetInt( referenceNode, SegmentReader.TextAt2504Len4() );
+									block.Reference.Tertiary.Beta = GetInt( referenceNode, SegmentReader.TextAt2436Len4() );
+									block.Reference.Tertiary.Gamma = GetDouble( referenceNode, SegmentReader.TextAt28712Len4() );
+									block.Reference.Tertiary.Delta = GetDouble( referenceNode, SegmentReader.TextAt20320Len4() );
+									block.Reference.Tertiary.Epsilon = GetDouble( referenceNode, SegmentReader.GetText027() );
+									block.Reference.Tertiary.Note = GetString( referenceNode, SegmentReader.GetText062() );
+									// Order and Rank read the same two attribute names that Secondary
+									// uses for Count and Index.
+									block.Reference.Tertiary.Order = GetInt( referenceNode, SegmentReader.TextAt29386Len6() );
+									block.Reference.Tertiary.Rank = GetInt( referenceNode, SegmentReader.TextAt29380Len6() );
+									block.Reference.Tertiary.Mass = GetDouble( referenceNode, SegmentReader.TextAt29276Len20() );
+									block.Reference.Tertiary.Density = GetDouble( referenceNode, SegmentReader.TextAt29050Len20() );
+								}
 							}
 						}
 					}

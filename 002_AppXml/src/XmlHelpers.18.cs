@@ -92,7 +92,7 @@ namespace App.Xml {
                                     isAttribute = true;
                                 }
                                 if (!SkipAttributes) {
-                                    if (section.Name.ToUpper() == (string)SegmentReader.DecodedText219()) {
+                                    if (children[m].Name.ToUpper() == (string)SegmentReader.DecodedText219()) {
                                         isAttribute = true;
                                     }
                                 }
@@ -106,7 +106,7 @@ namespace App.Xml {
                                     isAttribute = true;
                                 }
                                 if (!SkipAttributes) {
-                                    if (section.Name.ToUpper() == (string)SegmentReader.DecodedText219()) {
+                                    if (children[m].Name.ToUpper() == (string)SegmentReader.DecodedText219()) {
                                         isAttribute = true;
                                     }
                                 }

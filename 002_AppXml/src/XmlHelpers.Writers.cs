@@ -1094,15 +1094,141 @@ namespace App.Xml
         }
 
         /// <summary>
-        /// Writes Model.Extras.Labels, which LoadEntries reads. That reader names the note and
-        /// reference parts with TagName01 and TextAt17802Len52 in its first pass and with
-        /// TagName05 and TagName06 in its second, and also takes the reference kind from the
-        /// reference element's own name (TagName14 to TagName16). Which of these hidden names a
-        /// written element must carry is hidden with them.
+        /// Writes Model.Extras.Labels as LoadEntries reads them: each entry with its exhibit
+        /// (caption, items, entries), its note and its reference, whose filled parts (primary,
+        /// secondary, tertiary) are its children. Each element carries the exact-case name of
+        /// the first pass that names it.
         /// </summary>
         private void WriteSectionPart4(XmlDocument document, XmlElement parent)
         {
-            throw new InvalidOperationException("The element names of the note and reference parts (Model.Extras.Labels) are hidden.");
+            this.sourcePath = SegmentReader.TextAt19656Len48();
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 0);
+            if (this.Model.Extras.Labels != null)
+            {
+                foreach (Model2.Catalog.AppendixBlock block in this.Model.Extras.Labels)
+                {
+                    XmlElement element = document.CreateElement(SegmentReader.TextAt38Len32());
+                    element.SetAttribute(SegmentReader.GetText044(), block.Number.ToString());
+                    element.SetAttribute(SegmentReader.GetText045(), block.Title);
+                    element.SetAttribute(SegmentReader.GetText019(), block.Subtitle);
+                    element.SetAttribute(SegmentReader.GetText230(), block.Label);
+                    element.SetAttribute(SegmentReader.TextAt28808Len22(), block.Author);
+                    element.SetAttribute(SegmentReader.GetText046(), block.Source);
+                    if (block.IsOptional)
+                    {
+                        element.SetAttribute(SegmentReader.TextAt34044Len40(), SegmentReader.ebv());
+                    }
+                    if (block.Exhibit != null)
+                    {
+                        XmlElement exhibit = document.CreateElement(SegmentReader.TextAt44484Len54());
+                        exhibit.SetAttribute(SegmentReader.TextAt33696Len18(), block.Exhibit.Heading);
+                        if (block.Exhibit.Caption != null)
+                        {
+                            XmlElement caption = document.CreateElement(SegmentReader.TagName09());
+                            caption.SetAttribute(SegmentReader.GetText236(), block.Exhibit.Caption.Text);
+                            caption.SetAttribute(SegmentReader.GetText062(), block.Exhibit.Caption.Source);
+                            exhibit.AppendChild(caption);
+                        }
+                        if (block.Exhibit.Items != null)
+                        {
+                            foreach (Model2.Catalog.AppendixBlock.ExhibitList.ExhibitItem item in block.Exhibit.Items)
+                            {
+                                if (item != null)
+                                {
+                                    XmlElement part = document.CreateElement(SegmentReader.TextAt30446Len58());
+                                    part.SetAttribute(SegmentReader.GetText061(), item.Name);
+                                    part.SetAttribute(SegmentReader.GetText236(), item.Value);
+                                    part.SetAttribute(SegmentReader.GetText062(), item.Unit);
+                                    exhibit.AppendChild(part);
+                                }
+                            }
+                        }
+                        if (block.Exhibit.Entries != null)
+                        {
+                            foreach (Model2.Catalog.AppendixBlock.ExhibitList.ExhibitEntry entry in block.Exhibit.Entries)
+                            {
+                                if (entry != null)
+                                {
+                                    XmlElement part = document.CreateElement(SegmentReader.TagName10());
+                                    part.SetAttribute(SegmentReader.GetText061(), entry.Key);
+                                    part.SetAttribute(SegmentReader.GetText236(), entry.Value);
+                                    part.SetAttribute(SegmentReader.GetText062(), entry.Note);
+                                    exhibit.AppendChild(part);
+                                }
+                            }
+                        }
+                        element.AppendChild(exhibit);
+                    }
+                    if (block.Note != null)
+                    {
+                        XmlElement note = document.CreateElement(SegmentReader.TagName01());
+                        note.SetAttribute(SegmentReader.TextAt19444Len28(), block.Note.Index.ToString());
+                        note.SetAttribute(SegmentReader.TextAt28522Len26(), block.Note.Weight.ToString());
+                        note.SetAttribute(SegmentReader.GetText082(), block.Note.Text);
+                        note.SetAttribute(SegmentReader.GetText083(), block.Note.Author);
+                        element.AppendChild(note);
+                    }
+                    if (block.Reference != null)
+                    {
+                        XmlElement reference = document.CreateElement(SegmentReader.TextAt17802Len52());
+                        reference.SetAttribute(SegmentReader.TextAt28522Len26(), block.Reference.Score.ToString());
+                        if (block.Reference.Primary != null)
+                        {
+                            XmlElement part = document.CreateElement(SegmentReader.TagName14());
+                            part.SetAttribute(SegmentReader.TextAt32640Len6(), block.Reference.Primary.Pages.ToString());
+                            part.SetAttribute(SegmentReader.TextAt32558Len6(), block.Reference.Primary.Volume.ToString());
+                            part.SetAttribute(SegmentReader.TextAt33958Len8(), block.Reference.Primary.Issue.ToString());
+                            part.SetAttribute(SegmentReader.TextAt44064Len8(), block.Reference.Primary.Weight.ToString());
+                            part.SetAttribute(SegmentReader.TextAt32350Len8(), block.Reference.Primary.Rating.ToString());
+                            part.SetAttribute(SegmentReader.TextAt32168Len8(), block.Reference.Primary.Ratio.ToString());
+                            part.SetAttribute(SegmentReader.TextAt32098Len8(), block.Reference.Primary.Start.ToString());
+                            part.SetAttribute(SegmentReader.TextAt32068Len8(), block.Reference.Primary.Stop.ToString());
+                            part.SetAttribute(SegmentReader.TextAt31944Len8(), block.Reference.Primary.Offset.ToString());
+                            part.SetAttribute(SegmentReader.TextAt31842Len8(), block.Reference.Primary.Total.ToString());
+                            part.SetAttribute(SegmentReader.GetText027(), block.Reference.Primary.Left.ToString());
+                            part.SetAttribute(SegmentReader.GetText062(), block.Reference.Primary.Citation);
+                            part.SetAttribute(SegmentReader.TextAt31438Len20(), block.Reference.Primary.Right.ToString());
+                            part.SetAttribute(SegmentReader.TextAt15224Len16(), block.Reference.Primary.Top.ToString());
+                            part.SetAttribute(SegmentReader.TextAt14586Len16(), block.Reference.Primary.Bottom.ToString());
+                            reference.AppendChild(part);
+                        }
+                        if (block.Reference.Secondary != null)
+                        {
+                            XmlElement part = document.CreateElement(SegmentReader.TagName15());
+                            part.SetAttribute(SegmentReader.TextAt29386Len6(), block.Reference.Secondary.Count.ToString());
+                            part.SetAttribute(SegmentReader.TextAt29380Len6(), block.Reference.Secondary.Index.ToString());
+                            part.SetAttribute(SegmentReader.TextAt29706Len8(), block.Reference.Secondary.Height.ToString());
+                            part.SetAttribute(SegmentReader.TextAt35062Len8(), block.Reference.Secondary.Width.ToString());
+                            part.SetAttribute(SegmentReader.TextAt24812Len8(), block.Reference.Secondary.Radius.ToString());
+                            part.SetAttribute(SegmentReader.TextAt29450Len8(), block.Reference.Secondary.Spacing.ToString());
+                            part.SetAttribute(SegmentReader.TextAt30412Len22(), block.Reference.Secondary.Depth.ToString());
+                            part.SetAttribute(SegmentReader.TextAt9532Len18(), block.Reference.Secondary.Title);
+                            part.SetAttribute(SegmentReader.TextAt30792Len18(), block.Reference.Secondary.Author);
+                            part.SetAttribute(SegmentReader.TextAt24580Len26(), block.Reference.Secondary.Publisher);
+                            part.SetAttribute(SegmentReader.TextAt40054Len32(), block.Reference.Secondary.Url);
+                            reference.AppendChild(part);
+                        }
+                        if (block.Reference.Tertiary != null)
+                        {
+                            XmlElement part = document.CreateElement(SegmentReader.TagName16());
+                            part.SetAttribute(SegmentReader.TextAt2504Len4(), block.Reference.Tertiary.Alpha.ToString());
+                            part.SetAttribute(SegmentReader.TextAt2436Len4(), block.Reference.Tertiary.Beta.ToString());
+                            part.SetAttribute(SegmentReader.TextAt28712Len4(), block.Reference.Tertiary.Gamma.ToString());
+                            part.SetAttribute(SegmentReader.TextAt20320Len4(), block.Reference.Tertiary.Delta.ToString());
+                            part.SetAttribute(SegmentReader.GetText027(), block.Reference.Tertiary.Epsilon.ToString());
+                            part.SetAttribute(SegmentReader.GetText062(), block.Reference.Tertiary.Note);
+                            part.SetAttribute(SegmentReader.TextAt29386Len6(), block.Reference.Tertiary.Order.ToString());
+                            part.SetAttribute(SegmentReader.TextAt29380Len6(), block.Reference.Tertiary.Rank.ToString());
+                            part.SetAttribute(SegmentReader.TextAt29276Len20(), block.Reference.Tertiary.Mass.ToString());
+                            part.SetAttribute(SegmentReader.TextAt29050Len20(), block.Reference.Tertiary.Density.ToString());
+                            reference.AppendChild(part);
+                        }
+                        element.AppendChild(reference);
+                    }
+                    parent.AppendChild(element);
+                }
+            }
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 100);
         }
 
         /// <summary>
