@@ -621,8 +621,8 @@ namespace App.Xml
                             }
                         }
                         // The accepted list for the shape's own attributes must cover every name
-                        // the reader takes for Right, Scale, Angle, Top, Bottom, X1, Y1, X2, Y2
-                        // and Left. It also accepts two further names.
+                        // the reader takes for Right, Scale, Angle, Top, Bottom, X1, Y1, X2, Y2,
+                        // Left, Label and Filled.
                         if (string.Compare(child.Name, SegmentReader.TextAt28160Len58(), true) == 0)
                         {
                             for (int attrIndex = 0; attrIndex < child.Attributes.Count; attrIndex++)
