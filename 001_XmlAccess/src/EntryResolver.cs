@@ -556,7 +556,7 @@ namespace XmlAccess
             {
                 if (SettingsReader.IsSameRecord(type, elem, isSolid))
                 {
-                    elem.Code = type.Code;
+                    elem.Material = type.Material;
                     elem.Version = type.Version;
                     return true;
                 }
@@ -599,7 +599,7 @@ namespace XmlAccess
             {
                 if (SettingsReader.IsSameRecord(type, elem, isSolid))
                 {
-                    elem.Code = type.Code;
+                    elem.ReferenceCount = type.ReferenceCount;
                     elem.Version = type.Version;
                     return true;
                 }

@@ -2576,7 +2576,7 @@ namespace XmlAccess
             XmlHelpers.ImportModel.Definitions.Row2 j,
             bool k)
         {
-            if (k && i.Code != j.Code)
+            if (k && i.Material != j.Material)
             {
                 return false;
             }
@@ -2730,7 +2730,7 @@ namespace XmlAccess
             XmlHelpers.ImportModel.Definitions.BadgeSpec j,
             bool k)
         {
-            if (k && i.Code != j.Code)
+            if (k && i.ReferenceCount != j.ReferenceCount)
             {
                 return false;
             }

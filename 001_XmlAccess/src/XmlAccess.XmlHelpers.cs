@@ -56,9 +56,9 @@ namespace XmlAccess {
                     row = new ImportModel.Definitions.Row2();
                     row.Id = FindInt(NodeAccessors.NodeItem1(nodes, rowIndex), (string)StringTable.SegmentAt716Len4());
                     row.Name = FindString(NodeAccessors.NodeItem2(nodes, rowIndex), (string)StringTable.SegmentAt7810Len8());
-                    row.Code = FindString(NodeAccessors.NodeItem3(nodes, rowIndex), (string)StringTable.SegmentAt11052Len8());
-                    row.Kind = FindString(NodeAccessors.NodeItem4(nodes, rowIndex), (string)StringTable.SegmentAt34966Len24());
-                    row.Note = FindString(NodeAccessors.NodeItem5(nodes, rowIndex), (string)StringTable.SegmentAt7724Len34());
+                    row.Material = FindString(NodeAccessors.NodeItem3(nodes, rowIndex), (string)StringTable.SegmentAt11052Len8());
+                    row.ReferenceCount = FindString(NodeAccessors.NodeItem4(nodes, rowIndex), (string)StringTable.SegmentAt34966Len24());
+                    row.UpStepsDirection = FindString(NodeAccessors.NodeItem5(nodes, rowIndex), (string)StringTable.SegmentAt7724Len34());
                     // First pass over the record's children. It only creates the InlineData,
                     // ListData or ScalarData block for each child name it recognises. The second
                     // pass writes into these blocks, so it must not run before this one.
@@ -102,13 +102,13 @@ namespace XmlAccess {
                         // replaces the block with a fresh instance. Only the values written after
                         // the last one remain.
                         if (isInline) {
-                            row.InlineData = new ImportModel.Definitions.Row2.InlineBlock();
+                            row.Inline = new ImportModel.Definitions.Row2.InlineBlock();
                         }
                         else if (isList) {
-                            row.ListData = new ImportModel.Definitions.Row2.ListBlock();
+                            row.Listing = new ImportModel.Definitions.Row2.ListBlock();
                         }
                         else if (isScalar) {
-                            row.ScalarData = new ImportModel.Definitions.Row2.ScalarBlock();
+                            row.Scalar = new ImportModel.Definitions.Row2.ScalarBlock();
                         }
                     }
                     // Second pass over the same children. It fills the blocks created above. Each
@@ -180,7 +180,7 @@ namespace XmlAccess {
                                     }
                                 }
                                 if (isInlineItem) {
-                                    row.InlineData.Item = new ImportModel.Definitions.Row2.InlineBlock.InlineItem();
+                                    row.Inline.Item = new ImportModel.Definitions.Row2.InlineBlock.InlineItem();
                                 }
                             }
                             for (valueIndex = 0; valueIndex < NodeAccessors.NodeCount6(parts); valueIndex++) {
@@ -208,8 +208,8 @@ namespace XmlAccess {
                                 if (isInlineValue) {
                                     // A new item is created on each match, so an earlier Value is
                                     // discarded rather than merged.
-                                    row.InlineData.Item = new ImportModel.Definitions.Row2.InlineBlock.InlineItem();
-                                    row.InlineData.Item.Depth = FindDouble(NodeAccessors.NodeItem22(parts, valueIndex), (string)StringTable.SegmentAt780Len10());
+                                    row.Inline.Item = new ImportModel.Definitions.Row2.InlineBlock.InlineItem();
+                                    row.Inline.Item.Depth = FindDouble(NodeAccessors.NodeItem22(parts, valueIndex), (string)StringTable.SegmentAt780Len10());
                                 }
                             }
                         }
@@ -218,8 +218,8 @@ namespace XmlAccess {
                             // part node itself. The entries are its children.
                             partNode = NodeAccessors.NodeItem24(NodeAccessors.ChildNodes9(NodeAccessors.NodeItem23(nodes, rowIndex)), partIndex);
                             parts = NodeAccessors.ChildNodes11(NodeAccessors.NodeItem26(NodeAccessors.ChildNodes10(NodeAccessors.NodeItem25(nodes, rowIndex)), partIndex));
-                            row.ListData.ExtentToOtherSide = FindDouble(partNode, (string)StringTable.SegmentAt2006Len30());
-                            row.ListData.ExtentToOwnSide = FindDouble(partNode, (string)StringTable.SegmentAt20224Len36());
+                            row.Listing.ExtentToOtherSide = FindDouble(partNode, (string)StringTable.SegmentAt2006Len30());
+                            row.Listing.ExtentToOwnSide = FindDouble(partNode, (string)StringTable.SegmentAt20224Len36());
                             // Creates the fixed-size arrays for entry groups A, B and C before the
                             // next loop places entries into them by slot. An entry whose group
                             // element has not created its array here has nowhere to go.
@@ -257,13 +257,13 @@ namespace XmlAccess {
                                 // (0..11), 4 for B (0..3) and 5 for C (0..4). Changing a size
                                 // requires changing the key list for that group as well.
                                 if (isItemsA) {
-                                    row.ListData.ItemsA = new ImportModel.Definitions.Row2.ListBlock.ListItemA[12];
+                                    row.Listing.ItemsA = new ImportModel.Definitions.Row2.ListBlock.ListItemA[12];
                                 }
                                 else if (isItemsB) {
-                                    row.ListData.ItemsB = new ImportModel.Definitions.Row2.ListBlock.ListItemB[4];
+                                    row.Listing.ItemsB = new ImportModel.Definitions.Row2.ListBlock.ListItemB[4];
                                 }
                                 else if (isItemsC) {
-                                    row.ListData.ItemsC = new ImportModel.Definitions.Row2.ListBlock.ListItemC[5];
+                                    row.Listing.ItemsC = new ImportModel.Definitions.Row2.ListBlock.ListItemC[5];
                                 }
                             }
                             // Each entry is placed into its group's array at the slot chosen by
@@ -388,11 +388,11 @@ namespace XmlAccess {
                                     }
                                     // A second entry with the same key replaces the first in that
                                     // slot. Slots with no matching entry stay null.
-                                    row.ListData.ItemsA[slot] = new ImportModel.Definitions.Row2.ListBlock.ListItemA();
-                                    row.ListData.ItemsA[slot].Number = key;
-                                    row.ListData.ItemsA[slot].Up = FindString(NodeAccessors.NodeItem34(parts, entryIndex), (string)StringTable.SegmentAt876Len16());
-                                    row.ListData.ItemsA[slot].Wall = FindString(NodeAccessors.NodeItem35(parts, entryIndex), (string)StringTable.SegmentAt340Len2());
-                                    row.ListData.ItemsA[slot].Height = FindDouble(NodeAccessors.NodeItem36(parts, entryIndex), (string)StringTable.SegmentAt8916Len10());
+                                    row.Listing.ItemsA[slot] = new ImportModel.Definitions.Row2.ListBlock.ListItemA();
+                                    row.Listing.ItemsA[slot].Number = key;
+                                    row.Listing.ItemsA[slot].Up = FindString(NodeAccessors.NodeItem34(parts, entryIndex), (string)StringTable.SegmentAt876Len16());
+                                    row.Listing.ItemsA[slot].Wall = FindString(NodeAccessors.NodeItem35(parts, entryIndex), (string)StringTable.SegmentAt340Len2());
+                                    row.Listing.ItemsA[slot].Height = FindDouble(NodeAccessors.NodeItem36(parts, entryIndex), (string)StringTable.SegmentAt8916Len10());
                                 }
                                 else if (isEntryB) {
                                     key = FindString(NodeAccessors.NodeItem37(parts, entryIndex), (string)StringTable.SegmentAt10022Len6());
@@ -425,11 +425,11 @@ namespace XmlAccess {
                                             slot = 3;
                                         }
                                     }
-                                    row.ListData.ItemsB[slot] = new ImportModel.Definitions.Row2.ListBlock.ListItemB();
-                                    row.ListData.ItemsB[slot].Number = key;
-                                    row.ListData.ItemsB[slot].Up = FindString(NodeAccessors.NodeItem38(parts, entryIndex), (string)StringTable.SegmentAt876Len16());
-                                    row.ListData.ItemsB[slot].Wall = FindString(NodeAccessors.NodeItem39(parts, entryIndex), (string)StringTable.SegmentAt340Len2());
-                                    row.ListData.ItemsB[slot].Height = FindDouble(NodeAccessors.NodeItem40(parts, entryIndex), (string)StringTable.SegmentAt8916Len10());
+                                    row.Listing.ItemsB[slot] = new ImportModel.Definitions.Row2.ListBlock.ListItemB();
+                                    row.Listing.ItemsB[slot].Number = key;
+                                    row.Listing.ItemsB[slot].Up = FindString(NodeAccessors.NodeItem38(parts, entryIndex), (string)StringTable.SegmentAt876Len16());
+                                    row.Listing.ItemsB[slot].Wall = FindString(NodeAccessors.NodeItem39(parts, entryIndex), (string)StringTable.SegmentAt340Len2());
+                                    row.Listing.ItemsB[slot].Height = FindDouble(NodeAccessors.NodeItem40(parts, entryIndex), (string)StringTable.SegmentAt8916Len10());
                                 }
                                 else if (isEntryC) {
                                     key = FindString(NodeAccessors.NodeItem41(parts, entryIndex), (string)StringTable.SegmentAt10022Len6());
@@ -468,11 +468,11 @@ namespace XmlAccess {
                                             slot = 4;
                                         }
                                     }
-                                    row.ListData.ItemsC[slot] = new ImportModel.Definitions.Row2.ListBlock.ListItemC();
-                                    row.ListData.ItemsC[slot].Number = key;
-                                    row.ListData.ItemsC[slot].OtherSide = FindString(NodeAccessors.NodeItem42(parts, entryIndex), (string)StringTable.SegmentAt876Len16());
-                                    row.ListData.ItemsC[slot].OwnSide = FindString(NodeAccessors.NodeItem43(parts, entryIndex), (string)StringTable.SegmentAt340Len2());
-                                    row.ListData.ItemsC[slot].DepthCut = FindDouble(NodeAccessors.NodeItem44(parts, entryIndex), (string)StringTable.SegmentAt8916Len10());
+                                    row.Listing.ItemsC[slot] = new ImportModel.Definitions.Row2.ListBlock.ListItemC();
+                                    row.Listing.ItemsC[slot].Number = key;
+                                    row.Listing.ItemsC[slot].OtherSide = FindString(NodeAccessors.NodeItem42(parts, entryIndex), (string)StringTable.SegmentAt876Len16());
+                                    row.Listing.ItemsC[slot].OwnSide = FindString(NodeAccessors.NodeItem43(parts, entryIndex), (string)StringTable.SegmentAt340Len2());
+                                    row.Listing.ItemsC[slot].DepthCut = FindDouble(NodeAccessors.NodeItem44(parts, entryIndex), (string)StringTable.SegmentAt8916Len10());
                                 }
                             }
                         }
@@ -480,9 +480,9 @@ namespace XmlAccess {
                             // The scalar block takes its three values from attributes of the part
                             // node. It reads no child elements.
                             partNode = NodeAccessors.NodeItem46(NodeAccessors.ChildNodes14(NodeAccessors.NodeItem45(nodes, rowIndex)), partIndex);
-                            row.ScalarData.LandingPoints = FindString(partNode, (string)StringTable.SegmentAt12940Len30());
-                            row.ScalarData.TreadPoints = FindString(partNode, (string)StringTable.SegmentAt7528Len24());
-                            row.ScalarData.HeightDifference = FindDouble(partNode, (string)StringTable.SegmentAt780Len20());
+                            row.Scalar.LandingPoints = FindString(partNode, (string)StringTable.SegmentAt12940Len30());
+                            row.Scalar.TreadPoints = FindString(partNode, (string)StringTable.SegmentAt7528Len24());
+                            row.Scalar.HeightDifference = FindDouble(partNode, (string)StringTable.SegmentAt780Len20());
                         }
                     }
                     // The record is added even when some of its blocks or fields were not found in

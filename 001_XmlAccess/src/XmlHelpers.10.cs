@@ -43,7 +43,7 @@ namespace XmlAccess
                     // end of its iteration. If any step for this record throws, that chart is
                     // never added.
                     ImportModel.Definitions.Chart chart = new ImportModel.Definitions.Chart();
-                    chart.Id = FindInt(NodeAccessors.NodeAt1(records, recordIndex), (string)StringTable.SegmentAt716Len4());
+                    chart.Index = FindInt(NodeAccessors.NodeAt1(records, recordIndex), (string)StringTable.SegmentAt716Len4());
                     chart.Title = FindString(NodeAccessors.NodeAt2(records, recordIndex), (string)StringTable.SegmentAt7810Len8());
                     chart.Caption = FindString(NodeAccessors.NodeAt3(records, recordIndex), (string)StringTable.SegmentAt11052Len8());
                     chart.Footer = FindString(NodeAccessors.NodeAt4(records, recordIndex), (string)StringTable.SegmentAt33000Len10());
@@ -234,7 +234,7 @@ namespace XmlAccess
                                     // was used to pick the slot.
                                     chart.Series.Points[pointSlot].X = slotName;
                                     chart.Series.Points[pointSlot].Y = FindString(NodeAccessors.NodeAt27(NodeAccessors.ChildrenOf15(section), entryIndex), (string)StringTable.KeyText());
-                                    chart.Series.Points[pointSlot].Value = FindString(NodeAccessors.NodeAt28(NodeAccessors.ChildrenOf16(section), entryIndex), (string)StringTable.SegmentAt876Len16());
+                                    chart.Series.Points[pointSlot].Z = FindString(NodeAccessors.NodeAt28(NodeAccessors.ChildrenOf16(section), entryIndex), (string)StringTable.SegmentAt876Len16());
                                 }
                                 else if (isLine)
                                 {

@@ -35,10 +35,10 @@ namespace XmlAccess
 					// Every element gets its five base values, even when it has no base child; in
 					// that case Details is not filled from the document.
 					entry.Id = FindInt(NodeAccessors.ItemAt1(nodes, i), StringTable.SegmentAt716Len4());
-					entry.Line = FindString(NodeAccessors.ItemAt2(nodes, i), StringTable.SegmentAt7810Len8());
-					entry.Altitude = FindString(NodeAccessors.ItemAt3(nodes, i), StringTable.SegmentAt11052Len8());
-					entry.Label = FindString(NodeAccessors.ItemAt4(nodes, i), StringTable.SegmentAt33000Len10());
-					entry.TypeName = FindString(NodeAccessors.ItemAt5(nodes, i), StringTable.SegmentAt7336Len20());
+					entry.Name = FindString(NodeAccessors.ItemAt2(nodes, i), StringTable.SegmentAt7810Len8());
+					entry.Material = FindString(NodeAccessors.ItemAt3(nodes, i), StringTable.SegmentAt11052Len8());
+					entry.ReferenceCount = FindString(NodeAccessors.ItemAt4(nodes, i), StringTable.SegmentAt33000Len10());
+					entry.GeometryType = FindString(NodeAccessors.ItemAt5(nodes, i), StringTable.SegmentAt7336Len20());
 					int j;
 					j = 0;
 					while (j < NodeAccessors.CountOf4(NodeAccessors.ChildrenOf1(NodeAccessors.ItemAt6(nodes, i))))

@@ -46,8 +46,8 @@ namespace XmlAccess
 					// there, every file that uses it will produce a message.
 					spec.Id = FindInt(NodeAccessors.ItemAt1((object)nodes, index), (string)StringTable.SegmentAt716Len4());
 					spec.Name = FindString(NodeAccessors.ItemAt2((object)nodes, index), (string)StringTable.SegmentAt7810Len8());
-					spec.Label = FindString(NodeAccessors.ItemAt3((object)nodes, index), (string)StringTable.SegmentAt11052Len8());
-					spec.Code = FindString(NodeAccessors.ItemAt4((object)nodes, index), (string)StringTable.SegmentAt7724Len34());
+					spec.Material = FindString(NodeAccessors.ItemAt3((object)nodes, index), (string)StringTable.SegmentAt11052Len8());
+					spec.ReferenceCount = FindString(NodeAccessors.ItemAt4((object)nodes, index), (string)StringTable.SegmentAt7724Len34());
 					// First pass over the children: it only creates the Primary or Secondary
 					// object that the second pass writes into. This pass must run first, because
 					// the second pass dereferences spec.Primary and spec.Secondary without
@@ -97,11 +97,11 @@ namespace XmlAccess
 						// object.
 						if (isPrimary)
 						{
-							spec.Primary = new ImportModel.Definitions.BadgeSpec.PrimaryPart();
+							spec.FontData = new ImportModel.Definitions.BadgeSpec.Font2();
 						}
 						else if (isSecondary)
 						{
-							spec.Secondary = new ImportModel.Definitions.BadgeSpec.SecondaryPart();
+							spec.ParagraphData = new ImportModel.Definitions.BadgeSpec.Paragraph();
 						}
 					}
 					// Second pass over the same children: it fills the objects created above. It
@@ -164,71 +164,71 @@ namespace XmlAccess
 										// Every branch creates a fresh section before filling it.
 										// A second shape of the same kind replaces the first
 										// completely, so the last one in the document wins.
-										spec.Primary.ValuesA = new ImportModel.Definitions.BadgeSpec.PrimaryPart.SectionA();
+										spec.FontData.Metrics = new ImportModel.Definitions.BadgeSpec.Font2.GlyphMetrics();
 										// ValuesA, ValuesC and the first two fields of ValuesE
 										// read the same three attribute names. They differ only in
 										// which section the values land in.
-										spec.Primary.ValuesA.Value1 = FindDouble(NodeAccessors.ItemAt17((object)parts, shapeIndex), (string)StringTable.SegmentAt23388Len14());
-										spec.Primary.ValuesA.Value2 = FindDouble(NodeAccessors.ItemAt18((object)parts, shapeIndex), (string)StringTable.SegmentAt22960Len14());
-										spec.Primary.ValuesA.Value3 = FindDouble(NodeAccessors.ItemAt19((object)parts, shapeIndex), (string)StringTable.SegmentAt780Len10());
+										spec.FontData.Metrics.DegreeX = FindDouble(NodeAccessors.ItemAt17((object)parts, shapeIndex), (string)StringTable.SegmentAt23388Len14());
+										spec.FontData.Metrics.SideXA = FindDouble(NodeAccessors.ItemAt18((object)parts, shapeIndex), (string)StringTable.SegmentAt22960Len14());
+										spec.FontData.Metrics.SideZA = FindDouble(NodeAccessors.ItemAt19((object)parts, shapeIndex), (string)StringTable.SegmentAt780Len10());
 									}
 									else if (NodeAccessors.TextEquals10(shapeName, (string)StringTable.SegmentAt10028Len62()))
 									{
 										// ValuesB shares its first two names with ValuesA but
 										// reads two other doubles instead of the third one.
-										spec.Primary.ValuesB = new ImportModel.Definitions.BadgeSpec.PrimaryPart.SectionB();
-										spec.Primary.ValuesB.Value1 = FindDouble(NodeAccessors.ItemAt20((object)parts, shapeIndex), (string)StringTable.SegmentAt23388Len14());
-										spec.Primary.ValuesB.Value2 = FindDouble(NodeAccessors.ItemAt21((object)parts, shapeIndex), (string)StringTable.SegmentAt22960Len14());
-										spec.Primary.ValuesB.Value3 = FindDouble(NodeAccessors.ItemAt22((object)parts, shapeIndex), (string)StringTable.SegmentAt13666Len20());
-										spec.Primary.ValuesB.Value4 = FindDouble(NodeAccessors.ItemAt23((object)parts, shapeIndex), (string)StringTable.SegmentAt39058Len18());
+										spec.FontData.Bounds = new ImportModel.Definitions.BadgeSpec.Font2.GlyphBounds();
+										spec.FontData.Bounds.DegreeY = FindDouble(NodeAccessors.ItemAt20((object)parts, shapeIndex), (string)StringTable.SegmentAt23388Len14());
+										spec.FontData.Bounds.SideXB = FindDouble(NodeAccessors.ItemAt21((object)parts, shapeIndex), (string)StringTable.SegmentAt22960Len14());
+										spec.FontData.Bounds.SideYB = FindDouble(NodeAccessors.ItemAt22((object)parts, shapeIndex), (string)StringTable.SegmentAt13666Len20());
+										spec.FontData.Bounds.SideZB = FindDouble(NodeAccessors.ItemAt23((object)parts, shapeIndex), (string)StringTable.SegmentAt39058Len18());
 									}
 									else if (NodeAccessors.TextEquals11(shapeName, (string)StringTable.SegmentAt8296Len56()))
 									{
 										// The attribute names here are the same as for ValuesA, so
 										// a shape is told apart from ValuesA only by its element
 										// name.
-										spec.Primary.ValuesC = new ImportModel.Definitions.BadgeSpec.PrimaryPart.SectionC();
-										spec.Primary.ValuesC.Value1 = FindDouble(NodeAccessors.ItemAt24((object)parts, shapeIndex), (string)StringTable.SegmentAt23388Len14());
-										spec.Primary.ValuesC.Value2 = FindDouble(NodeAccessors.ItemAt25((object)parts, shapeIndex), (string)StringTable.SegmentAt22960Len14());
-										spec.Primary.ValuesC.Value3 = FindDouble(NodeAccessors.ItemAt26((object)parts, shapeIndex), (string)StringTable.SegmentAt780Len10());
+										spec.FontData.Advance = new ImportModel.Definitions.BadgeSpec.Font2.GlyphAdvance();
+										spec.FontData.Advance.ArcA1 = FindDouble(NodeAccessors.ItemAt24((object)parts, shapeIndex), (string)StringTable.SegmentAt23388Len14());
+										spec.FontData.Advance.ArcA2 = FindDouble(NodeAccessors.ItemAt25((object)parts, shapeIndex), (string)StringTable.SegmentAt22960Len14());
+										spec.FontData.Advance.ArcRadius = FindDouble(NodeAccessors.ItemAt26((object)parts, shapeIndex), (string)StringTable.SegmentAt780Len10());
 									}
 									else if (NodeAccessors.TextEquals12(shapeName, (string)StringTable.ReadSegment7178Of64()))
 									{
 										// ValuesD uses two names that no other section uses, plus
 										// the shared third name.
-										spec.Primary.ValuesD = new ImportModel.Definitions.BadgeSpec.PrimaryPart.SectionD();
-										spec.Primary.ValuesD.Value1 = FindDouble(NodeAccessors.ItemAt27((object)parts, shapeIndex), (string)StringTable.SegmentAt2822Len20());
-										spec.Primary.ValuesD.Value2 = FindDouble(NodeAccessors.ItemAt28((object)parts, shapeIndex), (string)StringTable.SegmentAt714Len26());
-										spec.Primary.ValuesD.Value3 = FindDouble(NodeAccessors.ItemAt29((object)parts, shapeIndex), (string)StringTable.SegmentAt780Len10());
+										spec.FontData.Offset = new ImportModel.Definitions.BadgeSpec.Font2.GlyphOffset();
+										spec.FontData.Offset.ArcB1 = FindDouble(NodeAccessors.ItemAt27((object)parts, shapeIndex), (string)StringTable.SegmentAt2822Len20());
+										spec.FontData.Offset.ArcB2 = FindDouble(NodeAccessors.ItemAt28((object)parts, shapeIndex), (string)StringTable.SegmentAt714Len26());
+										spec.FontData.Offset.ArcRadius = FindDouble(NodeAccessors.ItemAt29((object)parts, shapeIndex), (string)StringTable.SegmentAt780Len10());
 									}
 									else if (NodeAccessors.TextEquals13(shapeName, (string)StringTable.SegmentAt5452Len54()))
 									{
 										// ValuesE is the widest section, with eleven doubles. The
 										// check at the end lists the same eleven names for this
 										// shape, so the two lists must match.
-										spec.Primary.ValuesE = new ImportModel.Definitions.BadgeSpec.PrimaryPart.SectionE();
-										spec.Primary.ValuesE.Value1 = FindDouble(NodeAccessors.ItemAt30((object)parts, shapeIndex), (string)StringTable.SegmentAt23388Len14());
-										spec.Primary.ValuesE.Value2 = FindDouble(NodeAccessors.ItemAt31((object)parts, shapeIndex), (string)StringTable.SegmentAt22960Len14());
-										spec.Primary.ValuesE.Value3 = FindDouble(NodeAccessors.ItemAt32((object)parts, shapeIndex), (string)StringTable.SegmentAt1540Len32());
-										spec.Primary.ValuesE.Value4 = FindDouble(NodeAccessors.ItemAt33((object)parts, shapeIndex), (string)StringTable.SegmentAt714Len32());
-										spec.Primary.ValuesE.Value5 = FindDouble(NodeAccessors.ItemAt34((object)parts, shapeIndex), (string)StringTable.SegmentAt40550Len32());
-										spec.Primary.ValuesE.Value6 = FindDouble(NodeAccessors.ItemAt35((object)parts, shapeIndex), (string)StringTable.SegmentAt40030Len32());
-										spec.Primary.ValuesE.Value7 = FindDouble(NodeAccessors.ItemAt36((object)parts, shapeIndex), (string)StringTable.SegmentAt39422Len32());
-										spec.Primary.ValuesE.Value8 = FindDouble(NodeAccessors.ItemAt37((object)parts, shapeIndex), (string)StringTable.SegmentAt39076Len32());
-										spec.Primary.ValuesE.Value9 = FindDouble(NodeAccessors.ItemAt38((object)parts, shapeIndex), (string)StringTable.SegmentAt38318Len32());
-										spec.Primary.ValuesE.Value10 = FindDouble(NodeAccessors.ItemAt39((object)parts, shapeIndex), (string)StringTable.SegmentAt37832Len32());
-										spec.Primary.ValuesE.Value11 = FindDouble(NodeAccessors.ItemAt40((object)parts, shapeIndex), (string)StringTable.SegmentAt780Len10());
+										spec.FontData.Measures = new ImportModel.Definitions.BadgeSpec.Font2.FontMetrics();
+										spec.FontData.Measures.TopPipeA = FindDouble(NodeAccessors.ItemAt30((object)parts, shapeIndex), (string)StringTable.SegmentAt23388Len14());
+										spec.FontData.Measures.TopPipeB = FindDouble(NodeAccessors.ItemAt31((object)parts, shapeIndex), (string)StringTable.SegmentAt22960Len14());
+										spec.FontData.Measures.TopPipeHeight = FindDouble(NodeAccessors.ItemAt32((object)parts, shapeIndex), (string)StringTable.SegmentAt1540Len32());
+										spec.FontData.Measures.TopPipeDiameter = FindDouble(NodeAccessors.ItemAt33((object)parts, shapeIndex), (string)StringTable.SegmentAt714Len32());
+										spec.FontData.Measures.BottomPipeA = FindDouble(NodeAccessors.ItemAt34((object)parts, shapeIndex), (string)StringTable.SegmentAt40550Len32());
+										spec.FontData.Measures.BottomPipeB = FindDouble(NodeAccessors.ItemAt35((object)parts, shapeIndex), (string)StringTable.SegmentAt40030Len32());
+										spec.FontData.Measures.BottomPipeHeight = FindDouble(NodeAccessors.ItemAt36((object)parts, shapeIndex), (string)StringTable.SegmentAt39422Len32());
+										spec.FontData.Measures.BottomPipeDiameter = FindDouble(NodeAccessors.ItemAt37((object)parts, shapeIndex), (string)StringTable.SegmentAt39076Len32());
+										spec.FontData.Measures.VerticalPipeSpacing = FindDouble(NodeAccessors.ItemAt38((object)parts, shapeIndex), (string)StringTable.SegmentAt38318Len32());
+										spec.FontData.Measures.VerticalPipeDiameter = FindDouble(NodeAccessors.ItemAt39((object)parts, shapeIndex), (string)StringTable.SegmentAt37832Len32());
+										spec.FontData.Measures.HorizontalPipeDiameter = FindDouble(NodeAccessors.ItemAt40((object)parts, shapeIndex), (string)StringTable.SegmentAt780Len10());
 									}
 									else if (NodeAccessors.TextEquals14(shapeName, (string)StringTable.SegmentAt4210Len60()))
 									{
 										// ValuesF is the only section with a string field, Text.
 										// Its third double shares its attribute name with the
 										// fourth value of ValuesB.
-										spec.Primary.ValuesF = new ImportModel.Definitions.BadgeSpec.PrimaryPart.SectionF();
-										spec.Primary.ValuesF.Value1 = FindDouble(NodeAccessors.ItemAt41((object)parts, shapeIndex), (string)StringTable.SegmentAt714Len10());
-										spec.Primary.ValuesF.Value2 = FindDouble(NodeAccessors.ItemAt42((object)parts, shapeIndex), (string)StringTable.SegmentAt13666Len20());
-										spec.Primary.ValuesF.Value3 = FindDouble(NodeAccessors.ItemAt43((object)parts, shapeIndex), (string)StringTable.SegmentAt39058Len18());
-										spec.Primary.ValuesF.Text = FindString(NodeAccessors.ItemAt44((object)parts, shapeIndex), (string)StringTable.SegmentAt8104Len8());
+										spec.FontData.Kerning = new ImportModel.Definitions.BadgeSpec.Font2.FontKerning();
+										spec.FontData.Kerning.TopPipeA = FindDouble(NodeAccessors.ItemAt41((object)parts, shapeIndex), (string)StringTable.SegmentAt714Len10());
+										spec.FontData.Kerning.TopPipeB = FindDouble(NodeAccessors.ItemAt42((object)parts, shapeIndex), (string)StringTable.SegmentAt13666Len20());
+										spec.FontData.Kerning.TopPipeHeight = FindDouble(NodeAccessors.ItemAt43((object)parts, shapeIndex), (string)StringTable.SegmentAt39058Len18());
+										spec.FontData.Kerning.Note = FindString(NodeAccessors.ItemAt44((object)parts, shapeIndex), (string)StringTable.SegmentAt8104Len8());
 									}
 								}
 							}
@@ -239,9 +239,9 @@ namespace XmlAccess
 							// child itself, not from its entries. The check at the end accepts
 							// exactly these three names there.
 							partNode = NodeAccessors.ItemAt46((object)NodeAccessors.ChildList9((object)NodeAccessors.ItemAt45((object)nodes, index)), partIndex);
-							spec.Secondary.Value1 = FindDouble(partNode, (string)StringTable.SegmentAt2006Len30());
-							spec.Secondary.Value2 = FindDouble(partNode, (string)StringTable.SegmentAt20224Len36());
-							spec.Secondary.Value3 = FindDouble(partNode, (string)StringTable.SegmentAt11122Len32());
+							spec.ParagraphData.CenterLineDistance = FindDouble(partNode, (string)StringTable.SegmentAt2006Len30());
+							spec.ParagraphData.DistanceA = FindDouble(partNode, (string)StringTable.SegmentAt20224Len36());
+							spec.ParagraphData.DistanceB = FindDouble(partNode, (string)StringTable.SegmentAt11122Len32());
 							// slot and key are declared once per secondary child, not once per
 							// entry. An entry whose key matches none of the five strings keeps the
 							// slot of the entry before it, and starts at 0 when it is the first
@@ -313,19 +313,19 @@ namespace XmlAccess
 								// 0 and 4. The key tests below can only produce those values.
 								if (isA)
 								{
-									spec.Secondary.EntriesA = new ImportModel.Definitions.BadgeSpec.SecondaryPart.EntryA[5];
+									spec.ParagraphData.LinesA = new ImportModel.Definitions.BadgeSpec.Paragraph.ParagraphLineA[5];
 								}
 								else if (isB)
 								{
-									spec.Secondary.EntriesB = new ImportModel.Definitions.BadgeSpec.SecondaryPart.EntryB[5];
+									spec.ParagraphData.LinesB = new ImportModel.Definitions.BadgeSpec.Paragraph.ParagraphLineB[5];
 								}
 								else if (isC)
 								{
-									spec.Secondary.EntriesC = new ImportModel.Definitions.BadgeSpec.SecondaryPart.EntryC[5];
+									spec.ParagraphData.Tabs = new ImportModel.Definitions.BadgeSpec.Paragraph.ParagraphTab[5];
 								}
 								else if (isD)
 								{
-									spec.Secondary.EntriesD = new ImportModel.Definitions.BadgeSpec.SecondaryPart.EntryD[5];
+									spec.ParagraphData.Indents = new ImportModel.Definitions.BadgeSpec.Paragraph.ParagraphIndent[5];
 								}
 							}
 							// Filling walk: this uses the same classification as the allocation
@@ -437,11 +437,11 @@ namespace XmlAccess
 									}
 									// A second entry that resolves to the same slot replaces the
 									// first one. The raw key is stored, not the normalized one.
-									spec.Secondary.EntriesA[slot] = new ImportModel.Definitions.BadgeSpec.SecondaryPart.EntryA();
-									spec.Secondary.EntriesA[slot].Key = key;
-									spec.Secondary.EntriesA[slot].Text1 = FindString(NodeAccessors.ItemAt54((object)parts, entryIndex), (string)StringTable.SegmentAt876Len16());
-									spec.Secondary.EntriesA[slot].Text2 = FindString(NodeAccessors.ItemAt55((object)parts, entryIndex), (string)StringTable.SegmentAt340Len2());
-									spec.Secondary.EntriesA[slot].Number = FindInt(NodeAccessors.ItemAt56((object)parts, entryIndex), (string)StringTable.SegmentAt128Len2());
+									spec.ParagraphData.LinesA[slot] = new ImportModel.Definitions.BadgeSpec.Paragraph.ParagraphLineA();
+									spec.ParagraphData.LinesA[slot].Number = key;
+									spec.ParagraphData.LinesA[slot].Situation = FindString(NodeAccessors.ItemAt54((object)parts, entryIndex), (string)StringTable.SegmentAt876Len16());
+									spec.ParagraphData.LinesA[slot].DecorationPillar = FindString(NodeAccessors.ItemAt55((object)parts, entryIndex), (string)StringTable.SegmentAt340Len2());
+									spec.ParagraphData.LinesA[slot].Diameter = FindInt(NodeAccessors.ItemAt56((object)parts, entryIndex), (string)StringTable.SegmentAt128Len2());
 								}
 								else if (isB)
 								{
@@ -499,11 +499,11 @@ namespace XmlAccess
 									// Same write order as for A: new entry, raw key, two strings
 									// and one integer, all read with the attribute names that the
 									// check at the end accepts for this kind.
-									spec.Secondary.EntriesB[slot] = new ImportModel.Definitions.BadgeSpec.SecondaryPart.EntryB();
-									spec.Secondary.EntriesB[slot].Key = key;
-									spec.Secondary.EntriesB[slot].Text1 = FindString(NodeAccessors.ItemAt58((object)parts, entryIndex), (string)StringTable.SegmentAt876Len16());
-									spec.Secondary.EntriesB[slot].Text2 = FindString(NodeAccessors.ItemAt59((object)parts, entryIndex), (string)StringTable.SegmentAt340Len2());
-									spec.Secondary.EntriesB[slot].Number = FindInt(NodeAccessors.ItemAt60((object)parts, entryIndex), (string)StringTable.SegmentAt128Len2());
+									spec.ParagraphData.LinesB[slot] = new ImportModel.Definitions.BadgeSpec.Paragraph.ParagraphLineB();
+									spec.ParagraphData.LinesB[slot].Number = key;
+									spec.ParagraphData.LinesB[slot].Situation = FindString(NodeAccessors.ItemAt58((object)parts, entryIndex), (string)StringTable.SegmentAt876Len16());
+									spec.ParagraphData.LinesB[slot].DecorationPillar = FindString(NodeAccessors.ItemAt59((object)parts, entryIndex), (string)StringTable.SegmentAt340Len2());
+									spec.ParagraphData.LinesB[slot].Diameter = FindInt(NodeAccessors.ItemAt60((object)parts, entryIndex), (string)StringTable.SegmentAt128Len2());
 								}
 								else if (isC)
 								{
@@ -556,11 +556,11 @@ namespace XmlAccess
 									}
 									// A slot with no matching entry stays null in the five-slot
 									// table. Code that reads EntriesC must expect null elements.
-									spec.Secondary.EntriesC[slot] = new ImportModel.Definitions.BadgeSpec.SecondaryPart.EntryC();
-									spec.Secondary.EntriesC[slot].Key = key;
-									spec.Secondary.EntriesC[slot].Text1 = FindString(NodeAccessors.ItemAt62((object)parts, entryIndex), (string)StringTable.SegmentAt876Len16());
-									spec.Secondary.EntriesC[slot].Text2 = FindString(NodeAccessors.ItemAt63((object)parts, entryIndex), (string)StringTable.SegmentAt340Len2());
-									spec.Secondary.EntriesC[slot].Number = FindInt(NodeAccessors.ItemAt64((object)parts, entryIndex), (string)StringTable.SegmentAt128Len2());
+									spec.ParagraphData.Tabs[slot] = new ImportModel.Definitions.BadgeSpec.Paragraph.ParagraphTab();
+									spec.ParagraphData.Tabs[slot].Number = key;
+									spec.ParagraphData.Tabs[slot].Situation = FindString(NodeAccessors.ItemAt62((object)parts, entryIndex), (string)StringTable.SegmentAt876Len16());
+									spec.ParagraphData.Tabs[slot].DecorationPillar = FindString(NodeAccessors.ItemAt63((object)parts, entryIndex), (string)StringTable.SegmentAt340Len2());
+									spec.ParagraphData.Tabs[slot].Diameter = FindInt(NodeAccessors.ItemAt64((object)parts, entryIndex), (string)StringTable.SegmentAt128Len2());
 								}
 								else if (isD)
 								{
@@ -612,12 +612,12 @@ namespace XmlAccess
 									// D is the only kind that also reads a double, Value. The
 									// check at the end accepts that extra attribute name only for
 									// kind D.
-									spec.Secondary.EntriesD[slot] = new ImportModel.Definitions.BadgeSpec.SecondaryPart.EntryD();
-									spec.Secondary.EntriesD[slot].Key = key;
-									spec.Secondary.EntriesD[slot].Text1 = FindString(NodeAccessors.ItemAt66((object)parts, entryIndex), (string)StringTable.SegmentAt876Len16());
-									spec.Secondary.EntriesD[slot].Text2 = FindString(NodeAccessors.ItemAt67((object)parts, entryIndex), (string)StringTable.SegmentAt340Len2());
-									spec.Secondary.EntriesD[slot].Number = FindInt(NodeAccessors.ItemAt68((object)parts, entryIndex), (string)StringTable.SegmentAt128Len2());
-									spec.Secondary.EntriesD[slot].Value = FindDouble(NodeAccessors.GetListNode110((object)parts, entryIndex), (string)StringTable.SegmentAt8916Len10());
+									spec.ParagraphData.Indents[slot] = new ImportModel.Definitions.BadgeSpec.Paragraph.ParagraphIndent();
+									spec.ParagraphData.Indents[slot].Type = key;
+									spec.ParagraphData.Indents[slot].ConvertLandingToTread = FindString(NodeAccessors.ItemAt66((object)parts, entryIndex), (string)StringTable.SegmentAt876Len16());
+									spec.ParagraphData.Indents[slot].RestAgainstBuildingPart = FindString(NodeAccessors.ItemAt67((object)parts, entryIndex), (string)StringTable.SegmentAt340Len2());
+									spec.ParagraphData.Indents[slot].Thickness = FindInt(NodeAccessors.ItemAt68((object)parts, entryIndex), (string)StringTable.SegmentAt128Len2());
+									spec.ParagraphData.Indents[slot].Width = FindDouble(NodeAccessors.GetListNode110((object)parts, entryIndex), (string)StringTable.SegmentAt8916Len10());
 								}
 							}
 						}

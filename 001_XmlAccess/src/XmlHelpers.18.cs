@@ -41,13 +41,13 @@ namespace XmlAccess
 
                     // The four attributes read here are the same four names the validation pass
                     // accepts at the definition level.
-                    definition.cpp = FindInt(nodes[i], StringTable.SegmentAt716Len4());
+                    definition.Id = FindInt(nodes[i], StringTable.SegmentAt716Len4());
 
-                    definition.cpq = FindString(nodes[i], StringTable.SegmentAt7810Len8());
+                    definition.Name = FindString(nodes[i], StringTable.SegmentAt7810Len8());
 
-                    definition.cpr = FindString(nodes[i], StringTable.SegmentAt11052Len8());
+                    definition.Material = FindString(nodes[i], StringTable.SegmentAt11052Len8());
 
-                    definition.cps = FindString(nodes[i], StringTable.SegmentAt7724Len34());
+                    definition.ReferenceCount = FindString(nodes[i], StringTable.SegmentAt7724Len34());
 
                     // The first pass over the children only creates the sub-objects. The second
                     // pass fills them, and it relies on cpt and cpu existing whenever a matching
@@ -78,9 +78,9 @@ namespace XmlAccess
                         // object made for the earlier one. Only the last one's values survive the
                         // second pass.
                         if (isMethod)
-                            definition.cpt = new ImportModel.Definitions.TypeDefinition.MethodDefinition();
+                            definition.Method = new ImportModel.Definitions.TypeDefinition.MethodDefinition();
                         else if (isProperty)
-                            definition.cpu = new ImportModel.Definitions.TypeDefinition.PropertyDefinition();
+                            definition.Property = new ImportModel.Definitions.TypeDefinition.PropertyDefinition();
                     }
 
                     // The second pass must test names exactly as the first pass did. A child
@@ -112,9 +112,9 @@ namespace XmlAccess
                         {
                             XNL = nodes[i].ChildNodes[j].ChildNodes;
                             XN = nodes[i].ChildNodes[j];
-                            definition.cpt.CenterX = FindDouble(XN, StringTable.SegmentAt6932Len22());
-                            definition.cpt.CenterY = FindDouble(XN, StringTable.SegmentAt5666Len12());
-                            definition.cpt.CenterZ = FindString(XN, StringTable.SegmentAt36646Len26());
+                            definition.Method.CenterX = FindDouble(XN, StringTable.SegmentAt6932Len22());
+                            definition.Method.CenterY = FindDouble(XN, StringTable.SegmentAt5666Len12());
+                            definition.Method.CenterZ = FindString(XN, StringTable.SegmentAt36646Len26());
                             // Each sub-part kind owns one slot. A repeated kind replaces the
                             // earlier object, so the last occurrence wins.
                             for (int k = 0; k < XNL.Count; k++)
@@ -151,46 +151,46 @@ namespace XmlAccess
                                 {
                                     // The object is created here, not in the first pass, so cpy
                                     // stays null when no such part exists.
-                                    definition.cpt.Height = new ImportModel.Definitions.TypeDefinition.MethodDefinition.ReturnDefinition();
-                                    definition.cpt.Height.Height = FindDouble(XNL[k], StringTable.SegmentAt340Len2());
+                                    definition.Method.Height = new ImportModel.Definitions.TypeDefinition.MethodDefinition.ReturnDefinition();
+                                    definition.Method.Height.Height = FindDouble(XNL[k], StringTable.SegmentAt340Len2());
                                 }
                                 else if (isParameter)
                                 {
-                                    definition.cpt.Trunk = new ImportModel.Definitions.TypeDefinition.MethodDefinition.ParameterDefinition();
-                                    definition.cpt.Trunk.Width = FindDouble(XNL[k], StringTable.SegmentAt36452Len14());
-                                    definition.cpt.Trunk.Thickness = FindDouble(XNL[k], StringTable.SegmentAt4078Len30());
-                                    definition.cpt.Trunk.ThicknessRequired = FindDouble(XNL[k], StringTable.SegmentAt30850Len40());
-                                    definition.cpt.Trunk.OutsideThicknessRequired = FindDouble(XNL[k], StringTable.SegmentAt5306Len50());
+                                    definition.Method.Trunk = new ImportModel.Definitions.TypeDefinition.MethodDefinition.ParameterDefinition();
+                                    definition.Method.Trunk.Width = FindDouble(XNL[k], StringTable.SegmentAt36452Len14());
+                                    definition.Method.Trunk.Thickness = FindDouble(XNL[k], StringTable.SegmentAt4078Len30());
+                                    definition.Method.Trunk.ThicknessRequired = FindDouble(XNL[k], StringTable.SegmentAt30850Len40());
+                                    definition.Method.Trunk.OutsideThicknessRequired = FindDouble(XNL[k], StringTable.SegmentAt5306Len50());
                                 }
                                 else if (isEvent)
                                 {
                                     // Reads three values; the field part below reuses two of the
                                     // same attribute names together with four others.
-                                    definition.cpt.Section = new ImportModel.Definitions.TypeDefinition.MethodDefinition.EventDefinition();
-                                    definition.cpt.Section.Width = FindDouble(XNL[k], StringTable.SegmentAt3298Len28());
-                                    definition.cpt.Section.Thickness = FindDouble(XNL[k], StringTable.SegmentAt36452Len14());
-                                    definition.cpt.Section.ProjectionHeight = FindDouble(XNL[k], StringTable.SegmentAt27874Len48());
+                                    definition.Method.Section = new ImportModel.Definitions.TypeDefinition.MethodDefinition.EventDefinition();
+                                    definition.Method.Section.Width = FindDouble(XNL[k], StringTable.SegmentAt3298Len28());
+                                    definition.Method.Section.Thickness = FindDouble(XNL[k], StringTable.SegmentAt36452Len14());
+                                    definition.Method.Section.ProjectionHeight = FindDouble(XNL[k], StringTable.SegmentAt27874Len48());
                                 }
                                 else if (isField)
                                 {
-                                    definition.cpt.Handrail = new ImportModel.Definitions.TypeDefinition.MethodDefinition.FieldDefinition();
-                                    definition.cpt.Handrail.Diameter = FindDouble(XNL[k], StringTable.SegmentAt3298Len28());
-                                    definition.cpt.Handrail.RadiusA = FindDouble(XNL[k], StringTable.SegmentAt36452Len14());
-                                    definition.cpt.Handrail.RadiusB = FindDouble(XNL[k], StringTable.SegmentAt4078Len30());
-                                    definition.cpt.Handrail.RadiusC = FindDouble(XNL[k], StringTable.SegmentAt27874Len48());
-                                    definition.cpt.Handrail.RadiusD = FindDouble(XNL[k], StringTable.SegmentAt30850Len40());
-                                    definition.cpt.Handrail.FirstJoint = FindDouble(XNL[k], StringTable.SegmentAt5306Len50());
+                                    definition.Method.Handrail = new ImportModel.Definitions.TypeDefinition.MethodDefinition.FieldDefinition();
+                                    definition.Method.Handrail.Diameter = FindDouble(XNL[k], StringTable.SegmentAt3298Len28());
+                                    definition.Method.Handrail.RadiusA = FindDouble(XNL[k], StringTable.SegmentAt36452Len14());
+                                    definition.Method.Handrail.RadiusB = FindDouble(XNL[k], StringTable.SegmentAt4078Len30());
+                                    definition.Method.Handrail.RadiusC = FindDouble(XNL[k], StringTable.SegmentAt27874Len48());
+                                    definition.Method.Handrail.RadiusD = FindDouble(XNL[k], StringTable.SegmentAt30850Len40());
+                                    definition.Method.Handrail.FirstJoint = FindDouble(XNL[k], StringTable.SegmentAt5306Len50());
                                 }
                             }
                         }
                         else if (isProperty)
                         {
                             XN = nodes[i].ChildNodes[j];
-                            definition.cpu.FrameWidth = FindDouble(XN, StringTable.SegmentAt1704Len22());
-                            definition.cpu.FrameHeight = FindDouble(XN, StringTable.SegmentAt2006Len30());
+                            definition.Property.FrameWidth = FindDouble(XN, StringTable.SegmentAt1704Len22());
+                            definition.Property.FrameHeight = FindDouble(XN, StringTable.SegmentAt2006Len30());
                             // Read as an enabled flag, not as a number, unlike the two attributes
                             // above.
-                            definition.cpu.HasPlaneMark = IsNodeEnabled(XN, StringTable.SegmentAt40086Len16());
+                            definition.Property.HasPlaneMark = IsNodeEnabled(XN, StringTable.SegmentAt40086Len16());
                             XNL = nodes[i].ChildNodes[j].ChildNodes;
                             // This first loop only allocates the accessor holders. The arrays have
                             // a fixed size: 2 for pairs and 3 for event accessors. Every slot
@@ -218,11 +218,11 @@ namespace XmlAccess
                                 }
 
                                 if (isGetAccessor)
-                                    definition.cpu.Judgment = new ImportModel.Definitions.TypeDefinition.PropertyDefinition.GetAccessor();
+                                    definition.Property.Judgment = new ImportModel.Definitions.TypeDefinition.PropertyDefinition.GetAccessor();
                                 else if (isAccessorPair)
-                                    definition.cpu.FrontFrames = new ImportModel.Definitions.TypeDefinition.PropertyDefinition.AccessorPair[2];
+                                    definition.Property.FrontFrames = new ImportModel.Definitions.TypeDefinition.PropertyDefinition.AccessorPair[2];
                                 else if (isEventAccessor)
-                                    definition.cpu.SideFrames = new ImportModel.Definitions.TypeDefinition.PropertyDefinition.EventAccessor[3];
+                                    definition.Property.SideFrames = new ImportModel.Definitions.TypeDefinition.PropertyDefinition.EventAccessor[3];
                             }
                             // The second loop fills the holders that were allocated above. An
                             // accessor pair or event accessor node reached here writes into the
@@ -256,18 +256,18 @@ namespace XmlAccess
 
                                 if (isGetAccessor)
                                 {
-                                    definition.cpu.Judgment.LeftRightOperator = FindString(XNL[k], StringTable.SegmentAt24332Len62());
-                                    definition.cpu.Judgment.LeftRightClassification = FindString(XNL[k], StringTable.SegmentAt1274Len48());
-                                    definition.cpu.Judgment.PlaneClass = FindInt(XNL[k], StringTable.SegmentAt30306Len48());
-                                    definition.cpu.Judgment.LeftRightOperator = FindString(XNL[k], StringTable.SegmentAt25502Len62());
-                                    definition.cpu.Judgment.LeftRightClassification = FindString(XNL[k], StringTable.ReadSegment32428Of48());
-                                    definition.cpu.Judgment.PlaneClass = FindInt(XNL[k], StringTable.SegmentAt20520Len48());
-                                    definition.cpu.Judgment.LeftRightJudgment = FindString(XNL[k], StringTable.SegmentAt34420Len36());
-                                    definition.cpu.Judgment.Oblique = FindString(XNL[k], StringTable.SegmentAt31020Len22());
-                                    definition.cpu.Judgment.LeftRightClass = FindInt(XNL[k], StringTable.SegmentAt22132Len22());
-                                    definition.cpu.Judgment.UpperLowerClassification = FindString(XNL[k], StringTable.SegmentAt9150Len26());
-                                    definition.cpu.Judgment.UpperLowerOperator = FindString(XNL[k], StringTable.SegmentAt35970Len12());
-                                    definition.cpu.Judgment.LeftRightDifference = FindDouble(XNL[k], StringTable.SegmentAt24238Len20());
+                                    definition.Property.Judgment.UpperLowerClassification = FindString(XNL[k], StringTable.SegmentAt24332Len62());
+                                    definition.Property.Judgment.LeftRightOperator = FindString(XNL[k], StringTable.SegmentAt1274Len48());
+                                    definition.Property.Judgment.PlaneClass = FindInt(XNL[k], StringTable.SegmentAt30306Len48());
+                                    definition.Property.Judgment.UpperLowerClassification = FindString(XNL[k], StringTable.SegmentAt25502Len62());
+                                    definition.Property.Judgment.LeftRightOperator = FindString(XNL[k], StringTable.ReadSegment32428Of48());
+                                    definition.Property.Judgment.PlaneClass = FindInt(XNL[k], StringTable.SegmentAt20520Len48());
+                                    definition.Property.Judgment.PlaneOperator = FindString(XNL[k], StringTable.SegmentAt34420Len36());
+                                    definition.Property.Judgment.LeftRightJudgment = FindString(XNL[k], StringTable.SegmentAt31020Len22());
+                                    definition.Property.Judgment.UpperLowerClass = FindInt(XNL[k], StringTable.SegmentAt22132Len22());
+                                    definition.Property.Judgment.PlaneJudgment = FindString(XNL[k], StringTable.SegmentAt9150Len26());
+                                    definition.Property.Judgment.Oblique = FindString(XNL[k], StringTable.SegmentAt35970Len12());
+                                    definition.Property.Judgment.LeftRightDifference = FindDouble(XNL[k], StringTable.SegmentAt24238Len20());
                                 }
                                 else if (isAccessorPair)
                                 {
@@ -296,24 +296,24 @@ namespace XmlAccess
                                     // A second node that maps to the same slot replaces the first,
                                     // and the other slot stays null. A consumer may find either
                                     // slot empty.
-                                    definition.cpu.FrontFrames[index] = new ImportModel.Definitions.TypeDefinition.PropertyDefinition.AccessorPair();
+                                    definition.Property.FrontFrames[index] = new ImportModel.Definitions.TypeDefinition.PropertyDefinition.AccessorPair();
                                     // The raw text that chose the slot is kept with the entry.
-                                    definition.cpu.FrontFrames[index].RelativePlane = str;
+                                    definition.Property.FrontFrames[index].RelativePlane = str;
 
-                                    definition.cpu.FrontFrames[index].PlaneOperator = FindString(XNL[k], StringTable.SegmentAt24332Len62());
-                                    definition.cpu.FrontFrames[index].PlaneLateral = FindString(XNL[k], StringTable.SegmentAt1274Len48());
-                                    definition.cpu.FrontFrames[index].PlaneClass = FindInt(XNL[k], StringTable.SegmentAt30306Len48());
-                                    definition.cpu.FrontFrames[index].PlaneOperator = FindString(XNL[k], StringTable.SegmentAt25502Len62());
-                                    definition.cpu.FrontFrames[index].PlaneLateral = FindString(XNL[k], StringTable.ReadSegment32428Of48());
-                                    definition.cpu.FrontFrames[index].PlaneClass = FindInt(XNL[k], StringTable.SegmentAt20520Len48());
-                                    definition.cpu.FrontFrames[index].RelativeLeftRight = FindString(XNL[k], StringTable.SegmentAt34420Len36());
-                                    definition.cpu.FrontFrames[index].LeftRightOperator = FindString(XNL[k], StringTable.SegmentAt31020Len22());
-                                    definition.cpu.FrontFrames[index].LeftRightClass = FindInt(XNL[k], StringTable.SegmentAt22132Len22());
-                                    definition.cpu.FrontFrames[index].LeftRightLateral = FindString(XNL[k], StringTable.SegmentAt9150Len26());
-                                    definition.cpu.FrontFrames[index].RelativeUpperLower = FindString(XNL[k], StringTable.SegmentAt35970Len12());
-                                    definition.cpu.FrontFrames[index].HorizontalLength = FindDouble(XNL[k], StringTable.SegmentAt24238Len20());
-                                    definition.cpu.FrontFrames[index].HorizontalLength = FindDouble(XNL[k], StringTable.SegmentAt1590Len20());
-                                    definition.cpu.FrontFrames[index].HorizontalLength = FindDouble(XNL[k], StringTable.SegmentAt1074Len28());
+                                    definition.Property.FrontFrames[index].LeftRightLateral = FindString(XNL[k], StringTable.SegmentAt24332Len62());
+                                    definition.Property.FrontFrames[index].PlaneOperator = FindString(XNL[k], StringTable.SegmentAt1274Len48());
+                                    definition.Property.FrontFrames[index].PlaneClass = FindInt(XNL[k], StringTable.SegmentAt30306Len48());
+                                    definition.Property.FrontFrames[index].LeftRightLateral = FindString(XNL[k], StringTable.SegmentAt25502Len62());
+                                    definition.Property.FrontFrames[index].PlaneOperator = FindString(XNL[k], StringTable.ReadSegment32428Of48());
+                                    definition.Property.FrontFrames[index].PlaneClass = FindInt(XNL[k], StringTable.SegmentAt20520Len48());
+                                    definition.Property.FrontFrames[index].UpperLowerOperator = FindString(XNL[k], StringTable.SegmentAt34420Len36());
+                                    definition.Property.FrontFrames[index].RelativeLeftRight = FindString(XNL[k], StringTable.SegmentAt31020Len22());
+                                    definition.Property.FrontFrames[index].UpperLowerClass = FindInt(XNL[k], StringTable.SegmentAt22132Len22());
+                                    definition.Property.FrontFrames[index].UpperLowerLateral = FindString(XNL[k], StringTable.SegmentAt9150Len26());
+                                    definition.Property.FrontFrames[index].LeftRightOperator = FindString(XNL[k], StringTable.SegmentAt35970Len12());
+                                    definition.Property.FrontFrames[index].HorizontalLength = FindDouble(XNL[k], StringTable.SegmentAt24238Len20());
+                                    definition.Property.FrontFrames[index].HorizontalLength = FindDouble(XNL[k], StringTable.SegmentAt1590Len20());
+                                    definition.Property.FrontFrames[index].HorizontalLength = FindDouble(XNL[k], StringTable.SegmentAt1074Len28());
                                 }
                                 else if (isEventAccessor)
                                 {
@@ -338,23 +338,23 @@ namespace XmlAccess
 
                                     // As with pairs, a repeated slot replaces the earlier entry,
                                     // and any unfilled slot stays null.
-                                    definition.cpu.SideFrames[index] = new ImportModel.Definitions.TypeDefinition.PropertyDefinition.EventAccessor();
-                                    definition.cpu.SideFrames[index].RelativePlane = str;
+                                    definition.Property.SideFrames[index] = new ImportModel.Definitions.TypeDefinition.PropertyDefinition.EventAccessor();
+                                    definition.Property.SideFrames[index].RelativePlane = str;
 
-                                    definition.cpu.SideFrames[index].PlaneOperator = FindString(XNL[k], StringTable.SegmentAt24332Len62());
-                                    definition.cpu.SideFrames[index].PlaneLateral = FindString(XNL[k], StringTable.SegmentAt1274Len48());
-                                    definition.cpu.SideFrames[index].PlaneClass = FindInt(XNL[k], StringTable.SegmentAt30306Len48());
-                                    definition.cpu.SideFrames[index].PlaneOperator = FindString(XNL[k], StringTable.SegmentAt25502Len62());
-                                    definition.cpu.SideFrames[index].PlaneLateral = FindString(XNL[k], StringTable.ReadSegment32428Of48());
-                                    definition.cpu.SideFrames[index].PlaneClass = FindInt(XNL[k], StringTable.SegmentAt20520Len48());
-                                    definition.cpu.SideFrames[index].LeftRightLateral = FindString(XNL[k], StringTable.SegmentAt34420Len36());
-                                    definition.cpu.SideFrames[index].RelativeLeftRight = FindString(XNL[k], StringTable.SegmentAt31020Len22());
-                                    definition.cpu.SideFrames[index].LeftRightClass = FindInt(XNL[k], StringTable.SegmentAt22132Len22());
-                                    definition.cpu.SideFrames[index].LeftRightOperator = FindString(XNL[k], StringTable.SegmentAt9150Len26());
-                                    definition.cpu.SideFrames[index].UpperLowerLateral = FindString(XNL[k], StringTable.SegmentAt35970Len12());
-                                    definition.cpu.SideFrames[index].ParallelLength = FindDouble(XNL[k], StringTable.SegmentAt24238Len20());
-                                    definition.cpu.SideFrames[index].ParallelLength = FindDouble(XNL[k], StringTable.SegmentAt1590Len20());
-                                    definition.cpu.SideFrames[index].ParallelLength = FindDouble(XNL[k], StringTable.SegmentAt1074Len28());
+                                    definition.Property.SideFrames[index].LeftRightOperator = FindString(XNL[k], StringTable.SegmentAt24332Len62());
+                                    definition.Property.SideFrames[index].PlaneOperator = FindString(XNL[k], StringTable.SegmentAt1274Len48());
+                                    definition.Property.SideFrames[index].PlaneClass = FindInt(XNL[k], StringTable.SegmentAt30306Len48());
+                                    definition.Property.SideFrames[index].LeftRightOperator = FindString(XNL[k], StringTable.SegmentAt25502Len62());
+                                    definition.Property.SideFrames[index].PlaneOperator = FindString(XNL[k], StringTable.ReadSegment32428Of48());
+                                    definition.Property.SideFrames[index].PlaneClass = FindInt(XNL[k], StringTable.SegmentAt20520Len48());
+                                    definition.Property.SideFrames[index].RelativeUpperLower = FindString(XNL[k], StringTable.SegmentAt34420Len36());
+                                    definition.Property.SideFrames[index].LeftRightLateral = FindString(XNL[k], StringTable.SegmentAt31020Len22());
+                                    definition.Property.SideFrames[index].UpperLowerClass = FindInt(XNL[k], StringTable.SegmentAt22132Len22());
+                                    definition.Property.SideFrames[index].UpperLowerOperator = FindString(XNL[k], StringTable.SegmentAt9150Len26());
+                                    definition.Property.SideFrames[index].RelativeLeftRight = FindString(XNL[k], StringTable.SegmentAt35970Len12());
+                                    definition.Property.SideFrames[index].ParallelLength = FindDouble(XNL[k], StringTable.SegmentAt24238Len20());
+                                    definition.Property.SideFrames[index].ParallelLength = FindDouble(XNL[k], StringTable.SegmentAt1590Len20());
+                                    definition.Property.SideFrames[index].ParallelLength = FindDouble(XNL[k], StringTable.SegmentAt1074Len28());
                                 }
                             }
                         }

@@ -40,15 +40,15 @@ namespace XmlAccess
             {
                 // An existing list is kept and extended, not replaced, so calling this more than
                 // once adds the same sections again.
-                if (this.TableData.Sections == null)
+                if (this.TableData.Entries == null)
                 {
-                    this.TableData.Sections = new List<ViewStateStore.Section>();
+                    this.TableData.Entries = new List<ViewStateStore.CatalogEntry>();
                 }
                 for (int index = 0; index < NodeAccessors.GetChildNodeCount11(sections); index++)
                 {
-                    ViewStateStore.Section section = new ViewStateStore.Section();
-                    section.Id = this.FindString(NodeAccessors.GetChildNodeAt5513(sections, index), (string)StringTable.SegmentAt38782Len20());
-                    section.Mode = this.FindString(NodeAccessors.GetChildNodeAt5612(sections, index), (string)StringTable.SegmentAt38248Len22());
+                    ViewStateStore.CatalogEntry section = new ViewStateStore.CatalogEntry();
+                    section.LogicalName = this.FindString(NodeAccessors.GetChildNodeAt5513(sections, index), (string)StringTable.SegmentAt38782Len20());
+                    section.Story = this.FindString(NodeAccessors.GetChildNodeAt5612(sections, index), (string)StringTable.SegmentAt38248Len22());
                     // This first pass over the section's children only decides whether the Groups
                     // list is needed. Groups are built in the second pass below.
                     for (int childIndex = 0; childIndex < NodeAccessors.GetChildNodeCount07(NodeAccessors.GetChildNodes3231(NodeAccessors.GetChildNodeAt6114(sections, index))); childIndex++)
@@ -77,9 +77,9 @@ namespace XmlAccess
                         // The Groups list is created only once a child has matched, and only if it
                         // does not already exist. A section with no matching child keeps Groups as
                         // null.
-                        if (matched == true && section.Groups == null)
+                        if (matched == true && section.Items == null)
                         {
-                            section.Groups = new List<ViewStateStore.Section.Group>();
+                            section.Items = new List<ViewStateStore.CatalogEntry.CatalogItem>();
                         }
                     }
                     // The second pass walks the same children again and builds a Group for each
@@ -104,11 +104,11 @@ namespace XmlAccess
                         }
                         if (matched == true)
                         {
-                            ViewStateStore.Section.Group group = new ViewStateStore.Section.Group();
+                            ViewStateStore.CatalogEntry.CatalogItem group = new ViewStateStore.CatalogEntry.CatalogItem();
                             // Number is read as a string and Width as an int. Any failure to
                             // convert is handled inside FindInt.
-                            group.Number = this.FindString(NodeAccessors.GetChildNodeAt6712(NodeAccessors.GetChildNodes3532(NodeAccessors.GetChildNodeAt6615(sections, index)), groupIndex), (string)StringTable.SegmentAt6714Len20());
-                            group.Width = this.FindInt(NodeAccessors.GetChildNodeAt6912(NodeAccessors.GetChildNodes3631(NodeAccessors.GetChildNodeAt6815(sections, index)), groupIndex), (string)StringTable.SegmentAt36558Len16());
+                            group.FloorCategory = this.FindString(NodeAccessors.GetChildNodeAt6712(NodeAccessors.GetChildNodes3532(NodeAccessors.GetChildNodeAt6615(sections, index)), groupIndex), (string)StringTable.SegmentAt6714Len20());
+                            group.Level = this.FindInt(NodeAccessors.GetChildNodeAt6912(NodeAccessors.GetChildNodes3631(NodeAccessors.GetChildNodeAt6815(sections, index)), groupIndex), (string)StringTable.SegmentAt36558Len16());
                             // This pass over the group's children counts progress and decides
                             // whether the Points list is needed. It adds no points, so Points
                             // stays null when no child matches.
@@ -137,9 +137,9 @@ namespace XmlAccess
                                 }
                                 // Points is created at most once per group, so later matches do
                                 // not replace points already collected.
-                                if (matched == true && group.Points == null)
+                                if (matched == true && group.Tags == null)
                                 {
-                                    group.Points = new List<ViewStateStore.Section.Group.Point>();
+                                    group.Tags = new List<ViewStateStore.CatalogEntry.CatalogItem.CatalogTag>();
                                 }
                             }
                             // The second pass over the same children creates the Point objects. It
@@ -164,23 +164,23 @@ namespace XmlAccess
                                 }
                                 if (matched == true)
                                 {
-                                    ViewStateStore.Section.Group.Point point = new ViewStateStore.Section.Group.Point();
+                                    ViewStateStore.CatalogEntry.CatalogItem.CatalogTag point = new ViewStateStore.CatalogEntry.CatalogItem.CatalogTag();
                                     // X, Y and Mode are kept as the raw strings FindString
                                     // returns. No number is parsed here.
-                                    point.X = this.FindString(NodeAccessors.GetChildNodeAt8611(NodeAccessors.GetChildNodes4827(NodeAccessors.GetChildNodeAt859(NodeAccessors.GetChildNodes4727(NodeAccessors.GetChildNodeAt8414(sections, index)), groupIndex)), itemIndex), (string)StringTable.SegmentAt35218Len6());
-                                    point.Y = this.FindString(NodeAccessors.GetChildNodeAt893(NodeAccessors.GetChildNodes5027(NodeAccessors.GetChildNodeAt886(NodeAccessors.GetChildNodes4929(NodeAccessors.GetChildNodeAt876(sections, index)), groupIndex)), itemIndex), (string)StringTable.SegmentAt8104Len8());
-                                    point.Mode = this.FindString(NodeAccessors.GetChildNodeAt92(NodeAccessors.GetChildNodes52(NodeAccessors.GetChildNodeAt91(NodeAccessors.GetChildNodes51(NodeAccessors.GetChildNodeAt90(sections, index)), groupIndex)), itemIndex), (string)StringTable.SegmentAt35046Len10());
-                                    group.Points.Add(point);
+                                    point.FloorHeight = this.FindString(NodeAccessors.GetChildNodeAt8611(NodeAccessors.GetChildNodes4827(NodeAccessors.GetChildNodeAt859(NodeAccessors.GetChildNodes4727(NodeAccessors.GetChildNodeAt8414(sections, index)), groupIndex)), itemIndex), (string)StringTable.SegmentAt35218Len6());
+                                    point.FloorLogicalName = this.FindString(NodeAccessors.GetChildNodeAt893(NodeAccessors.GetChildNodes5027(NodeAccessors.GetChildNodeAt886(NodeAccessors.GetChildNodes4929(NodeAccessors.GetChildNodeAt876(sections, index)), groupIndex)), itemIndex), (string)StringTable.SegmentAt8104Len8());
+                                    point.FloorNumber = this.FindString(NodeAccessors.GetChildNodeAt92(NodeAccessors.GetChildNodes52(NodeAccessors.GetChildNodeAt91(NodeAccessors.GetChildNodes51(NodeAccessors.GetChildNodeAt90(sections, index)), groupIndex)), itemIndex), (string)StringTable.SegmentAt35046Len10());
+                                    group.Tags.Add(point);
                                 }
                             }
                             // The group is added after all of its points, so it enters the section
                             // already complete.
-                            section.Groups.Add(group);
+                            section.Items.Add(group);
                         }
                     }
                     // Every section node yields one Section, even when none of its children
                     // matched.
-                    this.TableData.Sections.Add(section);
+                    this.TableData.Entries.Add(section);
                 }
             }
         }

@@ -87,10 +87,10 @@ namespace XmlAccess
                     // validation pass accepts exactly these six attribute keys.
                     annotation.Id = FindInt(NodeAccessors.AnnotationAt1(nodes, nodeIndex), StringTable.SegmentAt716Len4());
                     annotation.Name = FindString(NodeAccessors.AnnotationAt2(nodes, nodeIndex), StringTable.SegmentAt7810Len8());
-                    annotation.Value1 = FindString(NodeAccessors.AnnotationAt3(nodes, nodeIndex), StringTable.SegmentAt11052Len8());
-                    annotation.Value2 = FindString(NodeAccessors.AnnotationAt4(nodes, nodeIndex), StringTable.SegmentAt33000Len10());
-                    annotation.Value3 = FindString(NodeAccessors.AnnotationAt5(nodes, nodeIndex), StringTable.AnnotationKey5());
-                    annotation.Value4 = FindString(NodeAccessors.AnnotationAt6(nodes, nodeIndex), StringTable.SegmentAt7724Len34());
+                    annotation.Code = FindString(NodeAccessors.AnnotationAt3(nodes, nodeIndex), StringTable.SegmentAt11052Len8());
+                    annotation.Text1 = FindString(NodeAccessors.AnnotationAt4(nodes, nodeIndex), StringTable.SegmentAt33000Len10());
+                    annotation.Text2 = FindString(NodeAccessors.AnnotationAt5(nodes, nodeIndex), StringTable.AnnotationKey5());
+                    annotation.Text3 = FindString(NodeAccessors.AnnotationAt6(nodes, nodeIndex), StringTable.SegmentAt7724Len34());
                     // Allocation pass: creates Header and Grid for each matching child before any
                     // values are read. The section loop below writes into annotation.Header and
                     // annotation.Grid without creating them, so it relies on this loop having run

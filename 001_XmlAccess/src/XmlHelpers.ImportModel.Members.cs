@@ -79,13 +79,9 @@ namespace XmlAccess
                 }
                 public partial class BadgeSpec
                 {
-                    public string Code = "";
                     public string Version = "";
                     public XmlHelpers.ImportModel.Definitions.Annotations.FormHeader Reference;
                     public XmlHelpers.ImportModel.Definitions.Annotations.FormGrid Detail;
-                    public XmlHelpers.ImportModel.Definitions.BadgeSpec.PrimaryPart Primary;
-                    public XmlHelpers.ImportModel.Definitions.BadgeSpec.SecondaryPart Secondary;
-                    public string Label = "";
                     public partial class BadgeReference
                     {
                         public XmlHelpers.ImportModel.Definitions.BadgeSpec.BadgeReference.ViewPart View;
@@ -180,100 +176,6 @@ namespace XmlAccess
                             public string Name = "";
                         }
                     }
-                    public partial class PrimaryPart
-                    {
-                        public XmlHelpers.ImportModel.Definitions.BadgeSpec.PrimaryPart.SectionA ValuesA;
-                        public XmlHelpers.ImportModel.Definitions.BadgeSpec.PrimaryPart.SectionB ValuesB;
-                        public XmlHelpers.ImportModel.Definitions.BadgeSpec.PrimaryPart.SectionC ValuesC;
-                        public XmlHelpers.ImportModel.Definitions.BadgeSpec.PrimaryPart.SectionD ValuesD;
-                        public XmlHelpers.ImportModel.Definitions.BadgeSpec.PrimaryPart.SectionE ValuesE;
-                        public XmlHelpers.ImportModel.Definitions.BadgeSpec.PrimaryPart.SectionF ValuesF;
-                        public partial class SectionA
-                        {
-                            public double Value1;
-                            public double Value2;
-                            public double Value3;
-                        }
-                        public partial class SectionB
-                        {
-                            public double Value1;
-                            public double Value2;
-                            public double Value3;
-                            public double Value4;
-                        }
-                        public partial class SectionC
-                        {
-                            public double Value1;
-                            public double Value2;
-                            public double Value3;
-                        }
-                        public partial class SectionD
-                        {
-                            public double Value1;
-                            public double Value2;
-                            public double Value3;
-                        }
-                        public partial class SectionE
-                        {
-                            public double Value1;
-                            public double Value2;
-                            public double Value3;
-                            public double Value4;
-                            public double Value5;
-                            public double Value6;
-                            public double Value7;
-                            public double Value8;
-                            public double Value9;
-                            public double Value10;
-                            public double Value11;
-                        }
-                        public partial class SectionF
-                        {
-                            public double Value1;
-                            public double Value2;
-                            public double Value3;
-                            public string Text = "";
-                        }
-                    }
-                    public partial class SecondaryPart
-                    {
-                        public double Value1;
-                        public double Value2;
-                        public double Value3;
-                        public XmlHelpers.ImportModel.Definitions.BadgeSpec.SecondaryPart.EntryA[] EntriesA;
-                        public XmlHelpers.ImportModel.Definitions.BadgeSpec.SecondaryPart.EntryB[] EntriesB;
-                        public XmlHelpers.ImportModel.Definitions.BadgeSpec.SecondaryPart.EntryC[] EntriesC;
-                        public XmlHelpers.ImportModel.Definitions.BadgeSpec.SecondaryPart.EntryD[] EntriesD;
-                        public partial class EntryA
-                        {
-                            public string Key = "";
-                            public string Text1 = "";
-                            public string Text2 = "";
-                            public int Number;
-                        }
-                        public partial class EntryB
-                        {
-                            public string Key = "";
-                            public string Text1 = "";
-                            public string Text2 = "";
-                            public int Number;
-                        }
-                        public partial class EntryC
-                        {
-                            public string Key = "";
-                            public string Text1 = "";
-                            public string Text2 = "";
-                            public int Number;
-                        }
-                        public partial class EntryD
-                        {
-                            public string Key = "";
-                            public string Text1 = "";
-                            public string Text2 = "";
-                            public int Number;
-                            public double Value;
-                        }
-                    }
                 }
                 public partial class Annotations
                 {
@@ -281,10 +183,6 @@ namespace XmlAccess
                     public string Tag = "";
                     public string Kind = "";
                     public string Note = "";
-                    public string Value1 = "";
-                    public string Value2 = "";
-                    public string Value3 = "";
-                    public string Value4 = "";
                     public partial class FormHeader
                     {
                         public XmlHelpers.ImportModel.Definitions.Annotations.FormHeader.PairPart Pair;
@@ -415,12 +313,6 @@ namespace XmlAccess
                 {
                     public string Code = "";
                     public string Version = "";
-                    public XmlHelpers.ImportModel.Definitions.TypeDefinition.MethodDefinition cpt;
-                    public XmlHelpers.ImportModel.Definitions.TypeDefinition.PropertyDefinition cpu;
-                    public int cpp;
-                    public string cpq = "";
-                    public string cpr = "";
-                    public string cps = "";
                     public partial class MethodDefinition
                     {
                         public XmlHelpers.ImportModel.Definitions.TypeDefinition.MethodDefinition.PointPart Point;
@@ -518,10 +410,6 @@ namespace XmlAccess
                     public string Code = "";
                     public string Version = "";
                     public string Tag = "";
-                    public string Line = "";
-                    public string Altitude = "";
-                    public string Label = "";
-                    public string TypeName = "";
                     public partial class EntryDetails
                     {
                         public double Height;
@@ -684,15 +572,9 @@ namespace XmlAccess
                 }
                 public partial class Row2
                 {
-                    public string Code = "";
                     public string Version = "";
                     public string Label = "";
                     public XmlHelpers.ImportModel.Definitions.Annotations.FormGrid List;
-                    public XmlHelpers.ImportModel.Definitions.Row2.InlineBlock InlineData;
-                    public XmlHelpers.ImportModel.Definitions.Row2.ListBlock ListData;
-                    public XmlHelpers.ImportModel.Definitions.Row2.ScalarBlock ScalarData;
-                    public string Kind = "";
-                    public string Note = "";
                     public partial class InlineBlock
                     {
                         public XmlHelpers.ImportModel.Definitions.Row2.InlineBlock.SinglePart Single;
@@ -1234,17 +1116,12 @@ namespace XmlAccess
                 }
                 public partial class Chart
                 {
-                    public int Id;
                     public partial class ChartSeries
                     {
                         public partial class Bounds
                         {
                             public string Name = "";
                             public string Code = "";
-                        }
-                        public partial class Option
-                        {
-                            public string Value = "";
                         }
                     }
                     public partial class CallSpec
@@ -1301,28 +1178,6 @@ namespace XmlAccess
                 public partial class HeaderItem
                 {
                     public string Value = "";
-                }
-            }
-        }
-        public partial class ViewStateStore
-        {
-            public System.Collections.Generic.List<ViewStateStore.Section> Sections;
-            public partial class Section
-            {
-                public System.Collections.Generic.List<ViewStateStore.Section.Group> Groups;
-                public string Id = "";
-                public string Mode = "";
-                public partial class Group
-                {
-                    public string Number = "";
-                    public int Width;
-                    public System.Collections.Generic.List<ViewStateStore.Section.Group.Point> Points;
-                    public partial class Point
-                    {
-                        public string X = "";
-                        public string Y = "";
-                        public string Mode = "";
-                    }
                 }
             }
         }

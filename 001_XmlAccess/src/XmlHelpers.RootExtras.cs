@@ -14,32 +14,32 @@ namespace XmlAccess
         {
             this.sourcePath = (string)StringTable.SegmentAt39630Len38();
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 0);
-            if (this.TableData == null || this.TableData.Sections == null)
+            if (this.TableData == null || this.TableData.Entries == null)
             {
                 return;
             }
-            for (int index = 0; index < this.TableData.Sections.Count; index++)
+            for (int index = 0; index < this.TableData.Entries.Count; index++)
             {
-                this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.TableData.Sections.Count * 100));
-                ViewStateStore.Section section = this.TableData.Sections[index];
+                this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.TableData.Entries.Count * 100));
+                ViewStateStore.CatalogEntry section = this.TableData.Entries[index];
                 XmlElement sectionElement = document.CreateElement((string)StringTable.SegmentAt29716Len24());
-                sectionElement.SetAttribute((string)StringTable.SegmentAt38782Len20(), section.Id);
-                sectionElement.SetAttribute((string)StringTable.SegmentAt38248Len22(), section.Mode);
-                if (section.Groups != null)
+                sectionElement.SetAttribute((string)StringTable.SegmentAt38782Len20(), section.LogicalName);
+                sectionElement.SetAttribute((string)StringTable.SegmentAt38248Len22(), section.Story);
+                if (section.Items != null)
                 {
-                    foreach (ViewStateStore.Section.Group group in section.Groups)
+                    foreach (ViewStateStore.CatalogEntry.CatalogItem group in section.Items)
                     {
                         XmlElement groupElement = document.CreateElement((string)StringTable.SegmentAt37202Len24());
-                        groupElement.SetAttribute((string)StringTable.SegmentAt6714Len20(), group.Number);
-                        groupElement.SetAttribute((string)StringTable.SegmentAt36558Len16(), group.Width.ToString());
-                        if (group.Points != null)
+                        groupElement.SetAttribute((string)StringTable.SegmentAt6714Len20(), group.FloorCategory);
+                        groupElement.SetAttribute((string)StringTable.SegmentAt36558Len16(), group.Level.ToString());
+                        if (group.Tags != null)
                         {
-                            foreach (ViewStateStore.Section.Group.Point point in group.Points)
+                            foreach (ViewStateStore.CatalogEntry.CatalogItem.CatalogTag point in group.Tags)
                             {
                                 XmlElement pointElement = document.CreateElement((string)StringTable.SegmentAt36258Len28());
-                                pointElement.SetAttribute((string)StringTable.SegmentAt35218Len6(), point.X);
-                                pointElement.SetAttribute((string)StringTable.SegmentAt8104Len8(), point.Y);
-                                pointElement.SetAttribute((string)StringTable.SegmentAt35046Len10(), point.Mode);
+                                pointElement.SetAttribute((string)StringTable.SegmentAt35218Len6(), point.FloorHeight);
+                                pointElement.SetAttribute((string)StringTable.SegmentAt8104Len8(), point.FloorLogicalName);
+                                pointElement.SetAttribute((string)StringTable.SegmentAt35046Len10(), point.FloorNumber);
                                 groupElement.AppendChild(pointElement);
                             }
                         }

@@ -617,10 +617,10 @@ namespace XmlAccess
                 XmlElement element = NodeAccessors.CreateXmlElement073(document, (string)StringTable.AnnotationQuery());
                 NodeAccessors.SetAttribute1164(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
                 NodeAccessors.SetAttribute1174(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
-                NodeAccessors.SetAttribute1184(element, (string)StringTable.SegmentAt11052Len8(), item.Value1);
-                NodeAccessors.SetAttribute1194(element, (string)StringTable.SegmentAt33000Len10(), item.Value2);
-                NodeAccessors.SetAttribute1204(element, (string)StringTable.AnnotationKey5(), item.Value3);
-                NodeAccessors.SetAttribute1214(element, (string)StringTable.SegmentAt7724Len34(), item.Value4);
+                NodeAccessors.SetAttribute1184(element, (string)StringTable.SegmentAt11052Len8(), item.Code);
+                NodeAccessors.SetAttribute1194(element, (string)StringTable.SegmentAt33000Len10(), item.Text1);
+                NodeAccessors.SetAttribute1204(element, (string)StringTable.AnnotationKey5(), item.Text2);
+                NodeAccessors.SetAttribute1214(element, (string)StringTable.SegmentAt7724Len34(), item.Text3);
                 if (item.Header != null)
                 {
                     XmlElement e17 = NodeAccessors.CreateXmlElement083(document, (string)StringTable.HeaderNode());
@@ -811,7 +811,7 @@ namespace XmlAccess
                 this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.DefinitionData.Charts.Count * 100));
                 var item = this.Model.DefinitionData.Charts[index];
                 XmlElement element = NodeAccessors.CreateXmlElement173(document, (string)StringTable.RecordsXPath());
-                NodeAccessors.SetElementAttribute002(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
+                NodeAccessors.SetElementAttribute002(element, (string)StringTable.SegmentAt716Len4(), item.Index.ToString());
                 NodeAccessors.SetElementAttribute003(element, (string)StringTable.SegmentAt7810Len8(), item.Title);
                 NodeAccessors.SetElementAttribute004(element, (string)StringTable.SegmentAt11052Len8(), item.Caption);
                 NodeAccessors.SetElementAttribute005(element, (string)StringTable.SegmentAt33000Len10(), item.Footer);
@@ -829,7 +829,7 @@ namespace XmlAccess
                             XmlElement e21 = NodeAccessors.CreateXmlElement233(document, (string)StringTable.ReadSegment322Of12());
                             NodeAccessors.SetElementAttribute009(e21, (string)StringTable.SegmentAt10022Len6(), x21.X);
                             NodeAccessors.SetElementAttribute010(e21, (string)StringTable.KeyText(), x21.Y);
-                            NodeAccessors.SetElementAttribute011(e21, (string)StringTable.SegmentAt876Len16(), x21.Value);
+                            NodeAccessors.SetElementAttribute011(e21, (string)StringTable.SegmentAt876Len16(), x21.Z);
                             NodeAccessors.AppendXmlNode182(e17, e21);
                         }
                     }
@@ -1375,10 +1375,10 @@ namespace XmlAccess
                 var item = this.Model.DefinitionData.SchemaEntries[index];
                 XmlElement element = NodeAccessors.CreateXmlElement113(document, (string)StringTable.SegmentAt3064Len26());
                 NodeAccessors.SetXmlAttribute8(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
-                NodeAccessors.SetXmlAttribute9(element, (string)StringTable.SegmentAt7810Len8(), item.Line);
-                NodeAccessors.SetXmlAttribute10(element, (string)StringTable.SegmentAt11052Len8(), item.Altitude);
-                NodeAccessors.SetXmlAttribute11(element, (string)StringTable.SegmentAt33000Len10(), item.Label);
-                NodeAccessors.SetXmlAttribute12(element, (string)StringTable.SegmentAt7336Len20(), item.TypeName);
+                NodeAccessors.SetXmlAttribute9(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
+                NodeAccessors.SetXmlAttribute10(element, (string)StringTable.SegmentAt11052Len8(), item.Material);
+                NodeAccessors.SetXmlAttribute11(element, (string)StringTable.SegmentAt33000Len10(), item.ReferenceCount);
+                NodeAccessors.SetXmlAttribute12(element, (string)StringTable.SegmentAt7336Len20(), item.GeometryType);
                 if (item.Details != null)
                 {
                     XmlElement e16 = NodeAccessors.CreateXmlElement123(document, (string)StringTable.DecodeText26726_48());
@@ -1555,28 +1555,28 @@ namespace XmlAccess
                 XmlElement element = NodeAccessors.CreateXmlElement0142(document, (string)StringTable.SegmentAt28900Len28());
                 NodeAccessors.SetAttribute127(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
                 NodeAccessors.SetAttribute128(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
-                NodeAccessors.SetAttribute129(element, (string)StringTable.SegmentAt11052Len8(), item.Code);
-                NodeAccessors.SetAttribute130(element, (string)StringTable.SegmentAt34966Len24(), item.Kind);
-                NodeAccessors.SetAttribute131(element, (string)StringTable.SegmentAt7724Len34(), item.Note);
-                if (item.InlineData != null)
+                NodeAccessors.SetAttribute129(element, (string)StringTable.SegmentAt11052Len8(), item.Material);
+                NodeAccessors.SetAttribute130(element, (string)StringTable.SegmentAt34966Len24(), item.ReferenceCount);
+                NodeAccessors.SetAttribute131(element, (string)StringTable.SegmentAt7724Len34(), item.UpStepsDirection);
+                if (item.Inline != null)
                 {
                     XmlElement e16 = NodeAccessors.CreateXmlElement0152(document, (string)StringTable.DecodeText22758_40());
-                    if (item.InlineData.Item != null)
+                    if (item.Inline.Item != null)
                     {
                         XmlElement e19 = NodeAccessors.CreateXmlElement0162(document, (string)StringTable.DecodeText33492_46());
-                        NodeAccessors.SetAttribute132(e19, (string)StringTable.SegmentAt780Len10(), item.InlineData.Item.Depth.ToString());
+                        NodeAccessors.SetAttribute132(e19, (string)StringTable.SegmentAt780Len10(), item.Inline.Item.Depth.ToString());
                         NodeAccessors.AppendChildNode016(e16, e19);
                     }
                     NodeAccessors.AppendChildNode017(element, e16);
                 }
-                if (item.ListData != null)
+                if (item.Listing != null)
                 {
                     XmlElement e27 = NodeAccessors.CreateXmlElement017(document, (string)StringTable.DecodeText32130_56());
-                    NodeAccessors.SetAttribute133(e27, (string)StringTable.SegmentAt2006Len30(), item.ListData.ExtentToOtherSide.ToString());
-                    NodeAccessors.SetAttribute134(e27, (string)StringTable.SegmentAt20224Len36(), item.ListData.ExtentToOwnSide.ToString());
-                    if (item.ListData.ItemsC != null)
+                    NodeAccessors.SetAttribute133(e27, (string)StringTable.SegmentAt2006Len30(), item.Listing.ExtentToOtherSide.ToString());
+                    NodeAccessors.SetAttribute134(e27, (string)StringTable.SegmentAt20224Len36(), item.Listing.ExtentToOwnSide.ToString());
+                    if (item.Listing.ItemsC != null)
                     {
-                        foreach (var x32 in item.ListData.ItemsC)
+                        foreach (var x32 in item.Listing.ItemsC)
                         {
                             if (x32 == null) { continue; }
                             XmlElement e32 = NodeAccessors.CreateXmlElement018(document, (string)StringTable.DecodeText34238_20());
@@ -1587,9 +1587,9 @@ namespace XmlAccess
                             NodeAccessors.AppendChildNode018(e27, e32);
                         }
                     }
-                    if (item.ListData.ItemsA != null)
+                    if (item.Listing.ItemsA != null)
                     {
-                        foreach (var x45 in item.ListData.ItemsA)
+                        foreach (var x45 in item.Listing.ItemsA)
                         {
                             if (x45 == null) { continue; }
                             XmlElement e45 = NodeAccessors.CreateXmlElement019(document, (string)StringTable.DecodeText312_44());
@@ -1599,9 +1599,9 @@ namespace XmlAccess
                             NodeAccessors.AppendChildNode019(e27, e45);
                         }
                     }
-                    if (item.ListData.ItemsB != null)
+                    if (item.Listing.ItemsB != null)
                     {
-                        foreach (var x57 in item.ListData.ItemsB)
+                        foreach (var x57 in item.Listing.ItemsB)
                         {
                             if (x57 == null) { continue; }
                             XmlElement e57 = NodeAccessors.CreateXmlElement020(document, (string)StringTable.DecodeText312_22());
@@ -1613,12 +1613,12 @@ namespace XmlAccess
                     }
                     NodeAccessors.AppendChildNode021(element, e27);
                 }
-                if (item.ScalarData != null)
+                if (item.Scalar != null)
                 {
                     XmlElement e71 = NodeAccessors.CreateXmlElement021(document, (string)StringTable.DecodeText20610_42());
-                    NodeAccessors.SetAttribute145(e71, (string)StringTable.SegmentAt12940Len30(), item.ScalarData.LandingPoints);
-                    NodeAccessors.SetAttribute146(e71, (string)StringTable.SegmentAt7528Len24(), item.ScalarData.TreadPoints);
-                    NodeAccessors.SetAttribute147(e71, (string)StringTable.SegmentAt780Len20(), item.ScalarData.HeightDifference.ToString());
+                    NodeAccessors.SetAttribute145(e71, (string)StringTable.SegmentAt12940Len30(), item.Scalar.LandingPoints);
+                    NodeAccessors.SetAttribute146(e71, (string)StringTable.SegmentAt7528Len24(), item.Scalar.TreadPoints);
+                    NodeAccessors.SetAttribute147(e71, (string)StringTable.SegmentAt780Len20(), item.Scalar.HeightDifference.ToString());
                     NodeAccessors.AppendChildNode0222(element, e71);
                 }
                 NodeAccessors.AppendChildNode0232(parent, element);
@@ -1743,124 +1743,124 @@ namespace XmlAccess
                 XmlElement element = NodeAccessors.CreateXmlElement062(document, (string)StringTable.SegmentAt4210Len38());
                 NodeAccessors.SetElementAttribute012(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
                 NodeAccessors.SetElementAttribute013(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
-                NodeAccessors.SetElementAttribute014(element, (string)StringTable.SegmentAt11052Len8(), item.Label);
-                NodeAccessors.SetElementAttribute015(element, (string)StringTable.SegmentAt7724Len34(), item.Code);
-                if (item.Primary != null)
+                NodeAccessors.SetElementAttribute014(element, (string)StringTable.SegmentAt11052Len8(), item.Material);
+                NodeAccessors.SetElementAttribute015(element, (string)StringTable.SegmentAt7724Len34(), item.ReferenceCount);
+                if (item.FontData != null)
                 {
                     XmlElement e15 = NodeAccessors.CreateXmlElement072(document, (string)StringTable.ReadSegment13592Of50());
-                    if (item.Primary.ValuesA != null)
+                    if (item.FontData.Metrics != null)
                     {
                         XmlElement e18 = NodeAccessors.CreateXmlElement082(document, (string)StringTable.SegmentAt11004Len48());
-                        NodeAccessors.SetElementAttribute016(e18, (string)StringTable.SegmentAt23388Len14(), item.Primary.ValuesA.Value1.ToString());
-                        NodeAccessors.SetElementAttribute017(e18, (string)StringTable.SegmentAt22960Len14(), item.Primary.ValuesA.Value2.ToString());
-                        NodeAccessors.SetElementAttribute018(e18, (string)StringTable.SegmentAt780Len10(), item.Primary.ValuesA.Value3.ToString());
+                        NodeAccessors.SetElementAttribute016(e18, (string)StringTable.SegmentAt23388Len14(), item.FontData.Metrics.DegreeX.ToString());
+                        NodeAccessors.SetElementAttribute017(e18, (string)StringTable.SegmentAt22960Len14(), item.FontData.Metrics.SideXA.ToString());
+                        NodeAccessors.SetElementAttribute018(e18, (string)StringTable.SegmentAt780Len10(), item.FontData.Metrics.SideZA.ToString());
                         NodeAccessors.AppendXmlNode06(e15, e18);
                     }
-                    if (item.Primary.ValuesB != null)
+                    if (item.FontData.Bounds != null)
                     {
                         XmlElement e26 = NodeAccessors.CreateXmlElement092(document, (string)StringTable.SegmentAt10028Len62());
-                        NodeAccessors.SetElementAttribute019(e26, (string)StringTable.SegmentAt23388Len14(), item.Primary.ValuesB.Value1.ToString());
-                        NodeAccessors.SetElementAttribute020(e26, (string)StringTable.SegmentAt22960Len14(), item.Primary.ValuesB.Value2.ToString());
-                        NodeAccessors.SetElementAttribute021(e26, (string)StringTable.SegmentAt13666Len20(), item.Primary.ValuesB.Value3.ToString());
-                        NodeAccessors.SetElementAttribute022(e26, (string)StringTable.SegmentAt39058Len18(), item.Primary.ValuesB.Value4.ToString());
+                        NodeAccessors.SetElementAttribute019(e26, (string)StringTable.SegmentAt23388Len14(), item.FontData.Bounds.DegreeY.ToString());
+                        NodeAccessors.SetElementAttribute020(e26, (string)StringTable.SegmentAt22960Len14(), item.FontData.Bounds.SideXB.ToString());
+                        NodeAccessors.SetElementAttribute021(e26, (string)StringTable.SegmentAt13666Len20(), item.FontData.Bounds.SideYB.ToString());
+                        NodeAccessors.SetElementAttribute022(e26, (string)StringTable.SegmentAt39058Len18(), item.FontData.Bounds.SideZB.ToString());
                         NodeAccessors.AppendXmlNode07(e15, e26);
                     }
-                    if (item.Primary.ValuesC != null)
+                    if (item.FontData.Advance != null)
                     {
                         XmlElement e35 = NodeAccessors.CreateXmlElement102(document, (string)StringTable.SegmentAt8296Len56());
-                        NodeAccessors.SetElementAttribute023(e35, (string)StringTable.SegmentAt23388Len14(), item.Primary.ValuesC.Value1.ToString());
-                        NodeAccessors.SetElementAttribute024(e35, (string)StringTable.SegmentAt22960Len14(), item.Primary.ValuesC.Value2.ToString());
-                        NodeAccessors.SetElementAttribute025(e35, (string)StringTable.SegmentAt780Len10(), item.Primary.ValuesC.Value3.ToString());
+                        NodeAccessors.SetElementAttribute023(e35, (string)StringTable.SegmentAt23388Len14(), item.FontData.Advance.ArcA1.ToString());
+                        NodeAccessors.SetElementAttribute024(e35, (string)StringTable.SegmentAt22960Len14(), item.FontData.Advance.ArcA2.ToString());
+                        NodeAccessors.SetElementAttribute025(e35, (string)StringTable.SegmentAt780Len10(), item.FontData.Advance.ArcRadius.ToString());
                         NodeAccessors.AppendXmlNode08(e15, e35);
                     }
-                    if (item.Primary.ValuesD != null)
+                    if (item.FontData.Offset != null)
                     {
                         XmlElement e43 = NodeAccessors.CreateXmlElement112(document, (string)StringTable.ReadSegment7178Of64());
-                        NodeAccessors.SetElementAttribute026(e43, (string)StringTable.SegmentAt2822Len20(), item.Primary.ValuesD.Value1.ToString());
-                        NodeAccessors.SetElementAttribute027(e43, (string)StringTable.SegmentAt714Len26(), item.Primary.ValuesD.Value2.ToString());
-                        NodeAccessors.SetElementAttribute028(e43, (string)StringTable.SegmentAt780Len10(), item.Primary.ValuesD.Value3.ToString());
+                        NodeAccessors.SetElementAttribute026(e43, (string)StringTable.SegmentAt2822Len20(), item.FontData.Offset.ArcB1.ToString());
+                        NodeAccessors.SetElementAttribute027(e43, (string)StringTable.SegmentAt714Len26(), item.FontData.Offset.ArcB2.ToString());
+                        NodeAccessors.SetElementAttribute028(e43, (string)StringTable.SegmentAt780Len10(), item.FontData.Offset.ArcRadius.ToString());
                         NodeAccessors.AppendXmlNode09(e15, e43);
                     }
-                    if (item.Primary.ValuesE != null)
+                    if (item.FontData.Measures != null)
                     {
                         XmlElement e51 = NodeAccessors.CreateXmlElement122(document, (string)StringTable.SegmentAt5452Len54());
-                        NodeAccessors.SetElementAttribute029(e51, (string)StringTable.SegmentAt23388Len14(), item.Primary.ValuesE.Value1.ToString());
-                        NodeAccessors.SetElementAttribute030(e51, (string)StringTable.SegmentAt22960Len14(), item.Primary.ValuesE.Value2.ToString());
-                        NodeAccessors.SetElementAttribute031(e51, (string)StringTable.SegmentAt1540Len32(), item.Primary.ValuesE.Value3.ToString());
-                        NodeAccessors.SetElementAttribute032(e51, (string)StringTable.SegmentAt714Len32(), item.Primary.ValuesE.Value4.ToString());
-                        NodeAccessors.SetElementAttribute033(e51, (string)StringTable.SegmentAt40550Len32(), item.Primary.ValuesE.Value5.ToString());
-                        NodeAccessors.SetElementAttribute034(e51, (string)StringTable.SegmentAt40030Len32(), item.Primary.ValuesE.Value6.ToString());
-                        NodeAccessors.SetElementAttribute035(e51, (string)StringTable.SegmentAt39422Len32(), item.Primary.ValuesE.Value7.ToString());
-                        NodeAccessors.SetElementAttribute036(e51, (string)StringTable.SegmentAt39076Len32(), item.Primary.ValuesE.Value8.ToString());
-                        NodeAccessors.SetElementAttribute037(e51, (string)StringTable.SegmentAt38318Len32(), item.Primary.ValuesE.Value9.ToString());
-                        NodeAccessors.SetElementAttribute038(e51, (string)StringTable.SegmentAt37832Len32(), item.Primary.ValuesE.Value10.ToString());
-                        NodeAccessors.SetElementAttribute039(e51, (string)StringTable.SegmentAt780Len10(), item.Primary.ValuesE.Value11.ToString());
+                        NodeAccessors.SetElementAttribute029(e51, (string)StringTable.SegmentAt23388Len14(), item.FontData.Measures.TopPipeA.ToString());
+                        NodeAccessors.SetElementAttribute030(e51, (string)StringTable.SegmentAt22960Len14(), item.FontData.Measures.TopPipeB.ToString());
+                        NodeAccessors.SetElementAttribute031(e51, (string)StringTable.SegmentAt1540Len32(), item.FontData.Measures.TopPipeHeight.ToString());
+                        NodeAccessors.SetElementAttribute032(e51, (string)StringTable.SegmentAt714Len32(), item.FontData.Measures.TopPipeDiameter.ToString());
+                        NodeAccessors.SetElementAttribute033(e51, (string)StringTable.SegmentAt40550Len32(), item.FontData.Measures.BottomPipeA.ToString());
+                        NodeAccessors.SetElementAttribute034(e51, (string)StringTable.SegmentAt40030Len32(), item.FontData.Measures.BottomPipeB.ToString());
+                        NodeAccessors.SetElementAttribute035(e51, (string)StringTable.SegmentAt39422Len32(), item.FontData.Measures.BottomPipeHeight.ToString());
+                        NodeAccessors.SetElementAttribute036(e51, (string)StringTable.SegmentAt39076Len32(), item.FontData.Measures.BottomPipeDiameter.ToString());
+                        NodeAccessors.SetElementAttribute037(e51, (string)StringTable.SegmentAt38318Len32(), item.FontData.Measures.VerticalPipeSpacing.ToString());
+                        NodeAccessors.SetElementAttribute038(e51, (string)StringTable.SegmentAt37832Len32(), item.FontData.Measures.VerticalPipeDiameter.ToString());
+                        NodeAccessors.SetElementAttribute039(e51, (string)StringTable.SegmentAt780Len10(), item.FontData.Measures.HorizontalPipeDiameter.ToString());
                         NodeAccessors.AppendXmlNode10(e15, e51);
                     }
-                    if (item.Primary.ValuesF != null)
+                    if (item.FontData.Kerning != null)
                     {
                         XmlElement e67 = NodeAccessors.CreateXmlElement132(document, (string)StringTable.SegmentAt4210Len60());
-                        NodeAccessors.SetElementAttribute040(e67, (string)StringTable.SegmentAt714Len10(), item.Primary.ValuesF.Value1.ToString());
-                        NodeAccessors.SetElementAttribute041(e67, (string)StringTable.SegmentAt13666Len20(), item.Primary.ValuesF.Value2.ToString());
-                        NodeAccessors.SetElementAttribute042(e67, (string)StringTable.SegmentAt39058Len18(), item.Primary.ValuesF.Value3.ToString());
-                        NodeAccessors.SetElementAttribute043(e67, (string)StringTable.SegmentAt8104Len8(), item.Primary.ValuesF.Text);
+                        NodeAccessors.SetElementAttribute040(e67, (string)StringTable.SegmentAt714Len10(), item.FontData.Kerning.TopPipeA.ToString());
+                        NodeAccessors.SetElementAttribute041(e67, (string)StringTable.SegmentAt13666Len20(), item.FontData.Kerning.TopPipeB.ToString());
+                        NodeAccessors.SetElementAttribute042(e67, (string)StringTable.SegmentAt39058Len18(), item.FontData.Kerning.TopPipeHeight.ToString());
+                        NodeAccessors.SetElementAttribute043(e67, (string)StringTable.SegmentAt8104Len8(), item.FontData.Kerning.Note);
                         NodeAccessors.AppendXmlNode11(e15, e67);
                     }
                     NodeAccessors.AppendXmlNode12(element, e15);
                 }
-                if (item.Secondary != null)
+                if (item.ParagraphData != null)
                 {
                     XmlElement e78 = NodeAccessors.CreateXmlElement142(document, (string)StringTable.ReadSegment12472Of66());
-                    NodeAccessors.SetElementAttribute044(e78, (string)StringTable.SegmentAt2006Len30(), item.Secondary.Value1.ToString());
-                    NodeAccessors.SetElementAttribute045(e78, (string)StringTable.SegmentAt20224Len36(), item.Secondary.Value2.ToString());
-                    NodeAccessors.SetElementAttribute046(e78, (string)StringTable.SegmentAt11122Len32(), item.Secondary.Value3.ToString());
-                    if (item.Secondary.EntriesD != null)
+                    NodeAccessors.SetElementAttribute044(e78, (string)StringTable.SegmentAt2006Len30(), item.ParagraphData.CenterLineDistance.ToString());
+                    NodeAccessors.SetElementAttribute045(e78, (string)StringTable.SegmentAt20224Len36(), item.ParagraphData.DistanceA.ToString());
+                    NodeAccessors.SetElementAttribute046(e78, (string)StringTable.SegmentAt11122Len32(), item.ParagraphData.DistanceB.ToString());
+                    if (item.ParagraphData.Indents != null)
                     {
-                        foreach (var x84 in item.Secondary.EntriesD)
+                        foreach (var x84 in item.ParagraphData.Indents)
                         {
                             if (x84 == null) { continue; }
                             XmlElement e84 = NodeAccessors.CreateXmlElement152(document, (string)StringTable.ReadSegment7356Of20());
-                            NodeAccessors.SetElementAttribute047(e84, (string)StringTable.SegmentAt10022Len6(), x84.Key);
-                            NodeAccessors.SetElementAttribute048(e84, (string)StringTable.SegmentAt876Len16(), x84.Text1);
-                            NodeAccessors.SetElementAttribute049(e84, (string)StringTable.SegmentAt340Len2(), x84.Text2);
-                            NodeAccessors.SetElementAttribute050(e84, (string)StringTable.SegmentAt128Len2(), x84.Number.ToString());
-                            NodeAccessors.SetElementAttribute051(e84, (string)StringTable.SegmentAt8916Len10(), x84.Value.ToString());
+                            NodeAccessors.SetElementAttribute047(e84, (string)StringTable.SegmentAt10022Len6(), x84.Type);
+                            NodeAccessors.SetElementAttribute048(e84, (string)StringTable.SegmentAt876Len16(), x84.ConvertLandingToTread);
+                            NodeAccessors.SetElementAttribute049(e84, (string)StringTable.SegmentAt340Len2(), x84.RestAgainstBuildingPart);
+                            NodeAccessors.SetElementAttribute050(e84, (string)StringTable.SegmentAt128Len2(), x84.Thickness.ToString());
+                            NodeAccessors.SetElementAttribute051(e84, (string)StringTable.SegmentAt8916Len10(), x84.Width.ToString());
                             NodeAccessors.AppendXmlNode13(e78, e84);
                         }
                     }
-                    if (item.Secondary.EntriesA != null)
+                    if (item.ParagraphData.LinesA != null)
                     {
-                        foreach (var x98 in item.Secondary.EntriesA)
+                        foreach (var x98 in item.ParagraphData.LinesA)
                         {
                             if (x98 == null) { continue; }
                             XmlElement e98 = NodeAccessors.CreateXmlElement073(document, (string)StringTable.ReadSegment7356Of20());
-                            NodeAccessors.SetElementAttribute052(e98, (string)StringTable.SegmentAt876Len16(), x98.Text1);
-                            NodeAccessors.SetElementAttribute053(e98, (string)StringTable.SegmentAt340Len2(), x98.Text2);
-                            NodeAccessors.SetElementAttribute054(e98, (string)StringTable.SegmentAt128Len2(), x98.Number.ToString());
+                            NodeAccessors.SetElementAttribute052(e98, (string)StringTable.SegmentAt876Len16(), x98.Situation);
+                            NodeAccessors.SetElementAttribute053(e98, (string)StringTable.SegmentAt340Len2(), x98.DecorationPillar);
+                            NodeAccessors.SetElementAttribute054(e98, (string)StringTable.SegmentAt128Len2(), x98.Diameter.ToString());
                             NodeAccessors.AppendXmlNode14(e78, e98);
                         }
                     }
-                    if (item.Secondary.EntriesB != null)
+                    if (item.ParagraphData.LinesB != null)
                     {
-                        foreach (var x110 in item.Secondary.EntriesB)
+                        foreach (var x110 in item.ParagraphData.LinesB)
                         {
                             if (x110 == null) { continue; }
                             XmlElement e110 = NodeAccessors.CreateXmlElement083(document, (string)StringTable.ReadSegment7356Of20());
-                            NodeAccessors.SetElementAttribute055(e110, (string)StringTable.SegmentAt876Len16(), x110.Text1);
-                            NodeAccessors.SetElementAttribute056(e110, (string)StringTable.SegmentAt340Len2(), x110.Text2);
-                            NodeAccessors.SetElementAttribute057(e110, (string)StringTable.SegmentAt128Len2(), x110.Number.ToString());
+                            NodeAccessors.SetElementAttribute055(e110, (string)StringTable.SegmentAt876Len16(), x110.Situation);
+                            NodeAccessors.SetElementAttribute056(e110, (string)StringTable.SegmentAt340Len2(), x110.DecorationPillar);
+                            NodeAccessors.SetElementAttribute057(e110, (string)StringTable.SegmentAt128Len2(), x110.Diameter.ToString());
                             NodeAccessors.AppendXmlNode15(e78, e110);
                         }
                     }
-                    if (item.Secondary.EntriesC != null)
+                    if (item.ParagraphData.Tabs != null)
                     {
-                        foreach (var x122 in item.Secondary.EntriesC)
+                        foreach (var x122 in item.ParagraphData.Tabs)
                         {
                             if (x122 == null) { continue; }
                             XmlElement e122 = NodeAccessors.CreateXmlElement093(document, (string)StringTable.ReadSegment7356Of20());
-                            NodeAccessors.SetElementAttribute058(e122, (string)StringTable.SegmentAt876Len16(), x122.Text1);
-                            NodeAccessors.SetElementAttribute059(e122, (string)StringTable.SegmentAt340Len2(), x122.Text2);
-                            NodeAccessors.SetElementAttribute060(e122, (string)StringTable.SegmentAt128Len2(), x122.Number.ToString());
+                            NodeAccessors.SetElementAttribute058(e122, (string)StringTable.SegmentAt876Len16(), x122.Situation);
+                            NodeAccessors.SetElementAttribute059(e122, (string)StringTable.SegmentAt340Len2(), x122.DecorationPillar);
+                            NodeAccessors.SetElementAttribute060(e122, (string)StringTable.SegmentAt128Len2(), x122.Diameter.ToString());
                             NodeAccessors.AppendXmlNode082(e78, e122);
                         }
                     }
@@ -1887,115 +1887,115 @@ namespace XmlAccess
                 this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.DefinitionData.TypeDefinitions.Count * 100));
                 var item = this.Model.DefinitionData.TypeDefinitions[index];
                 XmlElement element = NodeAccessors.CreateXmlElement103(document, (string)StringTable.SegmentAt17976Len26());
-                NodeAccessors.SetElementAttribute061(element, (string)StringTable.SegmentAt716Len4(), item.cpp.ToString());
-                NodeAccessors.SetElementAttribute062(element, (string)StringTable.SegmentAt7810Len8(), item.cpq);
-                NodeAccessors.SetElementAttribute063(element, (string)StringTable.SegmentAt11052Len8(), item.cpr);
-                NodeAccessors.SetElementAttribute064(element, (string)StringTable.SegmentAt7724Len34(), item.cps);
-                if (item.cpt != null)
+                NodeAccessors.SetElementAttribute061(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
+                NodeAccessors.SetElementAttribute062(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
+                NodeAccessors.SetElementAttribute063(element, (string)StringTable.SegmentAt11052Len8(), item.Material);
+                NodeAccessors.SetElementAttribute064(element, (string)StringTable.SegmentAt7724Len34(), item.ReferenceCount);
+                if (item.Method != null)
                 {
                     XmlElement e15 = NodeAccessors.CreateXmlElement113(document, (string)StringTable.ReadSegment23276Of38());
-                    NodeAccessors.SetElementAttribute065(e15, (string)StringTable.SegmentAt6932Len22(), item.cpt.CenterX.ToString());
-                    NodeAccessors.SetElementAttribute066(e15, (string)StringTable.SegmentAt5666Len12(), item.cpt.CenterY.ToString());
-                    NodeAccessors.SetElementAttribute067(e15, (string)StringTable.SegmentAt36646Len26(), item.cpt.CenterZ);
-                    if (item.cpt.Height != null)
+                    NodeAccessors.SetElementAttribute065(e15, (string)StringTable.SegmentAt6932Len22(), item.Method.CenterX.ToString());
+                    NodeAccessors.SetElementAttribute066(e15, (string)StringTable.SegmentAt5666Len12(), item.Method.CenterY.ToString());
+                    NodeAccessors.SetElementAttribute067(e15, (string)StringTable.SegmentAt36646Len26(), item.Method.CenterZ);
+                    if (item.Method.Height != null)
                     {
                         XmlElement e21 = NodeAccessors.CreateXmlElement123(document, (string)StringTable.ReadSegment16594Of44());
-                        NodeAccessors.SetElementAttribute068(e21, (string)StringTable.SegmentAt340Len2(), item.cpt.Height.Height.ToString());
+                        NodeAccessors.SetElementAttribute068(e21, (string)StringTable.SegmentAt340Len2(), item.Method.Height.Height.ToString());
                         NodeAccessors.AppendXmlNode112(e15, e21);
                     }
-                    if (item.cpt.Trunk != null)
+                    if (item.Method.Trunk != null)
                     {
                         XmlElement e27 = NodeAccessors.CreateXmlElement133(document, (string)StringTable.ReadSegment15540Of52());
-                        NodeAccessors.SetElementAttribute069(e27, (string)StringTable.SegmentAt36452Len14(), item.cpt.Trunk.Width.ToString());
-                        NodeAccessors.SetElementAttribute070(e27, (string)StringTable.SegmentAt4078Len30(), item.cpt.Trunk.Thickness.ToString());
-                        NodeAccessors.SetElementAttribute071(e27, (string)StringTable.SegmentAt30850Len40(), item.cpt.Trunk.ThicknessRequired.ToString());
-                        NodeAccessors.SetElementAttribute072(e27, (string)StringTable.SegmentAt5306Len50(), item.cpt.Trunk.OutsideThicknessRequired.ToString());
+                        NodeAccessors.SetElementAttribute069(e27, (string)StringTable.SegmentAt36452Len14(), item.Method.Trunk.Width.ToString());
+                        NodeAccessors.SetElementAttribute070(e27, (string)StringTable.SegmentAt4078Len30(), item.Method.Trunk.Thickness.ToString());
+                        NodeAccessors.SetElementAttribute071(e27, (string)StringTable.SegmentAt30850Len40(), item.Method.Trunk.ThicknessRequired.ToString());
+                        NodeAccessors.SetElementAttribute072(e27, (string)StringTable.SegmentAt5306Len50(), item.Method.Trunk.OutsideThicknessRequired.ToString());
                         NodeAccessors.AppendXmlNode122(e15, e27);
                     }
-                    if (item.cpt.Section != null)
+                    if (item.Method.Section != null)
                     {
                         XmlElement e36 = NodeAccessors.CreateXmlElement143(document, (string)StringTable.ReadSegment20972Of50());
-                        NodeAccessors.SetElementAttribute073(e36, (string)StringTable.SegmentAt3298Len28(), item.cpt.Section.Width.ToString());
-                        NodeAccessors.SetElementAttribute1282(e36, (string)StringTable.SegmentAt36452Len14(), item.cpt.Section.Thickness.ToString());
-                        NodeAccessors.SetElementAttribute1292(e36, (string)StringTable.SegmentAt27874Len48(), item.cpt.Section.ProjectionHeight.ToString());
+                        NodeAccessors.SetElementAttribute073(e36, (string)StringTable.SegmentAt3298Len28(), item.Method.Section.Width.ToString());
+                        NodeAccessors.SetElementAttribute1282(e36, (string)StringTable.SegmentAt36452Len14(), item.Method.Section.Thickness.ToString());
+                        NodeAccessors.SetElementAttribute1292(e36, (string)StringTable.SegmentAt27874Len48(), item.Method.Section.ProjectionHeight.ToString());
                         NodeAccessors.AppendXmlNode132(e15, e36);
                     }
-                    if (item.cpt.Handrail != null)
+                    if (item.Method.Handrail != null)
                     {
                         XmlElement e44 = NodeAccessors.CreateXmlElement153(document, (string)StringTable.ReadSegment26124Of58());
-                        NodeAccessors.SetElementAttribute1302(e44, (string)StringTable.SegmentAt3298Len28(), item.cpt.Handrail.Diameter.ToString());
-                        NodeAccessors.SetElementAttribute1312(e44, (string)StringTable.SegmentAt36452Len14(), item.cpt.Handrail.RadiusA.ToString());
-                        NodeAccessors.SetElementAttribute1322(e44, (string)StringTable.SegmentAt4078Len30(), item.cpt.Handrail.RadiusB.ToString());
-                        NodeAccessors.SetElementAttribute1332(e44, (string)StringTable.SegmentAt27874Len48(), item.cpt.Handrail.RadiusC.ToString());
-                        NodeAccessors.SetElementAttribute1342(e44, (string)StringTable.SegmentAt30850Len40(), item.cpt.Handrail.RadiusD.ToString());
-                        NodeAccessors.SetElementAttribute1352(e44, (string)StringTable.SegmentAt5306Len50(), item.cpt.Handrail.FirstJoint.ToString());
+                        NodeAccessors.SetElementAttribute1302(e44, (string)StringTable.SegmentAt3298Len28(), item.Method.Handrail.Diameter.ToString());
+                        NodeAccessors.SetElementAttribute1312(e44, (string)StringTable.SegmentAt36452Len14(), item.Method.Handrail.RadiusA.ToString());
+                        NodeAccessors.SetElementAttribute1322(e44, (string)StringTable.SegmentAt4078Len30(), item.Method.Handrail.RadiusB.ToString());
+                        NodeAccessors.SetElementAttribute1332(e44, (string)StringTable.SegmentAt27874Len48(), item.Method.Handrail.RadiusC.ToString());
+                        NodeAccessors.SetElementAttribute1342(e44, (string)StringTable.SegmentAt30850Len40(), item.Method.Handrail.RadiusD.ToString());
+                        NodeAccessors.SetElementAttribute1352(e44, (string)StringTable.SegmentAt5306Len50(), item.Method.Handrail.FirstJoint.ToString());
                         NodeAccessors.AppendXmlNode142(e15, e44);
                     }
                     NodeAccessors.AppendXmlNode152(element, e15);
                 }
-                if (item.cpu != null)
+                if (item.Property != null)
                 {
                     XmlElement e57 = NodeAccessors.CreateXmlElement163(document, (string)StringTable.ReadSegment22312Of54());
-                    NodeAccessors.SetElementAttribute1362(e57, (string)StringTable.SegmentAt1704Len22(), item.cpu.FrameWidth.ToString());
-                    NodeAccessors.SetElementAttribute1372(e57, (string)StringTable.SegmentAt2006Len30(), item.cpu.FrameHeight.ToString());
-                    if (item.cpu.Judgment != null)
+                    NodeAccessors.SetElementAttribute1362(e57, (string)StringTable.SegmentAt1704Len22(), item.Property.FrameWidth.ToString());
+                    NodeAccessors.SetElementAttribute1372(e57, (string)StringTable.SegmentAt2006Len30(), item.Property.FrameHeight.ToString());
+                    if (item.Property.Judgment != null)
                     {
                         XmlElement e62 = NodeAccessors.CreateXmlElement173(document, (string)StringTable.ReadSegment8418Of42());
-                        NodeAccessors.SetElementAttribute1382(e62, (string)StringTable.SegmentAt24332Len62(), item.cpu.Judgment.LeftRightOperator);
-                        NodeAccessors.SetElementAttribute1392(e62, (string)StringTable.SegmentAt1274Len48(), item.cpu.Judgment.LeftRightClassification);
-                        NodeAccessors.SetElementAttribute1402(e62, (string)StringTable.SegmentAt30306Len48(), item.cpu.Judgment.PlaneClass.ToString());
-                        NodeAccessors.SetElementAttribute1412(e62, (string)StringTable.SegmentAt25502Len62(), item.cpu.Judgment.LeftRightOperator);
-                        NodeAccessors.SetElementAttribute1422(e62, (string)StringTable.ReadSegment32428Of48(), item.cpu.Judgment.LeftRightClassification);
-                        NodeAccessors.SetElementAttribute1432(e62, (string)StringTable.SegmentAt20520Len48(), item.cpu.Judgment.PlaneClass.ToString());
-                        NodeAccessors.SetElementAttribute1442(e62, (string)StringTable.SegmentAt34420Len36(), item.cpu.Judgment.LeftRightJudgment);
-                        NodeAccessors.SetElementAttribute1452(e62, (string)StringTable.SegmentAt31020Len22(), item.cpu.Judgment.Oblique);
-                        NodeAccessors.SetElementAttribute1462(e62, (string)StringTable.SegmentAt22132Len22(), item.cpu.Judgment.LeftRightClass.ToString());
-                        NodeAccessors.SetElementAttribute1472(e62, (string)StringTable.SegmentAt9150Len26(), item.cpu.Judgment.UpperLowerClassification);
-                        NodeAccessors.SetElementAttribute1482(e62, (string)StringTable.SegmentAt35970Len12(), item.cpu.Judgment.UpperLowerOperator);
-                        NodeAccessors.SetElementAttribute1492(e62, (string)StringTable.SegmentAt24238Len20(), item.cpu.Judgment.LeftRightDifference.ToString());
+                        NodeAccessors.SetElementAttribute1382(e62, (string)StringTable.SegmentAt24332Len62(), item.Property.Judgment.UpperLowerClassification);
+                        NodeAccessors.SetElementAttribute1392(e62, (string)StringTable.SegmentAt1274Len48(), item.Property.Judgment.LeftRightOperator);
+                        NodeAccessors.SetElementAttribute1402(e62, (string)StringTable.SegmentAt30306Len48(), item.Property.Judgment.PlaneClass.ToString());
+                        NodeAccessors.SetElementAttribute1412(e62, (string)StringTable.SegmentAt25502Len62(), item.Property.Judgment.UpperLowerClassification);
+                        NodeAccessors.SetElementAttribute1422(e62, (string)StringTable.ReadSegment32428Of48(), item.Property.Judgment.LeftRightOperator);
+                        NodeAccessors.SetElementAttribute1432(e62, (string)StringTable.SegmentAt20520Len48(), item.Property.Judgment.PlaneClass.ToString());
+                        NodeAccessors.SetElementAttribute1442(e62, (string)StringTable.SegmentAt34420Len36(), item.Property.Judgment.PlaneOperator);
+                        NodeAccessors.SetElementAttribute1452(e62, (string)StringTable.SegmentAt31020Len22(), item.Property.Judgment.LeftRightJudgment);
+                        NodeAccessors.SetElementAttribute1462(e62, (string)StringTable.SegmentAt22132Len22(), item.Property.Judgment.UpperLowerClass.ToString());
+                        NodeAccessors.SetElementAttribute1472(e62, (string)StringTable.SegmentAt9150Len26(), item.Property.Judgment.PlaneJudgment);
+                        NodeAccessors.SetElementAttribute1482(e62, (string)StringTable.SegmentAt35970Len12(), item.Property.Judgment.Oblique);
+                        NodeAccessors.SetElementAttribute1492(e62, (string)StringTable.SegmentAt24238Len20(), item.Property.Judgment.LeftRightDifference.ToString());
                         NodeAccessors.AppendXmlNode162(e57, e62);
                     }
-                    if (item.cpu.SideFrames != null)
+                    if (item.Property.SideFrames != null)
                     {
-                        foreach (var x79 in item.cpu.SideFrames)
+                        foreach (var x79 in item.Property.SideFrames)
                         {
                             if (x79 == null) { continue; }
                             XmlElement e79 = NodeAccessors.CreateXmlElement183(document, (string)StringTable.ReadSegment30660Of64());
                             NodeAccessors.SetElementAttribute1502(e79, (string)StringTable.SegmentAt10022Len6(), x79.RelativePlane);
-                            NodeAccessors.SetElementAttribute1512(e79, (string)StringTable.SegmentAt24332Len62(), x79.PlaneOperator);
-                            NodeAccessors.SetElementAttribute1522(e79, (string)StringTable.SegmentAt1274Len48(), x79.PlaneLateral);
+                            NodeAccessors.SetElementAttribute1512(e79, (string)StringTable.SegmentAt24332Len62(), x79.LeftRightOperator);
+                            NodeAccessors.SetElementAttribute1522(e79, (string)StringTable.SegmentAt1274Len48(), x79.PlaneOperator);
                             NodeAccessors.SetElementAttribute1532(e79, (string)StringTable.SegmentAt30306Len48(), x79.PlaneClass.ToString());
-                            NodeAccessors.SetElementAttribute1542(e79, (string)StringTable.SegmentAt25502Len62(), x79.PlaneOperator);
-                            NodeAccessors.SetElementAttribute1552(e79, (string)StringTable.ReadSegment32428Of48(), x79.PlaneLateral);
+                            NodeAccessors.SetElementAttribute1542(e79, (string)StringTable.SegmentAt25502Len62(), x79.LeftRightOperator);
+                            NodeAccessors.SetElementAttribute1552(e79, (string)StringTable.ReadSegment32428Of48(), x79.PlaneOperator);
                             NodeAccessors.SetElementAttribute156(e79, (string)StringTable.SegmentAt20520Len48(), x79.PlaneClass.ToString());
-                            NodeAccessors.SetElementAttribute157(e79, (string)StringTable.SegmentAt34420Len36(), x79.LeftRightLateral);
-                            NodeAccessors.SetElementAttribute158(e79, (string)StringTable.SegmentAt31020Len22(), x79.RelativeLeftRight);
-                            NodeAccessors.SetElementAttribute159(e79, (string)StringTable.SegmentAt22132Len22(), x79.LeftRightClass.ToString());
-                            NodeAccessors.SetElementAttribute160(e79, (string)StringTable.SegmentAt9150Len26(), x79.LeftRightOperator);
-                            NodeAccessors.SetElementAttribute161(e79, (string)StringTable.SegmentAt35970Len12(), x79.UpperLowerLateral);
+                            NodeAccessors.SetElementAttribute157(e79, (string)StringTable.SegmentAt34420Len36(), x79.RelativeUpperLower);
+                            NodeAccessors.SetElementAttribute158(e79, (string)StringTable.SegmentAt31020Len22(), x79.LeftRightLateral);
+                            NodeAccessors.SetElementAttribute159(e79, (string)StringTable.SegmentAt22132Len22(), x79.UpperLowerClass.ToString());
+                            NodeAccessors.SetElementAttribute160(e79, (string)StringTable.SegmentAt9150Len26(), x79.UpperLowerOperator);
+                            NodeAccessors.SetElementAttribute161(e79, (string)StringTable.SegmentAt35970Len12(), x79.RelativeLeftRight);
                             NodeAccessors.SetElementAttribute162(e79, (string)StringTable.SegmentAt24238Len20(), x79.ParallelLength.ToString());
                             NodeAccessors.SetElementAttribute163(e79, (string)StringTable.SegmentAt1590Len20(), x79.ParallelLength.ToString());
                             NodeAccessors.SetElementAttribute164(e79, (string)StringTable.SegmentAt1074Len28(), x79.ParallelLength.ToString());
                             NodeAccessors.AppendXmlNode172(e57, e79);
                         }
                     }
-                    if (item.cpu.FrontFrames != null)
+                    if (item.Property.FrontFrames != null)
                     {
-                        foreach (var x103 in item.cpu.FrontFrames)
+                        foreach (var x103 in item.Property.FrontFrames)
                         {
                             if (x103 == null) { continue; }
                             XmlElement e103 = NodeAccessors.CreateXmlElement233(document, (string)StringTable.ReadSegment24504Of52());
-                            NodeAccessors.SetElementAttribute165(e103, (string)StringTable.SegmentAt24332Len62(), x103.PlaneOperator);
-                            NodeAccessors.SetElementAttribute166(e103, (string)StringTable.SegmentAt1274Len48(), x103.PlaneLateral);
+                            NodeAccessors.SetElementAttribute165(e103, (string)StringTable.SegmentAt24332Len62(), x103.LeftRightLateral);
+                            NodeAccessors.SetElementAttribute166(e103, (string)StringTable.SegmentAt1274Len48(), x103.PlaneOperator);
                             NodeAccessors.SetElementAttribute167(e103, (string)StringTable.SegmentAt30306Len48(), x103.PlaneClass.ToString());
-                            NodeAccessors.SetElementAttribute168(e103, (string)StringTable.SegmentAt25502Len62(), x103.PlaneOperator);
-                            NodeAccessors.SetElementAttribute169(e103, (string)StringTable.ReadSegment32428Of48(), x103.PlaneLateral);
+                            NodeAccessors.SetElementAttribute168(e103, (string)StringTable.SegmentAt25502Len62(), x103.LeftRightLateral);
+                            NodeAccessors.SetElementAttribute169(e103, (string)StringTable.ReadSegment32428Of48(), x103.PlaneOperator);
                             NodeAccessors.SetElementAttribute170(e103, (string)StringTable.SegmentAt20520Len48(), x103.PlaneClass.ToString());
-                            NodeAccessors.SetAttribute0012(e103, (string)StringTable.SegmentAt34420Len36(), x103.RelativeLeftRight);
-                            NodeAccessors.SetAttribute0022(e103, (string)StringTable.SegmentAt31020Len22(), x103.LeftRightOperator);
-                            NodeAccessors.SetAttribute0032(e103, (string)StringTable.SegmentAt22132Len22(), x103.LeftRightClass.ToString());
-                            NodeAccessors.SetAttribute0042(e103, (string)StringTable.SegmentAt9150Len26(), x103.LeftRightLateral);
-                            NodeAccessors.SetAttribute0662(e103, (string)StringTable.SegmentAt35970Len12(), x103.RelativeUpperLower);
+                            NodeAccessors.SetAttribute0012(e103, (string)StringTable.SegmentAt34420Len36(), x103.UpperLowerOperator);
+                            NodeAccessors.SetAttribute0022(e103, (string)StringTable.SegmentAt31020Len22(), x103.RelativeLeftRight);
+                            NodeAccessors.SetAttribute0032(e103, (string)StringTable.SegmentAt22132Len22(), x103.UpperLowerClass.ToString());
+                            NodeAccessors.SetAttribute0042(e103, (string)StringTable.SegmentAt9150Len26(), x103.UpperLowerLateral);
+                            NodeAccessors.SetAttribute0662(e103, (string)StringTable.SegmentAt35970Len12(), x103.LeftRightOperator);
                             NodeAccessors.SetAttribute0672(e103, (string)StringTable.SegmentAt24238Len20(), x103.HorizontalLength.ToString());
                             NodeAccessors.SetAttribute0682(e103, (string)StringTable.SegmentAt1590Len20(), x103.HorizontalLength.ToString());
                             NodeAccessors.SetAttribute0692(e103, (string)StringTable.SegmentAt1074Len28(), x103.HorizontalLength.ToString());
