@@ -519,7 +519,7 @@ namespace XmlAccess {
                                 // the same four value attributes read into their entries.
                                 if (NodeAccessors.CompareText215(NodeAccessors.GetNodeName2621(NodeAccessors.GetNodeAt726(NodeAccessors.GetChildNodes3420(NodeAccessors.GetNodeAt716(NodeAccessors.GetChildNodes3321(NodeAccessors.GetNodeAt706(records, k)), c)), g)), (string)StringTable.DecodeText26976_36(), true) == 0)
                                 {
-                                    for (int t = 0; t < NodeAccessors.GetItemCount4(NodeAccessors.GetChildItems14(NodeAccessors.GetItemAt42(NodeAccessors.GetChildItems13(NodeAccessors.GetItemAt41(NodeAccessors.GetChildItems12(NodeAccessors.GetItemAt40(records, k)), c)), g))); t++)
+                                    for (int t = 0; t < NodeAccessors.GetItemCount5(NodeAccessors.GetItemAttributes2(NodeAccessors.GetItemAt42(NodeAccessors.GetChildItems13(NodeAccessors.GetItemAt41(NodeAccessors.GetChildItems12(NodeAccessors.GetItemAt40(records, k)), c)), g))); t++)
                                     {
                                         isUnknownNode = true;
                                         if (NodeAccessors.CompareText224(NodeAccessors.GetNodeName2720(NodeAccessors.GetAttributeAt1615(NodeAccessors.GetNodeAttributes199(NodeAccessors.GetNodeAt756(NodeAccessors.GetChildNodes3619(NodeAccessors.GetNodeAt746(NodeAccessors.GetChildNodes3520(NodeAccessors.GetNodeAt736(records, k)), c)), g)), t)), (string)StringTable.SegmentAt10022Len6(), true) == 0)

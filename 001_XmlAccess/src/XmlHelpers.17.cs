@@ -779,11 +779,7 @@ namespace XmlAccess
 								// matching the reading branch.
 								if (NodeAccessors.CompareStrings2313(NodeAccessors.GetNodeName2823((object)NodeAccessors.GetListNode793((object)NodeAccessors.GetChildNodes4721((object)NodeAccessors.GetListNode783((object)NodeAccessors.GetChildNodes4620((object)NodeAccessors.GetListNode773((object)nodes, nodeIndex)), childIndex)), partIndex)), (string)StringTable.SegmentAt8296Len56(), true) == 0)
 								{
-									// This loop is bounded by CountOf6 on ChildList15, while the
-									// comparisons inside use the attribute lists of the shape. The
-									// two counts come from different accessors, and this code does
-									// not show that they agree.
-									for (int valueIndex = 0; valueIndex < NodeAccessors.CountOf6((object)NodeAccessors.ChildList15((object)NodeAccessors.ItemAt72((object)NodeAccessors.ChildList16((object)NodeAccessors.ItemAt73((object)NodeAccessors.GetChildNodes5616((object)NodeAccessors.GetListNode922((object)nodes, nodeIndex)), childIndex)), partIndex))); valueIndex++)
+									for (int valueIndex = 0; valueIndex < NodeAccessors.CountAttributes2((object)NodeAccessors.GetNodeAttributes1113((object)NodeAccessors.ItemAt72((object)NodeAccessors.ChildList16((object)NodeAccessors.ItemAt73((object)NodeAccessors.GetChildNodes5616((object)NodeAccessors.GetListNode922((object)nodes, nodeIndex)), childIndex)), partIndex))); valueIndex++)
 									{
 										isUnknown = true;
 										if (NodeAccessors.CompareStrings2412(NodeAccessors.GetNodeName2916((object)NodeAccessors.GetNodeAttribute15((object)NodeAccessors.GetNodeAttributes1810((object)NodeAccessors.GetListNode823((object)NodeAccessors.GetChildNodes4923((object)NodeAccessors.GetListNode813((object)NodeAccessors.GetChildNodes4821((object)NodeAccessors.GetListNode803((object)nodes, nodeIndex)), childIndex)), partIndex)), valueIndex)), (string)StringTable.SegmentAt23388Len14(), true) == 0)
@@ -929,7 +925,7 @@ namespace XmlAccess
 							for (int attributeIndex = 0; attributeIndex < NodeAccessors.GetAttributeCount19((object)NodeAccessors.GetAttributes410((object)NodeAccessors.GetNodeAt719((object)NodeAccessors.GetChildNodes370((object)NodeAccessors.GetNodeAt619((object)nodes, nodeIndex)), childIndex))); attributeIndex++)
 							{
 								isUnknown = true;
-								if (NodeAccessors.CompareText23(NodeAccessors.TextOf35((object)NodeAccessors.ItemAt178((object)NodeAccessors.ChildList96((object)NodeAccessors.ItemAt179((object)NodeAccessors.ChildList97((object)NodeAccessors.ItemAt180((object)nodes, nodeIndex)), childIndex)), attributeIndex)), (string)StringTable.SegmentAt2006Len30(), true) == 0)
+								if (NodeAccessors.CompareText23(NodeAccessors.GetNodeName1103((object)NodeAccessors.GetAttributeAt170((object)NodeAccessors.GetAttributes131((object)NodeAccessors.ItemAt179((object)NodeAccessors.ChildList97((object)NodeAccessors.ItemAt180((object)nodes, nodeIndex)), childIndex)), attributeIndex)), (string)StringTable.SegmentAt2006Len30(), true) == 0)
 								{
 									isUnknown = false;
 								}
@@ -1061,32 +1057,32 @@ namespace XmlAccess
 								// name read into Value.
 								if (NodeAccessors.CompareStrings2215(NodeAccessors.GetNodeName2725((object)NodeAccessors.GetNodeAt886((object)NodeAccessors.GetChildNodes5715((object)NodeAccessors.GetNodeAt877((object)NodeAccessors.GetChildNodes5617((object)NodeAccessors.GetNodeAt867((object)nodes, nodeIndex)), childIndex)), entryIndex)), (string)StringTable.SegmentAt33280Len66(), true) == 0)
 								{
-									for (int valueIndex = 0; valueIndex < NodeAccessors.NodeListCount174((object)NodeAccessors.ChildList100((object)NodeAccessors.ItemAt183((object)NodeAccessors.ChildList101((object)NodeAccessors.ItemAt184((object)NodeAccessors.ChildList102((object)NodeAccessors.ItemAt185((object)nodes, nodeIndex)), childIndex)), entryIndex))); valueIndex++)
+									for (int valueIndex = 0; valueIndex < NodeAccessors.GetAttributeCount43((object)NodeAccessors.GetAttributes2213((object)NodeAccessors.ItemAt183((object)NodeAccessors.ChildList101((object)NodeAccessors.ItemAt184((object)NodeAccessors.ChildList102((object)NodeAccessors.ItemAt185((object)nodes, nodeIndex)), childIndex)), entryIndex))); valueIndex++)
 									{
 										isUnknown = true;
 										if (NodeAccessors.CompareStrings2314(NodeAccessors.GetNodeName2824((object)NodeAccessors.GetAttributeAt1917((object)NodeAccessors.GetAttributes2312((object)NodeAccessors.GetNodeAt912((object)NodeAccessors.GetChildNodes597((object)NodeAccessors.GetNodeAt903((object)NodeAccessors.GetChildNodes5815((object)NodeAccessors.GetNodeAt894((object)nodes, nodeIndex)), childIndex)), entryIndex)), valueIndex)), (string)StringTable.SegmentAt10022Len6(), true) == 0)
 										{
 											isUnknown = false;
 										}
-										if (NodeAccessors.CompareText24(NodeAccessors.TextOf36((object)NodeAccessors.ItemAt186((object)NodeAccessors.ChildList103((object)NodeAccessors.ItemAt187((object)NodeAccessors.ChildList104((object)NodeAccessors.GetNodeAt932((object)NodeAccessors.GetChildNodes609((object)NodeAccessors.GetNodeAt922((object)nodes, nodeIndex)), childIndex)), entryIndex)), valueIndex)), (string)StringTable.SegmentAt876Len16(), true) == 0)
+										if (NodeAccessors.CompareText24(NodeAccessors.GetNodeName2824((object)NodeAccessors.GetAttributeAt1917((object)NodeAccessors.GetAttributes2312((object)NodeAccessors.ItemAt187((object)NodeAccessors.ChildList104((object)NodeAccessors.GetNodeAt932((object)NodeAccessors.GetChildNodes609((object)NodeAccessors.GetNodeAt922((object)nodes, nodeIndex)), childIndex)), entryIndex)), valueIndex)), (string)StringTable.SegmentAt876Len16(), true) == 0)
 										{
 											isUnknown = false;
 										}
-										if (NodeAccessors.CompareText25(NodeAccessors.TextOf37((object)NodeAccessors.ItemAt188((object)NodeAccessors.ChildList105((object)NodeAccessors.ItemAt189((object)NodeAccessors.ChildList106((object)NodeAccessors.ItemAt190((object)NodeAccessors.ChildList107((object)NodeAccessors.ItemAt191((object)nodes, nodeIndex)), childIndex)), entryIndex)), valueIndex)), (string)StringTable.SegmentAt340Len2(), true) == 0)
+										if (NodeAccessors.CompareText25(NodeAccessors.GetNodeName2824((object)NodeAccessors.GetAttributeAt1917((object)NodeAccessors.GetAttributes2312((object)NodeAccessors.ItemAt189((object)NodeAccessors.ChildList106((object)NodeAccessors.ItemAt190((object)NodeAccessors.ChildList107((object)NodeAccessors.ItemAt191((object)nodes, nodeIndex)), childIndex)), entryIndex)), valueIndex)), (string)StringTable.SegmentAt340Len2(), true) == 0)
 										{
 											isUnknown = false;
 										}
-										if (NodeAccessors.CompareText26(NodeAccessors.TextOf38((object)NodeAccessors.ItemAt192((object)NodeAccessors.ChildList108((object)NodeAccessors.ItemAt193((object)NodeAccessors.ChildList109((object)NodeAccessors.ItemAt194((object)NodeAccessors.ChildList110((object)NodeAccessors.ItemAt195((object)nodes, nodeIndex)), childIndex)), entryIndex)), valueIndex)), (string)StringTable.SegmentAt128Len2(), true) == 0)
+										if (NodeAccessors.CompareText26(NodeAccessors.GetNodeName2824((object)NodeAccessors.GetAttributeAt1917((object)NodeAccessors.GetAttributes2312((object)NodeAccessors.ItemAt193((object)NodeAccessors.ChildList109((object)NodeAccessors.ItemAt194((object)NodeAccessors.ChildList110((object)NodeAccessors.ItemAt195((object)nodes, nodeIndex)), childIndex)), entryIndex)), valueIndex)), (string)StringTable.SegmentAt128Len2(), true) == 0)
 										{
 											isUnknown = false;
 										}
-										if (NodeAccessors.CompareText27(NodeAccessors.TextOf39((object)NodeAccessors.ItemAt196((object)NodeAccessors.ChildList111((object)NodeAccessors.ItemAt197((object)NodeAccessors.ChildList112((object)NodeAccessors.ItemAt198((object)NodeAccessors.ChildList113((object)NodeAccessors.ItemAt199((object)nodes, nodeIndex)), childIndex)), entryIndex)), valueIndex)), (string)StringTable.SegmentAt8916Len10(), true) == 0)
+										if (NodeAccessors.CompareText27(NodeAccessors.GetNodeName2824((object)NodeAccessors.GetAttributeAt1917((object)NodeAccessors.GetAttributes2312((object)NodeAccessors.ItemAt197((object)NodeAccessors.ChildList112((object)NodeAccessors.ItemAt198((object)NodeAccessors.ChildList113((object)NodeAccessors.ItemAt199((object)nodes, nodeIndex)), childIndex)), entryIndex)), valueIndex)), (string)StringTable.SegmentAt8916Len10(), true) == 0)
 										{
 											isUnknown = false;
 										}
 										if (isUnknown)
 										{
-											AddMessage(NodeAccessors.JoinText4(sourcePath, (string)StringTable.ReadSegment8352Of32(), NodeAccessors.TextOf40((object)NodeAccessors.ItemAt200((object)NodeAccessors.ChildList114((object)NodeAccessors.ItemAt201((object)NodeAccessors.ChildList115((object)NodeAccessors.ItemAt202((object)NodeAccessors.ChildList116((object)NodeAccessors.ItemAt203((object)nodes, nodeIndex)), childIndex)), entryIndex)), valueIndex)), (string)StringTable.ReadSegment4076Of2()));
+											AddMessage(NodeAccessors.JoinText4(sourcePath, (string)StringTable.ReadSegment8352Of32(), NodeAccessors.GetNodeName2824((object)NodeAccessors.GetAttributeAt1917((object)NodeAccessors.GetAttributes2312((object)NodeAccessors.ItemAt201((object)NodeAccessors.ChildList115((object)NodeAccessors.ItemAt202((object)NodeAccessors.ChildList116((object)NodeAccessors.ItemAt203((object)nodes, nodeIndex)), childIndex)), entryIndex)), valueIndex)), (string)StringTable.ReadSegment4076Of2()));
 										}
 									}
 								}
