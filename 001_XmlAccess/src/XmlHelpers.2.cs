@@ -77,7 +77,7 @@ namespace XmlAccess
                     {
                         DocumentSettings.HeaderSection.HeaderItem item = new DocumentSettings.HeaderSection.HeaderItem();
                         item.Name = this.FindString(NodeAccessors.ListItem05(headerNodes, i), StringTable.SegmentAt340Len2());
-                        item.Value = this.FindString(NodeAccessors.ListItem06(headerNodes, i), StringTable.SegmentAt876Len16());
+                        item.Description = this.FindString(NodeAccessors.ListItem06(headerNodes, i), StringTable.SegmentAt876Len16());
                         this.Document.Items.Entries.Add(item);
                     }
                 }
@@ -366,7 +366,7 @@ namespace XmlAccess
                                     this.AddMessage(NodeAccessors.JoinFourStrings1(this.sourcePath, StringTable.ReadSegment5192Of34(), NodeAccessors.GetNodeName1(NodeAccessors.NodeAt230(NodeAccessors.GetChildNodes2(NodeAccessors.GetNodeListItem263(NodeAccessors.GetChildNodes1(NodeAccessors.ItemAt23(documentNodes, i)), j)), k)), StringTable.ReadSegment4076Of2()));
                                 }
                                 // The accepted attribute names are the same strings passed to
-                                // FindString for HeaderItem.Name and HeaderItem.Value. Adding a
+                                // FindString for HeaderItem.Name and HeaderItem.Description. Adding a
                                 // field to HeaderItem needs a new accepted name here too.
                                 for (int l = 0; l < NodeAccessors.CountNamedNodes1(NodeAccessors.GetAttributes4(NodeAccessors.NodeAt1410(NodeAccessors.GetChildNodes10(NodeAccessors.NodeAt1311(NodeAccessors.GetChildNodes9(NodeAccessors.NodeAt1210(documentNodes, i)), j)), k))); l++)
                                 {

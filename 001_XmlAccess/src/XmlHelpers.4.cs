@@ -9,7 +9,7 @@ namespace XmlAccess
     {
 
         /// <summary>
-        /// Reads every entry returned by one node query into an ItemRecord3, then checks each
+        /// Reads every entry returned by one node query into a BaseRecord, then checks each
         /// entry's attributes against the known names and adds a message for any others.
         /// </summary>
         private void ImportIndexNodes(System.Xml.XmlDocument document)
@@ -199,7 +199,7 @@ namespace XmlAccess
 
         /// <summary>
         /// Does the same steps as ImportIndexNodes with its own label and node query, and fills
-        /// ItemDetailRecordList with ItemDetailRecord. Both methods read the same attribute names
+        /// BaseRecords2 with BaseRecord2. Both methods read the same attribute names
         /// into the same field numbers. A change to the names in one method needs the same change
         /// in the other, in both its loops.
         /// </summary>

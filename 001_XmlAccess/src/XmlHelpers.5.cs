@@ -8,7 +8,7 @@ namespace XmlAccess
     public partial class XmlHelpers
     {
         /// <summary>
-        /// Reads every record found by the path below into Model.Index.ReportRows, one ReportRow
+        /// Reads every record found by the path below into Model.IndexData.DetailRecords, one DetailRecord
         /// per record. It then makes a second pass that warns about attribute names it does not
         /// recognise. Rows are added before any warning is raised, so a record with unknown
         /// attributes still yields a row. Nothing is rejected or removed.
@@ -24,7 +24,7 @@ namespace XmlAccess
             this.ReportProgress(NodeAccessors.ConcatTwo002(this.sourcePath, StringTable.ReadSegment14108Of10()), 0);
             XmlNodeList xmlNodeList = this.FindNodes(l, StringTable.ReadSegment82Of18());
             // With no matching records the whole body is skipped. The list is not created, so
-            // ReportRows stays null if it was null before, and no final 100 is reported.
+            // DetailRecords stays null if it was null before, and no final 100 is reported.
             if (NodeAccessors.GetNodeListCount3(xmlNodeList) > 0)
             {
                 // The list is created only when null and never cleared. A second import appends to
@@ -33,7 +33,7 @@ namespace XmlAccess
                 {
                     this.Model.IndexData.DetailRecords = new List<XmlHelpers.ImportModel.ConfigIndex.DetailRecord>();
                 }
-                // Records are read in node-list order, so row n in ReportRows comes from the n-th
+                // Records are read in node-list order, so row n in DetailRecords comes from the n-th
                 // record only when the list was empty beforehand.
                 for (int i = 0; i < NodeAccessors.GetNodeListCount5(xmlNodeList); i++)
                 {
@@ -43,7 +43,7 @@ namespace XmlAccess
                     // the division always has a non-zero divisor.
                     this.ReportProgress(NodeAccessors.ConcatTwo003(this.sourcePath, StringTable.ReadSegment14108Of10()), (int)((double)(i + 1) / (double)NodeAccessors.GetNodeListCount4(xmlNodeList) * 100.0));
                     // Each row takes 33 values by attribute name. Fields hold ints, strings or
-                    // doubles depending on the Find method used, and Field11 holds a flag. What
+                    // doubles depending on the Find method used, and Flag holds a flag. What
                     // each Find method returns when an attribute is absent or unparsable is up to
                     // that method.
                     XmlHelpers.ImportModel.ConfigIndex.DetailRecord row = new XmlHelpers.ImportModel.ConfigIndex.DetailRecord();
@@ -57,7 +57,7 @@ namespace XmlAccess
                     row.Text1 = this.FindString(NodeAccessors.GetNodeListItem045(xmlNodeList, i), StringTable.ReadSegment9058Of32());
                     row.Text2 = this.FindString(NodeAccessors.GetNodeListItem046(xmlNodeList, i), StringTable.ReadSegment11340Of28());
                     row.Text3 = this.FindString(NodeAccessors.GetNodeListItem047(xmlNodeList, i), StringTable.DecodeText26642Len28());
-                    // Field11 is the only value read through IsNodeEnabled rather than a Find
+                    // Flag is the only value read through IsNodeEnabled rather than a Find
                     // method.
                     row.Flag = this.IsNodeEnabled(NodeAccessors.GetNodeListItem048(xmlNodeList, i), StringTable.SegmentAt22818Len24());
                     row.Value2 = this.FindDouble(NodeAccessors.GetNodeListItem049(xmlNodeList, i), StringTable.ReadSegment34360Of28());
@@ -251,8 +251,8 @@ namespace XmlAccess
         }
 
         /// <summary>
-        /// Same shape as ImportIndexNodes3, but it fills Model.Index.ReportDetailRows with
-        /// ReportDetailRow objects. It reads the same 33 attribute names into the same field
+        /// Same shape as ImportIndexNodes3, but it fills Model.IndexData.DetailRecords2 with
+        /// DetailRecord2 objects. It reads the same 33 attribute names into the same field
         /// positions. The warning pass here accepts two further names that are not read into any
         /// field.
         /// </summary>
@@ -265,7 +265,7 @@ namespace XmlAccess
             this.ReportProgress(NodeAccessors.ConcatTwo02(this.sourcePath, StringTable.ReadSegment14108Of10()), 0);
             XmlNodeList xmlNodeList = this.FindNodes(l, StringTable.ReadSegment10760Of14());
             // With no matching records nothing is created or reported beyond the initial 0.
-            // ReportDetailRows keeps whatever it held before, including null.
+            // DetailRecords2 keeps whatever it held before, including null.
             if (NodeAccessors.GetNodeListCount02(xmlNodeList) > 0)
             {
                 // The list is appended to and never cleared, so repeated imports accumulate detail
@@ -290,7 +290,7 @@ namespace XmlAccess
                     detailRow.Text1 = this.FindString(NodeAccessors.GetChildNode27(xmlNodeList, i), StringTable.ReadSegment9058Of32());
                     detailRow.Text2 = this.FindString(NodeAccessors.GetChildNode28(xmlNodeList, i), StringTable.ReadSegment11340Of28());
                     detailRow.Text3 = this.FindString(NodeAccessors.GetChildNode29(xmlNodeList, i), StringTable.DecodeText26642Len28());
-                    // Field11 is again the only flag, read through IsNodeEnabled.
+                    // Flag is again the only flag, read through IsNodeEnabled.
                     detailRow.Flag = this.IsNodeEnabled(NodeAccessors.GetChildNode30(xmlNodeList, i), StringTable.SegmentAt22818Len24());
                     detailRow.Value2 = this.FindDouble(NodeAccessors.GetChildNode31(xmlNodeList, i), StringTable.ReadSegment34360Of28());
                     detailRow.Value3 = this.FindDouble(NodeAccessors.GetChildNode32(xmlNodeList, i), StringTable.ReadSegment10600Of28());
@@ -318,7 +318,7 @@ namespace XmlAccess
                     this.Model.IndexData.DetailRecords2.Add(detailRow);
                 }
                 // Warning pass over the detail records. Its name list is the 33 read names plus
-                // the two compared just after Field11's name.
+                // the two compared just after Flag's name.
                 for (int j = 0; j < NodeAccessors.GetChildCount13(xmlNodeList); j++)
                 {
                     for (int k = 0; k < NodeAccessors.GetAttributeCount114(NodeAccessors.GetNodeAttributes1016(NodeAccessors.GetChildNodeAt1118(xmlNodeList, j))); k++)

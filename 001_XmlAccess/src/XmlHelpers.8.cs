@@ -3,7 +3,7 @@ namespace XmlAccess
     public partial class XmlHelpers
     {
         /// <summary>
-        /// Reads every node matched by the entry query into Model.Index.Entries, one EntryRecord
+        /// Reads every node matched by the entry query into Model.IndexData.QuaternaryRecords, one QuaternaryRecord
         /// per node. It then reports each attribute on those nodes that is not one of the twelve
         /// names read below. Nodes are appended in document order after anything already in the
         /// list. Running this twice on the same document therefore adds every entry twice.
@@ -141,7 +141,7 @@ namespace XmlAccess
             }
         }
         /// <summary>
-        /// Same two-pass pattern as ImportEntries2, for GroupRecord items in Model.Index.Groups.
+        /// Same two-pass pattern as ImportEntries2, for RangeRecord items in Model.IndexData.RangeRecords.
         /// Twenty-three attributes are read, and the second loop checks each attribute against the
         /// same twenty-three names. Groups from an earlier import are kept, and a repeated import
         /// appends duplicates.
@@ -322,7 +322,7 @@ namespace XmlAccess
             }
         }
         /// <summary>
-        /// Same two-pass pattern for DetailRecord items in Model.Index.Details, with eleven
+        /// Same two-pass pattern for LinkRecord items in Model.IndexData.LinkRecords, with eleven
         /// attributes read and eleven names checked per attribute. Existing details are kept, and a
         /// repeated import appends duplicates.
         /// </summary>
@@ -439,7 +439,7 @@ namespace XmlAccess
             }
         }
         /// <summary>
-        /// Same two-pass pattern for SummaryRecord items in Model.Index.Summaries, with nine
+        /// Same two-pass pattern for PointRecord items in Model.IndexData.PointRecords, with nine
         /// attributes read and nine names checked. Existing summaries are kept, and a repeated
         /// import appends duplicates.
         /// </summary>

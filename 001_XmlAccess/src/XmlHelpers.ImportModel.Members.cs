@@ -1177,7 +1177,6 @@ namespace XmlAccess
             {
                 public partial class HeaderItem
                 {
-                    public string Value = "";
                 }
             }
         }
