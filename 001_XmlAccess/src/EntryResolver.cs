@@ -424,7 +424,7 @@ namespace XmlAccess
             {
                 if (SettingsReader.IsSameRecord(type, elem, isSolid, isCore))
                 {
-                    elem.Code = type.Code;
+                    elem.Material = type.Material;
                     elem.Version = type.Version;
                     return true;
                 }
@@ -488,7 +488,7 @@ namespace XmlAccess
             {
                 if (SettingsReader.IsSameRecord(type, elem, isSolid, isCore))
                 {
-                    elem.Code = type.Code;
+                    elem.Material = type.Material;
                     elem.Version = type.Version;
                     return true;
                 }
@@ -572,7 +572,7 @@ namespace XmlAccess
             {
                 if (SettingsReader.IsSameRecord(type, elem, isSolid))
                 {
-                    elem.Code = type.Code;
+                    elem.Material = type.Material;
                     elem.Version = type.Version;
                     return true;
                 }

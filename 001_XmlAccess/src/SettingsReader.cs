@@ -1321,7 +1321,7 @@ namespace XmlAccess
             bool k,
             bool l)
         {
-            if (k && i.Code != j.Code)
+            if (k && i.Material != j.Material)
             {
                 return false;
             }
@@ -2015,7 +2015,7 @@ namespace XmlAccess
             bool k,
             bool l)
         {
-            if (k && i.Code != j.Code)
+            if (k && i.Material != j.Material)
             {
                 return false;
             }
@@ -2715,7 +2715,7 @@ namespace XmlAccess
             XmlHelpers.ImportModel.Definitions.Entry j,
             bool k)
         {
-            if (k && i.Code != j.Code)
+            if (k && i.Material != j.Material)
             {
                 return false;
             }

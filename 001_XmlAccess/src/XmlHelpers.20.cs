@@ -37,10 +37,7 @@ namespace XmlAccess
                     ImportModel.Definitions.Entry cls_dataItem = new ImportModel.Definitions.Entry();
                     cls_dataItem.Id = FindInt(xl_list[int_index], (string)StringTable.SegmentAt716Len4());
                     cls_dataItem.Name = FindString(xl_list[int_index], (string)StringTable.SegmentAt7810Len8());
-                    // This second lookup overwrites the Name set on the previous line, so only
-                    // this attribute survives in the entry. Both attribute names are still
-                    // accepted as known in the check further down.
-                    cls_dataItem.Name = FindString(xl_list[int_index], (string)StringTable.SegmentAt11052Len8());
+                    cls_dataItem.Material = FindString(xl_list[int_index], (string)StringTable.SegmentAt11052Len8());
                     // First pass over the children: a new group is assigned for every matching
                     // child, so if several match, only the last group object is kept. This must
                     // run before the second pass, which writes into Group without a null check.

@@ -247,10 +247,10 @@ namespace XmlAccess
                             annotation.Grid.Value1 = FindDouble(NodeAccessors.AnnotationChildAt14(NodeAccessors.AnnotationChildren16(NodeAccessors.AnnotationAt22(nodes, nodeIndex)), sectionIndex), StringTable.GridKey1());
                             annotation.Grid.Value3 = FindDouble(NodeAccessors.AnnotationChildAt15(NodeAccessors.AnnotationChildren17(NodeAccessors.AnnotationAt23(nodes, nodeIndex)), sectionIndex), StringTable.GridKey3());
                             annotation.Grid.Value5 = FindDouble(NodeAccessors.AnnotationChildAt16(NodeAccessors.AnnotationChildren18(NodeAccessors.AnnotationAt24(nodes, nodeIndex)), sectionIndex), StringTable.GridKey5());
-                            // Enabled and Text are read with GridKey7, the same key as Value7.
+                            // Enabled and Name are read with GridKey7, the same key as Value7.
                             // All three values therefore come from one attribute.
                             annotation.Grid.Enabled = IsNodeEnabled(NodeAccessors.AnnotationChildAt17(NodeAccessors.AnnotationChildren19(NodeAccessors.AnnotationAt25(nodes, nodeIndex)), sectionIndex), StringTable.GridKey7());
-                            annotation.Grid.Text = FindString(NodeAccessors.AnnotationChildAt18(NodeAccessors.AnnotationChildren20(NodeAccessors.AnnotationAt26(nodes, nodeIndex)), sectionIndex), StringTable.GridKey7());
+                            annotation.Grid.Name = FindString(NodeAccessors.AnnotationChildAt18(NodeAccessors.AnnotationChildren20(NodeAccessors.AnnotationAt26(nodes, nodeIndex)), sectionIndex), StringTable.GridKey7());
                             // Allocation pass for grid items. It creates every container that the
                             // fill loop below indexes into, so the fill loop never meets a null
                             // descriptor or array.

@@ -213,7 +213,6 @@ namespace XmlAccess
                         public XmlHelpers.ImportModel.Definitions.Annotations.FormGrid.SectionPart Section;
                         public XmlHelpers.ImportModel.Definitions.Annotations.FormGrid.SummaryPart Summary;
                         public XmlHelpers.ImportModel.Definitions.Annotations.FormGrid.JointPart Joint;
-                        public string Text = "";
                         public partial class SectionPart
                         {
                             public string Remark = "";
@@ -311,7 +310,6 @@ namespace XmlAccess
                 }
                 public partial class TypeDefinition
                 {
-                    public string Code = "";
                     public string Version = "";
                     public partial class MethodDefinition
                     {
@@ -407,7 +405,6 @@ namespace XmlAccess
                 }
                 public partial class SchemaEntry
                 {
-                    public string Code = "";
                     public string Version = "";
                     public string Tag = "";
                     public partial class EntryDetails
@@ -610,7 +607,6 @@ namespace XmlAccess
                 }
                 public partial class Entry
                 {
-                    public string Code = "";
                     public string Version = "";
                 }
                 public partial class ReportPage

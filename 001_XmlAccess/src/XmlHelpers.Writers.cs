@@ -652,7 +652,7 @@ namespace XmlAccess
                     NodeAccessors.SetAttribute1324(e35, (string)StringTable.GridKey1(), item.Grid.Value1.ToString());
                     NodeAccessors.SetAttribute1334(e35, (string)StringTable.GridKey3(), item.Grid.Value3.ToString());
                     NodeAccessors.SetAttribute1344(e35, (string)StringTable.GridKey5(), item.Grid.Value5.ToString());
-                    NodeAccessors.SetAttribute1354(e35, (string)StringTable.GridKey7(), item.Grid.Text);
+                    NodeAccessors.SetAttribute1354(e35, (string)StringTable.GridKey7(), item.Grid.Name);
                     if (item.Grid.ClassData != null)
                     {
                         XmlElement e49 = NodeAccessors.CreateXmlElement123(document, (string)StringTable.DecodeText39976_54());
@@ -2266,7 +2266,7 @@ namespace XmlAccess
                 XmlElement element = NodeAccessors.CreateXmlElement0232(document, (string)StringTable.SegmentAt8882Len26());
                 NodeAccessors.SetXmlAttribute23(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
                 NodeAccessors.SetXmlAttribute24(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
-                NodeAccessors.SetXmlAttribute25(element, (string)StringTable.SegmentAt11052Len8(), item.Name);
+                NodeAccessors.SetXmlAttribute25(element, (string)StringTable.SegmentAt11052Len8(), item.Material);
                 if (item.Group != null)
                 {
                     XmlElement e14 = NodeAccessors.CreateXmlElement24(document, (string)StringTable.ReadSegment6954Of54());
