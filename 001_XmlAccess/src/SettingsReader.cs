@@ -2260,11 +2260,11 @@ namespace XmlAccess
             {
                 return false;
             }
-            if (!SettingsReader.IsSameReference(i.Property, j.Property))
+            if (!SettingsReader.IsSameReference(i.Properties, j.Properties))
             {
                 return false;
             }
-            if (!SettingsReader.IsSameDetail(i.Method, j.Method))
+            if (!SettingsReader.IsSameDetail(i.Methods, j.Methods))
             {
                 return false;
             }
@@ -2588,7 +2588,7 @@ namespace XmlAccess
             {
                 return false;
             }
-            if (!SettingsReader.IsSameDetail(i.List, j.List))
+            if (!SettingsReader.IsSameDetail(i.Listing, j.Listing))
             {
                 return false;
             }

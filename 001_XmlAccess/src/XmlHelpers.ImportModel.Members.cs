@@ -11,8 +11,8 @@ namespace XmlAccess
                 public partial class SheetSpec
                 {
                     public string Version = "";
-                    public XmlHelpers.ImportModel.Definitions.Annotations.FormHeader Reference;
-                    public XmlHelpers.ImportModel.Definitions.Annotations.FormGrid Detail;
+                    public XmlHelpers.ImportModel.Definitions.SheetSpec.SheetReference Reference;
+                    public XmlHelpers.ImportModel.Definitions.SheetSpec.SheetDetail Detail;
                     public partial class SheetReference
                     {
                         public XmlHelpers.ImportModel.Definitions.SheetSpec.SheetReference.TargetPart Target;
@@ -80,8 +80,8 @@ namespace XmlAccess
                 public partial class BadgeSpec
                 {
                     public string Version = "";
-                    public XmlHelpers.ImportModel.Definitions.Annotations.FormHeader Reference;
-                    public XmlHelpers.ImportModel.Definitions.Annotations.FormGrid Detail;
+                    public XmlHelpers.ImportModel.Definitions.BadgeSpec.BadgeReference Reference;
+                    public XmlHelpers.ImportModel.Definitions.BadgeSpec.BadgeDetail Detail;
                     public partial class BadgeReference
                     {
                         public XmlHelpers.ImportModel.Definitions.BadgeSpec.BadgeReference.ViewPart View;
@@ -435,8 +435,6 @@ namespace XmlAccess
                 public partial class TypeEntry
                 {
                     public string Version = "";
-                    public XmlHelpers.ImportModel.Definitions.Annotations.FormHeader Property;
-                    public XmlHelpers.ImportModel.Definitions.Annotations.FormGrid Method;
                     public partial class PropertyBlock
                     {
                         public XmlHelpers.ImportModel.Definitions.TypeEntry.PropertyBlock.RangePart Range;
@@ -571,7 +569,6 @@ namespace XmlAccess
                 {
                     public string Version = "";
                     public string Label = "";
-                    public XmlHelpers.ImportModel.Definitions.Annotations.FormGrid List;
                     public partial class InlineBlock
                     {
                         public XmlHelpers.ImportModel.Definitions.Row2.InlineBlock.SinglePart Single;
@@ -1164,15 +1161,6 @@ namespace XmlAccess
                             public double Height;
                         }
                     }
-                }
-            }
-        }
-        public partial class DocumentSettings
-        {
-            public partial class HeaderSection
-            {
-                public partial class HeaderItem
-                {
                 }
             }
         }
