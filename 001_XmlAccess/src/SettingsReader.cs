@@ -384,18 +384,18 @@ namespace XmlAccess
             // Pair wins over Single: when both sides have Pair, Single is never looked at. If only
             // one side has Pair, the check falls through to Single, and unless both have Single
             // the result is false.
-            if (i.Pair != null && j.Pair != null)
+            if (i.Label != null && j.Label != null)
             {
-                if (i.Pair.First != j.Pair.First || i.Pair.Second != j.Pair.Second)
+                if (i.Label.LabelX != j.Label.LabelX || i.Label.LabelY != j.Label.LabelY)
                 {
                     return false;
                 }
             }
             else
             {
-                if (i.Single != null && j.Single != null)
+                if (i.Value != null && j.Value != null)
                 {
-                    if (i.Single.Value != j.Single.Value)
+                    if (i.Value.ValueWidth != j.Value.ValueWidth)
                     {
                         return false;
                     }
@@ -426,16 +426,16 @@ namespace XmlAccess
             }
             // All comparisons use !=. Floating-point fields must match exactly, with no tolerance,
             // and strings compare by value.
-            if (i.Depth != j.Depth || i.Angle != j.Angle || i.Scale != j.Scale || i.Height != j.Height || i.Offset != j.Offset || i.Bottom != j.Bottom || i.Right != j.Right || i.Top != j.Top || i.Left != j.Left || i.Width != j.Width || i.Count != j.Count || i.Name != j.Name)
+            if (i.Value1 != j.Value1 || i.Value2 != j.Value2 || i.Value3 != j.Value3 || i.Value4 != j.Value4 || i.Value5 != j.Value5 || i.Value6 != j.Value6 || i.Value7 != j.Value7 || i.Value8 != j.Value8 || i.Value9 != j.Value9 || i.Value10 != j.Value10 || i.Enabled != j.Enabled || i.Name != j.Name)
             {
                 return false;
             }
             // The alternatives Section, Rows, Summary and Events are tried in that order. The
             // first one present on both sides is the only one compared. If none is present on both
             // sides, nothing in this chain rejects the pair, and only Joint decides.
-            if (i.Section != null && j.Section != null)
+            if (i.ClassData != null && j.ClassData != null)
             {
-                if (i.Section.Code != j.Section.Code || i.Section.Label != j.Section.Label || i.Section.Material != j.Section.Material || i.Section.Grade != j.Section.Grade || i.Section.Name != j.Section.Name || i.Section.Thickness != j.Section.Thickness || i.Section.Offset != j.Section.Offset || i.Section.Angle != j.Section.Angle || i.Section.Scale != j.Section.Scale || i.Section.Pitch != j.Section.Pitch || i.Section.Ratio != j.Section.Ratio || i.Section.Level != j.Section.Level || i.Section.Step != j.Section.Step || i.Section.Size != j.Section.Size || i.Section.Count != j.Section.Count || i.Section.Width != j.Section.Width || i.Section.Height != j.Section.Height || i.Section.Depth != j.Section.Depth || i.Section.Length != j.Section.Length || i.Section.Spacing != j.Section.Spacing || i.Section.Cover != j.Section.Cover || i.Section.Symbol != j.Section.Symbol || i.Section.Kind != j.Section.Kind || i.Section.Shape != j.Section.Shape || i.Section.Note != j.Section.Note || i.Section.Remark != j.Section.Remark)
+                if (i.ClassData.Text1 != j.ClassData.Text1 || i.ClassData.Text2 != j.ClassData.Text2 || i.ClassData.Text3 != j.ClassData.Text3 || i.ClassData.Text4 != j.ClassData.Text4 || i.ClassData.Text5 != j.ClassData.Text5 || i.ClassData.Text6 != j.ClassData.Text6 || i.ClassData.Text7 != j.ClassData.Text7 || i.ClassData.Text8 != j.ClassData.Text8 || i.ClassData.Text9 != j.ClassData.Text9 || i.ClassData.Text10 != j.ClassData.Text10 || i.ClassData.Number1 != j.ClassData.Number1 || i.ClassData.Number2 != j.ClassData.Number2 || i.ClassData.Number3 != j.ClassData.Number3 || i.ClassData.Number4 != j.ClassData.Number4 || i.ClassData.Number5 != j.ClassData.Number5 || i.ClassData.Number6 != j.ClassData.Number6 || i.ClassData.Number7 != j.ClassData.Number7 || i.ClassData.Number8 != j.ClassData.Number8 || i.ClassData.Number9 != j.ClassData.Number9 || i.ClassData.Number10 != j.ClassData.Number10 || i.ClassData.Value1 != j.ClassData.Value1 || i.ClassData.Number11 != j.ClassData.Number11 || i.ClassData.Number12 != j.ClassData.Number12 || i.ClassData.Value2 != j.ClassData.Value2 || i.ClassData.Number13 != j.ClassData.Number13 || i.ClassData.Number14 != j.ClassData.Number14)
                 {
                     return false;
                 }
@@ -452,19 +452,19 @@ namespace XmlAccess
                 {
                     // Rows are compared by position, so the same rows in a different order do not
                     // match.
-                    if (i.Rows[k].Label != j.Rows[k].Label || i.Rows[k].Material != j.Rows[k].Material || i.Rows[k].Grade != j.Rows[k].Grade || i.Rows[k].Remark != j.Rows[k].Remark || i.Rows[k].Code != j.Rows[k].Code || i.Rows[k].Thickness != j.Rows[k].Thickness || i.Rows[k].Offset != j.Rows[k].Offset || i.Rows[k].Angle != j.Rows[k].Angle || i.Rows[k].Scale != j.Rows[k].Scale || i.Rows[k].Pitch != j.Rows[k].Pitch || i.Rows[k].Cover != j.Rows[k].Cover || i.Rows[k].Level != j.Rows[k].Level || i.Rows[k].Step != j.Rows[k].Step || i.Rows[k].Size != j.Rows[k].Size || i.Rows[k].Count != j.Rows[k].Count || i.Rows[k].Width != j.Rows[k].Width || i.Rows[k].Height != j.Rows[k].Height || i.Rows[k].Depth != j.Rows[k].Depth || i.Rows[k].Length != j.Rows[k].Length || i.Rows[k].Spacing != j.Rows[k].Spacing || i.Rows[k].Ratio != j.Rows[k].Ratio || i.Rows[k].Name != j.Rows[k].Name || i.Rows[k].Kind != j.Rows[k].Kind || i.Rows[k].Shape != j.Rows[k].Shape || i.Rows[k].Note != j.Rows[k].Note || i.Rows[k].Group != j.Rows[k].Group || i.Rows[k].Symbol != j.Rows[k].Symbol)
+                    if (i.Rows[k].Text1 != j.Rows[k].Text1 || i.Rows[k].Text2 != j.Rows[k].Text2 || i.Rows[k].Text3 != j.Rows[k].Text3 || i.Rows[k].Text4 != j.Rows[k].Text4 || i.Rows[k].Text5 != j.Rows[k].Text5 || i.Rows[k].Text6 != j.Rows[k].Text6 || i.Rows[k].Text7 != j.Rows[k].Text7 || i.Rows[k].Text8 != j.Rows[k].Text8 || i.Rows[k].Text9 != j.Rows[k].Text9 || i.Rows[k].Text10 != j.Rows[k].Text10 || i.Rows[k].Number1 != j.Rows[k].Number1 || i.Rows[k].Number2 != j.Rows[k].Number2 || i.Rows[k].Number3 != j.Rows[k].Number3 || i.Rows[k].Number4 != j.Rows[k].Number4 || i.Rows[k].Number5 != j.Rows[k].Number5 || i.Rows[k].Number6 != j.Rows[k].Number6 || i.Rows[k].Number7 != j.Rows[k].Number7 || i.Rows[k].Number8 != j.Rows[k].Number8 || i.Rows[k].Number9 != j.Rows[k].Number9 || i.Rows[k].Number10 != j.Rows[k].Number10 || i.Rows[k].Value1 != j.Rows[k].Value1 || i.Rows[k].Number11 != j.Rows[k].Number11 || i.Rows[k].Number12 != j.Rows[k].Number12 || i.Rows[k].Value2 != j.Rows[k].Value2 || i.Rows[k].Number13 != j.Rows[k].Number13 || i.Rows[k].Number14 != j.Rows[k].Number14 || i.Rows[k].Text11 != j.Rows[k].Text11)
                     {
                         return false;
                     }
                 }
             }
-            else if (i.Summary != null && j.Summary != null)
+            else if (i.ConstructorData != null && j.ConstructorData != null)
             {
-                if (i.Summary == null || j.Summary == null)
+                if (i.ConstructorData == null || j.ConstructorData == null)
                 {
                     return false;
                 }
-                if (i.Summary.Code != j.Summary.Code || i.Summary.Label != j.Summary.Label || i.Summary.Material != j.Summary.Material || i.Summary.Name != j.Summary.Name || i.Summary.Height != j.Summary.Height || i.Summary.Depth != j.Summary.Depth || i.Summary.Offset != j.Summary.Offset || i.Summary.Angle != j.Summary.Angle || i.Summary.Width != j.Summary.Width || i.Summary.Length != j.Summary.Length || i.Summary.Thickness != j.Summary.Thickness || i.Summary.Remark != j.Summary.Remark || i.Summary.Symbol != j.Summary.Symbol || i.Summary.Kind != j.Summary.Kind || i.Summary.Grade != j.Summary.Grade)
+                if (i.ConstructorData.Text1 != j.ConstructorData.Text1 || i.ConstructorData.Text2 != j.ConstructorData.Text2 || i.ConstructorData.Text3 != j.ConstructorData.Text3 || i.ConstructorData.Text4 != j.ConstructorData.Text4 || i.ConstructorData.Text5 != j.ConstructorData.Text5 || i.ConstructorData.Text6 != j.ConstructorData.Text6 || i.ConstructorData.Text7 != j.ConstructorData.Text7 || i.ConstructorData.Text8 != j.ConstructorData.Text8 || i.ConstructorData.Number1 != j.ConstructorData.Number1 || i.ConstructorData.Number2 != j.ConstructorData.Number2 || i.ConstructorData.Number3 != j.ConstructorData.Number3 || i.ConstructorData.Value1 != j.ConstructorData.Value1 || i.ConstructorData.Value2 != j.ConstructorData.Value2 || i.ConstructorData.Number4 != j.ConstructorData.Number4 || i.ConstructorData.Number5 != j.ConstructorData.Number5)
                 {
                     return false;
                 }
@@ -477,20 +477,20 @@ namespace XmlAccess
                 }
                 for (int l = 0; l < System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.Annotations.FormGrid.EventDescriptor>(i.Events); l++)
                 {
-                    if (i.Events[l].Author != j.Events[l].Author || i.Events[l].Description != j.Events[l].Description || i.Events[l].Keywords != j.Events[l].Keywords || i.Events[l].Subtitle != j.Events[l].Subtitle || i.Events[l].Height != j.Events[l].Height || i.Events[l].Depth != j.Events[l].Depth || i.Events[l].Offset != j.Events[l].Offset || i.Events[l].Angle != j.Events[l].Angle || i.Events[l].Width != j.Events[l].Width || i.Events[l].Length != j.Events[l].Length || i.Events[l].Thickness != j.Events[l].Thickness || i.Events[l].Title != j.Events[l].Title || i.Events[l].Comment != j.Events[l].Comment || i.Events[l].Label != j.Events[l].Label || i.Events[l].Caption != j.Events[l].Caption || i.Events[l].Notes != j.Events[l].Notes)
+                    if (i.Events[l].Author != j.Events[l].Author || i.Events[l].Description != j.Events[l].Description || i.Events[l].Keywords != j.Events[l].Keywords || i.Events[l].Subtitle != j.Events[l].Subtitle || i.Events[l].Number1 != j.Events[l].Number1 || i.Events[l].Number2 != j.Events[l].Number2 || i.Events[l].Number3 != j.Events[l].Number3 || i.Events[l].Value1 != j.Events[l].Value1 || i.Events[l].Value2 != j.Events[l].Value2 || i.Events[l].Number4 != j.Events[l].Number4 || i.Events[l].Number5 != j.Events[l].Number5 || i.Events[l].Title != j.Events[l].Title || i.Events[l].Comment != j.Events[l].Comment || i.Events[l].Label != j.Events[l].Label || i.Events[l].Caption != j.Events[l].Caption || i.Events[l].Notes != j.Events[l].Notes)
                     {
                         return false;
                     }
                 }
             }
             // Joint is optional. Absent on both sides passes, and present on only one side fails.
-            if (i.Joint != null || j.Joint != null)
+            if (i.EnumData != null || j.EnumData != null)
             {
-                if (i.Joint == null || j.Joint == null)
+                if (i.EnumData == null || j.EnumData == null)
                 {
                     return false;
                 }
-                if (i.Joint.Mode != j.Joint.Mode || i.Joint.Start != j.Joint.Start || i.Joint.End != j.Joint.End)
+                if (i.EnumData.Total != j.EnumData.Total || i.EnumData.Used != j.EnumData.Used || i.EnumData.Reserved != j.EnumData.Reserved)
                 {
                     return false;
                 }
@@ -552,7 +552,7 @@ namespace XmlAccess
             }
             if (i.Header != null && j.Header != null)
             {
-                if (i.Header.Name != j.Header.Name || i.Header.Code != j.Header.Code || i.Header.Label != j.Header.Label)
+                if (i.Header.Value != j.Header.Value || i.Header.Unit != j.Header.Unit || i.Header.Label != j.Header.Label)
                 {
                     return false;
                 }
@@ -617,7 +617,7 @@ namespace XmlAccess
             }
             if (i.Anchor != null && j.Anchor != null)
             {
-                if (i.Anchor.Material != j.Anchor.Material || i.Anchor.Height != j.Anchor.Height || i.Anchor.Depth != j.Anchor.Depth || i.Anchor.Length != j.Anchor.Length || i.Anchor.Thickness != j.Anchor.Thickness || i.Anchor.Name != j.Anchor.Name || i.Anchor.Width != j.Anchor.Width || i.Anchor.Offset != j.Anchor.Offset || i.Anchor.Angle != j.Anchor.Angle || i.Anchor.Code != j.Anchor.Code || i.Anchor.Label != j.Anchor.Label)
+                if (i.Anchor.Yaw != j.Anchor.Yaw || i.Anchor.Pitch != j.Anchor.Pitch || i.Anchor.Roll != j.Anchor.Roll || i.Anchor.Weight != j.Anchor.Weight || i.Anchor.Speed != j.Anchor.Speed || i.Anchor.Name != j.Anchor.Name || i.Anchor.Steps != j.Anchor.Steps || i.Anchor.Frames != j.Anchor.Frames || i.Anchor.Tag != j.Anchor.Tag || i.Anchor.Code != j.Anchor.Code || i.Anchor.Note != j.Anchor.Note)
                 {
                     return false;
                 }
@@ -626,7 +626,7 @@ namespace XmlAccess
             {
                 if (i.Extent != null && j.Extent != null)
                 {
-                    if (i.Extent.Width != j.Extent.Width || i.Extent.Height != j.Extent.Height || i.Extent.Depth != j.Extent.Depth || i.Extent.Length != j.Extent.Length || i.Extent.Thickness != j.Extent.Thickness || i.Extent.Offset != j.Extent.Offset || i.Extent.Angle != j.Extent.Angle || i.Extent.Scale != j.Extent.Scale || i.Extent.Count != j.Extent.Count || i.Extent.Pitch != j.Extent.Pitch || i.Extent.Cover != j.Extent.Cover || i.Extent.Ratio != j.Extent.Ratio || i.Extent.Level != j.Extent.Level || i.Extent.Name != j.Extent.Name || i.Extent.Spacing != j.Extent.Spacing)
+                    if (i.Extent.Label != j.Extent.Label || i.Extent.MinX != j.Extent.MinX || i.Extent.MinY != j.Extent.MinY || i.Extent.MinZ != j.Extent.MinZ || i.Extent.MaxX != j.Extent.MaxX || i.Extent.MaxY != j.Extent.MaxY || i.Extent.MaxZ != j.Extent.MaxZ || i.Extent.OffsetX != j.Extent.OffsetX || i.Extent.OffsetY != j.Extent.OffsetY || i.Extent.OffsetZ != j.Extent.OffsetZ || i.Extent.Padding != j.Extent.Padding || i.Extent.Left != j.Extent.Left || i.Extent.Right != j.Extent.Right || i.Extent.Top != j.Extent.Top || i.Extent.Bottom != j.Extent.Bottom)
                     {
                         return false;
                     }
@@ -635,7 +635,7 @@ namespace XmlAccess
                 {
                     if (i.Zoom != null && j.Zoom != null)
                     {
-                        if (i.Zoom.Width != j.Zoom.Width || i.Zoom.Height != j.Zoom.Height || i.Zoom.Depth != j.Zoom.Depth || i.Zoom.Length != j.Zoom.Length || i.Zoom.Scale != j.Zoom.Scale || i.Zoom.Count != j.Zoom.Count || i.Zoom.Offset != j.Zoom.Offset || i.Zoom.Angle != j.Zoom.Angle || i.Zoom.Name != j.Zoom.Name || i.Zoom.Thickness != j.Zoom.Thickness)
+                        if (i.Zoom.Mode != j.Zoom.Mode || i.Zoom.ScaleX != j.Zoom.ScaleX || i.Zoom.ScaleY != j.Zoom.ScaleY || i.Zoom.ScaleZ != j.Zoom.ScaleZ || i.Zoom.Skew != j.Zoom.Skew || i.Zoom.Damping != j.Zoom.Damping || i.Zoom.Samples != j.Zoom.Samples || i.Zoom.Rounds != j.Zoom.Rounds || i.Zoom.Min != j.Zoom.Min || i.Zoom.Max != j.Zoom.Max)
                         {
                             return false;
                         }
@@ -721,7 +721,7 @@ namespace XmlAccess
             }
             if (i.Meta != null && j.Meta != null)
             {
-                if (i.Meta.Name != j.Meta.Name || i.Meta.Code != j.Meta.Code)
+                if (i.Meta.Key != j.Meta.Key || i.Meta.Value != j.Meta.Value)
                 {
                     return false;
                 }
@@ -786,7 +786,7 @@ namespace XmlAccess
             }
             if (i.Gridlines != null && j.Gridlines != null)
             {
-                if (i.Gridlines.Material != j.Gridlines.Material || i.Gridlines.Height != j.Gridlines.Height || i.Gridlines.Depth != j.Gridlines.Depth || i.Gridlines.Length != j.Gridlines.Length || i.Gridlines.Thickness != j.Gridlines.Thickness || i.Gridlines.Name != j.Gridlines.Name || i.Gridlines.Width != j.Gridlines.Width || i.Gridlines.Offset != j.Gridlines.Offset || i.Gridlines.Angle != j.Gridlines.Angle || i.Gridlines.Code != j.Gridlines.Code || i.Gridlines.Label != j.Gridlines.Label)
+                if (i.Gridlines.Color != j.Gridlines.Color || i.Gridlines.Style != j.Gridlines.Style || i.Gridlines.Spacing != j.Gridlines.Spacing || i.Gridlines.Tag != j.Gridlines.Tag || i.Gridlines.Thickness != j.Gridlines.Thickness || i.Gridlines.Opacity != j.Gridlines.Opacity || i.Gridlines.Dash != j.Gridlines.Dash || i.Gridlines.Offset != j.Gridlines.Offset || i.Gridlines.Major != j.Gridlines.Major || i.Gridlines.Minor != j.Gridlines.Minor || i.Gridlines.Label != j.Gridlines.Label)
                 {
                     return false;
                 }
@@ -795,7 +795,7 @@ namespace XmlAccess
             {
                 if (i.Bounds != null && j.Bounds != null)
                 {
-                    if (i.Bounds.Width != j.Bounds.Width || i.Bounds.Height != j.Bounds.Height || i.Bounds.Depth != j.Bounds.Depth || i.Bounds.Length != j.Bounds.Length || i.Bounds.Thickness != j.Bounds.Thickness || i.Bounds.Offset != j.Bounds.Offset || i.Bounds.Angle != j.Bounds.Angle || i.Bounds.Scale != j.Bounds.Scale || i.Bounds.Count != j.Bounds.Count || i.Bounds.Pitch != j.Bounds.Pitch || i.Bounds.Cover != j.Bounds.Cover || i.Bounds.Ratio != j.Bounds.Ratio || i.Bounds.Level != j.Bounds.Level || i.Bounds.Name != j.Bounds.Name || i.Bounds.Spacing != j.Bounds.Spacing)
+                    if (i.Bounds.Label != j.Bounds.Label || i.Bounds.MinX != j.Bounds.MinX || i.Bounds.MinY != j.Bounds.MinY || i.Bounds.MaxX != j.Bounds.MaxX || i.Bounds.MaxY != j.Bounds.MaxY || i.Bounds.PadX != j.Bounds.PadX || i.Bounds.PadY != j.Bounds.PadY || i.Bounds.ScaleX != j.Bounds.ScaleX || i.Bounds.ScaleY != j.Bounds.ScaleY || i.Bounds.OffsetX != j.Bounds.OffsetX || i.Bounds.OffsetY != j.Bounds.OffsetY || i.Bounds.Left != j.Bounds.Left || i.Bounds.Right != j.Bounds.Right || i.Bounds.Top != j.Bounds.Top || i.Bounds.Bottom != j.Bounds.Bottom)
                     {
                         return false;
                     }
@@ -804,7 +804,7 @@ namespace XmlAccess
                 {
                     if (i.Markers != null && j.Markers != null)
                     {
-                        if (i.Markers.Width != j.Markers.Width || i.Markers.Height != j.Markers.Height || i.Markers.Depth != j.Markers.Depth || i.Markers.Length != j.Markers.Length || i.Markers.Scale != j.Markers.Scale || i.Markers.Count != j.Markers.Count || i.Markers.Offset != j.Markers.Offset || i.Markers.Angle != j.Markers.Angle || i.Markers.Name != j.Markers.Name || i.Markers.Thickness != j.Markers.Thickness)
+                        if (i.Markers.Shape != j.Markers.Shape || i.Markers.X != j.Markers.X || i.Markers.Y != j.Markers.Y || i.Markers.Size != j.Markers.Size || i.Markers.Weight != j.Markers.Weight || i.Markers.Index != j.Markers.Index || i.Markers.Group != j.Markers.Group || i.Markers.Angle != j.Markers.Angle || i.Markers.Radius != j.Markers.Radius || i.Markers.Opacity != j.Markers.Opacity)
                         {
                             return false;
                         }
@@ -900,7 +900,7 @@ namespace XmlAccess
             {
                 if (i.Tip != null && j.Tip != null)
                 {
-                    if (i.Tip.Value != j.Tip.Value)
+                    if (i.Tip.Weight != j.Tip.Weight)
                     {
                         return false;
                     }
@@ -929,13 +929,13 @@ namespace XmlAccess
             {
                 return false;
             }
-            if (i.Offset != j.Offset || i.Tilt != j.Tilt || i.Depth != j.Depth || i.Margin != j.Margin || i.Scale != j.Scale || i.OriginY != j.OriginY || i.Pitch != j.Pitch || i.OriginX != j.OriginX || i.Count != j.Count || i.Zoom != j.Zoom || i.Snapping != j.Snapping || i.Name != j.Name)
+            if (i.Offset != j.Offset || i.Tilt != j.Tilt || i.Depth != j.Depth || i.Margin != j.Margin || i.Scale != j.Scale || i.OriginY != j.OriginY || i.Pitch != j.Pitch || i.OriginX != j.OriginX || i.Spacing != j.Spacing || i.Zoom != j.Zoom || i.Snapping != j.Snapping || i.Name != j.Name)
             {
                 return false;
             }
             if (i.Primary != null && j.Primary != null)
             {
-                if (i.Primary.Code != j.Primary.Code || i.Primary.Label != j.Primary.Label || i.Primary.Material != j.Primary.Material || i.Primary.Grade != j.Primary.Grade || i.Primary.Name != j.Primary.Name || i.Primary.Thickness != j.Primary.Thickness || i.Primary.Offset != j.Primary.Offset || i.Primary.Angle != j.Primary.Angle || i.Primary.Scale != j.Primary.Scale || i.Primary.Pitch != j.Primary.Pitch || i.Primary.Ratio != j.Primary.Ratio || i.Primary.Level != j.Primary.Level || i.Primary.Step != j.Primary.Step || i.Primary.Size != j.Primary.Size || i.Primary.Count != j.Primary.Count || i.Primary.Width != j.Primary.Width || i.Primary.Height != j.Primary.Height || i.Primary.Depth != j.Primary.Depth || i.Primary.Length != j.Primary.Length || i.Primary.Spacing != j.Primary.Spacing || i.Primary.Cover != j.Primary.Cover || i.Primary.Symbol != j.Primary.Symbol || i.Primary.Kind != j.Primary.Kind || i.Primary.Shape != j.Primary.Shape || i.Primary.Note != j.Primary.Note || i.Primary.Remark != j.Primary.Remark)
+                if (i.Primary.Caption != j.Primary.Caption || i.Primary.Label != j.Primary.Label || i.Primary.Tooltip != j.Primary.Tooltip || i.Primary.Format != j.Primary.Format || i.Primary.Style != j.Primary.Style || i.Primary.Color != j.Primary.Color || i.Primary.Font != j.Primary.Font || i.Primary.Alignment != j.Primary.Alignment || i.Primary.Icon != j.Primary.Icon || i.Primary.Tag != j.Primary.Tag || i.Primary.Ratio != j.Primary.Ratio || i.Primary.Row != j.Primary.Row || i.Primary.Column != j.Primary.Column || i.Primary.RowSpan != j.Primary.RowSpan || i.Primary.ColumnSpan != j.Primary.ColumnSpan || i.Primary.MinWidth != j.Primary.MinWidth || i.Primary.MinHeight != j.Primary.MinHeight || i.Primary.MaxWidth != j.Primary.MaxWidth || i.Primary.MaxHeight != j.Primary.MaxHeight || i.Primary.Order != j.Primary.Order || i.Primary.Priority != j.Primary.Priority || i.Primary.Weight != j.Primary.Weight || i.Primary.Left != j.Primary.Left || i.Primary.Right != j.Primary.Right || i.Primary.Top != j.Primary.Top || i.Primary.Bottom != j.Primary.Bottom)
                 {
                     return false;
                 }
@@ -961,7 +961,7 @@ namespace XmlAccess
                 {
                     if (i.Heading != null && j.Heading != null)
                     {
-                        if (i.Heading.Code != j.Heading.Code || i.Heading.Label != j.Heading.Label || i.Heading.Material != j.Heading.Material || i.Heading.Name != j.Heading.Name || i.Heading.Height != j.Heading.Height || i.Heading.Depth != j.Heading.Depth || i.Heading.Offset != j.Heading.Offset || i.Heading.Angle != j.Heading.Angle || i.Heading.Width != j.Heading.Width || i.Heading.Length != j.Heading.Length || i.Heading.Thickness != j.Heading.Thickness || i.Heading.Remark != j.Heading.Remark || i.Heading.Symbol != j.Heading.Symbol || i.Heading.Kind != j.Heading.Kind || i.Heading.Grade != j.Heading.Grade)
+                        if (i.Heading.Caption != j.Heading.Caption || i.Heading.Label != j.Heading.Label || i.Heading.Tooltip != j.Heading.Tooltip || i.Heading.Format != j.Heading.Format || i.Heading.Style != j.Heading.Style || i.Heading.Depth != j.Heading.Depth || i.Heading.Color != j.Heading.Color || i.Heading.Font != j.Heading.Font || i.Heading.Alignment != j.Heading.Alignment || i.Heading.Count != j.Heading.Count || i.Heading.Index != j.Heading.Index || i.Heading.Level != j.Heading.Level || i.Heading.Weight != j.Heading.Weight || i.Heading.Ratio != j.Heading.Ratio || i.Heading.Rank != j.Heading.Rank)
                         {
                             return false;
                         }
@@ -1091,7 +1091,7 @@ namespace XmlAccess
                             // in order. An item sharing none of them never matches.
                             if (i.Items[k].Badge != null && j.Items[k].Badge != null)
                             {
-                                if (i.Items[k].Badge.Name != j.Items[k].Badge.Name || i.Items[k].Badge.Width != j.Items[k].Badge.Width || i.Items[k].Badge.Height != j.Items[k].Badge.Height || i.Items[k].Badge.Code != j.Items[k].Badge.Code || i.Items[k].Badge.Kind != j.Items[k].Badge.Kind)
+                                if (i.Items[k].Badge.Value != j.Items[k].Badge.Value || i.Items[k].Badge.Color != j.Items[k].Badge.Color || i.Items[k].Badge.Format != j.Items[k].Badge.Format || i.Items[k].Badge.Scale != j.Items[k].Badge.Scale || i.Items[k].Badge.Offset != j.Items[k].Badge.Offset)
                                 {
                                     return false;
                                 }
@@ -1100,7 +1100,7 @@ namespace XmlAccess
                             {
                                 if (i.Items[k].Icon != null && j.Items[k].Icon != null)
                                 {
-                                    if (i.Items[k].Icon.Width != j.Items[k].Icon.Width || i.Items[k].Icon.Height != j.Items[k].Icon.Height || i.Items[k].Icon.Depth != j.Items[k].Icon.Depth || i.Items[k].Icon.Angle != j.Items[k].Icon.Angle || i.Items[k].Icon.Name != j.Items[k].Icon.Name || i.Items[k].Icon.Code != j.Items[k].Icon.Code || i.Items[k].Icon.Kind != j.Items[k].Icon.Kind || i.Items[k].Icon.Label != j.Items[k].Icon.Label || i.Items[k].Icon.Note != j.Items[k].Icon.Note || i.Items[k].Icon.Mark != j.Items[k].Icon.Mark)
+                                    if (i.Items[k].Icon.Color != j.Items[k].Icon.Color || i.Items[k].Icon.Set != j.Items[k].Icon.Set || i.Items[k].Icon.Variant != j.Items[k].Icon.Variant || i.Items[k].Icon.Tint != j.Items[k].Icon.Tint || i.Items[k].Icon.Name != j.Items[k].Icon.Name || i.Items[k].Icon.Alt != j.Items[k].Icon.Alt || i.Items[k].Icon.Size != j.Items[k].Icon.Size || i.Items[k].Icon.Rotation != j.Items[k].Icon.Rotation || i.Items[k].Icon.Opacity != j.Items[k].Icon.Opacity || i.Items[k].Icon.Inset != j.Items[k].Icon.Inset)
                                     {
                                         return false;
                                     }
@@ -1109,7 +1109,7 @@ namespace XmlAccess
                                 {
                                     if (i.Items[k].Label != null && j.Items[k].Label != null)
                                     {
-                                        if (i.Items[k].Label.Name != j.Items[k].Label.Name || i.Items[k].Label.Width != j.Items[k].Label.Width || i.Items[k].Label.Height != j.Items[k].Label.Height || i.Items[k].Label.Code != j.Items[k].Label.Code || i.Items[k].Label.Kind != j.Items[k].Label.Kind || i.Items[k].Label.Note != j.Items[k].Label.Note)
+                                        if (i.Items[k].Label.Text != j.Items[k].Label.Text || i.Items[k].Label.Width != j.Items[k].Label.Width || i.Items[k].Label.Height != j.Items[k].Label.Height || i.Items[k].Label.Font != j.Items[k].Label.Font || i.Items[k].Label.Color != j.Items[k].Label.Color || i.Items[k].Label.Alignment != j.Items[k].Label.Alignment)
                                         {
                                             return false;
                                         }
@@ -1118,7 +1118,7 @@ namespace XmlAccess
                                     {
                                         if (i.Items[k].Link != null && j.Items[k].Link != null)
                                         {
-                                            if (i.Items[k].Link.Name != j.Items[k].Link.Name || i.Items[k].Link.Width != j.Items[k].Link.Width || i.Items[k].Link.Height != j.Items[k].Link.Height || i.Items[k].Link.Code != j.Items[k].Link.Code || i.Items[k].Link.Kind != j.Items[k].Link.Kind)
+                                            if (i.Items[k].Link.Target != j.Items[k].Link.Target || i.Items[k].Link.Label != j.Items[k].Link.Label || i.Items[k].Link.Url != j.Items[k].Link.Url || i.Items[k].Link.Weight != j.Items[k].Link.Weight || i.Items[k].Link.Depth != j.Items[k].Link.Depth)
                                             {
                                                 return false;
                                             }
@@ -1127,7 +1127,7 @@ namespace XmlAccess
                                         {
                                             if (i.Items[k].Bar != null && j.Items[k].Bar != null)
                                             {
-                                                if (i.Items[k].Bar.Name != j.Items[k].Bar.Name || i.Items[k].Bar.Width != j.Items[k].Bar.Width || i.Items[k].Bar.Height != j.Items[k].Bar.Height || i.Items[k].Bar.Depth != j.Items[k].Bar.Depth || i.Items[k].Bar.Code != j.Items[k].Bar.Code || i.Items[k].Bar.Kind != j.Items[k].Bar.Kind || i.Items[k].Bar.Note != j.Items[k].Bar.Note || i.Items[k].Bar.Mark != j.Items[k].Bar.Mark || i.Items[k].Bar.Label != j.Items[k].Bar.Label || i.Items[k].Bar.Group != j.Items[k].Bar.Group)
+                                                if (i.Items[k].Bar.Color != j.Items[k].Bar.Color || i.Items[k].Bar.Fill != j.Items[k].Bar.Fill || i.Items[k].Bar.Track != j.Items[k].Bar.Track || i.Items[k].Bar.Tag != j.Items[k].Bar.Tag || i.Items[k].Bar.Unit != j.Items[k].Bar.Unit || i.Items[k].Bar.Style != j.Items[k].Bar.Style || i.Items[k].Bar.Value != j.Items[k].Bar.Value || i.Items[k].Bar.Max != j.Items[k].Bar.Max || i.Items[k].Bar.Label != j.Items[k].Bar.Label || i.Items[k].Bar.Min != j.Items[k].Bar.Min)
                                                 {
                                                     return false;
                                                 }
@@ -1174,7 +1174,7 @@ namespace XmlAccess
                                 }
                                 if (i.Elements[l].Line != null && j.Elements[l].Line != null)
                                 {
-                                    if (i.Elements[l].Line.Name != j.Elements[l].Line.Name || i.Elements[l].Line.Width != j.Elements[l].Line.Width || i.Elements[l].Line.Height != j.Elements[l].Line.Height || i.Elements[l].Line.Code != j.Elements[l].Line.Code || i.Elements[l].Line.Kind != j.Elements[l].Line.Kind)
+                                    if (i.Elements[l].Line.Start != j.Elements[l].Line.Start || i.Elements[l].Line.End != j.Elements[l].Line.End || i.Elements[l].Line.Color != j.Elements[l].Line.Color || i.Elements[l].Line.Length != j.Elements[l].Line.Length || i.Elements[l].Line.Angle != j.Elements[l].Line.Angle)
                                     {
                                         return false;
                                     }
@@ -1183,7 +1183,7 @@ namespace XmlAccess
                                 {
                                     if (i.Elements[l].Span != null && j.Elements[l].Span != null)
                                     {
-                                        if (i.Elements[l].Span.Width != j.Elements[l].Span.Width || i.Elements[l].Span.Height != j.Elements[l].Span.Height || i.Elements[l].Span.Depth != j.Elements[l].Span.Depth || i.Elements[l].Span.Angle != j.Elements[l].Span.Angle || i.Elements[l].Span.Name != j.Elements[l].Span.Name || i.Elements[l].Span.Code != j.Elements[l].Span.Code || i.Elements[l].Span.Kind != j.Elements[l].Span.Kind || i.Elements[l].Span.Label != j.Elements[l].Span.Label || i.Elements[l].Span.Note != j.Elements[l].Span.Note || i.Elements[l].Span.Mark != j.Elements[l].Span.Mark)
+                                        if (i.Elements[l].Span.Color != j.Elements[l].Span.Color || i.Elements[l].Span.Style != j.Elements[l].Span.Style || i.Elements[l].Span.Arrow != j.Elements[l].Span.Arrow || i.Elements[l].Span.Tag != j.Elements[l].Span.Tag || i.Elements[l].Span.Name != j.Elements[l].Span.Name || i.Elements[l].Span.X1 != j.Elements[l].Span.X1 || i.Elements[l].Span.Y1 != j.Elements[l].Span.Y1 || i.Elements[l].Span.Label != j.Elements[l].Span.Label || i.Elements[l].Span.X2 != j.Elements[l].Span.X2 || i.Elements[l].Span.Y2 != j.Elements[l].Span.Y2)
                                         {
                                             return false;
                                         }
@@ -1192,7 +1192,7 @@ namespace XmlAccess
                                     {
                                         if (i.Elements[l].Box != null && j.Elements[l].Box != null)
                                         {
-                                            if (i.Elements[l].Box.Name != j.Elements[l].Box.Name || i.Elements[l].Box.Width != j.Elements[l].Box.Width || i.Elements[l].Box.Height != j.Elements[l].Box.Height || i.Elements[l].Box.Code != j.Elements[l].Box.Code || i.Elements[l].Box.Kind != j.Elements[l].Box.Kind || i.Elements[l].Box.Note != j.Elements[l].Box.Note)
+                                            if (i.Elements[l].Box.Text != j.Elements[l].Box.Text || i.Elements[l].Box.Width != j.Elements[l].Box.Width || i.Elements[l].Box.Height != j.Elements[l].Box.Height || i.Elements[l].Box.Color != j.Elements[l].Box.Color || i.Elements[l].Box.Font != j.Elements[l].Box.Font || i.Elements[l].Box.Alignment != j.Elements[l].Box.Alignment)
                                             {
                                                 return false;
                                             }
@@ -1201,7 +1201,7 @@ namespace XmlAccess
                                         {
                                             if (i.Elements[l].Dot != null && j.Elements[l].Dot != null)
                                             {
-                                                if (i.Elements[l].Dot.Name != j.Elements[l].Dot.Name || i.Elements[l].Dot.Width != j.Elements[l].Dot.Width || i.Elements[l].Dot.Height != j.Elements[l].Dot.Height || i.Elements[l].Dot.Code != j.Elements[l].Dot.Code || i.Elements[l].Dot.Kind != j.Elements[l].Dot.Kind)
+                                                if (i.Elements[l].Dot.Label != j.Elements[l].Dot.Label || i.Elements[l].Dot.Color != j.Elements[l].Dot.Color || i.Elements[l].Dot.Style != j.Elements[l].Dot.Style || i.Elements[l].Dot.Radius != j.Elements[l].Dot.Radius || i.Elements[l].Dot.Weight != j.Elements[l].Dot.Weight)
                                                 {
                                                     return false;
                                                 }
@@ -1210,7 +1210,7 @@ namespace XmlAccess
                                             {
                                                 if (i.Elements[l].Area != null && j.Elements[l].Area != null)
                                                 {
-                                                    if (i.Elements[l].Area.Name != j.Elements[l].Area.Name || i.Elements[l].Area.Width != j.Elements[l].Area.Width || i.Elements[l].Area.Height != j.Elements[l].Area.Height || i.Elements[l].Area.Depth != j.Elements[l].Area.Depth || i.Elements[l].Area.Code != j.Elements[l].Area.Code || i.Elements[l].Area.Kind != j.Elements[l].Area.Kind || i.Elements[l].Area.Note != j.Elements[l].Area.Note || i.Elements[l].Area.Mark != j.Elements[l].Area.Mark || i.Elements[l].Area.Label != j.Elements[l].Area.Label || i.Elements[l].Area.Group != j.Elements[l].Area.Group)
+                                                    if (i.Elements[l].Area.Name != j.Elements[l].Area.Name || i.Elements[l].Area.Color != j.Elements[l].Area.Color || i.Elements[l].Area.Fill != j.Elements[l].Area.Fill || i.Elements[l].Area.Stroke != j.Elements[l].Area.Stroke || i.Elements[l].Area.Pattern != j.Elements[l].Area.Pattern || i.Elements[l].Area.Tag != j.Elements[l].Area.Tag || i.Elements[l].Area.Min != j.Elements[l].Area.Min || i.Elements[l].Area.Max != j.Elements[l].Area.Max || i.Elements[l].Area.Label != j.Elements[l].Area.Label || i.Elements[l].Area.Step != j.Elements[l].Area.Step)
                                                     {
                                                         return false;
                                                     }
@@ -1263,7 +1263,7 @@ namespace XmlAccess
             }
             if (i.Ticks != null && j.Ticks != null)
             {
-                if (i.Ticks.Material != j.Ticks.Material || i.Ticks.Height != j.Ticks.Height || i.Ticks.Depth != j.Ticks.Depth || i.Ticks.Length != j.Ticks.Length || i.Ticks.Thickness != j.Ticks.Thickness || i.Ticks.Name != j.Ticks.Name || i.Ticks.Width != j.Ticks.Width || i.Ticks.Offset != j.Ticks.Offset || i.Ticks.Angle != j.Ticks.Angle || i.Ticks.Code != j.Ticks.Code || i.Ticks.Label != j.Ticks.Label)
+                if (i.Ticks.Text != j.Ticks.Text || i.Ticks.Height != j.Ticks.Height || i.Ticks.Color != j.Ticks.Color || i.Ticks.Size != j.Ticks.Size || i.Ticks.Style != j.Ticks.Style || i.Ticks.Format != j.Ticks.Format || i.Ticks.Width != j.Ticks.Width || i.Ticks.Offset != j.Ticks.Offset || i.Ticks.Spacing != j.Ticks.Spacing || i.Ticks.Count != j.Ticks.Count || i.Ticks.Index != j.Ticks.Index)
                 {
                     return false;
                 }
@@ -1272,7 +1272,7 @@ namespace XmlAccess
             {
                 if (i.Scale != null && j.Scale != null)
                 {
-                    if (i.Scale.Width != j.Scale.Width || i.Scale.Height != j.Scale.Height || i.Scale.Depth != j.Scale.Depth || i.Scale.Length != j.Scale.Length || i.Scale.Thickness != j.Scale.Thickness || i.Scale.Offset != j.Scale.Offset || i.Scale.Angle != j.Scale.Angle || i.Scale.Scale != j.Scale.Scale || i.Scale.Count != j.Scale.Count || i.Scale.Pitch != j.Scale.Pitch || i.Scale.Cover != j.Scale.Cover || i.Scale.Ratio != j.Scale.Ratio || i.Scale.Level != j.Scale.Level || i.Scale.Name != j.Scale.Name || i.Scale.Spacing != j.Scale.Spacing)
+                    if (i.Scale.Label != j.Scale.Label || i.Scale.MinValue != j.Scale.MinValue || i.Scale.MaxValue != j.Scale.MaxValue || i.Scale.Length != j.Scale.Length || i.Scale.Step != j.Scale.Step || i.Scale.Offset != j.Scale.Offset || i.Scale.Angle != j.Scale.Angle || i.Scale.Tick != j.Scale.Tick || i.Scale.Gap != j.Scale.Gap || i.Scale.Weight != j.Scale.Weight || i.Scale.Left != j.Scale.Left || i.Scale.Ratio != j.Scale.Ratio || i.Scale.Right != j.Scale.Right || i.Scale.Top != j.Scale.Top || i.Scale.Bottom != j.Scale.Bottom)
                     {
                         return false;
                     }
@@ -1281,7 +1281,7 @@ namespace XmlAccess
                 {
                     if (i.Labels != null && j.Labels != null)
                     {
-                        if (i.Labels.Width != j.Labels.Width || i.Labels.Height != j.Labels.Height || i.Labels.Depth != j.Labels.Depth || i.Labels.Length != j.Labels.Length || i.Labels.Scale != j.Labels.Scale || i.Labels.Count != j.Labels.Count || i.Labels.Offset != j.Labels.Offset || i.Labels.Angle != j.Labels.Angle || i.Labels.Name != j.Labels.Name || i.Labels.Thickness != j.Labels.Thickness)
+                        if (i.Labels.Width != j.Labels.Width || i.Labels.Height != j.Labels.Height || i.Labels.Text != j.Labels.Text || i.Labels.X != j.Labels.X || i.Labels.Scale != j.Labels.Scale || i.Labels.Y != j.Labels.Y || i.Labels.Rank != j.Labels.Rank || i.Labels.Angle != j.Labels.Angle || i.Labels.Order != j.Labels.Order || i.Labels.Weight != j.Labels.Weight)
                         {
                             return false;
                         }
@@ -1410,29 +1410,29 @@ namespace XmlAccess
             {
                 return false;
             }
-            if (i.Width != j.Width || i.Height != j.Height || i.Depth != j.Depth)
+            if (i.FrameWidth != j.FrameWidth || i.FrameHeight != j.FrameHeight || i.HasPlaneMark != j.HasPlaneMark)
             {
                 return false;
             }
-            if (i.Single != null && j.Single != null)
+            if (i.Judgment != null && j.Judgment != null)
             {
-                if (i.Single.Name != j.Single.Name || i.Single.Code != j.Single.Code || i.Single.Label != j.Single.Label || i.Single.Material != j.Single.Material || i.Single.Width != j.Single.Width || i.Single.Height != j.Single.Height || i.Single.Depth != j.Single.Depth || i.Single.Length != j.Single.Length || i.Single.Kind != j.Single.Kind || i.Single.Grade != j.Single.Grade || i.Single.Remark != j.Single.Remark || i.Single.Symbol != j.Single.Symbol)
+                if (i.Judgment.LeftRightOperator != j.Judgment.LeftRightOperator || i.Judgment.LeftRightClassification != j.Judgment.LeftRightClassification || i.Judgment.LeftRightJudgment != j.Judgment.LeftRightJudgment || i.Judgment.Oblique != j.Judgment.Oblique || i.Judgment.UpperLowerClassification != j.Judgment.UpperLowerClassification || i.Judgment.UpperLowerOperator != j.Judgment.UpperLowerOperator || i.Judgment.PlaneOperator != j.Judgment.PlaneOperator || i.Judgment.PlaneJudgment != j.Judgment.PlaneJudgment || i.Judgment.PlaneClass != j.Judgment.PlaneClass || i.Judgment.LeftRightClass != j.Judgment.LeftRightClass || i.Judgment.UpperLowerClass != j.Judgment.UpperLowerClass || i.Judgment.LeftRightDifference != j.Judgment.LeftRightDifference)
                 {
                     return false;
                 }
             }
             else
             {
-                if (i.Pairs != null && j.Pairs != null)
+                if (i.FrontFrames != null && j.FrontFrames != null)
                 {
                     // The count comparison keeps j.Pairs[k] in range inside the loop.
-                    if (System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.TypeDefinition.PropertyDefinition.AccessorPair>(i.Pairs) != System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.TypeDefinition.PropertyDefinition.AccessorPair>(j.Pairs))
+                    if (System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.TypeDefinition.PropertyDefinition.AccessorPair>(i.FrontFrames) != System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.TypeDefinition.PropertyDefinition.AccessorPair>(j.FrontFrames))
                     {
                         return false;
                     }
-                    for (int k = 0; k < System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.TypeDefinition.PropertyDefinition.AccessorPair>(i.Pairs); k++)
+                    for (int k = 0; k < System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.TypeDefinition.PropertyDefinition.AccessorPair>(i.FrontFrames); k++)
                     {
-                        if (i.Pairs[k].Index != j.Pairs[k].Index || i.Pairs[k].Grade != j.Pairs[k].Grade || i.Pairs[k].Code != j.Pairs[k].Code || i.Pairs[k].Label != j.Pairs[k].Label || i.Pairs[k].Material != j.Pairs[k].Material || i.Pairs[k].Count != j.Pairs[k].Count || i.Pairs[k].Width != j.Pairs[k].Width || i.Pairs[k].Height != j.Pairs[k].Height || i.Pairs[k].Depth != j.Pairs[k].Depth || i.Pairs[k].Length != j.Pairs[k].Length || i.Pairs[k].Name != j.Pairs[k].Name || i.Pairs[k].Shape != j.Pairs[k].Shape || i.Pairs[k].Remark != j.Pairs[k].Remark || i.Pairs[k].Symbol != j.Pairs[k].Symbol || i.Pairs[k].Kind != j.Pairs[k].Kind)
+                        if (i.FrontFrames[k].PlaneClass != j.FrontFrames[k].PlaneClass || i.FrontFrames[k].LeftRightClass != j.FrontFrames[k].LeftRightClass || i.FrontFrames[k].UpperLowerClass != j.FrontFrames[k].UpperLowerClass || i.FrontFrames[k].HorizontalLength != j.FrontFrames[k].HorizontalLength || i.FrontFrames[k].VerticalLength != j.FrontFrames[k].VerticalLength || i.FrontFrames[k].RelativePlane != j.FrontFrames[k].RelativePlane || i.FrontFrames[k].PlaneOperator != j.FrontFrames[k].PlaneOperator || i.FrontFrames[k].Height != j.FrontFrames[k].Height || i.FrontFrames[k].PlaneLateral != j.FrontFrames[k].PlaneLateral || i.FrontFrames[k].RelativeLeftRight != j.FrontFrames[k].RelativeLeftRight || i.FrontFrames[k].LeftRightOperator != j.FrontFrames[k].LeftRightOperator || i.FrontFrames[k].LeftRightLateral != j.FrontFrames[k].LeftRightLateral || i.FrontFrames[k].RelativeUpperLower != j.FrontFrames[k].RelativeUpperLower || i.FrontFrames[k].UpperLowerOperator != j.FrontFrames[k].UpperLowerOperator || i.FrontFrames[k].UpperLowerLateral != j.FrontFrames[k].UpperLowerLateral)
                         {
                             return false;
                         }
@@ -1440,15 +1440,15 @@ namespace XmlAccess
                 }
                 else
                 {
-                    if (i.Accessors != null && j.Accessors != null)
+                    if (i.SideFrames != null && j.SideFrames != null)
                     {
-                        if (System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.TypeDefinition.PropertyDefinition.EventAccessor>(i.Accessors) != System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.TypeDefinition.PropertyDefinition.EventAccessor>(j.Accessors))
+                        if (System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.TypeDefinition.PropertyDefinition.EventAccessor>(i.SideFrames) != System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.TypeDefinition.PropertyDefinition.EventAccessor>(j.SideFrames))
                         {
                             return false;
                         }
-                        for (int l = 0; l < System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.TypeDefinition.PropertyDefinition.EventAccessor>(i.Accessors); l++)
+                        for (int l = 0; l < System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.TypeDefinition.PropertyDefinition.EventAccessor>(i.SideFrames); l++)
                         {
-                            if (i.Accessors[l].Index != j.Accessors[l].Index || i.Accessors[l].Grade != j.Accessors[l].Grade || i.Accessors[l].Code != j.Accessors[l].Code || i.Accessors[l].Label != j.Accessors[l].Label || i.Accessors[l].Material != j.Accessors[l].Material || i.Accessors[l].Count != j.Accessors[l].Count || i.Accessors[l].Width != j.Accessors[l].Width || i.Accessors[l].Height != j.Accessors[l].Height || i.Accessors[l].Depth != j.Accessors[l].Depth || i.Accessors[l].Length != j.Accessors[l].Length || i.Accessors[l].Name != j.Accessors[l].Name || i.Accessors[l].Shape != j.Accessors[l].Shape || i.Accessors[l].Remark != j.Accessors[l].Remark || i.Accessors[l].Symbol != j.Accessors[l].Symbol || i.Accessors[l].Kind != j.Accessors[l].Kind)
+                            if (i.SideFrames[l].PlaneClass != j.SideFrames[l].PlaneClass || i.SideFrames[l].LeftRightClass != j.SideFrames[l].LeftRightClass || i.SideFrames[l].UpperLowerClass != j.SideFrames[l].UpperLowerClass || i.SideFrames[l].ParallelLength != j.SideFrames[l].ParallelLength || i.SideFrames[l].OrthogonalLength != j.SideFrames[l].OrthogonalLength || i.SideFrames[l].RelativePlane != j.SideFrames[l].RelativePlane || i.SideFrames[l].PlaneOperator != j.SideFrames[l].PlaneOperator || i.SideFrames[l].Height != j.SideFrames[l].Height || i.SideFrames[l].PlaneLateral != j.SideFrames[l].PlaneLateral || i.SideFrames[l].LeftRightLateral != j.SideFrames[l].LeftRightLateral || i.SideFrames[l].RelativeLeftRight != j.SideFrames[l].RelativeLeftRight || i.SideFrames[l].LeftRightOperator != j.SideFrames[l].LeftRightOperator || i.SideFrames[l].UpperLowerLateral != j.SideFrames[l].UpperLowerLateral || i.SideFrames[l].RelativeUpperLower != j.SideFrames[l].RelativeUpperLower || i.SideFrames[l].UpperLowerOperator != j.SideFrames[l].UpperLowerOperator)
                             {
                                 return false;
                             }
@@ -1519,7 +1519,7 @@ namespace XmlAccess
                     }
                     for (int k = 0; k < i.Columns.Length; k++)
                     {
-                        if (i.Columns[k].Index != j.Columns[k].Index || i.Columns[k].Name != j.Columns[k].Name || i.Columns[k].Width != j.Columns[k].Width)
+                        if (i.Columns[k].Label != j.Columns[k].Label || i.Columns[k].Offset != j.Columns[k].Offset || i.Columns[k].Width != j.Columns[k].Width)
                         {
                             return false;
                         }
@@ -1535,7 +1535,7 @@ namespace XmlAccess
                         }
                         for (int l = 0; l < i.Rows.Length; l++)
                         {
-                            if (i.Rows[l].Index != j.Rows[l].Index || i.Rows[l].Name != j.Rows[l].Name || i.Rows[l].Height != j.Rows[l].Height)
+                            if (i.Rows[l].Label != j.Rows[l].Label || i.Rows[l].Offset != j.Rows[l].Offset || i.Rows[l].Height != j.Rows[l].Height)
                             {
                                 return false;
                             }
@@ -1571,7 +1571,7 @@ namespace XmlAccess
             }
             if (i.Paragraph != null && j.Paragraph != null)
             {
-                if (i.Paragraph.Caption != j.Paragraph.Caption || i.Paragraph.Color != j.Paragraph.Color || i.Paragraph.Text != j.Paragraph.Text || i.Paragraph.Format != j.Paragraph.Format || i.Paragraph.Style != j.Paragraph.Style || i.Paragraph.MaxHeight != j.Paragraph.MaxHeight || i.Paragraph.Order != j.Paragraph.Order || i.Paragraph.Level != j.Paragraph.Level || i.Paragraph.MinWidth != j.Paragraph.MinWidth || i.Paragraph.MinHeight != j.Paragraph.MinHeight || i.Paragraph.MaxWidth != j.Paragraph.MaxWidth || i.Paragraph.Index != j.Paragraph.Index || i.Paragraph.Indent != j.Paragraph.Indent || i.Paragraph.Width != j.Paragraph.Width || i.Paragraph.Height != j.Paragraph.Height || i.Paragraph.Row != j.Paragraph.Row || i.Paragraph.Column != j.Paragraph.Column || i.Paragraph.Span != j.Paragraph.Span || i.Paragraph.Top != j.Paragraph.Top || i.Paragraph.Bottom != j.Paragraph.Bottom || i.Paragraph.Ratio != j.Paragraph.Ratio || i.Paragraph.Weight != j.Paragraph.Weight || i.Paragraph.Value != j.Paragraph.Value || i.Paragraph.Alignment != j.Paragraph.Alignment || i.Paragraph.Key != j.Paragraph.Key || i.Paragraph.Font != j.Paragraph.Font || i.Paragraph.Tag != j.Paragraph.Tag)
+                if (i.Paragraph.Caption != j.Paragraph.Caption || i.Paragraph.Color != j.Paragraph.Color || i.Paragraph.Text != j.Paragraph.Text || i.Paragraph.Format != j.Paragraph.Format || i.Paragraph.Style != j.Paragraph.Style || i.Paragraph.Name != j.Paragraph.Name || i.Paragraph.Order != j.Paragraph.Order || i.Paragraph.Level != j.Paragraph.Level || i.Paragraph.MinWidth != j.Paragraph.MinWidth || i.Paragraph.Code != j.Paragraph.Code || i.Paragraph.MaxWidth != j.Paragraph.MaxWidth || i.Paragraph.Start != j.Paragraph.Start || i.Paragraph.Indent != j.Paragraph.Indent || i.Paragraph.Width != j.Paragraph.Width || i.Paragraph.Height != j.Paragraph.Height || i.Paragraph.Row != j.Paragraph.Row || i.Paragraph.Column != j.Paragraph.Column || i.Paragraph.Span != j.Paragraph.Span || i.Paragraph.End != j.Paragraph.End || i.Paragraph.Before != j.Paragraph.Before || i.Paragraph.Ratio != j.Paragraph.Ratio || i.Paragraph.Weight != j.Paragraph.Weight || i.Paragraph.Between != j.Paragraph.Between || i.Paragraph.Alignment != j.Paragraph.Alignment || i.Paragraph.After != j.Paragraph.After || i.Paragraph.Font != j.Paragraph.Font || i.Paragraph.Tag != j.Paragraph.Tag)
                 {
                     return false;
                 }
@@ -1617,7 +1617,7 @@ namespace XmlAccess
                 {
                     return false;
                 }
-                if (i.Footer.End != j.Footer.End || i.Footer.Start != j.Footer.Start)
+                if (i.Footer.Count != j.Footer.Count || i.Footer.Index != j.Footer.Index)
                 {
                     return false;
                 }
@@ -1666,7 +1666,7 @@ namespace XmlAccess
             }
             if (i.Title != null && j.Title != null)
             {
-                if (i.Title.Name != j.Title.Name || i.Title.Code != j.Title.Code || i.Title.Label != j.Title.Label)
+                if (i.Title.Text != j.Title.Text || i.Title.Font != j.Title.Font || i.Title.Color != j.Title.Color)
                 {
                     return false;
                 }
@@ -1681,7 +1681,7 @@ namespace XmlAccess
                     }
                     for (int k = 0; k < i.Marks.Length; k++)
                     {
-                        if (i.Marks[k].Name != j.Marks[k].Name || i.Marks[k].Code != j.Marks[k].Code || i.Marks[k].Label != j.Marks[k].Label || i.Marks[k].Kind != j.Marks[k].Kind || i.Marks[k].Note != j.Marks[k].Note)
+                        if (i.Marks[k].Key != j.Marks[k].Key || i.Marks[k].Value != j.Marks[k].Value || i.Marks[k].Format != j.Marks[k].Format || i.Marks[k].Style != j.Marks[k].Style || i.Marks[k].Tag != j.Marks[k].Tag)
                         {
                             return false;
                         }
@@ -1713,7 +1713,7 @@ namespace XmlAccess
                             }
                             for (int m = 0; m < i.Signatures.Length; m++)
                             {
-                                if (i.Signatures[m].Name != j.Signatures[m].Name || i.Signatures[m].Code != j.Signatures[m].Code || i.Signatures[m].Label != j.Signatures[m].Label || i.Signatures[m].Kind != j.Signatures[m].Kind || i.Signatures[m].Note != j.Signatures[m].Note)
+                                if (i.Signatures[m].Key != j.Signatures[m].Key || i.Signatures[m].Text != j.Signatures[m].Text || i.Signatures[m].Format != j.Signatures[m].Format || i.Signatures[m].Style != j.Signatures[m].Style || i.Signatures[m].Tag != j.Signatures[m].Tag)
                                 {
                                     return false;
                                 }
@@ -1795,7 +1795,7 @@ namespace XmlAccess
             }
             if (i.Total != null && j.Total != null)
             {
-                if (i.Total.End != j.Total.End || i.Total.Start != j.Total.Start)
+                if (i.Total.Sum != j.Total.Sum || i.Total.Average != j.Total.Average)
                 {
                     return false;
                 }
@@ -1810,7 +1810,7 @@ namespace XmlAccess
                     }
                     for (int k = 0; k < i.Rows.Length; k++)
                     {
-                        if (i.Rows[k].Index != j.Rows[k].Index || i.Rows[k].Name != j.Rows[k].Name || i.Rows[k].Height != j.Rows[k].Height)
+                        if (i.Rows[k].Label != j.Rows[k].Label || i.Rows[k].Amount != j.Rows[k].Amount || i.Rows[k].Tax != j.Rows[k].Tax)
                         {
                             return false;
                         }
@@ -1826,7 +1826,7 @@ namespace XmlAccess
                         }
                         for (int l = 0; l < i.Columns.Length; l++)
                         {
-                            if (i.Columns[l].Index != j.Columns[l].Index || i.Columns[l].Name != j.Columns[l].Name || i.Columns[l].Width != j.Columns[l].Width)
+                            if (i.Columns[l].Label != j.Columns[l].Label || i.Columns[l].Weight != j.Columns[l].Weight || i.Columns[l].Width != j.Columns[l].Width)
                             {
                                 return false;
                             }
@@ -1862,7 +1862,7 @@ namespace XmlAccess
             }
             if (i.Detail != null && j.Detail != null)
             {
-                if (i.Detail.Caption != j.Detail.Caption || i.Detail.Color != j.Detail.Color || i.Detail.Text != j.Detail.Text || i.Detail.Format != j.Detail.Format || i.Detail.Style != j.Detail.Style || i.Detail.MaxHeight != j.Detail.MaxHeight || i.Detail.Order != j.Detail.Order || i.Detail.Level != j.Detail.Level || i.Detail.MinWidth != j.Detail.MinWidth || i.Detail.MinHeight != j.Detail.MinHeight || i.Detail.MaxWidth != j.Detail.MaxWidth || i.Detail.Index != j.Detail.Index || i.Detail.Indent != j.Detail.Indent || i.Detail.Width != j.Detail.Width || i.Detail.Height != j.Detail.Height || i.Detail.Row != j.Detail.Row || i.Detail.Column != j.Detail.Column || i.Detail.Span != j.Detail.Span || i.Detail.Top != j.Detail.Top || i.Detail.Bottom != j.Detail.Bottom || i.Detail.Ratio != j.Detail.Ratio || i.Detail.Weight != j.Detail.Weight || i.Detail.Value != j.Detail.Value || i.Detail.Alignment != j.Detail.Alignment || i.Detail.Key != j.Detail.Key || i.Detail.Font != j.Detail.Font || i.Detail.Tag != j.Detail.Tag)
+                if (i.Detail.Caption != j.Detail.Caption || i.Detail.Color != j.Detail.Color || i.Detail.Text != j.Detail.Text || i.Detail.Format != j.Detail.Format || i.Detail.Style != j.Detail.Style || i.Detail.Name != j.Detail.Name || i.Detail.Code != j.Detail.Code || i.Detail.Year != j.Detail.Year || i.Detail.Month != j.Detail.Month || i.Detail.Day != j.Detail.Day || i.Detail.Hour != j.Detail.Hour || i.Detail.Index != j.Detail.Index || i.Detail.Minute != j.Detail.Minute || i.Detail.Second != j.Detail.Second || i.Detail.Quarter != j.Detail.Quarter || i.Detail.Week != j.Detail.Week || i.Detail.Shift != j.Detail.Shift || i.Detail.Batch != j.Detail.Batch || i.Detail.Start != j.Detail.Start || i.Detail.End != j.Detail.End || i.Detail.Ratio != j.Detail.Ratio || i.Detail.Weight != j.Detail.Weight || i.Detail.Step != j.Detail.Step || i.Detail.Alignment != j.Detail.Alignment || i.Detail.Limit != j.Detail.Limit || i.Detail.Font != j.Detail.Font || i.Detail.Tag != j.Detail.Tag)
                 {
                     return false;
                 }
@@ -1877,7 +1877,7 @@ namespace XmlAccess
                     }
                     for (int k = 0; k < System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.CatalogItem.ItemSecondary.EntryTag>(i.Tags); k++)
                     {
-                        if (i.Tags[k].Landing != j.Tags[k].Landing || i.Tags[k].FireSectionSeparation != j.Tags[k].FireSectionSeparation || i.Tags[k].RampDirection != j.Tags[k].RampDirection || i.Tags[k].HeightChanged != j.Tags[k].HeightChanged || i.Tags[k].HouseSpecific != j.Tags[k].HouseSpecific || i.Tags[k].NamespaceNameId != j.Tags[k].NamespaceNameId || i.Tags[k].Order != j.Tags[k].Order || i.Tags[k].Level != j.Tags[k].Level || i.Tags[k].LinkbaseId != j.Tags[k].LinkbaseId || i.Tags[k].LocationId != j.Tags[k].LocationId || i.Tags[k].SchemaLocationId != j.Tags[k].SchemaLocationId || i.Tags[k].SecondaryId != j.Tags[k].SecondaryId || i.Tags[k].TypeId != j.Tags[k].TypeId || i.Tags[k].HrefId != j.Tags[k].HrefId || i.Tags[k].TitleId != j.Tags[k].TitleId || i.Tags[k].BindId != j.Tags[k].BindId || i.Tags[k].NamespaceId != j.Tags[k].NamespaceId || i.Tags[k].XlinkId != j.Tags[k].XlinkId || i.Tags[k].Id != j.Tags[k].Id || i.Tags[k].RampId != j.Tags[k].RampId || i.Tags[k].FloorHeightDifference != j.Tags[k].FloorHeightDifference || i.Tags[k].StandardHeight != j.Tags[k].StandardHeight || i.Tags[k].Types != j.Tags[k].Types || i.Tags[k].StaircaseDirection != j.Tags[k].StaircaseDirection || i.Tags[k].NumberOfLandings != j.Tags[k].NumberOfLandings || i.Tags[k].Hint != j.Tags[k].Hint || i.Tags[k].NumberOfStories != j.Tags[k].NumberOfStories || i.Tags[k].BindText != j.Tags[k].BindText || i.Tags[k].Label != j.Tags[k].Label)
+                        if (i.Tags[k].Landing != j.Tags[k].Landing || i.Tags[k].FireSectionSeparation != j.Tags[k].FireSectionSeparation || i.Tags[k].RampDirection != j.Tags[k].RampDirection || i.Tags[k].HeightChanged != j.Tags[k].HeightChanged || i.Tags[k].HouseSpecific != j.Tags[k].HouseSpecific || i.Tags[k].NamespaceNameId != j.Tags[k].NamespaceNameId || i.Tags[k].Name != j.Tags[k].Name || i.Tags[k].SchemaId != j.Tags[k].SchemaId || i.Tags[k].LinkbaseId != j.Tags[k].LinkbaseId || i.Tags[k].LocationId != j.Tags[k].LocationId || i.Tags[k].SchemaLocationId != j.Tags[k].SchemaLocationId || i.Tags[k].SecondaryId != j.Tags[k].SecondaryId || i.Tags[k].TypeId != j.Tags[k].TypeId || i.Tags[k].HrefId != j.Tags[k].HrefId || i.Tags[k].TitleId != j.Tags[k].TitleId || i.Tags[k].BindId != j.Tags[k].BindId || i.Tags[k].NamespaceId != j.Tags[k].NamespaceId || i.Tags[k].XlinkId != j.Tags[k].XlinkId || i.Tags[k].Id != j.Tags[k].Id || i.Tags[k].RampId != j.Tags[k].RampId || i.Tags[k].FloorHeightDifference != j.Tags[k].FloorHeightDifference || i.Tags[k].StandardHeight != j.Tags[k].StandardHeight || i.Tags[k].Types != j.Tags[k].Types || i.Tags[k].StaircaseDirection != j.Tags[k].StaircaseDirection || i.Tags[k].NumberOfLandings != j.Tags[k].NumberOfLandings || i.Tags[k].XsiId != j.Tags[k].XsiId || i.Tags[k].NumberOfStories != j.Tags[k].NumberOfStories || i.Tags[k].BindText != j.Tags[k].BindText || i.Tags[k].NamespaceText != j.Tags[k].NamespaceText)
                         {
                             return false;
                         }
@@ -1893,7 +1893,7 @@ namespace XmlAccess
                         }
                         for (int l = 0; l < System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.CatalogItem.ItemSecondary.EntryLine>(i.Lines); l++)
                         {
-                            if (i.Lines[l].ReferenceCount != j.Lines[l].ReferenceCount || i.Lines[l].PaintableSurface != j.Lines[l].PaintableSurface || i.Lines[l].Material != j.Lines[l].Material || i.Lines[l].GeometryType != j.Lines[l].GeometryType || i.Lines[l].ConstructionMethod != j.Lines[l].ConstructionMethod || i.Lines[l].MinHeight != j.Lines[l].MinHeight || i.Lines[l].MaxWidth != j.Lines[l].MaxWidth || i.Lines[l].MaxHeight != j.Lines[l].MaxHeight || i.Lines[l].Width != j.Lines[l].Width || i.Lines[l].Height != j.Lines[l].Height || i.Lines[l].MinWidth != j.Lines[l].MinWidth || i.Lines[l].Index != j.Lines[l].Index || i.Lines[l].RowSpan != j.Lines[l].RowSpan || i.Lines[l].ColSpan != j.Lines[l].ColSpan || i.Lines[l].Indent != j.Lines[l].Indent || i.Lines[l].Row != j.Lines[l].Row || i.Lines[l].Column != j.Lines[l].Column || i.Lines[l].Span != j.Lines[l].Span || i.Lines[l].Top != j.Lines[l].Top || i.Lines[l].Bottom != j.Lines[l].Bottom || i.Lines[l].Ratio != j.Lines[l].Ratio || i.Lines[l].Weight != j.Lines[l].Weight || i.Lines[l].Key != j.Lines[l].Key || i.Lines[l].Value != j.Lines[l].Value || i.Lines[l].HiddenPart != j.Lines[l].HiddenPart || i.Lines[l].Hint != j.Lines[l].Hint || i.Lines[l].Interior != j.Lines[l].Interior || i.Lines[l].BindId != j.Lines[l].BindId || i.Lines[l].Label != j.Lines[l].Label)
+                            if (i.Lines[l].ReferenceCount != j.Lines[l].ReferenceCount || i.Lines[l].PaintableSurface != j.Lines[l].PaintableSurface || i.Lines[l].Material != j.Lines[l].Material || i.Lines[l].GeometryType != j.Lines[l].GeometryType || i.Lines[l].ConstructionMethod != j.Lines[l].ConstructionMethod || i.Lines[l].MinHeight != j.Lines[l].MinHeight || i.Lines[l].MaxWidth != j.Lines[l].MaxWidth || i.Lines[l].MaxHeight != j.Lines[l].MaxHeight || i.Lines[l].Width != j.Lines[l].Width || i.Lines[l].Height != j.Lines[l].Height || i.Lines[l].MinWidth != j.Lines[l].MinWidth || i.Lines[l].Index != j.Lines[l].Index || i.Lines[l].RowSpan != j.Lines[l].RowSpan || i.Lines[l].ColSpan != j.Lines[l].ColSpan || i.Lines[l].Indent != j.Lines[l].Indent || i.Lines[l].Row != j.Lines[l].Row || i.Lines[l].Column != j.Lines[l].Column || i.Lines[l].Span != j.Lines[l].Span || i.Lines[l].Top != j.Lines[l].Top || i.Lines[l].Bottom != j.Lines[l].Bottom || i.Lines[l].Ratio != j.Lines[l].Ratio || i.Lines[l].Weight != j.Lines[l].Weight || i.Lines[l].Key != j.Lines[l].Key || i.Lines[l].Value != j.Lines[l].Value || i.Lines[l].HiddenPart != j.Lines[l].HiddenPart || i.Lines[l].Name != j.Lines[l].Name || i.Lines[l].Interior != j.Lines[l].Interior || i.Lines[l].BindId != j.Lines[l].BindId || i.Lines[l].NamespaceUri != j.Lines[l].NamespaceUri)
                             {
                                 return false;
                             }
@@ -1920,28 +1920,28 @@ namespace XmlAccess
             {
                 return false;
             }
-            if (i.Length != j.Length || i.Depth != j.Depth || i.Height != j.Height || i.Width != j.Width)
+            if (i.Projection != j.Projection || i.LandingAngle != j.LandingAngle || i.PillarCount != j.PillarCount || i.WindowWallCount != j.WindowWallCount)
             {
                 return false;
             }
-            if (i.Title != null && j.Title != null)
+            if (i.Header != null && j.Header != null)
             {
-                if (i.Title.Name != j.Title.Name || i.Title.Code != j.Title.Code || i.Title.Label != j.Title.Label)
+                if (i.Header.Name != j.Header.Name || i.Header.Code != j.Header.Code || i.Header.Font != j.Header.Font)
                 {
                     return false;
                 }
             }
             else
             {
-                if (i.Marks != null && j.Marks != null)
+                if (i.OptionsA != null && j.OptionsA != null)
                 {
-                    if (i.Marks.Length != j.Marks.Length)
+                    if (i.OptionsA.Length != j.OptionsA.Length)
                     {
                         return false;
                     }
-                    for (int k = 0; k < i.Marks.Length; k++)
+                    for (int k = 0; k < i.OptionsA.Length; k++)
                     {
-                        if (i.Marks[k].Name != j.Marks[k].Name || i.Marks[k].Code != j.Marks[k].Code || i.Marks[k].Label != j.Marks[k].Label || i.Marks[k].Kind != j.Marks[k].Kind || i.Marks[k].Note != j.Marks[k].Note)
+                        if (i.OptionsA[k].Number != j.OptionsA[k].Number || i.OptionsA[k].Name != j.OptionsA[k].Name || i.OptionsA[k].Kind != j.OptionsA[k].Kind || i.OptionsA[k].Position != j.OptionsA[k].Position || i.OptionsA[k].Note != j.OptionsA[k].Note)
                         {
                             return false;
                         }
@@ -1949,15 +1949,15 @@ namespace XmlAccess
                 }
                 else
                 {
-                    if (i.Notes != null && j.Notes != null)
+                    if (i.OptionsC != null && j.OptionsC != null)
                     {
-                        if (i.Notes.Length != j.Notes.Length)
+                        if (i.OptionsC.Length != j.OptionsC.Length)
                         {
                             return false;
                         }
-                        for (int l = 0; l < i.Notes.Length; l++)
+                        for (int l = 0; l < i.OptionsC.Length; l++)
                         {
-                            if (i.Notes[l].Name != j.Notes[l].Name || i.Notes[l].Code != j.Notes[l].Code || i.Notes[l].Label != j.Notes[l].Label || i.Notes[l].Kind != j.Notes[l].Kind || i.Notes[l].Note != j.Notes[l].Note)
+                            if (i.OptionsC[l].Number != j.OptionsC[l].Number || i.OptionsC[l].Name != j.OptionsC[l].Name || i.OptionsC[l].Kind != j.OptionsC[l].Kind || i.OptionsC[l].Position != j.OptionsC[l].Position || i.OptionsC[l].Note != j.OptionsC[l].Note)
                             {
                                 return false;
                             }
@@ -1965,15 +1965,15 @@ namespace XmlAccess
                     }
                     else
                     {
-                        if (i.Signatures != null && j.Signatures != null)
+                        if (i.OptionsB != null && j.OptionsB != null)
                         {
-                            if (i.Signatures.Length != j.Signatures.Length)
+                            if (i.OptionsB.Length != j.OptionsB.Length)
                             {
                                 return false;
                             }
-                            for (int m = 0; m < i.Signatures.Length; m++)
+                            for (int m = 0; m < i.OptionsB.Length; m++)
                             {
-                                if (i.Signatures[m].Name != j.Signatures[m].Name || i.Signatures[m].Code != j.Signatures[m].Code || i.Signatures[m].Label != j.Signatures[m].Label || i.Signatures[m].Kind != j.Signatures[m].Kind || i.Signatures[m].Note != j.Signatures[m].Note)
+                                if (i.OptionsB[m].Number != j.OptionsB[m].Number || i.OptionsB[m].Name != j.OptionsB[m].Name || i.OptionsB[m].Kind != j.OptionsB[m].Kind || i.OptionsB[m].Position != j.OptionsB[m].Position || i.OptionsB[m].Note != j.OptionsB[m].Note)
                                 {
                                     return false;
                                 }
@@ -1981,15 +1981,15 @@ namespace XmlAccess
                         }
                         else
                         {
-                            if (i.Stamps != null && j.Stamps != null)
+                            if (i.OptionsD != null && j.OptionsD != null)
                             {
-                                if (i.Stamps.Length != j.Stamps.Length)
+                                if (i.OptionsD.Length != j.OptionsD.Length)
                                 {
                                     return false;
                                 }
-                                for (int n = 0; n < i.Stamps.Length; n++)
+                                for (int n = 0; n < i.OptionsD.Length; n++)
                                 {
-                                    if (i.Stamps[n].Name != j.Stamps[n].Name || i.Stamps[n].Code != j.Stamps[n].Code || i.Stamps[n].Label != j.Stamps[n].Label || i.Stamps[n].Kind != j.Stamps[n].Kind || i.Stamps[n].Note != j.Stamps[n].Note)
+                                    if (i.OptionsD[n].Number != j.OptionsD[n].Number || i.OptionsD[n].Name != j.OptionsD[n].Name || i.OptionsD[n].Kind != j.OptionsD[n].Kind || i.OptionsD[n].Position != j.OptionsD[n].Position || i.OptionsD[n].Note != j.OptionsD[n].Note)
                                     {
                                         return false;
                                     }
@@ -2045,13 +2045,13 @@ namespace XmlAccess
             {
                 return false;
             }
-            if (i.Height != j.Height || i.Width != j.Width)
+            if (i.StepCount != j.StepCount || i.LandingCount != j.LandingCount)
             {
                 return false;
             }
-            if (i.Summary != null && j.Summary != null)
+            if (i.Extended != null && j.Extended != null)
             {
-                if (i.Summary.Name != j.Summary.Name || i.Summary.Code != j.Summary.Code || i.Summary.Label != j.Summary.Label)
+                if (i.Extended.Number != j.Extended.Number || i.Extended.RiserHeight != j.Extended.RiserHeight || i.Extended.NumberingMethod != j.Extended.NumberingMethod)
                 {
                     return false;
                 }
@@ -2066,7 +2066,7 @@ namespace XmlAccess
                     }
                     for (int k = 0; k < System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.SchemaEntry.EntryDetails.ParameterInfo>(i.Parameters); k++)
                     {
-                        if (i.Parameters[k].Number != j.Parameters[k].Number || i.Parameters[k].Code != j.Parameters[k].Code || i.Parameters[k].Label != j.Parameters[k].Label || i.Parameters[k].Kind != j.Parameters[k].Kind)
+                        if (i.Parameters[k].Number != j.Parameters[k].Number || i.Parameters[k].Depth != j.Parameters[k].Depth || i.Parameters[k].TreadAngle != j.Parameters[k].TreadAngle || i.Parameters[k].OpeningAngle != j.Parameters[k].OpeningAngle)
                         {
                             return false;
                         }
@@ -2082,7 +2082,7 @@ namespace XmlAccess
                         }
                         for (int l = 0; l < System.Linq.Enumerable.Count<XmlHelpers.ImportModel.Definitions.SchemaEntry.EntryDetails.ReturnInfo>(i.Returns); l++)
                         {
-                            if (i.Returns[l].Number != j.Returns[l].Number || i.Returns[l].Code != j.Returns[l].Code || i.Returns[l].Label != j.Returns[l].Label || i.Returns[l].Kind != j.Returns[l].Kind)
+                            if (i.Returns[l].Number != j.Returns[l].Number || i.Returns[l].Depth != j.Returns[l].Depth || i.Returns[l].TreadAngle != j.Returns[l].TreadAngle || i.Returns[l].OpeningAngle != j.Returns[l].OpeningAngle)
                             {
                                 return false;
                             }
@@ -2444,36 +2444,36 @@ namespace XmlAccess
             {
                 return false;
             }
-            if (i.Single != null && j.Single != null)
+            if (i.Item != null && j.Item != null)
             {
-                if (i.Single.Value != j.Single.Value)
+                if (i.Item.Projection != j.Item.Projection)
                 {
                     return false;
                 }
             }
-            else if (i.Items != null && j.Items != null)
+            else if (i.Slots != null && j.Slots != null)
             {
-                if (i.Items.Length != j.Items.Length)
+                if (i.Slots.Length != j.Slots.Length)
                 {
                     return false;
                 }
-                for (int k = 0; k < i.Items.Length; k++)
+                for (int k = 0; k < i.Slots.Length; k++)
                 {
-                    if (i.Items[k].Count != j.Items[k].Count || i.Items[k].Name != j.Items[k].Name)
+                    if (i.Slots[k].RiserHeight != j.Slots[k].RiserHeight || i.Slots[k].Number != j.Slots[k].Number)
                     {
                         return false;
                     }
                 }
             }
-            else if (i.Entries != null && j.Entries != null)
+            else if (i.ExtraSlots != null && j.ExtraSlots != null)
             {
-                if (i.Entries.Length != j.Entries.Length)
+                if (i.ExtraSlots.Length != j.ExtraSlots.Length)
                 {
                     return false;
                 }
-                for (int l = 0; l < i.Entries.Length; l++)
+                for (int l = 0; l < i.ExtraSlots.Length; l++)
                 {
-                    if (i.Entries[l].Count != j.Entries[l].Count || i.Entries[l].Name != j.Entries[l].Name)
+                    if (i.ExtraSlots[l].RiserHeight != j.ExtraSlots[l].RiserHeight || i.ExtraSlots[l].Number != j.ExtraSlots[l].Number)
                     {
                         return false;
                     }
@@ -2517,7 +2517,7 @@ namespace XmlAccess
                 }
                 for (int k = 0; k < System.Linq.Enumerable.Count(i.ItemsC); k++)
                 {
-                    if (i.ItemsC[k].TurnPost != j.ItemsC[k].TurnPost || i.ItemsC[k].Count != j.ItemsC[k].Count || i.ItemsC[k].Code != j.ItemsC[k].Code || i.ItemsC[k].Label != j.ItemsC[k].Label)
+                    if (i.ItemsC[k].TurnPost != j.ItemsC[k].TurnPost || i.ItemsC[k].WindingAngle != j.ItemsC[k].WindingAngle || i.ItemsC[k].Number != j.ItemsC[k].Number || i.ItemsC[k].Steepness != j.ItemsC[k].Steepness)
                     {
                         return false;
                     }
@@ -2531,7 +2531,7 @@ namespace XmlAccess
                 }
                 for (int l = 0; l < System.Linq.Enumerable.Count(i.ItemsD); l++)
                 {
-                    if (i.ItemsD[l].TurnOffAxis != j.ItemsD[l].TurnOffAxis || i.ItemsD[l].Count != j.ItemsD[l].Count || i.ItemsD[l].Code != j.ItemsD[l].Code || i.ItemsD[l].Label != j.ItemsD[l].Label)
+                    if (i.ItemsD[l].TurnOffAxis != j.ItemsD[l].TurnOffAxis || i.ItemsD[l].PreviousSegmentAngle != j.ItemsD[l].PreviousSegmentAngle || i.ItemsD[l].Number != j.ItemsD[l].Number || i.ItemsD[l].TurnPost != j.ItemsD[l].TurnPost)
                     {
                         return false;
                     }
@@ -2545,7 +2545,7 @@ namespace XmlAccess
                 }
                 for (int m = 0; m < System.Linq.Enumerable.Count(i.ItemsB); m++)
                 {
-                    if (i.ItemsB[m].RestAgainstBuildingPart != j.ItemsB[m].RestAgainstBuildingPart || i.ItemsB[m].Count != j.ItemsB[m].Count || i.ItemsB[m].Code != j.ItemsB[m].Code || i.ItemsB[m].Label != j.ItemsB[m].Label)
+                    if (i.ItemsB[m].RestAgainstBuildingPart != j.ItemsB[m].RestAgainstBuildingPart || i.ItemsB[m].PostDistanceX != j.ItemsB[m].PostDistanceX || i.ItemsB[m].ConvertLandingToTread != j.ItemsB[m].ConvertLandingToTread || i.ItemsB[m].RestAgainstWall != j.ItemsB[m].RestAgainstWall)
                     {
                         return false;
                     }
@@ -2559,7 +2559,7 @@ namespace XmlAccess
                 }
                 for (int n = 0; n < System.Linq.Enumerable.Count(i.ItemsA); n++)
                 {
-                    if (i.ItemsA[n].RestAgainstBuildingPart != j.ItemsA[n].RestAgainstBuildingPart || i.ItemsA[n].Count != j.ItemsA[n].Count || i.ItemsA[n].Code != j.ItemsA[n].Code || i.ItemsA[n].Label != j.ItemsA[n].Label)
+                    if (i.ItemsA[n].RestAgainstBuildingPart != j.ItemsA[n].RestAgainstBuildingPart || i.ItemsA[n].Thickness != j.ItemsA[n].Thickness || i.ItemsA[n].ConvertLandingToTread != j.ItemsA[n].ConvertLandingToTread || i.ItemsA[n].RestAgainstWall != j.ItemsA[n].RestAgainstWall)
                     {
                         return false;
                     }
@@ -2609,9 +2609,9 @@ namespace XmlAccess
             {
                 return false;
             }
-            if (i.Single != null && j.Single != null)
+            if (i.Item != null && j.Item != null)
             {
-                if (i.Single.Value != j.Single.Value)
+                if (i.Item.Depth != j.Item.Depth)
                 {
                     return false;
                 }
@@ -2637,7 +2637,7 @@ namespace XmlAccess
             {
                 return false;
             }
-            if (i.Height != j.Height || i.Width != j.Width)
+            if (i.ExtentToOtherSide != j.ExtentToOtherSide || i.ExtentToOwnSide != j.ExtentToOwnSide)
             {
                 return false;
             }
@@ -2649,7 +2649,7 @@ namespace XmlAccess
                 }
                 for (int k = 0; k < System.Linq.Enumerable.Count(i.ItemsC); k++)
                 {
-                    if (i.ItemsC[k].OtherSide != j.ItemsC[k].OtherSide || i.ItemsC[k].Count != j.ItemsC[k].Count || i.ItemsC[k].OwnSide != j.ItemsC[k].OwnSide || i.ItemsC[k].Label != j.ItemsC[k].Label)
+                    if (i.ItemsC[k].OtherSide != j.ItemsC[k].OtherSide || i.ItemsC[k].DepthCut != j.ItemsC[k].DepthCut || i.ItemsC[k].OwnSide != j.ItemsC[k].OwnSide || i.ItemsC[k].Number != j.ItemsC[k].Number)
                     {
                         return false;
                     }
@@ -2663,7 +2663,7 @@ namespace XmlAccess
                 }
                 for (int l = 0; l < System.Linq.Enumerable.Count(i.ItemsB); l++)
                 {
-                    if (i.ItemsB[l].Up != j.ItemsB[l].Up || i.ItemsB[l].Count != j.ItemsB[l].Count || i.ItemsB[l].Wall != j.ItemsB[l].Wall || i.ItemsB[l].Label != j.ItemsB[l].Label)
+                    if (i.ItemsB[l].Up != j.ItemsB[l].Up || i.ItemsB[l].Height != j.ItemsB[l].Height || i.ItemsB[l].Wall != j.ItemsB[l].Wall || i.ItemsB[l].Number != j.ItemsB[l].Number)
                     {
                         return false;
                     }
@@ -2677,7 +2677,7 @@ namespace XmlAccess
                 }
                 for (int m = 0; m < System.Linq.Enumerable.Count(i.ItemsA); m++)
                 {
-                    if (i.ItemsA[m].Up != j.ItemsA[m].Up || i.ItemsA[m].Count != j.ItemsA[m].Count || i.ItemsA[m].Wall != j.ItemsA[m].Wall || i.ItemsA[m].Label != j.ItemsA[m].Label)
+                    if (i.ItemsA[m].Up != j.ItemsA[m].Up || i.ItemsA[m].Height != j.ItemsA[m].Height || i.ItemsA[m].Wall != j.ItemsA[m].Wall || i.ItemsA[m].Number != j.ItemsA[m].Number)
                     {
                         return false;
                     }
@@ -2700,7 +2700,7 @@ namespace XmlAccess
             {
                 return false;
             }
-            if (i.Count != j.Count || i.LandingPoints != j.LandingPoints || i.TreadPoints != j.TreadPoints)
+            if (i.HeightDifference != j.HeightDifference || i.LandingPoints != j.LandingPoints || i.TreadPoints != j.TreadPoints)
             {
                 return false;
             }
