@@ -347,8 +347,8 @@ namespace XmlAccess
             return incrementor;
         }
         /// <summary>
-        /// Copies Code and Version from the first library annotation type that IsSameRecord
-        /// accepts. Later matches are ignored, so catalogue order decides which type wins. Returns
+        /// Copies Code and Version from the first annotation of the model's definitions that IsSameRecord
+        /// accepts. Later matches are ignored, so list order decides which one wins. Returns
         /// false and leaves elem untouched when nothing matches.
         /// </summary>
         private bool TryApplyType(Definitions.Annotations elem, bool isSolid, bool isCore)
@@ -366,7 +366,7 @@ namespace XmlAccess
         }
         /// <summary>
         /// The entity record overload follows the same first-match rule, copying Code and Version
-        /// from EntityRecordTypes.
+        /// from EntityRecords.
         /// </summary>
         private bool TryApplyType(Definitions.EntityRecord elem, bool isSolid, bool isCore)
         {
@@ -399,7 +399,7 @@ namespace XmlAccess
             return false;
         }
         /// <summary>
-        /// Charts copy Caption and Index from the first matching ChartTypes entry. With no match,
+        /// Charts copy Caption and Index from the first matching Charts entry. With no match,
         /// elem is left unchanged.
         /// </summary>
         private bool TryApplyType(Definitions.Chart elem, bool isSolid, bool isCore)
@@ -416,7 +416,7 @@ namespace XmlAccess
             return false;
         }
         /// <summary>
-        /// Type definitions copy Code and Version from the first match in TypeDefinitions.
+        /// Type definitions copy Material and Version from the first match in TypeDefinitions.
         /// </summary>
         private bool TryApplyType(Definitions.TypeDefinition elem, bool isSolid, bool isCore)
         {
@@ -432,7 +432,7 @@ namespace XmlAccess
             return false;
         }
         /// <summary>
-        /// Items copy Subtitle and Count from the first matching ItemTypes entry.
+        /// Items copy Subtitle and Count from the first matching Items entry.
         /// </summary>
         private bool TryApplyType(Definitions.Item elem, bool isSolid, bool isCore)
         {
@@ -448,7 +448,7 @@ namespace XmlAccess
             return false;
         }
         /// <summary>
-        /// Records copy Issuer and Version, not Code, from the first matching RecordTypes entry.
+        /// Records copy Issuer and Version, not Code, from the first matching Records entry.
         /// </summary>
         private bool TryApplyType(Definitions.Record elem, bool isSolid, bool isCore)
         {
@@ -464,7 +464,7 @@ namespace XmlAccess
             return false;
         }
         /// <summary>
-        /// Catalogue items copy Subtitle and Count from the first match in CatalogItemTypes.
+        /// Catalogue items copy Subtitle and Count from the first match in CatalogItems.
         /// </summary>
         private bool TryApplyType(Definitions.CatalogItem elem, bool isSolid, bool isCore)
         {
@@ -480,7 +480,7 @@ namespace XmlAccess
             return false;
         }
         /// <summary>
-        /// Schema entries copy Code and Version from the first match in SchemaEntryTypes.
+        /// Schema entries copy Material and Version from the first match in SchemaEntries.
         /// </summary>
         private bool TryApplyType(Definitions.SchemaEntry elem, bool isSolid, bool isCore)
         {
@@ -497,7 +497,7 @@ namespace XmlAccess
         }
         /// <summary>
         /// The overloads from here on pass no isCore flag to IsSameRecord, so matching for these
-        /// kinds depends only on the element and isSolid. The first match supplies Code and
+        /// kinds depends only on the element and isSolid. The first match supplies Material and
         /// Version.
         /// </summary>
         private bool TryApplyType(Definitions.SheetSpec elem, bool isSolid)
@@ -514,7 +514,7 @@ namespace XmlAccess
             return false;
         }
         /// <summary>
-        /// Type entries follow the same two-argument matching, with the first TypeEntryTypes match
+        /// Type entries follow the same two-argument matching, with the first TypeEntries match
         /// winning.
         /// </summary>
         private bool TryApplyType(Definitions.TypeEntry elem, bool isSolid)
@@ -531,7 +531,7 @@ namespace XmlAccess
             return false;
         }
         /// <summary>
-        /// EntryRecord2 elements copy Code and Version from the first matching EntryRecord2Types
+        /// EntryRecord2 elements copy Material and Version from the first matching EntryRecords2
         /// entry.
         /// </summary>
         private bool TryApplyType(Definitions.EntryRecord2 elem, bool isSolid)
@@ -548,7 +548,7 @@ namespace XmlAccess
             return false;
         }
         /// <summary>
-        /// Row2 elements copy Code and Version from the first matching Row2Types entry.
+        /// Row2 elements copy Material and Version from the first matching Rows2 entry.
         /// </summary>
         private bool TryApplyType(Definitions.Row2 elem, bool isSolid)
         {
@@ -564,7 +564,7 @@ namespace XmlAccess
             return false;
         }
         /// <summary>
-        /// Entries copy Code and Version from the first matching EntryTypes entry.
+        /// Entries copy Material and Version from the first matching Entries entry.
         /// </summary>
         private bool TryApplyType(Definitions.Entry elem, bool isSolid)
         {
@@ -590,7 +590,7 @@ namespace XmlAccess
             return true;
         }
         /// <summary>
-        /// Badge specs copy Code and Version from the first match in BadgeSpecTypes, using the
+        /// Badge specs copy ReferenceCount and Version from the first match in BadgeSpecs, using the
         /// two-argument comparison.
         /// </summary>
         private bool TryApplyType(Definitions.BadgeSpec elem, bool isSolid)

@@ -2094,7 +2094,7 @@ namespace XmlAccess
         }
 
         /// <summary>
-        /// This overload takes no l, so only Code can be switched off.
+        /// This overload takes no l, so only Material can be switched off.
         /// </summary>
         internal static bool IsSameRecord(
             XmlHelpers.ImportModel.Definitions.SheetSpec i,
