@@ -342,19 +342,19 @@ namespace XmlAccess
            bool k,
            bool l)
         {
-            // k and l only switch on the Code and Tag comparisons. With both false, two records
+            // k and l only switch on the Code and Text1 comparisons. With both false, two records
             // that differ only in those fields count as the same.
             if (k && i.Code != j.Code)
             {
                 return false;
             }
-            if (l && i.Tag != j.Tag)
+            if (l && i.Text1 != j.Text1)
             {
                 return false;
             }
             // Plain scalar fields are compared before the nested parts, so a cheap mismatch
             // returns before the deeper walks.
-            if (i.Kind != j.Kind || i.Note != j.Note)
+            if (i.Text2 != j.Text2 || i.Text3 != j.Text3)
             {
                 return false;
             }
@@ -2019,7 +2019,7 @@ namespace XmlAccess
             {
                 return false;
             }
-            if (l && i.Tag != j.Tag)
+            if (l && i.ReferenceCount != j.ReferenceCount)
             {
                 return false;
             }

@@ -180,9 +180,6 @@ namespace XmlAccess
                 public partial class Annotations
                 {
                     public string Version = "";
-                    public string Tag = "";
-                    public string Kind = "";
-                    public string Note = "";
                 }
                 public partial class TypeDefinition
                 {
@@ -224,7 +221,6 @@ namespace XmlAccess
                 public partial class SchemaEntry
                 {
                     public string Version = "";
-                    public string Tag = "";
                 }
                 public partial class TypeEntry
                 {
