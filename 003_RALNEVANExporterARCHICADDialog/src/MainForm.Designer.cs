@@ -166,6 +166,7 @@ namespace RALNEVANExporterARCHICAD_Dialog
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "出力設定";
             this.Load += new System.EventHandler(this.MainForm_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainForm_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.nudVersion)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

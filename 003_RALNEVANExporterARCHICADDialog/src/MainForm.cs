@@ -6,6 +6,11 @@ namespace RALNEVANExporterARCHICAD_Dialog
     public partial class MainForm : Form
     {
         /// <summary>
+        /// 閉じるときに返す結果。OKボタンでのみTRUEになり、キャンセルボタンやウィンドウの×ではFALSEのまま。
+        /// </summary>
+        private int result = Common.FALSE;
+
+        /// <summary>
         /// 出力の設定を受け付け、OK/キャンセルの結果をCommon.SetRegValueでレジストリへ書き込む。
         /// </summary>
         public MainForm()
@@ -47,7 +52,7 @@ namespace RALNEVANExporterARCHICAD_Dialog
         /// <param name="e"></param>
         private void btOK_Click(object sender, EventArgs e)
         {
-            SaveResult(Common.TRUE);
+            result = Common.TRUE;
             Close();
         }
 
@@ -58,8 +63,17 @@ namespace RALNEVANExporterARCHICAD_Dialog
         /// <param name="e"></param>
         private void btCancel_Click(object sender, EventArgs e)
         {
-            SaveResult(Common.FALSE);
             Close();
+        }
+
+        /// <summary>
+        /// フォームを閉じる時の処理。どの閉じ方でも結果を書き込む
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            SaveResult(result);
         }
         #endregion
 
