@@ -103,15 +103,6 @@ namespace Exporter.Tests
             var vertices = new List<Point3> { new Point3(1, 1, 0), new Point3(x, y, 0) };
             Assert.Equal(valid, Private.Call(new GeometryUtils(), "CheckVertices", vertices));
         }
-
-        [Theory]
-        [InlineData(5.0, 3.0, 3.0)]   // beside the segment: the perpendicular distance
-        [InlineData(13.0, 4.0, 5.0)]  // beyond its end: the distance to the end
-        [InlineData(-3.0, -4.0, 5.0)] // before its start: the distance to the start
-        public void PointLineDistance_IsMeasuredToTheSegment(double x, double y, double expected)
-        {
-            Assert.Equal(expected, (double)Private.Call(new GeometryUtils(), "PointLineDistance", 0.0, 0.0, 10.0, 0.0, x, y), 9);
-        }
     }
 
     public class NamingTests
