@@ -23,7 +23,7 @@ namespace XmlAccess
             XmlNodeList records = FindNodes(document, (string)StringTable.RecordsXPath());
             // Everything below, including the final 100% report, runs only when at least one
             // record matched. An empty match therefore leaves the progress at 0.
-            if (NodeAccessors.CountOf1(records) > 0)
+            if (NodeAccessors.GetChildCount44(records) > 0)
             {
                 // Charts from earlier loads are kept and new charts are appended after them. The
                 // list is only created when it is missing, so loading twice adds duplicate entries

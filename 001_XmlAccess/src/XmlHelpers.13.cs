@@ -17,7 +17,7 @@ namespace XmlAccess
 			System.Xml.XmlNodeList nodes = this.FindNodes(document, StringTable.SegmentAt3064Len26());
 			// With no matching nodes nothing is added and no final 100% progress is reported; only
 			// the 0% report above has been sent.
-			if (NodeAccessors.CountOf1(nodes) > 0)
+			if (NodeAccessors.GetChildCount54(nodes) > 0)
 			{
 				// The list is created only when absent. Entries already in the session are kept
 				// and the new ones are appended after them.

@@ -66,13 +66,5 @@ namespace XmlAccess
         {
             throw new InvalidOperationException("LoadReport: the element and attribute names of the report pages are hidden; no accessor gives them.");
         }
-
-        /// <summary>
-        /// Would read the sheet specs (DefinitionData.SheetSpecs), the twelfth definition step.
-        /// </summary>
-        private void ImportDefinitionNodes(XmlDocument document)
-        {
-            throw new InvalidOperationException("ImportDefinitionNodes: the element and attribute names of the sheet specs are hidden; no accessor gives them.");
-        }
     }
 }

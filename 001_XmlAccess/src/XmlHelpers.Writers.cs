@@ -40,20 +40,55 @@ namespace XmlAccess
         {
             this.sourcePath = (string)StringTable.ReadSegment1920Of20();
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 0);
-            if (this.Model.Body.Rows == null)
+            if (this.Model.Body.Rows != null)
             {
-                return;
+                for (int index = 0; index < this.Model.Body.Rows.Count; index++)
+                {
+                    this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.Body.Rows.Count * 100));
+                    var item = this.Model.Body.Rows[index];
+                    XmlElement element = NodeAccessors.CreateXmlElement012(document, (string)StringTable.ReadSegment1442Of30());
+                    NodeAccessors.SetAttribute118(element, (string)StringTable.ReadSegment39724Of20(), item.Name);
+                    NodeAccessors.SetAttribute119(element, (string)StringTable.ReadSegment712Of2(), item.RowTop.ToString());
+                    NodeAccessors.SetAttribute120(element, (string)StringTable.ReadSegment744Of2(), item.Offset.ToString());
+                    NodeAccessors.SetAttribute121(element, (string)StringTable.ReadSegment5306Of10(), item.Height.ToString());
+                    if (item.Cells != null)
+                    {
+                        foreach (var cell in item.Cells)
+                        {
+                            XmlElement cellElement = NodeAccessors.CreateXmlElement011(document, (string)StringTable.ReadSegment21578Of30());
+                            NodeAccessors.SetAttribute0192(cellElement, (string)StringTable.SegmentAt716Len4(), cell.Index.ToString());
+                            NodeAccessors.SetAttribute020(cellElement, (string)StringTable.SegmentAt7810Len8(), cell.Name);
+                            NodeAccessors.SetAttribute0202(cellElement, (string)StringTable.SegmentAt11052Len8(), cell.Text);
+                            NodeAccessors.SetAttribute021(cellElement, (string)StringTable.ReadSegment39228Of16(), cell.Weight.ToString());
+                            if (cell.Style != null && cell.Style.Items != null)
+                            {
+                                XmlElement styleElement = NodeAccessors.CreateXmlElement013(document, (string)StringTable.DecodeText24032_28());
+                                foreach (var style in cell.Style.Items)
+                                {
+                                    XmlElement styleItem = NodeAccessors.CreateXmlElement023(document, (string)StringTable.ReadSegment24032Of18());
+                                    NodeAccessors.SetAttribute0212(styleItem, (string)StringTable.SegmentAt716Len4(), style.Value.ToString());
+                                    NodeAccessors.AppendChildNode011(styleElement, styleItem);
+                                }
+                                NodeAccessors.AppendChildNode0122(cellElement, styleElement);
+                            }
+                            NodeAccessors.AppendChildNode0132(element, cellElement);
+                        }
+                    }
+                    NodeAccessors.AppendXmlNode01(parent, element);
+                }
             }
-            for (int index = 0; index < this.Model.Body.Rows.Count; index++)
+            if (this.Model.Body.Mappings != null)
             {
-                this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.Body.Rows.Count * 100));
-                var item = this.Model.Body.Rows[index];
-                XmlElement element = NodeAccessors.CreateXmlElement012(document, (string)StringTable.ReadSegment1442Of30());
-                NodeAccessors.SetAttribute118(element, (string)StringTable.ReadSegment39724Of20(), item.Name);
-                NodeAccessors.SetAttribute119(element, (string)StringTable.ReadSegment712Of2(), item.RowTop.ToString());
-                NodeAccessors.SetAttribute120(element, (string)StringTable.ReadSegment744Of2(), item.Offset.ToString());
-                NodeAccessors.SetAttribute121(element, (string)StringTable.ReadSegment5306Of10(), item.Height.ToString());
-                NodeAccessors.AppendXmlNode01(parent, element);
+                foreach (var mapping in this.Model.Body.Mappings)
+                {
+                    XmlElement element = NodeAccessors.CreateXmlElement0242(document, (string)StringTable.ReadSegment29516Of28());
+                    NodeAccessors.SetAttribute022(element, (string)StringTable.SegmentAt11052Len8(), mapping.Name);
+                    NodeAccessors.SetAttribute0222(element, (string)StringTable.ReadSegment35224Of14(), mapping.Value1.ToString());
+                    NodeAccessors.SetAttribute023(element, (string)StringTable.ReadSegment34892Of14(), mapping.Value2.ToString());
+                    NodeAccessors.SetAttribute0232(element, (string)StringTable.ReadSegment34474Of10(), mapping.Value3.ToString());
+                    NodeAccessors.SetAttribute024(element, (string)StringTable.ReadSegment34196Of10(), mapping.Value4.ToString());
+                    NodeAccessors.AppendChildNode023(parent, element);
+                }
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
         }
@@ -81,6 +116,17 @@ namespace XmlAccess
                 NodeAccessors.SetAttribute126(element, (string)StringTable.SegmentAt616Len8(), item.Note);
                 NodeAccessors.SetAttribute127(element, (string)StringTable.ReadSegment31480Of26(), item.Number.ToString());
                 NodeAccessors.SetAttribute128(element, (string)StringTable.SegmentAt7724Len34(), item.Text);
+                XmlElement styleElement = NodeAccessors.CreateXmlElement025(document, (string)StringTable.ReadSegment30824Of26());
+                if (item.Style != null && item.Style.Items != null)
+                {
+                    foreach (var style in item.Style.Items)
+                    {
+                        XmlElement styleItem = NodeAccessors.CreateXmlElement0252(document, (string)StringTable.ReadSegment24032Of18());
+                        NodeAccessors.SetAttribute0242(styleItem, (string)StringTable.SegmentAt716Len4(), style.Value.ToString());
+                        NodeAccessors.AppendChildNode026(styleElement, styleItem);
+                    }
+                }
+                NodeAccessors.AppendChildNode027(element, styleElement);
                 NodeAccessors.AppendXmlNode02(parent, element);
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
@@ -780,19 +826,27 @@ namespace XmlAccess
         }
 
         /// <summary>
-        /// Writes what ImportDocument reads.
+        /// Writes what ImportDocument reads. The element and attribute names of the entity records are hidden, so
+        /// it throws where there is one to write.
         /// </summary>
         private void WriteDefinitionPart02(XmlDocument document, XmlElement parent)
         {
-            throw new InvalidOperationException("WriteDefinitionPart02: the element and attribute names of this section are hidden; no accessor gives them.");
+            if (this.Model.DefinitionData.EntityRecords != null && this.Model.DefinitionData.EntityRecords.Count > 0)
+            {
+                throw new InvalidOperationException("WriteDefinitionPart02: the element and attribute names of this section are hidden; no accessor gives them.");
+            }
         }
 
         /// <summary>
-        /// Writes what LoadReport reads.
+        /// Writes what LoadReport reads. The element and attribute names of the report pages are hidden, so
+        /// it throws where there is one to write.
         /// </summary>
         private void WriteDefinitionPart03(XmlDocument document, XmlElement parent)
         {
-            throw new InvalidOperationException("WriteDefinitionPart03: the element and attribute names of this section are hidden; no accessor gives them.");
+            if (this.Model.DefinitionData.ReportPages != null && this.Model.DefinitionData.ReportPages.Count > 0)
+            {
+                throw new InvalidOperationException("WriteDefinitionPart03: the element and attribute names of this section are hidden; no accessor gives them.");
+            }
         }
 
         /// <summary>
@@ -1718,11 +1772,126 @@ namespace XmlAccess
         }
 
         /// <summary>
-        /// Writes what ImportDefinitionNodes reads.
+        /// Writes what ImportXml reads, with the same element and attribute names and model fields.
         /// </summary>
         private void WriteDefinitionPart12(XmlDocument document, XmlElement parent)
         {
-            throw new InvalidOperationException("WriteDefinitionPart12: the element and attribute names of this section are hidden; no accessor gives them.");
+            this.sourcePath = (string)StringTable.SegmentAt38562Len40();
+            this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 0);
+            if (this.Model.DefinitionData.SheetSpecs == null)
+            {
+                return;
+            }
+            for (int index = 0; index < this.Model.DefinitionData.SheetSpecs.Count; index++)
+            {
+                this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.Model.DefinitionData.SheetSpecs.Count * 100));
+                var item = this.Model.DefinitionData.SheetSpecs[index];
+                XmlElement element = NodeAccessors.CreateXmlElement001(document, (string)StringTable.SegmentAt11868Len26());
+                NodeAccessors.SetAttribute001(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
+                NodeAccessors.SetAttribute002(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
+                NodeAccessors.SetAttribute003(element, (string)StringTable.SegmentAt11052Len8(), item.Material);
+                NodeAccessors.SetAttribute004(element, (string)StringTable.SegmentAt7724Len34(), item.ReferenceCount);
+                if (item.Field != null)
+                {
+                    XmlElement e10 = NodeAccessors.CreateXmlElement002(document, (string)StringTable.SegmentAt37354Len38());
+                    if (item.Field.Attribute != null)
+                    {
+                        XmlElement e13 = NodeAccessors.CreateXmlElement003(document, (string)StringTable.SegmentAt11868Len44());
+                        NodeAccessors.SetAttribute005(e13, (string)StringTable.SegmentAt6Len2(), item.Field.Attribute.Thickness.ToString());
+                        NodeAccessors.AppendChildNode001(e10, e13);
+                    }
+                    NodeAccessors.AppendChildNode002(element, e10);
+                }
+                if (item.Parameters != null)
+                {
+                    XmlElement e20 = NodeAccessors.CreateXmlElement004(document, (string)StringTable.SegmentAt36592Len54());
+                    NodeAccessors.SetAttribute0052(e20, (string)StringTable.SegmentAt10236Len38(), item.Parameters.SizeX.ToString());
+                    NodeAccessors.SetAttribute006(e20, (string)StringTable.SegmentAt25616Len36(), item.Parameters.SizeY.ToString());
+                    if (item.Parameters.InParameters != null)
+                    {
+                        foreach (var x25 in item.Parameters.InParameters)
+                        {
+                            if (x25 == null) { continue; }
+                            XmlElement e25 = NodeAccessors.CreateXmlElement005(document, (string)StringTable.SegmentAt31936Len46());
+                            NodeAccessors.SetAttribute0062(e25, (string)StringTable.SegmentAt10022Len6(), x25.Upper);
+                            NodeAccessors.SetAttribute007(e25, (string)StringTable.SegmentAt876Len16(), x25.Middle);
+                            NodeAccessors.SetAttribute0072(e25, (string)StringTable.SegmentAt340Len2(), x25.Lower);
+                            NodeAccessors.SetAttribute008(e25, (string)StringTable.SegmentAt8916Len10(), x25.PartHeight.ToString());
+                            NodeAccessors.AppendChildNode003(e20, e25);
+                        }
+                    }
+                    if (item.Parameters.OutParameters != null)
+                    {
+                        foreach (var x38 in item.Parameters.OutParameters)
+                        {
+                            if (x38 == null) { continue; }
+                            XmlElement e38 = NodeAccessors.CreateXmlElement006(document, (string)StringTable.SegmentAt30742Len46());
+                            NodeAccessors.SetAttribute0082(e38, (string)StringTable.SegmentAt10022Len6(), x38.Left);
+                            NodeAccessors.SetAttribute009(e38, (string)StringTable.SegmentAt876Len16(), x38.Middle);
+                            NodeAccessors.SetAttribute0092(e38, (string)StringTable.SegmentAt340Len2(), x38.Right);
+                            NodeAccessors.SetAttribute010(e38, (string)StringTable.SegmentAt8916Len10(), x38.PartWidth.ToString());
+                            NodeAccessors.AppendChildNode004(e20, e38);
+                        }
+                    }
+                    if (item.Parameters.RefParameters != null)
+                    {
+                        foreach (var x51 in item.Parameters.RefParameters)
+                        {
+                            if (x51 == null) { continue; }
+                            XmlElement e51 = NodeAccessors.CreateXmlElement007(document, (string)StringTable.SegmentAt29740Len52());
+                            NodeAccessors.SetAttribute0102(e51, (string)StringTable.SegmentAt10022Len6(), x51.Left);
+                            NodeAccessors.SetAttribute011(e51, (string)StringTable.SegmentAt876Len16(), x51.Middle);
+                            NodeAccessors.SetAttribute0112(e51, (string)StringTable.SegmentAt340Len2(), x51.Right);
+                            NodeAccessors.SetAttribute012(e51, (string)StringTable.SegmentAt8916Len10(), x51.Depth.ToString());
+                            NodeAccessors.AppendChildNode005(e20, e51);
+                        }
+                    }
+                    if (item.Parameters.Setters != null)
+                    {
+                        foreach (var x64 in item.Parameters.Setters)
+                        {
+                            if (x64 == null) { continue; }
+                            XmlElement e64 = NodeAccessors.CreateXmlElement008(document, (string)StringTable.SegmentAt28312Len66());
+                            NodeAccessors.SetAttribute0122(e64, (string)StringTable.SegmentAt10022Len6(), x64.Upper);
+                            NodeAccessors.SetAttribute013(e64, (string)StringTable.SegmentAt18748Len8(), x64.Middle);
+                            NodeAccessors.SetAttribute0132(e64, (string)StringTable.SegmentAt876Len16(), x64.Lower);
+                            NodeAccessors.SetAttribute014(e64, (string)StringTable.SegmentAt340Len2(), x64.Count);
+                            NodeAccessors.SetAttribute0142(e64, (string)StringTable.SegmentAt8916Len10(), x64.Depth.ToString());
+                            NodeAccessors.AppendChildNode006(e20, e64);
+                        }
+                    }
+                    if (item.Parameters.StrokeMarks != null)
+                    {
+                        foreach (var x78 in item.Parameters.StrokeMarks)
+                        {
+                            if (x78 == null) { continue; }
+                            XmlElement e78 = NodeAccessors.CreateXmlElement009(document, (string)StringTable.SegmentAt27012Len42());
+                            NodeAccessors.SetAttribute015(e78, (string)StringTable.SegmentAt10022Len6(), x78.Group);
+                            NodeAccessors.SetAttribute0152(e78, (string)StringTable.SegmentAt876Len16(), x78.Number);
+                            NodeAccessors.SetAttribute016(e78, (string)StringTable.SegmentAt340Len2(), x78.DoorFrame);
+                            NodeAccessors.SetAttribute0162(e78, (string)StringTable.SegmentAt128Len2(), x78.PaneNumber.ToString());
+                            NodeAccessors.AppendChildNode007(e20, e78);
+                        }
+                    }
+                    if (item.Parameters.StrokeWidths != null)
+                    {
+                        foreach (var x91 in item.Parameters.StrokeWidths)
+                        {
+                            if (x91 == null) { continue; }
+                            XmlElement e91 = NodeAccessors.CreateXmlElement010(document, (string)StringTable.SegmentAt26004Len42());
+                            NodeAccessors.SetAttribute017(e91, (string)StringTable.SegmentAt10022Len6(), x91.Group);
+                            NodeAccessors.SetAttribute0172(e91, (string)StringTable.SegmentAt876Len16(), x91.Number);
+                            NodeAccessors.SetAttribute018(e91, (string)StringTable.SegmentAt340Len2(), x91.DoorFrame);
+                            NodeAccessors.SetAttribute0182(e91, (string)StringTable.SegmentAt128Len2(), x91.FlatNumber.ToString());
+                            NodeAccessors.SetAttribute019(e91, (string)StringTable.SegmentAt578Len12(), x91.FlatStep.ToString());
+                            NodeAccessors.AppendChildNode008(e20, e91);
+                        }
+                    }
+                    NodeAccessors.AppendChildNode009(element, e20);
+                }
+                NodeAccessors.AppendChildNode010(parent, element);
+            }
+            this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
         }
 
         /// <summary>

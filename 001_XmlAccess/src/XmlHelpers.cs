@@ -184,7 +184,7 @@ namespace XmlAccess
                         this.ImportDocument8(document);
                         this.ImportDocument2(document);
                         this.ImportDocument4(document);
-                        this.ImportDefinitionNodes(document);
+                        this.ImportXml(document);
                         this.ImportMembers(document);
                         this.ImportXmlDocument(document);
                         this.ImportDocument9(document);
