@@ -210,14 +210,14 @@ namespace App.Xml
                             block.Groups.Depth = GetDouble(groupNode, (string)SegmentReader.TextAt20268Len30());
                             block.Groups.Scale = GetDouble(groupNode, (string)SegmentReader.TextAt18112Len32());
                             block.Groups.Baseline = GetDouble(groupNode, (string)SegmentReader.TextAt17704Len28());
-                            // First pass over the group's parts only allocates the primary,
-                            // section, column and trailer holders, with three section slots and
-                            // two column slots.
+                            // Each of the group's parts is read by its own name into the primary,
+                            // section, column or trailer holder; the section and column holders,
+                            // with three and two slots, are created by the first part of their kind.
                             for (int g = 0; g < parts.Count; g++)
                             {
                                 XmlNode part = parts[g];
-                                // All four flags are cleared per part, so after this loop they
-                                // describe only the last part in the list.
+                                // All four flags are cleared per part, so they describe only the
+                                // part being read.
                                 firstKind = false;
                                 secondKind = false;
                                 thirdKind = false;
@@ -245,19 +245,12 @@ namespace App.Xml
                                 }
                                 if (firstKind)
                                     block.Groups.Primary = new Model2.Catalog.IndexBlock.IndexGroups.IndexPrimary();
-                                else if (secondKind)
+                                else if (secondKind && block.Groups.Sections == null)
                                     block.Groups.Sections = new Model2.Catalog.IndexBlock.IndexGroups.IndexSection[3];
-                                else if (thirdKind)
+                                else if (thirdKind && block.Groups.Columns == null)
                                     block.Groups.Columns = new Model2.Catalog.IndexBlock.IndexGroups.IndexColumn[2];
                                 else if (fourthKind)
                                     block.Groups.Trailer = new Model2.Catalog.IndexBlock.IndexGroups.IndexTrailer();
-                            }
-                            // Second pass fills the holders allocated above, choosing the branch
-                            // from the flags left by the previous loop rather than re-testing each
-                            // part's name.
-                            for (int k = 0; k < parts.Count; k++)
-                            {
-                                XmlNode part = parts[k];
                                 if (firstKind)
                                 {
                                     Model2.Catalog.IndexBlock.IndexGroups.IndexPrimary primary = block.Groups.Primary;

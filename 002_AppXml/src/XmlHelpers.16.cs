@@ -265,6 +265,11 @@ namespace App.Xml
                             page.NoteInfo.SecondValue = GetDouble(sectionNode, SegmentReader.GetText169());
                             for (int partIndex = 0; partIndex < parts.Count; partIndex++)
                             {
+                                // As in the block section, the flags describe the part being read.
+                                isItem = false;
+                                isChoice = false;
+                                isField = false;
+                                isDetail = false;
                                 string partName = parts[partIndex].Name;
                                 if (partName != null)
                                 {
@@ -305,29 +310,26 @@ namespace App.Xml
                                         isDetail = true;
                                     }
                                 }
-                                if (isItem)
+                                if (isItem && page.NoteInfo.Options == null)
                                 {
                                     // The array lengths 12, 4, 4 and 6 equal the number of slots
-                                    // that the matching loop below can assign to options, choices,
+                                    // that the matching code below can assign to options, choices,
                                     // fields and details. Adding a kind there means enlarging the
                                     // array here, or the store throws IndexOutOfRangeException.
                                     page.NoteInfo.Options = new Model2.Catalog.Page.Note.NoteOption[12];
                                 }
-                                else if (isChoice)
+                                else if (isChoice && page.NoteInfo.Choices == null)
                                 {
                                     page.NoteInfo.Choices = new Model2.Catalog.Page.Note.NoteChoice[4];
                                 }
-                                else if (isField)
+                                else if (isField && page.NoteInfo.Fields == null)
                                 {
                                     page.NoteInfo.Fields = new Model2.Catalog.Page.Note.NoteField[4];
                                 }
-                                else if (isDetail)
+                                else if (isDetail && page.NoteInfo.Details == null)
                                 {
                                     page.NoteInfo.Details = new Model2.Catalog.Page.Note.NoteDetail[6];
                                 }
-                            }
-                            for (int partIndex = 0; partIndex < parts.Count; partIndex++)
-                            {
                                 if (isItem)
                                 {
                                     kind = GetString(parts[partIndex], SegmentReader.GetText061());

@@ -944,7 +944,8 @@ namespace App.Xml
         /// <summary>
         /// Writes Model.Extras.Grids as ImportDocument reads them: each element with its banner,
         /// logo and watermark. The reader takes the kind of all banner lines from the first line
-        /// and reads only the first part of a watermark, so the first filled kind is written.
+        /// and reads only the first part of a watermark, so the first filled kind is written; a
+        /// banner with no line cannot be read and is left out.
         /// </summary>
         private void WriteSectionPart2(XmlDocument document, XmlElement parent)
         {
@@ -978,7 +979,7 @@ namespace App.Xml
                             title.SetAttribute(SegmentReader.GetText238(), grid.Banner.Title.Color);
                             banner.AppendChild(title);
                         }
-                        else if (grid.Banner.Subtitles != null)
+                        else if (grid.Banner.Subtitles != null && Array.Exists(grid.Banner.Subtitles, line => line != null))
                         {
                             foreach (Model2.Catalog.Element.Banner2.IndexedEntry line in grid.Banner.Subtitles)
                             {
@@ -993,7 +994,7 @@ namespace App.Xml
                                 }
                             }
                         }
-                        else if (grid.Banner.Captions != null)
+                        else if (grid.Banner.Captions != null && Array.Exists(grid.Banner.Captions, line => line != null))
                         {
                             foreach (Model2.Catalog.Element.Banner2.CaptionLine line in grid.Banner.Captions)
                             {
@@ -1008,7 +1009,10 @@ namespace App.Xml
                                 }
                             }
                         }
-                        element.AppendChild(banner);
+                        if (banner.HasChildNodes)
+                        {
+                            element.AppendChild(banner);
+                        }
                     }
                     if (grid.Logo != null)
                     {
@@ -1086,18 +1090,22 @@ namespace App.Xml
 
         /// <summary>
         /// Writes Model.Extras.Rules, the body sections that ImportDocument6 reads. Their element
-        /// and attribute names are hidden like that reader's.
+        /// and attribute names are hidden like that reader's, so it throws when there is a section
+        /// to write.
         /// </summary>
         private void WriteSectionPart3(XmlDocument document, XmlElement parent)
         {
-            throw new InvalidOperationException("The element and attribute names of the body sections (Model.Extras.Rules) are hidden.");
+            if (this.Model.Extras.Rules != null && this.Model.Extras.Rules.Count > 0)
+            {
+                throw new InvalidOperationException("The element and attribute names of the body sections (Model.Extras.Rules) are hidden.");
+            }
         }
 
         /// <summary>
         /// Writes Model.Extras.Labels as LoadEntries reads them: each entry with its exhibit
         /// (caption, items, entries), its note and its reference, whose filled parts (primary,
-        /// secondary, tertiary) are its children. Each element carries the exact-case name of
-        /// the first pass that names it.
+        /// secondary, tertiary) are its children. The note and the reference carry the names under
+        /// which the reader's second pass reads their values.
         /// </summary>
         private void WriteSectionPart4(XmlDocument document, XmlElement parent)
         {
@@ -1161,7 +1169,7 @@ namespace App.Xml
                     }
                     if (block.Note != null)
                     {
-                        XmlElement note = document.CreateElement(SegmentReader.TagName01());
+                        XmlElement note = document.CreateElement(SegmentReader.TagName05());
                         note.SetAttribute(SegmentReader.TextAt19444Len28(), block.Note.Index.ToString());
                         note.SetAttribute(SegmentReader.TextAt28522Len26(), block.Note.Weight.ToString());
                         note.SetAttribute(SegmentReader.GetText082(), block.Note.Text);
@@ -1170,7 +1178,7 @@ namespace App.Xml
                     }
                     if (block.Reference != null)
                     {
-                        XmlElement reference = document.CreateElement(SegmentReader.TextAt17802Len52());
+                        XmlElement reference = document.CreateElement(SegmentReader.TagName06());
                         reference.SetAttribute(SegmentReader.TextAt28522Len26(), block.Reference.Score.ToString());
                         if (block.Reference.Primary != null)
                         {
@@ -1843,13 +1851,60 @@ namespace App.Xml
         }
 
         /// <summary>
-        /// Writes Model.Extras.Gauges, which ImportDocument2 reads. The reader takes the inline and
-        /// block slots from the children of their parts whatever those children are called, and
-        /// neither it nor its checks name them, so the slot element names are hidden.
+        /// Writes Model.Extras.Gauges as ImportDocument2 reads them: each member with its section
+        /// (tag, inline, block). The reader takes the inline and block slots from the children of
+        /// their parts whatever those children are called, and neither it nor its checks name
+        /// them, so the slot element names are hidden: it throws when there is a slot to write.
         /// </summary>
         private void WriteSectionPart8(XmlDocument document, XmlElement parent)
         {
-            throw new InvalidOperationException("The element names of the inline and block slots (Model.Extras.Gauges) are hidden.");
+            this.sourcePath = (string)SegmentReader.GetText228();
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 0);
+            if (this.Model.Extras.Gauges != null)
+            {
+                foreach (Model2.Catalog.Entry3 entry in this.Model.Extras.Gauges)
+                {
+                    XmlElement element = document.CreateElement((string)SegmentReader.GetText229());
+                    element.SetAttribute((string)SegmentReader.GetText044(), entry.Id.ToString());
+                    element.SetAttribute((string)SegmentReader.GetText045(), entry.Name);
+                    element.SetAttribute((string)SegmentReader.GetText019(), entry.Group);
+                    element.SetAttribute((string)SegmentReader.GetText230(), entry.Category);
+                    element.SetAttribute((string)SegmentReader.GetText231(), entry.Description);
+                    if (entry.Layout != null)
+                    {
+                        XmlElement section = document.CreateElement((string)SegmentReader.GetText232());
+                        section.SetAttribute((string)SegmentReader.GetText233(), entry.Layout.Start.ToString());
+                        section.SetAttribute((string)SegmentReader.GetText234(), entry.Layout.End.ToString());
+                        if (entry.Layout.Label != null)
+                        {
+                            XmlElement tag = document.CreateElement((string)SegmentReader.GetText235());
+                            tag.SetAttribute((string)SegmentReader.GetText236(), entry.Layout.Label.Shape);
+                            tag.SetAttribute((string)SegmentReader.GetText237(), entry.Layout.Label.Size);
+                            tag.SetAttribute((string)SegmentReader.GetText238(), entry.Layout.Label.Grade);
+                            section.AppendChild(tag);
+                        }
+                        if (entry.Layout.Inlines != null)
+                        {
+                            if (Array.Exists(entry.Layout.Inlines, slot => slot != null))
+                            {
+                                throw new InvalidOperationException("The element names of the inline slots (Model.Extras.Gauges) are hidden.");
+                            }
+                            section.AppendChild(document.CreateElement((string)SegmentReader.GetText239()));
+                        }
+                        if (entry.Layout.Blocks != null)
+                        {
+                            if (Array.Exists(entry.Layout.Blocks, slot => slot != null))
+                            {
+                                throw new InvalidOperationException("The element names of the block slots (Model.Extras.Gauges) are hidden.");
+                            }
+                            section.AppendChild(document.CreateElement((string)SegmentReader.GetText240()));
+                        }
+                        element.AppendChild(section);
+                    }
+                    parent.AppendChild(element);
+                }
+            }
+            this.ReportProgress(this.sourcePath + (string)SegmentReader.GetText004(), 100);
         }
 
         /// <summary>
