@@ -34,16 +34,7 @@ namespace RALNEVANExporterARCHICAD_Dialog.Data
     /// </summary>
     class ProfileInfo
     {
-        internal enum ProfileKind
-        {
-            RC,
-            H,
-            Box,
-            Pipe,
-        }
-
         internal int index;
-        internal ProfileKind kind;
         internal double width;
         internal double cx;
         internal double height;
@@ -55,7 +46,6 @@ namespace RALNEVANExporterARCHICAD_Dialog.Data
         internal ProfileInfo(int index)
         {
             this.index = index;
-            kind = ProfileKind.RC;
         }
 
         /// <summary>
@@ -64,7 +54,6 @@ namespace RALNEVANExporterARCHICAD_Dialog.Data
         internal ProfileInfo(int index, double width, double cx, double height, double margin)
         {
             this.index = index;
-            kind = ProfileKind.H;
             this.width = width;
             this.cx = cx;
             this.height = height;
@@ -77,7 +66,6 @@ namespace RALNEVANExporterARCHICAD_Dialog.Data
         internal ProfileInfo(int index, double width, double height, double margin)
         {
             this.index = index;
-            kind = ProfileKind.Box;
             this.width = width;
             this.height = height;
             this.margin = margin;
@@ -89,7 +77,6 @@ namespace RALNEVANExporterARCHICAD_Dialog.Data
         internal ProfileInfo(int index, double width, double margin)
         {
             this.index = index;
-            kind = ProfileKind.Pipe;
             this.width = width;
             this.margin = margin;
         }

@@ -95,13 +95,14 @@ namespace ExportDialog.Tests
                 Assert.Equal(11000, Common.Floors[3].doubleValue);
                 Assert.Equal((0, 3), (Common.floorIndexBottom, Common.floorIndexTop));
 
-                var p = Common.ProfileInfos;
-                Assert.Equal((ProfileInfo.ProfileKind.H, 200d, 400d, 8d, 13d), (p[1].kind, p[1].width, p[1].cx, p[1].height, p[1].margin));
-                Assert.Equal((ProfileInfo.ProfileKind.Box, 250d, 300d, 9d), (p[2].kind, p[2].width, p[2].height, p[2].margin));
-                Assert.Equal((ProfileInfo.ProfileKind.Box, 400d, 400d, 19d), (p[3].kind, p[3].width, p[3].height, p[3].margin));
-                Assert.Equal((ProfileInfo.ProfileKind.Pipe, 318.5d, 6d), (p[4].kind, p[4].width, p[4].margin));
-                Assert.Equal((ProfileInfo.ProfileKind.Pipe, 508d, 12d), (p[5].kind, p[5].width, p[5].margin));
-                Assert.Equal(ProfileInfo.ProfileKind.RC, p[6].kind);
+                // The dimensions each constructor stores: H, box, CFT box, pipe, CFT pipe, RC.
+                var p = Common.ProfileInfos.ToDictionary(e => e.Key, e => (e.Value.index, e.Value.width, e.Value.cx, e.Value.height, e.Value.margin));
+                Assert.Equal((1, 200d, 400d, 8d, 13d), p[1]);
+                Assert.Equal((2, 250d, 0d, 300d, 9d), p[2]);
+                Assert.Equal((3, 400d, 0d, 400d, 19d), p[3]);
+                Assert.Equal((4, 318.5d, 0d, 0d, 6d), p[4]);
+                Assert.Equal((5, 508d, 0d, 0d, 12d), p[5]);
+                Assert.Equal((6, 0d, 0d, 0d, 0d), p[6]);
                 Assert.False(p.ContainsKey(7)); // channels get no dimensions
             }
         }
@@ -175,7 +176,8 @@ namespace ExportDialog.Tests
         {
             using (new HostState())
             {
-                typeof(Common).Assembly.EntryPoint.Invoke(null, null);
+                // Closes the main dialog should Main open it, so that a wrong start fails instead of hanging.
+                Assert.Empty(HostState.RunClosingForms(() => typeof(Common).Assembly.EntryPoint.Invoke(null, null), nameof(MainForm)));
                 using (RegistryKey key = HostState.OpenKey())
                 {
                     Assert.Equal(0, key.GetValue("Result"));

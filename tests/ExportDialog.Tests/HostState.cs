@@ -13,20 +13,29 @@ namespace ExportDialog.Tests
     /// <summary>
     /// Mono fixes the home and temp folders at start, so the tests use the real places the
     /// dialog reads and writes: the user's Setting.ini, the host's Attribute.csv and the HKCU key.
-    /// This saves them and puts them back on Dispose.
+    /// This saves them and puts them back on Dispose, removing the keys and folders on their way
+    /// that were not there (in a new home folder: Mono's registry store and the settings folder).
     /// </summary>
     internal sealed class HostState : IDisposable
     {
-        internal const string KeyName = @"SOFTWARE\VB and VBA Program Settings\RALNEVANExporterARCHICAD";
+        internal const string KeyName = ParentKeyName + @"\RALNEVANExporterARCHICAD";
+        private const string ParentKeyName = @"SOFTWARE\VB and VBA Program Settings";
         internal static readonly string SettingPath = Common.GetRALNEVANConverterPath() + @"\Setting.ini";
         internal static readonly string AttributePath = Path.GetTempPath() + @"\RALNEVANExporterARCHICAD\Attribute.csv";
 
         private readonly byte[] setting = ReadOrNull(SettingPath);
         private readonly byte[] attribute = ReadOrNull(AttributePath);
         private readonly Dictionary<string, Tuple<object, RegistryValueKind>> values;
+        private readonly bool newParentKey;
+        private readonly string[] newFolders;
 
         internal HostState()
         {
+            // Mono makes its registry store on first use, the user's hive with a key "software" in it.
+            string store = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), ".mono");
+            newFolders = new[] { store, Path.Combine(store, "registry"), Path.Combine(store, "registry", "CurrentUser"), Path.Combine(store, "registry", "CurrentUser", "software"),
+                Common.GetRALNEVANConverterPath(), Path.GetDirectoryName(AttributePath) }.Where(d => !Directory.Exists(d)).ToArray();
+            using (RegistryKey parent = Registry.CurrentUser.OpenSubKey(ParentKeyName)) newParentKey = parent == null;
             using (RegistryKey key = Registry.CurrentUser.OpenSubKey(KeyName))
             {
                 values = key?.GetValueNames().ToDictionary(n => n, n => Tuple.Create(key.GetValue(n), key.GetValueKind(n)));
@@ -45,17 +54,19 @@ namespace ExportDialog.Tests
 
         internal static RegistryKey OpenKey() => Registry.CurrentUser.OpenSubKey(KeyName);
 
+        internal static List<string> ClickClosingMessageBoxes(Button button) => RunClosingForms(button.PerformClick, "MessageBoxForm");
+
         /// <summary>
-        /// Clicks the button and closes, from a timer inside the modal loop, every message box it
-        /// opens. Returns the captions of the boxes it closed.
+        /// Runs the action and closes, from a timer inside the message loop it runs, every form of
+        /// the named type that it opens. Returns the captions of the forms it closed.
         /// </summary>
-        internal static List<string> ClickClosingMessageBoxes(Button button)
+        internal static List<string> RunClosingForms(Action action, string typeName)
         {
             var captions = new List<string>();
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == typeName).ToList())
                 {
                     captions.Add(f.Text);
                     f.Close();
@@ -64,7 +75,7 @@ namespace ExportDialog.Tests
             timer.Start();
             try
             {
-                button.PerformClick();
+                action();
             }
             finally
             {
@@ -84,6 +95,16 @@ namespace ExportDialog.Tests
                 {
                     foreach (var v in values) key.SetValue(v.Key, v.Value.Item1, v.Value.Item2);
                 }
+            }
+            if (newParentKey)
+            {
+                bool empty;
+                using (RegistryKey parent = Registry.CurrentUser.OpenSubKey(ParentKeyName)) empty = parent != null && parent.SubKeyCount == 0 && parent.ValueCount == 0;
+                if (empty) Registry.CurrentUser.DeleteSubKey(ParentKeyName);
+            }
+            foreach (string d in newFolders.Reverse())
+            {
+                if (Directory.Exists(d) && !Directory.EnumerateFileSystemEntries(d).Any()) Directory.Delete(d);
             }
         }
 
