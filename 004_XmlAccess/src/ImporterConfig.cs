@@ -63,11 +63,11 @@ namespace XmlAccess
 		/// </summary>
 		internal static void SaveSettings(int result, int convGrid, string filePath, int useUserOrigin)
 		{
-			RegistryKey settingsKey = Registry.CurrentUser.CreateSubKey(SettingsKeyPath);
-			settingsKey.SetValue(FilePathValueName, filePath, RegistryValueKind.String);
-			settingsKey.SetValue(ConvGridValueName, convGrid, RegistryValueKind.DWord);
-			settingsKey.SetValue(UseUserOriginPointValueName, useUserOrigin, RegistryValueKind.DWord);
-			settingsKey.SetValue(ResultValueName, result, RegistryValueKind.DWord);
+			RegistryKey settingsKey = Registry.CurrentUser.CreateSubKey(StringTable.DecodeSpan25280());
+			settingsKey.SetValue(StringTable.DecodeSpan23694(), filePath, RegistryValueKind.String);
+			settingsKey.SetValue(StringTable.DecodeSpan26056(), convGrid, RegistryValueKind.DWord);
+			settingsKey.SetValue(StringTable.DecodeSpan23080(), useUserOrigin, RegistryValueKind.DWord);
+			settingsKey.SetValue(StringTable.DecodeSpan22750(), result, RegistryValueKind.DWord);
 			settingsKey.Close();
 		}
 
@@ -81,10 +81,10 @@ namespace XmlAccess
 			string s = "";
 			// OpenSubKey returns null when the key does not exist, as on a first run before
 			// SaveSettings has been called, so the null check is required.
-			RegistryKey registryKey = Registry.CurrentUser.OpenSubKey(SettingsKeyPath);
+			RegistryKey registryKey = Registry.CurrentUser.OpenSubKey(StringTable.DecodeSpan25280());
 			if (registryKey != null)
 			{
-				s = ReadStringValue(registryKey, FilePathValueName);
+				s = ReadStringValue(registryKey, StringTable.DecodeSpan23694());
 				registryKey.Close();
 			}
 

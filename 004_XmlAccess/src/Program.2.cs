@@ -73,10 +73,9 @@ namespace XmlAccess {
                 };
 
                 // Marks each child in at most two slots: one where its element name exactly
-                // matches elementNames, and one where its type name matches alternateNames. The
-                // two arrays are parallel, so either match selects the same kind, and a node that
-                // matches in both places still counts only once. Unlike the validation pass below,
-                // this match is case-sensitive.
+                // matches elementNames, and one where its lower-cased element name matches
+                // alternateNames. The two arrays are parallel, so either match selects the same
+                // kind, and a node that matches in both places still counts only once.
                 Func<XmlNode, bool[]> classify = element => {
                     bool[] found = new bool[elementNames.Length];
                     string elementName = element.Name;
@@ -86,9 +85,8 @@ namespace XmlAccess {
                             found[position] = true;
                         }
                     }
-                    // When IgnoreAttributes is set, only the element name decides the kind, so a
-                    // child whose name is not in the list is never recognised through its type
-                    // name.
+                    // When IgnoreAttributes is set, only the exact element name decides the kind,
+                    // so a child whose name differs from the list only in case is not recognised.
                     if (!this.IgnoreAttributes) {
                         string alternateName = NodeCalls.ToLowerText1(NodeProxy.GetNodeName60(element));
                         if (alternateName != null) {

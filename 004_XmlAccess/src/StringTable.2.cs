@@ -18,8 +18,7 @@ namespace XmlAccess
 		}
 		internal static string GetText002()
 		{
-			// The return type is object, so callers must cast the result back to string. If
-			// textEncoding is not an Encoding, or stringBytes is not a byte[], the cast throws
+			// If textEncoding is not an Encoding, or stringBytes is not a byte[], the cast throws
 			// InvalidCastException before any decoding happens.
 			return ((Encoding)textEncoding).GetString((byte[])stringBytes, 4254, 32);
 		}

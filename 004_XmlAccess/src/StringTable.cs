@@ -6,9 +6,8 @@ namespace XmlAccess {
         private static readonly object stringBytes;
 
         /// <summary>
-        /// Returns object, so callers must cast the result to string. Both textEncoding and
-        /// stringBytes are cast on every call, so a store of the wrong type fails here with
-        /// InvalidCastException.
+        /// Both textEncoding and stringBytes are cast on every call, so a store of the wrong type
+        /// fails here with InvalidCastException.
         /// </summary>
         internal static string DecodeBuv()
         {
@@ -1836,7 +1835,32 @@ namespace XmlAccess {
             throw new System.InvalidOperationException(HiddenText);
         }
 
+        internal static string DecodeSpan22750()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string DecodeSpan23080()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string DecodeSpan23694()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string DecodeSpan25280()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
         internal static string DecodeSpan256()
+        {
+            throw new System.InvalidOperationException(HiddenText);
+        }
+
+        internal static string DecodeSpan26056()
         {
             throw new System.InvalidOperationException(HiddenText);
         }
