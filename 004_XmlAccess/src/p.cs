@@ -6,8 +6,9 @@ namespace XmlAccess
 	/// <summary>
 	/// The importer's main form: the XML model file to import, the grid conversion and the use of
 	/// the user origin, as ImporterConfig keeps them. OK imports the file into the host's work
-	/// folder and hands the result back through ImporterConfig.SaveSettings; Cancel hands back 0.
-	/// The form is also the owner that LayoutExporter and XmlHelpers draw their progress area on.
+	/// folder; closing the form hands the result back through ImporterConfig.SaveSettings with the
+	/// choices: 1 after an import that succeeded, otherwise 0 (Cancel or the window's X).
+	/// The form is also the owner that XmlHelpers draws its progress area on.
 	/// </summary>
 	internal class p : Form
 	{
@@ -17,6 +18,7 @@ namespace XmlAccess
 		private CheckBox originBox;
 		private Button okButton;
 		private Button cancelButton;
+		private int result = 0;
 
 		internal p()
 		{
@@ -44,6 +46,7 @@ namespace XmlAccess
 			browseButton.Click += BrowseClick;
 			okButton.Click += OkClick;
 			cancelButton.Click += CancelClick;
+			this.FormClosing += FormClosingSave;
 		}
 
 		private int GridValue
@@ -70,17 +73,24 @@ namespace XmlAccess
 			okButton.Enabled = false;
 			bool done = new LayoutExporter(this).Execute(pathBox.Text);
 			okButton.Enabled = true;
-			ImporterConfig.SaveSettings(done ? 1 : 0, GridValue, pathBox.Text, (int)ImporterConfig.Origin);
 			if (done)
 			{
+				result = 1;
 				this.Close();
 			}
 		}
 
 		private void CancelClick(object sender, EventArgs e)
 		{
-			ImporterConfig.SaveSettings(0, GridValue, pathBox.Text, (int)ImporterConfig.Origin);
 			this.Close();
+		}
+
+		/// <summary>
+		/// Every way of closing hands back the choices; the result stays 0 unless OK imported.
+		/// </summary>
+		private void FormClosingSave(object sender, FormClosingEventArgs e)
+		{
+			ImporterConfig.SaveSettings(result, GridValue, pathBox.Text, originBox.Checked ? (int)ImporterConfig.OriginMode.UserOrigin : (int)ImporterConfig.OriginMode.Default);
 		}
 	}
 }
