@@ -7,7 +7,7 @@ namespace XmlAccess
 {
   internal partial class UpdateManager
   {
-    // The part files of the host have the layout of the marker file: two header lines, a count
+    // The part files of the host have the layout of the marker file: one header line, a count
     // line, then per part three lines: "level,name,x1,y1,z1,x2,y2,z2", the profile records text
     // (see ParseProfileRecords) and the profile entries text (see ParseProfileEntries).
 

@@ -12,7 +12,7 @@ namespace XmlAccess
     {
         /// <summary>
         /// Rebuilds the section table from the document's section nodes and appends each section to
-        /// TableData.Sections. sourcePath names the current stage, and progress is reported against
+        /// TableData.Entries. sourcePath names the current stage, and progress is reported against
         /// that name as the nested children are walked.
         /// </summary>
         private void AddTableNodes(XmlDocument document)
@@ -49,8 +49,8 @@ namespace XmlAccess
                     ViewStateStore.CatalogEntry section = new ViewStateStore.CatalogEntry();
                     section.LogicalName = this.FindString(NodeAccessors.GetChildNodeAt5513(sections, index), (string)StringTable.SegmentAt38782Len20());
                     section.Story = this.FindString(NodeAccessors.GetChildNodeAt5612(sections, index), (string)StringTable.SegmentAt38248Len22());
-                    // This first pass over the section's children only decides whether the Groups
-                    // list is needed. Groups are built in the second pass below.
+                    // This first pass over the section's children only decides whether the Items
+                    // list is needed. Items are built in the second pass below.
                     for (int childIndex = 0; childIndex < NodeAccessors.GetChildNodeCount07(NodeAccessors.GetChildNodes3231(NodeAccessors.GetChildNodeAt6114(sections, index))); childIndex++)
                     {
                         // matched is reset for each child, so one matching child cannot carry its
@@ -74,8 +74,8 @@ namespace XmlAccess
                                 matched = true;
                             }
                         }
-                        // The Groups list is created only once a child has matched, and only if it
-                        // does not already exist. A section with no matching child keeps Groups as
+                        // The Items list is created only once a child has matched, and only if it
+                        // does not already exist. A section with no matching child keeps Items as
                         // null.
                         if (matched == true && section.Items == null)
                         {
@@ -105,7 +105,7 @@ namespace XmlAccess
                         if (matched == true)
                         {
                             ViewStateStore.CatalogEntry.CatalogItem group = new ViewStateStore.CatalogEntry.CatalogItem();
-                            // Number is read as a string and Width as an int. Any failure to
+                            // FloorCategory is read as a string and Level as an int. Any failure to
                             // convert is handled inside FindInt.
                             group.FloorCategory = this.FindString(NodeAccessors.GetChildNodeAt6712(NodeAccessors.GetChildNodes3532(NodeAccessors.GetChildNodeAt6615(sections, index)), groupIndex), (string)StringTable.SegmentAt6714Len20());
                             group.Level = this.FindInt(NodeAccessors.GetChildNodeAt6912(NodeAccessors.GetChildNodes3631(NodeAccessors.GetChildNodeAt6815(sections, index)), groupIndex), (string)StringTable.SegmentAt36558Len16());
@@ -165,8 +165,8 @@ namespace XmlAccess
                                 if (matched == true)
                                 {
                                     ViewStateStore.CatalogEntry.CatalogItem.CatalogTag point = new ViewStateStore.CatalogEntry.CatalogItem.CatalogTag();
-                                    // X, Y and Mode are kept as the raw strings FindString
-                                    // returns. No number is parsed here.
+                                    // FloorHeight, FloorLogicalName and FloorNumber are kept as the
+                                    // raw strings FindString returns. No number is parsed here.
                                     point.FloorHeight = this.FindString(NodeAccessors.GetChildNodeAt8611(NodeAccessors.GetChildNodes4827(NodeAccessors.GetChildNodeAt859(NodeAccessors.GetChildNodes4727(NodeAccessors.GetChildNodeAt8414(sections, index)), groupIndex)), itemIndex), (string)StringTable.SegmentAt35218Len6());
                                     point.FloorLogicalName = this.FindString(NodeAccessors.GetChildNodeAt893(NodeAccessors.GetChildNodes5027(NodeAccessors.GetChildNodeAt886(NodeAccessors.GetChildNodes4929(NodeAccessors.GetChildNodeAt876(sections, index)), groupIndex)), itemIndex), (string)StringTable.SegmentAt8104Len8());
                                     point.FloorNumber = this.FindString(NodeAccessors.GetChildNodeAt92(NodeAccessors.GetChildNodes52(NodeAccessors.GetChildNodeAt91(NodeAccessors.GetChildNodes51(NodeAccessors.GetChildNodeAt90(sections, index)), groupIndex)), itemIndex), (string)StringTable.SegmentAt35046Len10());

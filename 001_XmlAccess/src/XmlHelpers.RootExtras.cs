@@ -6,9 +6,9 @@ namespace XmlAccess
     public partial class XmlHelpers
     {
         /// <summary>
-        /// Writes what AddTableNodes reads: one section element per entry of TableData.Sections
-        /// with its id and mode, a group element per group (number, width) and a point element per
-        /// point (x, y, mode).
+        /// Writes what AddTableNodes reads: one section element per entry of TableData.Entries
+        /// with its logical name and story, a group element per item (floor category, level) and a
+        /// point element per tag (floor height, logical name, number).
         /// </summary>
         private void WriteRootExtras(XmlDocument document, XmlElement parent)
         {
