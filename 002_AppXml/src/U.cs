@@ -10,10 +10,10 @@ namespace App.Xml
     internal static class U
     {
         /// <summary>
-        /// The empty value of a ResultRecord slot. Like the record's Index of -1, it stays distinct
-        /// from a valid zero-based position.
+        /// The start value of a ResultRecord slot: the default section index, 0, as in the
+        /// exporter's twin of ResultRecord.Reset.
         /// </summary>
-        internal const int clz = -1;
+        internal const int clz = 0;
 
         /// <summary>
         /// The records of the last section-list file that EntryLoader read, by key.
