@@ -19,8 +19,6 @@ namespace App.Xml
 			XmlNodeList xmlNodeList = this.SelectNodes(document, (string)SegmentReader.DecodedText230());
 			if (xmlNodeList.Count > 0)
 			{
-				// Rules are appended to the shared list and never cleared here, so loading a
-				// second document adds to the rules already imported.
 				if (Model.Extras.Bands == null)
 				{
 					Model.Extras.Bands = new List<Model2.Catalog.Rule>();

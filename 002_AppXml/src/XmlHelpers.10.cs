@@ -23,8 +23,6 @@ namespace App.Xml
 			// reported only when at least one record was read.
 			if (nodes.Count > 0)
 			{
-				// The list is created only when absent, so a second import appends to earlier
-				// results instead of replacing them.
 				if (Model.Extras.Grids == null)
 				{
 					Model.Extras.Grids = new System.Collections.Generic.List<Model2.Catalog.Element>();

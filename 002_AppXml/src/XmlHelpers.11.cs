@@ -9,8 +9,7 @@ namespace App.Xml
 		/// <summary>
 		/// Reads every entry node from the document into a new block and appends it to
 		/// Model.Extras.Labels. A second pass over the same nodes then warns about
-		/// unrecognised names. Blocks are appended to any list already present, so loading twice
-		/// adds the entries twice.
+		/// unrecognised names.
 		/// </summary>
 		private void LoadEntries( XmlDocument document )
 		{
@@ -599,7 +598,7 @@ namespace App.Xml
 				}
 
 				// Reported only when at least one entry was found; with no entry nodes the method
-				// adds nothing, leaves AppendixBlocks untouched and reports no final progress.
+				// adds nothing, leaves Model.Extras.Labels untouched and reports no final progress.
 				ReportProgress( string.Concat( sourcePath, SegmentReader.DecodedText111() ), 100 );
 			}
 		}

@@ -17,8 +17,6 @@ namespace App.Xml
             // warning pass.
             if (records.Count > 0)
             {
-                // The list is created only when absent, so blocks from earlier imports are kept
-                // and new ones are appended.
                 if (Model.Extras.Boxes == null)
                     Model.Extras.Boxes = new List<Model2.Catalog.IndexBlock>();
                 for (int q = 0; q < records.Count; q++)
@@ -393,8 +391,7 @@ namespace App.Xml
                             }
                         }
                     }
-                    // Each record becomes one block appended to the shared list, so a second
-                    // import adds to the blocks already present rather than replacing them.
+                    // Each record becomes one block appended to Model.Extras.Boxes.
                     Model.Extras.Boxes.Add(block);
                 }
 

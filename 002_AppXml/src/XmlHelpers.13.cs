@@ -18,8 +18,6 @@ namespace App.Xml
 			// An empty selection leaves Dividers untouched and sends no final 100 percent report.
 			if (entries.Count > 0)
 			{
-				// An existing list is kept, so entries from earlier loads are appended to, not
-				// replaced.
 				if (Model.Extras.Dividers == null)
 				{
 					Model.Extras.Dividers = new List<Model2.Catalog.Entry2>();

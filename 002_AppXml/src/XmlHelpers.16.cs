@@ -25,8 +25,6 @@ namespace App.Xml
             // progress is reported.
             if (pageNodes.Count > 0)
             {
-                // The list is created only when missing. An existing list is kept, so importing
-                // again appends pages instead of replacing them.
                 if (Model.Extras.Badges == null)
                 {
                     Model.Extras.Badges = new List<Model2.Catalog.Page>();

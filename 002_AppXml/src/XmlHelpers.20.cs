@@ -28,8 +28,6 @@ namespace App.Xml
             // appended, and the closing 100 percent report at the end of this block is never sent.
             if ((XmlProxies.GetListCount1(nodes) > 0))
             {
-                // The list is created only when it is missing. Entries from an earlier import stay
-                // in it, and this import appends after them.
                 if ((Model.Extras.Wedges == null))
                 {
                     Model.Extras.Wedges = new System.Collections.Generic.List<Model2.Catalog.Entry>();

@@ -23,8 +23,7 @@ namespace App.Xml
             XmlNodeList sections = this.SelectNodes(document, (string)SegmentReader.GetText103());
             if (sections.Count > 0)
             {
-                // The list is created only when at least one section exists. Items are appended to
-                // it, so entries already in the model from earlier imports are kept.
+                // The list is created only when at least one section exists.
                 if (this.Model.Extras.Ribbons == null)
                 {
                     this.Model.Extras.Ribbons = new List<Model2.Catalog.CatalogItem>();

@@ -22,8 +22,6 @@ namespace App.Xml
             // changed, and no further progress is reported.
             if (nodes.Count > 0)
             {
-                // An existing Seals list is kept and appended to, so records from earlier imports
-                // stay in it.
                 if (Model.Extras.Seals == null)
                 {
                     Model.Extras.Seals = new List<XmlHelpers.Model2.Catalog.Record>();

@@ -27,8 +27,7 @@ namespace App.Xml
 			}
 			if (xmlNodeList.Count > 0)
 			{
-				// The container and its lists are created only when null. A second import
-				// therefore appends to whatever the previous one left, and nothing here clears it.
+				// The container and its lists are created only when null.
 				if (Model.Extras.Summary == null)
 				{
 					Model.Extras.Summary = new Model2.Catalog.Declarations();
@@ -63,8 +62,7 @@ namespace App.Xml
 				};
 				// Two passes over the same children. The first creates only the lists for kinds
 				// that actually occur, so the adds in the second pass never meet a null list.
-				// Lists for kinds absent from the file stay null unless an earlier import created
-				// them.
+				// Lists for kinds absent from the file stay null.
 				for (int j = 0; j < xmlNodeList.Count; j++)
 				{
 					for (int k = 0; k < xmlNodeList[j].ChildNodes.Count; k++)

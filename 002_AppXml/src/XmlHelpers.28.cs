@@ -46,7 +46,7 @@ namespace App.Xml
 							public double Ratio2;
 						}
 						/// <summary>
-						/// Text1 and Text2 have no initializer and start as null, while the other
+						/// Label and Key have no initializer and start as null, while the other
 						/// strings here start empty. Code that calls string methods on them has to
 						/// handle null first.
 						/// </summary>
@@ -83,7 +83,7 @@ namespace App.Xml
 							public double Ratio2;
 						}
 						/// <summary>
-						/// As in DetailOption, Text1 and Text2 start as null and every other string
+						/// As in DetailOption, Label and Key start as null and every other string
 						/// starts empty.
 						/// </summary>
 						public class DetailAlternate
@@ -136,7 +136,7 @@ namespace App.Xml
 							public string Text3 = "";
 						}
 						/// <summary>
-						/// Text1 and Text2 start as null and the rest start empty. FooterChoiceB,
+						/// Label and Key start as null and the rest start empty. FooterChoiceB,
 						/// FooterChoiceC and FooterChoiceD follow the same rule.
 						/// </summary>
 						public class FooterChoiceA
@@ -181,7 +181,7 @@ namespace App.Xml
 						public FooterChoiceB[] ChoicesB;
 						public FooterChoiceD[] ChoicesD;
 						/// <summary>
-						/// Only the four scalar fields are carried over. SingleFooter and the four
+						/// Only the four scalar fields are carried over. Single and the four
 						/// choice arrays stay null in the returned object, so a caller that needs
 						/// them on the copy must assign them itself. Assigning a reference shares
 						/// that instance with this object rather than duplicating it.
@@ -200,7 +200,7 @@ namespace App.Xml
 					}
 				}
 				/// <summary>
-				/// SectionInfo starts null. Inside it, TagInfo and both slot arrays also start
+				/// Layout starts null. Inside it, Label and both slot arrays also start
 				/// null, while every string starts empty.
 				/// </summary>
 				public class Entry3
@@ -231,7 +231,7 @@ namespace App.Xml
 						public int End;
 						public Tag Label;
 						/// <summary>
-						/// InlineSlots and BlockSlots are separate arrays, so they keep no order
+						/// Inlines and Blocks are separate arrays, so they keep no order
 						/// between inline and block slots.
 						/// </summary>
 						public InlineSlot[] Inlines;
@@ -326,7 +326,7 @@ namespace App.Xml
 					public Note NoteInfo;
 				}
 				/// <summary>
-				/// ClassData, MethodData and EventData all start null. Nothing here forces exactly
+				/// ClassPart, MethodPart and EventPart all start null. Nothing here forces exactly
 				/// one of them to be set, so readers must test each one.
 				/// </summary>
 				public class TypeEntry
@@ -389,7 +389,7 @@ namespace App.Xml
 					public EventEntry EventPart;
 				}
 				/// <summary>
-				/// NameData, ElementData and FlagData start null. Nothing here limits how many of
+				/// Names, Elements and Flags start null. Nothing here limits how many of
 				/// them are set at once.
 				/// </summary>
 				public class Rule
@@ -645,8 +645,8 @@ namespace App.Xml
 					public Parameters ParameterData;
 				}
 				/// <summary>
-				/// PropertyData and MethodData start null. Inside PropertyData, Getter, Adder,
-				/// Remover and FullData also start null, independently of one another.
+				/// Property and Method start null. Inside Property, Get, Add, Remove and Full
+				/// also start null, independently of one another.
 				/// </summary>
 				public class Entry
 				{
@@ -741,7 +741,7 @@ namespace App.Xml
 							public string Text9 = "";
 						}
 						/// <summary>
-						/// Flag1 starts false. ReturnData and both parameter arrays start null, so
+						/// Flag starts false. Return and both parameter arrays start null, so
 						/// a method with no return record and no parameters keeps all three null.
 						/// </summary>
 						public double ValueA;
@@ -808,8 +808,8 @@ namespace App.Xml
 					public ItemOptions Options;
 				}
 				/// <summary>
-				/// DetailData starts null. Each of its eight Item slots holds one record of its own
-				/// type and also starts null.
+				/// Details starts null. Each of its eight parts, PartA to PartH, holds one record of
+				/// its own type and also starts null.
 				/// </summary>
 				public class Record
 				{
@@ -958,7 +958,7 @@ namespace App.Xml
 					public Detail Details;
 				}
 				/// <summary>
-				/// AttributeData starts null, and inside it Entries and Choices also start null.
+				/// Details starts null, and inside it Entries and Choices also start null.
 				/// </summary>
 				public class ImportRow
 				{
@@ -989,8 +989,8 @@ namespace App.Xml
 					public RowAttributes Details;
 				}
 				/// <summary>
-				/// AttributeData and MethodData start null, as do the three attribute records
-				/// inside AttributeData.
+				/// Attributes and Methods start null, as do the three attribute records
+				/// inside Attributes.
 				/// </summary>
 				public class Record2
 				{
@@ -1061,7 +1061,7 @@ namespace App.Xml
 							public string Label = "";
 						}
 						/// <summary>
-						/// Flag1 starts false and both doubles start at 0. The five parameter
+						/// Flag starts false and both doubles start at 0. The five parameter
 						/// arrays start null, and each holds only its own kind.
 						/// </summary>
 						public double Value1;

@@ -17,7 +17,7 @@ namespace App.Xml
         private void ImportSimpleRecords(System.Xml.XmlDocument document)
         {
             // sourcePath prefixes every progress message and warning from this method, so it must
-            // be set before the first UpdateProgress call.
+            // be set before the first ReportProgress call.
             this.sourcePath = (string)SegmentReader.DecodedText016();
             // Progress starts at 0 before the query runs, so the caller sees this step begin even
             // when nothing is found.

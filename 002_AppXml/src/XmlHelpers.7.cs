@@ -27,8 +27,6 @@ namespace App.Xml
 			//コンバート開始
 			if (RalnevanUsers.Count > 0)
 			{
-				// The list is only created when missing, and records are appended, so entries
-				// already in the model are kept.
 				if (this.Model.Structure.Plots == null)
 				{
 					this.Model.Structure.Plots = new List<Model2.ImportTables.EntryRecord>();

@@ -24,8 +24,6 @@ XmlNodeList nodes = this.SelectNodes(document, (string) SegmentReader.TextAt2846
 // beforehand stays null.
 if (nodes.Count > 0)
 {
-// The list is created only when missing, so entries from an earlier import are kept and new ones
-// are added after them.
 if (Model.Structure.Pins == null)
 {
 Model.Structure.Pins = new System.Collections.Generic.List<XmlHelpers.Model2.ImportTables.PinUnit>();

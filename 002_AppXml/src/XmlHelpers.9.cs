@@ -25,8 +25,6 @@ namespace App.Xml
             XmlNodeList nodes = this.SelectNodes(document, SegmentReader.TextAt25482Len30());
             if (nodes.Count > 0)
             {
-                // The list is created only when absent, so blocks from an earlier import stay in
-                // place. This import appends to them and never clears them.
                 if (Model.Extras.Blocks == null)
                 {
                     Model.Extras.Blocks = new List<Model2.Catalog.BlockItem>();
