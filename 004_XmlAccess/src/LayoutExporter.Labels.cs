@@ -2,6 +2,7 @@ namespace XmlAccess
 {
 	using System;
 	using System.Collections.Generic;
+	using System.Globalization;
 
 	// The five lr overloads that the steps call: the section read from an element's text, and the
 	// attribute and key lists that go into a record.
@@ -9,18 +10,22 @@ namespace XmlAccess
 	{
 		/// <summary>
 		/// Reads a section text such as a shape name followed by its sizes. The shape is the
-		/// longest shape text the text starts with; the sizes are the runs of digits after it, in
-		/// order, up to six. text receives the label of the kind followed by the shape's group
-		/// text. With swap set, the first two sizes are exchanged (width and height of a beam).
+		/// longest shape text the text starts with; the kinds that share the text of
+		/// GetShapeKindText's last branch have no text of their own and are not matched. The sizes
+		/// are the numbers after it (digits with their decimals), in order, up to six; anything
+		/// else separates them and a name without them gives 0. text receives the label of the
+		/// kind followed by the shape's group text. With swap set, the first two sizes are
+		/// exchanged (width and height of a beam).
 		/// </summary>
 		private void lr(XmlHelpers c, string d, LabelKind e, ref ShapeKind f, ref string g, ref double h, ref double i, ref double j, ref double k, ref double l, ref double m, bool swap)
 		{
 			f = ShapeKind.Unspecified;
 			int matched = 0;
+			string otherText = GetShapeKindText(ShapeKind.Unspecified);
 			for (ShapeKind kind = ShapeKind.Straight; kind <= ShapeKind.Last; kind++)
 			{
 				string kindText = GetShapeKindText(kind);
-				if (Helpers.StringLength2(kindText) > matched && d.StartsWith(kindText, StringComparison.Ordinal))
+				if (Helpers.TextDiffers2(kindText, otherText) && Helpers.StringLength2(kindText) > matched && d.StartsWith(kindText, StringComparison.Ordinal))
 				{
 					f = kind;
 					matched = Helpers.StringLength4(kindText);
@@ -28,16 +33,22 @@ namespace XmlAccess
 			}
 
 			double[] sizes = new double[6];
-			string rest = d.Substring(matched);
-			for (int index = 0; index < sizes.Length; index++)
+			int count = 0;
+			string number = "";
+			foreach (char ch in d.Substring(matched) + " ")
 			{
-				string number = ExtractNumber(rest);
-				if (Helpers.TextEquals2(number, ""))
+				if ((ch >= '0' && ch <= '9') || (ch == '.' && Helpers.TextDiffers3(number, "")))
 				{
-					break;
+					number += ch;
 				}
-				sizes[index] = double.Parse(number);
-				rest = rest.Substring(rest.IndexOf(number, StringComparison.Ordinal) + Helpers.StringLength5(number));
+				else if (Helpers.TextDiffers4(number, ""))
+				{
+					if (count < sizes.Length && double.TryParse(number.TrimEnd('.'), NumberStyles.Float, CultureInfo.InvariantCulture, out sizes[count]))
+					{
+						count++;
+					}
+					number = "";
+				}
 			}
 
 			if (swap)

@@ -7,11 +7,33 @@ namespace XmlAccess
 
 	// The steps of Execute that the first commit calls but does not hold. Each is written like the
 	// steps beside it (ExportSlabs, ExportFoundations, CollectRailings, WriteMaterialFile): it walks
-	// one style list, finds the element through the index tables of BuildIndexes and writes the
-	// same record layout (type marker, name line, data marker, data line, key marker, keys,
-	// attribute marker, attributes) with the same accessors.
+	// one list, finds the element through the index tables of BuildIndexes and writes its file with
+	// the accessors of the present steps. A file starts with its header line and then its count
+	// (the length of the list walked, as ExportSlabs writes it); a record starts with its name line
+	// (name, note index, member-type code) and goes on with the data, key and attribute lines of the
+	// present records. The code gives neither the header line of these files nor the member-type
+	// code of their records (the present steps write GetText178, 174 and 143, and 10, 13 and 14):
+	// both are hidden, and HiddenHeader and HiddenMemberType throw saying so.
 	internal partial class LayoutExporter
 	{
+		private const string HiddenLayout = "The header line of this file and the member-type code of its records are hidden.";
+
+		/// <summary>
+		/// The header line of a file of the steps below; its text is given nowhere.
+		/// </summary>
+		private static string HiddenHeader()
+		{
+			throw new InvalidOperationException(HiddenLayout);
+		}
+
+		/// <summary>
+		/// The member-type code of a record of the steps below; its value is given nowhere.
+		/// </summary>
+		private static int HiddenMemberType()
+		{
+			throw new InvalidOperationException(HiddenLayout);
+		}
+
 		/// <summary>
 		/// Clears the work folder of the files an earlier run left, so that a step that writes
 		/// nothing this time leaves no stale file behind.
@@ -30,7 +52,7 @@ namespace XmlAccess
 		}
 
 		/// <summary>
-		/// Writes the floors to floorPath: one record per note, in list order, with its level, its
+		/// Writes the floors to floorPath: one record per note, in list order, with its index, its
 		/// height (Scale) and its comment.
 		/// </summary>
 		private void lv(XmlHelpers c)
@@ -39,12 +61,13 @@ namespace XmlAccess
 
 			var writer = new StreamWriter(floorPath, false, Helpers.GetEncoding1((string)StringTable.DecodeAt7852Len18()));
 
+			Helpers.WriteLine4(writer, HiddenHeader());
 			Helpers.WriteLine1(writer, Helpers.FormatOne1((string)StringTable.DecodeAt6046Len8(), count));
 			for (int index = 0; index < count; index++)
 			{
 				XmlHelpers.Catalog.GroupRecord note = c.Context.Notes[index];
 
-				Helpers.WriteLine2(writer, Helpers.FormatThree2((string)StringTable.GetText150(), note.Title, index, note.Level));
+				Helpers.WriteLine2(writer, Helpers.FormatThree2((string)StringTable.GetText150(), note.Title, index, HiddenMemberType()));
 				Helpers.WriteLine3(writer, Helpers.FormatThree3((string)StringTable.GetText156(), note.Title, note.Scale, GetComment(c, note.Title)));
 			}
 
@@ -53,7 +76,7 @@ namespace XmlAccess
 		}
 
 		/// <summary>
-		/// Writes the grid lines to outputPath1: their number, the two numbers in their label, their
+		/// Writes the grid lines to outputPath1: their label and the first number in it, their
 		/// position and their direction.
 		/// </summary>
 		private void lu(XmlHelpers c)
@@ -64,6 +87,7 @@ namespace XmlAccess
 
 			var writer = new StreamWriter(outputPath1, false, Helpers.GetEncoding3((string)StringTable.DecodeAt7852Len18()));
 
+			Helpers.WriteLine9(writer, HiddenHeader());
 			Helpers.WriteLine6(writer, Helpers.FormatOne2((string)StringTable.DecodeAt6046Len8(), count));
 			for (int index = 0; index < count; index++)
 			{
@@ -72,7 +96,7 @@ namespace XmlAccess
 				FindLine(c, gridLine.Number, ref x, ref y, ref angle);
 				ExtractNumbers(gridLine.Text, ref first, ref second);
 
-				Helpers.WriteLine7(writer, Helpers.FormatThree4((string)StringTable.GetText150(), gridLine.Text, first, second));
+				Helpers.WriteLine7(writer, Helpers.FormatThree4((string)StringTable.GetText150(), gridLine.Text, first, HiddenMemberType()));
 				Helpers.WriteLine8(writer, Helpers.FormatThree5((string)StringTable.GetText156(), RoundTo(x, 3), RoundTo(y, 3), RoundTo(angle, 3)));
 			}
 
@@ -83,8 +107,7 @@ namespace XmlAccess
 		/// <summary>
 		/// Writes the walls to outputPath2: one record per column style whose order is a wall
 		/// element. The wall runs between its two lines at the base heights of CollectLineHeights,
-		/// which must have run before; its outline is the segments of its id, and its openings are
-		/// the table flags of its line.
+		/// which must have run before; its outline is the segments of its id.
 		/// </summary>
 		private void lw(XmlHelpers c)
 		{
@@ -95,6 +118,7 @@ namespace XmlAccess
 
 			var writer = new StreamWriter(outputPath2, false, Helpers.GetEncoding4((string)StringTable.DecodeAt7852Len18()));
 
+			Helpers.WriteLine39(writer, HiddenHeader());
 			Helpers.WriteInt2(writer, count);
 			for (int index = 0; index < count; index++)
 			{
@@ -106,7 +130,6 @@ namespace XmlAccess
 				}
 
 				XmlHelpers.Catalog.Section2.ImportItem wall = c.Context.Content.Tables[wallTypeIndex[style.ColumnOrder]];
-				AddName(wall.Name);
 
 				GetLine(c, style.ColumnSpan, ref startX, ref startY, ref startZ);
 				GetLine(c, style.ColumnCount, ref endX, ref endY, ref endZ);
@@ -125,11 +148,8 @@ namespace XmlAccess
 				Segment[] segments = new Segment[0];
 				CollectSegments(c, style.ColumnOrder, ref segments);
 
-				int[] flags = new int[] { -1, -1 };
-				FindTableFlags(c, style.ColumnSpan, ref flags);
-
 				Helpers.WriteLine11(writer, (string)StringTable.GetText149());
-				Helpers.WriteLine12(writer, Helpers.FormatThree6((string)StringTable.GetText150(), wall.Name, noteIndex, flags[0] + flags[1]));
+				Helpers.WriteLine12(writer, Helpers.FormatThree6((string)StringTable.GetText150(), wall.Name, noteIndex, HiddenMemberType()));
 				Helpers.WriteLine13(writer, (string)StringTable.GetText151());
 				line = Helpers.FormatArray14((string)StringTable.GetText189(), new object[] { wall.Style, startX, startY, distance, RoundTo(startZ - noteHeight, 3), angle });
 				Helpers.WriteLine14(writer, line);
@@ -149,12 +169,13 @@ namespace XmlAccess
 
 		/// <summary>
 		/// Writes the columns to outputPath3 and the beams to outputPath4. A column stands on its
-		/// line from its base height to its width; a beam runs between its two lines with the slope
-		/// between their base heights. The section comes from the element's name through lr.
+		/// line from its base height to its width; a beam runs between its two lines from the base
+		/// height of the first, in their plan direction. The section comes from the element's name
+		/// through lr.
 		/// </summary>
 		private void lx(XmlHelpers c)
 		{
-			double x = 0, y = 0, z = 0, endX = 0, endY = 0, endZ = 0, distance = 0, angle = 0, slope = 0, noteHeight = 0;
+			double x = 0, y = 0, z = 0, endX = 0, endY = 0, endZ = 0, distance = 0, angle = 0, noteHeight = 0;
 			double value1 = 0, value2 = 0, value3 = 0, value4 = 0, value5 = 0, value6 = 0;
 			int noteIndex = 0;
 			string text = "";
@@ -162,6 +183,7 @@ namespace XmlAccess
 			Encoding byteEncoding = Helpers.GetEncoding5((string)StringTable.DecodeAt12310Len18());
 
 			var writer = new StreamWriter(outputPath3, false, Helpers.GetEncoding6((string)StringTable.DecodeAt7852Len18()));
+			Helpers.WriteLine24(writer, HiddenHeader());
 			Helpers.WriteLine19(writer, Helpers.FormatOne6((string)StringTable.DecodeAt6046Len8(), c.Context.Layout.GridStyles.Count));
 			for (int index = 0; index < c.Context.Layout.GridStyles.Count; index++)
 			{
@@ -172,7 +194,6 @@ namespace XmlAccess
 				}
 
 				XmlHelpers.Catalog.Section2.Image2 column = c.Context.Content.Images[columnTypeIndex[style.GridOrder]];
-				AddName(column.Name);
 				List<n> attributes = new List<n>();
 
 				GetLine(c, style.GridCount, ref x, ref y, ref z);
@@ -188,7 +209,7 @@ namespace XmlAccess
 				lr(c, ref attributes, null, shape, column.Height, style.GridWeight);
 
 				Helpers.WriteLine20(writer, (string)StringTable.GetText149());
-				Helpers.WriteLine21(writer, Helpers.FormatThree7((string)StringTable.GetText150(), column.Name, noteIndex, (int)shape));
+				Helpers.WriteLine21(writer, Helpers.FormatThree7((string)StringTable.GetText150(), column.Name, noteIndex, HiddenMemberType()));
 				Helpers.WriteLine22(writer, Helpers.FormatArray16((string)StringTable.GetText189(), new object[] { text, RoundTo(x, 3), RoundTo(y, 3), value1, RoundTo(z - noteHeight, 3), value2 }));
 				Helpers.WriteLine23(writer, WriteAttributes(attributes, byteEncoding));
 			}
@@ -196,6 +217,7 @@ namespace XmlAccess
 			Helpers.DisposeWriter4(writer);
 
 			writer = new StreamWriter(outputPath4, false, Helpers.GetEncoding7((string)StringTable.DecodeAt7852Len18()));
+			Helpers.WriteLine31(writer, HiddenHeader());
 			Helpers.WriteLine26(writer, Helpers.FormatOne7((string)StringTable.DecodeAt6046Len8(), c.Context.Layout.RowStyles.Count));
 			for (int index = 0; index < c.Context.Layout.RowStyles.Count; index++)
 			{
@@ -206,7 +228,6 @@ namespace XmlAccess
 				}
 
 				XmlHelpers.Catalog.Section2.CatalogItem beam = c.Context.Content.Charts[beamTypeIndex[style.RowOrder]];
-				AddName(beam.Title);
 				List<n> attributes = new List<n>();
 
 				GetLine(c, style.RowSpan, ref x, ref y, ref z);
@@ -221,15 +242,14 @@ namespace XmlAccess
 				}
 
 				GetDistanceAndAngle(x, y, endX, endY, ref distance, ref angle);
-				ComputeSlopeAngle(x, y, z, endX, endY, endZ, ref slope);
 				FindNote(c, Helpers.MinValue3(z, endZ), style.RowSpan, ref noteIndex, ref noteHeight);
 
 				lr(c, beam.Title, LabelKind.Long, ref shape, ref text, ref value1, ref value2, ref value3, ref value4, ref value5, ref value6, true);
 				lr(c, ref attributes, null, shape, endZ - z, style.RowWeight);
 
 				Helpers.WriteLine27(writer, (string)StringTable.GetText149());
-				Helpers.WriteLine28(writer, Helpers.FormatThree8((string)StringTable.GetText150(), beam.Title, noteIndex, (int)shape));
-				Helpers.WriteLine29(writer, Helpers.FormatArray17((string)StringTable.GetText189(), new object[] { text, RoundTo(x, 3), RoundTo(y, 3), distance, RoundTo(z - noteHeight, 3), slope }));
+				Helpers.WriteLine28(writer, Helpers.FormatThree8((string)StringTable.GetText150(), beam.Title, noteIndex, HiddenMemberType()));
+				Helpers.WriteLine29(writer, Helpers.FormatArray17((string)StringTable.GetText189(), new object[] { text, RoundTo(x, 3), RoundTo(y, 3), distance, RoundTo(z - noteHeight, 3), angle }));
 				Helpers.WriteLine30(writer, WriteAttributes(attributes, byteEncoding));
 			}
 			Helpers.CloseWriter5(writer);
@@ -237,18 +257,23 @@ namespace XmlAccess
 
 		/// <summary>
 		/// Writes the panels, shells, fences and meshes to outputPath5 to outputPath8. Panels take
-		/// the paired attributes of their items; meshes take the faces that the border styles of
-		/// their id form, with the corners found where the edges meet.
+		/// the member attributes of the section of their name, their items, and the paired
+		/// attributes of those items; meshes take the corners where the edges of their id meet,
+		/// and whether the group of connected edges of the first edge holds more than four edges.
 		/// </summary>
 		private void ma(XmlHelpers c)
 		{
 			double x = 0, y = 0, z = 0, noteHeight = 0;
+			double value1 = 0, value2 = 0, value3 = 0, value4 = 0, value5 = 0, value6 = 0;
 			int noteIndex = 0;
+			string text = "";
+			ShapeKind shape = ShapeKind.Unspecified;
 			Encoding byteEncoding = Helpers.GetEncoding13((string)StringTable.DecodeAt12310Len18());
 
 			// Panels
 			var writer = new StreamWriter(outputPath5, false, Helpers.GetEncoding8((string)StringTable.DecodeAt7852Len18()));
-			Helpers.WriteLine39(writer, Helpers.FormatOne8((string)StringTable.DecodeAt6046Len8(), c.Context.Layout.PanelStyles.Count));
+			Helpers.WriteLine45(writer, HiddenHeader());
+			Helpers.WriteLine46(writer, Helpers.FormatOne8((string)StringTable.DecodeAt6046Len8(), c.Context.Layout.PanelStyles.Count));
 			foreach (XmlHelpers.Catalog.ExtendedData.PanelStyle style in c.Context.Layout.PanelStyles)
 			{
 				if (!railingTypeIndex.ContainsKey(style.PanelOrder))
@@ -258,8 +283,13 @@ namespace XmlAccess
 
 				XmlHelpers.Catalog.Section2.ImportRecord panel = c.Context.Content.Panels[railingTypeIndex[style.PanelOrder]];
 				List<n> attributes = new List<n>();
+
+				// A panel has no rise and no weight of its own.
+				lr(c, panel.Name, LabelKind.Plain, ref shape, ref text, ref value1, ref value2, ref value3, ref value4, ref value5, ref value6, false);
+				lr(c, ref attributes, null, shape, 0, 0);
 				if (panel.Items != null)
 				{
+					AddPairedAttributes(panel.Items, ref attributes);
 					foreach (XmlHelpers.Catalog.Section2.ImportRecord.PanelItem item in panel.Items)
 					{
 						if (item != null)
@@ -267,13 +297,12 @@ namespace XmlAccess
 							attributes.Add(new n(item.Key, item.Label, item.Value));
 						}
 					}
-					AddPairedAttributes(panel.Items, ref attributes);
 				}
 
 				GetLine(c, style.PanelCount, ref x, ref y, ref z);
 				FindNote(c, z, style.PanelCount, ref noteIndex, ref noteHeight);
 
-				Helpers.WriteLine40(writer, Helpers.FormatThree9((string)StringTable.GetText150(), panel.Name, noteIndex, style.PanelKind));
+				Helpers.WriteLine40(writer, Helpers.FormatThree9((string)StringTable.GetText150(), panel.Name, noteIndex, HiddenMemberType()));
 				Helpers.WriteLine41(writer, Helpers.FormatThree10((string)StringTable.GetText156(), RoundTo(x + style.X, 3), RoundTo(y + style.Y, 3), RoundTo(z - noteHeight, 3)));
 				Helpers.WriteLine42(writer, WriteAttributes(attributes, byteEncoding));
 			}
@@ -281,6 +310,7 @@ namespace XmlAccess
 
 			// Shells
 			writer = new StreamWriter(outputPath6, false, Helpers.GetEncoding9((string)StringTable.DecodeAt7852Len18()));
+			Helpers.WriteLine66(writer, HiddenHeader());
 			Helpers.WriteInt5(writer, c.Context.Layout.ShapeStyles.Count);
 			foreach (XmlHelpers.Catalog.ExtendedData.QuaternaryRecord style in c.Context.Layout.ShapeStyles)
 			{
@@ -294,14 +324,15 @@ namespace XmlAccess
 				GetLine(c, style.ShapeCount, ref x, ref y, ref z);
 				FindNote(c, z, style.ShapeCount, ref noteIndex, ref noteHeight);
 
-				Helpers.WriteLine43(writer, Helpers.FormatThree11((string)StringTable.GetText150(), shell.Customer, noteIndex, shell.Number));
+				Helpers.WriteLine43(writer, Helpers.FormatThree11((string)StringTable.GetText150(), shell.Customer, noteIndex, HiddenMemberType()));
 				Helpers.WriteLine44(writer, Helpers.FormatArray18((string)StringTable.GetText189(), new object[] { shell.Currency, RoundTo(x + style.X, 3), RoundTo(y + style.Y, 3), style.Width, RoundTo(z - noteHeight + shell.Total, 3), style.Rotation }));
 			}
 			Helpers.CloseWriter9(writer);
 
 			// Fences
 			writer = new StreamWriter(outputPath7, false, Helpers.GetEncoding7((string)StringTable.DecodeAt7852Len18()));
-			Helpers.WriteLine66(writer, Helpers.FormatOne9((string)StringTable.DecodeAt6046Len8(), c.Context.Layout.LineStyles.Count));
+			Helpers.WriteLine47(writer, HiddenHeader());
+			Helpers.WriteLine48(writer, Helpers.FormatOne9((string)StringTable.DecodeAt6046Len8(), c.Context.Layout.LineStyles.Count));
 			foreach (XmlHelpers.Catalog.ExtendedData.LineStyle style in c.Context.Layout.LineStyles)
 			{
 				if (!fenceTypeIndex.ContainsKey(style.LineOrder))
@@ -316,7 +347,7 @@ namespace XmlAccess
 				GetLine(c, style.LineCount, ref x, ref y, ref z);
 				FindNote(c, z, style.LineCount, ref noteIndex, ref noteHeight);
 
-				Helpers.WriteLine67(writer, Helpers.FormatThree22((string)StringTable.GetText150(), fence.Model, noteIndex, style.LineStyleKind));
+				Helpers.WriteLine67(writer, Helpers.FormatThree22((string)StringTable.GetText150(), fence.Model, noteIndex, HiddenMemberType()));
 				string line = Helpers.FormatOne11((string)StringTable.DecodeAt6046Len8(), segments.Length);
 				foreach (Segment segment in segments)
 				{
@@ -327,10 +358,12 @@ namespace XmlAccess
 			}
 			Helpers.CloseWriter2(writer);
 
-			// Meshes
+			// Meshes: ImportItems creates Ribbons only when the model has ribbons.
+			int meshCount = c.Context.Content.Ribbons == null ? 0 : c.Context.Content.Ribbons.Count;
 			writer = new StreamWriter(outputPath8, false, Helpers.GetEncoding8((string)StringTable.DecodeAt7852Len18()));
-			Helpers.WriteLine70(writer, Helpers.FormatOne12((string)StringTable.DecodeAt6046Len8(), c.Context.Content.Ribbons.Count));
-			for (int index = 0; index < c.Context.Content.Ribbons.Count; index++)
+			Helpers.WriteLine75(writer, HiddenHeader());
+			Helpers.WriteLine70(writer, Helpers.FormatOne12((string)StringTable.DecodeAt6046Len8(), meshCount));
+			for (int index = 0; index < meshCount; index++)
 			{
 				XmlHelpers.Catalog.Section2.Ribbon mesh = c.Context.Content.Ribbons[index];
 				if (!meshTypeIndex.ContainsKey(mesh.Number))
@@ -341,29 +374,47 @@ namespace XmlAccess
 				Segment[] edges = new Segment[0];
 				CollectSegments(c, mesh.Number, ref edges);
 
-				// Each edge starts its own face group; an edge that meets the previous one at a
-				// corner joins the group of that edge.
+				// Each edge starts as a group of its own. Where the start of an edge lies on another
+				// edge (its foot on that edge falls within it, at no distance), the two edges meet
+				// at a corner and their groups are joined under the lower head, so that a group is
+				// kept at the position of its head and group 0 is the group of the first edge.
 				faceGroups = new FaceGroup[edges.Length];
-				List<Vector3> corners = new List<Vector3>();
 				for (int j = 0; j < edges.Length; j++)
 				{
 					faceGroups[j] = new FaceGroup();
 					faceGroups[j].Indices = new int[] { j };
-					if (j == 0)
-					{
-						continue;
-					}
+				}
 
-					Vector3 corner = new Vector3();
+				List<Vector3> corners = new List<Vector3>();
+				for (int j = 0; j < edges.Length; j++)
+				{
 					Vector3 start = new Vector3(edges[j].StartX, edges[j].StartY, 0);
-					if (TryIntersect(start, new Vector3(edges[j - 1].StartX, edges[j - 1].StartY, 0), new Vector3(edges[j - 1].EndX, edges[j - 1].EndY, 0), ref corner))
+					for (int i = 0; i < edges.Length; i++)
 					{
-						int head = FindGroupHead(j - 1);
-						int[] members = new int[faceGroups[head].Indices.Length + 1];
-						faceGroups[head].Indices.CopyTo(members, 0);
-						members[members.Length - 1] = j;
-						faceGroups[head].Indices = members;
-						faceGroups[head].Offset = DistanceFromLine(new Vector3(edges[head].StartX, edges[head].StartY, 0), new Vector3(edges[head].EndX, edges[head].EndY, 0), start);
+						Vector3 lineStart = new Vector3(edges[i].StartX, edges[i].StartY, 0);
+						Vector3 lineEnd = new Vector3(edges[i].EndX, edges[i].EndY, 0);
+						Vector3 corner = new Vector3();
+						if (i == j || !TryIntersect(start, lineStart, lineEnd, ref corner) || Helpers.AbsValueM(DistanceFromLine(lineStart, lineEnd, start)) > Tolerance)
+						{
+							continue;
+						}
+
+						int head = FindGroupHead(i);
+						int other = FindGroupHead(j);
+						if (head != other)
+						{
+							if (other < head)
+							{
+								int lower = other;
+								other = head;
+								head = lower;
+							}
+							int[] members = new int[faceGroups[head].Indices.Length + faceGroups[other].Indices.Length];
+							faceGroups[head].Indices.CopyTo(members, 0);
+							faceGroups[other].Indices.CopyTo(members, faceGroups[head].Indices.Length);
+							faceGroups[head].Indices = members;
+							faceGroups[other].Indices = new int[0];
+						}
 						corners.Add(corner);
 					}
 				}
@@ -371,7 +422,8 @@ namespace XmlAccess
 				GetLine(c, mesh.Number, ref x, ref y, ref z);
 				FindNote(c, z, mesh.Number, ref noteIndex, ref noteHeight);
 
-				Helpers.WriteLine71(writer, Helpers.FormatThree23((string)StringTable.GetText150(), mesh.Name, noteIndex, faceGroups.Length == 0 || HasAtMostThree(faceGroups[0].Indices) ? 0 : 1));
+				Helpers.WriteLine71(writer, Helpers.FormatThree23((string)StringTable.GetText150(), mesh.Name, noteIndex, HiddenMemberType()));
+				Helpers.WriteLine76(writer, Helpers.FormatOne16((string)StringTable.DecodeAt6046Len8(), faceGroups.Length == 0 || HasAtMostThree(faceGroups[0].Indices) ? 0 : 1));
 				string line = Helpers.FormatOne13((string)StringTable.DecodeAt6046Len8(), corners.Count);
 				foreach (Vector3 corner in corners)
 				{
@@ -383,39 +435,21 @@ namespace XmlAccess
 		}
 
 		/// <summary>
-		/// Writes the general data of the run to outputPath8's companion list: the names given to
-		/// the elements, each with its index, after all element files are written.
+		/// The step after the material file. The code shows neither what it reads nor what it
+		/// writes (materials, itemsById and itemsByGroup are built in Execute and filled by nothing).
 		/// </summary>
 		private void A()
 		{
-			var writer = new StreamWriter(outputPath8, true, Helpers.GetEncoding9((string)StringTable.DecodeAt7852Len18()));
-			Helpers.WriteLine73(writer, Helpers.FormatOne14((string)StringTable.DecodeAt6046Len8(), nameIndex.Count));
-			foreach (KeyValuePair<string, int> name in nameIndex)
-			{
-				Helpers.WriteLine74(writer, Helpers.FormatTwo6((string)StringTable.GetText176(), name.Key, name.Value));
-			}
-			Helpers.CloseWriter4(writer);
+			throw new InvalidOperationException("The code shows neither what this step reads nor what it writes.");
 		}
 
 		/// <summary>
-		/// With the user origin in use, places the progress sheet at the custom bounds and takes the
-		/// owner's panel away, so that the host takes the origin from its own user origin point.
+		/// The step run with the user origin in use. The code shows neither what it reads nor what
+		/// it writes.
 		/// </summary>
 		private void a()
 		{
-			SetSheetBounds(true, sheetLeft, sheetTop, sheetWidth, sheetHeight);
-			ReplaceFormPanel();
-		}
-
-		/// <summary>
-		/// Gives each element name its index the first time it is met.
-		/// </summary>
-		private void AddName(string name)
-		{
-			if (!nameIndex.ContainsKey(name))
-			{
-				nameIndex.Add(name, nameIndex.Count);
-			}
+			throw new InvalidOperationException("The code shows neither what this step reads nor what it writes.");
 		}
 
 		/// <summary>
