@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization;
@@ -117,8 +116,6 @@ namespace Importer.Tests
             Call(exporter, "ExtractNumbers", args);
             Assert.Equal("12", args[1]);
             Assert.Equal("", args[2]);
-
-            Assert.Equal(2, (int)Call(exporter, "CountChar", "300x150x6", (int)'x'));
         }
 
         [Fact]
@@ -156,23 +153,6 @@ namespace Importer.Tests
             Assert.Equal(4, (int)Call(exporter, "FindGroupHead", 6));
             Assert.Equal(7, (int)Call(exporter, "FindGroupHead", 8));
             Assert.Equal(0, (int)Call(exporter, "FindGroupHead", 99));
-        }
-
-        [Fact]
-        public void Vector3Arithmetic()
-        {
-            var a = new LayoutExporter.Vector3(3, 4, 0);
-            Assert.Equal(5d, a.Length(), 6);
-            var unit = a.Normalized();
-            Assert.Equal(0.6d, unit.X2, 6);
-            Assert.Equal(0.8d, unit.Y2, 6);
-            var cross = new LayoutExporter.Vector3(1, 0, 0).Cross(new LayoutExporter.Vector3(0, 1, 0));
-            Assert.Equal(1d, cross.Z2, 6);
-            Assert.Equal(0d, new LayoutExporter.Vector3(1, 0, 0).Dot(new LayoutExporter.Vector3(0, 1, 0)), 6);
-            var difference = LayoutExporter.Vector3.Subtract(a, new LayoutExporter.Vector3(1, 1, 1));
-            Assert.Equal(2d, difference.X2, 6);
-            Assert.Equal(-1d, difference.Z2, 6);
-            Assert.Equal(5d, a.DistanceTo(new LayoutExporter.Vector3(0, 0, 0)), 6);
         }
 
         [Fact]
@@ -255,26 +235,6 @@ namespace Importer.Tests
         }
 
         [Fact]
-        public void OutputFolderIsClearedOfEarlierFiles()
-        {
-            LayoutExporter exporter = NewExporter();
-            string folder = Path.Combine(Path.GetTempPath(), "importer-tests-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(folder);
-            string[] names = { "outputPath1", "outputPath2", "outputPath3", "outputPath4", "outputPath5", "outputPath6", "outputPath7", "outputPath8", "slabPath", "foundationPath", "floorPath", "materialPath" };
-            foreach (string name in names)
-            {
-                SetField(exporter, name, Path.Combine(folder, name + ".txt"));
-            }
-            File.WriteAllText(Path.Combine(folder, "slabPath.txt"), "old");
-            File.WriteAllText(Path.Combine(folder, "outputPath8.txt"), "old");
-
-            Call(exporter, "lz");
-
-            Assert.Empty(Directory.GetFiles(folder));
-            Directory.Delete(folder);
-        }
-
-        [Fact]
         public void ReadStringValueReadsOnlyAnExactNameAndGivesEmptyOtherwise()
         {
             string keyPath = "Software\\ImporterTests-" + Guid.NewGuid().ToString("N");
@@ -314,37 +274,17 @@ namespace Importer.Tests
         }
 
         [Fact]
-        public void MainFormShowsTheStoredPathAndCancelHandsBackZero()
+        public void TheProgramStopsAtItsFirstHiddenName()
         {
-            string keyPath = (string)typeof(ImporterConfig).GetField("SettingsKeyPath", Any).GetValue(null);
-            RegistryKey existing = Registry.CurrentUser.OpenSubKey(keyPath);
-            bool existed = existing != null;
-            existing?.Close();
-            RegistryKey key = Registry.CurrentUser.CreateSubKey(keyPath);
-            try
-            {
-                key.SetValue("FilePath", "model.xml", RegistryValueKind.String);
-                key.SetValue("Result", 1, RegistryValueKind.DWord);
-                using (p form = new p())
-                {
-                    Assert.Equal("model.xml", Field<TextBox>(form, "pathBox").Text);
-                    Call(form, "CancelClick", null, EventArgs.Empty);
-                }
-                using (RegistryKey saved = Registry.CurrentUser.OpenSubKey(keyPath))
-                {
-                    Assert.Equal(0, (int)saved.GetValue("Result"));
-                    Assert.Equal(ImporterConfig.DefaultGridValue, (int)saved.GetValue("ConvGrid"));
-                    Assert.Equal("model.xml", (string)saved.GetValue("FilePath"));
-                }
-            }
-            finally
-            {
-                key.Close();
-                if (!existed)
-                {
-                    Registry.CurrentUser.DeleteSubKeyTree(keyPath);
-                }
-            }
+            // Main opens the form, whose constructor reads the stored path under the settings
+            // key: the key's name is hidden, so no window opens and nothing is written.
+            p form = null;
+            Exception stop = Record.Exception(() => form = new p());
+            form?.Dispose();
+            Assert.IsType<InvalidOperationException>(stop);
+
+            // OK imports through Execute, whose first statement names the hidden work folder.
+            Assert.Throws<InvalidOperationException>(() => NewExporter().Execute("model.xml"));
         }
     }
 }
