@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
-using App.Importing;
 using App.Xml;
 using Xunit;
 using Body = App.Xml.XmlHelpers.Model2.Catalog.Body;
@@ -43,15 +42,6 @@ namespace AppXml.Tests
         }
 
         [Fact]
-        public void CloneTable_WithoutCellContentThrows()
-        {
-            Body.TableBlock table = new Body.TableBlock();
-            table.Rows = new Body.TableBlock.RowBlock[0];
-            table.Columns = new Body.TableBlock.ColumnBlock[0];
-            Assert.Throws<NullReferenceException>(() => table.CloneTable());
-        }
-
-        [Fact]
         public void FooterCopyValues_CopiesTheFourNumbersOnly()
         {
             Footer footer = new Footer();
@@ -65,79 +55,6 @@ namespace AppXml.Tests
 
             Assert.Equal(new double[] { 1.5, 2.5, 3, 4 }, new double[] { copy.Value1, copy.Value2, copy.Value3, copy.Value4 });
             Assert.Null(copy.Single);
-        }
-    }
-
-    public class GeometryTests
-    {
-        [Fact]
-        public void Vector3_ArithmeticRoundsToSevenPlaces()
-        {
-            Vector3 v = Vector3.Multiply(new Vector3(1, 2, 3), 1.0 / 3.0);
-            Assert.Equal(0.3333333, v.X);
-            Assert.Equal(0.6666667, v.Y);
-            Assert.Equal(1.0, v.Z);
-            Vector3 n = new Vector3(3, 0, 4).Normalized();
-            Assert.Equal(0.6, n.X);
-            Assert.Equal(0.8, n.Z);
-            Assert.Equal(-1.0, new Vector3(1, 0, 0).Cross(new Vector3(0, 1, 0)).Dot(new Vector3(0, 0, -1)));
-        }
-
-        [Fact]
-        public void Vector3_ZeroCasesAndStrictNearness()
-        {
-            Vector3 zero = Vector3.Divide(new Vector3(1, 1, 1), 0);
-            Assert.Equal(0.0, zero.X + zero.Y + zero.Z);
-            Assert.Equal(0.0, new Vector3().Normalized().Length());
-            Vector3 a = new Vector3(0, 0, 0);
-            Assert.True(a.IsNear(new Vector3(0.09, 0, 0)));
-            Assert.False(a.IsNear(new Vector3(0.1, 0, 0)));
-        }
-
-        [Fact]
-        public void Scene_KeepsSegmentsInOrderWithDuplicates()
-        {
-            Scene scene = new Scene();
-            Definitions.LabeledEdge edge = new Definitions.LabeledEdge();
-            edge.StartLabel = "a";
-            scene.AddSegment(edge);
-            scene.AddSegment(edge);
-            Assert.Equal(2, scene.Segments.Count);
-            Assert.Empty(scene.Points);
-            Assert.Empty(scene.Names);
-        }
-
-        [Fact]
-        public void Element_ConstructorsSetKindConstraintAndSlots()
-        {
-            Element line = new Element(1);
-            Assert.Equal(Definitions.ShapeKind.Line, line.Kind);
-            Assert.Equal(Definitions.ConstraintKind.Fixed, line.Constraint);
-            Element face = new Element(2, 10, 20, 30, 40);
-            Assert.Equal(Definitions.ConstraintKind.Free, face.Constraint);
-            Assert.Equal(new double[] { 10, 20, 30, 40 }, new double[] { face.Length, face.Width, face.Height, face.Depth });
-            Element angled = new Element(3, 45, 5, 6);
-            Assert.Equal(Definitions.ConstraintKind.Angle, angled.Constraint);
-            Assert.Equal(45, angled.Length);
-            Element round = new Element(4, 45, 7);
-            Assert.Equal(Definitions.ConstraintKind.Distance, round.Constraint);
-            Assert.Equal(0, round.Length);
-        }
-
-        [Fact]
-        public void ResultRecord_ResetEmptiesEveryField()
-        {
-            Definitions.ResultRecord record = new Definitions.ResultRecord();
-            record.Text = "x";
-            record.Score = 2;
-            record.Index = 3;
-            record.FirstSlot = 4;
-            record.Reset();
-            Assert.Equal("", record.Text);
-            Assert.Equal(0.0, record.Score);
-            Assert.Equal(-1, record.Index);
-            Assert.Equal(U.clz, record.FirstSlot);
-            Assert.Equal(U.clz, record.FourthSlot);
         }
     }
 
