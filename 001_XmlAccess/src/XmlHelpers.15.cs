@@ -254,9 +254,8 @@ namespace XmlAccess
 									}
 									// Slot defaults to 0, so a key that matches none of the twelve
 									// field keys, or a missing key, overwrites slot 0 instead of
-									// being rejected. The array is indexed directly, which relies
-									// on the slot types allowing member assignment on an array
-									// element.
+									// being rejected.
+									row.Complex.Fields[slot] = new ImportModel.Definitions.Row.ComplexPart.FieldSlot();
 									row.Complex.Fields[slot].Number = key;
 									row.Complex.Fields[slot].Situation = FindString(entry, StringTable.SegmentAt876Len16());
 									row.Complex.Fields[slot].DecorationPillar = FindString(entry, StringTable.SegmentAt340Len2());
@@ -296,6 +295,7 @@ namespace XmlAccess
 											}
 										}
 									}
+									row.Complex.Args[slot] = new ImportModel.Definitions.Row.ComplexPart.ArgSlot();
 									row.Complex.Args[slot].Number = key;
 									row.Complex.Args[slot].Situation = FindString(entry, StringTable.SegmentAt876Len16());
 									row.Complex.Args[slot].DecorationPillar = FindString(entry, StringTable.SegmentAt340Len2());
@@ -336,6 +336,7 @@ namespace XmlAccess
 											}
 										}
 									}
+									row.Complex.Calls[slot] = new ImportModel.Definitions.Row.ComplexPart.CallSlot();
 									row.Complex.Calls[slot].Number = key;
 									row.Complex.Calls[slot].Situation = FindString(entry, StringTable.SegmentAt876Len16());
 									row.Complex.Calls[slot].DecorationPillar = FindString(entry, StringTable.SegmentAt340Len2());

@@ -672,14 +672,14 @@ namespace XmlAccess
                     XmlElement e17 = NodeAccessors.CreateXmlElement083(document, (string)StringTable.HeaderNode());
                     if (item.Header.Label != null)
                     {
-                        XmlElement e20 = NodeAccessors.CreateXmlElement093(document, (string)StringTable.DecodeText24986_40());
+                        XmlElement e20 = NodeAccessors.CreateXmlElement093(document, (string)StringTable.LabelNode());
                         NodeAccessors.SetAttribute1224(e20, (string)StringTable.SegmentAt23388Len14(), item.Header.Label.LabelX.ToString());
                         NodeAccessors.SetAttribute1234(e20, (string)StringTable.SegmentAt22960Len14(), item.Header.Label.LabelY.ToString());
                         NodeAccessors.AppendXmlNode082(e17, e20);
                     }
                     if (item.Header.Value != null)
                     {
-                        XmlElement e27 = NodeAccessors.CreateXmlElement103(document, (string)StringTable.DecodeText31982_44());
+                        XmlElement e27 = NodeAccessors.CreateXmlElement103(document, (string)StringTable.ValueNode());
                         NodeAccessors.SetAttribute1244(e27, (string)StringTable.SegmentAt340Len2(), item.Header.Value.ValueWidth.ToString());
                         NodeAccessors.AppendXmlNode092(e17, e27);
                     }
@@ -701,7 +701,7 @@ namespace XmlAccess
                     NodeAccessors.SetAttribute1354(e35, (string)StringTable.GridKey7(), item.Grid.Name);
                     if (item.Grid.ClassData != null)
                     {
-                        XmlElement e49 = NodeAccessors.CreateXmlElement123(document, (string)StringTable.DecodeText39976_54());
+                        XmlElement e49 = NodeAccessors.CreateXmlElement123(document, (string)StringTable.ClassNode());
                         NodeAccessors.SetAttribute1364(e49, (string)StringTable.TextKey1(), item.Grid.ClassData.Text1);
                         NodeAccessors.SetAttribute1373(e49, (string)StringTable.TextKey2(), item.Grid.ClassData.Text2);
                         NodeAccessors.SetAttribute1383(e49, (string)StringTable.SegmentAt36452Len14(), item.Grid.ClassData.Text3);
@@ -792,7 +792,7 @@ namespace XmlAccess
                     }
                     if (item.Grid.ConstructorData != null)
                     {
-                        XmlElement e140 = NodeAccessors.CreateXmlElement153(document, (string)StringTable.DecodeText100_58());
+                        XmlElement e140 = NodeAccessors.CreateXmlElement153(document, (string)StringTable.ConstructorNode());
                         NodeAccessors.SetAttribute143(e140, (string)StringTable.TextKey1(), item.Grid.ConstructorData.Text1);
                         NodeAccessors.SetAttribute144(e140, (string)StringTable.SegmentAt36452Len14(), item.Grid.ConstructorData.Text2);
                         NodeAccessors.SetAttribute145(e140, (string)StringTable.SegmentAt35970Len12(), item.Grid.ConstructorData.Text3);
@@ -812,7 +812,7 @@ namespace XmlAccess
                     }
                     if (item.Grid.EnumData != null)
                     {
-                        XmlElement e160 = NodeAccessors.CreateXmlElement163(document, (string)StringTable.DecodeText11070_52());
+                        XmlElement e160 = NodeAccessors.CreateXmlElement163(document, (string)StringTable.EnumNode());
                         NodeAccessors.SetAttribute158(e160, (string)StringTable.TotalKey(), item.Grid.EnumData.Total.ToString());
                         NodeAccessors.SetAttribute159(e160, (string)StringTable.UsedKey(), item.Grid.EnumData.Used.ToString());
                         NodeAccessors.SetElementAttribute001(e160, (string)StringTable.NumberKey9(), item.Grid.EnumData.Reserved.ToString());
@@ -873,7 +873,7 @@ namespace XmlAccess
                 NodeAccessors.SetElementAttribute007(element, (string)StringTable.SegmentAt7724Len34(), item.Tag);
                 if (item.Series != null)
                 {
-                    XmlElement e17 = NodeAccessors.CreateXmlElement183(document, (string)StringTable.DecodeText29588_52());
+                    XmlElement e17 = NodeAccessors.CreateXmlElement183(document, (string)StringTable.PlotNodeName());
                     NodeAccessors.SetElementAttribute008(e17, (string)StringTable.NameKey(), item.Series.Name);
                     if (item.Series.Points != null)
                     {
@@ -901,7 +901,7 @@ namespace XmlAccess
                     }
                     if (item.Series.Meta != null)
                     {
-                        XmlElement e45 = NodeAccessors.CreateXmlElement25(document, (string)StringTable.DecodeText38016_64());
+                        XmlElement e45 = NodeAccessors.CreateXmlElement25(document, (string)StringTable.DecodeText6594_64());
                         NodeAccessors.SetElementAttribute015(e45, (string)StringTable.KeyText(), item.Series.Meta.Key);
                         NodeAccessors.SetElementAttribute016(e45, (string)StringTable.SegmentAt876Len16(), item.Series.Meta.Value);
                         NodeAccessors.AppendChildNode252(e17, e45);
@@ -910,7 +910,7 @@ namespace XmlAccess
                 }
                 if (item.Legend != null)
                 {
-                    XmlElement e54 = NodeAccessors.CreateXmlElement26(document, (string)StringTable.DecodeText8942_42());
+                    XmlElement e54 = NodeAccessors.CreateXmlElement26(document, (string)StringTable.DecodeText12326_42());
                     NodeAccessors.SetElementAttribute017(e54, (string)StringTable.OrderKey(), item.Legend.Order.ToString());
                     NodeAccessors.SetElementAttribute018(e54, (string)StringTable.WeightKey(), item.Legend.Weight.ToString());
                     NodeAccessors.SetElementAttribute019(e54, (string)StringTable.SegmentAt12940Len30(), item.Legend.Title);
@@ -919,11 +919,11 @@ namespace XmlAccess
                 }
                 if (item.Plot != null)
                 {
-                    XmlElement e63 = NodeAccessors.CreateXmlElement27(document, (string)StringTable.DecodeText29588_52());
+                    XmlElement e63 = NodeAccessors.CreateXmlElement27(document, (string)StringTable.PlotNodeName());
                     NodeAccessors.SetElementAttribute021(e63, (string)StringTable.WeightKey(), item.Plot.Scale.ToString());
                     if (item.Plot.Bounds != null)
                     {
-                        XmlElement e67 = NodeAccessors.CreateXmlElement0122(document, (string)StringTable.DecodeText29588_70());
+                        XmlElement e67 = NodeAccessors.CreateXmlElement0122(document, (string)StringTable.DecodeText34038_70());
                         NodeAccessors.SetElementAttribute022(e67, (string)StringTable.MinXKey(), item.Plot.Bounds.MinX.ToString());
                         NodeAccessors.SetElementAttribute023(e67, (string)StringTable.MinYKey(), item.Plot.Bounds.MinY.ToString());
                         NodeAccessors.SetElementAttribute024(e67, (string)StringTable.MaxXKey(), item.Plot.Bounds.MaxX.ToString());
@@ -943,7 +943,7 @@ namespace XmlAccess
                     }
                     if (item.Plot.Gridlines != null)
                     {
-                        XmlElement e87 = NodeAccessors.CreateXmlElement0132(document, (string)StringTable.DecodeText31380_74());
+                        XmlElement e87 = NodeAccessors.CreateXmlElement0132(document, (string)StringTable.DecodeText35560_74());
                         NodeAccessors.SetElementAttribute037(e87, (string)StringTable.MajorKey(), item.Plot.Gridlines.Major.ToString());
                         NodeAccessors.SetElementAttribute038(e87, (string)StringTable.MinorKey(), item.Plot.Gridlines.Minor.ToString());
                         NodeAccessors.SetElementAttribute039(e87, (string)StringTable.ThicknessKey(), item.Plot.Gridlines.Thickness.ToString());
@@ -959,7 +959,7 @@ namespace XmlAccess
                     }
                     if (item.Plot.Markers != null)
                     {
-                        XmlElement e103 = NodeAccessors.CreateXmlElement0142(document, (string)StringTable.DecodeText29588_70());
+                        XmlElement e103 = NodeAccessors.CreateXmlElement0142(document, (string)StringTable.DecodeText34038_70());
                         NodeAccessors.SetElementAttribute048(e103, (string)StringTable.XKey(), item.Plot.Markers.X.ToString());
                         NodeAccessors.SetElementAttribute049(e103, (string)StringTable.YKey(), item.Plot.Markers.Y.ToString());
                         NodeAccessors.SetElementAttribute050(e103, (string)StringTable.SizeKey(), item.Plot.Markers.Size.ToString());
@@ -1003,10 +1003,10 @@ namespace XmlAccess
                 NodeAccessors.SetElementAttribute063(element, (string)StringTable.SegmentAt7724Len34(), item.Footer);
                 if (item.Header != null)
                 {
-                    XmlElement e17 = NodeAccessors.CreateXmlElement0162(document, (string)StringTable.DecodeText19374_38());
+                    XmlElement e17 = NodeAccessors.CreateXmlElement0162(document, (string)StringTable.OptionsElement());
                     if (item.Header.Range != null)
                     {
-                        XmlElement e20 = NodeAccessors.CreateXmlElement017(document, (string)StringTable.DecodeText14808_44());
+                        XmlElement e20 = NodeAccessors.CreateXmlElement017(document, (string)StringTable.RangeElement());
                         NodeAccessors.SetElementAttribute064(e20, (string)StringTable.SegmentAt714Len10(), item.Header.Range.Start.ToString());
                         NodeAccessors.SetElementAttribute065(e20, (string)StringTable.SegmentAt780Len10(), item.Header.Range.End.ToString());
                         NodeAccessors.AppendChildNode017(e17, e20);
@@ -1039,7 +1039,7 @@ namespace XmlAccess
                 }
                 if (item.Body != null)
                 {
-                    XmlElement e53 = NodeAccessors.CreateXmlElement020(document, (string)StringTable.DecodeText7422_54());
+                    XmlElement e53 = NodeAccessors.CreateXmlElement020(document, (string)StringTable.BundleElement());
                     NodeAccessors.SetElementAttribute072(e53, (string)StringTable.MarginTopKey(), item.Body.MarginTop.ToString());
                     NodeAccessors.SetElementAttribute073(e53, (string)StringTable.MarginBottomKey(), item.Body.MarginBottom.ToString());
                     NodeAccessors.SetElementAttribute1282(e53, (string)StringTable.SegmentAt2006Len30(), item.Body.MarginLeft.ToString());
@@ -1053,7 +1053,7 @@ namespace XmlAccess
                     NodeAccessors.SetElementAttribute1362(e53, (string)StringTable.BundleRatioKey(), item.Body.Ratio.ToString());
                     if (item.Body.Footer != null)
                     {
-                        XmlElement e67 = NodeAccessors.CreateXmlElement021(document, (string)StringTable.DecodeText27296_42());
+                        XmlElement e67 = NodeAccessors.CreateXmlElement021(document, (string)StringTable.DecodeText34850_42());
                         NodeAccessors.SetElementAttribute1372(e67, (string)StringTable.CountKey(), item.Body.Footer.Count.ToString());
                         NodeAccessors.SetElementAttribute1382(e67, (string)StringTable.IndexKey(), item.Body.Footer.Index.ToString());
                         NodeAccessors.AppendChildNode021(e53, e67);
@@ -1088,12 +1088,12 @@ namespace XmlAccess
                 NodeAccessors.SetElementAttribute1432(element, (string)StringTable.AttributeKey5(), item.Serial);
                 if (item.Seal != null)
                 {
-                    XmlElement e16 = NodeAccessors.CreateXmlElement0232(document, (string)StringTable.DecodeText16638_46());
+                    XmlElement e16 = NodeAccessors.CreateXmlElement0232(document, (string)StringTable.ElementKey1());
                     NodeAccessors.SetElementAttribute1442(e16, (string)StringTable.AttributeKey7(), item.Seal.Width.ToString());
                     NodeAccessors.SetElementAttribute1452(e16, (string)StringTable.AttributeKey8(), item.Seal.Height.ToString());
                     if (item.Seal.Title != null)
                     {
-                        XmlElement e21 = NodeAccessors.CreateXmlElement24(document, (string)StringTable.DecodeText31644_52());
+                        XmlElement e21 = NodeAccessors.CreateXmlElement24(document, (string)StringTable.ElementKey2());
                         NodeAccessors.SetElementAttribute1462(e21, (string)StringTable.AttributeKey1(), item.Seal.Title.Text);
                         NodeAccessors.SetElementAttribute1472(e21, (string)StringTable.AttributeKey2(), item.Seal.Title.Font);
                         NodeAccessors.SetElementAttribute1482(e21, (string)StringTable.AttributeKey3(), item.Seal.Title.Color);
@@ -1501,10 +1501,10 @@ namespace XmlAccess
                 NodeAccessors.SetXmlAttribute29(element, (string)StringTable.SegmentAt7724Len34(), item.ReferenceCount);
                 if (item.Content != null)
                 {
-                    XmlElement e15 = NodeAccessors.CreateXmlElement173(document, (string)StringTable.DecodeText12558_38());
+                    XmlElement e15 = NodeAccessors.CreateXmlElement173(document, (string)StringTable.SegmentAt3092Len38());
                     if (item.Content.Item != null)
                     {
-                        XmlElement e18 = NodeAccessors.CreateXmlElement183(document, (string)StringTable.DecodeText33068_44());
+                        XmlElement e18 = NodeAccessors.CreateXmlElement183(document, (string)StringTable.SegmentAt10556Len44());
                         NodeAccessors.SetXmlAttribute30(e18, (string)StringTable.SegmentAt780Len10(), item.Content.Item.Projection.ToString());
                         NodeAccessors.AppendXmlNode172(e15, e18);
                     }
@@ -1532,7 +1532,7 @@ namespace XmlAccess
                 }
                 if (item.Actions != null)
                 {
-                    XmlElement e46 = NodeAccessors.CreateXmlElement25(document, (string)StringTable.DecodeText11634_54());
+                    XmlElement e46 = NodeAccessors.CreateXmlElement25(document, (string)StringTable.SegmentAt24896Len54());
                     NodeAccessors.SetAttribute112(e46, (string)StringTable.SegmentAt2006Len30(), item.Actions.FloorHeightDifference.ToString());
                     NodeAccessors.SetAttribute113(e46, (string)StringTable.SegmentAt20224Len36(), item.Actions.SizeX.ToString());
                     if (item.Actions.ItemsD != null)
@@ -1614,10 +1614,10 @@ namespace XmlAccess
                 NodeAccessors.SetAttribute131(element, (string)StringTable.SegmentAt7724Len34(), item.UpStepsDirection);
                 if (item.Inline != null)
                 {
-                    XmlElement e16 = NodeAccessors.CreateXmlElement0152(document, (string)StringTable.DecodeText22758_40());
+                    XmlElement e16 = NodeAccessors.CreateXmlElement0152(document, (string)StringTable.SegmentAt35774Len40());
                     if (item.Inline.Item != null)
                     {
-                        XmlElement e19 = NodeAccessors.CreateXmlElement0162(document, (string)StringTable.DecodeText33492_46());
+                        XmlElement e19 = NodeAccessors.CreateXmlElement0162(document, (string)StringTable.DecodeText28900_46());
                         NodeAccessors.SetAttribute132(e19, (string)StringTable.SegmentAt780Len10(), item.Inline.Item.Depth.ToString());
                         NodeAccessors.AppendChildNode016(e16, e19);
                     }
@@ -1625,7 +1625,7 @@ namespace XmlAccess
                 }
                 if (item.Listing != null)
                 {
-                    XmlElement e27 = NodeAccessors.CreateXmlElement017(document, (string)StringTable.DecodeText32130_56());
+                    XmlElement e27 = NodeAccessors.CreateXmlElement017(document, (string)StringTable.SegmentAt28486Len56());
                     NodeAccessors.SetAttribute133(e27, (string)StringTable.SegmentAt2006Len30(), item.Listing.ExtentToOtherSide.ToString());
                     NodeAccessors.SetAttribute134(e27, (string)StringTable.SegmentAt20224Len36(), item.Listing.ExtentToOwnSide.ToString());
                     if (item.Listing.ItemsC != null)
@@ -1669,7 +1669,7 @@ namespace XmlAccess
                 }
                 if (item.Scalar != null)
                 {
-                    XmlElement e71 = NodeAccessors.CreateXmlElement021(document, (string)StringTable.DecodeText20610_42());
+                    XmlElement e71 = NodeAccessors.CreateXmlElement021(document, (string)StringTable.SegmentAt33758Len42());
                     NodeAccessors.SetAttribute145(e71, (string)StringTable.SegmentAt12940Len30(), item.Scalar.LandingPoints);
                     NodeAccessors.SetAttribute146(e71, (string)StringTable.SegmentAt7528Len24(), item.Scalar.TreadPoints);
                     NodeAccessors.SetAttribute147(e71, (string)StringTable.SegmentAt780Len20(), item.Scalar.HeightDifference.ToString());
@@ -1703,14 +1703,14 @@ namespace XmlAccess
                 NodeAccessors.SetAttribute152(element, (string)StringTable.SegmentAt7724Len34(), item.GeometryType);
                 if (item.Complex != null)
                 {
-                    XmlElement e16 = NodeAccessors.CreateXmlElement0232(document, (string)StringTable.DecodeText39786_62());
+                    XmlElement e16 = NodeAccessors.CreateXmlElement0232(document, (string)StringTable.SegmentAt15180Len62());
                     NodeAccessors.SetAttribute153(e16, (string)StringTable.SegmentAt2006Len30(), item.Complex.Width.ToString());
                     if (item.Complex.Fields != null)
                     {
                         foreach (var x20 in item.Complex.Fields)
                         {
                             if (x20 == null) { continue; }
-                            XmlElement e20 = NodeAccessors.CreateXmlElement24(document, (string)StringTable.DecodeText2430_56());
+                            XmlElement e20 = NodeAccessors.CreateXmlElement24(document, (string)StringTable.DecodeText6004_56());
                             NodeAccessors.SetAttribute154(e20, (string)StringTable.SegmentAt10022Len6(), x20.Number);
                             NodeAccessors.SetAttribute155(e20, (string)StringTable.SegmentAt876Len16(), x20.Situation);
                             NodeAccessors.SetAttribute156(e20, (string)StringTable.SegmentAt340Len2(), x20.DecorationPillar);
@@ -1723,7 +1723,7 @@ namespace XmlAccess
                         foreach (var x33 in item.Complex.Args)
                         {
                             if (x33 == null) { continue; }
-                            XmlElement e33 = NodeAccessors.CreateXmlElement012(document, (string)StringTable.DecodeText976_48());
+                            XmlElement e33 = NodeAccessors.CreateXmlElement012(document, (string)StringTable.SegmentAt4718Len48());
                             NodeAccessors.SetAttribute158(e33, (string)StringTable.SegmentAt10022Len6(), x33.Number);
                             NodeAccessors.SetAttribute159(e33, (string)StringTable.SegmentAt876Len16(), x33.Situation);
                             NodeAccessors.SetElementAttribute001(e33, (string)StringTable.SegmentAt340Len2(), x33.DecorationPillar);
@@ -1736,7 +1736,7 @@ namespace XmlAccess
                         foreach (var x46 in item.Complex.Calls)
                         {
                             if (x46 == null) { continue; }
-                            XmlElement e46 = NodeAccessors.CreateXmlElement022(document, (string)StringTable.DecodeText40280_48());
+                            XmlElement e46 = NodeAccessors.CreateXmlElement022(document, (string)StringTable.SegmentAt3466Len48());
                             NodeAccessors.SetElementAttribute003(e46, (string)StringTable.SegmentAt10022Len6(), x46.Number);
                             NodeAccessors.SetElementAttribute004(e46, (string)StringTable.SegmentAt876Len16(), x46.Situation);
                             NodeAccessors.SetElementAttribute005(e46, (string)StringTable.SegmentAt340Len2(), x46.DecorationPillar);
@@ -1748,7 +1748,7 @@ namespace XmlAccess
                 }
                 if (item.Simple != null)
                 {
-                    XmlElement e61 = NodeAccessors.CreateXmlElement032(document, (string)StringTable.DecodeText12716_46());
+                    XmlElement e61 = NodeAccessors.CreateXmlElement032(document, (string)StringTable.SegmentAt16208Len46());
                     if (item.Simple.Item != null)
                     {
                         XmlElement e64 = NodeAccessors.CreateXmlElement042(document, (string)StringTable.DecodeText22074_50());
@@ -1759,7 +1759,7 @@ namespace XmlAccess
                 }
                 if (item.Listing != null)
                 {
-                    XmlElement e72 = NodeAccessors.CreateXmlElement052(document, (string)StringTable.DecodeText10452_48());
+                    XmlElement e72 = NodeAccessors.CreateXmlElement052(document, (string)StringTable.SegmentAt13832Len48());
                     NodeAccessors.SetElementAttribute008(e72, (string)StringTable.SegmentAt12940Len30(), item.Listing.Situation);
                     NodeAccessors.SetElementAttribute009(e72, (string)StringTable.SegmentAt34154Len24(), item.Listing.SituationY);
                     NodeAccessors.SetElementAttribute010(e72, (string)StringTable.SegmentAt7528Len24(), item.Listing.SituationX);
@@ -1916,7 +1916,7 @@ namespace XmlAccess
                 NodeAccessors.SetElementAttribute015(element, (string)StringTable.SegmentAt7724Len34(), item.ReferenceCount);
                 if (item.FontData != null)
                 {
-                    XmlElement e15 = NodeAccessors.CreateXmlElement072(document, (string)StringTable.ReadSegment13592Of50());
+                    XmlElement e15 = NodeAccessors.CreateXmlElement072(document, (string)StringTable.SegmentAt21706Len50());
                     if (item.FontData.Metrics != null)
                     {
                         XmlElement e18 = NodeAccessors.CreateXmlElement082(document, (string)StringTable.SegmentAt11004Len48());
@@ -1979,7 +1979,7 @@ namespace XmlAccess
                 }
                 if (item.ParagraphData != null)
                 {
-                    XmlElement e78 = NodeAccessors.CreateXmlElement142(document, (string)StringTable.ReadSegment12472Of66());
+                    XmlElement e78 = NodeAccessors.CreateXmlElement142(document, (string)StringTable.SegmentAt15032Len66());
                     NodeAccessors.SetElementAttribute044(e78, (string)StringTable.SegmentAt2006Len30(), item.ParagraphData.CenterLineDistance.ToString());
                     NodeAccessors.SetElementAttribute045(e78, (string)StringTable.SegmentAt20224Len36(), item.ParagraphData.DistanceA.ToString());
                     NodeAccessors.SetElementAttribute046(e78, (string)StringTable.SegmentAt11122Len32(), item.ParagraphData.DistanceB.ToString());
@@ -2062,19 +2062,19 @@ namespace XmlAccess
                 NodeAccessors.SetElementAttribute064(element, (string)StringTable.SegmentAt7724Len34(), item.ReferenceCount);
                 if (item.Method != null)
                 {
-                    XmlElement e15 = NodeAccessors.CreateXmlElement113(document, (string)StringTable.ReadSegment23276Of38());
+                    XmlElement e15 = NodeAccessors.CreateXmlElement113(document, (string)StringTable.SegmentAt25038Len38());
                     NodeAccessors.SetElementAttribute065(e15, (string)StringTable.SegmentAt6932Len22(), item.Method.CenterX.ToString());
                     NodeAccessors.SetElementAttribute066(e15, (string)StringTable.SegmentAt5666Len12(), item.Method.CenterY.ToString());
                     NodeAccessors.SetElementAttribute067(e15, (string)StringTable.SegmentAt36646Len26(), item.Method.CenterZ);
                     if (item.Method.Height != null)
                     {
-                        XmlElement e21 = NodeAccessors.CreateXmlElement123(document, (string)StringTable.ReadSegment16594Of44());
+                        XmlElement e21 = NodeAccessors.CreateXmlElement123(document, (string)StringTable.SegmentAt39906Len44());
                         NodeAccessors.SetElementAttribute068(e21, (string)StringTable.SegmentAt340Len2(), item.Method.Height.Height.ToString());
                         NodeAccessors.AppendXmlNode112(e15, e21);
                     }
                     if (item.Method.Trunk != null)
                     {
-                        XmlElement e27 = NodeAccessors.CreateXmlElement133(document, (string)StringTable.ReadSegment15540Of52());
+                        XmlElement e27 = NodeAccessors.CreateXmlElement133(document, (string)StringTable.SegmentAt19998Len52());
                         NodeAccessors.SetElementAttribute069(e27, (string)StringTable.SegmentAt36452Len14(), item.Method.Trunk.Width.ToString());
                         NodeAccessors.SetElementAttribute070(e27, (string)StringTable.SegmentAt4078Len30(), item.Method.Trunk.Thickness.ToString());
                         NodeAccessors.SetElementAttribute071(e27, (string)StringTable.SegmentAt30850Len40(), item.Method.Trunk.ThicknessRequired.ToString());
@@ -2083,7 +2083,7 @@ namespace XmlAccess
                     }
                     if (item.Method.Section != null)
                     {
-                        XmlElement e36 = NodeAccessors.CreateXmlElement143(document, (string)StringTable.ReadSegment20972Of50());
+                        XmlElement e36 = NodeAccessors.CreateXmlElement143(document, (string)StringTable.SegmentAt17976Len50());
                         NodeAccessors.SetElementAttribute073(e36, (string)StringTable.SegmentAt3298Len28(), item.Method.Section.Width.ToString());
                         NodeAccessors.SetElementAttribute1282(e36, (string)StringTable.SegmentAt36452Len14(), item.Method.Section.Thickness.ToString());
                         NodeAccessors.SetElementAttribute1292(e36, (string)StringTable.SegmentAt27874Len48(), item.Method.Section.ProjectionHeight.ToString());
@@ -2091,7 +2091,7 @@ namespace XmlAccess
                     }
                     if (item.Method.Handrail != null)
                     {
-                        XmlElement e44 = NodeAccessors.CreateXmlElement153(document, (string)StringTable.ReadSegment26124Of58());
+                        XmlElement e44 = NodeAccessors.CreateXmlElement153(document, (string)StringTable.SegmentAt17976Len58());
                         NodeAccessors.SetElementAttribute1302(e44, (string)StringTable.SegmentAt3298Len28(), item.Method.Handrail.Diameter.ToString());
                         NodeAccessors.SetElementAttribute1312(e44, (string)StringTable.SegmentAt36452Len14(), item.Method.Handrail.RadiusA.ToString());
                         NodeAccessors.SetElementAttribute1322(e44, (string)StringTable.SegmentAt4078Len30(), item.Method.Handrail.RadiusB.ToString());
@@ -2104,12 +2104,12 @@ namespace XmlAccess
                 }
                 if (item.Property != null)
                 {
-                    XmlElement e57 = NodeAccessors.CreateXmlElement163(document, (string)StringTable.ReadSegment22312Of54());
+                    XmlElement e57 = NodeAccessors.CreateXmlElement163(document, (string)StringTable.SegmentAt21296Len54());
                     NodeAccessors.SetElementAttribute1362(e57, (string)StringTable.SegmentAt1704Len22(), item.Property.FrameWidth.ToString());
                     NodeAccessors.SetElementAttribute1372(e57, (string)StringTable.SegmentAt2006Len30(), item.Property.FrameHeight.ToString());
                     if (item.Property.Judgment != null)
                     {
-                        XmlElement e62 = NodeAccessors.CreateXmlElement173(document, (string)StringTable.ReadSegment8418Of42());
+                        XmlElement e62 = NodeAccessors.CreateXmlElement173(document, (string)StringTable.SegmentAt12092Len42());
                         NodeAccessors.SetElementAttribute1382(e62, (string)StringTable.SegmentAt24332Len62(), item.Property.Judgment.UpperLowerClassification);
                         NodeAccessors.SetElementAttribute1392(e62, (string)StringTable.SegmentAt1274Len48(), item.Property.Judgment.LeftRightOperator);
                         NodeAccessors.SetElementAttribute1402(e62, (string)StringTable.SegmentAt30306Len48(), item.Property.Judgment.PlaneClass.ToString());
@@ -2129,7 +2129,7 @@ namespace XmlAccess
                         foreach (var x79 in item.Property.SideFrames)
                         {
                             if (x79 == null) { continue; }
-                            XmlElement e79 = NodeAccessors.CreateXmlElement183(document, (string)StringTable.ReadSegment30660Of64());
+                            XmlElement e79 = NodeAccessors.CreateXmlElement183(document, (string)StringTable.SegmentAt10154Len64());
                             NodeAccessors.SetElementAttribute1502(e79, (string)StringTable.SegmentAt10022Len6(), x79.RelativePlane);
                             NodeAccessors.SetElementAttribute1512(e79, (string)StringTable.SegmentAt24332Len62(), x79.LeftRightOperator);
                             NodeAccessors.SetElementAttribute1522(e79, (string)StringTable.SegmentAt1274Len48(), x79.PlaneOperator);
@@ -2153,7 +2153,7 @@ namespace XmlAccess
                         foreach (var x103 in item.Property.FrontFrames)
                         {
                             if (x103 == null) { continue; }
-                            XmlElement e103 = NodeAccessors.CreateXmlElement233(document, (string)StringTable.ReadSegment24504Of52());
+                            XmlElement e103 = NodeAccessors.CreateXmlElement233(document, (string)StringTable.SegmentAt11168Len52());
                             NodeAccessors.SetElementAttribute165(e103, (string)StringTable.SegmentAt24332Len62(), x103.LeftRightLateral);
                             NodeAccessors.SetElementAttribute166(e103, (string)StringTable.SegmentAt1274Len48(), x103.PlaneOperator);
                             NodeAccessors.SetElementAttribute167(e103, (string)StringTable.SegmentAt30306Len48(), x103.PlaneClass.ToString());
@@ -2199,10 +2199,10 @@ namespace XmlAccess
                 NodeAccessors.SetAttribute0722(element, (string)StringTable.SegmentAt11052Len8(), item.Material);
                 if (item.Rules != null)
                 {
-                    XmlElement e14 = NodeAccessors.CreateXmlElement25(document, (string)StringTable.ReadSegment14648Of36());
+                    XmlElement e14 = NodeAccessors.CreateXmlElement25(document, (string)StringTable.SegmentAt9924Len36());
                     if (item.Rules.Primary != null)
                     {
-                        XmlElement e17 = NodeAccessors.CreateXmlElement26(document, (string)StringTable.ReadSegment36300Of42());
+                        XmlElement e17 = NodeAccessors.CreateXmlElement26(document, (string)StringTable.ReadSegment38740Of42());
                         NodeAccessors.SetAttribute0732(e17, (string)StringTable.SegmentAt33800Len16(), item.Rules.Primary.Number.ToString());
                         NodeAccessors.SetAttribute0742(e17, (string)StringTable.SegmentAt12940Len30(), item.Rules.Primary.Upper);
                         NodeAccessors.SetAttribute0752(e17, (string)StringTable.SegmentAt7528Len24(), item.Rules.Primary.DepthText);
@@ -2214,7 +2214,7 @@ namespace XmlAccess
                     }
                     if (item.Rules.Secondary != null)
                     {
-                        XmlElement e29 = NodeAccessors.CreateXmlElement27(document, (string)StringTable.ReadSegment5826Of46());
+                        XmlElement e29 = NodeAccessors.CreateXmlElement27(document, (string)StringTable.SegmentAt37880Len46());
                         NodeAccessors.SetAttribute1293(e29, (string)StringTable.SegmentAt33800Len16(), item.Rules.Secondary.Number.ToString());
                         NodeAccessors.SetAttribute1303(e29, (string)StringTable.SegmentAt12940Len30(), item.Rules.Secondary.DepthText);
                         NodeAccessors.SetAttribute1313(e29, (string)StringTable.SegmentAt7528Len24(), item.Rules.Secondary.DecorativeForm);
@@ -2227,7 +2227,7 @@ namespace XmlAccess
                     }
                     if (item.Rules.Tertiary != null)
                     {
-                        XmlElement e42 = NodeAccessors.CreateXmlElement0122(document, (string)StringTable.ReadSegment34526Of36());
+                        XmlElement e42 = NodeAccessors.CreateXmlElement0122(document, (string)StringTable.SegmentAt19784Len36());
                         NodeAccessors.SetAttribute0013(e42, (string)StringTable.SegmentAt33800Len16(), item.Rules.Tertiary.Number.ToString());
                         NodeAccessors.SetAttribute0023(e42, (string)StringTable.SegmentAt12940Len30(), item.Rules.Tertiary.TopView);
                         NodeAccessors.SetAttribute0033(e42, (string)StringTable.SegmentAt7528Len24(), item.Rules.Tertiary.CenterLine);
@@ -2266,10 +2266,10 @@ namespace XmlAccess
                 NodeAccessors.SetAttribute0113(element, (string)StringTable.SegmentAt11052Len8(), item.Material);
                 if (item.Keywords != null)
                 {
-                    XmlElement e14 = NodeAccessors.CreateXmlElement0142(document, (string)StringTable.ReadSegment30016Of46());
+                    XmlElement e14 = NodeAccessors.CreateXmlElement0142(document, (string)StringTable.SegmentAt920Len46());
                     if (item.Keywords.AndItem != null)
                     {
-                        XmlElement e17 = NodeAccessors.CreateXmlElement0152(document, (string)StringTable.ReadSegment20472Of42());
+                        XmlElement e17 = NodeAccessors.CreateXmlElement0152(document, (string)StringTable.ReadSegment28946Of42());
                         NodeAccessors.SetAttribute0123(e17, (string)StringTable.SegmentAt33800Len16(), item.Keywords.AndItem.Number.ToString());
                         NodeAccessors.SetAttribute0133(e17, (string)StringTable.SegmentAt12940Len30(), item.Keywords.AndItem.Wall);
                         NodeAccessors.SetAttribute0143(e17, (string)StringTable.SegmentAt7528Len24(), item.Keywords.AndItem.MouldingTopBottom);
@@ -2284,7 +2284,7 @@ namespace XmlAccess
                     }
                     if (item.Keywords.ForItem != null)
                     {
-                        XmlElement e32 = NodeAccessors.CreateXmlElement0162(document, (string)StringTable.ReadSegment19430Of40());
+                        XmlElement e32 = NodeAccessors.CreateXmlElement0162(document, (string)StringTable.ReadSegment27720Of40());
                         NodeAccessors.SetAttribute0223(e32, (string)StringTable.SegmentAt33800Len16(), item.Keywords.ForItem.Number.ToString());
                         NodeAccessors.SetAttribute0233(e32, (string)StringTable.SegmentAt12940Len30(), item.Keywords.ForItem.Wall);
                         NodeAccessors.SetAttribute0243(e32, (string)StringTable.SegmentAt7528Len24(), item.Keywords.ForItem.BoxY);
@@ -2302,7 +2302,7 @@ namespace XmlAccess
                     }
                     if (item.Keywords.GetItem != null)
                     {
-                        XmlElement e50 = NodeAccessors.CreateXmlElement017(document, (string)StringTable.ReadSegment18708Of40());
+                        XmlElement e50 = NodeAccessors.CreateXmlElement017(document, (string)StringTable.ReadSegment26936Of40());
                         NodeAccessors.SetAttribute0353(e50, (string)StringTable.SegmentAt33800Len16(), item.Keywords.GetItem.Number.ToString());
                         NodeAccessors.SetAttribute0363(e50, (string)StringTable.SegmentAt12940Len30(), item.Keywords.GetItem.Wall);
                         NodeAccessors.SetAttribute0373(e50, (string)StringTable.SegmentAt7528Len24(), item.Keywords.GetItem.SplayTop);
@@ -2317,7 +2317,7 @@ namespace XmlAccess
                     }
                     if (item.Keywords.IntItem != null)
                     {
-                        XmlElement e65 = NodeAccessors.CreateXmlElement018(document, (string)StringTable.ReadSegment17830Of42());
+                        XmlElement e65 = NodeAccessors.CreateXmlElement018(document, (string)StringTable.ReadSegment12854Of42());
                         NodeAccessors.SetAttribute0933(e65, (string)StringTable.SegmentAt33800Len16(), item.Keywords.IntItem.Number.ToString());
                         NodeAccessors.SetAttribute0943(e65, (string)StringTable.SegmentAt12940Len30(), item.Keywords.IntItem.Wall);
                         NodeAccessors.SetAttribute0953(e65, (string)StringTable.SegmentAt7528Len24(), item.Keywords.IntItem.StartX);
@@ -2336,7 +2336,7 @@ namespace XmlAccess
                     }
                     if (item.Keywords.LetItem != null)
                     {
-                        XmlElement e84 = NodeAccessors.CreateXmlElement019(document, (string)StringTable.ReadSegment16792Of44());
+                        XmlElement e84 = NodeAccessors.CreateXmlElement019(document, (string)StringTable.ReadSegment25076Of44());
                         NodeAccessors.SetAttribute1074(e84, (string)StringTable.SegmentAt33800Len16(), item.Keywords.LetItem.Number.ToString());
                         NodeAccessors.SetAttribute1084(e84, (string)StringTable.SegmentAt12940Len30(), item.Keywords.LetItem.Wall);
                         NodeAccessors.SetAttribute1094(e84, (string)StringTable.SegmentAt7528Len24(), item.Keywords.LetItem.StartY);
@@ -2355,7 +2355,7 @@ namespace XmlAccess
                     }
                     if (item.Keywords.NewItem != null)
                     {
-                        XmlElement e103 = NodeAccessors.CreateXmlElement020(document, (string)StringTable.ReadSegment15776Of56());
+                        XmlElement e103 = NodeAccessors.CreateXmlElement020(document, (string)StringTable.ReadSegment39244Of56());
                         NodeAccessors.SetAttribute1214(e103, (string)StringTable.SegmentAt33800Len16(), item.Keywords.NewItem.Number.ToString());
                         NodeAccessors.SetAttribute1224(e103, (string)StringTable.SegmentAt12940Len30(), item.Keywords.NewItem.Wall);
                         NodeAccessors.SetAttribute1234(e103, (string)StringTable.SegmentAt7528Len24(), item.Keywords.NewItem.StartY);
@@ -2372,7 +2372,7 @@ namespace XmlAccess
                     }
                     if (item.Keywords.NotItem != null)
                     {
-                        XmlElement e120 = NodeAccessors.CreateXmlElement021(document, (string)StringTable.ReadSegment33982Of56());
+                        XmlElement e120 = NodeAccessors.CreateXmlElement021(document, (string)StringTable.ReadSegment26670Of56());
                         NodeAccessors.SetAttribute1334(e120, (string)StringTable.SegmentAt33800Len16(), item.Keywords.NotItem.Number.ToString());
                         NodeAccessors.SetAttribute1344(e120, (string)StringTable.SegmentAt12940Len30(), item.Keywords.NotItem.Wall);
                         NodeAccessors.SetAttribute1354(e120, (string)StringTable.SegmentAt7528Len24(), item.Keywords.NotItem.MainX);
@@ -2392,7 +2392,7 @@ namespace XmlAccess
                     }
                     if (item.Keywords.OutItem != null)
                     {
-                        XmlElement e140 = NodeAccessors.CreateXmlElement0222(document, (string)StringTable.ReadSegment13348Of58());
+                        XmlElement e140 = NodeAccessors.CreateXmlElement0222(document, (string)StringTable.ReadSegment21786Of58());
                         NodeAccessors.SetXmlAttribute8(e140, (string)StringTable.SegmentAt33800Len16(), item.Keywords.OutItem.Number.ToString());
                         NodeAccessors.SetXmlAttribute9(e140, (string)StringTable.SegmentAt12940Len30(), item.Keywords.OutItem.Wall);
                         NodeAccessors.SetXmlAttribute10(e140, (string)StringTable.SegmentAt7528Len24(), item.Keywords.OutItem.MainX);
@@ -2438,7 +2438,7 @@ namespace XmlAccess
                 NodeAccessors.SetXmlAttribute25(element, (string)StringTable.SegmentAt11052Len8(), item.Material);
                 if (item.Group != null)
                 {
-                    XmlElement e14 = NodeAccessors.CreateXmlElement24(document, (string)StringTable.ReadSegment6954Of54());
+                    XmlElement e14 = NodeAccessors.CreateXmlElement24(document, (string)StringTable.SegmentAt8112Len54());
                     if (item.Group.Variants != null)
                     {
                         foreach (var x17 in item.Group.Variants)
@@ -2495,10 +2495,10 @@ namespace XmlAccess
                 NodeAccessors.SetAttribute117(element, (string)StringTable.SegmentAt7724Len34(), item.ReferenceCount);
                 if (item.Properties != null)
                 {
-                    XmlElement e15 = NodeAccessors.CreateXmlElement042(document, (string)StringTable.ReadSegment37446Of44());
+                    XmlElement e15 = NodeAccessors.CreateXmlElement042(document, (string)StringTable.SegmentAt39300Len44());
                     if (item.Properties.Getter != null)
                     {
-                        XmlElement e18 = NodeAccessors.CreateXmlElement052(document, (string)StringTable.ReadSegment32594Of44());
+                        XmlElement e18 = NodeAccessors.CreateXmlElement052(document, (string)StringTable.SegmentAt35366Len44());
                         NodeAccessors.SetAttribute118(e18, (string)StringTable.SegmentAt21568Len6(), item.Properties.Getter.X1.ToString());
                         NodeAccessors.SetAttribute119(e18, (string)StringTable.SegmentAt8044Len14(), item.Properties.Getter.Y1.ToString());
                         NodeAccessors.SetAttribute120(e18, (string)StringTable.SegmentAt33886Len8(), item.Properties.Getter.Z1.ToString());
@@ -2508,7 +2508,7 @@ namespace XmlAccess
                     }
                     if (item.Properties.Setter != null)
                     {
-                        XmlElement e28 = NodeAccessors.CreateXmlElement062(document, (string)StringTable.ReadSegment31846Of44());
+                        XmlElement e28 = NodeAccessors.CreateXmlElement062(document, (string)StringTable.SegmentAt12276Len44());
                         NodeAccessors.SetAttribute123(e28, (string)StringTable.SegmentAt21568Len6(), item.Properties.Setter.X1.ToString());
                         NodeAccessors.SetAttribute124(e28, (string)StringTable.SegmentAt8044Len14(), item.Properties.Setter.Y1.ToString());
                         NodeAccessors.SetAttribute125(e28, (string)StringTable.SegmentAt33886Len8(), item.Properties.Setter.Z1.ToString());
@@ -2519,7 +2519,7 @@ namespace XmlAccess
                     }
                     if (item.Properties.Reset != null)
                     {
-                        XmlElement e39 = NodeAccessors.CreateXmlElement072(document, (string)StringTable.ReadSegment30616Of44());
+                        XmlElement e39 = NodeAccessors.CreateXmlElement072(document, (string)StringTable.ReadSegment33448Of44());
                         NodeAccessors.SetAttribute129(e39, (string)StringTable.SegmentAt21568Len6(), item.Properties.Reset.SizeX.ToString());
                         NodeAccessors.SetAttribute130(e39, (string)StringTable.SegmentAt8044Len14(), item.Properties.Reset.SizeXZ.ToString());
                         NodeAccessors.AppendXmlNode05(e15, e39);
@@ -2528,7 +2528,7 @@ namespace XmlAccess
                 }
                 if (item.Methods != null)
                 {
-                    XmlElement e48 = NodeAccessors.CreateXmlElement082(document, (string)StringTable.ReadSegment36498Of60());
+                    XmlElement e48 = NodeAccessors.CreateXmlElement082(document, (string)StringTable.SegmentAt38444Len60());
                     NodeAccessors.SetAttribute131(e48, (string)StringTable.SegmentAt10236Len38(), item.Methods.SizeX.ToString());
                     NodeAccessors.SetAttribute132(e48, (string)StringTable.SegmentAt25616Len36(), item.Methods.SizeY.ToString());
                     if (item.Methods.Enums != null)
