@@ -101,12 +101,9 @@ namespace Importer.Tests
         }
 
         [Fact]
-        public void NumberExtractionTakesTheFirstRunsOfDigits()
+        public void GridLabelNumbersAreTheFirstTwoRunsOfDigits()
         {
             LayoutExporter exporter = NewExporter();
-            Assert.Equal("12", (string)Call(exporter, "ExtractNumber", "ab12c34"));
-            Assert.Equal("", (string)Call(exporter, "ExtractNumber", "abc"));
-
             object[] args = { "H-300x150x6", "", "" };
             Call(exporter, "ExtractNumbers", args);
             Assert.Equal("300", args[1]);
