@@ -248,6 +248,7 @@ namespace XmlAccess
                 NodeAccessors.SetElementAttribute025(element, (string)StringTable.ReadSegment9058Of32(), item.Text1);
                 NodeAccessors.SetElementAttribute026(element, (string)StringTable.ReadSegment11340Of28(), item.Text2);
                 NodeAccessors.SetElementAttribute027(element, (string)StringTable.DecodeText26642Len28(), item.Text3);
+                if (item.Flag) { NodeAccessors.SetAttribute025(element, (string)StringTable.SegmentAt22818Len24(), (string)StringTable.DecodeText34644_8()); }
                 NodeAccessors.SetElementAttribute028(element, (string)StringTable.ReadSegment34360Of28(), item.Value2.ToString());
                 NodeAccessors.SetElementAttribute029(element, (string)StringTable.ReadSegment10600Of28(), item.Value3.ToString());
                 NodeAccessors.SetElementAttribute030(element, (string)StringTable.ReadSegment9532Of28(), item.Value4.ToString());
@@ -301,6 +302,7 @@ namespace XmlAccess
                 NodeAccessors.SetElementAttribute057(element, (string)StringTable.ReadSegment9058Of32(), item.Text1);
                 NodeAccessors.SetElementAttribute058(element, (string)StringTable.ReadSegment11340Of28(), item.Text2);
                 NodeAccessors.SetElementAttribute059(element, (string)StringTable.DecodeText26642Len28(), item.Text3);
+                if (item.Flag) { NodeAccessors.SetAttribute0252(element, (string)StringTable.SegmentAt22818Len24(), (string)StringTable.DecodeText34644_8()); }
                 NodeAccessors.SetElementAttribute060(element, (string)StringTable.ReadSegment34360Of28(), item.Value2.ToString());
                 NodeAccessors.SetElementAttribute061(element, (string)StringTable.ReadSegment10600Of28(), item.Value3.ToString());
                 NodeAccessors.SetElementAttribute062(element, (string)StringTable.ReadSegment9532Of28(), item.Value4.ToString());
@@ -397,7 +399,39 @@ namespace XmlAccess
                 NodeAccessors.SetElementAttribute165(element, (string)StringTable.ReadSegment33816Of28(), item.Text3);
                 NodeAccessors.SetElementAttribute166(element, (string)StringTable.ReadSegment33010Of20(), item.Value3.ToString());
                 NodeAccessors.SetElementAttribute167(element, (string)StringTable.ReadSegment32720Of48(), item.Value4.ToString());
+                if (item.Flag) { NodeAccessors.SetAttribute026(element, (string)StringTable.SegmentAt22818Len24(), (string)StringTable.DecodeText34644_8()); }
                 NodeAccessors.SetElementAttribute168(element, (string)StringTable.ReadSegment31914Of22(), item.Text4);
+                if (item.Values != null)
+                {
+                    XmlElement valuesElement = NodeAccessors.CreateXmlElement0262(document, (string)StringTable.ReadSegment31352Of28());
+                    NodeAccessors.SetInnerText01(valuesElement, string.Join(" ", item.Values.Values));
+                    NodeAccessors.AppendChildNode033(element, valuesElement);
+                }
+                if (item.Attributes != null && item.Attributes.Items != null)
+                {
+                    XmlElement attributesElement = NodeAccessors.CreateXmlElement027(document, (string)StringTable.ReadSegment30462Of34());
+                    foreach (var value in item.Attributes.Items)
+                    {
+                        XmlElement valueElement = NodeAccessors.CreateXmlElement028(document, (string)StringTable.ReadSegment26218Of26());
+                        NodeAccessors.SetAttribute0332(valueElement, (string)StringTable.ReadSegmentF(), value.Id.ToString());
+                        NodeAccessors.SetAttribute034(valueElement, (string)StringTable.ReadSegmentG(), value.Value1.ToString());
+                        NodeAccessors.SetAttribute0342(valueElement, (string)StringTable.ReadSegmentH(), value.Value2.ToString());
+                        NodeAccessors.SetAttribute035(valueElement, (string)StringTable.ReadSegmentI(), value.Value3.ToString());
+                        NodeAccessors.AppendChildNode043(attributesElement, valueElement);
+                    }
+                    NodeAccessors.AppendChildNode053(element, attributesElement);
+                }
+                if (item.Links != null && item.Links.Items != null)
+                {
+                    XmlElement linksElement = NodeAccessors.CreateXmlElement033(document, (string)StringTable.ReadSegment29818Of26());
+                    foreach (var entry in item.Links.Items)
+                    {
+                        XmlElement entryElement = NodeAccessors.CreateXmlElement035(document, (string)StringTable.ReadSegment14936Of18());
+                        NodeAccessors.SetAttribute0352(entryElement, (string)StringTable.SegmentAt716Len4(), entry.Id.ToString());
+                        NodeAccessors.AppendChildNode063(linksElement, entryElement);
+                    }
+                    NodeAccessors.AppendChildNode073(element, linksElement);
+                }
                 NodeAccessors.AppendXmlNode08(parent, element);
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
@@ -433,6 +467,38 @@ namespace XmlAccess
                 NodeAccessors.SetAttribute0712(element, (string)StringTable.ReadSegment22798Of20(), item.Value5.ToString());
                 NodeAccessors.SetAttribute0722(element, (string)StringTable.ReadSegment22238Of18(), item.Value6.ToString());
                 NodeAccessors.SetAttribute0732(element, (string)StringTable.ReadSegment21844Of24(), item.Text4);
+                if (item.Flag) { NodeAccessors.SetAttribute036(element, (string)StringTable.ReadSegment21200Of14(), (string)StringTable.DecodeText34644_8()); }
+                if (item.Values != null)
+                {
+                    XmlElement valuesElement = NodeAccessors.CreateXmlElement043(document, (string)StringTable.ReadSegment31352Of28());
+                    NodeAccessors.SetInnerText02(valuesElement, string.Join(" ", item.Values.Values));
+                    NodeAccessors.AppendChildNode083(element, valuesElement);
+                }
+                if (item.Details != null && item.Details.Items != null)
+                {
+                    XmlElement detailsElement = NodeAccessors.CreateXmlElement045(document, (string)StringTable.ReadSegment20888Of34());
+                    foreach (var detail in item.Details.Items)
+                    {
+                        XmlElement detailElement = NodeAccessors.CreateXmlElement053(document, (string)StringTable.ReadSegment19280Of26());
+                        NodeAccessors.SetAttribute0362(detailElement, (string)StringTable.ehp(), detail.Id.ToString());
+                        NodeAccessors.SetAttribute037(detailElement, (string)StringTable.ecc(), detail.Value1.ToString());
+                        NodeAccessors.SetAttribute0372(detailElement, (string)StringTable.ecd(), detail.Value2.ToString());
+                        NodeAccessors.SetAttribute038(detailElement, (string)StringTable.ehw(), detail.Value3.ToString());
+                        NodeAccessors.AppendChildNode09(detailsElement, detailElement);
+                    }
+                    NodeAccessors.AppendChildNode093(element, detailsElement);
+                }
+                if (item.Extras != null && item.Extras.Items != null)
+                {
+                    XmlElement extrasElement = NodeAccessors.CreateXmlElement055(document, (string)StringTable.ReadSegment29818Of26());
+                    foreach (var extra in item.Extras.Items)
+                    {
+                        XmlElement extraElement = NodeAccessors.CreateXmlElement063(document, (string)StringTable.ReadSegment14936Of18());
+                        NodeAccessors.SetAttribute0382(extraElement, (string)StringTable.SegmentAt716Len4(), extra.Id.ToString());
+                        NodeAccessors.AppendChildNode10(extrasElement, extraElement);
+                    }
+                    NodeAccessors.AppendChildNode103(element, extrasElement);
+                }
                 NodeAccessors.AppendXmlNode09(parent, element);
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
@@ -871,6 +937,7 @@ namespace XmlAccess
                 NodeAccessors.SetElementAttribute005(element, (string)StringTable.SegmentAt33000Len10(), item.Footer);
                 NodeAccessors.SetElementAttribute006(element, (string)StringTable.NoteKey(), item.Note);
                 NodeAccessors.SetElementAttribute007(element, (string)StringTable.SegmentAt7724Len34(), item.Tag);
+                if (item.Visible) { NodeAccessors.SetAttribute0262(element, (string)StringTable.VisibleKey(), (string)StringTable.DecodeText34644_8()); }
                 if (item.Series != null)
                 {
                     XmlElement e17 = NodeAccessors.CreateXmlElement183(document, (string)StringTable.PlotNodeName());
@@ -1000,6 +1067,9 @@ namespace XmlAccess
                 NodeAccessors.SetElementAttribute060(element, (string)StringTable.SegmentAt11052Len8(), item.Subtitle);
                 NodeAccessors.SetElementAttribute061(element, (string)StringTable.SegmentAt33000Len10(), item.Author);
                 NodeAccessors.SetElementAttribute062(element, (string)StringTable.DateKey(), item.Date);
+                if (item.Enabled) { NodeAccessors.SetAttribute027(element, (string)StringTable.SegmentAt22818Len24(), (string)StringTable.DecodeText34644_8()); }
+                if (item.Locked) { NodeAccessors.SetAttribute0272(element, (string)StringTable.SegmentAt23262Len14(), (string)StringTable.DecodeText34644_8()); }
+                if (item.Hidden) { NodeAccessors.SetAttribute028(element, (string)StringTable.HiddenKey(), (string)StringTable.DecodeText34644_8()); }
                 NodeAccessors.SetElementAttribute063(element, (string)StringTable.SegmentAt7724Len34(), item.Footer);
                 if (item.Header != null)
                 {
@@ -1086,6 +1156,8 @@ namespace XmlAccess
                 NodeAccessors.SetElementAttribute1412(element, (string)StringTable.SegmentAt11052Len8(), item.Issuer);
                 NodeAccessors.SetElementAttribute1422(element, (string)StringTable.SegmentAt33000Len10(), item.Date);
                 NodeAccessors.SetElementAttribute1432(element, (string)StringTable.AttributeKey5(), item.Serial);
+                if (item.Signed) { NodeAccessors.SetAttribute0282(element, (string)StringTable.SegmentAt23262Len14(), (string)StringTable.DecodeText34644_8()); }
+                if (item.Sealed) { NodeAccessors.SetAttribute029(element, (string)StringTable.AttributeKey6(), (string)StringTable.DecodeText34644_8()); }
                 if (item.Seal != null)
                 {
                     XmlElement e16 = NodeAccessors.CreateXmlElement0232(document, (string)StringTable.ElementKey1());
@@ -1180,13 +1252,16 @@ namespace XmlAccess
                 NodeAccessors.SetElementAttribute168(element, (string)StringTable.SegmentAt11052Len8(), item.Subtitle);
                 NodeAccessors.SetElementAttribute169(element, (string)StringTable.SegmentAt33000Len10(), item.Author);
                 NodeAccessors.SetElementAttribute170(element, (string)StringTable.DateKey(), item.Date);
+                if (item.Active) { NodeAccessors.SetAttribute0292(element, (string)StringTable.SegmentAt22818Len24(), (string)StringTable.DecodeText34644_8()); }
+                if (item.Posted) { NodeAccessors.SetAttribute030(element, (string)StringTable.SegmentAt23262Len14(), (string)StringTable.DecodeText34644_8()); }
+                if (item.Closed) { NodeAccessors.SetAttribute0302(element, (string)StringTable.ClosedKey(), (string)StringTable.DecodeText34644_8()); }
                 NodeAccessors.SetAttribute0012(element, (string)StringTable.SegmentAt7724Len34(), item.Footer);
                 if (item.Summary != null)
                 {
-                    XmlElement e17 = NodeAccessors.CreateXmlElement062(document, (string)StringTable.DecodeText16286_40());
+                    XmlElement e17 = NodeAccessors.CreateXmlElement062(document, (string)StringTable.PrimaryElement());
                     if (item.Summary.Total != null)
                     {
-                        XmlElement e20 = NodeAccessors.CreateXmlElement072(document, (string)StringTable.DecodeText11588_46());
+                        XmlElement e20 = NodeAccessors.CreateXmlElement072(document, (string)StringTable.TotalElement());
                         NodeAccessors.SetAttribute0022(e20, (string)StringTable.SegmentAt714Len10(), item.Summary.Total.Sum.ToString());
                         NodeAccessors.SetAttribute0032(e20, (string)StringTable.SegmentAt780Len10(), item.Summary.Total.Average.ToString());
                         NodeAccessors.AppendXmlNode05(e17, e20);
@@ -1217,7 +1292,7 @@ namespace XmlAccess
                 }
                 if (item.Note != null)
                 {
-                    XmlElement e51 = NodeAccessors.CreateXmlElement102(document, (string)StringTable.DecodeText16638_50());
+                    XmlElement e51 = NodeAccessors.CreateXmlElement102(document, (string)StringTable.TertiaryElement());
                     NodeAccessors.SetAttribute0692(e51, (string)StringTable.FirstValueKey(), item.Note.FirstValue.ToString());
                     NodeAccessors.SetAttribute0702(e51, (string)StringTable.SecondValueKey(), item.Note.SecondValue.ToString());
                     NodeAccessors.SetAttribute0712(e51, (string)StringTable.ThirdValueKey(), item.Note.ThirdValue.ToString());
@@ -1238,7 +1313,7 @@ namespace XmlAccess
                     }
                     if (item.Note.Header != null)
                     {
-                        XmlElement e72 = NodeAccessors.CreateXmlElement122(document, (string)StringTable.DecodeText37776_56());
+                        XmlElement e72 = NodeAccessors.CreateXmlElement122(document, (string)StringTable.HeaderElement());
                         NodeAccessors.SetAttribute1273(e72, (string)StringTable.LabelKey(), item.Note.Header.Code);
                         NodeAccessors.SetAttribute1283(e72, (string)StringTable.FontKey(), item.Note.Header.Font);
                         NodeAccessors.SetAttribute1293(e72, (string)StringTable.NameKey(), item.Note.Header.Name);
@@ -1287,7 +1362,7 @@ namespace XmlAccess
                 }
                 if (item.Entry != null)
                 {
-                    XmlElement e121 = NodeAccessors.CreateXmlElement073(document, (string)StringTable.DecodeText7122_56());
+                    XmlElement e121 = NodeAccessors.CreateXmlElement073(document, (string)StringTable.SecondaryElement());
                     NodeAccessors.SetAttribute0063(e121, (string)StringTable.DebitKey(), item.Entry.Debit.ToString());
                     NodeAccessors.SetAttribute0073(e121, (string)StringTable.CreditKey(), item.Entry.Credit.ToString());
                     NodeAccessors.SetAttribute0083(e121, (string)StringTable.SegmentAt2006Len30(), item.Entry.Balance.ToString());
@@ -1336,7 +1411,7 @@ namespace XmlAccess
                         foreach (var x167 in item.Entry.Lines)
                         {
                             if (x167 == null) { continue; }
-                            XmlElement e167 = NodeAccessors.CreateXmlElement093(document, (string)StringTable.DecodeText5136_56());
+                            XmlElement e167 = NodeAccessors.CreateXmlElement093(document, (string)StringTable.LineElement());
                             NodeAccessors.SetAttribute0923(e167, (string)StringTable.ValueKey(), x167.Value);
                             NodeAccessors.SetAttribute0933(e167, (string)StringTable.TextKey(), x167.Material);
                             NodeAccessors.SetAttribute0943(e167, (string)StringTable.CaptionKey(), x167.ReferenceCount);
@@ -1373,7 +1448,7 @@ namespace XmlAccess
                         foreach (var x204 in item.Entry.Tags)
                         {
                             if (x204 == null) { continue; }
-                            XmlElement e204 = NodeAccessors.CreateXmlElement103(document, (string)StringTable.DecodeText3764_52());
+                            XmlElement e204 = NodeAccessors.CreateXmlElement103(document, (string)StringTable.TagElement());
                             NodeAccessors.SetAttribute1204(e204, (string)StringTable.ValueKey(), x204.StaircaseDirection);
                             NodeAccessors.SetAttribute1214(e204, (string)StringTable.TextKey(), x204.RampDirection);
                             NodeAccessors.SetAttribute1224(e204, (string)StringTable.CaptionKey(), x204.Landing);
@@ -1498,6 +1573,9 @@ namespace XmlAccess
                 NodeAccessors.SetXmlAttribute26(element, (string)StringTable.SegmentAt716Len4(), item.Id.ToString());
                 NodeAccessors.SetXmlAttribute27(element, (string)StringTable.SegmentAt7810Len8(), item.Name);
                 NodeAccessors.SetXmlAttribute28(element, (string)StringTable.SegmentAt11052Len8(), item.Material);
+                if (item.HasCornerAngle) { NodeAccessors.SetAttribute031(element, (string)StringTable.SegmentAt22818Len24(), (string)StringTable.DecodeText34644_8()); }
+                if (item.ConvertLandingToTread) { NodeAccessors.SetAttribute0312(element, (string)StringTable.SegmentAt10894Len18(), (string)StringTable.DecodeText34644_8()); }
+                if (item.RestAgainstBuildingPart) { NodeAccessors.SetAttribute032(element, (string)StringTable.SegmentAt23262Len14(), (string)StringTable.DecodeText34644_8()); }
                 NodeAccessors.SetXmlAttribute29(element, (string)StringTable.SegmentAt7724Len34(), item.ReferenceCount);
                 if (item.Content != null)
                 {
@@ -2107,6 +2185,7 @@ namespace XmlAccess
                     XmlElement e57 = NodeAccessors.CreateXmlElement163(document, (string)StringTable.SegmentAt21296Len54());
                     NodeAccessors.SetElementAttribute1362(e57, (string)StringTable.SegmentAt1704Len22(), item.Property.FrameWidth.ToString());
                     NodeAccessors.SetElementAttribute1372(e57, (string)StringTable.SegmentAt2006Len30(), item.Property.FrameHeight.ToString());
+                    if (item.Property.HasPlaneMark) { NodeAccessors.SetAttribute0322(e57, (string)StringTable.SegmentAt40086Len16(), (string)StringTable.DecodeText34644_8()); }
                     if (item.Property.Judgment != null)
                     {
                         XmlElement e62 = NodeAccessors.CreateXmlElement173(document, (string)StringTable.SegmentAt12092Len42());
@@ -2531,6 +2610,7 @@ namespace XmlAccess
                     XmlElement e48 = NodeAccessors.CreateXmlElement082(document, (string)StringTable.SegmentAt38444Len60());
                     NodeAccessors.SetAttribute131(e48, (string)StringTable.SegmentAt10236Len38(), item.Methods.SizeX.ToString());
                     NodeAccessors.SetAttribute132(e48, (string)StringTable.SegmentAt25616Len36(), item.Methods.SizeY.ToString());
+                    if (item.Methods.HasMark) { NodeAccessors.SetAttribute033(e48, (string)StringTable.SegmentAt12142Len18(), (string)StringTable.DecodeText34644_8()); }
                     if (item.Methods.Enums != null)
                     {
                         foreach (var x53 in item.Methods.Enums)
