@@ -801,7 +801,7 @@ namespace XmlAccess
                         foreach (var x80 in item.Grid.Events)
                         {
                             if (x80 == null) { continue; }
-                            XmlElement e80 = NodeAccessors.CreateXmlElement133(document, (string)StringTable.ReadSegment322Of12());
+                            XmlElement e80 = NodeAccessors.CreateXmlElement133(document, (string)StringTable.EventNode());
                             NodeAccessors.SetXmlAttribute22(e80, (string)StringTable.SegmentAt10022Len6(), x80.Title);
                             NodeAccessors.SetXmlAttribute23(e80, (string)StringTable.TextKey1(), x80.Subtitle);
                             NodeAccessors.SetXmlAttribute24(e80, (string)StringTable.SegmentAt36452Len14(), x80.Author);
@@ -826,7 +826,8 @@ namespace XmlAccess
                         foreach (var x105 in item.Grid.Rows)
                         {
                             if (x105 == null) { continue; }
-                            XmlElement e105 = NodeAccessors.CreateXmlElement143(document, (string)StringTable.ReadSegment322Of12());
+                            XmlElement e105 = NodeAccessors.CreateXmlElement143(document, (string)StringTable.RowNode());
+                            NodeAccessors.SetAttribute039(e105, (string)StringTable.SegmentAt10022Len6(), x105.Text11);
                             NodeAccessors.SetAttribute117(e105, (string)StringTable.TextKey1(), x105.Text1);
                             NodeAccessors.SetAttribute118(e105, (string)StringTable.TextKey2(), x105.Text2);
                             NodeAccessors.SetAttribute119(e105, (string)StringTable.SegmentAt36452Len14(), x105.Text3);
@@ -940,14 +941,14 @@ namespace XmlAccess
                 if (item.Visible) { NodeAccessors.SetAttribute0262(element, (string)StringTable.VisibleKey(), (string)StringTable.DecodeText34644_8()); }
                 if (item.Series != null)
                 {
-                    XmlElement e17 = NodeAccessors.CreateXmlElement183(document, (string)StringTable.PlotNodeName());
+                    XmlElement e17 = NodeAccessors.CreateXmlElement183(document, (string)StringTable.SeriesNodeName());
                     NodeAccessors.SetElementAttribute008(e17, (string)StringTable.NameKey(), item.Series.Name);
                     if (item.Series.Points != null)
                     {
                         foreach (var x21 in item.Series.Points)
                         {
                             if (x21 == null) { continue; }
-                            XmlElement e21 = NodeAccessors.CreateXmlElement233(document, (string)StringTable.ReadSegment322Of12());
+                            XmlElement e21 = NodeAccessors.CreateXmlElement233(document, (string)StringTable.PointNodeName());
                             NodeAccessors.SetElementAttribute009(e21, (string)StringTable.SegmentAt10022Len6(), x21.X);
                             NodeAccessors.SetElementAttribute010(e21, (string)StringTable.KeyText(), x21.Y);
                             NodeAccessors.SetElementAttribute011(e21, (string)StringTable.SegmentAt876Len16(), x21.Z);
@@ -959,7 +960,7 @@ namespace XmlAccess
                         foreach (var x33 in item.Series.Lines)
                         {
                             if (x33 == null) { continue; }
-                            XmlElement e33 = NodeAccessors.CreateXmlElement242(document, (string)StringTable.ReadSegment344Of12());
+                            XmlElement e33 = NodeAccessors.CreateXmlElement242(document, (string)StringTable.DecodeText6594_64());
                             NodeAccessors.SetElementAttribute012(e33, (string)StringTable.SegmentAt10022Len6(), x33.Start);
                             NodeAccessors.SetElementAttribute013(e33, (string)StringTable.KeyText(), x33.End);
                             NodeAccessors.SetElementAttribute014(e33, (string)StringTable.SegmentAt876Len16(), x33.Color);
@@ -968,7 +969,7 @@ namespace XmlAccess
                     }
                     if (item.Series.Meta != null)
                     {
-                        XmlElement e45 = NodeAccessors.CreateXmlElement25(document, (string)StringTable.DecodeText6594_64());
+                        XmlElement e45 = NodeAccessors.CreateXmlElement25(document, (string)StringTable.DecodeText11988_52());
                         NodeAccessors.SetElementAttribute015(e45, (string)StringTable.KeyText(), item.Series.Meta.Key);
                         NodeAccessors.SetElementAttribute016(e45, (string)StringTable.SegmentAt876Len16(), item.Series.Meta.Value);
                         NodeAccessors.AppendChildNode252(e17, e45);
@@ -977,7 +978,7 @@ namespace XmlAccess
                 }
                 if (item.Legend != null)
                 {
-                    XmlElement e54 = NodeAccessors.CreateXmlElement26(document, (string)StringTable.DecodeText12326_42());
+                    XmlElement e54 = NodeAccessors.CreateXmlElement26(document, (string)StringTable.DecodeText6684_30());
                     NodeAccessors.SetElementAttribute017(e54, (string)StringTable.OrderKey(), item.Legend.Order.ToString());
                     NodeAccessors.SetElementAttribute018(e54, (string)StringTable.WeightKey(), item.Legend.Weight.ToString());
                     NodeAccessors.SetElementAttribute019(e54, (string)StringTable.SegmentAt12940Len30(), item.Legend.Title);
@@ -986,11 +987,11 @@ namespace XmlAccess
                 }
                 if (item.Plot != null)
                 {
-                    XmlElement e63 = NodeAccessors.CreateXmlElement27(document, (string)StringTable.PlotNodeName());
+                    XmlElement e63 = NodeAccessors.CreateXmlElement27(document, (string)StringTable.DecodeText11276_40());
                     NodeAccessors.SetElementAttribute021(e63, (string)StringTable.WeightKey(), item.Plot.Scale.ToString());
                     if (item.Plot.Bounds != null)
                     {
-                        XmlElement e67 = NodeAccessors.CreateXmlElement0122(document, (string)StringTable.DecodeText34038_70());
+                        XmlElement e67 = NodeAccessors.CreateXmlElement0122(document, (string)StringTable.DecodeText36784_64());
                         NodeAccessors.SetElementAttribute022(e67, (string)StringTable.MinXKey(), item.Plot.Bounds.MinX.ToString());
                         NodeAccessors.SetElementAttribute023(e67, (string)StringTable.MinYKey(), item.Plot.Bounds.MinY.ToString());
                         NodeAccessors.SetElementAttribute024(e67, (string)StringTable.MaxXKey(), item.Plot.Bounds.MaxX.ToString());
