@@ -242,11 +242,36 @@ namespace XmlAccess
 								else if (isFooter)
 									item.Body.Footer = new ImportModel.Definitions.Item.ItemBundle.BodyFooter();
 							}
-							// The branch taken here depends on the flags left by the loop above,
-							// not on each entry's own name.
+							// Each entry is filled by the kind its own name gives, the same tests as
+							// the loop above.
 							for (int entryIndex = 0; entryIndex < entries.Count; entryIndex++)
 							{
 								XmlNode entry = entries[entryIndex];
+								isParagraph = false;
+								isCell = false;
+								isBlock = false;
+								isFooter = false;
+								string entryName = entries[entryIndex].Name;
+								if (entryName == (string)StringTable.ParagraphElement())
+									isParagraph = true;
+								else if (entryName == (string)StringTable.CellElement())
+									isCell = true;
+								else if (entryName == (string)StringTable.BlockElement())
+									isBlock = true;
+								else if (entryName == (string)StringTable.DecodeText34850_42())
+									isFooter = true;
+								if (!ExtendedLookup)
+								{
+									string lowerName = entries[entryIndex].Name.ToLower();
+									if (lowerName == (string)StringTable.DecodeText30420_42())
+										isParagraph = true;
+									else if (lowerName == (string)StringTable.DecodeText6364_54())
+										isCell = true;
+									else if (lowerName == (string)StringTable.DecodeText17254_50())
+										isBlock = true;
+									else if (lowerName == (string)StringTable.DecodeText27296_42())
+										isFooter = true;
+								}
 								if (isParagraph)
 								{
 									ImportModel.Definitions.Item.ItemBundle.BodyParagraph paragraph = item.Body.Paragraph;

@@ -1087,7 +1087,7 @@ namespace XmlAccess
                         foreach (var x27 in item.Header.Columns)
                         {
                             if (x27 == null) { continue; }
-                            XmlElement e27 = NodeAccessors.CreateXmlElement018(document, (string)StringTable.DecodeText1412_6());
+                            XmlElement e27 = NodeAccessors.CreateXmlElement018(document, (string)StringTable.ColumnsElement());
                             NodeAccessors.SetElementAttribute066(e27, (string)StringTable.SegmentAt10022Len6(), x27.Label);
                             NodeAccessors.SetElementAttribute067(e27, (string)StringTable.SegmentAt714Len10(), x27.Width.ToString());
                             NodeAccessors.SetElementAttribute068(e27, (string)StringTable.SegmentAt780Len10(), x27.Offset.ToString());
@@ -1099,7 +1099,7 @@ namespace XmlAccess
                         foreach (var x39 in item.Header.Rows)
                         {
                             if (x39 == null) { continue; }
-                            XmlElement e39 = NodeAccessors.CreateXmlElement019(document, (string)StringTable.DecodeText1412_6());
+                            XmlElement e39 = NodeAccessors.CreateXmlElement019(document, (string)StringTable.RowsElement());
                             NodeAccessors.SetElementAttribute069(e39, (string)StringTable.SegmentAt10022Len6(), x39.Label);
                             NodeAccessors.SetElementAttribute070(e39, (string)StringTable.SegmentAt714Len10(), x39.Height.ToString());
                             NodeAccessors.SetElementAttribute071(e39, (string)StringTable.SegmentAt780Len10(), x39.Offset.ToString());
@@ -1122,6 +1122,114 @@ namespace XmlAccess
                     NodeAccessors.SetElementAttribute1342(e53, (string)StringTable.BundleIndentKey(), item.Body.Indent.ToString());
                     NodeAccessors.SetElementAttribute1352(e53, (string)StringTable.GutterKey(), item.Body.Gutter.ToString());
                     NodeAccessors.SetElementAttribute1362(e53, (string)StringTable.BundleRatioKey(), item.Body.Ratio.ToString());
+                    if (item.Body.Paragraph != null)
+                    {
+                        XmlElement e80 = NodeAccessors.CreateXmlElement065(document, (string)StringTable.ParagraphElement());
+                        NodeAccessors.SetAttribute0392(e80, (string)StringTable.TextKey(), item.Body.Paragraph.Text);
+                        NodeAccessors.SetAttribute0393(e80, (string)StringTable.CaptionKey(), item.Body.Paragraph.Caption);
+                        NodeAccessors.SetAttribute040(e80, (string)StringTable.FormatKey(), item.Body.Paragraph.Format);
+                        NodeAccessors.SetAttribute0402(e80, (string)StringTable.StyleKey(), item.Body.Paragraph.Style);
+                        NodeAccessors.SetAttribute0403(e80, (string)StringTable.ColorKey(), item.Body.Paragraph.Color);
+                        NodeAccessors.SetAttribute041(e80, (string)StringTable.FontKey(), item.Body.Paragraph.Font);
+                        NodeAccessors.SetAttribute0412(e80, (string)StringTable.AlignmentKey(), item.Body.Paragraph.Alignment);
+                        NodeAccessors.SetAttribute0413(e80, (string)StringTable.DecodeText4108_32(), item.Body.Paragraph.Tag);
+                        NodeAccessors.SetAttribute042(e80, (string)StringTable.NameKey(), item.Body.Paragraph.Name);
+                        NodeAccessors.SetAttribute0422(e80, (string)StringTable.CodeKey(), item.Body.Paragraph.Code);
+                        NodeAccessors.SetAttribute0423(e80, (string)StringTable.RowKey(), item.Body.Paragraph.Row.ToString());
+                        NodeAccessors.SetAttribute043(e80, (string)StringTable.ColumnKey(), item.Body.Paragraph.Column.ToString());
+                        NodeAccessors.SetAttribute0432(e80, (string)StringTable.SpanKey(), item.Body.Paragraph.Span.ToString());
+                        NodeAccessors.SetAttribute0433(e80, (string)StringTable.IndentKey(), item.Body.Paragraph.Indent.ToString());
+                        NodeAccessors.SetAttribute044(e80, (string)StringTable.WidthKey(), item.Body.Paragraph.Width.ToString());
+                        NodeAccessors.SetAttribute0442(e80, (string)StringTable.HeightKey(), item.Body.Paragraph.Height.ToString());
+                        NodeAccessors.SetAttribute0443(e80, (string)StringTable.MinWidthKey(), item.Body.Paragraph.MinWidth.ToString());
+                        NodeAccessors.SetAttribute045(e80, (string)StringTable.MaxWidthKey(), item.Body.Paragraph.MaxWidth.ToString());
+                        NodeAccessors.SetAttribute0452(e80, (string)StringTable.OrderKey(), item.Body.Paragraph.Order.ToString());
+                        NodeAccessors.SetAttribute0453(e80, (string)StringTable.LevelKey(), item.Body.Paragraph.Level.ToString());
+                        NodeAccessors.SetAttribute046(e80, (string)StringTable.StartKey(), item.Body.Paragraph.Start.ToString());
+                        NodeAccessors.SetAttribute0462(e80, (string)StringTable.EndKey(), item.Body.Paragraph.End.ToString());
+                        NodeAccessors.SetAttribute0463(e80, (string)StringTable.BeforeKey(), item.Body.Paragraph.Before.ToString());
+                        NodeAccessors.SetAttribute047(e80, (string)StringTable.WeightKey(), item.Body.Paragraph.Weight.ToString());
+                        NodeAccessors.SetAttribute0472(e80, (string)StringTable.BetweenKey(), item.Body.Paragraph.Between.ToString());
+                        NodeAccessors.SetAttribute0473(e80, (string)StringTable.AfterKey(), item.Body.Paragraph.After.ToString());
+                        NodeAccessors.SetAttribute048(e80, (string)StringTable.RatioKey(), item.Body.Paragraph.Ratio.ToString());
+                        NodeAccessors.AppendChildNode11(e53, e80);
+                    }
+                    if (item.Body.Cells != null)
+                    {
+                        foreach (var x90 in item.Body.Cells)
+                        {
+                            if (x90 == null) { continue; }
+                            XmlElement e90 = NodeAccessors.CreateXmlElement075(document, (string)StringTable.CellElement());
+                            NodeAccessors.SetAttribute0482(e90, (string)StringTable.SegmentAt10022Len6(), x90.Key);
+                            NodeAccessors.SetAttribute0483(e90, (string)StringTable.ValueKey(), x90.Value);
+                            NodeAccessors.SetAttribute049(e90, (string)StringTable.TextKey(), x90.Text);
+                            NodeAccessors.SetAttribute0492(e90, (string)StringTable.CaptionKey(), x90.Caption);
+                            NodeAccessors.SetAttribute0493(e90, (string)StringTable.FormatKey(), x90.Format);
+                            NodeAccessors.SetAttribute050(e90, (string)StringTable.StyleKey(), x90.Style);
+                            NodeAccessors.SetAttribute0502(e90, (string)StringTable.ColorKey(), x90.Color);
+                            NodeAccessors.SetAttribute0503(e90, (string)StringTable.FontKey(), x90.Font);
+                            NodeAccessors.SetAttribute051(e90, (string)StringTable.AlignmentKey(), x90.Alignment);
+                            NodeAccessors.SetAttribute0512(e90, (string)StringTable.DecodeText4108_32(), x90.Tag);
+                            NodeAccessors.SetAttribute0513(e90, (string)StringTable.NameKey(), x90.Label);
+                            NodeAccessors.SetAttribute052(e90, (string)StringTable.CodeKey(), x90.Hint);
+                            NodeAccessors.SetAttribute0522(e90, (string)StringTable.RowKey(), x90.Row.ToString());
+                            NodeAccessors.SetAttribute0523(e90, (string)StringTable.ColumnKey(), x90.Column.ToString());
+                            NodeAccessors.SetAttribute053(e90, (string)StringTable.SpanKey(), x90.Span.ToString());
+                            NodeAccessors.SetAttribute0532(e90, (string)StringTable.IndentKey(), x90.RowSpan.ToString());
+                            NodeAccessors.SetAttribute0533(e90, (string)StringTable.WidthKey(), x90.ColSpan.ToString());
+                            NodeAccessors.SetAttribute054(e90, (string)StringTable.HeightKey(), x90.Indent.ToString());
+                            NodeAccessors.SetAttribute0542(e90, (string)StringTable.MinWidthKey(), x90.Width.ToString());
+                            NodeAccessors.SetAttribute0543(e90, (string)StringTable.MaxWidthKey(), x90.Height.ToString());
+                            NodeAccessors.SetAttribute055(e90, (string)StringTable.OrderKey(), x90.MinWidth.ToString());
+                            NodeAccessors.SetAttribute0552(e90, (string)StringTable.LevelKey(), x90.MinHeight.ToString());
+                            NodeAccessors.SetAttribute0553(e90, (string)StringTable.StartKey(), x90.MaxWidth.ToString());
+                            NodeAccessors.SetAttribute056(e90, (string)StringTable.EndKey(), x90.MaxHeight.ToString());
+                            NodeAccessors.SetAttribute0562(e90, (string)StringTable.BeforeKey(), x90.Top.ToString());
+                            NodeAccessors.SetAttribute0563(e90, (string)StringTable.WeightKey(), x90.Weight.ToString());
+                            NodeAccessors.SetAttribute057(e90, (string)StringTable.BetweenKey(), x90.Bottom.ToString());
+                            NodeAccessors.SetAttribute0572(e90, (string)StringTable.AfterKey(), x90.Index.ToString());
+                            NodeAccessors.SetAttribute0573(e90, (string)StringTable.RatioKey(), x90.Ratio.ToString());
+                            NodeAccessors.AppendChildNode113(e53, e90);
+                        }
+                    }
+                    if (item.Body.Blocks != null)
+                    {
+                        foreach (var x95 in item.Body.Blocks)
+                        {
+                            if (x95 == null) { continue; }
+                            XmlElement e95 = NodeAccessors.CreateXmlElement08(document, (string)StringTable.BlockElement());
+                            NodeAccessors.SetAttribute058(e95, (string)StringTable.SegmentAt10022Len6(), x95.Key);
+                            NodeAccessors.SetAttribute0582(e95, (string)StringTable.ValueKey(), x95.Value);
+                            NodeAccessors.SetAttribute0583(e95, (string)StringTable.TextKey(), x95.Text);
+                            NodeAccessors.SetAttribute059(e95, (string)StringTable.CaptionKey(), x95.Caption);
+                            NodeAccessors.SetAttribute0592(e95, (string)StringTable.FormatKey(), x95.Format);
+                            NodeAccessors.SetAttribute0593(e95, (string)StringTable.StyleKey(), x95.Style);
+                            NodeAccessors.SetAttribute060(e95, (string)StringTable.ColorKey(), x95.Color);
+                            NodeAccessors.SetAttribute0602(e95, (string)StringTable.FontKey(), x95.Font);
+                            NodeAccessors.SetAttribute0603(e95, (string)StringTable.AlignmentKey(), x95.Alignment);
+                            NodeAccessors.SetAttribute061(e95, (string)StringTable.DecodeText4108_32(), x95.Tag);
+                            NodeAccessors.SetAttribute0612(e95, (string)StringTable.NameKey(), x95.Label);
+                            NodeAccessors.SetAttribute0613(e95, (string)StringTable.CodeKey(), x95.Hint);
+                            NodeAccessors.SetAttribute062(e95, (string)StringTable.RowKey(), x95.Row.ToString());
+                            NodeAccessors.SetAttribute0622(e95, (string)StringTable.ColumnKey(), x95.Column.ToString());
+                            NodeAccessors.SetAttribute0623(e95, (string)StringTable.SpanKey(), x95.Span.ToString());
+                            NodeAccessors.SetAttribute063(e95, (string)StringTable.IndentKey(), x95.Indent.ToString());
+                            NodeAccessors.SetAttribute0632(e95, (string)StringTable.WidthKey(), x95.Width.ToString());
+                            NodeAccessors.SetAttribute0633(e95, (string)StringTable.HeightKey(), x95.Height.ToString());
+                            NodeAccessors.SetAttribute064(e95, (string)StringTable.MinWidthKey(), x95.MinWidth.ToString());
+                            NodeAccessors.SetAttribute0642(e95, (string)StringTable.MaxWidthKey(), x95.MinHeight.ToString());
+                            NodeAccessors.SetAttribute0643(e95, (string)StringTable.OrderKey(), x95.MaxWidth.ToString());
+                            NodeAccessors.SetAttribute065(e95, (string)StringTable.LevelKey(), x95.MaxHeight.ToString());
+                            NodeAccessors.SetAttribute0652(e95, (string)StringTable.StartKey(), x95.Order.ToString());
+                            NodeAccessors.SetAttribute0653(e95, (string)StringTable.EndKey(), x95.Level.ToString());
+                            NodeAccessors.SetAttribute066(e95, (string)StringTable.BeforeKey(), x95.Top.ToString());
+                            NodeAccessors.SetAttribute0663(e95, (string)StringTable.WeightKey(), x95.Weight.ToString());
+                            NodeAccessors.SetAttribute067(e95, (string)StringTable.BetweenKey(), x95.Bottom.ToString());
+                            NodeAccessors.SetAttribute0673(e95, (string)StringTable.AfterKey(), x95.Index.ToString());
+                            NodeAccessors.SetAttribute068(e95, (string)StringTable.RatioKey(), x95.Ratio.ToString());
+                            NodeAccessors.AppendChildNode12(e53, e95);
+                        }
+                    }
                     if (item.Body.Footer != null)
                     {
                         XmlElement e67 = NodeAccessors.CreateXmlElement021(document, (string)StringTable.DecodeText34850_42());
