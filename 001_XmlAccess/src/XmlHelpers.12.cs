@@ -107,68 +107,66 @@ namespace XmlAccess {
                             record.Seal.Width = FindInt(detailNode, (string)StringTable.AttributeKey7());
                             record.Seal.Height = FindInt(detailNode, (string)StringTable.AttributeKey8());
                             segmentNodes = NodeAccessors.GetChildItems8(NodeAccessors.GetItemAt20(NodeAccessors.GetChildItems7(NodeAccessors.GetItemAt19(records, i)), m));
-                            // The segment kind is chosen once, before the segment loop. Every
-                            // child in segmentNodes is then read as that same kind, and only one
-                            // of the five branches below runs for this seal.
-                            isTitle = false;
-                            isMarks = false;
-                            isParameters = false;
-                            isSignatures = false;
-                            isExtras = false;
-                            if ((nodeName = NodeAccessors.GetItemName5(NodeAccessors.GetItemAt21(segmentNodes, m))) != null)
+                            // The segment kind is chosen for each child by its own name.
+                            for (int s = 0; s < NodeAccessors.GetNodeCount1(segmentNodes); s++)
                             {
-                                if (NodeAccessors.MatchesText5(nodeName, (string)StringTable.ElementKey2()))
+                                isTitle = false;
+                                isMarks = false;
+                                isParameters = false;
+                                isSignatures = false;
+                                isExtras = false;
+                                if ((nodeName = NodeAccessors.GetItemName5(NodeAccessors.GetItemAt21(segmentNodes, s))) != null)
                                 {
-                                    isTitle = true;
-                                }
-                                else if (NodeAccessors.MatchesText6(nodeName, (string)StringTable.ElementKey3()))
-                                {
-                                    isMarks = true;
-                                }
-                                else if (NodeAccessors.MatchesText7(nodeName, (string)StringTable.ElementKey4()))
-                                {
-                                    isParameters = true;
-                                }
-                                else if (NodeAccessors.MatchesText8(nodeName, (string)StringTable.ElementKey5()))
-                                {
-                                    isSignatures = true;
-                                }
-                                else if (NodeAccessors.MatchesText9(nodeName, (string)StringTable.ElementKey6()))
-                                {
-                                    isExtras = true;
-                                }
-                            }
-                            if (!ExtendedLookup)
-                            {
-                                if ((nodeName = NodeAccessors.UpperCaseText8(NodeAccessors.GetItemName6(NodeAccessors.GetItemAt22(segmentNodes, m)))) != null)
-                                {
-                                    if (NodeAccessors.MatchesText10(nodeName, (string)StringTable.DecodeText31644_52()))
+                                    if (NodeAccessors.MatchesText5(nodeName, (string)StringTable.ElementKey2()))
                                     {
                                         isTitle = true;
                                     }
-                                    else if (NodeAccessors.MatchesText11(nodeName, (string)StringTable.DecodeText40408_46()))
+                                    else if (NodeAccessors.MatchesText6(nodeName, (string)StringTable.ElementKey3()))
                                     {
                                         isMarks = true;
                                     }
-                                    else if (NodeAccessors.MatchesText12(nodeName, (string)StringTable.DecodeText39108_46()))
+                                    else if (NodeAccessors.MatchesText7(nodeName, (string)StringTable.ElementKey4()))
                                     {
                                         isParameters = true;
                                     }
-                                    else if (NodeAccessors.MatchesText13(nodeName, (string)StringTable.DecodeText31064_48()))
+                                    else if (NodeAccessors.MatchesText8(nodeName, (string)StringTable.ElementKey5()))
                                     {
                                         isSignatures = true;
                                     }
-                                    else if (NodeAccessors.MatchesText14(nodeName, (string)StringTable.DecodeText30062_54()))
+                                    else if (NodeAccessors.MatchesText9(nodeName, (string)StringTable.ElementKey6()))
                                     {
                                         isExtras = true;
                                     }
                                 }
-                            }
-                            // The branches are exclusive, and their order follows the flags. Title
-                            // is checked first, so if several flags were ever set, title would
-                            // win.
-                            for (int s = 0; s < NodeAccessors.GetNodeCount1(segmentNodes); s++)
-                            {
+                                if (!ExtendedLookup)
+                                {
+                                    if ((nodeName = NodeAccessors.UpperCaseText8(NodeAccessors.GetItemName6(NodeAccessors.GetItemAt22(segmentNodes, s)))) != null)
+                                    {
+                                        if (NodeAccessors.MatchesText10(nodeName, (string)StringTable.DecodeText31644_52()))
+                                        {
+                                            isTitle = true;
+                                        }
+                                        else if (NodeAccessors.MatchesText11(nodeName, (string)StringTable.DecodeText40408_46()))
+                                        {
+                                            isMarks = true;
+                                        }
+                                        else if (NodeAccessors.MatchesText12(nodeName, (string)StringTable.DecodeText39108_46()))
+                                        {
+                                            isParameters = true;
+                                        }
+                                        else if (NodeAccessors.MatchesText13(nodeName, (string)StringTable.DecodeText31064_48()))
+                                        {
+                                            isSignatures = true;
+                                        }
+                                        else if (NodeAccessors.MatchesText14(nodeName, (string)StringTable.DecodeText30062_54()))
+                                        {
+                                            isExtras = true;
+                                        }
+                                    }
+                                }
+                                // The branches are exclusive, and their order follows the flags. Title
+                                // is checked first, so if several flags were ever set, title would
+                                // win.
                                 if (isTitle)
                                 {
                                     // Each title child replaces the previous Title, so only the

@@ -1285,7 +1285,7 @@ namespace XmlAccess
                         foreach (var x29 in item.Seal.Extras)
                         {
                             if (x29 == null) { continue; }
-                            XmlElement e29 = NodeAccessors.CreateXmlElement012(document, (string)StringTable.DecodeText28156_16());
+                            XmlElement e29 = NodeAccessors.CreateXmlElement012(document, (string)StringTable.ElementKey6());
                             NodeAccessors.SetElementAttribute1492(e29, (string)StringTable.SegmentAt10022Len6(), x29.Key);
                             NodeAccessors.SetElementAttribute1502(e29, (string)StringTable.AttributeKey4(), x29.Text);
                             NodeAccessors.SetElementAttribute1512(e29, (string)StringTable.AttributeKey1(), x29.Format);
@@ -1299,7 +1299,8 @@ namespace XmlAccess
                         foreach (var x43 in item.Seal.Marks)
                         {
                             if (x43 == null) { continue; }
-                            XmlElement e43 = NodeAccessors.CreateXmlElement022(document, (string)StringTable.DecodeText1412_6());
+                            XmlElement e43 = NodeAccessors.CreateXmlElement022(document, (string)StringTable.ElementKey3());
+                            NodeAccessors.SetAttribute0683(e43, (string)StringTable.SegmentAt10022Len6(), x43.Key);
                             NodeAccessors.SetElementAttribute1542(e43, (string)StringTable.AttributeKey4(), x43.Value);
                             NodeAccessors.SetElementAttribute1552(e43, (string)StringTable.AttributeKey1(), x43.Format);
                             NodeAccessors.SetElementAttribute156(e43, (string)StringTable.AttributeKey2(), x43.Style);
@@ -1312,7 +1313,8 @@ namespace XmlAccess
                         foreach (var x56 in item.Seal.Parameters)
                         {
                             if (x56 == null) { continue; }
-                            XmlElement e56 = NodeAccessors.CreateXmlElement032(document, (string)StringTable.DecodeText1412_6());
+                            XmlElement e56 = NodeAccessors.CreateXmlElement032(document, (string)StringTable.ElementKey4());
+                            NodeAccessors.SetAttribute069(e56, (string)StringTable.SegmentAt10022Len6(), x56.Key);
                             NodeAccessors.SetElementAttribute158(e56, (string)StringTable.AttributeKey4(), x56.Text);
                             NodeAccessors.SetElementAttribute159(e56, (string)StringTable.AttributeKey1(), x56.Format);
                             NodeAccessors.SetElementAttribute160(e56, (string)StringTable.AttributeKey2(), x56.Style);
@@ -1325,7 +1327,8 @@ namespace XmlAccess
                         foreach (var x69 in item.Seal.Signatures)
                         {
                             if (x69 == null) { continue; }
-                            XmlElement e69 = NodeAccessors.CreateXmlElement042(document, (string)StringTable.DecodeText1412_6());
+                            XmlElement e69 = NodeAccessors.CreateXmlElement042(document, (string)StringTable.ElementKey5());
+                            NodeAccessors.SetAttribute0693(e69, (string)StringTable.SegmentAt10022Len6(), x69.Key);
                             NodeAccessors.SetElementAttribute162(e69, (string)StringTable.AttributeKey4(), x69.Text);
                             NodeAccessors.SetElementAttribute163(e69, (string)StringTable.AttributeKey1(), x69.Format);
                             NodeAccessors.SetElementAttribute164(e69, (string)StringTable.AttributeKey2(), x69.Style);
