@@ -1383,7 +1383,8 @@ namespace XmlAccess
                         foreach (var x27 in item.Summary.Rows)
                         {
                             if (x27 == null) { continue; }
-                            XmlElement e27 = NodeAccessors.CreateXmlElement082(document, (string)StringTable.DecodeText1412_6());
+                            XmlElement e27 = NodeAccessors.CreateXmlElement082(document, (string)StringTable.RowElement());
+                            NodeAccessors.SetAttribute070(e27, (string)StringTable.SegmentAt10022Len6(), x27.Label);
                             NodeAccessors.SetAttribute0042(e27, (string)StringTable.SegmentAt714Len10(), x27.Amount.ToString());
                             NodeAccessors.SetAttribute0662(e27, (string)StringTable.SegmentAt780Len10(), x27.Tax.ToString());
                             NodeAccessors.AppendXmlNode06(e17, e27);
@@ -1394,7 +1395,8 @@ namespace XmlAccess
                         foreach (var x38 in item.Summary.Columns)
                         {
                             if (x38 == null) { continue; }
-                            XmlElement e38 = NodeAccessors.CreateXmlElement092(document, (string)StringTable.DecodeText1412_6());
+                            XmlElement e38 = NodeAccessors.CreateXmlElement092(document, (string)StringTable.ColumnElement());
+                            NodeAccessors.SetAttribute0703(e38, (string)StringTable.SegmentAt10022Len6(), x38.Label);
                             NodeAccessors.SetAttribute0672(e38, (string)StringTable.SegmentAt714Len10(), x38.Width.ToString());
                             NodeAccessors.SetAttribute0682(e38, (string)StringTable.SegmentAt780Len10(), x38.Weight.ToString());
                             NodeAccessors.AppendXmlNode07(e17, e38);
@@ -1414,7 +1416,7 @@ namespace XmlAccess
                         foreach (var x58 in item.Note.OptionsD)
                         {
                             if (x58 == null) { continue; }
-                            XmlElement e58 = NodeAccessors.CreateXmlElement112(document, (string)StringTable.DecodeText28156_16());
+                            XmlElement e58 = NodeAccessors.CreateXmlElement112(document, (string)StringTable.OptionDElement());
                             NodeAccessors.SetAttribute0732(e58, (string)StringTable.SegmentAt10022Len6(), x58.Number);
                             NodeAccessors.SetAttribute0742(e58, (string)StringTable.ValueKey(), x58.Kind);
                             NodeAccessors.SetAttribute0752(e58, (string)StringTable.LabelKey(), x58.Position);
@@ -1436,7 +1438,8 @@ namespace XmlAccess
                         foreach (var x80 in item.Note.OptionsA)
                         {
                             if (x80 == null) { continue; }
-                            XmlElement e80 = NodeAccessors.CreateXmlElement132(document, (string)StringTable.DecodeText1412_6());
+                            XmlElement e80 = NodeAccessors.CreateXmlElement132(document, (string)StringTable.OptionAElement());
+                            NodeAccessors.SetAttribute071(e80, (string)StringTable.SegmentAt10022Len6(), x80.Number);
                             NodeAccessors.SetAttribute1303(e80, (string)StringTable.ValueKey(), x80.Kind);
                             NodeAccessors.SetAttribute1313(e80, (string)StringTable.LabelKey(), x80.Position);
                             NodeAccessors.SetAttribute1323(e80, (string)StringTable.FontKey(), x80.Note);
@@ -1449,7 +1452,8 @@ namespace XmlAccess
                         foreach (var x93 in item.Note.OptionsB)
                         {
                             if (x93 == null) { continue; }
-                            XmlElement e93 = NodeAccessors.CreateXmlElement142(document, (string)StringTable.DecodeText1412_6());
+                            XmlElement e93 = NodeAccessors.CreateXmlElement142(document, (string)StringTable.OptionBElement());
+                            NodeAccessors.SetAttribute0713(e93, (string)StringTable.SegmentAt10022Len6(), x93.Number);
                             NodeAccessors.SetAttribute1343(e93, (string)StringTable.ValueKey(), x93.Kind);
                             NodeAccessors.SetAttribute1353(e93, (string)StringTable.LabelKey(), x93.Position);
                             NodeAccessors.SetAttribute1363(e93, (string)StringTable.FontKey(), x93.Note);
@@ -1462,7 +1466,8 @@ namespace XmlAccess
                         foreach (var x106 in item.Note.OptionsC)
                         {
                             if (x106 == null) { continue; }
-                            XmlElement e106 = NodeAccessors.CreateXmlElement152(document, (string)StringTable.DecodeText1412_6());
+                            XmlElement e106 = NodeAccessors.CreateXmlElement152(document, (string)StringTable.OptionCElement());
+                            NodeAccessors.SetAttribute072(e106, (string)StringTable.SegmentAt10022Len6(), x106.Number);
                             NodeAccessors.SetAttribute0023(e106, (string)StringTable.ValueKey(), x106.Kind);
                             NodeAccessors.SetAttribute0033(e106, (string)StringTable.LabelKey(), x106.Position);
                             NodeAccessors.SetAttribute0043(e106, (string)StringTable.FontKey(), x106.Note);
@@ -1524,6 +1529,7 @@ namespace XmlAccess
                         {
                             if (x167 == null) { continue; }
                             XmlElement e167 = NodeAccessors.CreateXmlElement093(document, (string)StringTable.LineElement());
+                            NodeAccessors.SetAttribute0723(e167, (string)StringTable.SegmentAt10022Len6(), x167.Key);
                             NodeAccessors.SetAttribute0923(e167, (string)StringTable.ValueKey(), x167.Value);
                             NodeAccessors.SetAttribute0933(e167, (string)StringTable.TextKey(), x167.Material);
                             NodeAccessors.SetAttribute0943(e167, (string)StringTable.CaptionKey(), x167.ReferenceCount);
@@ -1561,6 +1567,7 @@ namespace XmlAccess
                         {
                             if (x204 == null) { continue; }
                             XmlElement e204 = NodeAccessors.CreateXmlElement103(document, (string)StringTable.TagElement());
+                            NodeAccessors.SetAttribute073(e204, (string)StringTable.SegmentAt10022Len6(), x204.Types);
                             NodeAccessors.SetAttribute1204(e204, (string)StringTable.ValueKey(), x204.StaircaseDirection);
                             NodeAccessors.SetAttribute1214(e204, (string)StringTable.TextKey(), x204.RampDirection);
                             NodeAccessors.SetAttribute1224(e204, (string)StringTable.CaptionKey(), x204.Landing);
