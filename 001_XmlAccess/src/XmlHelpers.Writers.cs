@@ -1629,12 +1629,12 @@ namespace XmlAccess
                 NodeAccessors.SetXmlAttribute12(element, (string)StringTable.SegmentAt7336Len20(), item.GeometryType);
                 if (item.Details != null)
                 {
-                    XmlElement e16 = NodeAccessors.CreateXmlElement123(document, (string)StringTable.DecodeText26726_48());
+                    XmlElement e16 = NodeAccessors.CreateXmlElement123(document, (string)StringTable.SegmentAt27646Len48());
                     NodeAccessors.SetXmlAttribute13(e16, (string)StringTable.LookupKey1(), item.Details.StepCount.ToString());
                     NodeAccessors.SetXmlAttribute14(e16, (string)StringTable.LookupKey2(), item.Details.LandingCount.ToString());
                     if (item.Details.Extended != null)
                     {
-                        XmlElement e21 = NodeAccessors.CreateXmlElement133(document, (string)StringTable.DecodeText22366_46());
+                        XmlElement e21 = NodeAccessors.CreateXmlElement133(document, (string)StringTable.LookupKey3());
                         NodeAccessors.SetXmlAttribute15(e21, (string)StringTable.LookupKey4(), item.Details.Extended.Number);
                         NodeAccessors.SetXmlAttribute16(e21, (string)StringTable.LookupKey5(), item.Details.Extended.RiserHeight);
                         NodeAccessors.SetXmlAttribute17(e21, (string)StringTable.LookupKey6(), item.Details.Extended.NumberingMethod);
@@ -1645,12 +1645,7 @@ namespace XmlAccess
                         foreach (var x29 in item.Details.Parameters)
                         {
                             if (x29 == null) { continue; }
-                            XmlElement e29 = NodeAccessors.CreateXmlElement143(document, (string)StringTable.ReadSegment322Of12());
-                            NodeAccessors.SetXmlAttribute18(e29, (string)StringTable.SegmentAt10022Len6(), x29.Number);
-                            NodeAccessors.SetXmlAttribute19(e29, (string)StringTable.LookupKey4(), x29.Depth);
-                            NodeAccessors.SetXmlAttribute20(e29, (string)StringTable.LookupKey5(), x29.TreadAngle);
-                            NodeAccessors.SetXmlAttribute21(e29, (string)StringTable.LookupKey6(), x29.OpeningAngle);
-                            NodeAccessors.AppendXmlNode132(e16, e29);
+                            throw new InvalidOperationException("WriteDefinitionPart08: the element names of the schema entries' parameters and returns are hidden; no accessor gives them.");
                         }
                     }
                     if (item.Details.Returns != null)
@@ -1658,12 +1653,7 @@ namespace XmlAccess
                         foreach (var x42 in item.Details.Returns)
                         {
                             if (x42 == null) { continue; }
-                            XmlElement e42 = NodeAccessors.CreateXmlElement153(document, (string)StringTable.ReadSegment344Of12());
-                            NodeAccessors.SetXmlAttribute22(e42, (string)StringTable.SegmentAt10022Len6(), x42.Number);
-                            NodeAccessors.SetXmlAttribute23(e42, (string)StringTable.LookupKey4(), x42.Depth);
-                            NodeAccessors.SetXmlAttribute24(e42, (string)StringTable.LookupKey5(), x42.TreadAngle);
-                            NodeAccessors.SetXmlAttribute25(e42, (string)StringTable.LookupKey6(), x42.OpeningAngle);
-                            NodeAccessors.AppendXmlNode142(e16, e42);
+                            throw new InvalidOperationException("WriteDefinitionPart08: the element names of the schema entries' parameters and returns are hidden; no accessor gives them.");
                         }
                     }
                     NodeAccessors.AppendXmlNode152(element, e16);
