@@ -281,12 +281,14 @@ namespace XmlAccess
 							
 							record.Actions.FloorHeightDifference = FindDouble(NodeAccessors.NodeItem9(NodeAccessors.ChildList3(NodeAccessors.NodeItem8(records, recordIndex)), sectionIndex), StringTable.SegmentAt2006Len30());
 							record.Actions.SizeX = FindDouble(NodeAccessors.NodeItem11(NodeAccessors.ChildList4(NodeAccessors.NodeItem10(records, recordIndex)), sectionIndex), StringTable.SegmentAt20224Len36());
-							// This loop only allocates the item arrays, sized 12, 4, 4 and 6. Its
-							// flags are never cleared, so once a kind has been seen it stays set
-							// for the rest of the section, and the else-if order means the
-							// earliest kind in that order wins.
+							// This loop only allocates the item arrays, sized 12, 4, 4 and 6, each
+							// for a child of its kind.
 							for (var typeIndex = 0; typeIndex < NodeAccessors.ListCount2(nodes); typeIndex++)
 							{
+								isThirdKind = false;
+								isFourthKind = false;
+								isFifthKind = false;
+								isSixthKind = false;
 								var typeName = NodeAccessors.NodeName1(NodeAccessors.NodeItem12(nodes, typeIndex));
 								if (typeName != null)
 								{
@@ -352,12 +354,58 @@ namespace XmlAccess
 									record.Actions.ItemsD = new ImportModel.Definitions.EntryRecord2.ActionGroup.ActionItemD[6];
 								}
 							}
-							// Every child in the section is read using the single kind left from
-							// the scan above, whatever its own element name is. The slot index
-							// comes from the position attribute, and the array must already have
-							// been allocated by that scan.
+							// Every child in the section is read as the kind its own element name
+							// gives. The slot index comes from the position attribute, and the
+							// array must already have been allocated by that scan.
 							for (var valueIndex = 0; valueIndex < NodeAccessors.ListCount3(nodes); valueIndex++)
 							{
+								isThirdKind = false;
+								isFourthKind = false;
+								isFifthKind = false;
+								isSixthKind = false;
+								var typeName = NodeAccessors.NodeName1(NodeAccessors.NodeItem12(nodes, valueIndex));
+								if (typeName != null)
+								{
+									if (NodeAccessors.MatchText10(typeName, StringTable.SegmentAt4532Len50()))
+									{
+										isThirdKind = true;
+									}
+									else if (NodeAccessors.MatchText11(typeName, StringTable.SegmentAt3246Len42()))
+									{
+										isFourthKind = true;
+									}
+									else if (NodeAccessors.MatchText12(typeName, StringTable.SegmentAt2288Len44()))
+									{
+										isFifthKind = true;
+									}
+									else if (NodeAccessors.MatchText13(typeName, StringTable.SegmentAt474Len44()))
+									{
+										isSixthKind = true;
+									}
+								}
+								if (!ExtendedLookup)
+								{
+									var upperTypeName = NodeAccessors.UpperCase4(NodeAccessors.NodeName2(NodeAccessors.NodeItem13(nodes, valueIndex)));
+									if (upperTypeName != null)
+									{
+										if (NodeAccessors.MatchText14(upperTypeName, StringTable.DecodeText3994_50()))
+										{
+											isThirdKind = true;
+										}
+										else if (NodeAccessors.MatchText15(upperTypeName, StringTable.DecodeText39744_42()))
+										{
+											isFourthKind = true;
+										}
+										else if (NodeAccessors.MatchText16(upperTypeName, StringTable.DecodeText6320_44()))
+										{
+											isFifthKind = true;
+										}
+										else if (NodeAccessors.MatchText17(upperTypeName, StringTable.DecodeText38274_44()))
+										{
+											isSixthKind = true;
+										}
+									}
+								}
 								if (isThirdKind)
 								{
 									position = FindString(NodeAccessors.NodeItem14(nodes, valueIndex), StringTable.SegmentAt10022Len6());

@@ -1700,7 +1700,8 @@ namespace XmlAccess
                         foreach (var x24 in item.Content.Slots)
                         {
                             if (x24 == null) { continue; }
-                            XmlElement e24 = NodeAccessors.CreateXmlElement233(document, (string)StringTable.ReadSegment1238Of8());
+                            XmlElement e24 = NodeAccessors.CreateXmlElement233(document, (string)StringTable.SegmentAt9470Len38());
+                            NodeAccessors.SetAttribute0733(e24, (string)StringTable.SegmentAt10022Len6(), x24.Number);
                             NodeAccessors.SetXmlAttribute31(e24, (string)StringTable.SegmentAt780Len10(), x24.RiserHeight.ToString());
                             NodeAccessors.AppendXmlNode182(e15, e24);
                         }
@@ -1710,7 +1711,8 @@ namespace XmlAccess
                         foreach (var x34 in item.Content.ExtraSlots)
                         {
                             if (x34 == null) { continue; }
-                            XmlElement e34 = NodeAccessors.CreateXmlElement242(document, (string)StringTable.ReadSegment344Of12());
+                            XmlElement e34 = NodeAccessors.CreateXmlElement242(document, (string)StringTable.SegmentAt174Len40());
+                            NodeAccessors.SetAttribute074(e34, (string)StringTable.SegmentAt10022Len6(), x34.Number);
                             NodeAccessors.SetAttribute111(e34, (string)StringTable.SegmentAt780Len10(), x34.RiserHeight.ToString());
                             NodeAccessors.AppendChildNode013(e15, e34);
                         }
@@ -1727,7 +1729,7 @@ namespace XmlAccess
                         foreach (var x51 in item.Actions.ItemsD)
                         {
                             if (x51 == null) { continue; }
-                            XmlElement e51 = NodeAccessors.CreateXmlElement26(document, (string)StringTable.DecodeText4450_28());
+                            XmlElement e51 = NodeAccessors.CreateXmlElement26(document, (string)StringTable.SegmentAt474Len44());
                             NodeAccessors.SetAttribute114(e51, (string)StringTable.SegmentAt10022Len6(), x51.Number);
                             NodeAccessors.SetAttribute115(e51, (string)StringTable.SegmentAt876Len16(), x51.TurnOffAxis);
                             NodeAccessors.SetAttribute116(e51, (string)StringTable.SegmentAt340Len2(), x51.TurnPost);
@@ -1740,7 +1742,8 @@ namespace XmlAccess
                         foreach (var x64 in item.Actions.ItemsA)
                         {
                             if (x64 == null) { continue; }
-                            XmlElement e64 = NodeAccessors.CreateXmlElement27(document, (string)StringTable.DecodeText312_44());
+                            XmlElement e64 = NodeAccessors.CreateXmlElement27(document, (string)StringTable.SegmentAt4532Len50());
+                            NodeAccessors.SetAttribute0743(e64, (string)StringTable.SegmentAt10022Len6(), x64.ConvertLandingToTread);
                             NodeAccessors.SetAttribute118(e64, (string)StringTable.SegmentAt876Len16(), x64.RestAgainstBuildingPart);
                             NodeAccessors.SetAttribute119(e64, (string)StringTable.SegmentAt340Len2(), x64.RestAgainstWall);
                             NodeAccessors.SetAttribute120(e64, (string)StringTable.SegmentAt8916Len10(), x64.Thickness.ToString());
@@ -1752,7 +1755,8 @@ namespace XmlAccess
                         foreach (var x76 in item.Actions.ItemsB)
                         {
                             if (x76 == null) { continue; }
-                            XmlElement e76 = NodeAccessors.CreateXmlElement0122(document, (string)StringTable.DecodeText312_22());
+                            XmlElement e76 = NodeAccessors.CreateXmlElement0122(document, (string)StringTable.SegmentAt3246Len42());
+                            NodeAccessors.SetAttribute075(e76, (string)StringTable.SegmentAt10022Len6(), x76.ConvertLandingToTread);
                             NodeAccessors.SetAttribute121(e76, (string)StringTable.SegmentAt876Len16(), x76.RestAgainstBuildingPart);
                             NodeAccessors.SetAttribute122(e76, (string)StringTable.SegmentAt340Len2(), x76.RestAgainstWall);
                             NodeAccessors.SetAttribute123(e76, (string)StringTable.SegmentAt8916Len10(), x76.PostDistanceX.ToString());
@@ -1764,7 +1768,8 @@ namespace XmlAccess
                         foreach (var x88 in item.Actions.ItemsC)
                         {
                             if (x88 == null) { continue; }
-                            XmlElement e88 = NodeAccessors.CreateXmlElement0132(document, (string)StringTable.ReadSegment9234Of32());
+                            XmlElement e88 = NodeAccessors.CreateXmlElement0132(document, (string)StringTable.SegmentAt2288Len44());
+                            NodeAccessors.SetAttribute0753(e88, (string)StringTable.SegmentAt10022Len6(), x88.Number);
                             NodeAccessors.SetAttribute124(e88, (string)StringTable.SegmentAt876Len16(), x88.TurnPost);
                             NodeAccessors.SetAttribute125(e88, (string)StringTable.SegmentAt340Len2(), x88.Steepness);
                             NodeAccessors.SetAttribute126(e88, (string)StringTable.SegmentAt8916Len10(), x88.WindingAngle.ToString());
