@@ -1943,7 +1943,7 @@ namespace XmlAccess
                     XmlElement e61 = NodeAccessors.CreateXmlElement032(document, (string)StringTable.SegmentAt16208Len46());
                     if (item.Simple.Item != null)
                     {
-                        XmlElement e64 = NodeAccessors.CreateXmlElement042(document, (string)StringTable.DecodeText22074_50());
+                        XmlElement e64 = NodeAccessors.CreateXmlElement042(document, (string)StringTable.DecodeText25170_50());
                         NodeAccessors.SetElementAttribute007(e64, (string)StringTable.SegmentAt6816Len28(), item.Simple.Item.Height.ToString());
                         NodeAccessors.AppendXmlNode02(e61, e64);
                     }
