@@ -1825,7 +1825,7 @@ namespace XmlAccess
                         foreach (var x32 in item.Listing.ItemsC)
                         {
                             if (x32 == null) { continue; }
-                            XmlElement e32 = NodeAccessors.CreateXmlElement018(document, (string)StringTable.DecodeText34238_20());
+                            XmlElement e32 = NodeAccessors.CreateXmlElement018(document, (string)StringTable.SegmentAt23906Len42());
                             NodeAccessors.SetAttribute135(e32, (string)StringTable.SegmentAt10022Len6(), x32.Number);
                             NodeAccessors.SetAttribute136(e32, (string)StringTable.SegmentAt876Len16(), x32.OtherSide);
                             NodeAccessors.SetAttribute137(e32, (string)StringTable.SegmentAt340Len2(), x32.OwnSide);
@@ -1838,7 +1838,8 @@ namespace XmlAccess
                         foreach (var x45 in item.Listing.ItemsA)
                         {
                             if (x45 == null) { continue; }
-                            XmlElement e45 = NodeAccessors.CreateXmlElement019(document, (string)StringTable.DecodeText312_44());
+                            XmlElement e45 = NodeAccessors.CreateXmlElement019(document, (string)StringTable.DecodeText25722_50());
+                            NodeAccessors.SetAttribute076(e45, (string)StringTable.SegmentAt10022Len6(), x45.Number);
                             NodeAccessors.SetAttribute139(e45, (string)StringTable.SegmentAt876Len16(), x45.Up);
                             NodeAccessors.SetAttribute140(e45, (string)StringTable.SegmentAt340Len2(), x45.Wall);
                             NodeAccessors.SetAttribute141(e45, (string)StringTable.SegmentAt8916Len10(), x45.Height.ToString());
@@ -1850,7 +1851,8 @@ namespace XmlAccess
                         foreach (var x57 in item.Listing.ItemsB)
                         {
                             if (x57 == null) { continue; }
-                            XmlElement e57 = NodeAccessors.CreateXmlElement020(document, (string)StringTable.DecodeText312_22());
+                            XmlElement e57 = NodeAccessors.CreateXmlElement020(document, (string)StringTable.SegmentAt24658Len42());
+                            NodeAccessors.SetAttribute0763(e57, (string)StringTable.SegmentAt10022Len6(), x57.Number);
                             NodeAccessors.SetAttribute142(e57, (string)StringTable.SegmentAt876Len16(), x57.Up);
                             NodeAccessors.SetAttribute143(e57, (string)StringTable.SegmentAt340Len2(), x57.Wall);
                             NodeAccessors.SetAttribute144(e57, (string)StringTable.SegmentAt8916Len10(), x57.Height.ToString());
