@@ -2182,7 +2182,7 @@ namespace XmlAccess
                         foreach (var x84 in item.ParagraphData.Indents)
                         {
                             if (x84 == null) { continue; }
-                            XmlElement e84 = NodeAccessors.CreateXmlElement152(document, (string)StringTable.ReadSegment7356Of20());
+                            XmlElement e84 = NodeAccessors.CreateXmlElement152(document, (string)StringTable.SegmentAt33280Len66());
                             NodeAccessors.SetElementAttribute047(e84, (string)StringTable.SegmentAt10022Len6(), x84.Type);
                             NodeAccessors.SetElementAttribute048(e84, (string)StringTable.SegmentAt876Len16(), x84.ConvertLandingToTread);
                             NodeAccessors.SetElementAttribute049(e84, (string)StringTable.SegmentAt340Len2(), x84.RestAgainstBuildingPart);
@@ -2196,7 +2196,8 @@ namespace XmlAccess
                         foreach (var x98 in item.ParagraphData.LinesA)
                         {
                             if (x98 == null) { continue; }
-                            XmlElement e98 = NodeAccessors.CreateXmlElement073(document, (string)StringTable.ReadSegment7356Of20());
+                            XmlElement e98 = NodeAccessors.CreateXmlElement073(document, (string)StringTable.SegmentAt36984Len54());
+                            NodeAccessors.SetAttribute077(e98, (string)StringTable.SegmentAt10022Len6(), x98.Number);
                             NodeAccessors.SetElementAttribute052(e98, (string)StringTable.SegmentAt876Len16(), x98.Situation);
                             NodeAccessors.SetElementAttribute053(e98, (string)StringTable.SegmentAt340Len2(), x98.DecorationPillar);
                             NodeAccessors.SetElementAttribute054(e98, (string)StringTable.SegmentAt128Len2(), x98.Diameter.ToString());
@@ -2208,7 +2209,8 @@ namespace XmlAccess
                         foreach (var x110 in item.ParagraphData.LinesB)
                         {
                             if (x110 == null) { continue; }
-                            XmlElement e110 = NodeAccessors.CreateXmlElement083(document, (string)StringTable.ReadSegment7356Of20());
+                            XmlElement e110 = NodeAccessors.CreateXmlElement083(document, (string)StringTable.SegmentAt36060Len62());
+                            NodeAccessors.SetAttribute0772(e110, (string)StringTable.SegmentAt10022Len6(), x110.Number);
                             NodeAccessors.SetElementAttribute055(e110, (string)StringTable.SegmentAt876Len16(), x110.Situation);
                             NodeAccessors.SetElementAttribute056(e110, (string)StringTable.SegmentAt340Len2(), x110.DecorationPillar);
                             NodeAccessors.SetElementAttribute057(e110, (string)StringTable.SegmentAt128Len2(), x110.Diameter.ToString());
@@ -2220,7 +2222,8 @@ namespace XmlAccess
                         foreach (var x122 in item.ParagraphData.Tabs)
                         {
                             if (x122 == null) { continue; }
-                            XmlElement e122 = NodeAccessors.CreateXmlElement093(document, (string)StringTable.ReadSegment7356Of20());
+                            XmlElement e122 = NodeAccessors.CreateXmlElement093(document, (string)StringTable.SegmentAt34734Len62());
+                            NodeAccessors.SetAttribute0773(e122, (string)StringTable.SegmentAt10022Len6(), x122.Number);
                             NodeAccessors.SetElementAttribute058(e122, (string)StringTable.SegmentAt876Len16(), x122.Situation);
                             NodeAccessors.SetElementAttribute059(e122, (string)StringTable.SegmentAt340Len2(), x122.DecorationPillar);
                             NodeAccessors.SetElementAttribute060(e122, (string)StringTable.SegmentAt128Len2(), x122.Diameter.ToString());
