@@ -2735,7 +2735,7 @@ namespace XmlAccess
                         foreach (var x53 in item.Methods.Enums)
                         {
                             if (x53 == null) { continue; }
-                            XmlElement e53 = NodeAccessors.CreateXmlElement092(document, (string)StringTable.ReadSegment10516Of34());
+                            XmlElement e53 = NodeAccessors.CreateXmlElement092(document, (string)StringTable.SegmentAt24420Len48());
                             NodeAccessors.SetAttribute133(e53, (string)StringTable.SegmentAt10022Len6(), x53.Kind);
                             NodeAccessors.SetAttribute134(e53, (string)StringTable.SegmentAt876Len16(), x53.Name);
                             NodeAccessors.SetAttribute135(e53, (string)StringTable.SegmentAt340Len2(), x53.Value);
@@ -2748,7 +2748,8 @@ namespace XmlAccess
                         foreach (var x66 in item.Methods.Values)
                         {
                             if (x66 == null) { continue; }
-                            XmlElement e66 = NodeAccessors.CreateXmlElement102(document, (string)StringTable.ReadSegment7356Of20());
+                            XmlElement e66 = NodeAccessors.CreateXmlElement102(document, (string)StringTable.SegmentAt29124Len52());
+                            NodeAccessors.SetAttribute078(e66, (string)StringTable.SegmentAt10022Len6(), x66.BeginX);
                             NodeAccessors.SetAttribute137(e66, (string)StringTable.SegmentAt876Len16(), x66.BeginY);
                             NodeAccessors.SetAttribute138(e66, (string)StringTable.SegmentAt340Len2(), x66.EndX);
                             NodeAccessors.SetAttribute139(e66, (string)StringTable.SegmentAt8916Len10(), x66.Value.ToString());
@@ -2760,7 +2761,8 @@ namespace XmlAccess
                         foreach (var x78 in item.Methods.Commands)
                         {
                             if (x78 == null) { continue; }
-                            XmlElement e78 = NodeAccessors.CreateXmlElement112(document, (string)StringTable.ReadSegment7356Of20());
+                            XmlElement e78 = NodeAccessors.CreateXmlElement112(document, (string)StringTable.SegmentAt27800Len52());
+                            NodeAccessors.SetAttribute0782(e78, (string)StringTable.SegmentAt10022Len6(), x78.BeginX);
                             NodeAccessors.SetAttribute140(e78, (string)StringTable.SegmentAt876Len16(), x78.BeginY);
                             NodeAccessors.SetAttribute141(e78, (string)StringTable.SegmentAt340Len2(), x78.EndX);
                             NodeAccessors.SetAttribute142(e78, (string)StringTable.SegmentAt8916Len10(), x78.Value.ToString());
@@ -2772,7 +2774,8 @@ namespace XmlAccess
                         foreach (var x90 in item.Methods.Events)
                         {
                             if (x90 == null) { continue; }
-                            XmlElement e90 = NodeAccessors.CreateXmlElement122(document, (string)StringTable.ReadSegment7356Of20());
+                            XmlElement e90 = NodeAccessors.CreateXmlElement122(document, (string)StringTable.SegmentAt26774Len58());
+                            NodeAccessors.SetAttribute0783(e90, (string)StringTable.SegmentAt10022Len6(), x90.BeginX);
                             NodeAccessors.SetAttribute143(e90, (string)StringTable.SegmentAt876Len16(), x90.BeginY);
                             NodeAccessors.SetAttribute144(e90, (string)StringTable.SegmentAt340Len2(), x90.EndY);
                             NodeAccessors.SetAttribute145(e90, (string)StringTable.SegmentAt8916Len10(), x90.Value.ToString());
@@ -2784,7 +2787,8 @@ namespace XmlAccess
                         foreach (var x102 in item.Methods.Delegates)
                         {
                             if (x102 == null) { continue; }
-                            XmlElement e102 = NodeAccessors.CreateXmlElement132(document, (string)StringTable.ReadSegment11246Of18());
+                            XmlElement e102 = NodeAccessors.CreateXmlElement132(document, (string)StringTable.SegmentAt25448Len46());
+                            NodeAccessors.SetAttribute079(e102, (string)StringTable.SegmentAt10022Len6(), x102.XText);
                             NodeAccessors.SetAttribute146(e102, (string)StringTable.SegmentAt876Len16(), x102.DimensionText);
                             NodeAccessors.SetAttribute147(e102, (string)StringTable.SegmentAt340Len2(), x102.ZText);
                             NodeAccessors.SetAttribute148(e102, (string)StringTable.SegmentAt8916Len10(), x102.DimensionX.ToString());
