@@ -2642,7 +2642,7 @@ namespace XmlAccess
                         foreach (var x17 in item.Group.Variants)
                         {
                             if (x17 == null) { continue; }
-                            XmlElement e17 = NodeAccessors.CreateXmlElement012(document, (string)StringTable.ReadSegment750Of16());
+                            XmlElement e17 = NodeAccessors.CreateXmlElement012(document, (string)StringTable.SegmentAt4582Len42());
                             NodeAccessors.SetXmlAttribute26(e17, (string)StringTable.SegmentAt10022Len6(), x17.DecorationClass);
                             NodeAccessors.SetXmlAttribute27(e17, (string)StringTable.SegmentAt876Len16(), x17.WallText);
                             NodeAccessors.SetXmlAttribute28(e17, (string)StringTable.SegmentAt340Len2(), x17.Arrangement);
@@ -2656,7 +2656,8 @@ namespace XmlAccess
                         foreach (var x31 in item.Group.Fields)
                         {
                             if (x31 == null) { continue; }
-                            XmlElement e31 = NodeAccessors.CreateXmlElement022(document, (string)StringTable.ReadSegment750Of30());
+                            XmlElement e31 = NodeAccessors.CreateXmlElement022(document, (string)StringTable.SegmentAt5572Len42());
+                            NodeAccessors.SetAttribute0792(e31, (string)StringTable.SegmentAt10022Len6(), x31.DecorationClass);
                             NodeAccessors.SetXmlAttribute31(e31, (string)StringTable.SegmentAt876Len16(), x31.Arrangement);
                             NodeAccessors.SetAttribute111(e31, (string)StringTable.SegmentAt340Len2(), x31.StyleClass);
                             NodeAccessors.SetAttribute112(e31, (string)StringTable.SegmentAt128Len2(), x31.Number.ToString());
