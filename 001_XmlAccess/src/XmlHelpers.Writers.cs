@@ -2352,6 +2352,7 @@ namespace XmlAccess
                         {
                             if (x103 == null) { continue; }
                             XmlElement e103 = NodeAccessors.CreateXmlElement233(document, (string)StringTable.SegmentAt11168Len52());
+                            NodeAccessors.SetAttribute0793(e103, (string)StringTable.SegmentAt10022Len6(), x103.RelativePlane);
                             NodeAccessors.SetElementAttribute165(e103, (string)StringTable.SegmentAt24332Len62(), x103.LeftRightLateral);
                             NodeAccessors.SetElementAttribute166(e103, (string)StringTable.SegmentAt1274Len48(), x103.PlaneOperator);
                             NodeAccessors.SetElementAttribute167(e103, (string)StringTable.SegmentAt30306Len48(), x103.PlaneClass.ToString());
