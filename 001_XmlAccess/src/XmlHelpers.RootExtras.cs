@@ -22,31 +22,31 @@ namespace XmlAccess
             {
                 this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(index + 1) / this.TableData.Entries.Count * 100));
                 ViewStateStore.CatalogEntry section = this.TableData.Entries[index];
-                XmlElement sectionElement = document.CreateElement((string)StringTable.SegmentAt29716Len24());
-                sectionElement.SetAttribute((string)StringTable.SegmentAt38782Len20(), section.LogicalName);
-                sectionElement.SetAttribute((string)StringTable.SegmentAt38248Len22(), section.Story);
+                XmlElement sectionElement = NodeAccessors.CreateXmlElement14(document, (string)StringTable.SegmentAt29716Len24());
+                NodeAccessors.SetAttribute1063(sectionElement, (string)StringTable.SegmentAt38782Len20(), section.LogicalName);
+                NodeAccessors.SetAttribute107(sectionElement, (string)StringTable.SegmentAt38248Len22(), section.Story);
                 if (section.Items != null)
                 {
                     foreach (ViewStateStore.CatalogEntry.CatalogItem group in section.Items)
                     {
-                        XmlElement groupElement = document.CreateElement((string)StringTable.SegmentAt37202Len24());
-                        groupElement.SetAttribute((string)StringTable.SegmentAt6714Len20(), group.FloorCategory);
-                        groupElement.SetAttribute((string)StringTable.SegmentAt36558Len16(), group.Level.ToString());
+                        XmlElement groupElement = NodeAccessors.CreateXmlElement145(document, (string)StringTable.SegmentAt37202Len24());
+                        NodeAccessors.SetAttribute1073(groupElement, (string)StringTable.SegmentAt6714Len20(), group.FloorCategory);
+                        NodeAccessors.SetAttribute108(groupElement, (string)StringTable.SegmentAt36558Len16(), group.Level.ToString());
                         if (group.Tags != null)
                         {
                             foreach (ViewStateStore.CatalogEntry.CatalogItem.CatalogTag point in group.Tags)
                             {
-                                XmlElement pointElement = document.CreateElement((string)StringTable.SegmentAt36258Len28());
-                                pointElement.SetAttribute((string)StringTable.SegmentAt35218Len6(), point.FloorHeight);
-                                pointElement.SetAttribute((string)StringTable.SegmentAt8104Len8(), point.FloorLogicalName);
-                                pointElement.SetAttribute((string)StringTable.SegmentAt35046Len10(), point.FloorNumber);
-                                groupElement.AppendChild(pointElement);
+                                XmlElement pointElement = NodeAccessors.CreateXmlElement15(document, (string)StringTable.SegmentAt36258Len28());
+                                NodeAccessors.SetAttribute1083(pointElement, (string)StringTable.SegmentAt35218Len6(), point.FloorHeight);
+                                NodeAccessors.SetAttribute109(pointElement, (string)StringTable.SegmentAt8104Len8(), point.FloorLogicalName);
+                                NodeAccessors.SetAttribute1093(pointElement, (string)StringTable.SegmentAt35046Len10(), point.FloorNumber);
+                                NodeAccessors.AppendChildNode183(groupElement, pointElement);
                             }
                         }
-                        sectionElement.AppendChild(groupElement);
+                        NodeAccessors.AppendChildNode19(sectionElement, groupElement);
                     }
                 }
-                parent.AppendChild(sectionElement);
+                NodeAccessors.AppendChildNode193(parent, sectionElement);
             }
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
         }

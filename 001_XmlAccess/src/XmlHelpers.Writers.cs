@@ -2818,156 +2818,156 @@ namespace XmlAccess
             {
                 return;
             }
-            XmlElement section = document.CreateElement((string)StringTable.SegmentAt1024Len22());
+            XmlElement section = NodeAccessors.CreateXmlElement085(document, (string)StringTable.SegmentAt1024Len22());
             if (rules.OnItems != null)
             {
                 foreach (var item in rules.OnItems)
                 {
-                    XmlElement element = document.CreateElement((string)StringTable.SegmentAt31890Len24());
-                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.IssueLine);
-                    element.SetAttribute((string)StringTable.SegmentAt8104Len8(), item.Use);
-                    element.SetAttribute((string)StringTable.SegmentAt74Len2(), item.X1.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt104Len2(), item.Y1.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt746Len4(), item.Z1.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt612Len4(), item.X2.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt10Len2(), item.Y2.ToString());
-                    section.AppendChild(element);
+                    XmlElement element = NodeAccessors.CreateXmlElement09(document, (string)StringTable.SegmentAt31890Len24());
+                    NodeAccessors.SetAttribute080(element, (string)StringTable.SegmentAt11052Len8(), item.IssueLine);
+                    NodeAccessors.SetAttribute0802(element, (string)StringTable.SegmentAt8104Len8(), item.Use);
+                    NodeAccessors.SetAttribute0803(element, (string)StringTable.SegmentAt74Len2(), item.X1.ToString());
+                    NodeAccessors.SetAttribute081(element, (string)StringTable.SegmentAt104Len2(), item.Y1.ToString());
+                    NodeAccessors.SetAttribute0812(element, (string)StringTable.SegmentAt746Len4(), item.Z1.ToString());
+                    NodeAccessors.SetAttribute0813(element, (string)StringTable.SegmentAt612Len4(), item.X2.ToString());
+                    NodeAccessors.SetAttribute082(element, (string)StringTable.SegmentAt10Len2(), item.Y2.ToString());
+                    NodeAccessors.AppendChildNode123(section, element);
                 }
             }
             if (rules.OrItems != null)
             {
                 foreach (var item in rules.OrItems)
                 {
-                    XmlElement element = document.CreateElement((string)StringTable.SegmentAt15962Len26());
-                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.Use);
-                    element.SetAttribute((string)StringTable.SegmentAt74Len2(), item.Level.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt104Len2(), item.Z.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt746Len4(), item.X.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt612Len4(), item.Y.ToString());
-                    section.AppendChild(element);
+                    XmlElement element = NodeAccessors.CreateXmlElement095(document, (string)StringTable.SegmentAt15962Len26());
+                    NodeAccessors.SetAttribute0822(element, (string)StringTable.SegmentAt11052Len8(), item.Use);
+                    NodeAccessors.SetAttribute0823(element, (string)StringTable.SegmentAt74Len2(), item.Level.ToString());
+                    NodeAccessors.SetAttribute083(element, (string)StringTable.SegmentAt104Len2(), item.Z.ToString());
+                    NodeAccessors.SetAttribute0832(element, (string)StringTable.SegmentAt746Len4(), item.X.ToString());
+                    NodeAccessors.SetAttribute0833(element, (string)StringTable.SegmentAt612Len4(), item.Y.ToString());
+                    NodeAccessors.AppendChildNode13(section, element);
                 }
             }
             if (rules.AddItems != null)
             {
                 foreach (var item in rules.AddItems)
                 {
-                    XmlElement element = document.CreateElement((string)StringTable.SegmentAt15458Len28());
-                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.Use);
-                    element.SetAttribute((string)StringTable.SegmentAt8104Len8(), item.Comment);
-                    element.SetAttribute((string)StringTable.SegmentAt74Len2(), item.X1.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt104Len2(), item.Y1.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt6Len2(), item.X2.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt10Len2(), item.Y2.ToString());
-                    section.AppendChild(element);
+                    XmlElement element = NodeAccessors.CreateXmlElement1(document, (string)StringTable.SegmentAt15458Len28());
+                    NodeAccessors.SetAttribute084(element, (string)StringTable.SegmentAt11052Len8(), item.Use);
+                    NodeAccessors.SetAttribute0842(element, (string)StringTable.SegmentAt8104Len8(), item.Comment);
+                    NodeAccessors.SetAttribute0843(element, (string)StringTable.SegmentAt74Len2(), item.X1.ToString());
+                    NodeAccessors.SetAttribute085(element, (string)StringTable.SegmentAt104Len2(), item.Y1.ToString());
+                    NodeAccessors.SetAttribute0852(element, (string)StringTable.SegmentAt6Len2(), item.X2.ToString());
+                    NodeAccessors.SetAttribute0853(element, (string)StringTable.SegmentAt10Len2(), item.Y2.ToString());
+                    NodeAccessors.AppendChildNode133(section, element);
                 }
             }
             if (rules.AndItems != null)
             {
                 foreach (var item in rules.AndItems)
                 {
-                    XmlElement element = document.CreateElement((string)StringTable.SegmentAt14852Len30());
-                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.Use);
-                    element.SetAttribute((string)StringTable.SegmentAt74Len2(), item.X1.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt104Len2(), item.Y1.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt746Len4(), item.X2.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt612Len4(), item.Y2.ToString());
-                    section.AppendChild(element);
+                    XmlElement element = NodeAccessors.CreateXmlElement10(document, (string)StringTable.SegmentAt14852Len30());
+                    NodeAccessors.SetAttribute086(element, (string)StringTable.SegmentAt11052Len8(), item.Use);
+                    NodeAccessors.SetAttribute0862(element, (string)StringTable.SegmentAt74Len2(), item.X1.ToString());
+                    NodeAccessors.SetAttribute0863(element, (string)StringTable.SegmentAt104Len2(), item.Y1.ToString());
+                    NodeAccessors.SetAttribute087(element, (string)StringTable.SegmentAt746Len4(), item.X2.ToString());
+                    NodeAccessors.SetAttribute0872(element, (string)StringTable.SegmentAt612Len4(), item.Y2.ToString());
+                    NodeAccessors.AppendChildNode14(section, element);
                 }
             }
             if (rules.ForItems != null)
             {
                 foreach (var item in rules.ForItems)
                 {
-                    XmlElement element = document.CreateElement((string)StringTable.SegmentAt14258Len20());
-                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.FloorName);
-                    element.SetAttribute((string)StringTable.SegmentAt340Len2(), item.Level.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt6Len2(), item.Height.ToString());
-                    section.AppendChild(element);
+                    XmlElement element = NodeAccessors.CreateXmlElement105(document, (string)StringTable.SegmentAt14258Len20());
+                    NodeAccessors.SetAttribute088(element, (string)StringTable.SegmentAt11052Len8(), item.FloorName);
+                    NodeAccessors.SetAttribute0882(element, (string)StringTable.SegmentAt340Len2(), item.Level.ToString());
+                    NodeAccessors.SetAttribute089(element, (string)StringTable.SegmentAt6Len2(), item.Height.ToString());
+                    NodeAccessors.AppendChildNode143(section, element);
                 }
             }
             if (rules.GetItems != null)
             {
                 foreach (var item in rules.GetItems)
                 {
-                    XmlElement element = document.CreateElement((string)StringTable.SegmentAt13686Len24());
-                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.Use);
-                    element.SetAttribute((string)StringTable.SegmentAt8104Len8(), item.Dimension);
-                    element.SetAttribute((string)StringTable.SegmentAt74Len2(), item.X1.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt104Len2(), item.Y1.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt746Len4(), item.Z1.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt612Len4(), item.X2.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt10Len2(), item.Y2.ToString());
-                    section.AppendChild(element);
+                    XmlElement element = NodeAccessors.CreateXmlElement11(document, (string)StringTable.SegmentAt13686Len24());
+                    NodeAccessors.SetAttribute0892(element, (string)StringTable.SegmentAt11052Len8(), item.Use);
+                    NodeAccessors.SetAttribute090(element, (string)StringTable.SegmentAt8104Len8(), item.Dimension);
+                    NodeAccessors.SetAttribute0902(element, (string)StringTable.SegmentAt74Len2(), item.X1.ToString());
+                    NodeAccessors.SetAttribute091(element, (string)StringTable.SegmentAt104Len2(), item.Y1.ToString());
+                    NodeAccessors.SetAttribute0912(element, (string)StringTable.SegmentAt746Len4(), item.Z1.ToString());
+                    NodeAccessors.SetAttribute092(element, (string)StringTable.SegmentAt612Len4(), item.X2.ToString());
+                    NodeAccessors.SetAttribute0922(element, (string)StringTable.SegmentAt10Len2(), item.Y2.ToString());
+                    NodeAccessors.AppendChildNode15(section, element);
                 }
             }
             if (rules.IntItems != null)
             {
                 foreach (var item in rules.IntItems)
                 {
-                    XmlElement element = document.CreateElement((string)StringTable.SegmentAt13028Len24());
-                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.Use);
-                    element.SetAttribute((string)StringTable.SegmentAt8104Len8(), item.Dimension);
-                    element.SetAttribute((string)StringTable.SegmentAt74Len2(), item.X1.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt104Len2(), item.Y1.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt746Len4(), item.Z1.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt612Len4(), item.X2.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt374Len4(), item.Y2.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt35332Len4(), item.Z2.ToString());
-                    section.AppendChild(element);
+                    XmlElement element = NodeAccessors.CreateXmlElement115(document, (string)StringTable.SegmentAt13028Len24());
+                    NodeAccessors.SetAttribute093(element, (string)StringTable.SegmentAt11052Len8(), item.Use);
+                    NodeAccessors.SetAttribute0932(element, (string)StringTable.SegmentAt8104Len8(), item.Dimension);
+                    NodeAccessors.SetAttribute094(element, (string)StringTable.SegmentAt74Len2(), item.X1.ToString());
+                    NodeAccessors.SetAttribute0942(element, (string)StringTable.SegmentAt104Len2(), item.Y1.ToString());
+                    NodeAccessors.SetAttribute095(element, (string)StringTable.SegmentAt746Len4(), item.Z1.ToString());
+                    NodeAccessors.SetAttribute0952(element, (string)StringTable.SegmentAt612Len4(), item.X2.ToString());
+                    NodeAccessors.SetAttribute096(element, (string)StringTable.SegmentAt374Len4(), item.Y2.ToString());
+                    NodeAccessors.SetAttribute0962(element, (string)StringTable.SegmentAt35332Len4(), item.Z2.ToString());
+                    NodeAccessors.AppendChildNode153(section, element);
                 }
             }
             if (rules.LetItems != null)
             {
                 foreach (var item in rules.LetItems)
                 {
-                    XmlElement element = document.CreateElement((string)StringTable.SegmentAt12656Len24());
-                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.Use);
-                    element.SetAttribute((string)StringTable.SegmentAt8104Len8(), item.Dimension);
-                    element.SetAttribute((string)StringTable.SegmentAt74Len2(), item.X1.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt104Len2(), item.Y1.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt746Len4(), item.X2.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt612Len4(), item.Y2.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt374Len4(), item.Z1.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt35332Len4(), item.Z2.ToString());
-                    section.AppendChild(element);
+                    XmlElement element = NodeAccessors.CreateXmlElement12(document, (string)StringTable.SegmentAt12656Len24());
+                    NodeAccessors.SetAttribute097(element, (string)StringTable.SegmentAt11052Len8(), item.Use);
+                    NodeAccessors.SetAttribute0972(element, (string)StringTable.SegmentAt8104Len8(), item.Dimension);
+                    NodeAccessors.SetAttribute098(element, (string)StringTable.SegmentAt74Len2(), item.X1.ToString());
+                    NodeAccessors.SetAttribute0982(element, (string)StringTable.SegmentAt104Len2(), item.Y1.ToString());
+                    NodeAccessors.SetAttribute099(element, (string)StringTable.SegmentAt746Len4(), item.X2.ToString());
+                    NodeAccessors.SetAttribute0992(element, (string)StringTable.SegmentAt612Len4(), item.Y2.ToString());
+                    NodeAccessors.SetAttribute100(element, (string)StringTable.SegmentAt374Len4(), item.Z1.ToString());
+                    NodeAccessors.SetAttribute1003(element, (string)StringTable.SegmentAt35332Len4(), item.Z2.ToString());
+                    NodeAccessors.AppendChildNode16(section, element);
                 }
             }
             if (rules.NewItems != null)
             {
                 foreach (var item in rules.NewItems)
                 {
-                    XmlElement element = document.CreateElement((string)StringTable.SegmentAt12066Len20());
-                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.Use);
-                    element.SetAttribute((string)StringTable.SegmentAt8104Len8(), item.Dimension);
-                    element.SetAttribute((string)StringTable.SegmentAt202Len2(), item.X1.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt74Len2(), item.Y1.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt30Len2(), item.X2.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt6Len2(), item.Y2.ToString());
-                    section.AppendChild(element);
+                    XmlElement element = NodeAccessors.CreateXmlElement125(document, (string)StringTable.SegmentAt12066Len20());
+                    NodeAccessors.SetAttribute101(element, (string)StringTable.SegmentAt11052Len8(), item.Use);
+                    NodeAccessors.SetAttribute1013(element, (string)StringTable.SegmentAt8104Len8(), item.Dimension);
+                    NodeAccessors.SetAttribute102(element, (string)StringTable.SegmentAt202Len2(), item.X1.ToString());
+                    NodeAccessors.SetAttribute1023(element, (string)StringTable.SegmentAt74Len2(), item.Y1.ToString());
+                    NodeAccessors.SetAttribute103(element, (string)StringTable.SegmentAt30Len2(), item.X2.ToString());
+                    NodeAccessors.SetAttribute1033(element, (string)StringTable.SegmentAt6Len2(), item.Y2.ToString());
+                    NodeAccessors.AppendChildNode163(section, element);
                 }
             }
             if (rules.NotItems != null)
             {
                 foreach (var item in rules.NotItems)
                 {
-                    XmlElement element = document.CreateElement((string)StringTable.SegmentAt11520Len26());
-                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.Use);
-                    element.SetAttribute((string)StringTable.SegmentAt104Len2(), item.X1.ToString());
-                    element.SetAttribute((string)StringTable.SegmentAt6Len2(), item.Y1.ToString());
-                    section.AppendChild(element);
+                    XmlElement element = NodeAccessors.CreateXmlElement13(document, (string)StringTable.SegmentAt11520Len26());
+                    NodeAccessors.SetAttribute104(element, (string)StringTable.SegmentAt11052Len8(), item.Use);
+                    NodeAccessors.SetAttribute1043(element, (string)StringTable.SegmentAt104Len2(), item.X1.ToString());
+                    NodeAccessors.SetAttribute105(element, (string)StringTable.SegmentAt6Len2(), item.Y1.ToString());
+                    NodeAccessors.AppendChildNode17(section, element);
                 }
             }
             if (rules.OutItems != null)
             {
                 foreach (var item in rules.OutItems)
                 {
-                    XmlElement element = document.CreateElement((string)StringTable.SegmentAt10966Len28());
-                    element.SetAttribute((string)StringTable.SegmentAt11052Len8(), item.Dimension);
-                    element.SetAttribute((string)StringTable.SegmentAt28Len2(), item.Measure.ToString());
-                    section.AppendChild(element);
+                    XmlElement element = NodeAccessors.CreateXmlElement135(document, (string)StringTable.SegmentAt10966Len28());
+                    NodeAccessors.SetAttribute1053(element, (string)StringTable.SegmentAt11052Len8(), item.Dimension);
+                    NodeAccessors.SetAttribute106(element, (string)StringTable.SegmentAt28Len2(), item.Measure.ToString());
+                    NodeAccessors.AppendChildNode173(section, element);
                 }
             }
-            parent.AppendChild(section);
+            NodeAccessors.AppendChildNode18(parent, section);
             this.ReportProgress(this.sourcePath + (string)StringTable.ReadSegment14108Of10(), 100);
         }
     }
