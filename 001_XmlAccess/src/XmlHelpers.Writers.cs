@@ -1608,6 +1608,8 @@ namespace XmlAccess
 
         /// <summary>
         /// Writes what LoadFromXml reads, with the same element and attribute names and model fields.
+        /// The reader takes parameters and returns from children of any name and nothing names one,
+        /// so it throws where there is one to write.
         /// </summary>
         private void WriteDefinitionPart08(XmlDocument document, XmlElement parent)
         {
