@@ -293,94 +293,97 @@ namespace XmlAccess
                             // Scale is read with the same key as Legend.Weight, but through
                             // FindInt, so it is stored as an integer.
                             chart.Plot.Scale = FindInt(section, (string)StringTable.WeightKey());
-                            bool hasBounds = false, hasGridlines = false, hasMarkers = false;
-                            // The bounds, gridlines or markers kind is chosen from the name of the
-                            // plot element itself, not from its children. So a plot element whose
-                            // name is the plain plot name usually matches none of the three kinds,
-                            // unless the extended lookup hits.
-                            string plotName = NodeAccessors.NameOf7(section);
-                            if (plotName != null)
+                            // Each child of the plot element is a bounds, gridlines or markers part, chosen
+                            // by its own name; its attributes are read from it.
+                            XmlNode plot = section;
+                            for (int partIndex = 0; partIndex < NodeAccessors.GetChildCount64(NodeAccessors.GetChildItems14(plot)); partIndex++)
                             {
-                                if (!NodeAccessors.TextEquals29(plotName, (string)StringTable.DecodeText36784_64()))
+                                section = NodeAccessors.GetChildNodeAt241(NodeAccessors.GetChildItems14(plot), partIndex);
+                                bool hasBounds = false, hasGridlines = false, hasMarkers = false;
+                                string plotName = NodeAccessors.NameOf7(section);
+                                if (plotName != null)
                                 {
-                                    if (NodeAccessors.TextEquals30(plotName, (string)StringTable.DecodeText35560_74()))
-                                        hasGridlines = true;
-                                    else if (NodeAccessors.TextEquals31(plotName, (string)StringTable.DecodeText34038_70()))
-                                        hasMarkers = true;
-                                }
-                                else
-                                    hasBounds = true;
-                            }
-                            if (!ExtendedLookup)
-                            {
-                                string extendedPlotName = NodeAccessors.NameOf8(NodeAccessors.ResolveNode4(section));
-                                if (extendedPlotName != null)
-                                {
-                                    if (!NodeAccessors.TextEquals32(extendedPlotName, (string)StringTable.DecodeText37138_64()))
+                                    if (!NodeAccessors.TextEquals29(plotName, (string)StringTable.DecodeText36784_64()))
                                     {
-                                        if (NodeAccessors.TextEquals33(extendedPlotName, (string)StringTable.DecodeText31380_74()))
+                                        if (NodeAccessors.TextEquals30(plotName, (string)StringTable.DecodeText35560_74()))
                                             hasGridlines = true;
-                                        else if (NodeAccessors.TextEquals34(extendedPlotName, (string)StringTable.DecodeText29588_70()))
+                                        else if (NodeAccessors.TextEquals31(plotName, (string)StringTable.DecodeText34038_70()))
                                             hasMarkers = true;
                                     }
                                     else
                                         hasBounds = true;
                                 }
-                            }
-                            // The three kinds exclude one another. Bounds wins over gridlines, and
-                            // gridlines win over markers, if more than one flag is set.
-                            if (hasBounds)
-                            {
-                                chart.Plot.Bounds = new ImportModel.Definitions.Chart.CallSpec.PlotBounds();
-                                chart.Plot.Bounds.MinX = FindDouble(section, (string)StringTable.MinXKey());
-                                chart.Plot.Bounds.MinY = FindDouble(section, (string)StringTable.MinYKey());
-                                chart.Plot.Bounds.MaxX = FindDouble(section, (string)StringTable.MaxXKey());
-                                chart.Plot.Bounds.MaxY = FindDouble(section, (string)StringTable.MaxYKey());
-                                chart.Plot.Bounds.PadX = FindDouble(section, (string)StringTable.PadXKey());
-                                chart.Plot.Bounds.PadY = FindDouble(section, (string)StringTable.PadYKey());
-                                chart.Plot.Bounds.ScaleX = FindDouble(section, (string)StringTable.ScaleXKey());
-                                chart.Plot.Bounds.ScaleY = FindDouble(section, (string)StringTable.ScaleYKey());
-                                chart.Plot.Bounds.OffsetX = FindDouble(section, (string)StringTable.OffsetXKey());
-                                chart.Plot.Bounds.OffsetY = FindDouble(section, (string)StringTable.OffsetYKey());
-                                // The Left key is the same key that Markers.Weight uses further
-                                // down.
-                                chart.Plot.Bounds.Left = FindDouble(section, (string)StringTable.SegmentAt6Len2());
-                                // Label is read with the same key used for Meta.Value, Point.Value
-                                // and Line.Color.
-                                chart.Plot.Bounds.Label = FindString(section, (string)StringTable.SegmentAt876Len16());
-                                chart.Plot.Bounds.Right = FindDouble(section, (string)StringTable.RightKey());
-                                chart.Plot.Bounds.Top = FindDouble(section, (string)StringTable.TopKey());
-                                chart.Plot.Bounds.Bottom = FindDouble(section, (string)StringTable.BottomKey());
-                            }
-                            else if (hasGridlines)
-                            {
-                                chart.Plot.Gridlines = new ImportModel.Definitions.Chart.CallSpec.ExtendedSignature();
-                                chart.Plot.Gridlines.Major = FindInt(section, (string)StringTable.MajorKey());
-                                chart.Plot.Gridlines.Minor = FindInt(section, (string)StringTable.MinorKey());
-                                chart.Plot.Gridlines.Thickness = FindDouble(section, (string)StringTable.ThicknessKey());
-                                chart.Plot.Gridlines.Opacity = FindDouble(section, (string)StringTable.OpacityKey());
-                                chart.Plot.Gridlines.Dash = FindDouble(section, (string)StringTable.DashKey());
-                                chart.Plot.Gridlines.Offset = FindDouble(section, (string)StringTable.OffsetKey());
-                                chart.Plot.Gridlines.Spacing = FindDouble(section, (string)StringTable.SpacingKey());
-                                chart.Plot.Gridlines.Color = FindString(section, (string)StringTable.ColorKey());
-                                chart.Plot.Gridlines.Style = FindString(section, (string)StringTable.StyleKey());
-                                chart.Plot.Gridlines.Label = FindString(section, (string)StringTable.LabelKey());
-                                chart.Plot.Gridlines.Tag = FindString(section, (string)StringTable.TagKey());
-                            }
-                            else if (hasMarkers)
-                            {
-                                chart.Plot.Markers = new ImportModel.Definitions.Chart.CallSpec.ArgSignature();
-                                chart.Plot.Markers.X = FindInt(section, (string)StringTable.XKey());
-                                chart.Plot.Markers.Y = FindInt(section, (string)StringTable.YKey());
-                                chart.Plot.Markers.Size = FindDouble(section, (string)StringTable.SizeKey());
-                                chart.Plot.Markers.Angle = FindDouble(section, (string)StringTable.AngleKey());
-                                chart.Plot.Markers.Weight = FindDouble(section, (string)StringTable.SegmentAt6Len2());
-                                chart.Plot.Markers.Shape = FindString(section, (string)StringTable.SegmentAt876Len16());
-                                // Index and Group reuse the major and minor keys of the gridlines.
-                                chart.Plot.Markers.Index = FindInt(section, (string)StringTable.MajorKey());
-                                chart.Plot.Markers.Group = FindInt(section, (string)StringTable.MinorKey());
-                                chart.Plot.Markers.Radius = FindDouble(section, (string)StringTable.RadiusKey());
-                                chart.Plot.Markers.Opacity = FindDouble(section, (string)StringTable.MarkerOpacityKey());
+                                if (!ExtendedLookup)
+                                {
+                                    string extendedPlotName = NodeAccessors.NameOf8(NodeAccessors.ResolveNode4(section));
+                                    if (extendedPlotName != null)
+                                    {
+                                        if (!NodeAccessors.TextEquals32(extendedPlotName, (string)StringTable.DecodeText37138_64()))
+                                        {
+                                            if (NodeAccessors.TextEquals33(extendedPlotName, (string)StringTable.DecodeText31380_74()))
+                                                hasGridlines = true;
+                                            else if (NodeAccessors.TextEquals34(extendedPlotName, (string)StringTable.DecodeText29588_70()))
+                                                hasMarkers = true;
+                                        }
+                                        else
+                                            hasBounds = true;
+                                    }
+                                }
+                                // The three kinds exclude one another. Bounds wins over gridlines, and
+                                // gridlines win over markers, if more than one flag is set.
+                                if (hasBounds)
+                                {
+                                    chart.Plot.Bounds = new ImportModel.Definitions.Chart.CallSpec.PlotBounds();
+                                    chart.Plot.Bounds.MinX = FindDouble(section, (string)StringTable.MinXKey());
+                                    chart.Plot.Bounds.MinY = FindDouble(section, (string)StringTable.MinYKey());
+                                    chart.Plot.Bounds.MaxX = FindDouble(section, (string)StringTable.MaxXKey());
+                                    chart.Plot.Bounds.MaxY = FindDouble(section, (string)StringTable.MaxYKey());
+                                    chart.Plot.Bounds.PadX = FindDouble(section, (string)StringTable.PadXKey());
+                                    chart.Plot.Bounds.PadY = FindDouble(section, (string)StringTable.PadYKey());
+                                    chart.Plot.Bounds.ScaleX = FindDouble(section, (string)StringTable.ScaleXKey());
+                                    chart.Plot.Bounds.ScaleY = FindDouble(section, (string)StringTable.ScaleYKey());
+                                    chart.Plot.Bounds.OffsetX = FindDouble(section, (string)StringTable.OffsetXKey());
+                                    chart.Plot.Bounds.OffsetY = FindDouble(section, (string)StringTable.OffsetYKey());
+                                    // The Left key is the same key that Markers.Weight uses further
+                                    // down.
+                                    chart.Plot.Bounds.Left = FindDouble(section, (string)StringTable.SegmentAt6Len2());
+                                    // Label is read with the same key used for Meta.Value, Point.Value
+                                    // and Line.Color.
+                                    chart.Plot.Bounds.Label = FindString(section, (string)StringTable.SegmentAt876Len16());
+                                    chart.Plot.Bounds.Right = FindDouble(section, (string)StringTable.RightKey());
+                                    chart.Plot.Bounds.Top = FindDouble(section, (string)StringTable.TopKey());
+                                    chart.Plot.Bounds.Bottom = FindDouble(section, (string)StringTable.BottomKey());
+                                }
+                                else if (hasGridlines)
+                                {
+                                    chart.Plot.Gridlines = new ImportModel.Definitions.Chart.CallSpec.ExtendedSignature();
+                                    chart.Plot.Gridlines.Major = FindInt(section, (string)StringTable.MajorKey());
+                                    chart.Plot.Gridlines.Minor = FindInt(section, (string)StringTable.MinorKey());
+                                    chart.Plot.Gridlines.Thickness = FindDouble(section, (string)StringTable.ThicknessKey());
+                                    chart.Plot.Gridlines.Opacity = FindDouble(section, (string)StringTable.OpacityKey());
+                                    chart.Plot.Gridlines.Dash = FindDouble(section, (string)StringTable.DashKey());
+                                    chart.Plot.Gridlines.Offset = FindDouble(section, (string)StringTable.OffsetKey());
+                                    chart.Plot.Gridlines.Spacing = FindDouble(section, (string)StringTable.SpacingKey());
+                                    chart.Plot.Gridlines.Color = FindString(section, (string)StringTable.ColorKey());
+                                    chart.Plot.Gridlines.Style = FindString(section, (string)StringTable.StyleKey());
+                                    chart.Plot.Gridlines.Label = FindString(section, (string)StringTable.LabelKey());
+                                    chart.Plot.Gridlines.Tag = FindString(section, (string)StringTable.TagKey());
+                                }
+                                else if (hasMarkers)
+                                {
+                                    chart.Plot.Markers = new ImportModel.Definitions.Chart.CallSpec.ArgSignature();
+                                    chart.Plot.Markers.X = FindInt(section, (string)StringTable.XKey());
+                                    chart.Plot.Markers.Y = FindInt(section, (string)StringTable.YKey());
+                                    chart.Plot.Markers.Size = FindDouble(section, (string)StringTable.SizeKey());
+                                    chart.Plot.Markers.Angle = FindDouble(section, (string)StringTable.AngleKey());
+                                    chart.Plot.Markers.Weight = FindDouble(section, (string)StringTable.SegmentAt6Len2());
+                                    chart.Plot.Markers.Shape = FindString(section, (string)StringTable.SegmentAt876Len16());
+                                    // Index and Group reuse the major and minor keys of the gridlines.
+                                    chart.Plot.Markers.Index = FindInt(section, (string)StringTable.MajorKey());
+                                    chart.Plot.Markers.Group = FindInt(section, (string)StringTable.MinorKey());
+                                    chart.Plot.Markers.Radius = FindDouble(section, (string)StringTable.RadiusKey());
+                                    chart.Plot.Markers.Opacity = FindDouble(section, (string)StringTable.MarkerOpacityKey());
+                                }
                             }
                         }
                     }
