@@ -15,7 +15,6 @@ namespace XmlAccess
         internal static string DecodeText10500Len16() { return Segment(10500, 16); }
         internal static string DecodeText10852_42() { return Segment(10852, 42); }
         internal static string DecodeText11070_52() { return Segment(11070, 52); }
-        internal static string DecodeText11276_40() { return Segment(11276, 40); }
         internal static string DecodeText11368_112() { return Segment(11368, 112); }
         internal static string DecodeText11588_46() { return Segment(11588, 46); }
         internal static string DecodeText11634_54() { return Segment(11634, 54); }
@@ -87,7 +86,6 @@ namespace XmlAccess
         internal static string DecodeText22758_40() { return Segment(22758, 40); }
         internal static string DecodeText22910_50() { return Segment(22910, 50); }
         internal static string DecodeText22974_64() { return Segment(22974, 64); }
-        internal static string DecodeText2332_30() { return Segment(2332, 30); }
         internal static string DecodeText2392_36() { return Segment(2392, 36); }
         internal static string DecodeText24032_28() { return Segment(24032, 28); }
         internal static string DecodeText2428_2() { return Segment(2428, 2); }
@@ -117,7 +115,6 @@ namespace XmlAccess
         internal static string DecodeText28742_16() { return Segment(28742, 16); }
         internal static string DecodeText2878_42() { return Segment(2878, 42); }
         internal static string DecodeText28900_46() { return Segment(28900, 46); }
-        internal static string DecodeText29028_40() { return Segment(29028, 40); }
         internal static string DecodeText29176_58() { return Segment(29176, 58); }
         internal static string DecodeText29234_28() { return Segment(29234, 28); }
         internal static string DecodeText29270_34() { return Segment(29270, 34); }
@@ -223,7 +220,6 @@ namespace XmlAccess
         internal static string DecodeText650_20() { return Segment(650, 20); }
         internal static string DecodeText6594_64() { return Segment(6594, 64); }
         internal static string DecodeText6678_6() { return Segment(6678, 6); }
-        internal static string DecodeText6684_30() { return Segment(6684, 30); }
         internal static string DecodeText6734_76() { return Segment(6734, 76); }
         internal static string DecodeText7008_40() { return Segment(7008, 40); }
         internal static string DecodeText7122_56() { return Segment(7122, 56); }

@@ -121,17 +121,15 @@ namespace XmlAccess
                         {
                             if (!NodeAccessors.TextEquals7(sectionName, (string)StringTable.SeriesNodeName()))
                             {
-                                if (NodeAccessors.TextEquals8(sectionName, (string)StringTable.DecodeText6684_30()))
+                                if (NodeAccessors.TextEquals8(sectionName, (string)StringTable.DecodeText12326_42()))
                                     isLegend = true;
-                                else if (NodeAccessors.TextEquals9(sectionName, (string)StringTable.DecodeText11276_40()))
+                                else if (NodeAccessors.TextEquals9(sectionName, (string)StringTable.PlotNodeName()))
                                     isPlot = true;
                             }
                             else
                                 isSeries = true;
                         }
-                        // Same extended-name lookup as in the first pass. The legend and plot
-                        // strings used here differ from the ones used there, so a name can be
-                        // recognised in one pass and missed in the other.
+                        // Same extended-name lookup as in the first pass, with the same strings.
                         if (!ExtendedLookup)
                         {
                             string extendedSectionName = NodeAccessors.NameOf4(NodeAccessors.ResolveNode2(NodeAccessors.NodeAt17(NodeAccessors.ChildrenOf6(NodeAccessors.NodeAt16(records, recordIndex)), sectionIndex)));
@@ -139,9 +137,9 @@ namespace XmlAccess
                             {
                                 if (!NodeAccessors.TextEquals10(extendedSectionName, (string)StringTable.DecodeText10330_54()))
                                 {
-                                    if (NodeAccessors.TextEquals11(extendedSectionName, (string)StringTable.DecodeText2332_30()))
+                                    if (NodeAccessors.TextEquals11(extendedSectionName, (string)StringTable.DecodeText8942_42()))
                                         isLegend = true;
-                                    else if (NodeAccessors.TextEquals12(extendedSectionName, (string)StringTable.DecodeText29028_40()))
+                                    else if (NodeAccessors.TextEquals12(extendedSectionName, (string)StringTable.DecodeText29588_52()))
                                         isPlot = true;
                                 }
                                 else

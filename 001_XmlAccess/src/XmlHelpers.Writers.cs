@@ -978,7 +978,7 @@ namespace XmlAccess
                 }
                 if (item.Legend != null)
                 {
-                    XmlElement e54 = NodeAccessors.CreateXmlElement26(document, (string)StringTable.DecodeText6684_30());
+                    XmlElement e54 = NodeAccessors.CreateXmlElement26(document, (string)StringTable.DecodeText12326_42());
                     NodeAccessors.SetElementAttribute017(e54, (string)StringTable.OrderKey(), item.Legend.Order.ToString());
                     NodeAccessors.SetElementAttribute018(e54, (string)StringTable.WeightKey(), item.Legend.Weight.ToString());
                     NodeAccessors.SetElementAttribute019(e54, (string)StringTable.SegmentAt12940Len30(), item.Legend.Title);
@@ -987,7 +987,7 @@ namespace XmlAccess
                 }
                 if (item.Plot != null)
                 {
-                    XmlElement e63 = NodeAccessors.CreateXmlElement27(document, (string)StringTable.DecodeText11276_40());
+                    XmlElement e63 = NodeAccessors.CreateXmlElement27(document, (string)StringTable.PlotNodeName());
                     NodeAccessors.SetElementAttribute021(e63, (string)StringTable.WeightKey(), item.Plot.Scale.ToString());
                     if (item.Plot.Bounds != null)
                     {
