@@ -73,7 +73,7 @@ namespace RALNEVANExporterARCHICAD_Dialog
         /// <param name="e"></param>
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            SaveResult(result);
+            SaveResult();
         }
         #endregion
 
@@ -81,7 +81,7 @@ namespace RALNEVANExporterARCHICAD_Dialog
         /// <summary>
         /// 結果と入力値をレジストリへ書き込む
         /// </summary>
-        private void SaveResult(int result)
+        private void SaveResult()
         {
             Common.SetRegValue(result,
                 tbFilePath.Text,
