@@ -1576,17 +1576,53 @@ namespace XmlAccess
             this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
         }
 
-        /// <summary>Writes Context.Content.Stamps; its names are hidden, as for its reader ImportEntries.</summary>
-        private void WriteFloorAttribute09(XmlDocument doc, XmlElement parent) { throw new InvalidOperationException(HiddenNames); }
+        /// <summary>
+        /// Writes Context.Content.Stamps; its names are hidden, as for its reader ImportEntries, so it
+        /// throws where there is one to write.
+        /// </summary>
+        private void WriteFloorAttribute09(XmlDocument doc, XmlElement parent)
+        {
+            if (Context.Content.Stamps != null && Context.Content.Stamps.Count > 0)
+            {
+                throw new InvalidOperationException(HiddenNames);
+            }
+        }
 
-        /// <summary>Writes Context.Content.Seals; its names are hidden, as for its reader ImportDocument5.</summary>
-        private void WriteFloorAttribute10(XmlDocument doc, XmlElement parent) { throw new InvalidOperationException(HiddenNames); }
+        /// <summary>
+        /// Writes Context.Content.Seals; its names are hidden, as for its reader ImportDocument5, so it
+        /// throws where there is one to write.
+        /// </summary>
+        private void WriteFloorAttribute10(XmlDocument doc, XmlElement parent)
+        {
+            if (Context.Content.Seals != null && Context.Content.Seals.Count > 0)
+            {
+                throw new InvalidOperationException(HiddenNames);
+            }
+        }
 
-        /// <summary>Writes Context.Content.Markers; its names are hidden, as for its reader ProcessDocument.</summary>
-        private void WriteFloorAttribute11(XmlDocument doc, XmlElement parent) { throw new InvalidOperationException(HiddenNames); }
+        /// <summary>
+        /// Writes Context.Content.Markers; its names are hidden, as for its reader ProcessDocument, so it
+        /// throws where there is one to write.
+        /// </summary>
+        private void WriteFloorAttribute11(XmlDocument doc, XmlElement parent)
+        {
+            if (Context.Content.Markers != null && Context.Content.Markers.Count > 0)
+            {
+                throw new InvalidOperationException(HiddenNames);
+            }
+        }
 
-        /// <summary>Writes Context.Content.Pins; its names are hidden, as for its reader LoadDocument.</summary>
-        private void WriteFloorAttribute12(XmlDocument doc, XmlElement parent) { throw new InvalidOperationException(HiddenNames); }
+        /// <summary>
+        /// Writes Context.Content.Pins; its names are hidden, as for its reader LoadDocument, so it
+        /// throws where there is one to write.
+        /// </summary>
+        private void WriteFloorAttribute12(XmlDocument doc, XmlElement parent)
+        {
+            if (Context.Content.Pins != null && Context.Content.Pins.Count > 0)
+            {
+                throw new InvalidOperationException(HiddenNames);
+            }
+        }
 
         /// <summary>Writes what ImportItems reads.</summary>
         private void WriteFloorAttribute13(XmlDocument doc, XmlElement parent)
@@ -1717,8 +1753,17 @@ namespace XmlAccess
             this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
         }
 
-        /// <summary>Writes Context.Content.Stripes and Spans; its names are hidden, as for its reader ImportDocument6.</summary>
-        private void WriteFloorAttribute14(XmlDocument doc, XmlElement parent) { throw new InvalidOperationException(HiddenNames); }
+        /// <summary>
+        /// Writes Context.Content.Stripes and Spans; its names are hidden, as for its reader ImportDocument6, so it
+        /// throws where there is one to write.
+        /// </summary>
+        private void WriteFloorAttribute14(XmlDocument doc, XmlElement parent)
+        {
+            if ((Context.Content.Stripes != null && Context.Content.Stripes.Count > 0) || (Context.Content.Spans != null && Context.Content.Spans.Count > 0))
+            {
+                throw new InvalidOperationException(HiddenNames);
+            }
+        }
 
         /// <summary>Writes what ImportDocument8 reads.</summary>
         private void WriteFloorAttribute15(XmlDocument doc, XmlElement parent)

@@ -271,6 +271,19 @@ namespace Importer.Tests
         }
 
         [Fact]
+        public void WritersOfHiddenSectionsThrowOnlyWhereThereIsOneToWrite()
+        {
+            XmlHelpers model = NewModel();
+            foreach (string writer in new[] { "WriteFloorAttribute09", "WriteFloorAttribute10", "WriteFloorAttribute11", "WriteFloorAttribute12", "WriteFloorAttribute14" })
+            {
+                Call(model, writer, null, null);
+            }
+
+            model.Context.Content.Spans = new List<XmlHelpers.Catalog.Section2.Product> { new XmlHelpers.Catalog.Section2.Product() };
+            Assert.Throws<InvalidOperationException>(() => Call(model, "WriteFloorAttribute14", null, null));
+        }
+
+        [Fact]
         public void TheProgramStopsAtItsFirstHiddenName()
         {
             // Main opens the form, whose constructor reads the stored path under the settings
