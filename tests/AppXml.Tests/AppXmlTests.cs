@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Runtime.Serialization;
+using System.Xml;
 using App.Xml;
 using Xunit;
 using Body = App.Xml.XmlHelpers.Model2.Catalog.Body;
@@ -83,12 +85,6 @@ namespace AppXml.Tests
             Assert.Equal(new[] { 1.0, 2.0, 3.0 }, rows.ConvertAll(r => r.Height).ToArray());
         }
     }
-}
-
-namespace AppXml.Tests
-{
-    using System.Runtime.Serialization;
-    using System.Xml;
 
     /// <summary>
     /// The lookup helpers every reader uses, run on an instance made without the constructor
