@@ -80,6 +80,22 @@ namespace XmlAccess
       return part;
     }
 
+    /// <summary>
+    /// A segment from start to end in the XY plane.
+    /// </summary>
+    private Segment2 CreateSegment(string name, Point3 start, Point3 end, Dictionary<string, ModelTypes.ProfileRecord> records, Dictionary<string, ModelTypes.ProfileEntry> entries)
+    {
+      var segment = new Segment2();
+      segment.Name = name;
+      segment.StartX = start.X;
+      segment.StartY = start.Y;
+      segment.EndX = end.X;
+      segment.EndY = end.Y;
+      segment.Records = records;
+      segment.Entries = entries;
+      return segment;
+    }
+
     private bool LoadSections()
     {
       return LoadParts(sectionFile, (page, name, start, end, records, entries) => AddElementA(CreateDetail(name, start, end, records, entries), page, name));
@@ -122,14 +138,7 @@ namespace XmlAccess
     {
       return LoadParts(concreteFile, (page, name, start, end, records, entries) =>
       {
-        var segment = new Segment2();
-        segment.Name = name;
-        segment.StartX = start.X;
-        segment.StartY = start.Y;
-        segment.EndX = end.X;
-        segment.EndY = end.Y;
-        segment.Records = records;
-        segment.Entries = entries;
+        var segment = CreateSegment(name, start, end, records, entries);
         if (TryGetShape(page, out var width, out var height, out var depth, out var offset, out var kind, start.X, start.Y))
         {
           segment.Variant = kind;
@@ -145,14 +154,7 @@ namespace XmlAccess
     {
       return LoadParts(ditchFile, (page, name, start, end, records, entries) =>
       {
-        var segment = new Segment2();
-        segment.Name = name;
-        segment.StartX = start.X;
-        segment.StartY = start.Y;
-        segment.EndX = end.X;
-        segment.EndY = end.Y;
-        segment.Records = records;
-        segment.Entries = entries;
+        var segment = CreateSegment(name, start, end, records, entries);
         segment.Variant = ParseShapeKind(name);
         AddSegment(segment, page, name);
       });
