@@ -7,8 +7,8 @@ namespace XmlAccess
 {
   internal partial class UpdateManager
   {
-    // The part files of the host have the layout of the marker file: one header line, a count
-    // line, then per part three lines: "level,name,x1,y1,z1,x2,y2,z2", the profile records text
+    // The part files of the host start like the marker file: one header line, then a count
+    // line. Then per part three lines: "level,name,x1,y1,z1,x2,y2,z2", the profile records text
     // (see ParseProfileRecords) and the profile entries text (see ParseProfileEntries).
 
     /// <summary>
