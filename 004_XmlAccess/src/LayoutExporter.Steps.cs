@@ -52,7 +52,7 @@ namespace XmlAccess
 		}
 
 		/// <summary>
-		/// Writes the floors to floorPath: one record per note, in list order, with its index, its
+		/// Writes the stories to floorPath: one record per note, in list order, with its index, its
 		/// height (Scale) and its comment.
 		/// </summary>
 		private void lv(XmlHelpers c)
@@ -170,8 +170,8 @@ namespace XmlAccess
 		/// <summary>
 		/// Writes the columns to outputPath3 and the beams to outputPath4. A column stands on its
 		/// line from its base height to its width; a beam runs between its two lines from the base
-		/// height of the first, in their plan direction. The section comes from the element's name
-		/// through lr.
+		/// height of the first, in their plan direction. A column's name and height come from its
+		/// floor type (Paragraphs) or column type (Images); the section comes from the name through lr.
 		/// </summary>
 		private void lx(XmlHelpers c)
 		{
@@ -188,12 +188,27 @@ namespace XmlAccess
 			for (int index = 0; index < c.Context.Layout.GridStyles.Count; index++)
 			{
 				XmlHelpers.Catalog.ExtendedData.GridStyle style = c.Context.Layout.GridStyles[index];
-				if (!columnTypeIndex.ContainsKey(style.GridOrder))
+				// The section is a floor type or a column type, as ExportFoundations takes a zone or
+				// a ceiling: the two lists read their name and height from the same attributes.
+				string name;
+				double rise;
+				if (floorTypeIndex.ContainsKey(style.GridOrder))
+				{
+					XmlHelpers.Catalog.Section2.Entry floor = c.Context.Content.Paragraphs[floorTypeIndex[style.GridOrder]];
+					name = floor.Text;
+					rise = floor.Bottom;
+				}
+				else if (columnTypeIndex.ContainsKey(style.GridOrder))
+				{
+					XmlHelpers.Catalog.Section2.Image2 column = c.Context.Content.Images[columnTypeIndex[style.GridOrder]];
+					name = column.Name;
+					rise = column.Height;
+				}
+				else
 				{
 					continue;
 				}
 
-				XmlHelpers.Catalog.Section2.Image2 column = c.Context.Content.Images[columnTypeIndex[style.GridOrder]];
 				List<n> attributes = new List<n>();
 
 				GetLine(c, style.GridCount, ref x, ref y, ref z);
@@ -205,11 +220,11 @@ namespace XmlAccess
 				}
 				FindNote(c, z, style.GridCount, ref noteIndex, ref noteHeight);
 
-				lr(c, column.Name, LabelKind.Short, ref shape, ref text, ref value1, ref value2, ref value3, ref value4, ref value5, ref value6, false);
-				lr(c, ref attributes, null, shape, column.Height, style.GridWeight);
+				lr(c, name, LabelKind.Short, ref shape, ref text, ref value1, ref value2, ref value3, ref value4, ref value5, ref value6, false);
+				lr(c, ref attributes, null, shape, rise, style.GridWeight);
 
 				Helpers.WriteLine20(writer, (string)StringTable.GetText149());
-				Helpers.WriteLine21(writer, Helpers.FormatThree7((string)StringTable.GetText150(), column.Name, noteIndex, HiddenMemberType()));
+				Helpers.WriteLine21(writer, Helpers.FormatThree7((string)StringTable.GetText150(), name, noteIndex, HiddenMemberType()));
 				Helpers.WriteLine22(writer, Helpers.FormatArray16((string)StringTable.GetText189(), new object[] { text, RoundTo(x, 3), RoundTo(y, 3), value1, RoundTo(z - noteHeight, 3), value2 }));
 				Helpers.WriteLine23(writer, WriteAttributes(attributes, byteEncoding));
 			}
@@ -276,12 +291,12 @@ namespace XmlAccess
 			Helpers.WriteLine46(writer, Helpers.FormatOne8((string)StringTable.DecodeAt6046Len8(), c.Context.Layout.PanelStyles.Count));
 			foreach (XmlHelpers.Catalog.ExtendedData.PanelStyle style in c.Context.Layout.PanelStyles)
 			{
-				if (!railingTypeIndex.ContainsKey(style.PanelOrder))
+				if (!railingTypeIndex.ContainsKey(style.PanelKind))
 				{
 					continue;
 				}
 
-				XmlHelpers.Catalog.Section2.ImportRecord panel = c.Context.Content.Panels[railingTypeIndex[style.PanelOrder]];
+				XmlHelpers.Catalog.Section2.ImportRecord panel = c.Context.Content.Panels[railingTypeIndex[style.PanelKind]];
 				List<n> attributes = new List<n>();
 
 				// A panel has no rise and no weight of its own.
@@ -335,14 +350,14 @@ namespace XmlAccess
 			Helpers.WriteLine48(writer, Helpers.FormatOne9((string)StringTable.DecodeAt6046Len8(), c.Context.Layout.LineStyles.Count));
 			foreach (XmlHelpers.Catalog.ExtendedData.LineStyle style in c.Context.Layout.LineStyles)
 			{
-				if (!fenceTypeIndex.ContainsKey(style.LineOrder))
+				if (!fenceTypeIndex.ContainsKey(style.LineStyleKind))
 				{
 					continue;
 				}
 
-				XmlHelpers.Catalog.Section2.Band fence = c.Context.Content.Bands[fenceTypeIndex[style.LineOrder]];
+				XmlHelpers.Catalog.Section2.Band fence = c.Context.Content.Bands[fenceTypeIndex[style.LineStyleKind]];
 				Segment[] segments = new Segment[0];
-				CollectSegments(c, style.LineOrder, ref segments);
+				CollectSegments(c, style.LineStyleKind, ref segments);
 
 				GetLine(c, style.LineCount, ref x, ref y, ref z);
 				FindNote(c, z, style.LineCount, ref noteIndex, ref noteHeight);
