@@ -132,7 +132,8 @@ namespace XmlAccess
     }
 
     /// <summary>
-    /// Concrete members become segments; their kind and size come from the level (TryGetShape).
+    /// Concrete members become segments; when their level exists (TryGetShape), their kind is set
+    /// to the enum value 2. No size is taken.
     /// </summary>
     private bool LoadConcreteSizes()
     {

@@ -1055,8 +1055,9 @@ namespace XmlAccess
           key.Close();
         }
         // The path comes from the registry value as read, and it is used without checking that it
-        // exists. Any failure makes the method return false.
-        SettingsReader.CurrentReportSettings.Export2(path, null, StringTable.DecodeText18210_18());
+        // exists. Any failure, thrown or returned by Export2 as an error text, makes the method
+        // return false.
+        if (SettingsReader.CurrentReportSettings.Export2(path, null, StringTable.DecodeText18210_18()) != "") { return false; }
       }
       catch
       {

@@ -36,6 +36,8 @@ namespace AppXml.Example
             PrintCounts("Model", helpers.Model);
             PrintCounts("Model.Structure", helpers.Model.Structure);
             PrintCounts("Model.Extras", helpers.Model.Extras);
+            PrintCounts("Model.Totals", helpers.Model.Totals);
+            PrintCounts("Model.Drawing", helpers.Model.Drawing);
             return error == "" ? 0 : 1;
         }
 

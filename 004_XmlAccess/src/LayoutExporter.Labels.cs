@@ -12,12 +12,12 @@ namespace XmlAccess
 		/// Reads a section text such as a shape name followed by its sizes. The shape is the
 		/// longest shape text the text starts with; the kinds that share the text of
 		/// GetShapeKindText's last branch have no text of their own and are not matched. The sizes
-		/// are the numbers after it (digits with their decimals), in order, up to six; anything
-		/// else separates them and a name without them gives 0. text receives the label of the
-		/// kind followed by the shape's group text. With swap set, the first two sizes are
-		/// exchanged (width and height of a beam).
+		/// are the numbers after it (digits of any script, full-width too, read by their value,
+		/// with their decimals), in order, up to six; anything else separates them and a name
+		/// without them gives 0. text receives the label of the kind followed by the shape's group
+		/// text.
 		/// </summary>
-		private void lr(XmlHelpers c, string d, LabelKind e, ref ShapeKind f, ref string g, ref double h, ref double i, ref double j, ref double k, ref double l, ref double m, bool swap)
+		private void lr(XmlHelpers c, string d, LabelKind e, ref ShapeKind f, ref string g, ref double h, ref double i, ref double j, ref double k, ref double l, ref double m)
 		{
 			f = ShapeKind.Unspecified;
 			int matched = 0;
@@ -37,9 +37,9 @@ namespace XmlAccess
 			string number = "";
 			foreach (char ch in d.Substring(matched) + " ")
 			{
-				if ((ch >= '0' && ch <= '9') || (ch == '.' && Helpers.TextDiffers3(number, "")))
+				if (char.IsDigit(ch) || (ch == '.' && Helpers.TextDiffers3(number, "")))
 				{
-					number += ch;
+					number += ch == '.' ? "." : char.GetNumericValue(ch).ToString(CultureInfo.InvariantCulture);
 				}
 				else if (Helpers.TextDiffers4(number, ""))
 				{
@@ -49,13 +49,6 @@ namespace XmlAccess
 					}
 					number = "";
 				}
-			}
-
-			if (swap)
-			{
-				double first = sizes[0];
-				sizes[0] = sizes[1];
-				sizes[1] = first;
 			}
 
 			g = Helpers.JoinText18(GetLabelKindText(e), GetShapeGroupText(f));

@@ -220,7 +220,7 @@ namespace XmlAccess
 				}
 				FindNote(c, z, style.GridCount, ref noteIndex, ref noteHeight);
 
-				lr(c, name, LabelKind.Short, ref shape, ref text, ref value1, ref value2, ref value3, ref value4, ref value5, ref value6, false);
+				lr(c, name, LabelKind.Short, ref shape, ref text, ref value1, ref value2, ref value3, ref value4, ref value5, ref value6);
 				lr(c, ref attributes, null, shape, rise, style.GridWeight);
 
 				Helpers.WriteLine20(writer, (string)StringTable.GetText149());
@@ -259,7 +259,7 @@ namespace XmlAccess
 				GetDistanceAndAngle(x, y, endX, endY, ref distance, ref angle);
 				FindNote(c, Helpers.MinValue3(z, endZ), style.RowSpan, ref noteIndex, ref noteHeight);
 
-				lr(c, beam.Title, LabelKind.Long, ref shape, ref text, ref value1, ref value2, ref value3, ref value4, ref value5, ref value6, true);
+				lr(c, beam.Title, LabelKind.Long, ref shape, ref text, ref value1, ref value2, ref value3, ref value4, ref value5, ref value6);
 				lr(c, ref attributes, null, shape, endZ - z, style.RowWeight);
 
 				Helpers.WriteLine27(writer, (string)StringTable.GetText149());
@@ -300,7 +300,7 @@ namespace XmlAccess
 				List<n> attributes = new List<n>();
 
 				// A panel has no rise and no weight of its own.
-				lr(c, panel.Name, LabelKind.Plain, ref shape, ref text, ref value1, ref value2, ref value3, ref value4, ref value5, ref value6, false);
+				lr(c, panel.Name, LabelKind.Plain, ref shape, ref text, ref value1, ref value2, ref value3, ref value4, ref value5, ref value6);
 				lr(c, ref attributes, null, shape, 0, 0);
 				if (panel.Items != null)
 				{

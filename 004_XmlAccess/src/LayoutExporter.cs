@@ -1082,7 +1082,7 @@ namespace XmlAccess
 
 							name = record.Title;
 
-							lr(c, record.Notes[0].Heading, LabelKind.Medium, ref shape, ref text, ref value1, ref value2, ref value3, ref value4, ref value5, ref value6, false);
+							lr(c, record.Notes[0].Heading, LabelKind.Medium, ref shape, ref text, ref value1, ref value2, ref value3, ref value4, ref value5, ref value6);
 
 							// Several shape kinds share a label. A shape not listed here leaves
 							// the label empty.

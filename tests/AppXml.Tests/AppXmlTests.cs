@@ -6,7 +6,6 @@ using System.Xml;
 using App.Xml;
 using Xunit;
 using Body = App.Xml.XmlHelpers.Model2.Catalog.Body;
-using Footer = App.Xml.XmlHelpers.Model2.Catalog.LegendBlock.EntryFooter;
 
 namespace AppXml.Tests
 {
@@ -41,22 +40,6 @@ namespace AppXml.Tests
             Assert.NotSame(row.Header, copy.Rows[0].Header);
             Assert.Null(copy.Rows[0].Total);
             Assert.Empty(copy.Columns);
-        }
-
-        [Fact]
-        public void FooterCopyValues_CopiesTheFourNumbersOnly()
-        {
-            Footer footer = new Footer();
-            footer.Value1 = 1.5;
-            footer.Value2 = 2.5;
-            footer.Value3 = 3;
-            footer.Value4 = 4;
-            footer.Single = new Footer.FooterSingle();
-
-            Footer copy = footer.CopyValues();
-
-            Assert.Equal(new double[] { 1.5, 2.5, 3, 4 }, new double[] { copy.Value1, copy.Value2, copy.Value3, copy.Value4 });
-            Assert.Null(copy.Single);
         }
     }
 

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -41,6 +42,7 @@ namespace ExportDialog.Tests
                     Assert.False(form.Visible);
                 }
 
+                Common.CopyFiles(); // A start again keeps the edited copy.
                 string text = File.ReadAllText(HostState.SettingPath, Encoding.GetEncoding("shift_jis"));
                 Assert.Contains("H形鋼,H形鋼,H,SH\r\n", text);
                 Common.ReadIniFile();
@@ -124,31 +126,32 @@ namespace ExportDialog.Tests
         }
 
         [Fact]
-        public void Main_dialog_hands_the_choices_over_through_the_registry()
+        public void Start_hands_the_dialog_choices_over_through_the_registry_and_rereads_edited_settings()
         {
             using (new HostState())
             {
-                string defaultPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal) + @"\新しいファイル.csv";
-                Assert.Equal(defaultPath, Common.GetRegValue());
-                Common.ReadIniFile();
                 HostState.PlaceAttribute();
-                Assert.True(Common.ReadCSV_Att());
-
-                using (var form = new MainForm())
+                Action start = () => typeof(Common).Assembly.EntryPoint.Invoke(null, null);
+                HostState.RunOnForms(start, nameof(MainForm), form =>
                 {
-                    form.Show();
+                    string defaultPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal) + @"\新しいファイル.csv";
                     Assert.Equal(defaultPath, form.Controls["tbFilePath"].Text);
+                    HostState.RunOnForms(Button(form, "btSetting").PerformClick, nameof(SettingForm), setting =>
+                    {
+                        Grid(setting).Rows[12].Cells[0].Value = "RC,SRC";
+                        Assert.Empty(HostState.ClickClosingMessageBoxes(Button(setting, "btOK")));
+                    });
+                    Assert.Equal(new[] { "RC", "SRC" }, Common.ConvertSetting.ProfileStringRC);
                     form.Controls["tbFilePath"].Text = "/tmp/out/model.xml";
                     form.Controls["tbFilePath_Log"].Text = "/tmp/out/model.log";
                     ((CheckBox)form.Controls["cbSectionConvertAuto"]).Checked = true;
                     ((CheckBox)form.Controls["cbUseUserOriginPoint"]).Checked = true;
                     ((NumericUpDown)form.Controls["nudVersion"]).Value = 3;
                     Button(form, "btOK").PerformClick();
-                    Assert.False(form.Visible);
-                }
+                });
                 using (RegistryKey key = HostState.OpenKey())
                 {
-                    Assert.Equal(1, key.GetValue("Result"));
+                    Assert.Equal(1, key?.GetValue("Result"));
                     Assert.Equal("/tmp/out/model.xml", key.GetValue("FilePath"));
                     Assert.Equal("/tmp/out/model.log", key.GetValue("FilePath_Log"));
                     Assert.Equal(1, key.GetValue("IsSECTION_CONVERT_MODE_Auto"));
@@ -157,13 +160,11 @@ namespace ExportDialog.Tests
                     Assert.Equal((0, 3), ((int)key.GetValue("IndexBottom"), (int)key.GetValue("IndexTop")));
                 }
 
-                using (var form = new MainForm())
+                HostState.RunOnForms(start, nameof(MainForm), form =>
                 {
-                    form.Show();
                     Assert.Equal("/tmp/out/model.xml", form.Controls["tbFilePath"].Text);
                     Button(form, "btCancel").PerformClick();
-                    Assert.False(form.Visible);
-                }
+                });
                 using (RegistryKey key = HostState.OpenKey())
                 {
                     Assert.Equal(0, key.GetValue("Result"));

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using RALNEVANExporterARCHICAD_Dialog;
@@ -63,14 +64,29 @@ namespace ExportDialog.Tests
         internal static List<string> RunClosingForms(Action action, string typeName)
         {
             var captions = new List<string>();
+            RunOnForms(action, typeName, f => captions.Add(f.Text));
+            return captions;
+        }
+
+        /// <summary>
+        /// Runs the action and, from a timer inside the message loop it runs, hands every form of
+        /// the named type that it opens to onForm (which may press its buttons), then closes the
+        /// form if still open, so that a wrong start fails instead of hanging. Rethrows what onForm threw.
+        /// </summary>
+        internal static void RunOnForms(Action action, string typeName, Action<Form> onForm)
+        {
+            ExceptionDispatchInfo error = null;
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
+                timer.Stop(); // A dialog onForm opens runs its own loop, where this must not tick.
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == typeName).ToList())
                 {
-                    captions.Add(f.Text);
-                    f.Close();
+                    try { onForm(f); }
+                    catch (Exception x) { error = error ?? ExceptionDispatchInfo.Capture(x); }
+                    if (f.Visible) f.Close();
                 }
+                timer.Start();
             };
             timer.Start();
             try
@@ -81,7 +97,7 @@ namespace ExportDialog.Tests
             {
                 timer.Dispose();
             }
-            return captions;
+            error?.Throw();
         }
 
         public void Dispose()

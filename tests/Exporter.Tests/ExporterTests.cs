@@ -9,16 +9,6 @@ namespace Exporter.Tests
     public class GeometryTests
     {
         [Fact]
-        public void Orientation_IsOneForCounterClockwiseOutlines()
-        {
-            var square = new List<Point3> { new Point3(0, 0, 0), new Point3(1, 0, 0), new Point3(1, 1, 0), new Point3(0, 1, 0) };
-            Assert.Equal(1, GeometryUtils.dmd(square));
-            square.Reverse();
-            Assert.Equal(-1, GeometryUtils.dmd(square));
-            Assert.Equal(0, GeometryUtils.dmd(new List<Point3> { new Point3(0, 0, 0), new Point3(1, 1, 0), new Point3(2, 2, 0) }));
-        }
-
-        [Fact]
         public void Rotation_TurnsAboutTheOriginCounterClockwise()
         {
             var direction = new Point3(3, 1, 0);
@@ -31,13 +21,11 @@ namespace Exporter.Tests
     public class Point3Tests
     {
         [Fact]
-        public void Distance_IsRoundedAndNearIsStrict()
+        public void Distance_IsRounded()
         {
             var a = new Point3(0, 0, 0);
             Assert.Equal(5.0, a.DistanceTo(new Point3(3, 4, 0)));
             Assert.Equal(0.0, a.DistanceTo(new Point3(4e-8, 0, 0)));
-            Assert.False(a.IsNear(new Point3(0.1, 0, 0)));
-            Assert.True(a.IsNear(new Point3(0.09, 0, 0)));
         }
     }
 

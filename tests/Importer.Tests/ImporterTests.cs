@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization;
@@ -234,18 +235,26 @@ namespace Importer.Tests
         [Fact]
         public void ReadStringValueReadsOnlyAnExactNameAndGivesEmptyOtherwise()
         {
+            // Mono makes its registry store on first use; the folders it makes here are removed.
+            string store = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), ".mono");
+            string[] newFolders = new[] { store, Path.Combine(store, "registry"), Path.Combine(store, "registry", "CurrentUser"), Path.Combine(store, "registry", "CurrentUser", "software") }.Where(d => !Directory.Exists(d)).ToArray();
             string keyPath = "Software\\ImporterTests-" + Guid.NewGuid().ToString("N");
             RegistryKey key = Registry.CurrentUser.CreateSubKey(keyPath);
             try
             {
                 key.SetValue("FilePath", "C:\\model.xml", RegistryValueKind.String);
                 Assert.Equal("C:\\model.xml", ImporterConfig.ReadStringValue(key, "FilePath"));
+                Assert.Equal("", ImporterConfig.ReadStringValue(key, "filepath"));
                 Assert.Equal("", ImporterConfig.ReadStringValue(key, "Missing"));
             }
             finally
             {
                 key.Close();
                 Registry.CurrentUser.DeleteSubKeyTree(keyPath);
+                foreach (string d in newFolders.Reverse())
+                {
+                    if (Directory.Exists(d) && !Directory.EnumerateFileSystemEntries(d).Any()) Directory.Delete(d);
+                }
             }
         }
 
@@ -287,11 +296,25 @@ namespace Importer.Tests
         public void TheProgramStopsAtItsFirstHiddenName()
         {
             // Main opens the form, whose constructor reads the stored path under the settings
-            // key: the key's name is hidden, so no window opens and nothing is written.
-            p form = null;
-            Exception stop = Record.Exception(() => form = new p());
-            form?.Dispose();
+            // key: the key's name is hidden, so no window opens and nothing is written. A window
+            // that opens all the same is closed from the message loop and fails the test.
+            var opened = new List<string>();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) => Application.OpenForms.Cast<Form>().ToList().ForEach(f => { opened.Add(f.Text); f.Dispose(); });
+            timer.Start();
+            Exception stop;
+            try
+            {
+                stop = Record.Exception(() => typeof(p).Assembly.EntryPoint.Invoke(null, null))?.InnerException;
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+            Assert.Empty(opened);
             Assert.IsType<InvalidOperationException>(stop);
+            Assert.Contains("hidden", stop.Message);
+            Assert.Contains(typeof(p).FullName + "..ctor", stop.StackTrace);
 
             // OK imports through Execute, whose first statement names the hidden work folder.
             Assert.Throws<InvalidOperationException>(() => NewExporter().Execute("model.xml"));
