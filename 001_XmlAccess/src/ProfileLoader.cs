@@ -99,7 +99,7 @@ namespace XmlAccess
 
                 case ModelTypes.ShapeKind.ShapeKindValue9:
 
-                    ResolveLipChannelSection(kind, name, typeIndex, section, true);
+                    typeIndex = ResolveLipChannelSection(kind, name, typeIndex, section, true);
                     return;
 
                 case ModelTypes.ShapeKind.ShapeKindValue25:
@@ -197,19 +197,19 @@ namespace XmlAccess
                     part.ys.Add(value * 1000d);
                 }
 
-                // Outline values start at index 6 plus count times 2. With count 4, outline is
-                // read from fields 14 to 17.
-                double.TryParse(fields[6 + count * 2], out first);
-                double.TryParse(fields[7 + count * 2], out second);
-                double.TryParse(fields[8 + count * 2], out third);
-                double.TryParse(fields[9 + count * 2], out fourth);
+                // Outline values start at index 6 plus count. With count 4, outline is
+                // read from fields 10 to 13.
+                double.TryParse(fields[6 + count], out first);
+                double.TryParse(fields[7 + count], out second);
+                double.TryParse(fields[8 + count], out third);
+                double.TryParse(fields[9 + count], out fourth);
                 part.SetOutline(first, second, third, fourth);
 
-                // Bounds follow the outline. With count 4, they come from fields 18 to 21.
-                double.TryParse(fields[10 + count * 2], out first);
-                double.TryParse(fields[11 + count * 2], out second);
-                double.TryParse(fields[12 + count * 2], out third);
-                double.TryParse(fields[13 + count * 2], out fourth);
+                // Bounds follow the outline. With count 4, they come from fields 14 to 17.
+                double.TryParse(fields[10 + count], out first);
+                double.TryParse(fields[11 + count], out second);
+                double.TryParse(fields[12 + count], out third);
+                double.TryParse(fields[13 + count], out fourth);
                 part.SetBounds(first, second, third, fourth);
 
                 // Entries are keyed by quantity; a repeated quantity replaces the earlier part in
