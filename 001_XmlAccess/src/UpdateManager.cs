@@ -155,6 +155,7 @@ namespace XmlAccess
           if (File.Exists(roundTubeFile)) { File.Delete(roundTubeFile); }
           if (File.Exists(boxTubeFile)) { File.Delete(boxTubeFile); }
           if (File.Exists(ditchFile)) { File.Delete(ditchFile); }
+          if (File.Exists(markerFile)) { File.Delete(markerFile); }
         }
       }
       catch
