@@ -240,7 +240,7 @@ namespace XmlAccess {
                                     }
                                 }
                                 if (!ExtendedLookup) {
-                                    string altListName = NodeAccessors.TransformText5(NodeAccessors.NodeName10(NodeAccessors.NodeItem29(NodeAccessors.ChildNodes12(NodeAccessors.NodeItem28(nodes, rowIndex)), partIndex)));
+                                    string altListName = NodeAccessors.TransformText5(NodeAccessors.NodeName10(NodeAccessors.NodeItem29(parts, listIndex)));
                                     if (altListName != null) {
                                         if (NodeAccessors.TextEquals24(altListName, (string)StringTable.DecodeText22910_50())) {
                                             isItemsA = true;
@@ -285,7 +285,7 @@ namespace XmlAccess {
                                     }
                                 }
                                 if (!ExtendedLookup) {
-                                    string altEntryName = NodeAccessors.TransformText6(NodeAccessors.NodeName12(NodeAccessors.NodeItem32(NodeAccessors.ChildNodes13(NodeAccessors.NodeItem31(nodes, rowIndex)), partIndex)));
+                                    string altEntryName = NodeAccessors.TransformText6(NodeAccessors.NodeName12(NodeAccessors.NodeItem32(parts, entryIndex)));
                                     if (altEntryName != null) {
                                         if (NodeAccessors.TextEquals30(altEntryName, (string)StringTable.DecodeText22910_50())) {
                                             isEntryA = true;
