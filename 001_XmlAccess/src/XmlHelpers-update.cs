@@ -198,10 +198,9 @@ namespace XmlAccess
 										item.Summary.Rows = new CatalogItem.ItemPrimary.PrimaryOption[2];
 									}
 									label = FindString(subNode, (string) StringTable.SegmentAt10022Len6());
-									// index is declared once per child, not per row node. A label
-									// that matches neither name keeps the index set by the
-									// previous row, or 0 for the first row. That row then
-									// overwrites that slot.
+									// index is declared once per child, not per row node, so it is
+									// reset here: a label that matches neither name goes to slot 0.
+									index = 0;
 									if (label == (string) StringTable.DecodeText3288_10())
 									{
 										index = 0;
@@ -234,9 +233,8 @@ namespace XmlAccess
 								{
 									if (item.Summary.Columns == null)
 									{
-										// Three slots indexed by label. The same carry-over
-										// applies as for rows: an unmatched label reuses the
-										// current value of index.
+										// Three slots indexed by label. An unmatched label reuses
+										// the current value of index.
 										item.Summary.Columns = new CatalogItem.ItemPrimary.PrimaryAlternate[3];
 									}
 									label = FindString(subNode, (string) StringTable.SegmentAt10022Len6());
@@ -371,7 +369,7 @@ namespace XmlAccess
 										item.Entry.Lines = new CatalogItem.ItemSecondary.EntryLine[3];
 									}
 									label = FindString(subNode, (string) StringTable.SegmentAt10022Len6());
-									// Unlike rows and columns, lines and tags reset index to 0 for
+									// Like rows and unlike columns, lines and tags reset index to 0 for
 									// each node. An unrecognised label always lands in slot 0 and
 									// overwrites whatever is there.
 									index = 0;
@@ -576,9 +574,8 @@ namespace XmlAccess
 										item.Note.OptionsA = new CatalogItem.ItemTertiary.TertiaryOptionA[2];
 									}
 									label = FindString(subNode, (string) StringTable.SegmentAt10022Len6());
-									// index is not reset for option nodes. An unmatched label
-									// reuses whatever the previous option or section set, which is
-									// 0 only if nothing has set it yet for this child.
+									// As for rows, an unmatched label goes to slot 0.
+									index = 0;
 									if (label == (string) StringTable.DecodeText3288_10())
 									{
 										index = 0;
@@ -612,6 +609,7 @@ namespace XmlAccess
 										item.Note.OptionsB = new CatalogItem.ItemTertiary.TertiaryOptionB[3];
 									}
 									label = FindString(subNode, (string) StringTable.SegmentAt10022Len6());
+									index = 0;
 									if (label == (string) StringTable.DecodeText3288_10())
 									{
 										index = 0;
@@ -653,6 +651,7 @@ namespace XmlAccess
 										item.Note.OptionsC = new CatalogItem.ItemTertiary.TertiaryOptionC[3];
 									}
 									label = FindString(subNode, (string) StringTable.SegmentAt10022Len6());
+									index = 0;
 									if (label == (string) StringTable.DecodeText3288_10())
 									{
 										index = 0;
