@@ -233,7 +233,7 @@ namespace XmlAccess
 									while (q < NodeAccessors.CountOf8(NodeAccessors.ChildrenOf14(NodeAccessors.ItemAt34(sides, s))))
 									{
 										string corner;
-										corner = FindString(NodeAccessors.ItemAt35(sides, s), StringTable.SegmentAt10022Len6());
+										corner = FindString(NodeAccessors.ItemAt36(NodeAccessors.ChildrenOf15(NodeAccessors.ItemAt37(sides, s)), q), StringTable.SegmentAt10022Len6());
 										int slot;
 										slot = 2;
 										// The exact-name checks run first, and the normalised
