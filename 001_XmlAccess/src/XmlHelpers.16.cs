@@ -151,7 +151,7 @@ namespace XmlAccess
                                 }
                                 if (!ExtendedLookup)
                                 {
-                                    string upperName = NodeAccessors.ToUpperText311(NodeAccessors.GetNodeName2043(NodeAccessors.GetChildNodeAt6214(NodeAccessors.GetChildNodes3636(NodeAccessors.GetChildNodeAt6116(sheetNodes, sheetIndex)), sectionIndex)));
+                                    string upperName = NodeAccessors.ToUpperText311(NodeAccessors.GetNodeName2043(NodeAccessors.GetChildNodeAt6014(entries, entryIndex)));
                                     if (upperName != null && NodeAccessors.TextEquals1010(upperName, (string)StringTable.ReadSegment35174Of44()))
                                     {
                                         isAttribute = true;
@@ -175,7 +175,7 @@ namespace XmlAccess
                                 }
                                 if (!ExtendedLookup)
                                 {
-                                    string upperName = NodeAccessors.ToUpperText49(NodeAccessors.GetNodeName2242(NodeAccessors.GetChildNodeAt6515(NodeAccessors.GetChildNodes3736(NodeAccessors.GetChildNodeAt6416(sheetNodes, sheetIndex)), sectionIndex)));
+                                    string upperName = NodeAccessors.ToUpperText49(NodeAccessors.GetNodeName2242(NodeAccessors.GetChildNodeAt6314(entries, entryIndex)));
                                     if (upperName != null && NodeAccessors.TextEquals1211(upperName, (string)StringTable.ReadSegment35174Of44()))
                                     {
                                         isAttribute = true;
