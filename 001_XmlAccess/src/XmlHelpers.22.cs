@@ -220,12 +220,6 @@ namespace XmlAccess
                     NodeAccessors.StartTimer(stopwatch);
                     this.BeginProgress();
                 }
-                // An existing file is deleted before the document is built. If a later step fails,
-                // the old file is already gone and no new file has been written.
-                if (NodeAccessors.FileExists(path) == true)
-                {
-                    NodeAccessors.DeleteFile(path);
-                }
                 XmlDocument doc = new XmlDocument();
                 // sourcePath is cleared before the declaration is created, so a failure this early
                 // produces an error text without a stage name.
@@ -302,9 +296,15 @@ namespace XmlAccess
                 // WriteRootExtras, so the extras follow it under the root.
                 NodeAccessors.AppendChild04(root, modelElement);
                 this.WriteRootExtras(doc, root);
-                // Nothing reaches the disk until every node has been built. A failure in any Write
-                // step leaves no file at path.
-                NodeAccessors.SaveDocument(doc, path);
+                // Nothing reaches path until every node has been built and saved to a temporary
+                // file. An existing file is replaced only after that save succeeds.
+                string tempPath = System.IO.Path.GetTempFileName();
+                NodeAccessors.SaveDocument(doc, tempPath);
+                if (NodeAccessors.FileExists(path) == true)
+                {
+                    NodeAccessors.DeleteFile(path);
+                }
+                System.IO.File.Move(tempPath, path);
                 doc = null;
             }
             catch (Exception ex)

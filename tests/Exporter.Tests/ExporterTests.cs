@@ -60,5 +60,22 @@ namespace Exporter.Tests
             Assert.IsType<InvalidOperationException>(inner);
             Assert.Contains("hidden", inner.Message);
         }
+
+        [Fact]
+        public void AnExportThatFailsKeepsTheFileAtItsPath()
+        {
+            string path = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllText(path, "earlier model");
+            try
+            {
+                var helpers = (XmlHelpers)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(XmlHelpers));
+                Assert.ThrowsAny<Exception>(() => helpers.Export2(path));
+                Assert.Equal("earlier model", System.IO.File.ReadAllText(path));
+            }
+            finally
+            {
+                System.IO.File.Delete(path);
+            }
+        }
     }
 }
