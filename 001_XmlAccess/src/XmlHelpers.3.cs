@@ -256,9 +256,11 @@ namespace XmlAccess
             string[] nameBuf = new string[] { left.Name, right.Name };
             StringComparer ordinalCmp = StringComparer.Ordinal;
             Array.Sort<string>(nameBuf, ordinalCmp);
-            // Whichever name the sort put first decides the sign: -1 when the left name sorts
-            // first, otherwise 1.
-            if (nameBuf[0] == left.Name)
+            // Equal names give 0. Otherwise whichever name the sort put first decides the sign:
+            // -1 when the left name sorts first, otherwise 1.
+            if (string.CompareOrdinal(left.Name, right.Name) == 0)
+                returnValue = 0;
+            else if (nameBuf[0] == left.Name)
                 returnValue = -1;
             else
                 returnValue = 1;
@@ -293,7 +295,7 @@ namespace XmlAccess
                     // Style items are read only from the first child node of each region. The
                     // later loop reports any child whose name does not match the expected style
                     // container.
-                    XmlNodeList styleList = regionList[regionCount].ChildNodes[0].ChildNodes;
+                    XmlNodeList styleList = regionList[regionCount].ChildNodes.Count > 0 ? regionList[regionCount].ChildNodes[0].ChildNodes : null;
                     if (styleList != null)
                     {
                         for (int styleCount = 0; styleCount < styleList.Count; styleCount++)
