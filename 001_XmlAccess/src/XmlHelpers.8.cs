@@ -417,7 +417,7 @@ namespace XmlAccess
                         {
                             isUnknown = false;
                         }
-                        if (XmlHelpers.NodeAccessors.CompareText33(XmlHelpers.NodeAccessors.GetNodeName343((object)XmlHelpers.NodeAccessors.GetAttributeItem342((object)XmlHelpers.NodeAccessors.GetNodeAttributes36((object)XmlHelpers.NodeAccessors.GetNodeListItem692((object)nodes, j)), k)), (string)StringTable.DecodeText37490_26(), true) == 0)
+                        if (XmlHelpers.NodeAccessors.CompareText33(XmlHelpers.NodeAccessors.GetNodeName343((object)XmlHelpers.NodeAccessors.GetAttributeItem342((object)XmlHelpers.NodeAccessors.GetNodeAttributes36((object)XmlHelpers.NodeAccessors.GetNodeListItem692((object)nodes, j)), k)), (string)StringTable.DecodeText1948Len12(), true) == 0)
                         {
                             isUnknown = false;
                         }
