@@ -164,9 +164,10 @@ namespace App.Xml
 							
 							// Only the first child decides the line kind for the whole banner:
 							// every child in items is then read as that kind, whatever its own
-							// name. A banner with no children throws here, because ChildNodes[0]
-							// is then null and Name is read from it.
-							string lineName = nodes[i].ChildNodes[k].ChildNodes[0].Name;
+							// name. A banner with no children gives a null lineName, so no line
+							// is read.
+							System.Xml.XmlNode firstLine = nodes[i].ChildNodes[k].ChildNodes[0];
+							string lineName = firstLine != null ? firstLine.Name : null;
 							
 							if (lineName == SegmentReader.TextAt3914Len48())
 							{
@@ -181,9 +182,9 @@ namespace App.Xml
 								isCaption = true;
 							}
 							
-							if (!SkipAttributes)
+							if (!SkipAttributes && lineName != null)
 							{
-								string upperLineName = nodes[i].ChildNodes[k].ChildNodes[0].Name.ToUpper();
+								string upperLineName = lineName.ToUpper();
 								
 								if (upperLineName == SegmentReader.TitleTagUpper())
 								{
