@@ -107,8 +107,8 @@ namespace App.Xml
                         XmlNodeList elements;
                         string label = "";
                         // label and slot are declared once per section and shared by all its child
-                        // elements. Only the swatch and label branches reset slot to 0 before
-                        // matching.
+                        // elements. Only the notes and list D branches keep the slot left by an
+                        // earlier element when their label matches no slot name.
                         int slot = 0;
                         bool isHeader = false;
                         bool isDetail = false;
@@ -203,6 +203,7 @@ namespace App.Xml
                                         legend.Items.Entries = new LegendBlock.EntryHeader.HeaderChoice[2];
                                     }
                                     label = GetString(element, (string)SegmentReader.GetText061());
+                                    slot = 0;
                                     // The label picks the array index, so these names and the
                                     // array length of 2 must change together.
                                     if (label == (string)SegmentReader.PrimarySlotName())
@@ -600,6 +601,7 @@ namespace App.Xml
                                         footer.ChoicesA = new LegendBlock.EntryFooter.FooterChoiceA[2];
                                     }
                                     label = GetString(element, (string)SegmentReader.GetText061());
+                                    slot = 0;
                                     if (label == (string)SegmentReader.PrimarySlotName())
                                     {
                                         slot = 0;
@@ -634,6 +636,7 @@ namespace App.Xml
                                         footer.ChoicesB = new LegendBlock.EntryFooter.FooterChoiceB[3];
                                     }
                                     label = GetString(element, (string)SegmentReader.GetText061());
+                                    slot = 0;
                                     if (label == (string)SegmentReader.PrimarySlotName())
                                     {
                                         slot = 0;
@@ -676,6 +679,7 @@ namespace App.Xml
                                         footer.ChoicesC = new LegendBlock.EntryFooter.FooterChoiceC[3];
                                     }
                                     label = GetString(element, (string)SegmentReader.GetText061());
+                                    slot = 0;
                                     if (label == (string)SegmentReader.PrimarySlotName())
                                     {
                                         slot = 0;
