@@ -72,11 +72,15 @@ namespace App.Xml
                     for (int groupIndex = 0; groupIndex < groupNodes.Count; groupIndex++)
                     {
                         XmlNode groupNode = groupNodes[groupIndex];
-                        // Every child node becomes a GroupItem with no check on its name. A child
-                        // with an unexpected name is still added, and the check pass only warns
-                        // about it.
+                        // Every child element becomes a GroupItem with no check on its name. A
+                        // child with an unexpected name is still added, and the check pass only
+                        // warns about it. Other nodes, such as comments, have no attributes.
                         for (int itemIndex = 0; itemIndex < groupNode.ChildNodes.Count; itemIndex++)
                         {
+                            if (groupNode.ChildNodes[itemIndex].NodeType != XmlNodeType.Element)
+                            {
+                                continue;
+                            }
                             DocumentInfo.GroupList.GroupItem groupItem = new DocumentInfo.GroupList.GroupItem();
                             // The label and value attribute names here match the two names the
                             // check pass accepts on a group entry.
@@ -361,6 +365,10 @@ namespace App.Xml
                             for (int itemIndex = 0; itemIndex < childNode.ChildNodes.Count; itemIndex++)
                             {
                                 XmlNode itemNode = childNode.ChildNodes[itemIndex];
+                                if (itemNode.NodeType != XmlNodeType.Element)
+                                {
+                                    continue;
+                                }
                                 // Entries inside the group container are expected to have a single
                                 // element name. The reader above still adds entries with any name.
                                 unknown = string.Compare(itemNode.Name, (string)SegmentReader.DecodedText099(), true) != 0;
