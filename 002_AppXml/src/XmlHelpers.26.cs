@@ -379,12 +379,16 @@ public partial class XmlHelpers
         return q;
     }
     /// <summary>
-    /// This orders text sets by Name, using ordinal comparison. It never returns 0, so equal names
-    /// compare as -1 both ways, and a stable order between equal names cannot be relied on.
+    /// This orders text sets by Name, using ordinal comparison. It returns 0 for equal names, and
+    /// a stable order between equal names cannot be relied on.
     /// </summary>
     private int CompareTextSets (Model2.Graphics2.ModelDetailThree l, Model2.Graphics2.ModelDetailThree p)
     {
         int q = 0;
+        if (string.CompareOrdinal(l.Name, p.Name) == 0)
+        {
+            return q;
+        }
         string[] x = new string[] { l.Name, p.Name };
         Array.Sort<string>(x, StringComparer.Ordinal);
         if (x[0] == l.Name)
@@ -411,11 +415,15 @@ public partial class XmlHelpers
         return q;
     }
     /// <summary>
-    /// This orders rectangle sets by ordinal Name and never returns 0; equal names give -1.
+    /// This orders rectangle sets by ordinal Name and returns 0 for equal names.
     /// </summary>
     private int CompareRectSets (Model2.Graphics2.ModelDetailTwo l, Model2.Graphics2.ModelDetailTwo p)
     {
         int q = 0;
+        if (string.CompareOrdinal(l.Name, p.Name) == 0)
+        {
+            return q;
+        }
         string[] x = new string[] { l.Name, p.Name };
         Array.Sort<string>(x, StringComparer.Ordinal);
         if (x[0] == l.Name)
@@ -445,11 +453,15 @@ public partial class XmlHelpers
         return q;
     }
     /// <summary>
-    /// This orders line sets by ordinal Name and never returns 0; equal names give -1.
+    /// This orders line sets by ordinal Name and returns 0 for equal names.
     /// </summary>
     private int CompareLineSets (Model2.Graphics2.Category l, Model2.Graphics2.Category p)
     {
         int q = 0;
+        if (string.CompareOrdinal(l.Name, p.Name) == 0)
+        {
+            return q;
+        }
         string[] x = new string[] { l.Name, p.Name };
         Array.Sort<string>(x, StringComparer.Ordinal);
         if (x[0] == l.Name)
