@@ -151,6 +151,11 @@ namespace App.Xml
                     segmentNodes = lineNodes[lineIndex].ChildNodes;
                     for (int segmentIndex = 0; segmentIndex < segmentNodes.Count; segmentIndex++)
                     {
+                        // A comment or other non-element node has no attributes and is not read.
+                        if (segmentNodes[segmentIndex].NodeType != XmlNodeType.Element)
+                        {
+                            continue;
+                        };
                         XmlHelpers.Model2.Graphics2.Category.CategoryItem segment = new XmlHelpers.Model2.Graphics2.Category.CategoryItem();
                         // Segment attributes reuse the same name keys as other kinds: GetText044
                         // for order, GetText045 for start and GetText019 for end. Only the fourth,
@@ -235,7 +240,7 @@ namespace App.Xml
                         {
                             AddWarningOnce(string.Concat(sourcePath, (string)SegmentReader.DecodedText419(), lineNodes[lineIndex].ChildNodes[segmentIndex].Name, (string)SegmentReader.DecodedText126()));
                         };
-                        for (int attributeIndex = 0; attributeIndex < lineNodes[lineIndex].ChildNodes[segmentIndex].Attributes.Count; attributeIndex++)
+                        for (int attributeIndex = 0; lineNodes[lineIndex].ChildNodes[segmentIndex].Attributes != null && attributeIndex < lineNodes[lineIndex].ChildNodes[segmentIndex].Attributes.Count; attributeIndex++)
                         {
                             // isUnknown is reused from the child-name check and must be reset
                             // here, or a recognised child name would hide unknown attributes.
@@ -291,6 +296,10 @@ namespace App.Xml
                     cellNodes = rectNodes[rectIndex].ChildNodes;
                     for (int cellIndex = 0; cellIndex < cellNodes.Count; cellIndex++)
                     {
+                        if (cellNodes[cellIndex].NodeType != XmlNodeType.Element)
+                        {
+                            continue;
+                        };
                         XmlHelpers.Model2.Graphics2.ModelDetailTwo.Cell cell = new XmlHelpers.Model2.Graphics2.ModelDetailTwo.Cell();
                         cell.Order = GetInt(cellNodes[cellIndex], (string)SegmentReader.GetText044());
                         cell.Start = GetString(cellNodes[cellIndex], (string)SegmentReader.GetText045());
@@ -369,7 +378,7 @@ namespace App.Xml
                         {
                             AddWarningOnce(string.Concat(sourcePath, (string)SegmentReader.DecodedText419(), rectNodes[rectIndex].ChildNodes[cellIndex].Name, (string)SegmentReader.DecodedText126()));
                         };
-                        for (int attributeIndex = 0; attributeIndex < rectNodes[rectIndex].ChildNodes[cellIndex].Attributes.Count; attributeIndex++)
+                        for (int attributeIndex = 0; rectNodes[rectIndex].ChildNodes[cellIndex].Attributes != null && attributeIndex < rectNodes[rectIndex].ChildNodes[cellIndex].Attributes.Count; attributeIndex++)
                         {
                             // Reset for the same reason as in the segment check.
                             isUnknown = true;
@@ -418,6 +427,10 @@ namespace App.Xml
                     runNodes = textNodes[textIndex].ChildNodes;
                     for (int runIndex = 0; runIndex < runNodes.Count; runIndex++)
                     {
+                        if (runNodes[runIndex].NodeType != XmlNodeType.Element)
+                        {
+                            continue;
+                        };
                         XmlHelpers.Model2.Graphics2.ModelDetailThree.OptionGroupItem run = new XmlHelpers.Model2.Graphics2.ModelDetailThree.OptionGroupItem();
                         run.Order = GetInt(runNodes[runIndex], (string)SegmentReader.GetText044());
                         run.Start = GetString(runNodes[runIndex], (string)SegmentReader.GetText045());
@@ -483,7 +496,7 @@ namespace App.Xml
                         {
                             AddWarningOnce(string.Concat(sourcePath, (string)SegmentReader.DecodedText419(), textNodes[textIndex].ChildNodes[runIndex].Name, (string)SegmentReader.DecodedText126()));
                         };
-                        for (int attributeIndex = 0; attributeIndex < textNodes[textIndex].ChildNodes[runIndex].Attributes.Count; attributeIndex++)
+                        for (int attributeIndex = 0; textNodes[textIndex].ChildNodes[runIndex].Attributes != null && attributeIndex < textNodes[textIndex].ChildNodes[runIndex].Attributes.Count; attributeIndex++)
                         {
                             isUnknown = true;
                             if (string.Compare(textNodes[textIndex].ChildNodes[runIndex].Attributes[attributeIndex].Name, (string)SegmentReader.GetText044(), true) == 0)
