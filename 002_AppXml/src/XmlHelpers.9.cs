@@ -73,7 +73,7 @@ namespace App.Xml
                             {
                                 block.Layout = new Model2.Catalog.BlockItem.LayoutInfo();
                             }
-                            else if (upperName == SegmentReader.UpperText02())
+                            else if (upperName == SegmentReader.UpperText03())
                             {
                                 block.Shape = new Model2.Catalog.BlockItem.MemberGroup();
                             }
