@@ -49,7 +49,7 @@ namespace XmlAccess
                     for (int pivotIndex = 0; pivotIndex < XmlHelpers.NodeAccess.GetNodeListCount1(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, i))); pivotIndex++)
                     {
                         //PIVOT表の数指定が見出し行ににあるか調べる
-                        bool hasPivot = true;
+                        bool hasPivot = false;
                         string pivotName = XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, i)), pivotIndex));
                         if (pivotName != null && XmlHelpers.NodeAccess.AreStringsEqual1(pivotName, StringTable.LoadText173()))
                         {
@@ -81,7 +81,7 @@ namespace XmlAccess
                         XmlNode node = null;
 
                         //PIVOT表の数指定が見出し行ににあるか調べる
-                        bool hasPlace = true;
+                        bool hasPlace = false;
                         string placeName = XmlHelpers.NodeAccess.GetNodeName140(XmlHelpers.NodeAccess.GetNodeListItem111(XmlHelpers.NodeAccess.GetChildNodes1100(XmlHelpers.NodeAccess.GetNodeListItem111(nodeList, i)), placeIndex));
                         if (placeName != null && XmlHelpers.NodeAccess.AreStringsEqual1(placeName, StringTable.LoadText173()))
                         {
