@@ -91,6 +91,8 @@ namespace XmlAccess {
                         if (string.Compare(list[index].Attributes[j2].Name, StringTable.DecodeBzu(), true) == 0) fail = false;
                         if (string.Compare(list[index].Attributes[j2].Name, StringTable.DecodeBzv(), true) == 0) fail = false;
                         if (string.Compare(list[index].Attributes[j2].Name, StringTable.DecodeBzw(), true) == 0) fail = false;
+                        if (string.Compare(list[index].Attributes[j2].Name, StringTable.DecodeBzx(), true) == 0) fail = false;
+                        if (string.Compare(list[index].Attributes[j2].Name, StringTable.DecodeBzy(), true) == 0) fail = false;
                         if (string.Compare(list[index].Attributes[j2].Name, StringTable.DecodeBzz(), true) == 0) fail = false;
                         if (string.Compare(list[index].Attributes[j2].Name, StringTable.DecodeCaa(), true) == 0) fail = false;
 
