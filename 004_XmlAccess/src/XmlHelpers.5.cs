@@ -143,13 +143,18 @@ namespace XmlAccess
                             }
                         }
 
-                        // Every child node of the cell container becomes a ChildItem, whatever its
-                        // node type, and only its index attribute is read.
+                        // Every child element of the cell container becomes a ChildItem, whatever
+                        // its name, and only its index attribute is read. Other nodes, such as
+                        // comments, have no attributes and are skipped.
                         if (isCell)
                         {
                             XmlNodeList xmlCells = child.ChildNodes;
                             for (int k = 0; k < xmlCells.Count; k++)
                             {
+                                if (xmlCells[k].NodeType != XmlNodeType.Element)
+                                {
+                                    continue;
+                                }
                                 ChildItem item = new ChildItem();
                                 item.Index = ReadIntValue(xmlCells[k], StringTable.LoadText019());
                                 par.Cells.Add(item);
@@ -254,7 +259,7 @@ namespace XmlAccess
                                     AddMessage(string.Concat(sourcePath, StringTable.DecodeCdy(), cell.Name, StringTable.DecodeCdf()));
                                 }
 
-                                for (int m = 0; m < cell.Attributes.Count; m++)
+                                for (int m = 0; cell.Attributes != null && m < cell.Attributes.Count; m++)
                                 {
                                     string attributeName = cell.Attributes[m].Name;
                                     if (string.Compare(attributeName, StringTable.LoadText019(), true) != 0)
