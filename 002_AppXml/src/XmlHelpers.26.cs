@@ -494,12 +494,6 @@ public partial class XmlHelpers
                     watch.Start(        );
                     this.su(        );
                 }
-                // Any existing file is deleted before the document is built. A failure later on
-                // can therefore leave no file at all at the path.
-                if (File.Exists(filePath))
-                {
-                    File.Delete(filePath);
-                }
                 XmlDocument document = new XmlDocument(        );
                 this.sourcePath = "";
                 // The encoding name written in the declaration is the one XmlDocument.Save uses to
@@ -566,7 +560,15 @@ public partial class XmlHelpers
                 root.AppendChild(model);
                 // The trailer is appended after the model, so it is the last child of the root.
                 this.WriteTrailer(document, root);
-                document.Save(filePath);
+                // Nothing reaches filePath until the whole document is saved to a temporary file.
+                // An existing file is replaced only after that save succeeds.
+                string tempPath = Path.GetTempFileName();
+                document.Save(tempPath);
+                if (File.Exists(filePath))
+                {
+                    File.Delete(filePath);
+                }
+                File.Move(tempPath, filePath);
                 document = null;
             }
             catch (Exception ex)

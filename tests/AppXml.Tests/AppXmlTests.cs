@@ -53,6 +53,23 @@ namespace AppXml.Tests
         }
 
         [Fact]
+        public void AnExportThatFailsKeepsTheFileAtItsPath()
+        {
+            string path = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllText(path, "earlier model");
+            try
+            {
+                XmlHelpers helpers = (XmlHelpers)FormatterServices.GetUninitializedObject(typeof(XmlHelpers));
+                Assert.ThrowsAny<Exception>(() => helpers.ExportToString(path));
+                Assert.Equal("earlier model", System.IO.File.ReadAllText(path));
+            }
+            finally
+            {
+                System.IO.File.Delete(path);
+            }
+        }
+
+        [Fact]
         public void CatalogRows_SortByHeightAscending()
         {
             MethodInfo compare = typeof(XmlHelpers).GetMethod("CompareRows", BindingFlags.NonPublic | BindingFlags.Static);
