@@ -1133,14 +1133,6 @@ namespace XmlAccess
                     this.ShowProgressBar();
                 }
 
-                // Any existing file at the path is deleted before the document is built. If an
-                // exception is thrown after this point, the call returns with no file at that path
-                // at all, neither the old one nor a new one.
-                if (File.Exists(filePath))
-                {
-                    File.Delete(filePath);
-                }
-
                 XmlDocument doc = new XmlDocument(); // XmlDocument インスタンス
                 // sourcePath names the stage currently running. The catch block appends it to the
                 // error text only when it is non-empty, so a failure while the declaration is
@@ -1253,8 +1245,15 @@ namespace XmlAccess
                 // root.
                 this.WriteTrailer(doc, root); // XML の要素を追加する
 
-                // The file is written only once, after the whole tree is complete.
-                doc.Save(filePath);
+                // The file is written only once, after the whole tree is complete, to a temporary
+                // file first. An existing file is replaced only after that save succeeds.
+                string tempPath = Path.GetTempFileName();
+                doc.Save(tempPath);
+                if (File.Exists(filePath))
+                {
+                    File.Delete(filePath);
+                }
+                File.Move(tempPath, filePath);
 
                 // Clearing the reference changes nothing about the file, which is complete once
                 // Save returns.

@@ -319,5 +319,21 @@ namespace Importer.Tests
             // OK imports through Execute, whose first statement names the hidden work folder.
             Assert.Throws<InvalidOperationException>(() => NewExporter().Execute("model.xml"));
         }
+
+        [Fact]
+        public void AnExportThatFailsKeepsTheFileAtItsPath()
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, "earlier model");
+            try
+            {
+                Assert.ThrowsAny<Exception>(() => NewModel().Export(path));
+                Assert.Equal("earlier model", File.ReadAllText(path));
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
     }
 }
