@@ -75,7 +75,7 @@ namespace App.Xml
                         XmlNodeList parts = null;
                         XmlNode groupNode = null;
                         // key and index live outside the part loops, so their values carry from
-                        // one part to the next within the same child.
+                        // one part to the next within the same child, except where index is reset.
                         string key = "";
                         int index = 0;
                         bool firstKind = false;
@@ -143,9 +143,8 @@ namespace App.Xml
                                     if (block.Entries.Items == null)
                                         block.Entries.Items = new Model2.Catalog.IndexBlock.ActionBlock.ActionItemA[2];
                                     key = GetString(part, (string)SegmentReader.GetText061());
-                                    // A key matching neither name leaves index at its value from
-                                    // the previous part of this child, starting from 0, so that
-                                    // part overwrites an earlier slot rather than being dropped.
+                                    index = 0;
+                                    // A key matching neither name goes to slot 0.
                                     if (key == (string)SegmentReader.DecodedTextStartKey())
                                         index = 0;
                                     if (key == (string)SegmentReader.DecodedTextEndKey())
@@ -340,6 +339,7 @@ namespace App.Xml
                                     // Columns only accept start and end keys, mapping them to
                                     // slots 0 and 1.
                                     key = GetString(part, (string)SegmentReader.GetText061());
+                                    index = 0;
                                     if (key == (string)SegmentReader.DecodedTextStartKey())
                                         index = 0;
                                     if (key == (string)SegmentReader.DecodedTextEndKey())

@@ -65,8 +65,8 @@ namespace App.Xml
 						XmlNodeList items = null;
 						string kind = "";
 						// The index is declared once per detail child, not per item. An item whose
-						// kind matches none of the known values writes to the slot chosen for the
-						// previous item in this detail, or to slot 0 if none was chosen yet.
+						// kind matches none of the known values writes to slot 0, except a flag,
+						// which keeps the slot chosen for the previous item in this detail.
 						int index = 0;
 						bool isDetail = false;
 						bool isLead = false;
@@ -165,6 +165,7 @@ namespace App.Xml
 									entry.Terms.Entries = new Model2.Catalog.Entry2.Detail.Choice[2];
 								}
 								kind = GetString(itemNode, SegmentReader.GetText061());
+								index = 0;
 								if (kind == SegmentReader.DecodedText295())
 								{
 									index = 0;
@@ -200,6 +201,7 @@ namespace App.Xml
 									entry.Terms.Definitions = new Model2.Catalog.Entry2.Detail.GlossaryDefinition[3];
 								}
 								kind = GetString(itemNode, SegmentReader.GetText061());
+								index = 0;
 								if (kind == SegmentReader.DecodedText295())
 								{
 									index = 0;
@@ -243,6 +245,7 @@ namespace App.Xml
 									entry.Terms.Notes = new Model2.Catalog.Entry2.Detail.GlossaryNote[3];
 								}
 								kind = GetString(itemNode, SegmentReader.GetText061());
+								index = 0;
 								if (kind == SegmentReader.DecodedText295())
 								{
 									index = 0;
