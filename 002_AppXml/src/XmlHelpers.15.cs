@@ -38,7 +38,7 @@ namespace App.Xml
 
 					for (int j = 0; j < member.ChildNodes.Count; j++)
 					{
-						bool found = true;
+						bool found = false;
 						string name = member.ChildNodes[j].Name;
 						if (name != null && name == (string)SegmentReader.GetText232())
 						{
