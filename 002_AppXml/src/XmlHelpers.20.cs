@@ -406,19 +406,19 @@ namespace App.Xml
                                         string upperKindName = XmlProxies.UpperText142(XmlProxies.NodeName810(XmlProxies.GetNodeListItem402(partItems, kindIndex)));
                                         if ((upperKindName != null))
                                         {
-                                            if ((XmlProxies.StringEquals342(upperKindName, ((string)(SegmentReader.DecodedText194())))))
+                                            if ((XmlProxies.StringEquals342(upperKindName, ((string)(SegmentReader.DecodedText197())))))
                                             {
                                                 isReturn = true;
                                             }
                                             else
                                             {
-                                                if ((XmlProxies.StringEquals352(upperKindName, ((string)(SegmentReader.DecodedText195())))))
+                                                if ((XmlProxies.StringEquals352(upperKindName, ((string)(SegmentReader.DecodedText198())))))
                                                 {
                                                     isRefArray = true;
                                                 }
                                                 else
                                                 {
-                                                    if ((XmlProxies.StringEquals362(upperKindName, ((string)(SegmentReader.DecodedText196())))))
+                                                    if ((XmlProxies.StringEquals362(upperKindName, ((string)(SegmentReader.DecodedText199())))))
                                                     {
                                                         isValueArray = true;
                                                     }
