@@ -954,11 +954,7 @@ namespace App.Xml
 
                                 if (cat68)
                                 {
-                                    // The name in this warning is looked up from the member node's
-                                    // own attributes at index u, not from the container's
-                                    // attributes. So it names a member attribute, or the call may
-                                    // receive no node when the member has fewer attributes.
-                                    AddWarningOnce(XmlHelpers.NodeCalls.JoinFour03(sourcePath, (string)SegmentReader.DecodedText128(), XmlHelpers.NodeCalls.GetNodeName125(XmlHelpers.NodeCalls.GetAttributeAt124(XmlHelpers.XmlProxies.GetAttributes1712(XmlHelpers.NodeCalls.ItemAt02(p,hh)),u)), (string)SegmentReader.DecodedText126()));
+                                    AddWarningOnce(XmlHelpers.NodeCalls.JoinFour03(sourcePath, (string)SegmentReader.DecodedText128(), XmlHelpers.NodeCalls.GetNodeName125(XmlHelpers.NodeCalls.GetAttributeAt124(XmlHelpers.XmlProxies.GetAttributes1712(XmlHelpers.XmlProxies.GetNodeAt952(XmlHelpers.NodeCalls.GetChildNodes317(XmlHelpers.NodeCalls.ItemAt02(p,hh)),q)),u)), (string)SegmentReader.DecodedText126()));
                                 }
                             }
 
