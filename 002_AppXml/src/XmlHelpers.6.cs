@@ -144,9 +144,7 @@ namespace App.Xml
                         {
                             unknownAttribute = false;
                         }
-                        // The name tested here is not one of the names read into the record above,
-                        // so an attribute with this name is accepted without being imported.
-                        if (XmlHelpers.NodeCalls.CompareText173(XmlHelpers.NodeCalls.GetNodeName042(XmlHelpers.NodeCalls.GetAttributeAt06(XmlHelpers.NodeCalls.AttributesOf1812(XmlHelpers.NodeCalls.ItemAt35(nodes, j)), k)), (string)SegmentReader.DecodedText415(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareText173(XmlHelpers.NodeCalls.GetNodeName042(XmlHelpers.NodeCalls.GetAttributeAt06(XmlHelpers.NodeCalls.AttributesOf1812(XmlHelpers.NodeCalls.ItemAt35(nodes, j)), k)), (string)SegmentReader.DecodedText027(), true) == 0)
                         {
                             unknownAttribute = false;
                         }
@@ -422,9 +420,7 @@ namespace App.Xml
                         {
                             unknownAttribute = false;
                         }
-                        // This name is not one of those read into the chart, so such an attribute
-                        // causes no warning and is otherwise ignored.
-                        if (XmlHelpers.NodeCalls.CompareText28(XmlHelpers.NodeCalls.GetNodeName206(XmlHelpers.NodeCalls.GetAttributeAt184(XmlHelpers.LibraryCalls.GetAttributes03(XmlHelpers.NodeCalls.ItemAt79(nodes, n)), attr)), (string)SegmentReader.TextAt27632Len34(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareText28(XmlHelpers.NodeCalls.GetNodeName206(XmlHelpers.NodeCalls.GetAttributeAt184(XmlHelpers.LibraryCalls.GetAttributes03(XmlHelpers.NodeCalls.ItemAt79(nodes, n)), attr)), (string)SegmentReader.DecodedText008(), true) == 0)
                         {
                             unknownAttribute = false;
                         }

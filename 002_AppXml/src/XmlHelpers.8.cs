@@ -375,7 +375,7 @@ if (string.Compare(nodes[nodeIndex].Attributes[attributeIndex].Name, (string) Se
 {
 isUnknown = false;
 }
-if (string.Compare(nodes[nodeIndex].Attributes[attributeIndex].Name, (string) SegmentReader.LeftAttributeText(), true) == 0)
+if (string.Compare(nodes[nodeIndex].Attributes[attributeIndex].Name, (string) SegmentReader.TextAt1230Len12(), true) == 0)
 {
 isUnknown = false;
 }
