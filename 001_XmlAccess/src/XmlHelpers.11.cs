@@ -75,9 +75,9 @@ namespace XmlAccess
 						XmlNodeList entries = null;
 						XmlNode bundleNode = null;
 						string key = "";
-						// slot starts at 0 for each part. A key that matches none of the names
-						// below leaves slot at whatever value the last matched entry in this part
-						// gave it.
+						// slot starts at 0 for each part. In the row and cell branches, a key that
+						// matches none of the names below leaves slot at whatever value the last
+						// matched entry in this part gave it; the others reset it to 0.
 						int slot = 0;
 						bool isOptions = false;
 						bool isBundle = false;
@@ -133,6 +133,7 @@ namespace XmlAccess
 									if (item.Header.Columns == null)
 										item.Header.Columns = new ImportModel.Definitions.Item.ItemOptions.HeaderColumn[2];
 									key = FindString(entry, (string)StringTable.SegmentAt10022Len6());
+									slot = 0;
 									if (key == (string)StringTable.DecodeText3288_10())
 										slot = 0;
 									if (key == (string)StringTable.DecodeText1412_6())
@@ -360,6 +361,7 @@ namespace XmlAccess
 								else if (isBlock)
 								{
 									key = FindString(entry, (string)StringTable.SegmentAt10022Len6());
+									slot = 0;
 									if (key == (string)StringTable.DecodeText3288_10())
 										slot = 0;
 									if (key == (string)StringTable.DecodeText1412_6())

@@ -186,11 +186,10 @@ namespace XmlAccess {
                                         record.Seal.Marks = new ImportModel.Definitions.Record.RecordDetail.SealMark[2];
                                     }
                                     text = FindString(NodeAccessors.GetItemAt26(segmentNodes, s), (string)StringTable.SegmentAt10022Len6());
+                                    idx = 0;
                                     // The checks are not chained with else, so if the text matched
                                     // more than one key, the last match would decide the slot.
-                                    // Text that matches no key leaves idx as it was: 0 for the
-                                    // first child, or the slot of the previous child after that.
-                                    // The new entry then overwrites that slot.
+                                    // Text that matches no key goes to slot 0.
                                     if (NodeAccessors.MatchesText15(text, (string)StringTable.DecodeText3288_10()))
                                     {
                                         idx = 0;
@@ -227,11 +226,11 @@ namespace XmlAccess {
                                     if (record.Seal.Parameters == null)
                                     {
                                         // Parameters has three fixed slots, indexed 0 to 2 by the
-                                        // key text. Unmatched keys reuse the current idx, as with
-                                        // Marks.
+                                        // key text. Unmatched keys go to slot 0, as with Marks.
                                         record.Seal.Parameters = new ImportModel.Definitions.Record.RecordDetail.ParameterEntry[3];
                                     }
                                     text = FindString(NodeAccessors.GetItemAt31(segmentNodes, s), (string)StringTable.SegmentAt10022Len6());
+                                    idx = 0;
                                     if (NodeAccessors.MatchesText19(text, (string)StringTable.DecodeText3288_10()))
                                     {
                                         idx = 0;
@@ -275,6 +274,7 @@ namespace XmlAccess {
                                         record.Seal.Signatures = new ImportModel.Definitions.Record.RecordDetail.OptionEntry[3];
                                     }
                                     text = FindString(NodeAccessors.GetItemAt36(segmentNodes, s), (string)StringTable.SegmentAt10022Len6());
+                                    idx = 0;
                                     if (NodeAccessors.MatchesText25(text, (string)StringTable.DecodeText3288_10()))
                                     {
                                         idx = 0;
