@@ -44,7 +44,7 @@ namespace XmlAccess
 					while (j < NodeAccessors.CountOf4(NodeAccessors.ChildrenOf1(NodeAccessors.ItemAt6(nodes, i))))
 					{
 						bool create;
-						create = true;
+						create = false;
 						string childName;
 						if ((childName = NodeAccessors.NameOf1(NodeAccessors.ItemAt7(NodeAccessors.ChildrenOf2(NodeAccessors.ItemAt8(nodes, i)), j))) != null)
 						{
