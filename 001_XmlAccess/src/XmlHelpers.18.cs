@@ -241,16 +241,14 @@ namespace XmlAccess
                                 else if (partName == StringTable.SegmentAt10154Len64())
                                     isEventAccessor = true;
 
-                                // The lower-case names compared here are a separate set of table
-                                // entries from those used in the allocation loop above.
                                 if (ExtendedLookup == false)
                                 {
                                     string lowerPartName = XNL[k].Name.ToLower();
-                                    if (lowerPartName == StringTable.ReadSegment4688Of30())
+                                    if (lowerPartName == StringTable.ReadSegment8418Of42())
                                         isGetAccessor = true;
-                                    else if (lowerPartName == StringTable.ReadSegment3904Of40())
+                                    else if (lowerPartName == StringTable.ReadSegment24504Of52())
                                         isAccessorPair = true;
-                                    else if (lowerPartName == StringTable.ReadSegment2970Of52())
+                                    else if (lowerPartName == StringTable.ReadSegment30660Of64())
                                         isEventAccessor = true;
                                 }
 

@@ -126,7 +126,7 @@ namespace XmlAccess
                                 {
                                     annotation.Header = new ImportModel.Definitions.Annotations.FormHeader();
                                 }
-                                else if (NodeAccessors.TextEquals4(childKey, StringTable.DecodeText29176_58()))
+                                else if (NodeAccessors.TextEquals4(childKey, StringTable.DecodeText39358_42()))
                                 {
                                     annotation.Grid = new ImportModel.Definitions.Annotations.FormGrid();
                                 }
