@@ -868,10 +868,7 @@ namespace XmlAccess
 								
 								if (unknown)
 								{
-									// The name in this message is taken from the record node's
-									// attribute list at sectionAttrIdx rather than from the
-									// section's own attribute list.
-									AddMessage(NodeAccessors.JoinParts80(sourcePath, StringTable.ReadSegment8352Of32(), NodeAccessors.NameOf79(NodeAccessors.AttributeAt78(NodeAccessors.AttributesOf77(NodeAccessors.NodeAt762(records, recordIdx)), sectionAttrIdx)), StringTable.ReadSegment4076Of2()));
+									AddMessage(NodeAccessors.JoinParts80(sourcePath, StringTable.ReadSegment8352Of32(), NodeAccessors.NameOf79(NodeAccessors.AttributeAt78(NodeAccessors.AttributesOf77(NodeAccessors.NodeAt762(NodeAccessors.ChildNodesOf702(NodeAccessors.NodeAt692(records, recordIdx)), sectionIdx)), sectionAttrIdx)), StringTable.ReadSegment4076Of2()));
 								}
 							}
 							// The four group element names accepted here are the same ones that
