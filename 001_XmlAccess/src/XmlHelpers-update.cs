@@ -1392,10 +1392,14 @@ namespace XmlAccess
 							{
 								unknown = true;
 								string attributeName = child.Attributes[a].Name;
-								// Only ThirdValueKey and FourthValueKey count as known here. The
-								// tertiary attributes read through FirstValueKey and
-								// SecondValueKey are reported as unknown unless their names equal
-								// one of these two.
+								if (string.Compare(attributeName, (string) StringTable.FirstValueKey(), true) == 0)
+								{
+									unknown = false;
+								}
+								if (string.Compare(attributeName, (string) StringTable.SecondValueKey(), true) == 0)
+								{
+									unknown = false;
+								}
 								if (string.Compare(attributeName, (string) StringTable.ThirdValueKey(), true) == 0)
 								{
 									unknown = false;

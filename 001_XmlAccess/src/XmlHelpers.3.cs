@@ -51,6 +51,8 @@ namespace XmlAccess
                             unknownAttribute = false;
                         if (string.Compare(attribute.Name, (string)StringTable.DecodeText76_2(), true) == 0)
                             unknownAttribute = false;
+                        if (string.Compare(attribute.Name, (string)StringTable.SegmentAt7810Len8(), true) == 0)
+                            unknownAttribute = false;
                         if (string.Compare(attribute.Name, (string)StringTable.DecodeText514_2(), true) == 0)
                             unknownAttribute = false;
                         if (string.Compare(attribute.Name, (string)StringTable.DecodeText2428_2(), true) == 0)

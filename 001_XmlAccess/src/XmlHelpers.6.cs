@@ -144,6 +144,14 @@ namespace XmlAccess
                         {
                             unknown = false;
                         }
+                        if (string.Compare(attributeName, (string)StringTable.ReadSegment1682Of22(), true) == 0)
+                        {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)StringTable.ReadSegment1102Of18(), true) == 0)
+                        {
+                            unknown = false;
+                        }
                         if (string.Compare(attributeName, (string)StringTable.ReadSegment38534Of28(), true) == 0)
                         {
                             unknown = false;
@@ -369,7 +377,7 @@ namespace XmlAccess
                         {
                             unknown = false;
                         }
-                        if (string.Compare(attributeName, (string)StringTable.ReadSegment7048Of34(), true) == 0)
+                        if (string.Compare(attributeName, (string)StringTable.ReadSegment34562Of38(), true) == 0)
                         {
                             unknown = false;
                         }
