@@ -65,7 +65,7 @@ namespace XmlAccess
                     // Child items are taken only from the first child element of the row. Further
                     // child elements are not read for items here, although the name check below
                     // still visits them.
-                    System.Xml.XmlNodeList children = NodeCalls.GetChildNodeList19(NodeCalls.GetChildNode58(NodeCalls.GetChildNodeList18(NodeCalls.GetChildNode57(rowNodes, i)), 0));
+                    System.Xml.XmlNodeList children = XmlCalls.NodeListCount035(NodeCalls.GetChildNodeList18(NodeCalls.GetChildNode57(rowNodes, i))) > 0 ? NodeCalls.GetChildNodeList19(NodeCalls.GetChildNode58(NodeCalls.GetChildNodeList18(NodeCalls.GetChildNode57(rowNodes, i)), 0)) : null;
                     // A null list means there are no child items, and Marks stays empty.
                     if (children != null)
                     {
@@ -201,7 +201,7 @@ namespace XmlAccess
                     cell.Marks = new List<ChildItem>();
                     // As for rows, child items come only from the first child element of each
                     // column node.
-                    System.Xml.XmlNodeList children = XmlCalls.ChildNodesOf0022(XmlCalls.NodeListItem0013(XmlCalls.ChildNodesOf0022(XmlCalls.NodeListItem0013(columnNodes, i)), 0));
+                    System.Xml.XmlNodeList children = XmlCalls.NodeListCount035(XmlCalls.ChildNodesOf0022(XmlCalls.NodeListItem0013(columnNodes, i))) > 0 ? XmlCalls.ChildNodesOf0022(XmlCalls.NodeListItem0013(XmlCalls.ChildNodesOf0022(XmlCalls.NodeListItem0013(columnNodes, i)), 0)) : null;
                     if (children != null)
                     {
                         for (int k = 0; k < XmlCalls.NodeListCount035(children); k++)
@@ -426,7 +426,7 @@ namespace XmlAccess
                     group.Refs = new List<ChildItem>();
                     // Child items come only from the first child element of the record node. A
                     // null list leaves Refs empty.
-                    System.Xml.XmlNodeList children = XmlCalls.ChildNodesOf0022(XmlCalls.NodeListItem0013(XmlCalls.ChildNodesOf0022(XmlCalls.NodeListItem0013(nodes, i)), 0));
+                    System.Xml.XmlNodeList children = XmlCalls.NodeListCount035(XmlCalls.ChildNodesOf0022(XmlCalls.NodeListItem0013(nodes, i))) > 0 ? XmlCalls.ChildNodesOf0022(XmlCalls.NodeListItem0013(XmlCalls.ChildNodesOf0022(XmlCalls.NodeListItem0013(nodes, i)), 0)) : null;
                     if (children != null)
                     {
                         for (int k = 0; k < XmlCalls.NodeListCount035(children); k++)
