@@ -202,7 +202,7 @@ namespace XmlAccess
                         {
                             unknown = false;
                         }
-                        if (string.Compare(nodes[nodeIndex].Attributes[attrIndex].Name, (string)StringTable.DecodeAt4200Len26(), true) == 0)
+                        if (string.Compare(nodes[nodeIndex].Attributes[attrIndex].Name, (string)StringTable.LoadText196(), true) == 0)
                         {
                             unknown = false;
                         }
