@@ -200,7 +200,7 @@ namespace XmlAccess
         }
 
         /// <summary>
-        /// Replaces the joint list with one joint per point. The result of GeometryUtils.dmd
+        /// Replaces the joint list with one joint per point. The result of GeometryUtils.WindingSign
         /// selects the order: when it is 1 the points are taken first to last, otherwise last to
         /// first. An empty list gives an empty joint list in either case, and a null list fails on
         /// Count.
@@ -208,7 +208,7 @@ namespace XmlAccess
         private void BuildItems(List<Point3> points)
         {
             this.items = new List<Joint>();
-            if (GeometryUtils.dmd(points) == 1)
+            if (GeometryUtils.WindingSign(points) == 1)
             {
                 for (int i = 0; i < points.Count; i++)
                 {

@@ -13,7 +13,7 @@ namespace XmlAccess
         /// ElementsListA) and IndexesByPageB from the nest parts by level (ItemsByPageB, positions in
         /// ItemsListB). False on any failure.
         /// </summary>
-        internal bool d()
+        internal bool FillLevelIndexes()
         {
             try
             {

@@ -9,7 +9,7 @@ namespace XmlAccess
         /// type matching of TryApplyType needs the model's type library, which nothing in the code
         /// fills, so it is not run. False on any failure.
         /// </summary>
-        internal bool D()
+        internal bool MakeNamesUniqueInPalettes()
         {
             try
             {

@@ -9,7 +9,7 @@ namespace XmlAccess
         /// Orientation of a closed outline by the sign of its area in the XY plane: 1 when the
         /// points run counter-clockwise, -1 when clockwise and 0 when the area is zero.
         /// </summary>
-        internal static int dmd(List<Point3> points)
+        internal static int WindingSign(List<Point3> points)
         {
             double area = 0.0;
             for (int i = 0; i < points.Count; i++)
@@ -33,7 +33,7 @@ namespace XmlAccess
         /// Turns direction about origin by angle degrees in the XY plane (counter-clockwise for a
         /// positive angle). Z is kept.
         /// </summary>
-        internal static void mc(Point3 origin, double angle, ref Point3 direction)
+        internal static void RotateAbout(Point3 origin, double angle, ref Point3 direction)
         {
             double radians = DegreesToRadians(angle);
             double dx = direction.X - origin.X;
@@ -171,7 +171,7 @@ namespace XmlAccess
         }
 
         /// <summary>
-        /// 1 when the heads' start points run counter-clockwise (see dmd).
+        /// 1 when the heads' start points run counter-clockwise (see WindingSign).
         /// </summary>
         private int EvaluateChain(List<Connection> heads)
         {
@@ -180,7 +180,7 @@ namespace XmlAccess
             {
                 points.Add(head.Start);
             }
-            return dmd(points);
+            return WindingSign(points);
         }
 
         /// <summary>

@@ -36,7 +36,7 @@ namespace XmlAccess
         /// <summary>
         /// The sum of two points taken as vectors.
         /// </summary>
-        public static Point3 wg(Point3 first, Point3 second)
+        public static Point3 AddVectors(Point3 first, Point3 second)
         {
             return new Point3(first.X + second.X, first.Y + second.Y, first.Z + second.Z);
         }

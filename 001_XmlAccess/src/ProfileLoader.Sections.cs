@@ -75,13 +75,13 @@ namespace XmlAccess
         }
 
         /// <summary>
-        /// Shared by the Resolve methods: looks the name up first when TUMIKOMI is true, then
+        /// Shared by the Resolve methods: looks the name up first when lookUpName is true, then
         /// registers the shape under the type number unless one is already registered, with the
         /// part's coordinates, outline and bounds.
         /// </summary>
-        private static int Register(Func<int, ProfileShape> create, string str, int typeIndex, ModelTypes.PartData sectionCore, bool TUMIKOMI)
+        private static int Register(Func<int, ProfileShape> create, string str, int typeIndex, ModelTypes.PartData sectionCore, bool lookUpName)
         {
-            if (TUMIKOMI)
+            if (lookUpName)
             {
                 Tuple<bool, int> found = LookupTypeIndex(str);
                 if (found.Item1) { return found.Item2; }
@@ -106,56 +106,56 @@ namespace XmlAccess
         /// <summary>
         /// H section: height, width, web and flange thickness, then the fillet radius.
         /// </summary>
-        internal static int ResolveHSection(ModelTypes.ShapeKind kind, string str, int typeIndex, ModelTypes.PartData sectionCore, bool TUMIKOMI = false)
+        internal static int ResolveHSection(ModelTypes.ShapeKind kind, string str, int typeIndex, ModelTypes.PartData sectionCore, bool lookUpName = false)
         {
             List<double> s = ParseSizes(str);
-            return Register(n => new ProfileShape(kind, str, n, SizeAt(s, 0), SizeAt(s, 1), SizeAt(s, 2), SizeAt(s, 3), SizeAt(s, 4), sectionCore.label), str, typeIndex, sectionCore, TUMIKOMI);
+            return Register(n => new ProfileShape(kind, str, n, SizeAt(s, 0), SizeAt(s, 1), SizeAt(s, 2), SizeAt(s, 3), SizeAt(s, 4), sectionCore.label), str, typeIndex, sectionCore, lookUpName);
         }
 
         /// <summary>
         /// Box: height, width, wall thickness and corner radius, with the wall as depth.
         /// </summary>
-        internal static int ResolveBoxSection(ModelTypes.ShapeKind kind, string str, int typeIndex, ModelTypes.PartData sectionCore, bool TUMIKOMI = false)
+        internal static int ResolveBoxSection(ModelTypes.ShapeKind kind, string str, int typeIndex, ModelTypes.PartData sectionCore, bool lookUpName = false)
         {
             List<double> s = ParseSizes(str);
-            return Register(n => new ProfileShape(kind, str, n, SizeAt(s, 0), SizeAt(s, 1), SizeAt(s, 2), SizeAt(s, 2), SizeAt(s, 3), SizeAt(s, 2), sectionCore.label), str, typeIndex, sectionCore, TUMIKOMI);
+            return Register(n => new ProfileShape(kind, str, n, SizeAt(s, 0), SizeAt(s, 1), SizeAt(s, 2), SizeAt(s, 2), SizeAt(s, 3), SizeAt(s, 2), sectionCore.label), str, typeIndex, sectionCore, lookUpName);
         }
 
         /// <summary>
         /// Pipe: diameter and wall thickness.
         /// </summary>
-        internal static int ResolvePipeSection(ModelTypes.ShapeKind kind, string str, int typeIndex, ModelTypes.PartData sectionCore, bool TUMIKOMI = false)
+        internal static int ResolvePipeSection(ModelTypes.ShapeKind kind, string str, int typeIndex, ModelTypes.PartData sectionCore, bool lookUpName = false)
         {
             List<double> s = ParseSizes(str);
-            return Register(n => new ProfileShape(kind, str, n, SizeAt(s, 0), SizeAt(s, 1)), str, typeIndex, sectionCore, TUMIKOMI);
+            return Register(n => new ProfileShape(kind, str, n, SizeAt(s, 0), SizeAt(s, 1)), str, typeIndex, sectionCore, lookUpName);
         }
 
         /// <summary>
         /// Channel: height, width, web and flange thickness.
         /// </summary>
-        internal static int ResolveChannelSection(ModelTypes.ShapeKind kind, string str, int typeIndex, ModelTypes.PartData sectionCore, bool TUMIKOMI = false)
+        internal static int ResolveChannelSection(ModelTypes.ShapeKind kind, string str, int typeIndex, ModelTypes.PartData sectionCore, bool lookUpName = false)
         {
             List<double> s = ParseSizes(str);
-            return Register(n => new ProfileShape(kind, str, n, SizeAt(s, 0), SizeAt(s, 1), SizeAt(s, 2), SizeAt(s, 3), sectionCore.label), str, typeIndex, sectionCore, TUMIKOMI);
+            return Register(n => new ProfileShape(kind, str, n, SizeAt(s, 0), SizeAt(s, 1), SizeAt(s, 2), SizeAt(s, 3), sectionCore.label), str, typeIndex, sectionCore, lookUpName);
         }
 
         /// <summary>
         /// Lip channel: height, width, lip length and thickness.
         /// </summary>
-        internal static int ResolveLipChannelSection(ModelTypes.ShapeKind kind, string str, int typeIndex, ModelTypes.PartData sectionCore, bool TUMIKOMI = false)
+        internal static int ResolveLipChannelSection(ModelTypes.ShapeKind kind, string str, int typeIndex, ModelTypes.PartData sectionCore, bool lookUpName = false)
         {
             List<double> s = ParseSizes(str);
-            return Register(n => new ProfileShape(kind, str, n, SizeAt(s, 0), SizeAt(s, 1), SizeAt(s, 2), SizeAt(s, 3), sectionCore.label), str, typeIndex, sectionCore, TUMIKOMI);
+            return Register(n => new ProfileShape(kind, str, n, SizeAt(s, 0), SizeAt(s, 1), SizeAt(s, 2), SizeAt(s, 3), sectionCore.label), str, typeIndex, sectionCore, lookUpName);
         }
 
         /// <summary>
         /// Built-up steel (cross and T shapes): two H sections, each height, width, web and flange
         /// thickness.
         /// </summary>
-        internal static int ResolveSteelSection(ModelTypes.ShapeKind kind, string str, int typeIndex, ModelTypes.PartData sectionCore, bool TUMIKOMI = false)
+        internal static int ResolveSteelSection(ModelTypes.ShapeKind kind, string str, int typeIndex, ModelTypes.PartData sectionCore, bool lookUpName = false)
         {
             List<double> s = ParseSizes(str);
-            return Register(n => new ProfileShape(kind, str, sectionCore.label, n, SizeAt(s, 0), SizeAt(s, 1), SizeAt(s, 2), SizeAt(s, 3), SizeAt(s, 4), SizeAt(s, 5), SizeAt(s, 6), SizeAt(s, 7)), str, typeIndex, sectionCore, TUMIKOMI);
+            return Register(n => new ProfileShape(kind, str, sectionCore.label, n, SizeAt(s, 0), SizeAt(s, 1), SizeAt(s, 2), SizeAt(s, 3), SizeAt(s, 4), SizeAt(s, 5), SizeAt(s, 6), SizeAt(s, 7)), str, typeIndex, sectionCore, lookUpName);
         }
     }
 }

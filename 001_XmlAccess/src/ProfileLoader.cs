@@ -120,19 +120,19 @@ namespace XmlAccess
         /// <summary>
         /// 型番に断面形状を登録し、その型番を返す
         /// </summary>
-        internal static int ResolveSection(string str, int typeIndex, ModelTypes.PartData sectionCore, bool TUMIKOMI = false)
+        internal static int ResolveSection(string str, int typeIndex, ModelTypes.PartData sectionCore, bool lookUpName = false)
         {
             // Built before the lookup, so the shape carries the incoming type index even when the
             // lookup changes it.
             ProfileShape result = new ProfileShape(typeIndex);
 
-            if (TUMIKOMI)
+            if (lookUpName)
             {
                 // Item1 true means the name already has a type number, which is returned without
                 // registering anything.
-                Tuple<bool, int> rrr = LookupTypeIndex(str);
-                if (rrr.Item1) { return rrr.Item2; }
-                typeIndex = rrr.Item2;
+                Tuple<bool, int> lookup = LookupTypeIndex(str);
+                if (lookup.Item1) { return lookup.Item2; }
+                typeIndex = lookup.Item2;
             }
 
             // The first registration for a type number is kept; later calls with the same number

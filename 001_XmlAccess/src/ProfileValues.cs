@@ -11,13 +11,13 @@ namespace XmlAccess
         /// <summary>
         /// プロパティチェック
         /// </summary>
-        internal static bool IsEnabled(Dictionary<string, ModelTypes.ProfileEntry> словарь, string имя)
+        internal static bool IsEnabled(Dictionary<string, ModelTypes.ProfileEntry> entries, string key)
         {
-            if (словарь.ContainsKey(имя))
+            if (entries.ContainsKey(key))
             {
                 // The value is truncated to int, so only a stored value whose integer part is 1
                 // counts as enabled.
-                if ((int)словарь[имя].value != 1) { return false; }
+                if ((int)entries[key].value != 1) { return false; }
                 return true;
             }
             return false;

@@ -52,12 +52,12 @@ namespace XmlAccess
           MessageBox.Show(LookupTable.StringCapG, (string) StringTable.DecodeText6678_6(), MessageBoxButtons.OK, MessageBoxIcon.Hand);
           Environment.ExitCode = -1;
         }
-        else if (!SettingsReader.CurrentLayout.D())
+        else if (!SettingsReader.CurrentLayout.MakeNamesUniqueInPalettes())
         {
           MessageBox.Show(LookupTable.StringH, (string) StringTable.DecodeText6678_6(), MessageBoxButtons.OK, MessageBoxIcon.Hand);
           Environment.ExitCode = -1;
         }
-        else if (!SettingsReader.CurrentPalette.d())
+        else if (!SettingsReader.CurrentPalette.FillLevelIndexes())
         {
           MessageBox.Show(LookupTable.StringCapH, (string) StringTable.DecodeText6678_6(), MessageBoxButtons.OK, MessageBoxIcon.Hand);
           Environment.ExitCode = -1;

@@ -679,8 +679,8 @@ namespace XmlAccess
             // The direction starts as a point that is length units along X from the origin. It is
             // then turned by the angle about the origin.
             axis = new Point3(1, 0, 0);
-            direction = Point3.wg(origin, Point3.Scale(axis, length));
-            GeometryUtils.mc(origin, angle, ref direction);
+            direction = Point3.AddVectors(origin, Point3.Scale(axis, length));
+            GeometryUtils.RotateAbout(origin, angle, ref direction);
 
             marker = new Label(group, kind, title, number, text, origin, direction);
 

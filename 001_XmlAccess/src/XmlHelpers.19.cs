@@ -10,18 +10,18 @@ namespace XmlAccess
         /// <summary>
         /// Reads the section definitions from the document into the session model and reports unrecognised content.
         /// </summary>
-        private void ImportRecords(XmlDocument ifcDoc)
+        private void ImportRecords(XmlDocument document)
         {
             // sourcePath is set here and used as the prefix of every progress text and every
             // message below, so it must be set before the first ReportProgress call.
             sourcePath = (string)StringTable.ReadSegment32674Of46();
             this.ReportProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), 0);
 
-            XmlNodeList ifcPropertySets = this.FindNodes(ifcDoc, (string)StringTable.ReadSegment12854Of34()); // Retrieves the record nodes.
+            XmlNodeList recordNodes = this.FindNodes(document, (string)StringTable.ReadSegment12854Of34()); // Retrieves the record nodes.
             // When the document has no record nodes, nothing is added to the session and the
             // unrecognised-content report is skipped. Progress then stays at the 0 sent above, and
             // the closing 100 is never sent.
-            if (ifcPropertySets.Count > 0)
+            if (recordNodes.Count > 0)
             {
                 // Creates the record list if it does not exist yet.
                 if (Model.DefinitionData.EntryRecords == null)
@@ -32,14 +32,14 @@ namespace XmlAccess
                 }
 
                 int psetIndex;
-                for (psetIndex = 0; psetIndex < ifcPropertySets.Count; psetIndex++)
+                for (psetIndex = 0; psetIndex < recordNodes.Count; psetIndex++)
                 {
                     // Progress is reported before each record is read, so the bar reaches 100 on
                     // the last record. The value is (index + 1) / count * 100, cut to an integer:
                     // with 4 records it goes 25, 50, 75, 100, and with 3 records the first step is
                     // 33.
-                    this.ReportProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(psetIndex + 1) / (double)ifcPropertySets.Count * 100)); // Writes conversion progress in %.
-                    XmlNode recordNode = ifcPropertySets[psetIndex];
+                    this.ReportProgress(sourcePath + (string)StringTable.ReadSegment14108Of10(), (int)((double)(psetIndex + 1) / (double)recordNodes.Count * 100)); // Writes conversion progress in %.
+                    XmlNode recordNode = recordNodes[psetIndex];
                     ImportModel.Definitions.EntryRecord PSetHandler = new ImportModel.Definitions.EntryRecord();
 
                     // The three record attributes read here are the same three listed in
@@ -369,9 +369,9 @@ namespace XmlAccess
                 // The report pass walks the same nodes again after all records are loaded. It only
                 // adds messages and never changes the session model, so an unknown name never
                 // stops the import.
-                for (recordIndex = 0; recordIndex < ifcPropertySets.Count; recordIndex++)
+                for (recordIndex = 0; recordIndex < recordNodes.Count; recordIndex++)
                 {
-                    XmlNode checkedRecord = ifcPropertySets[recordIndex];
+                    XmlNode checkedRecord = recordNodes[recordIndex];
                     string[] knownRecordAttributes = new string[]
                     {
                         (string)StringTable.SegmentAt716Len4(),

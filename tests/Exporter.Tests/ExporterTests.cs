@@ -12,7 +12,7 @@ namespace Exporter.Tests
         public void Rotation_TurnsAboutTheOriginCounterClockwise()
         {
             var direction = new Point3(3, 1, 0);
-            GeometryUtils.mc(new Point3(1, 1, 0), 90, ref direction);
+            GeometryUtils.RotateAbout(new Point3(1, 1, 0), 90, ref direction);
             Assert.Equal(1.0, direction.X, 9);
             Assert.Equal(3.0, direction.Y, 9);
         }
