@@ -7,17 +7,17 @@ namespace App.Xml
     /// Missing from the first commit: the shared values that Definitions.ResultRecord.Reset and
     /// EntryLoader.TryLoadEntries use.
     /// </summary>
-    internal static class U
+    internal static class SectionListState
     {
         /// <summary>
         /// The start value of a ResultRecord slot: the default section index, 0, as in the
         /// exporter's twin of ResultRecord.Reset.
         /// </summary>
-        internal const int clz = 0;
+        internal const int DefaultSlot = 0;
 
         /// <summary>
         /// The records of the last section-list file that EntryLoader read, by key.
         /// </summary>
-        internal static Dictionary<string, Definitions.ResultRecord> cmh;
+        internal static Dictionary<string, Definitions.ResultRecord> SectionRecords;
     }
 }

@@ -743,48 +743,48 @@ namespace App.Xml
                                         < XmlProxies.GetAttributeCount25(XmlProxies.GetAttributes714(NodeCalls.ItemAt75(XmlProxies.GetChildNodes3125(NodeCalls.ItemAt76(nodes, recordIndex)), partIndex2)))); propertyAttrIndex++)
                             {
                                 unknown = true;
-                                if ((XmlProxies.CompareStrings811(XmlProxies.NodeName2015(XmlProxies.GetAttributeItem62(XmlProxies.GetAttributes813(NodeCalls.ItemAt77(Γ.GetChildNodes2103(NodeCalls.ItemAt78(nodes, recordIndex)), partIndex2)), propertyAttrIndex)), ((string)(SegmentReader.GetText111())), true) 
+                                if ((XmlProxies.CompareStrings811(XmlProxies.NodeName2015(XmlProxies.GetAttributeItem62(XmlProxies.GetAttributes813(NodeCalls.ItemAt77(NodeWrappers.GetChildNodes2103(NodeCalls.ItemAt78(nodes, recordIndex)), partIndex2)), propertyAttrIndex)), ((string)(SegmentReader.GetText111())), true) 
                                             == 0))
                                 {
                                     unknown = false;
                                 }
-                                if ((XmlProxies.CompareStrings99(XmlProxies.NodeName2115(XmlProxies.GetAttributeItem72(XmlProxies.GetAttributes913(NodeCalls.ItemAt79(Γ.GetChildNodes480(NodeCalls.ItemAt80(nodes, recordIndex)), partIndex2)), propertyAttrIndex)), ((string)(SegmentReader.GetText112())), true) 
+                                if ((XmlProxies.CompareStrings99(XmlProxies.NodeName2115(XmlProxies.GetAttributeItem72(XmlProxies.GetAttributes913(NodeCalls.ItemAt79(NodeWrappers.GetChildNodes480(NodeCalls.ItemAt80(nodes, recordIndex)), partIndex2)), propertyAttrIndex)), ((string)(SegmentReader.GetText112())), true) 
                                             == 0))
                                 {
                                     unknown = false;
                                 }
-                                if ((XmlProxies.CompareStrings1010(XmlProxies.NodeName2213(XmlProxies.GetAttributeItem82(XmlProxies.GetAttributes1017(NodeCalls.ItemAt81(Γ.GetChildNodes1131(NodeCalls.ItemAt82(nodes, recordIndex)), partIndex2)), propertyAttrIndex)), ((string)(SegmentReader.GetText093())), true) 
+                                if ((XmlProxies.CompareStrings1010(XmlProxies.NodeName2213(XmlProxies.GetAttributeItem82(XmlProxies.GetAttributes1017(NodeCalls.ItemAt81(NodeWrappers.GetChildNodes1131(NodeCalls.ItemAt82(nodes, recordIndex)), partIndex2)), propertyAttrIndex)), ((string)(SegmentReader.GetText093())), true) 
                                             == 0))
                                 {
                                     unknown = false;
                                 }
                                 if ((unknown == true))
                                 {
-                                    AddWarningOnce(XmlProxies.JoinFour310(sourcePath, ((string)(SegmentReader.DecodedText128())), XmlProxies.NodeName2313(NodeCalls.GetAttributeAt234(NodeCalls.GetNodeAttributes082(NodeCalls.ItemAt83(Γ.GetChildNodes1330(NodeCalls.ItemAt84(nodes, recordIndex)), partIndex2)), propertyAttrIndex)), ((string)(SegmentReader.DecodedText126()))));
+                                    AddWarningOnce(XmlProxies.JoinFour310(sourcePath, ((string)(SegmentReader.DecodedText128())), XmlProxies.NodeName2313(NodeCalls.GetAttributeAt234(NodeCalls.GetNodeAttributes082(NodeCalls.ItemAt83(NodeWrappers.GetChildNodes1330(NodeCalls.ItemAt84(nodes, recordIndex)), partIndex2)), propertyAttrIndex)), ((string)(SegmentReader.DecodedText126()))));
                                 }
                             }
                             // Accessor children of a property. The four names accepted here match
                             // the accessor kinds recognised in the first pass.
                             for (propertyItemIndex = 0; (propertyItemIndex 
-                                        < Calls.NodeListCount72(Γ.GetChildNodes2028(NodeCalls.ItemAt85(Γ.GetChildNodes2228(NodeCalls.ItemAt86(nodes, recordIndex)), partIndex2)))); propertyItemIndex++)
+                                        < Calls.NodeListCount72(NodeWrappers.GetChildNodes2028(NodeCalls.ItemAt85(NodeWrappers.GetChildNodes2228(NodeCalls.ItemAt86(nodes, recordIndex)), partIndex2)))); propertyItemIndex++)
                             {
                                 unknown = true;
-                                if ((XmlProxies.CompareStrings1112(XmlProxies.NodeName2413(NodeCalls.GetChildNodeAt110(Γ.GetChildNodes2925(NodeCalls.GetChildNodeAt211(Γ.GetChildNodes3128(NodeCalls.GetChildNodeAt311(nodes, recordIndex)), partIndex2)), propertyItemIndex)), ((string)(SegmentReader.GetText113())), true) 
+                                if ((XmlProxies.CompareStrings1112(XmlProxies.NodeName2413(NodeCalls.GetChildNodeAt110(NodeWrappers.GetChildNodes2925(NodeCalls.GetChildNodeAt211(NodeWrappers.GetChildNodes3128(NodeCalls.GetChildNodeAt311(nodes, recordIndex)), partIndex2)), propertyItemIndex)), ((string)(SegmentReader.GetText113())), true) 
                                             == 0))
                                 {
                                     unknown = false;
                                 }
-                                if ((XmlProxies.CompareStrings1210(XmlProxies.NodeName2512(NodeCalls.GetChildNodeAt411(Γ.GetChildNodes3623(NodeCalls.GetChildNodeAt511(Γ.GetChildNodes3824(NodeCalls.GetChildNodeAt611(nodes, recordIndex)), partIndex2)), propertyItemIndex)), ((string)(SegmentReader.GetText114())), true) 
+                                if ((XmlProxies.CompareStrings1210(XmlProxies.NodeName2512(NodeCalls.GetChildNodeAt411(NodeWrappers.GetChildNodes3623(NodeCalls.GetChildNodeAt511(NodeWrappers.GetChildNodes3824(NodeCalls.GetChildNodeAt611(nodes, recordIndex)), partIndex2)), propertyItemIndex)), ((string)(SegmentReader.GetText114())), true) 
                                             == 0))
                                 {
                                     unknown = false;
                                 }
-                                if ((NodeCalls.CompareNames65(XmlProxies.NodeName2611(NodeCalls.GetChildNodeAt711(Γ.GetChildNodes4319(NodeCalls.GetChildNodeAt811(Γ.GetChildNodes4519(NodeCalls.GetChildNodeAt93(nodes, recordIndex)), partIndex2)), propertyItemIndex)), ((string)(SegmentReader.GetText119())), true) 
+                                if ((NodeCalls.CompareNames65(XmlProxies.NodeName2611(NodeCalls.GetChildNodeAt711(NodeWrappers.GetChildNodes4319(NodeCalls.GetChildNodeAt811(NodeWrappers.GetChildNodes4519(NodeCalls.GetChildNodeAt93(nodes, recordIndex)), partIndex2)), propertyItemIndex)), ((string)(SegmentReader.GetText119())), true) 
                                             == 0))
                                 {
                                     unknown = false;
                                 }
-                                if ((NodeCalls.CompareNames75(XmlProxies.NodeName2713(NodeCalls.GetChildNodeAt105(Γ.GetChildNodes5218(NodeCalls.GetChildNodeAt113(Γ.GetChildNodes5418(NodeCalls.GetChildNodeAt126(nodes, recordIndex)), partIndex2)), propertyItemIndex)), ((string)(SegmentReader.GetText122())), true) 
+                                if ((NodeCalls.CompareNames75(XmlProxies.NodeName2713(NodeCalls.GetChildNodeAt105(NodeWrappers.GetChildNodes5218(NodeCalls.GetChildNodeAt113(NodeWrappers.GetChildNodes5418(NodeCalls.GetChildNodeAt126(nodes, recordIndex)), partIndex2)), propertyItemIndex)), ((string)(SegmentReader.GetText122())), true) 
                                             == 0))
                                 {
                                     unknown = false;
@@ -793,114 +793,114 @@ namespace App.Xml
                                 // are not checked.
                                 if ((unknown == true))
                                 {
-                                    AddWarningOnce(XmlProxies.JoinFour48(sourcePath, ((string)(SegmentReader.DecodedText125())), NodeCalls.GetNodeName315(NodeCalls.GetChildNodeAt133(Γ.GetChildNodes6112(NodeCalls.GetChildNodeAt144(Γ.GetChildNodes636(NodeCalls.GetChildNodeAt153(nodes, recordIndex)), partIndex2)), propertyItemIndex)), ((string)(SegmentReader.DecodedText126()))));
+                                    AddWarningOnce(XmlProxies.JoinFour48(sourcePath, ((string)(SegmentReader.DecodedText125())), NodeCalls.GetNodeName315(NodeCalls.GetChildNodeAt133(NodeWrappers.GetChildNodes6112(NodeCalls.GetChildNodeAt144(NodeWrappers.GetChildNodes636(NodeCalls.GetChildNodeAt153(nodes, recordIndex)), partIndex2)), propertyItemIndex)), ((string)(SegmentReader.DecodedText126()))));
                                 }
                                 // Get accepts one attribute, the same name read into Get.Value.
-                                if ((NodeCalls.CompareNames85(NodeCalls.GetNodeName325(NodeCalls.GetChildNodeAt163(Γ.GetChildNodes702(NodeCalls.GetChildNodeAt173(Γ.GetChildNodes725(NodeCalls.GetChildNodeAt188(nodes, recordIndex)), partIndex2)), propertyItemIndex)), ((string)(SegmentReader.GetText113())), true) 
+                                if ((NodeCalls.CompareNames85(NodeCalls.GetNodeName325(NodeCalls.GetChildNodeAt163(NodeWrappers.GetChildNodes702(NodeCalls.GetChildNodeAt173(NodeWrappers.GetChildNodes725(NodeCalls.GetChildNodeAt188(nodes, recordIndex)), partIndex2)), propertyItemIndex)), ((string)(SegmentReader.GetText113())), true) 
                                             == 0))
                                 {
                                     for (getAttrIndex = 0; (getAttrIndex 
-                                                < NodeCalls.GetAttributeCount01(NodeCalls.GetNodeAttributes092(NodeCalls.GetChildNodeAt195(Γ.GetChildNodes792(NodeCalls.GetChildNodeAt204(Γ.GetChildNodes8110(NodeCalls.GetChildNodeAt215(nodes, recordIndex)), partIndex2)), propertyItemIndex)))); getAttrIndex++)
+                                                < NodeCalls.GetAttributeCount01(NodeCalls.GetNodeAttributes092(NodeCalls.GetChildNodeAt195(NodeWrappers.GetChildNodes792(NodeCalls.GetChildNodeAt204(NodeWrappers.GetChildNodes8110(NodeCalls.GetChildNodeAt215(nodes, recordIndex)), partIndex2)), propertyItemIndex)))); getAttrIndex++)
                                     {
                                         unknown = true;
-                                        if ((NodeCalls.CompareNames95(NodeCalls.GetNodeName335(NodeCalls.GetAttributeAt244(NodeCalls.GetNodeAttributes106(NodeCalls.GetChildNodeAt224(Γ.GetChildNodes862(NodeCalls.GetChildNodeAt234(Γ.GetChildNodes882(NodeCalls.GetChildNodeAt246(nodes, recordIndex)), partIndex2)), propertyItemIndex)), getAttrIndex)), ((string)(SegmentReader.GetText030())), true) 
+                                        if ((NodeCalls.CompareNames95(NodeCalls.GetNodeName335(NodeCalls.GetAttributeAt244(NodeCalls.GetNodeAttributes106(NodeCalls.GetChildNodeAt224(NodeWrappers.GetChildNodes862(NodeCalls.GetChildNodeAt234(NodeWrappers.GetChildNodes882(NodeCalls.GetChildNodeAt246(nodes, recordIndex)), partIndex2)), propertyItemIndex)), getAttrIndex)), ((string)(SegmentReader.GetText030())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
                                         if ((unknown == true))
                                         {
-                                            AddWarningOnce(LibraryCalls.ConcatFour01(sourcePath, ((string)(SegmentReader.DecodedText128())), NodeCalls.GetNodeName345(NodeCalls.GetAttributeAt255(NodeCalls.GetNodeAttributes116(NodeCalls.GetChildNodeAt255(Γ.GetChildNodes932(NodeCalls.GetChildNodeAt264(Γ.GetChildNodes952(NodeCalls.GetChildNodeAt273(nodes, recordIndex)), partIndex2)), propertyItemIndex)), getAttrIndex)), ((string)(SegmentReader.DecodedText126()))));
+                                            AddWarningOnce(LibraryCalls.ConcatFour01(sourcePath, ((string)(SegmentReader.DecodedText128())), NodeCalls.GetNodeName345(NodeCalls.GetAttributeAt255(NodeCalls.GetNodeAttributes116(NodeCalls.GetChildNodeAt255(NodeWrappers.GetChildNodes932(NodeCalls.GetChildNodeAt264(NodeWrappers.GetChildNodes952(NodeCalls.GetChildNodeAt273(nodes, recordIndex)), partIndex2)), propertyItemIndex)), getAttrIndex)), ((string)(SegmentReader.DecodedText126()))));
                                         }
                                     }
                                 }
                                 // Add accepts the four attribute names read into Add.
-                                if ((NodeCalls.CompareNames107(NodeCalls.GetNodeName356(NodeCalls.GetChildNodeAt283(Γ.GetChildNodes1029(NodeCalls.GetChildNodeAt293(Γ.GetChildNodes1043(NodeCalls.GetChildNodeAt304(nodes, recordIndex)), partIndex2)), propertyItemIndex)), ((string)(SegmentReader.GetText114())), true) 
+                                if ((NodeCalls.CompareNames107(NodeCalls.GetNodeName356(NodeCalls.GetChildNodeAt283(NodeWrappers.GetChildNodes1029(NodeCalls.GetChildNodeAt293(NodeWrappers.GetChildNodes1043(NodeCalls.GetChildNodeAt304(nodes, recordIndex)), partIndex2)), propertyItemIndex)), ((string)(SegmentReader.GetText114())), true) 
                                             == 0))
                                 {
                                     for (addAttrIndex = 0; (addAttrIndex 
-                                                < NodeCalls.GetAttributeCount02(NodeCalls.GetNodeAttributes125(NodeCalls.GetChildNodeAt314(Γ.GetChildNodes11110(NodeCalls.GetChildNodeAt324(Γ.GetChildNodes1132(NodeCalls.GetChildNodeAt334(nodes, recordIndex)), partIndex2)), propertyItemIndex)))); addAttrIndex++)
+                                                < NodeCalls.GetAttributeCount02(NodeCalls.GetNodeAttributes125(NodeCalls.GetChildNodeAt314(NodeWrappers.GetChildNodes11110(NodeCalls.GetChildNodeAt324(NodeWrappers.GetChildNodes1132(NodeCalls.GetChildNodeAt334(nodes, recordIndex)), partIndex2)), propertyItemIndex)))); addAttrIndex++)
                                     {
                                         unknown = true;
-                                        if ((NodeCalls.CompareNames118(NodeCalls.GetNodeName364(NodeCalls.GetAttributeAt263(NodeCalls.GetNodeAttributes135(NodeCalls.GetChildNodeAt343(Γ.GetChildNodes1202(NodeCalls.GetChildNodeAt354(Γ.GetChildNodes12210(NodeCalls.GetChildNodeAt364(nodes, recordIndex)), partIndex2)), propertyItemIndex)), addAttrIndex)), ((string)(SegmentReader.GetText115())), true) 
+                                        if ((NodeCalls.CompareNames118(NodeCalls.GetNodeName364(NodeCalls.GetAttributeAt263(NodeCalls.GetNodeAttributes135(NodeCalls.GetChildNodeAt343(NodeWrappers.GetChildNodes1202(NodeCalls.GetChildNodeAt354(NodeWrappers.GetChildNodes12210(NodeCalls.GetChildNodeAt364(nodes, recordIndex)), partIndex2)), propertyItemIndex)), addAttrIndex)), ((string)(SegmentReader.GetText115())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((NodeCalls.CompareNames127(NodeCalls.GetNodeName373(NodeCalls.GetAttributeAt273(NodeCalls.GetNodeAttributes145(NodeCalls.GetChildNodeAt374(Γ.GetChildNodes1292(NodeCalls.GetChildNodeAt384(Γ.GetChildNodes13110(NodeCalls.GetChildNodeAt394(nodes, recordIndex)), partIndex2)), propertyItemIndex)), addAttrIndex)), ((string)(SegmentReader.GetText116())), true) 
+                                        if ((NodeCalls.CompareNames127(NodeCalls.GetNodeName373(NodeCalls.GetAttributeAt273(NodeCalls.GetNodeAttributes145(NodeCalls.GetChildNodeAt374(NodeWrappers.GetChildNodes1292(NodeCalls.GetChildNodeAt384(NodeWrappers.GetChildNodes13110(NodeCalls.GetChildNodeAt394(nodes, recordIndex)), partIndex2)), propertyItemIndex)), addAttrIndex)), ((string)(SegmentReader.GetText116())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((NodeCalls.CompareNames137(NodeCalls.GetNodeName383(NodeCalls.GetAttributeAt283(NodeCalls.GetNodeAttributes157(NodeCalls.GetChildNodeAt403(Γ.GetChildNodes1363(NodeCalls.GetChildNodeAt414(Γ.GetChildNodes1382(NodeCalls.GetChildNodeAt423(nodes, recordIndex)), partIndex2)), propertyItemIndex)), addAttrIndex)), ((string)(SegmentReader.GetText117())), true) 
+                                        if ((NodeCalls.CompareNames137(NodeCalls.GetNodeName383(NodeCalls.GetAttributeAt283(NodeCalls.GetNodeAttributes157(NodeCalls.GetChildNodeAt403(NodeWrappers.GetChildNodes1363(NodeCalls.GetChildNodeAt414(NodeWrappers.GetChildNodes1382(NodeCalls.GetChildNodeAt423(nodes, recordIndex)), partIndex2)), propertyItemIndex)), addAttrIndex)), ((string)(SegmentReader.GetText117())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((NodeCalls.CompareNames147(NodeCalls.GetNodeName130(NodeCalls.GetAttributeAt292(NodeCalls.GetNodeAttributes165(NodeCalls.GetChildNodeAt433(Γ.GetChildNodes1433(NodeCalls.GetChildNodeAt444(Γ.GetChildNodes1453(NodeCalls.GetChildNodeAt453(nodes, recordIndex)), partIndex2)), propertyItemIndex)), addAttrIndex)), ((string)(SegmentReader.GetText118())), true) 
+                                        if ((NodeCalls.CompareNames147(NodeCalls.GetNodeName130(NodeCalls.GetAttributeAt292(NodeCalls.GetNodeAttributes165(NodeCalls.GetChildNodeAt433(NodeWrappers.GetChildNodes1433(NodeCalls.GetChildNodeAt444(NodeWrappers.GetChildNodes1453(NodeCalls.GetChildNodeAt453(nodes, recordIndex)), partIndex2)), propertyItemIndex)), addAttrIndex)), ((string)(SegmentReader.GetText118())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
                                         if ((unknown == true))
                                         {
-                                            AddWarningOnce(NodeCalls.JoinFour016(sourcePath, ((string)(SegmentReader.DecodedText128())), NodeCalls.GetNodeName241(NodeCalls.GetAttributeAt302(NodeCalls.GetNodeAttributes175(NodeCalls.GetChildNodeAt464(Γ.GetChildNodes1529(NodeCalls.GetChildNodeAt473(Γ.GetChildNodes1542(NodeCalls.GetChildNodeAt484(nodes, recordIndex)), partIndex2)), propertyItemIndex)), addAttrIndex)), ((string)(SegmentReader.DecodedText126()))));
+                                            AddWarningOnce(NodeCalls.JoinFour016(sourcePath, ((string)(SegmentReader.DecodedText128())), NodeCalls.GetNodeName241(NodeCalls.GetAttributeAt302(NodeCalls.GetNodeAttributes175(NodeCalls.GetChildNodeAt464(NodeWrappers.GetChildNodes1529(NodeCalls.GetChildNodeAt473(NodeWrappers.GetChildNodes1542(NodeCalls.GetChildNodeAt484(nodes, recordIndex)), partIndex2)), propertyItemIndex)), addAttrIndex)), ((string)(SegmentReader.DecodedText126()))));
                                         }
                                     }
                                 }
                                 // Remove accepts the three attribute names read into Remove.
-                                if ((NodeCalls.CompareNames157(NodeCalls.GetNodeName319(NodeCalls.GetChildNodeAt493(Γ.GetChildNodes16110(NodeCalls.GetChildNodeAt504(Γ.GetChildNodes1632(NodeCalls.GetChildNodeAt513(nodes, recordIndex)), partIndex2)), propertyItemIndex)), ((string)(SegmentReader.GetText119())), true) 
+                                if ((NodeCalls.CompareNames157(NodeCalls.GetNodeName319(NodeCalls.GetChildNodeAt493(NodeWrappers.GetChildNodes16110(NodeCalls.GetChildNodeAt504(NodeWrappers.GetChildNodes1632(NodeCalls.GetChildNodeAt513(nodes, recordIndex)), partIndex2)), propertyItemIndex)), ((string)(SegmentReader.GetText119())), true) 
                                             == 0))
                                 {
                                     for (removeAttrIndex = 0; (removeAttrIndex 
-                                                < NodeCalls.GetAttributeCount03(NodeCalls.GetNodeAttributes185(NodeCalls.GetChildNodeAt524(Γ.GetChildNodes1702(NodeCalls.GetChildNodeAt533(Γ.GetChildNodes1727(NodeCalls.GetChildNodeAt543(nodes, recordIndex)), partIndex2)), propertyItemIndex)))); removeAttrIndex++)
+                                                < NodeCalls.GetAttributeCount03(NodeCalls.GetNodeAttributes185(NodeCalls.GetChildNodeAt524(NodeWrappers.GetChildNodes1702(NodeCalls.GetChildNodeAt533(NodeWrappers.GetChildNodes1727(NodeCalls.GetChildNodeAt543(nodes, recordIndex)), partIndex2)), propertyItemIndex)))); removeAttrIndex++)
                                     {
                                         unknown = true;
-                                        if ((NodeCalls.CompareNames167(NodeCalls.GetNodeName411(NodeCalls.GetAttributeAt312(NodeCalls.GetNodeAttributes196(NodeCalls.GetChildNodeAt554(Γ.GetChildNodes1793(NodeCalls.GetChildNodeAt563(Γ.GetChildNodes18110(NodeCalls.GetChildNodeAt573(nodes, recordIndex)), partIndex2)), propertyItemIndex)), removeAttrIndex)), ((string)(SegmentReader.GetText120())), true) 
+                                        if ((NodeCalls.CompareNames167(NodeCalls.GetNodeName411(NodeCalls.GetAttributeAt312(NodeCalls.GetNodeAttributes196(NodeCalls.GetChildNodeAt554(NodeWrappers.GetChildNodes1793(NodeCalls.GetChildNodeAt563(NodeWrappers.GetChildNodes18110(NodeCalls.GetChildNodeAt573(nodes, recordIndex)), partIndex2)), propertyItemIndex)), removeAttrIndex)), ((string)(SegmentReader.GetText120())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((NodeCalls.CompareNames177(NodeCalls.GetNodeName510(NodeCalls.GetAttributeAt323(NodeCalls.GetNodeAttributes206(NodeCalls.GetChildNodeAt583(Γ.GetChildNodes1884(NodeCalls.GetChildNodeAt593(Γ.GetChildNodes1902(NodeCalls.GetChildNodeAt604(nodes, recordIndex)), partIndex2)), propertyItemIndex)), removeAttrIndex)), ((string)(SegmentReader.GetText115())), true) 
+                                        if ((NodeCalls.CompareNames177(NodeCalls.GetNodeName510(NodeCalls.GetAttributeAt323(NodeCalls.GetNodeAttributes206(NodeCalls.GetChildNodeAt583(NodeWrappers.GetChildNodes1884(NodeCalls.GetChildNodeAt593(NodeWrappers.GetChildNodes1902(NodeCalls.GetChildNodeAt604(nodes, recordIndex)), partIndex2)), propertyItemIndex)), removeAttrIndex)), ((string)(SegmentReader.GetText115())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((NodeCalls.CompareNames187(NodeCalls.GetNodeName610(NodeCalls.GetAttributeAt119(NodeCalls.GetNodeAttributes216(NodeCalls.GetChildNodeAt613(Γ.GetChildNodes1973(NodeCalls.GetChildNodeAt623(Γ.GetChildNodes1992(NodeCalls.GetChildNodeAt633(nodes, recordIndex)), partIndex2)), propertyItemIndex)), removeAttrIndex)), ((string)(SegmentReader.GetText121())), true) 
+                                        if ((NodeCalls.CompareNames187(NodeCalls.GetNodeName610(NodeCalls.GetAttributeAt119(NodeCalls.GetNodeAttributes216(NodeCalls.GetChildNodeAt613(NodeWrappers.GetChildNodes1973(NodeCalls.GetChildNodeAt623(NodeWrappers.GetChildNodes1992(NodeCalls.GetChildNodeAt633(nodes, recordIndex)), partIndex2)), propertyItemIndex)), removeAttrIndex)), ((string)(SegmentReader.GetText121())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
                                         if ((unknown == true))
                                         {
-                                            AddWarningOnce(NodeCalls.JoinFour026(sourcePath, ((string)(SegmentReader.DecodedText128())), NodeCalls.GetNodeName710(NodeCalls.GetAttributeAt220(NodeCalls.GetNodeAttributes227(NodeCalls.GetChildNodeAt643(Γ.GetChildNodes2063(NodeCalls.GetChildNodeAt654(Γ.GetChildNodes2082(NodeCalls.GetChildNodeAt663(nodes, recordIndex)), partIndex2)), propertyItemIndex)), removeAttrIndex)), ((string)(SegmentReader.DecodedText126()))));
+                                            AddWarningOnce(NodeCalls.JoinFour026(sourcePath, ((string)(SegmentReader.DecodedText128())), NodeCalls.GetNodeName710(NodeCalls.GetAttributeAt220(NodeCalls.GetNodeAttributes227(NodeCalls.GetChildNodeAt643(NodeWrappers.GetChildNodes2063(NodeCalls.GetChildNodeAt654(NodeWrappers.GetChildNodes2082(NodeCalls.GetChildNodeAt663(nodes, recordIndex)), partIndex2)), propertyItemIndex)), removeAttrIndex)), ((string)(SegmentReader.DecodedText126()))));
                                         }
                                     }
                                 }
                                 // Full accepts the six attribute names read into Full.
-                                if ((NodeCalls.CompareNames197(NodeCalls.GetNodeName88(NodeCalls.GetChildNodeAt673(Γ.GetChildNodes2153(NodeCalls.GetChildNodeAt683(Γ.GetChildNodes2172(NodeCalls.GetChildNodeAt693(nodes, recordIndex)), partIndex2)), propertyItemIndex)), ((string)(SegmentReader.GetText122())), true) 
+                                if ((NodeCalls.CompareNames197(NodeCalls.GetNodeName88(NodeCalls.GetChildNodeAt673(NodeWrappers.GetChildNodes2153(NodeCalls.GetChildNodeAt683(NodeWrappers.GetChildNodes2172(NodeCalls.GetChildNodeAt693(nodes, recordIndex)), partIndex2)), propertyItemIndex)), ((string)(SegmentReader.GetText122())), true) 
                                             == 0))
                                 {
                                     for (fullAttrIndex = 0; (fullAttrIndex 
-                                                < NodeCalls.GetAttributeCount2(NodeCalls.GetNodeAttributes236(NodeCalls.GetChildNodeAt704(Γ.GetChildNodes2243(NodeCalls.GetChildNodeAt713(Γ.GetChildNodes2262(NodeCalls.GetChildNodeAt724(nodes, recordIndex)), partIndex2)), propertyItemIndex)))); fullAttrIndex++)
+                                                < NodeCalls.GetAttributeCount2(NodeCalls.GetNodeAttributes236(NodeCalls.GetChildNodeAt704(NodeWrappers.GetChildNodes2243(NodeCalls.GetChildNodeAt713(NodeWrappers.GetChildNodes2262(NodeCalls.GetChildNodeAt724(nodes, recordIndex)), partIndex2)), propertyItemIndex)))); fullAttrIndex++)
                                     {
                                         unknown = true;
-                                        if ((NodeCalls.CompareNames206(NodeCalls.GetNodeName98(NodeCalls.GetAttributeAt314(NodeCalls.GetNodeAttributes245(NodeCalls.GetChildNodeAt733(Γ.GetChildNodes2333(NodeCalls.GetChildNodeAt743(Γ.GetChildNodes2352(NodeCalls.GetChildNodeAt754(nodes, recordIndex)), partIndex2)), propertyItemIndex)), fullAttrIndex)), ((string)(SegmentReader.GetText120())), true) 
+                                        if ((NodeCalls.CompareNames206(NodeCalls.GetNodeName98(NodeCalls.GetAttributeAt314(NodeCalls.GetNodeAttributes245(NodeCalls.GetChildNodeAt733(NodeWrappers.GetChildNodes2333(NodeCalls.GetChildNodeAt743(NodeWrappers.GetChildNodes2352(NodeCalls.GetChildNodeAt754(nodes, recordIndex)), partIndex2)), propertyItemIndex)), fullAttrIndex)), ((string)(SegmentReader.GetText120())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((NodeCalls.CompareNames217(NodeCalls.GetNodeName1012(NodeCalls.GetAttributeAt411(NodeCalls.GetNodeAttributes255(NodeCalls.GetChildNodeAt763(Γ.GetChildNodes2429(NodeCalls.GetChildNodeAt773(Γ.GetChildNodes2442(NodeCalls.GetChildNodeAt784(nodes, recordIndex)), partIndex2)), propertyItemIndex)), fullAttrIndex)), ((string)(SegmentReader.GetText115())), true) 
+                                        if ((NodeCalls.CompareNames217(NodeCalls.GetNodeName1012(NodeCalls.GetAttributeAt411(NodeCalls.GetNodeAttributes255(NodeCalls.GetChildNodeAt763(NodeWrappers.GetChildNodes2429(NodeCalls.GetChildNodeAt773(NodeWrappers.GetChildNodes2442(NodeCalls.GetChildNodeAt784(nodes, recordIndex)), partIndex2)), propertyItemIndex)), fullAttrIndex)), ((string)(SegmentReader.GetText115())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((NodeCalls.CompareNames226(NodeCalls.GetNodeName1112(NodeCalls.GetAttributeAt56(NodeCalls.GetNodeAttributes266(NodeCalls.GetChildNodeAt793(Γ.GetChildNodes25110(NodeCalls.GetChildNodeAt804(Γ.GetChildNodes2532(NodeCalls.GetChildNodeAt813(nodes, recordIndex)), partIndex2)), propertyItemIndex)), fullAttrIndex)), ((string)(SegmentReader.GetText116())), true) 
+                                        if ((NodeCalls.CompareNames226(NodeCalls.GetNodeName1112(NodeCalls.GetAttributeAt56(NodeCalls.GetNodeAttributes266(NodeCalls.GetChildNodeAt793(NodeWrappers.GetChildNodes25110(NodeCalls.GetChildNodeAt804(NodeWrappers.GetChildNodes2532(NodeCalls.GetChildNodeAt813(nodes, recordIndex)), partIndex2)), propertyItemIndex)), fullAttrIndex)), ((string)(SegmentReader.GetText116())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((NodeCalls.CompareNames236(NodeCalls.GetNodeName1210(NodeCalls.GetAttributeAt68(NodeCalls.GetNodeAttributes275(NodeCalls.GetChildNodeAt823(Γ.GetChildNodes2583(NodeCalls.GetChildNodeAt834(NodeCalls.ChildNodeListOf01(NodeCalls.GetChildNodeAt843(nodes, recordIndex)), partIndex2)), propertyItemIndex)), fullAttrIndex)), ((string)(SegmentReader.GetText117())), true) 
+                                        if ((NodeCalls.CompareNames236(NodeCalls.GetNodeName1210(NodeCalls.GetAttributeAt68(NodeCalls.GetNodeAttributes275(NodeCalls.GetChildNodeAt823(NodeWrappers.GetChildNodes2583(NodeCalls.GetChildNodeAt834(NodeCalls.ChildNodeListOf01(NodeCalls.GetChildNodeAt843(nodes, recordIndex)), partIndex2)), propertyItemIndex)), fullAttrIndex)), ((string)(SegmentReader.GetText117())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
@@ -917,7 +917,7 @@ namespace App.Xml
                                         }
                                         if ((unknown == true))
                                         {
-                                            AddWarningOnce(NodeCalls.JoinFour033(sourcePath, ((string)(SegmentReader.DecodedText128())), NodeCalls.GetNodeName1513(NodeCalls.GetAttributeAt97(NodeCalls.GetNodeAttributes304(Γ.GetChildNodeAt161(NodeCalls.ChildNodeListOf06(Γ.GetChildNodeAt331(NodeCalls.ChildNodeListOf07(Γ.GetChildNodeAt530(nodes, recordIndex)), partIndex2)), propertyItemIndex)), fullAttrIndex)), ((string)(SegmentReader.DecodedText126()))));
+                                            AddWarningOnce(NodeCalls.JoinFour033(sourcePath, ((string)(SegmentReader.DecodedText128())), NodeCalls.GetNodeName1513(NodeCalls.GetAttributeAt97(NodeCalls.GetNodeAttributes304(NodeWrappers.GetChildNodeAt161(NodeCalls.ChildNodeListOf06(NodeWrappers.GetChildNodeAt331(NodeCalls.ChildNodeListOf07(NodeWrappers.GetChildNodeAt530(nodes, recordIndex)), partIndex2)), propertyItemIndex)), fullAttrIndex)), ((string)(SegmentReader.DecodedText126()))));
                                         }
                                     }
                                 }
@@ -925,52 +925,52 @@ namespace App.Xml
                         }
                         // Checked separately from the property branch. A child named as a method
                         // has its attributes and children validated here.
-                        if ((NodeCalls.CompareNames265(NodeCalls.GetNodeName1612(Γ.GetChildNodeAt1018(NodeCalls.ChildNodeListOf08(Γ.GetChildNodeAt1217(nodes, recordIndex)), partIndex2)), ((string)(SegmentReader.GetText123())), true) 
+                        if ((NodeCalls.CompareNames265(NodeCalls.GetNodeName1612(NodeWrappers.GetChildNodeAt1018(NodeCalls.ChildNodeListOf08(NodeWrappers.GetChildNodeAt1217(nodes, recordIndex)), partIndex2)), ((string)(SegmentReader.GetText123())), true) 
                                     == 0))
                         {
                             // Method attributes: the three names read into ValueA, ValueB and
                             // Flag.
                             for (methodAttrIndex = 0; (methodAttrIndex 
-                                        < Γ.GetAttributeCount342(NodeCalls.GetNodeAttributes313(Γ.GetChildNodeAt1415(NodeCalls.ChildNodeListOf09(Γ.GetChildNodeAt1915(nodes, recordIndex)), partIndex2)))); methodAttrIndex++)
+                                        < NodeWrappers.GetAttributeCount342(NodeCalls.GetNodeAttributes313(NodeWrappers.GetChildNodeAt1415(NodeCalls.ChildNodeListOf09(NodeWrappers.GetChildNodeAt1915(nodes, recordIndex)), partIndex2)))); methodAttrIndex++)
                             {
                                 unknown = true;
-                                if ((NodeCalls.CompareNames275(NodeCalls.GetNodeName1711(NodeCalls.GetAttributeAt108(NodeCalls.GetNodeAttributes324(Γ.GetChildNodeAt2117(NodeCalls.ChildNodeListOf10(Γ.GetChildNodeAt2316(nodes, recordIndex)), partIndex2)), methodAttrIndex)), ((string)(SegmentReader.GetText124())), true) 
+                                if ((NodeCalls.CompareNames275(NodeCalls.GetNodeName1711(NodeCalls.GetAttributeAt108(NodeCalls.GetNodeAttributes324(NodeWrappers.GetChildNodeAt2117(NodeCalls.ChildNodeListOf10(NodeWrappers.GetChildNodeAt2316(nodes, recordIndex)), partIndex2)), methodAttrIndex)), ((string)(SegmentReader.GetText124())), true) 
                                             == 0))
                                 {
                                     unknown = false;
                                 }
-                                if ((NodeCalls.CompareNames285(NodeCalls.GetNodeName189(NodeCalls.GetAttributeAt1110(NodeCalls.GetNodeAttributes333(Γ.GetChildNodeAt2812(NodeCalls.ChildNodeListOf11(Γ.GetChildNodeAt3013(nodes, recordIndex)), partIndex2)), methodAttrIndex)), ((string)(SegmentReader.GetText125())), true) 
+                                if ((NodeCalls.CompareNames285(NodeCalls.GetNodeName189(NodeCalls.GetAttributeAt1110(NodeCalls.GetNodeAttributes333(NodeWrappers.GetChildNodeAt2812(NodeCalls.ChildNodeListOf11(NodeWrappers.GetChildNodeAt3013(nodes, recordIndex)), partIndex2)), methodAttrIndex)), ((string)(SegmentReader.GetText125())), true) 
                                             == 0))
                                 {
                                     unknown = false;
                                 }
-                                if ((Γ.CompareStrings911(NodeCalls.GetNodeName1910(NodeCalls.GetAttributeAt127(NodeCalls.GetNodeAttributes343(Γ.GetChildNodeAt3213(NodeCalls.ChildNodeListOf12(Γ.GetChildNodeAt3513(nodes, recordIndex)), partIndex2)), methodAttrIndex)), ((string)(SegmentReader.GetText126())), true) 
+                                if ((NodeWrappers.CompareStrings911(NodeCalls.GetNodeName1910(NodeCalls.GetAttributeAt127(NodeCalls.GetNodeAttributes343(NodeWrappers.GetChildNodeAt3213(NodeCalls.ChildNodeListOf12(NodeWrappers.GetChildNodeAt3513(nodes, recordIndex)), partIndex2)), methodAttrIndex)), ((string)(SegmentReader.GetText126())), true) 
                                             == 0))
                                 {
                                     unknown = false;
                                 }
                                 if ((unknown == true))
                                 {
-                                    AddWarningOnce(NodeCalls.JoinFour042(sourcePath, ((string)(SegmentReader.DecodedText128())), NodeCalls.GetNodeName2011(NodeCalls.GetAttributeAt137(NodeCalls.GetNodeAttributes353(Γ.GetChildNodeAt3713(NodeCalls.ChildNodeListOf13(Γ.GetChildNodeAt3913(nodes, recordIndex)), partIndex2)), methodAttrIndex)), ((string)(SegmentReader.DecodedText126()))));
+                                    AddWarningOnce(NodeCalls.JoinFour042(sourcePath, ((string)(SegmentReader.DecodedText128())), NodeCalls.GetNodeName2011(NodeCalls.GetAttributeAt137(NodeCalls.GetNodeAttributes353(NodeWrappers.GetChildNodeAt3713(NodeCalls.ChildNodeListOf13(NodeWrappers.GetChildNodeAt3913(nodes, recordIndex)), partIndex2)), methodAttrIndex)), ((string)(SegmentReader.DecodedText126()))));
                                 }
                             }
                             // Children of a method. The return, ref-array and value-array names
                             // accepted here are the same three recognised in the first pass.
                             for (methodItemIndex = 0; (methodItemIndex 
-                                        < Calls.NodeListCount82(NodeCalls.ChildNodeListOf14(Γ.GetChildNodeAt4212(NodeCalls.ChildNodeListOf15(Γ.GetChildNodeAt4413(nodes, recordIndex)), partIndex2)))); methodItemIndex++)
+                                        < Calls.NodeListCount82(NodeCalls.ChildNodeListOf14(NodeWrappers.GetChildNodeAt4212(NodeCalls.ChildNodeListOf15(NodeWrappers.GetChildNodeAt4413(nodes, recordIndex)), partIndex2)))); methodItemIndex++)
                             {
                                 unknown = true;
-                                if ((Γ.CompareStrings1810(NodeCalls.GetNodeName2113(Γ.GetChildNodeAt4613(NodeCalls.ChildNodeListOf16(Γ.GetChildNodeAt5115(NodeCalls.ChildNodeListOf17(Γ.GetChildNodeAt5312(nodes, recordIndex)), partIndex2)), methodItemIndex)), ((string)(SegmentReader.GetText127())), true) 
+                                if ((NodeWrappers.CompareStrings1810(NodeCalls.GetNodeName2113(NodeWrappers.GetChildNodeAt4613(NodeCalls.ChildNodeListOf16(NodeWrappers.GetChildNodeAt5115(NodeCalls.ChildNodeListOf17(NodeWrappers.GetChildNodeAt5312(nodes, recordIndex)), partIndex2)), methodItemIndex)), ((string)(SegmentReader.GetText127())), true) 
                                             == 0))
                                 {
                                     unknown = false;
                                 }
-                                if ((Γ.CompareStrings412(NodeCalls.GetNodeName2211(Γ.GetChildNodeAt5513(NodeCalls.ChildNodeListOf18(Γ.GetChildNodeAt6013(NodeCalls.ChildNodeListOf19(Γ.GetChildNodeAt6212(nodes, recordIndex)), partIndex2)), methodItemIndex)), ((string)(SegmentReader.GetText139())), true) 
+                                if ((NodeWrappers.CompareStrings412(NodeCalls.GetNodeName2211(NodeWrappers.GetChildNodeAt5513(NodeCalls.ChildNodeListOf18(NodeWrappers.GetChildNodeAt6013(NodeCalls.ChildNodeListOf19(NodeWrappers.GetChildNodeAt6212(nodes, recordIndex)), partIndex2)), methodItemIndex)), ((string)(SegmentReader.GetText139())), true) 
                                             == 0))
                                 {
                                     unknown = false;
                                 }
-                                if ((Γ.CompareStrings50(NodeCalls.GetNodeName2311(Γ.GetChildNodeAt6412(NodeCalls.ChildNodeListOf20(Γ.GetChildNodeAt6912(NodeCalls.ChildNodeListOf21(Γ.GetChildNodeAt7115(nodes, recordIndex)), partIndex2)), methodItemIndex)), ((string)(SegmentReader.GetText142())), true) 
+                                if ((NodeWrappers.CompareStrings50(NodeCalls.GetNodeName2311(NodeWrappers.GetChildNodeAt6412(NodeCalls.ChildNodeListOf20(NodeWrappers.GetChildNodeAt6912(NodeCalls.ChildNodeListOf21(NodeWrappers.GetChildNodeAt7115(nodes, recordIndex)), partIndex2)), methodItemIndex)), ((string)(SegmentReader.GetText142())), true) 
                                             == 0))
                                 {
                                     unknown = false;
@@ -979,263 +979,263 @@ namespace App.Xml
                                 // not checked.
                                 if ((unknown == true))
                                 {
-                                    AddWarningOnce(NodeCalls.JoinFour05(sourcePath, ((string)(SegmentReader.DecodedText125())), NodeCalls.GetNodeName2411(Γ.GetChildNodeAt7312(NodeCalls.ChildNodeListOf22(Γ.GetChildNodeAt7813(NodeCalls.ChildNodeListOf23(Γ.GetChildNodeAt8013(nodes, recordIndex)), partIndex2)), methodItemIndex)), ((string)(SegmentReader.DecodedText126()))));
+                                    AddWarningOnce(NodeCalls.JoinFour05(sourcePath, ((string)(SegmentReader.DecodedText125())), NodeCalls.GetNodeName2411(NodeWrappers.GetChildNodeAt7312(NodeCalls.ChildNodeListOf22(NodeWrappers.GetChildNodeAt7813(NodeCalls.ChildNodeListOf23(NodeWrappers.GetChildNodeAt8013(nodes, recordIndex)), partIndex2)), methodItemIndex)), ((string)(SegmentReader.DecodedText126()))));
                                 }
                                 // A return element accepts the twelve attribute names read into
                                 // Return.
-                                if ((Γ.CompareStrings592(NodeCalls.GetNodeName2511(Γ.GetChildNodeAt8212(NodeCalls.ChildNodeListOf24(Γ.GetChildNodeAt8513(NodeCalls.ChildNodeListOf25(Γ.GetChildNodeAt8712(nodes, recordIndex)), partIndex2)), methodItemIndex)), ((string)(SegmentReader.GetText127())), true) 
+                                if ((NodeWrappers.CompareStrings592(NodeCalls.GetNodeName2511(NodeWrappers.GetChildNodeAt8212(NodeCalls.ChildNodeListOf24(NodeWrappers.GetChildNodeAt8513(NodeCalls.ChildNodeListOf25(NodeWrappers.GetChildNodeAt8712(nodes, recordIndex)), partIndex2)), methodItemIndex)), ((string)(SegmentReader.GetText127())), true) 
                                             == 0))
                                 {
                                     for (returnAttrIndex = 0; (returnAttrIndex 
-                                                < Γ.GetAttributeCount84(NodeCalls.GetAttributes114(Γ.GetChildNodeAt8910(NodeCalls.ChildNodeListOf26(Γ.GetChildNodeAt926(NodeCalls.ChildNodeListOf27(Γ.GetChildNodeAt944(nodes, recordIndex)), partIndex2)), methodItemIndex)))); returnAttrIndex++)
+                                                < NodeWrappers.GetAttributeCount84(NodeCalls.GetAttributes114(NodeWrappers.GetChildNodeAt8910(NodeCalls.ChildNodeListOf26(NodeWrappers.GetChildNodeAt926(NodeCalls.ChildNodeListOf27(NodeWrappers.GetChildNodeAt944(nodes, recordIndex)), partIndex2)), methodItemIndex)))); returnAttrIndex++)
                                     {
                                         unknown = true;
-                                        if ((Γ.CompareStrings682(NodeCalls.GetNodeName2611(NodeCalls.GetAttributeAt149(NodeCalls.GetAttributes214(Γ.GetChildNodeAt962(NodeCalls.ChildNodeListOf28(Γ.GetChildNodeAt1019(NodeCalls.ChildNodeListOf29(Γ.GetChildNodeAt1033(nodes, recordIndex)), partIndex2)), methodItemIndex)), returnAttrIndex)), ((string)(SegmentReader.GetText136())), true) 
+                                        if ((NodeWrappers.CompareStrings682(NodeCalls.GetNodeName2611(NodeCalls.GetAttributeAt149(NodeCalls.GetAttributes214(NodeWrappers.GetChildNodeAt962(NodeCalls.ChildNodeListOf28(NodeWrappers.GetChildNodeAt1019(NodeCalls.ChildNodeListOf29(NodeWrappers.GetChildNodeAt1033(nodes, recordIndex)), partIndex2)), methodItemIndex)), returnAttrIndex)), ((string)(SegmentReader.GetText136())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((Γ.CompareStrings912(NodeCalls.GetNodeName278(NodeCalls.GetAttributeAt159(NodeCalls.GetAttributes35(Γ.GetChildNodeAt1053(NodeCalls.ChildNodeListOf30(Γ.GetChildNodeAt1104(NodeCalls.ChildNodeListOf31(Γ.GetChildNodeAt1123(nodes, recordIndex)), partIndex2)), methodItemIndex)), returnAttrIndex)), ((string)(SegmentReader.GetText128())), true) 
+                                        if ((NodeWrappers.CompareStrings912(NodeCalls.GetNodeName278(NodeCalls.GetAttributeAt159(NodeCalls.GetAttributes35(NodeWrappers.GetChildNodeAt1053(NodeCalls.ChildNodeListOf30(NodeWrappers.GetChildNodeAt1104(NodeCalls.ChildNodeListOf31(NodeWrappers.GetChildNodeAt1123(nodes, recordIndex)), partIndex2)), methodItemIndex)), returnAttrIndex)), ((string)(SegmentReader.GetText128())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((Γ.CompareStrings1002(NodeCalls.GetNodeName288(NodeCalls.GetAttributeAt169(NodeCalls.GetAttributes46(Γ.GetChildNodeAt1143(NodeCalls.ChildNodeListOf32(Γ.GetChildNodeAt1193(NodeCalls.ChildNodeListOf33(Γ.GetChildNodeAt1218(nodes, recordIndex)), partIndex2)), methodItemIndex)), returnAttrIndex)), ((string)(SegmentReader.GetText132())), true) 
+                                        if ((NodeWrappers.CompareStrings1002(NodeCalls.GetNodeName288(NodeCalls.GetAttributeAt169(NodeCalls.GetAttributes46(NodeWrappers.GetChildNodeAt1143(NodeCalls.ChildNodeListOf32(NodeWrappers.GetChildNodeAt1193(NodeCalls.ChildNodeListOf33(NodeWrappers.GetChildNodeAt1218(nodes, recordIndex)), partIndex2)), methodItemIndex)), returnAttrIndex)), ((string)(SegmentReader.GetText132())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((Γ.CompareStrings1093(NodeCalls.GetNodeName296(NodeCalls.GetAttributeAt177(NodeCalls.GetAttributes55(Γ.GetChildNodeAt1233(NodeCalls.ChildNodeListOf34(Γ.GetChildNodeAt1283(NodeCalls.ChildNodeListOf35(Γ.GetChildNodeAt1302(nodes, recordIndex)), partIndex2)), methodItemIndex)), returnAttrIndex)), ((string)(SegmentReader.GetText137())), true) 
+                                        if ((NodeWrappers.CompareStrings1093(NodeCalls.GetNodeName296(NodeCalls.GetAttributeAt177(NodeCalls.GetAttributes55(NodeWrappers.GetChildNodeAt1233(NodeCalls.ChildNodeListOf34(NodeWrappers.GetChildNodeAt1283(NodeCalls.ChildNodeListOf35(NodeWrappers.GetChildNodeAt1302(nodes, recordIndex)), partIndex2)), methodItemIndex)), returnAttrIndex)), ((string)(SegmentReader.GetText137())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((Γ.CompareStrings1182(NodeCalls.GetNodeName307(NodeCalls.GetAttributeAt187(NodeCalls.GetAttributes65(Γ.GetChildNodeAt1322(NodeCalls.ChildNodeListOf36(Γ.GetChildNodeAt1353(NodeCalls.ChildNodeListOf37(Γ.GetChildNodeAt1373(nodes, recordIndex)), partIndex2)), methodItemIndex)), returnAttrIndex)), ((string)(SegmentReader.DecodedText200())), true) 
+                                        if ((NodeWrappers.CompareStrings1182(NodeCalls.GetNodeName307(NodeCalls.GetAttributeAt187(NodeCalls.GetAttributes65(NodeWrappers.GetChildNodeAt1322(NodeCalls.ChildNodeListOf36(NodeWrappers.GetChildNodeAt1353(NodeCalls.ChildNodeListOf37(NodeWrappers.GetChildNodeAt1373(nodes, recordIndex)), partIndex2)), methodItemIndex)), returnAttrIndex)), ((string)(SegmentReader.DecodedText200())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((Γ.CompareStrings141(NodeCalls.GetNodeName3110(NodeCalls.GetAttributeAt198(NodeCalls.GetAttributes75(Γ.GetChildNodeAt1392(NodeCalls.ChildNodeListOf38(Γ.GetChildNodeAt1423(NodeCalls.ChildNodeListOf39(Γ.GetChildNodeAt1443(nodes, recordIndex)), partIndex2)), methodItemIndex)), returnAttrIndex)), ((string)(SegmentReader.GetText133())), true) 
+                                        if ((NodeWrappers.CompareStrings141(NodeCalls.GetNodeName3110(NodeCalls.GetAttributeAt198(NodeCalls.GetAttributes75(NodeWrappers.GetChildNodeAt1392(NodeCalls.ChildNodeListOf38(NodeWrappers.GetChildNodeAt1423(NodeCalls.ChildNodeListOf39(NodeWrappers.GetChildNodeAt1443(nodes, recordIndex)), partIndex2)), methodItemIndex)), returnAttrIndex)), ((string)(SegmentReader.GetText133())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((Γ.CompareStrings150(Γ.GetNodeName822(NodeCalls.GetAttributeAt2010(NodeCalls.GetAttributes85(Γ.GetChildNodeAt1463(NodeCalls.ChildNodeListOf40(Γ.GetChildNodeAt1514(NodeCalls.ChildNodeListOf41(Γ.GetChildNodeAt1533(nodes, recordIndex)), partIndex2)), methodItemIndex)), returnAttrIndex)), ((string)(SegmentReader.GetText129())), true) 
+                                        if ((NodeWrappers.CompareStrings150(NodeWrappers.GetNodeName822(NodeCalls.GetAttributeAt2010(NodeCalls.GetAttributes85(NodeWrappers.GetChildNodeAt1463(NodeCalls.ChildNodeListOf40(NodeWrappers.GetChildNodeAt1514(NodeCalls.ChildNodeListOf41(NodeWrappers.GetChildNodeAt1533(nodes, recordIndex)), partIndex2)), methodItemIndex)), returnAttrIndex)), ((string)(SegmentReader.GetText129())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((Γ.CompareStrings1592(Γ.GetNodeName1729(NodeCalls.GetAttributeAt2111(NodeCalls.GetAttributes94(Γ.GetChildNodeAt1552(NodeCalls.ChildNodeListOf42(Γ.GetChildNodeAt1603(NodeCalls.ChildNodeListOf43(Γ.GetChildNodeAt1623(nodes, recordIndex)), partIndex2)), methodItemIndex)), returnAttrIndex)), ((string)(SegmentReader.GetText130())), true) 
+                                        if ((NodeWrappers.CompareStrings1592(NodeWrappers.GetNodeName1729(NodeCalls.GetAttributeAt2111(NodeCalls.GetAttributes94(NodeWrappers.GetChildNodeAt1552(NodeCalls.ChildNodeListOf42(NodeWrappers.GetChildNodeAt1603(NodeCalls.ChildNodeListOf43(NodeWrappers.GetChildNodeAt1623(nodes, recordIndex)), partIndex2)), methodItemIndex)), returnAttrIndex)), ((string)(SegmentReader.GetText130())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((Γ.CompareStrings1682(Γ.GetNodeName2627(NodeCalls.GetAttributeAt2210(NodeCalls.GetAttributes104(Γ.GetChildNodeAt1642(NodeCalls.ChildNodeListOf44(Γ.GetChildNodeAt1692(NodeCalls.ChildNodeListOf45(Γ.GetChildNodeAt1715(nodes, recordIndex)), partIndex2)), methodItemIndex)), returnAttrIndex)), ((string)(SegmentReader.GetText134())), true) 
+                                        if ((NodeWrappers.CompareStrings1682(NodeWrappers.GetNodeName2627(NodeCalls.GetAttributeAt2210(NodeCalls.GetAttributes104(NodeWrappers.GetChildNodeAt1642(NodeCalls.ChildNodeListOf44(NodeWrappers.GetChildNodeAt1692(NodeCalls.ChildNodeListOf45(NodeWrappers.GetChildNodeAt1715(nodes, recordIndex)), partIndex2)), methodItemIndex)), returnAttrIndex)), ((string)(SegmentReader.GetText134())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((Γ.CompareStrings1772(Γ.GetNodeName403(NodeCalls.GetAttributeAt238(NodeCalls.GetAttributes116(Γ.GetChildNodeAt1732(NodeCalls.ChildNodeListOf46(Γ.GetChildNodeAt1783(NodeCalls.ChildNodeListOf47(Γ.GetChildNodeAt1803(nodes, recordIndex)), partIndex2)), methodItemIndex)), returnAttrIndex)), ((string)(SegmentReader.GetText138())), true) 
+                                        if ((NodeWrappers.CompareStrings1772(NodeWrappers.GetNodeName403(NodeCalls.GetAttributeAt238(NodeCalls.GetAttributes116(NodeWrappers.GetChildNodeAt1732(NodeCalls.ChildNodeListOf46(NodeWrappers.GetChildNodeAt1783(NodeCalls.ChildNodeListOf47(NodeWrappers.GetChildNodeAt1803(nodes, recordIndex)), partIndex2)), methodItemIndex)), returnAttrIndex)), ((string)(SegmentReader.GetText138())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((Γ.CompareStrings1862(Γ.GetNodeName492(NodeCalls.GetAttributeAt248(NodeCalls.GetAttributes124(Γ.GetChildNodeAt1822(NodeCalls.ChildNodeListOf48(Γ.GetChildNodeAt1873(NodeCalls.ChildNodeListOf49(Γ.GetChildNodeAt1893(nodes, recordIndex)), partIndex2)), methodItemIndex)), returnAttrIndex)), ((string)(SegmentReader.GetText131())), true) 
+                                        if ((NodeWrappers.CompareStrings1862(NodeWrappers.GetNodeName492(NodeCalls.GetAttributeAt248(NodeCalls.GetAttributes124(NodeWrappers.GetChildNodeAt1822(NodeCalls.ChildNodeListOf48(NodeWrappers.GetChildNodeAt1873(NodeCalls.ChildNodeListOf49(NodeWrappers.GetChildNodeAt1893(nodes, recordIndex)), partIndex2)), methodItemIndex)), returnAttrIndex)), ((string)(SegmentReader.GetText131())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((Γ.CompareStrings1952(Γ.GetNodeName583(Γ.GetAttributeAt719(NodeCalls.GetAttributes134(Γ.GetChildNodeAt191(NodeCalls.ChildNodeListOf50(Γ.GetChildNodeAt1963(NodeCalls.ChildNodeListOf51(Γ.GetChildNodeAt1983(nodes, recordIndex)), partIndex2)), methodItemIndex)), returnAttrIndex)), ((string)(SegmentReader.GetText135())), true) 
+                                        if ((NodeWrappers.CompareStrings1952(NodeWrappers.GetNodeName583(NodeWrappers.GetAttributeAt719(NodeCalls.GetAttributes134(NodeWrappers.GetChildNodeAt191(NodeCalls.ChildNodeListOf50(NodeWrappers.GetChildNodeAt1963(NodeCalls.ChildNodeListOf51(NodeWrappers.GetChildNodeAt1983(nodes, recordIndex)), partIndex2)), methodItemIndex)), returnAttrIndex)), ((string)(SegmentReader.GetText135())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
                                         if ((unknown == true))
                                         {
-                                            AddWarningOnce(Γ.JoinFourStrings27(sourcePath, ((string)(SegmentReader.DecodedText128())), Γ.GetNodeName672(Γ.GetAttributeAt1619(NodeCalls.GetAttributes144(Γ.GetChildNodeAt200(NodeCalls.ChildNodeListOf52(Γ.GetChildNodeAt2053(NodeCalls.ChildNodeListOf53(Γ.GetChildNodeAt2073(nodes, recordIndex)), partIndex2)), methodItemIndex)), returnAttrIndex)), ((string)(SegmentReader.DecodedText126()))));
+                                            AddWarningOnce(NodeWrappers.JoinFourStrings27(sourcePath, ((string)(SegmentReader.DecodedText128())), NodeWrappers.GetNodeName672(NodeWrappers.GetAttributeAt1619(NodeCalls.GetAttributes144(NodeWrappers.GetChildNodeAt200(NodeCalls.ChildNodeListOf52(NodeWrappers.GetChildNodeAt2053(NodeCalls.ChildNodeListOf53(NodeWrappers.GetChildNodeAt2073(nodes, recordIndex)), partIndex2)), methodItemIndex)), returnAttrIndex)), ((string)(SegmentReader.DecodedText126()))));
                                         }
                                     }
                                 }
                                 // A ref-array element accepts the kind attribute that chooses its
                                 // slot, plus the names read into the parameter.
-                                if ((Γ.CompareStrings2042(Γ.GetNodeName762(Γ.GetChildNodeAt2092(NodeCalls.ChildNodeListOf54(Γ.GetChildNodeAt2143(NodeCalls.ChildNodeListOf55(Γ.GetChildNodeAt2163(nodes, recordIndex)), partIndex2)), methodItemIndex)), ((string)(SegmentReader.GetText139())), true) 
+                                if ((NodeWrappers.CompareStrings2042(NodeWrappers.GetNodeName762(NodeWrappers.GetChildNodeAt2092(NodeCalls.ChildNodeListOf54(NodeWrappers.GetChildNodeAt2143(NodeCalls.ChildNodeListOf55(NodeWrappers.GetChildNodeAt2163(nodes, recordIndex)), partIndex2)), methodItemIndex)), ((string)(SegmentReader.GetText139())), true) 
                                             == 0))
                                 {
                                     // The kind name (GetText061) is included here because it is
                                     // read to pick the slot, even though it is also stored on the
                                     // parameter.
                                     for (refAttrIndex = 0; (refAttrIndex 
-                                                < Γ.GetAttributeCount134(NodeCalls.GetAttributes153(Γ.GetChildNodeAt2182(NodeCalls.ChildNodeListOf56(Γ.GetChildNodeAt2233(NodeCalls.ChildNodeListOf57(Γ.GetChildNodeAt2253(nodes, recordIndex)), partIndex2)), methodItemIndex)))); refAttrIndex++)
+                                                < NodeWrappers.GetAttributeCount134(NodeCalls.GetAttributes153(NodeWrappers.GetChildNodeAt2182(NodeCalls.ChildNodeListOf56(NodeWrappers.GetChildNodeAt2233(NodeCalls.ChildNodeListOf57(NodeWrappers.GetChildNodeAt2253(nodes, recordIndex)), partIndex2)), methodItemIndex)))); refAttrIndex++)
                                     {
                                         unknown = true;
-                                        if ((Γ.CompareStrings2132(Γ.GetNodeName90(Γ.GetAttributeAt2510(NodeCalls.GetAttributes163(Γ.GetChildNodeAt2272(NodeCalls.ChildNodeListOf58(Γ.GetChildNodeAt2323(NodeCalls.ChildNodeListOf59(Γ.GetChildNodeAt2343(nodes, recordIndex)), partIndex2)), methodItemIndex)), refAttrIndex)), ((string)(SegmentReader.GetText061())), true) 
+                                        if ((NodeWrappers.CompareStrings2132(NodeWrappers.GetNodeName90(NodeWrappers.GetAttributeAt2510(NodeCalls.GetAttributes163(NodeWrappers.GetChildNodeAt2272(NodeCalls.ChildNodeListOf58(NodeWrappers.GetChildNodeAt2323(NodeCalls.ChildNodeListOf59(NodeWrappers.GetChildNodeAt2343(nodes, recordIndex)), partIndex2)), methodItemIndex)), refAttrIndex)), ((string)(SegmentReader.GetText061())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((Γ.CompareStrings2222(Γ.GetNodeName992(Γ.GetAttributeAt482(NodeCalls.GetAttributes173(Γ.GetChildNodeAt2362(NodeCalls.ChildNodeListOf60(Γ.GetChildNodeAt2417(NodeCalls.ChildNodeListOf61(Γ.GetChildNodeAt2433(nodes, recordIndex)), partIndex2)), methodItemIndex)), refAttrIndex)), ((string)(SegmentReader.GetText136())), true) 
+                                        if ((NodeWrappers.CompareStrings2222(NodeWrappers.GetNodeName992(NodeWrappers.GetAttributeAt482(NodeCalls.GetAttributes173(NodeWrappers.GetChildNodeAt2362(NodeCalls.ChildNodeListOf60(NodeWrappers.GetChildNodeAt2417(NodeCalls.ChildNodeListOf61(NodeWrappers.GetChildNodeAt2433(nodes, recordIndex)), partIndex2)), methodItemIndex)), refAttrIndex)), ((string)(SegmentReader.GetText136())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((Γ.CompareStrings231(Γ.GetNodeName1083(Γ.GetAttributeAt572(NodeCalls.GetAttributes183(Γ.GetChildNodeAt2452(XmlProxies.GetChildNodes81(Γ.GetChildNodeAt2502(XmlProxies.GetChildNodes2101(Γ.GetChildNodeAt2522(nodes, recordIndex)), partIndex2)), methodItemIndex)), refAttrIndex)), ((string)(SegmentReader.GetText128())), true) 
+                                        if ((NodeWrappers.CompareStrings231(NodeWrappers.GetNodeName1083(NodeWrappers.GetAttributeAt572(NodeCalls.GetAttributes183(NodeWrappers.GetChildNodeAt2452(XmlProxies.GetChildNodes81(NodeWrappers.GetChildNodeAt2502(XmlProxies.GetChildNodes2101(NodeWrappers.GetChildNodeAt2522(nodes, recordIndex)), partIndex2)), methodItemIndex)), refAttrIndex)), ((string)(SegmentReader.GetText128())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((Γ.CompareStrings240(Γ.GetNodeName1172(Γ.GetAttributeAt662(NodeCalls.GetAttributes193(Γ.GetChildNodeAt2542(XmlProxies.GetChildNodes381(Γ.GetChildNodeAt2572(XmlProxies.GetChildNodes470(NodeCalls.ChildNodeAt01(nodes, recordIndex)), partIndex2)), methodItemIndex)), refAttrIndex)), ((string)(SegmentReader.GetText132())), true) 
+                                        if ((NodeWrappers.CompareStrings240(NodeWrappers.GetNodeName1172(NodeWrappers.GetAttributeAt662(NodeCalls.GetAttributes193(NodeWrappers.GetChildNodeAt2542(XmlProxies.GetChildNodes381(NodeWrappers.GetChildNodeAt2572(XmlProxies.GetChildNodes470(NodeCalls.ChildNodeAt01(nodes, recordIndex)), partIndex2)), methodItemIndex)), refAttrIndex)), ((string)(SegmentReader.GetText132())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((NodeCalls.CompareIgnoreCase014(Γ.GetNodeName1262(Γ.GetAttributeAt752(NodeCalls.GetAttributes204(NodeCalls.ChildNodeAt02(XmlProxies.GetChildNodes570(NodeCalls.ChildNodeAt03(XmlProxies.GetChildNodes633(NodeCalls.ChildNodeAt04(nodes, recordIndex)), partIndex2)), methodItemIndex)), refAttrIndex)), ((string)(SegmentReader.GetText137())), true) 
+                                        if ((NodeCalls.CompareIgnoreCase014(NodeWrappers.GetNodeName1262(NodeWrappers.GetAttributeAt752(NodeCalls.GetAttributes204(NodeCalls.ChildNodeAt02(XmlProxies.GetChildNodes570(NodeCalls.ChildNodeAt03(XmlProxies.GetChildNodes633(NodeCalls.ChildNodeAt04(nodes, recordIndex)), partIndex2)), methodItemIndex)), refAttrIndex)), ((string)(SegmentReader.GetText137())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((NodeCalls.CompareIgnoreCase024(Γ.GetNodeName1403(Γ.GetAttributeAt982(NodeCalls.GetAttributes215(NodeCalls.ChildNodeAt05(XmlProxies.GetChildNodes723(NodeCalls.ChildNodeAt06(XmlProxies.GetChildNodes827(NodeCalls.ChildNodeAt07(nodes, recordIndex)), partIndex2)), methodItemIndex)), refAttrIndex)), ((string)(SegmentReader.DecodedText200())), true) 
+                                        if ((NodeCalls.CompareIgnoreCase024(NodeWrappers.GetNodeName1403(NodeWrappers.GetAttributeAt982(NodeCalls.GetAttributes215(NodeCalls.ChildNodeAt05(XmlProxies.GetChildNodes723(NodeCalls.ChildNodeAt06(XmlProxies.GetChildNodes827(NodeCalls.ChildNodeAt07(nodes, recordIndex)), partIndex2)), methodItemIndex)), refAttrIndex)), ((string)(SegmentReader.DecodedText200())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((NodeCalls.CompareIgnoreCase034(Γ.GetNodeName1492(Γ.GetAttributeAt1073(NodeCalls.GetAttributes225(NodeCalls.ChildNodeAt08(XmlProxies.GetChildNodes923(NodeCalls.ChildNodeAt09(XmlProxies.GetChildNodes1027(NodeCalls.ChildNodeAt106(nodes, recordIndex)), partIndex2)), methodItemIndex)), refAttrIndex)), ((string)(SegmentReader.GetText133())), true) 
+                                        if ((NodeCalls.CompareIgnoreCase034(NodeWrappers.GetNodeName1492(NodeWrappers.GetAttributeAt1073(NodeCalls.GetAttributes225(NodeCalls.ChildNodeAt08(XmlProxies.GetChildNodes923(NodeCalls.ChildNodeAt09(XmlProxies.GetChildNodes1027(NodeCalls.ChildNodeAt106(nodes, recordIndex)), partIndex2)), methodItemIndex)), refAttrIndex)), ((string)(SegmentReader.GetText133())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((NodeCalls.CompareIgnoreCase044(Γ.GetNodeName1582(Γ.GetAttributeAt1162(NodeCalls.GetAttributes235(NodeCalls.ChildNodeAt117(XmlProxies.GetChildNodes1129(NodeCalls.ChildNodeAt125(XmlProxies.GetChildNodes1229(NodeCalls.ChildNodeAt136(nodes, recordIndex)), partIndex2)), methodItemIndex)), refAttrIndex)), ((string)(SegmentReader.GetText129())), true) 
+                                        if ((NodeCalls.CompareIgnoreCase044(NodeWrappers.GetNodeName1582(NodeWrappers.GetAttributeAt1162(NodeCalls.GetAttributes235(NodeCalls.ChildNodeAt117(XmlProxies.GetChildNodes1129(NodeCalls.ChildNodeAt125(XmlProxies.GetChildNodes1229(NodeCalls.ChildNodeAt136(nodes, recordIndex)), partIndex2)), methodItemIndex)), refAttrIndex)), ((string)(SegmentReader.GetText129())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((NodeCalls.CompareIgnoreCase054(Γ.GetNodeName1672(Γ.GetAttributeAt1252(NodeCalls.GetAttributes245(NodeCalls.ChildNodeAt145(XmlProxies.GetChildNodes1328(NodeCalls.ChildNodeAt158(XmlProxies.GetChildNodes1423(NodeCalls.ChildNodeAt167(nodes, recordIndex)), partIndex2)), methodItemIndex)), refAttrIndex)), ((string)(SegmentReader.GetText130())), true) 
+                                        if ((NodeCalls.CompareIgnoreCase054(NodeWrappers.GetNodeName1672(NodeWrappers.GetAttributeAt1252(NodeCalls.GetAttributes245(NodeCalls.ChildNodeAt145(XmlProxies.GetChildNodes1328(NodeCalls.ChildNodeAt158(XmlProxies.GetChildNodes1423(NodeCalls.ChildNodeAt167(nodes, recordIndex)), partIndex2)), methodItemIndex)), refAttrIndex)), ((string)(SegmentReader.GetText130())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((NodeCalls.CompareIgnoreCase064(Γ.GetNodeName1763(Γ.GetAttributeAt1482(NodeCalls.GetAttributes254(NodeCalls.ChildNodeAt178(XmlProxies.GetChildNodes1527(NodeCalls.ChildNodeAt187(XmlProxies.GetChildNodes1625(NodeCalls.ChildNodeAt195(nodes, recordIndex)), partIndex2)), methodItemIndex)), refAttrIndex)), ((string)(SegmentReader.GetText134())), true) 
+                                        if ((NodeCalls.CompareIgnoreCase064(NodeWrappers.GetNodeName1763(NodeWrappers.GetAttributeAt1482(NodeCalls.GetAttributes254(NodeCalls.ChildNodeAt178(XmlProxies.GetChildNodes1527(NodeCalls.ChildNodeAt187(XmlProxies.GetChildNodes1625(NodeCalls.ChildNodeAt195(nodes, recordIndex)), partIndex2)), methodItemIndex)), refAttrIndex)), ((string)(SegmentReader.GetText134())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((NodeCalls.CompareIgnoreCase074(Γ.GetNodeName1852(Γ.GetAttributeAt1572(Γ.GetAttributes618(NodeCalls.ChildNodeAt205(XmlProxies.GetChildNodes1725(NodeCalls.ChildNodeAt215(XmlProxies.GetChildNodes1827(NodeCalls.ChildNodeAt226(nodes, recordIndex)), partIndex2)), methodItemIndex)), refAttrIndex)), ((string)(SegmentReader.GetText138())), true) 
+                                        if ((NodeCalls.CompareIgnoreCase074(NodeWrappers.GetNodeName1852(NodeWrappers.GetAttributeAt1572(NodeWrappers.GetAttributes618(NodeCalls.ChildNodeAt205(XmlProxies.GetChildNodes1725(NodeCalls.ChildNodeAt215(XmlProxies.GetChildNodes1827(NodeCalls.ChildNodeAt226(nodes, recordIndex)), partIndex2)), methodItemIndex)), refAttrIndex)), ((string)(SegmentReader.GetText138())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((NodeCalls.CompareIgnoreCase084(Γ.GetNodeName1943(Γ.GetAttributeAt1662(Γ.GetAttributes1512(NodeCalls.ChildNodeAt235(XmlProxies.GetChildNodes1926(NodeCalls.ChildNodeAt249(XmlProxies.GetChildNodes2026(NodeCalls.ChildNodeAt258(nodes, recordIndex)), partIndex2)), methodItemIndex)), refAttrIndex)), ((string)(SegmentReader.GetText131())), true) 
+                                        if ((NodeCalls.CompareIgnoreCase084(NodeWrappers.GetNodeName1943(NodeWrappers.GetAttributeAt1662(NodeWrappers.GetAttributes1512(NodeCalls.ChildNodeAt235(XmlProxies.GetChildNodes1926(NodeCalls.ChildNodeAt249(XmlProxies.GetChildNodes2026(NodeCalls.ChildNodeAt258(nodes, recordIndex)), partIndex2)), methodItemIndex)), refAttrIndex)), ((string)(SegmentReader.GetText131())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((NodeCalls.CompareIgnoreCase094(Γ.GetNodeName2033(Γ.GetAttributeAt1752(Γ.GetAttributes2413(NodeCalls.ChildNodeAt265(XmlProxies.GetChildNodes2128(NodeCalls.ChildNodeAt274(XmlProxies.GetChildNodes2226(NodeCalls.ChildNodeAt284(nodes, recordIndex)), partIndex2)), methodItemIndex)), refAttrIndex)), ((string)(SegmentReader.GetText135())), true) 
+                                        if ((NodeCalls.CompareIgnoreCase094(NodeWrappers.GetNodeName2033(NodeWrappers.GetAttributeAt1752(NodeWrappers.GetAttributes2413(NodeCalls.ChildNodeAt265(XmlProxies.GetChildNodes2128(NodeCalls.ChildNodeAt274(XmlProxies.GetChildNodes2226(NodeCalls.ChildNodeAt284(nodes, recordIndex)), partIndex2)), methodItemIndex)), refAttrIndex)), ((string)(SegmentReader.GetText135())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((NodeCalls.CompareIgnoreCase108(Γ.GetNodeName21210(Γ.GetAttributeAt1842(Γ.GetAttributes333(NodeCalls.ChildNodeAt295(XmlProxies.GetChildNodes2325(NodeCalls.ChildNodeAt304(XmlProxies.GetChildNodes2427(NodeCalls.ChildNodeAt315(nodes, recordIndex)), partIndex2)), methodItemIndex)), refAttrIndex)), ((string)(SegmentReader.GetText140())), true) 
+                                        if ((NodeCalls.CompareIgnoreCase108(NodeWrappers.GetNodeName21210(NodeWrappers.GetAttributeAt1842(NodeWrappers.GetAttributes333(NodeCalls.ChildNodeAt295(XmlProxies.GetChildNodes2325(NodeCalls.ChildNodeAt304(XmlProxies.GetChildNodes2427(NodeCalls.ChildNodeAt315(nodes, recordIndex)), partIndex2)), methodItemIndex)), refAttrIndex)), ((string)(SegmentReader.GetText140())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((NodeCalls.CompareIgnoreCase1110(Γ.GetNodeName22110(Γ.GetAttributeAt1932(Γ.GetAttributes472(NodeCalls.ChildNodeAt324(XmlProxies.GetChildNodes2526(NodeCalls.ChildNodeAt335(XmlProxies.GetChildNodes2625(NodeCalls.ChildNodeAt344(nodes, recordIndex)), partIndex2)), methodItemIndex)), refAttrIndex)), ((string)(SegmentReader.GetText141())), true) 
+                                        if ((NodeCalls.CompareIgnoreCase1110(NodeWrappers.GetNodeName22110(NodeWrappers.GetAttributeAt1932(NodeWrappers.GetAttributes472(NodeCalls.ChildNodeAt324(XmlProxies.GetChildNodes2526(NodeCalls.ChildNodeAt335(XmlProxies.GetChildNodes2625(NodeCalls.ChildNodeAt344(nodes, recordIndex)), partIndex2)), methodItemIndex)), refAttrIndex)), ((string)(SegmentReader.GetText141())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
                                         if ((unknown == true))
                                         {
-                                            AddWarningOnce(Γ.JoinFourStrings77(sourcePath, ((string)(SegmentReader.DecodedText128())), Γ.GetNodeName2303(Γ.GetAttributeAt2023(Γ.GetAttributes562(NodeCalls.ChildNodeAt354(XmlProxies.GetChildNodes2722(NodeCalls.ChildNodeAt364(XmlProxies.GetChildNodes2823(NodeCalls.ChildNodeAt374(nodes, recordIndex)), partIndex2)), methodItemIndex)), refAttrIndex)), ((string)(SegmentReader.DecodedText126()))));
+                                            AddWarningOnce(NodeWrappers.JoinFourStrings77(sourcePath, ((string)(SegmentReader.DecodedText128())), NodeWrappers.GetNodeName2303(NodeWrappers.GetAttributeAt2023(NodeWrappers.GetAttributes562(NodeCalls.ChildNodeAt354(XmlProxies.GetChildNodes2722(NodeCalls.ChildNodeAt364(XmlProxies.GetChildNodes2823(NodeCalls.ChildNodeAt374(nodes, recordIndex)), partIndex2)), methodItemIndex)), refAttrIndex)), ((string)(SegmentReader.DecodedText126()))));
                                         }
                                     }
                                 }
                                 // A value-array element accepts the same names as a ref-array
                                 // element, including the kind attribute that chooses its slot.
-                                if ((NodeCalls.CompareIgnoreCase129(Γ.GetNodeName2392(NodeCalls.ChildNodeAt385(XmlProxies.GetChildNodes2923(NodeCalls.ChildNodeAt394(XmlProxies.GetChildNodes3023(NodeCalls.ChildNodeAt405(nodes, recordIndex)), partIndex2)), methodItemIndex)), ((string)(SegmentReader.GetText142())), true) 
+                                if ((NodeCalls.CompareIgnoreCase129(NodeWrappers.GetNodeName2392(NodeCalls.ChildNodeAt385(XmlProxies.GetChildNodes2923(NodeCalls.ChildNodeAt394(XmlProxies.GetChildNodes3023(NodeCalls.ChildNodeAt405(nodes, recordIndex)), partIndex2)), methodItemIndex)), ((string)(SegmentReader.GetText142())), true) 
                                             == 0))
                                 {
                                     for (valueAttrIndex = 0; (valueAttrIndex 
-                                                < Γ.GetAttributeCount256(Γ.GetAttributes652(NodeCalls.ChildNodeAt414(XmlProxies.GetChildNodes3126(NodeCalls.ChildNodeAt425(XmlProxies.GetChildNodes3221(NodeCalls.ChildNodeAt435(nodes, recordIndex)), partIndex2)), methodItemIndex)))); valueAttrIndex++)
+                                                < NodeWrappers.GetAttributeCount256(NodeWrappers.GetAttributes652(NodeCalls.ChildNodeAt414(XmlProxies.GetChildNodes3126(NodeCalls.ChildNodeAt425(XmlProxies.GetChildNodes3221(NodeCalls.ChildNodeAt435(nodes, recordIndex)), partIndex2)), methodItemIndex)))); valueAttrIndex++)
                                     {
                                         unknown = true;
-                                        if ((NodeCalls.CompareIgnoreCase138(Γ.GetNodeName2482(Γ.GetAttributeAt2117(Γ.GetAttributes742(NodeCalls.ChildNodeAt444(XmlProxies.GetChildNodes3323(NodeCalls.ChildNodeAt454(XmlProxies.GetChildNodes3422(NodeCalls.ChildNodeAt464(nodes, recordIndex)), partIndex2)), methodItemIndex)), valueAttrIndex)), ((string)(SegmentReader.GetText061())), true) 
+                                        if ((NodeCalls.CompareIgnoreCase138(NodeWrappers.GetNodeName2482(NodeWrappers.GetAttributeAt2117(NodeWrappers.GetAttributes742(NodeCalls.ChildNodeAt444(XmlProxies.GetChildNodes3323(NodeCalls.ChildNodeAt454(XmlProxies.GetChildNodes3422(NodeCalls.ChildNodeAt464(nodes, recordIndex)), partIndex2)), methodItemIndex)), valueAttrIndex)), ((string)(SegmentReader.GetText061())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((NodeCalls.CompareIgnoreCase147(LibraryCalls.GetNodeName01(Γ.GetAttributeAt2202(Γ.GetAttributes832(NodeCalls.ChildNodeAt475(XmlProxies.GetChildNodes3522(NodeCalls.ChildNodeAt484(XmlProxies.GetChildNodes3621(NodeCalls.ChildNodeAt495(nodes, recordIndex)), partIndex2)), methodItemIndex)), valueAttrIndex)), ((string)(SegmentReader.GetText136())), true) 
+                                        if ((NodeCalls.CompareIgnoreCase147(LibraryCalls.GetNodeName01(NodeWrappers.GetAttributeAt2202(NodeWrappers.GetAttributes832(NodeCalls.ChildNodeAt475(XmlProxies.GetChildNodes3522(NodeCalls.ChildNodeAt484(XmlProxies.GetChildNodes3621(NodeCalls.ChildNodeAt495(nodes, recordIndex)), partIndex2)), methodItemIndex)), valueAttrIndex)), ((string)(SegmentReader.GetText136())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((NodeCalls.CompareIgnoreCase156(LibraryCalls.GetNodeName02(Γ.GetAttributeAt2292(Γ.GetAttributes972(NodeCalls.ChildNodeAt504(XmlProxies.GetChildNodes3721(NodeCalls.ChildNodeAt515(XmlProxies.GetChildNodes3822(NodeCalls.ChildNodeAt524(nodes, recordIndex)), partIndex2)), methodItemIndex)), valueAttrIndex)), ((string)(SegmentReader.GetText128())), true) 
+                                        if ((NodeCalls.CompareIgnoreCase156(LibraryCalls.GetNodeName02(NodeWrappers.GetAttributeAt2292(NodeWrappers.GetAttributes972(NodeCalls.ChildNodeAt504(XmlProxies.GetChildNodes3721(NodeCalls.ChildNodeAt515(XmlProxies.GetChildNodes3822(NodeCalls.ChildNodeAt524(nodes, recordIndex)), partIndex2)), methodItemIndex)), valueAttrIndex)), ((string)(SegmentReader.GetText128())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((NodeCalls.CompareIgnoreCase167(LibraryCalls.GetNodeName03(Γ.GetAttributeAt2382(Γ.GetAttributes1063(NodeCalls.ChildNodeAt534(XmlProxies.GetChildNodes3920(NodeCalls.ChildNodeAt544(XmlProxies.GetChildNodes4021(NodeCalls.ChildNodeAt554(nodes, recordIndex)), partIndex2)), methodItemIndex)), valueAttrIndex)), ((string)(SegmentReader.GetText132())), true) 
+                                        if ((NodeCalls.CompareIgnoreCase167(LibraryCalls.GetNodeName03(NodeWrappers.GetAttributeAt2382(NodeWrappers.GetAttributes1063(NodeCalls.ChildNodeAt534(XmlProxies.GetChildNodes3920(NodeCalls.ChildNodeAt544(XmlProxies.GetChildNodes4021(NodeCalls.ChildNodeAt554(nodes, recordIndex)), partIndex2)), methodItemIndex)), valueAttrIndex)), ((string)(SegmentReader.GetText132())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((NodeCalls.CompareIgnoreCase175(NodeCalls.NodeNameOf01(Γ.GetAttributeAt2472(Γ.GetAttributes1152(NodeCalls.ChildNodeAt565(XmlProxies.GetChildNodes4121(NodeCalls.ChildNodeAt574(XmlProxies.GetChildNodes4218(NodeCalls.ChildNodeAt585(nodes, recordIndex)), partIndex2)), methodItemIndex)), valueAttrIndex)), ((string)(SegmentReader.GetText137())), true) 
+                                        if ((NodeCalls.CompareIgnoreCase175(NodeCalls.NodeNameOf01(NodeWrappers.GetAttributeAt2472(NodeWrappers.GetAttributes1152(NodeCalls.ChildNodeAt565(XmlProxies.GetChildNodes4121(NodeCalls.ChildNodeAt574(XmlProxies.GetChildNodes4218(NodeCalls.ChildNodeAt585(nodes, recordIndex)), partIndex2)), methodItemIndex)), valueAttrIndex)), ((string)(SegmentReader.GetText137())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((NodeCalls.CompareIgnoreCase184(NodeCalls.NodeNameOf02(LibraryCalls.GetAttributeAt01(Γ.GetAttributes1242(NodeCalls.ChildNodeAt594(XmlProxies.GetChildNodes4318(NodeCalls.ChildNodeAt605(XmlProxies.GetChildNodes4418(NodeCalls.ChildNodeAt614(nodes, recordIndex)), partIndex2)), methodItemIndex)), valueAttrIndex)), ((string)(SegmentReader.DecodedText200())), true) 
+                                        if ((NodeCalls.CompareIgnoreCase184(NodeCalls.NodeNameOf02(LibraryCalls.GetAttributeAt01(NodeWrappers.GetAttributes1242(NodeCalls.ChildNodeAt594(XmlProxies.GetChildNodes4318(NodeCalls.ChildNodeAt605(XmlProxies.GetChildNodes4418(NodeCalls.ChildNodeAt614(nodes, recordIndex)), partIndex2)), methodItemIndex)), valueAttrIndex)), ((string)(SegmentReader.DecodedText200())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((NodeCalls.CompareIgnoreCase194(NodeCalls.NodeNameOf03(LibraryCalls.GetAttributeAt02(Γ.GetAttributes1332(NodeCalls.ChildNodeAt625(XmlProxies.GetChildNodes4518(NodeCalls.ChildNodeAt634(XmlProxies.GetChildNodes4618(NodeCalls.ChildNodeAt644(nodes, recordIndex)), partIndex2)), methodItemIndex)), valueAttrIndex)), ((string)(SegmentReader.GetText133())), true) 
+                                        if ((NodeCalls.CompareIgnoreCase194(NodeCalls.NodeNameOf03(LibraryCalls.GetAttributeAt02(NodeWrappers.GetAttributes1332(NodeCalls.ChildNodeAt625(XmlProxies.GetChildNodes4518(NodeCalls.ChildNodeAt634(XmlProxies.GetChildNodes4618(NodeCalls.ChildNodeAt644(nodes, recordIndex)), partIndex2)), methodItemIndex)), valueAttrIndex)), ((string)(SegmentReader.GetText133())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((NodeCalls.CompareIgnoreCase204(NodeCalls.NodeNameOf04(NodeCalls.AttributeAt014(Γ.GetAttributes1472(NodeCalls.ChildNodeAt655(XmlProxies.GetChildNodes4720(NodeCalls.ChildNodeAt664(XmlProxies.GetChildNodes4818(NodeCalls.ChildNodeAt675(nodes, recordIndex)), partIndex2)), methodItemIndex)), valueAttrIndex)), ((string)(SegmentReader.GetText129())), true) 
+                                        if ((NodeCalls.CompareIgnoreCase204(NodeCalls.NodeNameOf04(NodeCalls.AttributeAt014(NodeWrappers.GetAttributes1472(NodeCalls.ChildNodeAt655(XmlProxies.GetChildNodes4720(NodeCalls.ChildNodeAt664(XmlProxies.GetChildNodes4818(NodeCalls.ChildNodeAt675(nodes, recordIndex)), partIndex2)), methodItemIndex)), valueAttrIndex)), ((string)(SegmentReader.GetText129())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((XmlProxies.CompareStrings(NodeCalls.NodeNameOf05(NodeCalls.AttributeAt023(Γ.GetAttributes1562(NodeCalls.ChildNodeAt684(XmlProxies.GetChildNodes4918(NodeCalls.ChildNodeAt695(XmlProxies.GetChildNodes5017(NodeCalls.ChildNodeAt704(nodes, recordIndex)), partIndex2)), methodItemIndex)), valueAttrIndex)), ((string)(SegmentReader.GetText130())), true) 
+                                        if ((XmlProxies.CompareStrings(NodeCalls.NodeNameOf05(NodeCalls.AttributeAt023(NodeWrappers.GetAttributes1562(NodeCalls.ChildNodeAt684(XmlProxies.GetChildNodes4918(NodeCalls.ChildNodeAt695(XmlProxies.GetChildNodes5017(NodeCalls.ChildNodeAt704(nodes, recordIndex)), partIndex2)), methodItemIndex)), valueAttrIndex)), ((string)(SegmentReader.GetText130())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((XmlProxies.CompareStrings230(NodeCalls.NodeNameOf06(NodeCalls.AttributeAt033(Γ.GetAttributes1652(NodeCalls.ChildNodeAt714(XmlProxies.GetChildNodes5120(NodeCalls.ChildNodeAt724(XmlProxies.GetChildNodes5217(NodeCalls.ChildNodeAt734(nodes, recordIndex)), partIndex2)), methodItemIndex)), valueAttrIndex)), ((string)(SegmentReader.GetText134())), true) 
+                                        if ((XmlProxies.CompareStrings230(NodeCalls.NodeNameOf06(NodeCalls.AttributeAt033(NodeWrappers.GetAttributes1652(NodeCalls.ChildNodeAt714(XmlProxies.GetChildNodes5120(NodeCalls.ChildNodeAt724(XmlProxies.GetChildNodes5217(NodeCalls.ChildNodeAt734(nodes, recordIndex)), partIndex2)), methodItemIndex)), valueAttrIndex)), ((string)(SegmentReader.GetText134())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((XmlProxies.CompareStrings317(NodeCalls.NodeNameOf07(NodeCalls.AttributeAt043(Γ.GetAttributes1742(NodeCalls.ChildNodeAt745(XmlProxies.GetChildNodes5317(NodeCalls.ChildNodeAt754(XmlProxies.GetChildNodes5417(NodeCalls.ChildNodeAt765(nodes, recordIndex)), partIndex2)), methodItemIndex)), valueAttrIndex)), ((string)(SegmentReader.GetText138())), true) 
+                                        if ((XmlProxies.CompareStrings317(NodeCalls.NodeNameOf07(NodeCalls.AttributeAt043(NodeWrappers.GetAttributes1742(NodeCalls.ChildNodeAt745(XmlProxies.GetChildNodes5317(NodeCalls.ChildNodeAt754(XmlProxies.GetChildNodes5417(NodeCalls.ChildNodeAt765(nodes, recordIndex)), partIndex2)), methodItemIndex)), valueAttrIndex)), ((string)(SegmentReader.GetText138())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((XmlProxies.CompareStrings411(NodeCalls.NodeNameOf08(NodeCalls.AttributeAt053(Γ.GetAttributes1832(NodeCalls.ChildNodeAt774(XmlProxies.GetChildNodes5518(NodeCalls.ChildNodeAt785(XmlProxies.GetChildNodes5617(NodeCalls.ChildNodeAt794(nodes, recordIndex)), partIndex2)), methodItemIndex)), valueAttrIndex)), ((string)(SegmentReader.GetText131())), true) 
+                                        if ((XmlProxies.CompareStrings411(NodeCalls.NodeNameOf08(NodeCalls.AttributeAt053(NodeWrappers.GetAttributes1832(NodeCalls.ChildNodeAt774(XmlProxies.GetChildNodes5518(NodeCalls.ChildNodeAt785(XmlProxies.GetChildNodes5617(NodeCalls.ChildNodeAt794(nodes, recordIndex)), partIndex2)), methodItemIndex)), valueAttrIndex)), ((string)(SegmentReader.GetText131())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((XmlProxies.CompareStrings510(NodeCalls.NodeNameOf09(NodeCalls.AttributeAt063(Γ.GetAttributes1922(NodeCalls.ChildNodeAt804(XmlProxies.GetChildNodes5714(NodeCalls.ChildNodeAt814(XmlProxies.GetChildNodes5813(NodeCalls.ChildNodeAt825(nodes, recordIndex)), partIndex2)), methodItemIndex)), valueAttrIndex)), ((string)(SegmentReader.GetText135())), true) 
+                                        if ((XmlProxies.CompareStrings510(NodeCalls.NodeNameOf09(NodeCalls.AttributeAt063(NodeWrappers.GetAttributes1922(NodeCalls.ChildNodeAt804(XmlProxies.GetChildNodes5714(NodeCalls.ChildNodeAt814(XmlProxies.GetChildNodes5813(NodeCalls.ChildNodeAt825(nodes, recordIndex)), partIndex2)), methodItemIndex)), valueAttrIndex)), ((string)(SegmentReader.GetText135())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((XmlProxies.CompareStrings611(NodeCalls.NodeNameOf102(NodeCalls.AttributeAt074(Γ.GetAttributes2014(NodeCalls.ChildNodeAt835(XmlProxies.GetChildNodes597(NodeCalls.ChildNodeAt844(XmlProxies.GetChildNodes605(NodeCalls.ChildNodeAt855(nodes, recordIndex)), partIndex2)), methodItemIndex)), valueAttrIndex)), ((string)(SegmentReader.GetText140())), true) 
+                                        if ((XmlProxies.CompareStrings611(NodeCalls.NodeNameOf102(NodeCalls.AttributeAt074(NodeWrappers.GetAttributes2014(NodeCalls.ChildNodeAt835(XmlProxies.GetChildNodes597(NodeCalls.ChildNodeAt844(XmlProxies.GetChildNodes605(NodeCalls.ChildNodeAt855(nodes, recordIndex)), partIndex2)), methodItemIndex)), valueAttrIndex)), ((string)(SegmentReader.GetText140())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
-                                        if ((XmlProxies.CompareStrings712(NodeCalls.NodeNameOf113(NodeCalls.AttributeAt083(Γ.GetAttributes2102(NodeCalls.ChildNodeAt864(XmlProxies.GetChildNodes6111(NodeCalls.ChildNodeAt875(XmlProxies.GetChildNodes6210(NodeCalls.ChildNodeAt883(nodes, recordIndex)), partIndex2)), methodItemIndex)), valueAttrIndex)), ((string)(SegmentReader.GetText141())), true) 
+                                        if ((XmlProxies.CompareStrings712(NodeCalls.NodeNameOf113(NodeCalls.AttributeAt083(NodeWrappers.GetAttributes2102(NodeCalls.ChildNodeAt864(XmlProxies.GetChildNodes6111(NodeCalls.ChildNodeAt875(XmlProxies.GetChildNodes6210(NodeCalls.ChildNodeAt883(nodes, recordIndex)), partIndex2)), methodItemIndex)), valueAttrIndex)), ((string)(SegmentReader.GetText141())), true) 
                                                     == 0))
                                         {
                                             unknown = false;
                                         }
                                         if ((unknown == true))
                                         {
-                                            AddWarningOnce(Γ.JoinFourStrings127(sourcePath, ((string)(SegmentReader.DecodedText128())), NodeCalls.NodeNameOf123(NodeCalls.AttributeAt093(Γ.GetAttributes2192(NodeCalls.ChildNodeAt892(XmlProxies.GetChildNodes634(NodeCalls.ChildNodeAt902(XmlProxies.GetChildNodes1105(NodeCalls.ChildNodeAt91(nodes, recordIndex)), partIndex2)), methodItemIndex)), valueAttrIndex)), ((string)(SegmentReader.DecodedText126()))));
+                                            AddWarningOnce(NodeWrappers.JoinFourStrings127(sourcePath, ((string)(SegmentReader.DecodedText128())), NodeCalls.NodeNameOf123(NodeCalls.AttributeAt093(NodeWrappers.GetAttributes2192(NodeCalls.ChildNodeAt892(XmlProxies.GetChildNodes634(NodeCalls.ChildNodeAt902(XmlProxies.GetChildNodes1105(NodeCalls.ChildNodeAt91(nodes, recordIndex)), partIndex2)), methodItemIndex)), valueAttrIndex)), ((string)(SegmentReader.DecodedText126()))));
                                         }
                                     }
                                 }

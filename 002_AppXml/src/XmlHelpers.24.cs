@@ -17,45 +17,45 @@ namespace App.Xml
             sourcePath = SegmentReader.GetText042();
             ReportProgress(sourcePath + SegmentReader.DecodedText111(), 0);
 
-            XmlNodeList nl = SelectNodes(document, SegmentReader.GetText043());
-            if (nl.Count > 0)
+            XmlNodeList plateNodes = SelectNodes(document, SegmentReader.GetText043());
+            if (plateNodes.Count > 0)
             {
                 if (Model.Extras.Plates == null)
                 {
                     Model.Extras.Plates = new List<Model2.Catalog.Record2>();
                 }
-                for (int j = 0; j < nl.Count; j++)
+                for (int j = 0; j < plateNodes.Count; j++)
                 {
                     // Progress counts the node about to be read, so it goes from 100/Count to 100
                     // as the loop runs. For example, with 4 nodes it reports 25, 50, 75 and 100.
                     // The double arithmetic avoids the integer division that would report 0 until
                     // the last node.
-                    ReportProgress(sourcePath + SegmentReader.DecodedText111(), (int)((double)(j + 1) / (double)nl.Count * 100d));
+                    ReportProgress(sourcePath + SegmentReader.DecodedText111(), (int)((double)(j + 1) / (double)plateNodes.Count * 100d));
 
                     Model2.Catalog.Record2 member = new Model2.Catalog.Record2();
-                    member.Id = GetInt(nl[j], SegmentReader.GetText044());
-                    member.Name = GetString(nl[j], SegmentReader.GetText045());
-                    member.Code = GetString(nl[j], SegmentReader.GetText019());
-                    member.Label = GetString(nl[j], SegmentReader.GetText046());
+                    member.Id = GetInt(plateNodes[j], SegmentReader.GetText044());
+                    member.Name = GetString(plateNodes[j], SegmentReader.GetText045());
+                    member.Code = GetString(plateNodes[j], SegmentReader.GetText019());
+                    member.Label = GetString(plateNodes[j], SegmentReader.GetText046());
 
                     // The first pass over the children only creates the Attributes and Methods
                     // groups. The second pass at 71 dereferences member.Attributes and
                     // member.Methods without a null check, so this order must be kept. A repeated
                     // child of the same kind makes a new group, but that happens before anything
                     // is written to it, so no values are lost.
-                    for (int k = 0; k < nl[j].ChildNodes.Count; k++)
+                    for (int k = 0; k < plateNodes[j].ChildNodes.Count; k++)
                     {
-                        bool bBeam = false;
-                        bool bColumn = false;
+                        bool isAttributes = false;
+                        bool isMethods = false;
 
-                        string nodeName = nl[j].ChildNodes[k].Name;
+                        string nodeName = plateNodes[j].ChildNodes[k].Name;
                         if (nodeName == SegmentReader.GetText047())
                         {
-                            bBeam = true;
+                            isAttributes = true;
                         }
                         else if (nodeName == SegmentReader.GetText056())
                         {
-                            bColumn = true;
+                            isMethods = true;
                         }
                         // The exact-name check above always runs. When SkipAttributes is false,
                         // this block also accepts a name whose upper-cased form equals the second
@@ -64,242 +64,242 @@ namespace App.Xml
                         // wins when both flags are set.
                         if (!SkipAttributes)
                         {
-                            string upperName = nl[j].ChildNodes[k].Name.ToUpper();
+                            string upperName = plateNodes[j].ChildNodes[k].Name.ToUpper();
                             if (upperName == SegmentReader.DecodedText135())
                             {
-                                bBeam = true;
+                                isAttributes = true;
                             }
                             else if (upperName == SegmentReader.DecodedText136())
                             {
-                                bColumn = true;
+                                isMethods = true;
                             }
                         }
-                        if (bBeam == true)
+                        if (isAttributes == true)
                         {
                             member.Attributes = new Model2.Catalog.Record2.AttributeGroup();
                         }
-                        else if (bColumn == true)
+                        else if (isMethods == true)
                         {
                             member.Methods = new Model2.Catalog.Record2.MethodGroup();
                         }
                     }
 
-                    for (int k = 0; k < nl[j].ChildNodes.Count; k++)
+                    for (int k = 0; k < plateNodes[j].ChildNodes.Count; k++)
                     {
-                        XmlNode curNode = null;
-                        XmlNodeList ann = null;
-                        bool bSec = false;
-                        bool bSecSrc = false;
+                        XmlNode methodsNode = null;
+                        XmlNodeList parts = null;
+                        bool isAttributes = false;
+                        bool isMethods = false;
 
-                        string nodeName = nl[j].ChildNodes[k].Name;
+                        string nodeName = plateNodes[j].ChildNodes[k].Name;
                         if (nodeName == SegmentReader.GetText047())
                         {
-                            bSec = true;
+                            isAttributes = true;
                         }
                         else if (nodeName == SegmentReader.GetText056())
                         {
-                            bSecSrc = true;
+                            isMethods = true;
                         }
                         if (!SkipAttributes)
                         {
-                            string upperName = nl[j].ChildNodes[k].Name.ToUpper();
+                            string upperName = plateNodes[j].ChildNodes[k].Name.ToUpper();
                             if (upperName == SegmentReader.DecodedText135())
                             {
-                                bSec = true;
+                                isAttributes = true;
                             }
                             else if (upperName == SegmentReader.DecodedText136())
                             {
-                                bSecSrc = true;
+                                isMethods = true;
                             }
                         }
-                        if (bSec == true)
+                        if (isAttributes == true)
                         {
-                            ann = nl[j].ChildNodes[k].ChildNodes;
+                            parts = plateNodes[j].ChildNodes[k].ChildNodes;
 
-                            for (int h = 0; h < ann.Count; h++)
+                            for (int h = 0; h < parts.Count; h++)
                             {
-                                bool SrcPa = false;
-                                bool SrcPr = false;
-                                bool SrcPrcom = false;
+                                bool isProperty = false;
+                                bool isEvent = false;
+                                bool isField = false;
 
-                                string annName = ann[h].Name;
+                                string annName = parts[h].Name;
                                 if (annName == SegmentReader.GetText048())
                                 {
-                                    SrcPa = true;
+                                    isProperty = true;
                                 }
                                 else if (annName == SegmentReader.GetText054())
                                 {
-                                    SrcPr = true;
+                                    isEvent = true;
                                 }
                                 else if (annName == SegmentReader.DecodedText137())
                                 {
-                                    SrcPrcom = true;
+                                    isField = true;
                                 }
                                 if (!SkipAttributes)
                                 {
-                                    string upperAnnName = ann[h].Name.ToUpper();
+                                    string upperAnnName = parts[h].Name.ToUpper();
                                     if (upperAnnName == SegmentReader.DecodedText138())
                                     {
-                                        SrcPa = true;
+                                        isProperty = true;
                                     }
                                     else if (upperAnnName == SegmentReader.DecodedText139())
                                     {
-                                        SrcPr = true;
+                                        isEvent = true;
                                     }
                                     else if (upperAnnName == SegmentReader.DecodedText140())
                                     {
-                                        SrcPrcom = true;
+                                        isField = true;
                                     }
                                 }
                                 // This first loop only allocates the shape objects. The loop at
                                 // 152 allocates them again and fills them in, so after it finishes
                                 // each shape field holds the last child of its kind. It is also
                                 // null when no such child appeared.
-                                if (SrcPa == true)
+                                if (isProperty == true)
                                 {
                                     member.Attributes.Property = new Model2.Catalog.Record2.AttributeGroup.PropertyAttribute();
                                 }
-                                else if (SrcPr == true)
+                                else if (isEvent == true)
                                 {
                                     member.Attributes.Event = new Model2.Catalog.Record2.AttributeGroup.EventAttribute();
                                 }
-                                else if (SrcPrcom == true)
+                                else if (isField == true)
                                 {
                                     member.Attributes.Field = new Model2.Catalog.Record2.AttributeGroup.FieldAttribute();
                                 }
                             }
 
-                            for (int h = 0; h < ann.Count; h++)
+                            for (int h = 0; h < parts.Count; h++)
                             {
-                                bool SaPa = false;
-                                bool SaPr = false;
-                                bool SaPrcom = false;
+                                bool isProperty = false;
+                                bool isEvent = false;
+                                bool isField = false;
 
-                                string annName = ann[h].Name;
+                                string annName = parts[h].Name;
                                 if (annName == SegmentReader.GetText048())
                                 {
-                                    SaPa = true;
+                                    isProperty = true;
                                 }
                                 else if (annName == SegmentReader.GetText054())
                                 {
-                                    SaPr = true;
+                                    isEvent = true;
                                 }
                                 else if (annName == SegmentReader.DecodedText137())
                                 {
-                                    SaPrcom = true;
+                                    isField = true;
                                 }
                                 if (!SkipAttributes)
                                 {
-                                    string upperAnnName = ann[h].Name.ToUpper();
+                                    string upperAnnName = parts[h].Name.ToUpper();
                                     if (upperAnnName == SegmentReader.DecodedText138())
                                     {
-                                        SaPa = true;
+                                        isProperty = true;
                                     }
                                     else if (upperAnnName == SegmentReader.DecodedText139())
                                     {
-                                        SaPr = true;
+                                        isEvent = true;
                                     }
                                     else if (upperAnnName == SegmentReader.DecodedText140())
                                     {
-                                        SaPrcom = true;
+                                        isField = true;
                                     }
                                 }
                                 // If a section has several children of the same shape kind, each
                                 // one replaces the object made for the previous one. Only the last
                                 // child's dimensions are kept.
-                                if (SaPa == true)
+                                if (isProperty == true)
                                 {
                                     member.Attributes.Property = new Model2.Catalog.Record2.AttributeGroup.PropertyAttribute();
-                                    member.Attributes.Property.Value1 = GetDouble(ann[h], SegmentReader.GetText049());
-                                    member.Attributes.Property.Value2 = GetDouble(ann[h], SegmentReader.GetText050());
-                                    member.Attributes.Property.Value3 = GetDouble(ann[h], SegmentReader.GetText051());
-                                    member.Attributes.Property.Value4 = GetDouble(ann[h], SegmentReader.GetText052());
-                                    member.Attributes.Property.Value5 = GetDouble(ann[h], SegmentReader.GetText053());
+                                    member.Attributes.Property.Value1 = GetDouble(parts[h], SegmentReader.GetText049());
+                                    member.Attributes.Property.Value2 = GetDouble(parts[h], SegmentReader.GetText050());
+                                    member.Attributes.Property.Value3 = GetDouble(parts[h], SegmentReader.GetText051());
+                                    member.Attributes.Property.Value4 = GetDouble(parts[h], SegmentReader.GetText052());
+                                    member.Attributes.Property.Value5 = GetDouble(parts[h], SegmentReader.GetText053());
                                 }
-                                else if (SaPr == true)
+                                else if (isEvent == true)
                                 {
                                     member.Attributes.Event = new Model2.Catalog.Record2.AttributeGroup.EventAttribute();
-                                    member.Attributes.Event.Value1 = GetDouble(ann[h], SegmentReader.GetText049());
-                                    member.Attributes.Event.Value2 = GetDouble(ann[h], SegmentReader.GetText050());
-                                    member.Attributes.Event.Value3 = GetDouble(ann[h], SegmentReader.GetText051());
-                                    member.Attributes.Event.Value4 = GetDouble(ann[h], SegmentReader.GetText052());
-                                    member.Attributes.Event.Value5 = GetDouble(ann[h], SegmentReader.GetText053());
-                                    member.Attributes.Event.Value6 = GetDouble(ann[h], SegmentReader.GetText055());
+                                    member.Attributes.Event.Value1 = GetDouble(parts[h], SegmentReader.GetText049());
+                                    member.Attributes.Event.Value2 = GetDouble(parts[h], SegmentReader.GetText050());
+                                    member.Attributes.Event.Value3 = GetDouble(parts[h], SegmentReader.GetText051());
+                                    member.Attributes.Event.Value4 = GetDouble(parts[h], SegmentReader.GetText052());
+                                    member.Attributes.Event.Value5 = GetDouble(parts[h], SegmentReader.GetText053());
+                                    member.Attributes.Event.Value6 = GetDouble(parts[h], SegmentReader.GetText055());
                                 }
-                                else if (SaPrcom == true)
+                                else if (isField == true)
                                 {
                                     member.Attributes.Field = new Model2.Catalog.Record2.AttributeGroup.FieldAttribute();
-                                    member.Attributes.Field.Value1 = GetDouble(ann[h], SegmentReader.GetText049());
-                                    member.Attributes.Field.Value2 = GetDouble(ann[h], SegmentReader.GetText050());
+                                    member.Attributes.Field.Value1 = GetDouble(parts[h], SegmentReader.GetText049());
+                                    member.Attributes.Field.Value2 = GetDouble(parts[h], SegmentReader.GetText050());
                                 }
                             }
                         }
-                        else if (bSecSrc == true)
+                        else if (isMethods == true)
                         {
                             // The scalar values and the flag are read from the section node itself
                             // before its children are walked. A missing attribute gives whatever
                             // GetDouble or IsTrueValue return in that case.
-                            curNode = nl[j].ChildNodes[k];
-                            member.Methods.Value1 = GetDouble(curNode, SegmentReader.GetText057());
-                            member.Methods.Value2 = GetDouble(curNode, SegmentReader.GetText058());
-                            member.Methods.Flag = IsTrueValue(curNode, SegmentReader.GetText059());
+                            methodsNode = plateNodes[j].ChildNodes[k];
+                            member.Methods.Value1 = GetDouble(methodsNode, SegmentReader.GetText057());
+                            member.Methods.Value2 = GetDouble(methodsNode, SegmentReader.GetText058());
+                            member.Methods.Flag = IsTrueValue(methodsNode, SegmentReader.GetText059());
 
-                            ann = nl[j].ChildNodes[k].ChildNodes;
+                            parts = plateNodes[j].ChildNodes[k].ChildNodes;
 
-                            for (int h = 0; h < ann.Count; h++)
+                            for (int h = 0; h < parts.Count; h++)
                             {
-                                bool AmTr = false;
-                                bool AmL = false;
-                                bool Am2L = false;
-                                bool Am2SP = false;
-                                bool Am4SP = false;
+                                bool isIn = false;
+                                bool isOut = false;
+                                bool isRef = false;
+                                bool isSet = false;
+                                bool isTry = false;
 
-                                string annName = ann[h].Name;
+                                string annName = parts[h].Name;
                                 if (annName == SegmentReader.GetText060())
                                 {
-                                    AmTr = true;
+                                    isIn = true;
                                 }
                                 else if (annName == SegmentReader.GetText064())
                                 {
-                                    AmL = true;
+                                    isOut = true;
                                 }
                                 else if (annName == SegmentReader.GetText065())
                                 {
-                                    Am2L = true;
+                                    isRef = true;
                                 }
                                 else if (annName == SegmentReader.GetText066())
                                 {
-                                    Am2SP = true;
+                                    isSet = true;
                                 }
                                 else if (annName == SegmentReader.GetText068())
                                 {
-                                    Am4SP = true;
+                                    isTry = true;
                                 }
                                 if (!SkipAttributes)
                                 {
-                                    string upperAnnName = ann[h].Name.ToUpper();
+                                    string upperAnnName = parts[h].Name.ToUpper();
                                     if (upperAnnName == SegmentReader.DecodedText141())
                                     {
-                                        AmTr = true;
+                                        isIn = true;
                                     }
                                     else if (upperAnnName == SegmentReader.DecodedText142())
                                     {
-                                        AmL = true;
+                                        isOut = true;
                                     }
                                     else if (upperAnnName == SegmentReader.DecodedText143())
                                     {
-                                        Am2L = true;
+                                        isRef = true;
                                     }
                                     else if (upperAnnName == SegmentReader.DecodedText144())
                                     {
-                                        Am2SP = true;
+                                        isSet = true;
                                     }
                                     else if (upperAnnName == SegmentReader.DecodedText145())
                                     {
-                                        Am4SP = true;
+                                        isTry = true;
                                     }
                                 }
-                                if (AmTr == true)
+                                if (isIn == true)
                                 {
                                     // This sizing pass has to run over all children before the
                                     // reading pass at 298. The reading pass indexes straight into
@@ -308,19 +308,19 @@ namespace App.Xml
                                     // the assignment throws.
                                     member.Methods.InParameters = new Model2.Catalog.Record2.MethodGroup.InParameter[2];
                                 }
-                                else if (AmL == true)
+                                else if (isOut == true)
                                 {
                                     member.Methods.OutParameters = new Model2.Catalog.Record2.MethodGroup.OutParameter[2];
                                 }
-                                else if (Am2L == true)
+                                else if (isRef == true)
                                 {
                                     member.Methods.RefParameters = new Model2.Catalog.Record2.MethodGroup.RefParameter[2];
                                 }
-                                else if (Am2SP == true)
+                                else if (isSet == true)
                                 {
                                     member.Methods.SetParameters = new Model2.Catalog.Record2.MethodGroup.SetParameter[2];
                                 }
-                                else if (Am4SP == true)
+                                else if (isTry == true)
                                 {
                                     // Only this kind gets four slots, because the orientation
                                     // check below can pick any index from 0 to 3. The other four
@@ -330,85 +330,85 @@ namespace App.Xml
                                 }
                             }
 
-                            for (int h = 0; h < ann.Count; h++)
+                            for (int h = 0; h < parts.Count; h++)
                             {
-                                string angle = "";
-                                bool tangle = false;
-                                bool langle = false;
-                                bool l2angle = false;
-                                bool spangle = false;
-                                bool sp4angle = false;
+                                string kind = "";
+                                bool isIn = false;
+                                bool isOut = false;
+                                bool isRef = false;
+                                bool isSet = false;
+                                bool isTry = false;
 
-                                string annName = ann[h].Name;
+                                string annName = parts[h].Name;
                                 if (annName == SegmentReader.GetText060())
                                 {
-                                    tangle = true;
+                                    isIn = true;
                                 }
                                 else if (annName == SegmentReader.GetText064())
                                 {
-                                    langle = true;
+                                    isOut = true;
                                 }
                                 else if (annName == SegmentReader.GetText065())
                                 {
-                                    l2angle = true;
+                                    isRef = true;
                                 }
                                 else if (annName == SegmentReader.GetText066())
                                 {
-                                    spangle = true;
+                                    isSet = true;
                                 }
                                 else if (annName == SegmentReader.GetText068())
                                 {
-                                    sp4angle = true;
+                                    isTry = true;
                                 }
                                 if (!SkipAttributes)
                                 {
-                                    string upperAnnName = ann[h].Name.ToUpper();
+                                    string upperAnnName = parts[h].Name.ToUpper();
                                     if (upperAnnName == SegmentReader.DecodedText141())
                                     {
-                                        tangle = true;
+                                        isIn = true;
                                     }
                                     else if (upperAnnName == SegmentReader.DecodedText142())
                                     {
-                                        langle = true;
+                                        isOut = true;
                                     }
                                     else if (upperAnnName == SegmentReader.DecodedText143())
                                     {
-                                        l2angle = true;
+                                        isRef = true;
                                     }
                                     else if (upperAnnName == SegmentReader.DecodedText144())
                                     {
-                                        spangle = true;
+                                        isSet = true;
                                     }
                                     else if (upperAnnName == SegmentReader.DecodedText145())
                                     {
-                                        sp4angle = true;
+                                        isTry = true;
                                     }
                                 }
-                                if (tangle == true)
+                                if (isIn == true)
                                 {
-                                    angle = GetString(ann[h], SegmentReader.GetText061());
-                                    int ntldv = 1;
+                                    kind = GetString(parts[h], SegmentReader.GetText061());
+                                    int slot = 1;
                                     // Both of these checks run rather than chaining with else, so
                                     // the later match wins. That only matters if the two constants
                                     // are equal. The upper-cased comparisons below run last and
                                     // can override the exact match.
-                                    if (angle == SegmentReader.DecodedText146())
+                                    if (kind == SegmentReader.DecodedText146())
                                     {
-                                        ntldv = 0;
+                                        slot = 0;
                                     }
-                                    if (angle == SegmentReader.DecodedText147())
+                                    if (kind == SegmentReader.DecodedText147())
                                     {
-                                        ntldv = 1;
+                                        slot = 1;
                                     }
                                     if (!SkipAttributes)
                                     {
-                                        if (angle.ToUpper() == SegmentReader.DecodedText146())
+                                        if (kind.ToUpper() == SegmentReader.DecodedText146())
                                         {
-                                            ntldv = 0;
+                                            slot = 0;
                                         }
-                                        if (angle.ToUpper() == SegmentReader.DecodedText147())
+                                        if (kind.ToUpper() == SegmentReader.DecodedText147())
                                         {
-                                            ntldv = 1;
+                                            slot = 1;
                                         }
                                     }
 
@@ -417,156 +417,156 @@ namespace App.Xml
                                     // later child with the same orientation replaces an earlier
                                     // one. The array always has two slots, so 0 and 1 are the only
                                     // indexes that can occur here.
-                                    member.Methods.InParameters[ntldv] = new Model2.Catalog.Record2.MethodGroup.InParameter();
-                                    member.Methods.InParameters[ntldv].Text = angle;
-                                    member.Methods.InParameters[ntldv].Code = GetString(ann[h], SegmentReader.GetText062());
-                                    member.Methods.InParameters[ntldv].Label = GetString(ann[h], SegmentReader.GetText030());
-                                    member.Methods.InParameters[ntldv].Value = GetDouble(ann[h], SegmentReader.GetText063());
+                                    member.Methods.InParameters[slot] = new Model2.Catalog.Record2.MethodGroup.InParameter();
+                                    member.Methods.InParameters[slot].Text = kind;
+                                    member.Methods.InParameters[slot].Code = GetString(parts[h], SegmentReader.GetText062());
+                                    member.Methods.InParameters[slot].Label = GetString(parts[h], SegmentReader.GetText030());
+                                    member.Methods.InParameters[slot].Value = GetDouble(parts[h], SegmentReader.GetText063());
                                 }
-                                else if (langle == true)
+                                else if (isOut == true)
                                 {
-                                    angle = GetString(ann[h], SegmentReader.GetText061());
-                                    int nldv = 1;
-                                    if (angle == SegmentReader.DecodedText146())
+                                    kind = GetString(parts[h], SegmentReader.GetText061());
+                                    int slot = 1;
+                                    if (kind == SegmentReader.DecodedText146())
                                     {
-                                        nldv = 0;
+                                        slot = 0;
                                     }
-                                    if (angle == SegmentReader.DecodedText147())
+                                    if (kind == SegmentReader.DecodedText147())
                                     {
-                                        nldv = 1;
+                                        slot = 1;
                                     }
                                     if (!SkipAttributes)
                                     {
-                                        if (angle.ToUpper() == SegmentReader.DecodedText146())
+                                        if (kind.ToUpper() == SegmentReader.DecodedText146())
                                         {
-                                            nldv = 0;
+                                            slot = 0;
                                         }
-                                        if (angle.ToUpper() == SegmentReader.DecodedText147())
+                                        if (kind.ToUpper() == SegmentReader.DecodedText147())
                                         {
-                                            nldv = 1;
+                                            slot = 1;
                                         }
                                     }
 
-                                    member.Methods.OutParameters[nldv] = new Model2.Catalog.Record2.MethodGroup.OutParameter();
-                                    member.Methods.OutParameters[nldv].Text = angle;
-                                    member.Methods.OutParameters[nldv].Code = GetString(ann[h], SegmentReader.GetText062());
-                                    member.Methods.OutParameters[nldv].Label = GetString(ann[h], SegmentReader.GetText030());
-                                    member.Methods.OutParameters[nldv].Value = GetDouble(ann[h], SegmentReader.GetText063());
+                                    member.Methods.OutParameters[slot] = new Model2.Catalog.Record2.MethodGroup.OutParameter();
+                                    member.Methods.OutParameters[slot].Text = kind;
+                                    member.Methods.OutParameters[slot].Code = GetString(parts[h], SegmentReader.GetText062());
+                                    member.Methods.OutParameters[slot].Label = GetString(parts[h], SegmentReader.GetText030());
+                                    member.Methods.OutParameters[slot].Value = GetDouble(parts[h], SegmentReader.GetText063());
                                 }
-                                else if (l2angle == true)
+                                else if (isRef == true)
                                 {
-                                    angle = GetString(ann[h], SegmentReader.GetText061());
-                                    int ndv = 1;
-                                    if (angle == SegmentReader.DecodedText146())
+                                    kind = GetString(parts[h], SegmentReader.GetText061());
+                                    int slot = 1;
+                                    if (kind == SegmentReader.DecodedText146())
                                     {
-                                        ndv = 0;
+                                        slot = 0;
                                     }
-                                    if (angle == SegmentReader.DecodedText147())
+                                    if (kind == SegmentReader.DecodedText147())
                                     {
-                                        ndv = 1;
+                                        slot = 1;
                                     }
                                     if (!SkipAttributes)
                                     {
-                                        if (angle.ToUpper() == SegmentReader.DecodedText146())
+                                        if (kind.ToUpper() == SegmentReader.DecodedText146())
                                         {
-                                            ndv = 0;
+                                            slot = 0;
                                         }
-                                        if (angle.ToUpper() == SegmentReader.DecodedText147())
+                                        if (kind.ToUpper() == SegmentReader.DecodedText147())
                                         {
-                                            ndv = 1;
+                                            slot = 1;
                                         }
                                     }
 
-                                    member.Methods.RefParameters[ndv] = new Model2.Catalog.Record2.MethodGroup.RefParameter();
-                                    member.Methods.RefParameters[ndv].Text = angle;
-                                    member.Methods.RefParameters[ndv].Code = GetString(ann[h], SegmentReader.GetText062());
-                                    member.Methods.RefParameters[ndv].Label = GetString(ann[h], SegmentReader.GetText030());
-                                    member.Methods.RefParameters[ndv].Value = GetDouble(ann[h], SegmentReader.GetText063());
+                                    member.Methods.RefParameters[slot] = new Model2.Catalog.Record2.MethodGroup.RefParameter();
+                                    member.Methods.RefParameters[slot].Text = kind;
+                                    member.Methods.RefParameters[slot].Code = GetString(parts[h], SegmentReader.GetText062());
+                                    member.Methods.RefParameters[slot].Label = GetString(parts[h], SegmentReader.GetText030());
+                                    member.Methods.RefParameters[slot].Value = GetDouble(parts[h], SegmentReader.GetText063());
                                 }
-                                else if (spangle == true)
+                                else if (isSet == true)
                                 {
-                                    angle = GetString(ann[h], SegmentReader.GetText061());
-                                    int ndv = 1;
+                                    kind = GetString(parts[h], SegmentReader.GetText061());
+                                    int slot = 1;
                                     // Set parameters pick their slot from their own pair of
                                     // orientation constants, 148 and 149, not from the pair 146
                                     // and 147 that the three kinds above share.
-                                    if (angle == SegmentReader.DecodedText148())
+                                    if (kind == SegmentReader.DecodedText148())
                                     {
-                                        ndv = 0;
+                                        slot = 0;
                                     }
-                                    if (angle == SegmentReader.DecodedText149())
+                                    if (kind == SegmentReader.DecodedText149())
                                     {
-                                        ndv = 1;
+                                        slot = 1;
                                     }
                                     if (!SkipAttributes)
                                     {
-                                        if (angle.ToUpper() == SegmentReader.DecodedText148())
+                                        if (kind.ToUpper() == SegmentReader.DecodedText148())
                                         {
-                                            ndv = 0;
+                                            slot = 0;
                                         }
-                                        if (angle.ToUpper() == SegmentReader.DecodedText149())
+                                        if (kind.ToUpper() == SegmentReader.DecodedText149())
                                         {
-                                            ndv = 1;
+                                            slot = 1;
                                         }
                                     }
 
-                                    member.Methods.SetParameters[ndv] = new Model2.Catalog.Record2.MethodGroup.SetParameter();
-                                    member.Methods.SetParameters[ndv].Text = angle;
-                                    member.Methods.SetParameters[ndv].Code = GetString(ann[h], SegmentReader.GetText062());
-                                    member.Methods.SetParameters[ndv].Label = GetString(ann[h], SegmentReader.GetText030());
-                                    member.Methods.SetParameters[ndv].Value = GetDouble(ann[h], SegmentReader.GetText063());
-                                    member.Methods.SetParameters[ndv].Count = GetInt(ann[h], SegmentReader.GetText067());
+                                    member.Methods.SetParameters[slot] = new Model2.Catalog.Record2.MethodGroup.SetParameter();
+                                    member.Methods.SetParameters[slot].Text = kind;
+                                    member.Methods.SetParameters[slot].Code = GetString(parts[h], SegmentReader.GetText062());
+                                    member.Methods.SetParameters[slot].Label = GetString(parts[h], SegmentReader.GetText030());
+                                    member.Methods.SetParameters[slot].Value = GetDouble(parts[h], SegmentReader.GetText063());
+                                    member.Methods.SetParameters[slot].Count = GetInt(parts[h], SegmentReader.GetText067());
                                 }
-                                else if (sp4angle == true)
+                                else if (isTry == true)
                                 {
-                                    angle = GetString(ann[h], SegmentReader.GetText061());
-                                    int ndv = 1;
+                                    kind = GetString(parts[h], SegmentReader.GetText061());
+                                    int slot = 1;
                                     // The default is slot 1, so unrecognised text lands in the
                                     // second of the four slots and not the first.
-                                    if (angle == SegmentReader.DecodedText150())
+                                    if (kind == SegmentReader.DecodedText150())
                                     {
-                                        ndv = 0;
+                                        slot = 0;
                                     }
-                                    if (angle == SegmentReader.DecodedText151())
+                                    if (kind == SegmentReader.DecodedText151())
                                     {
-                                        ndv = 1;
+                                        slot = 1;
                                     }
-                                    if (angle == SegmentReader.DecodedText152())
+                                    if (kind == SegmentReader.DecodedText152())
                                     {
-                                        ndv = 2;
+                                        slot = 2;
                                     }
-                                    if (angle == SegmentReader.DecodedText153())
+                                    if (kind == SegmentReader.DecodedText153())
                                     {
-                                        ndv = 3;
+                                        slot = 3;
                                     }
                                     if (!SkipAttributes)
                                     {
-                                        if (angle.ToUpper() == SegmentReader.DecodedText150())
+                                        if (kind.ToUpper() == SegmentReader.DecodedText150())
                                         {
-                                            ndv = 0;
+                                            slot = 0;
                                         }
-                                        if (angle.ToUpper() == SegmentReader.DecodedText151())
+                                        if (kind.ToUpper() == SegmentReader.DecodedText151())
                                         {
-                                            ndv = 1;
+                                            slot = 1;
                                         }
-                                        if (angle.ToUpper() == SegmentReader.DecodedText152())
+                                        if (kind.ToUpper() == SegmentReader.DecodedText152())
                                         {
-                                            ndv = 2;
+                                            slot = 2;
                                         }
-                                        if (angle.ToUpper() == SegmentReader.DecodedText153())
+                                        if (kind.ToUpper() == SegmentReader.DecodedText153())
                                         {
-                                            ndv = 3;
+                                            slot = 3;
                                         }
                                     }
 
-                                    member.Methods.TryParameters[ndv] = new Model2.Catalog.Record2.MethodGroup.TryParameter();
-                                    member.Methods.TryParameters[ndv].Text = angle;
-                                    member.Methods.TryParameters[ndv].Code = GetString(ann[h], SegmentReader.GetText062());
-                                    member.Methods.TryParameters[ndv].Label = GetString(ann[h], SegmentReader.GetText030());
+                                    member.Methods.TryParameters[slot] = new Model2.Catalog.Record2.MethodGroup.TryParameter();
+                                    member.Methods.TryParameters[slot].Text = kind;
+                                    member.Methods.TryParameters[slot].Code = GetString(parts[h], SegmentReader.GetText062());
+                                    member.Methods.TryParameters[slot].Label = GetString(parts[h], SegmentReader.GetText030());
                                     // Unlike the other kinds, no double Value is read for this
                                     // one, only Count. The warning pass at 699 likewise accepts no
                                     // value attribute for it.
-                                    member.Methods.TryParameters[ndv].Count = GetInt(ann[h], SegmentReader.GetText067());
+                                    member.Methods.TryParameters[slot].Count = GetInt(parts[h], SegmentReader.GetText067());
                                 }
                             }
                         }
@@ -579,24 +579,24 @@ namespace App.Xml
 
                 // Warn about attributes and elements that are not recognised.
                 bool bUnknown = true;
-                for (int i = 0; i < nl.Count; i++)
+                for (int i = 0; i < plateNodes.Count; i++)
                 {
-                    for (int j = 0; j < nl[i].Attributes.Count; j++)
+                    for (int j = 0; j < plateNodes[i].Attributes.Count; j++)
                     {
                         bUnknown = true;
-                        if (string.Compare(nl[i].Attributes[j].Name, SegmentReader.GetText044(), true) == 0) { bUnknown = false; }
-                        if (string.Compare(nl[i].Attributes[j].Name, SegmentReader.GetText019(), true) == 0) { bUnknown = false; }
-                        if (string.Compare(nl[i].Attributes[j].Name, SegmentReader.GetText045(), true) == 0) { bUnknown = false; }
-                        if (string.Compare(nl[i].Attributes[j].Name, SegmentReader.GetText046(), true) == 0) { bUnknown = false; }
+                        if (string.Compare(plateNodes[i].Attributes[j].Name, SegmentReader.GetText044(), true) == 0) { bUnknown = false; }
+                        if (string.Compare(plateNodes[i].Attributes[j].Name, SegmentReader.GetText019(), true) == 0) { bUnknown = false; }
+                        if (string.Compare(plateNodes[i].Attributes[j].Name, SegmentReader.GetText045(), true) == 0) { bUnknown = false; }
+                        if (string.Compare(plateNodes[i].Attributes[j].Name, SegmentReader.GetText046(), true) == 0) { bUnknown = false; }
                         if (bUnknown == true)
                         {
-                            AddWarningOnce(sourcePath + SegmentReader.DecodedText128() + nl[i].Attributes[j].Name + SegmentReader.DecodedText126());
+                            AddWarningOnce(sourcePath + SegmentReader.DecodedText128() + plateNodes[i].Attributes[j].Name + SegmentReader.DecodedText126());
                         }
                     }
 
-                    for (int j = 0; j < nl[i].ChildNodes.Count; j++)
+                    for (int j = 0; j < plateNodes[i].ChildNodes.Count; j++)
                     {
-                        XmlNode section = nl[i].ChildNodes[j];
+                        XmlNode section = plateNodes[i].ChildNodes[j];
 
                         bUnknown = true;
                         // The two names that count as known here are the section names read at 41.

@@ -15,17 +15,17 @@ namespace App.Xml
 			// Each selected node is a group whose direct children are the individual definitions.
 			// Its ChildNodes can include any node type, and all of them are counted and checked by
 			// name.
-			XmlNodeList xmlNodeList = this.SelectNodes(document, SegmentReader.GetText017());
-			int num = 0;
-			int num2 = 0;
-			for (int i = 0; i < xmlNodeList.Count; i++)
+			XmlNodeList groupNodes = this.SelectNodes(document, SegmentReader.GetText017());
+			int totalSteps = 0;
+			int stepsDone = 0;
+			for (int i = 0; i < groupNodes.Count; i++)
 			{
 				// Each child is visited once in the creation pass and once in the reading pass,
-				// hence the factor of 2. When no group has children, num stays 0, but neither pass
+				// hence the factor of 2. When no group has children, totalSteps stays 0, but neither pass
 				// runs, so the division below is never reached with a zero total.
-				num += xmlNodeList[i].ChildNodes.Count * 2;
+				totalSteps += groupNodes[i].ChildNodes.Count * 2;
 			}
-			if (xmlNodeList.Count > 0)
+			if (groupNodes.Count > 0)
 			{
 				// The container and its lists are created only when null.
 				if (Model.Extras.Summary == null)
@@ -63,21 +63,21 @@ namespace App.Xml
 				// Two passes over the same children. The first creates only the lists for kinds
 				// that actually occur, so the adds in the second pass never meet a null list.
 				// Lists for kinds absent from the file stay null.
-				for (int j = 0; j < xmlNodeList.Count; j++)
+				for (int j = 0; j < groupNodes.Count; j++)
 				{
-					for (int k = 0; k < xmlNodeList[j].ChildNodes.Count; k++)
+					for (int k = 0; k < groupNodes[j].ChildNodes.Count; k++)
 					{
-						num2++;
+						stepsDone++;
 						// Progress runs from 0 to 100 across both passes together. Each child adds
 						// one step here and one in the second pass, which is why the total counts
-						// every child twice. With 3 groups of 4 children, num is 24, and this pass
+						// every child twice. With 3 groups of 4 children, totalSteps is 24, and this pass
 						// ends at 12/24, which reports 50.
-						this.ReportProgress(this.sourcePath + SegmentReader.DecodedText111(), (int)((double)num2 / (double)num * 100.0));
+						this.ReportProgress(this.sourcePath + SegmentReader.DecodedText111(), (int)((double)stepsDone / (double)totalSteps * 100.0));
 						// The flag array and the else-if chain below share the index order of
 						// typeNames and upperTypeNames. Reordering one array means reordering the
 						// others and the matching branches.
 						bool[] kinds = new bool[11];
-						int index = Array.IndexOf(typeNames, xmlNodeList[j].ChildNodes[k].Name);
+						int index = Array.IndexOf(typeNames, groupNodes[j].ChildNodes[k].Name);
 						if (index >= 0)
 						{
 							kinds[index] = true;
@@ -88,7 +88,7 @@ namespace App.Xml
 						// below.
 						if (!SkipAttributes)
 						{
-							index = Array.IndexOf(upperTypeNames, xmlNodeList[j].ChildNodes[k].Name.ToUpper());
+							index = Array.IndexOf(upperTypeNames, groupNodes[j].ChildNodes[k].Name.ToUpper());
 							if (index >= 0)
 							{
 								kinds[index] = true;
@@ -142,20 +142,20 @@ namespace App.Xml
 					// Same matching as the first pass, so every kind selected here had its list
 					// created above. A child that matches no kind adds nothing but still advances
 					// progress.
-					for (int k = 0; k < xmlNodeList[j].ChildNodes.Count; k++)
+					for (int k = 0; k < groupNodes[j].ChildNodes.Count; k++)
 					{
-						num2++;
-						this.ReportProgress(this.sourcePath + SegmentReader.DecodedText111(), (int)((double)num2 / (double)num * 100.0));
-						XmlNode xmlNode = xmlNodeList[j].ChildNodes[k];
+						stepsDone++;
+						this.ReportProgress(this.sourcePath + SegmentReader.DecodedText111(), (int)((double)stepsDone / (double)totalSteps * 100.0));
+						XmlNode definitionNode = groupNodes[j].ChildNodes[k];
 						bool[] kinds = new bool[11];
-						int index = Array.IndexOf(typeNames, xmlNode.Name);
+						int index = Array.IndexOf(typeNames, definitionNode.Name);
 						if (index >= 0)
 						{
 							kinds[index] = true;
 						}
 						if (!SkipAttributes)
 						{
-							index = Array.IndexOf(upperTypeNames, xmlNode.Name.ToUpper());
+							index = Array.IndexOf(upperTypeNames, definitionNode.Name.ToUpper());
 							if (index >= 0)
 							{
 								kinds[index] = true;
@@ -168,116 +168,116 @@ namespace App.Xml
 						if (kinds[0])
 						{
 							Model2.Catalog.Declarations.VariableDeclaration variableDeclaration = new Model2.Catalog.Declarations.VariableDeclaration();
-							variableDeclaration.Name = this.GetString(xmlNode, SegmentReader.GetText019());
-							variableDeclaration.Label = this.GetString(xmlNode, SegmentReader.GetText014());
-							variableDeclaration.Size1 = this.GetDouble(xmlNode, SegmentReader.GetText020());
-							variableDeclaration.Size2 = this.GetDouble(xmlNode, SegmentReader.GetText021());
-							variableDeclaration.Size3 = this.GetDouble(xmlNode, SegmentReader.GetText022());
-							variableDeclaration.Size4 = this.GetDouble(xmlNode, SegmentReader.GetText023());
-							variableDeclaration.Size5 = this.GetDouble(xmlNode, SegmentReader.GetText024());
+							variableDeclaration.Name = this.GetString(definitionNode, SegmentReader.GetText019());
+							variableDeclaration.Label = this.GetString(definitionNode, SegmentReader.GetText014());
+							variableDeclaration.Size1 = this.GetDouble(definitionNode, SegmentReader.GetText020());
+							variableDeclaration.Size2 = this.GetDouble(definitionNode, SegmentReader.GetText021());
+							variableDeclaration.Size3 = this.GetDouble(definitionNode, SegmentReader.GetText022());
+							variableDeclaration.Size4 = this.GetDouble(definitionNode, SegmentReader.GetText023());
+							variableDeclaration.Size5 = this.GetDouble(definitionNode, SegmentReader.GetText024());
 							Model.Extras.Summary.VariableDeclarations.Add(variableDeclaration);
 						}
 						else if (kinds[1])
 						{
 							Model2.Catalog.Declarations.FieldDeclaration fieldDeclaration = new Model2.Catalog.Declarations.FieldDeclaration();
-							fieldDeclaration.Name = this.GetString(xmlNode, SegmentReader.GetText019());
-							fieldDeclaration.Size1 = this.GetDouble(xmlNode, SegmentReader.GetText020());
-							fieldDeclaration.Size2 = this.GetDouble(xmlNode, SegmentReader.GetText021());
-							fieldDeclaration.Size3 = this.GetDouble(xmlNode, SegmentReader.GetText022());
-							fieldDeclaration.Size4 = this.GetDouble(xmlNode, SegmentReader.GetText023());
+							fieldDeclaration.Name = this.GetString(definitionNode, SegmentReader.GetText019());
+							fieldDeclaration.Size1 = this.GetDouble(definitionNode, SegmentReader.GetText020());
+							fieldDeclaration.Size2 = this.GetDouble(definitionNode, SegmentReader.GetText021());
+							fieldDeclaration.Size3 = this.GetDouble(definitionNode, SegmentReader.GetText022());
+							fieldDeclaration.Size4 = this.GetDouble(definitionNode, SegmentReader.GetText023());
 							Model.Extras.Summary.FieldDeclarations.Add(fieldDeclaration);
 						}
 						else if (kinds[2])
 						{
 							Model2.Catalog.Declarations.OutParameterDeclaration outParameterDeclaration = new Model2.Catalog.Declarations.OutParameterDeclaration();
-							outParameterDeclaration.Name = this.GetString(xmlNode, SegmentReader.GetText019());
-							outParameterDeclaration.Label = this.GetString(xmlNode, SegmentReader.GetText014());
-							outParameterDeclaration.Size1 = this.GetDouble(xmlNode, SegmentReader.GetText020());
-							outParameterDeclaration.Size2 = this.GetDouble(xmlNode, SegmentReader.GetText021());
-							outParameterDeclaration.Size3 = this.GetDouble(xmlNode, SegmentReader.GetText027());
-							outParameterDeclaration.Size4 = this.GetDouble(xmlNode, SegmentReader.GetText024());
+							outParameterDeclaration.Name = this.GetString(definitionNode, SegmentReader.GetText019());
+							outParameterDeclaration.Label = this.GetString(definitionNode, SegmentReader.GetText014());
+							outParameterDeclaration.Size1 = this.GetDouble(definitionNode, SegmentReader.GetText020());
+							outParameterDeclaration.Size2 = this.GetDouble(definitionNode, SegmentReader.GetText021());
+							outParameterDeclaration.Size3 = this.GetDouble(definitionNode, SegmentReader.GetText027());
+							outParameterDeclaration.Size4 = this.GetDouble(definitionNode, SegmentReader.GetText024());
 							Model.Extras.Summary.OutParameterDeclarations.Add(outParameterDeclaration);
 						}
 						else if (kinds[3])
 						{
 							Model2.Catalog.Declarations.RefParameterDeclaration refParameterDeclaration = new Model2.Catalog.Declarations.RefParameterDeclaration();
-							refParameterDeclaration.Name = this.GetString(xmlNode, SegmentReader.GetText019());
-							refParameterDeclaration.Size1 = this.GetDouble(xmlNode, SegmentReader.GetText020());
-							refParameterDeclaration.Size2 = this.GetDouble(xmlNode, SegmentReader.GetText021());
-							refParameterDeclaration.Size3 = this.GetDouble(xmlNode, SegmentReader.GetText022());
-							refParameterDeclaration.Size4 = this.GetDouble(xmlNode, SegmentReader.GetText023());
+							refParameterDeclaration.Name = this.GetString(definitionNode, SegmentReader.GetText019());
+							refParameterDeclaration.Size1 = this.GetDouble(definitionNode, SegmentReader.GetText020());
+							refParameterDeclaration.Size2 = this.GetDouble(definitionNode, SegmentReader.GetText021());
+							refParameterDeclaration.Size3 = this.GetDouble(definitionNode, SegmentReader.GetText022());
+							refParameterDeclaration.Size4 = this.GetDouble(definitionNode, SegmentReader.GetText023());
 							Model.Extras.Summary.RefParameterDeclarations.Add(refParameterDeclaration);
 						}
 						else if (kinds[4])
 						{
 							Model2.Catalog.Declarations.SetterDeclaration setterDeclaration = new Model2.Catalog.Declarations.SetterDeclaration();
-							setterDeclaration.Name = this.GetString(xmlNode, SegmentReader.GetText019());
-							setterDeclaration.Size1 = this.GetDouble(xmlNode, SegmentReader.GetText030());
-							setterDeclaration.Size2 = this.GetDouble(xmlNode, SegmentReader.GetText027());
+							setterDeclaration.Name = this.GetString(definitionNode, SegmentReader.GetText019());
+							setterDeclaration.Size1 = this.GetDouble(definitionNode, SegmentReader.GetText030());
+							setterDeclaration.Size2 = this.GetDouble(definitionNode, SegmentReader.GetText027());
 							Model.Extras.Summary.SetterDeclarations.Add(setterDeclaration);
 						}
 						else if (kinds[5])
 						{
 							Model2.Catalog.Declarations.TryDeclaration tryDeclaration = new Model2.Catalog.Declarations.TryDeclaration();
-							tryDeclaration.Name = this.GetString(xmlNode, SegmentReader.GetText019());
-							tryDeclaration.Label = this.GetString(xmlNode, SegmentReader.GetText014());
-							tryDeclaration.Size1 = this.GetDouble(xmlNode, SegmentReader.GetText020());
-							tryDeclaration.Size2 = this.GetDouble(xmlNode, SegmentReader.GetText021());
-							tryDeclaration.Size3 = this.GetDouble(xmlNode, SegmentReader.GetText022());
-							tryDeclaration.Size4 = this.GetDouble(xmlNode, SegmentReader.GetText023());
-							tryDeclaration.Size5 = this.GetDouble(xmlNode, SegmentReader.GetText024());
+							tryDeclaration.Name = this.GetString(definitionNode, SegmentReader.GetText019());
+							tryDeclaration.Label = this.GetString(definitionNode, SegmentReader.GetText014());
+							tryDeclaration.Size1 = this.GetDouble(definitionNode, SegmentReader.GetText020());
+							tryDeclaration.Size2 = this.GetDouble(definitionNode, SegmentReader.GetText021());
+							tryDeclaration.Size3 = this.GetDouble(definitionNode, SegmentReader.GetText022());
+							tryDeclaration.Size4 = this.GetDouble(definitionNode, SegmentReader.GetText023());
+							tryDeclaration.Size5 = this.GetDouble(definitionNode, SegmentReader.GetText024());
 							Model.Extras.Summary.TryDeclarations.Add(tryDeclaration);
 						}
 						else if (kinds[6])
 						{
 							Model2.Catalog.Declarations.VarDeclaration varDeclaration = new Model2.Catalog.Declarations.VarDeclaration();
-							varDeclaration.Name = this.GetString(xmlNode, SegmentReader.GetText019());
-							varDeclaration.Label = this.GetString(xmlNode, SegmentReader.GetText014());
-							varDeclaration.Size1 = this.GetDouble(xmlNode, SegmentReader.GetText020());
-							varDeclaration.Size2 = this.GetDouble(xmlNode, SegmentReader.GetText021());
-							varDeclaration.Size3 = this.GetDouble(xmlNode, SegmentReader.GetText022());
-							varDeclaration.Size4 = this.GetDouble(xmlNode, SegmentReader.GetText023());
-							varDeclaration.Size5 = this.GetDouble(xmlNode, SegmentReader.GetText033());
-							varDeclaration.Size6 = this.GetDouble(xmlNode, SegmentReader.GetText034());
+							varDeclaration.Name = this.GetString(definitionNode, SegmentReader.GetText019());
+							varDeclaration.Label = this.GetString(definitionNode, SegmentReader.GetText014());
+							varDeclaration.Size1 = this.GetDouble(definitionNode, SegmentReader.GetText020());
+							varDeclaration.Size2 = this.GetDouble(definitionNode, SegmentReader.GetText021());
+							varDeclaration.Size3 = this.GetDouble(definitionNode, SegmentReader.GetText022());
+							varDeclaration.Size4 = this.GetDouble(definitionNode, SegmentReader.GetText023());
+							varDeclaration.Size5 = this.GetDouble(definitionNode, SegmentReader.GetText033());
+							varDeclaration.Size6 = this.GetDouble(definitionNode, SegmentReader.GetText034());
 							Model.Extras.Summary.VarDeclarations.Add(varDeclaration);
 						}
 						else if (kinds[7])
 						{
 							Model2.Catalog.Declarations.ArgumentDeclaration argumentDeclaration = new Model2.Catalog.Declarations.ArgumentDeclaration();
-							argumentDeclaration.Name = this.GetString(xmlNode, SegmentReader.GetText019());
-							argumentDeclaration.Label = this.GetString(xmlNode, SegmentReader.GetText014());
-							argumentDeclaration.Size1 = this.GetDouble(xmlNode, SegmentReader.GetText020());
-							argumentDeclaration.Size2 = this.GetDouble(xmlNode, SegmentReader.GetText021());
-							argumentDeclaration.Size3 = this.GetDouble(xmlNode, SegmentReader.GetText022());
-							argumentDeclaration.Size4 = this.GetDouble(xmlNode, SegmentReader.GetText023());
-							argumentDeclaration.Size5 = this.GetDouble(xmlNode, SegmentReader.GetText033());
-							argumentDeclaration.Size6 = this.GetDouble(xmlNode, SegmentReader.GetText034());
+							argumentDeclaration.Name = this.GetString(definitionNode, SegmentReader.GetText019());
+							argumentDeclaration.Label = this.GetString(definitionNode, SegmentReader.GetText014());
+							argumentDeclaration.Size1 = this.GetDouble(definitionNode, SegmentReader.GetText020());
+							argumentDeclaration.Size2 = this.GetDouble(definitionNode, SegmentReader.GetText021());
+							argumentDeclaration.Size3 = this.GetDouble(definitionNode, SegmentReader.GetText022());
+							argumentDeclaration.Size4 = this.GetDouble(definitionNode, SegmentReader.GetText023());
+							argumentDeclaration.Size5 = this.GetDouble(definitionNode, SegmentReader.GetText033());
+							argumentDeclaration.Size6 = this.GetDouble(definitionNode, SegmentReader.GetText034());
 							Model.Extras.Summary.ArgumentDeclarations.Add(argumentDeclaration);
 						}
 						else if (kinds[8])
 						{
 							Model2.Catalog.Declarations.IndexDeclaration indexDeclaration = new Model2.Catalog.Declarations.IndexDeclaration();
-							indexDeclaration.Name = this.GetString(xmlNode, SegmentReader.GetText019());
-							indexDeclaration.Label = this.GetString(xmlNode, SegmentReader.GetText014());
-							indexDeclaration.Size1 = this.GetDouble(xmlNode, SegmentReader.GetText037());
-							indexDeclaration.Size2 = this.GetDouble(xmlNode, SegmentReader.GetText020());
-							indexDeclaration.Size3 = this.GetDouble(xmlNode, SegmentReader.GetText038());
-							indexDeclaration.Size4 = this.GetDouble(xmlNode, SegmentReader.GetText027());
+							indexDeclaration.Name = this.GetString(definitionNode, SegmentReader.GetText019());
+							indexDeclaration.Label = this.GetString(definitionNode, SegmentReader.GetText014());
+							indexDeclaration.Size1 = this.GetDouble(definitionNode, SegmentReader.GetText037());
+							indexDeclaration.Size2 = this.GetDouble(definitionNode, SegmentReader.GetText020());
+							indexDeclaration.Size3 = this.GetDouble(definitionNode, SegmentReader.GetText038());
+							indexDeclaration.Size4 = this.GetDouble(definitionNode, SegmentReader.GetText027());
 							Model.Extras.Summary.IndexDeclarations.Add(indexDeclaration);
 						}
 						else if (kinds[9])
 						{
 							Model2.Catalog.Declarations.ForDeclaration forDeclaration = new Model2.Catalog.Declarations.ForDeclaration();
-							forDeclaration.Name = this.GetString(xmlNode, SegmentReader.GetText019());
-							forDeclaration.Size1 = this.GetDouble(xmlNode, SegmentReader.GetText021());
-							forDeclaration.Size2 = this.GetDouble(xmlNode, SegmentReader.GetText027());
+							forDeclaration.Name = this.GetString(definitionNode, SegmentReader.GetText019());
+							forDeclaration.Size1 = this.GetDouble(definitionNode, SegmentReader.GetText021());
+							forDeclaration.Size2 = this.GetDouble(definitionNode, SegmentReader.GetText027());
 							Model.Extras.Summary.ForDeclarations.Add(forDeclaration);
 						}
 						else if (kinds[10])
 						{
 							Model2.Catalog.Declarations.GetDeclaration getDeclaration = new Model2.Catalog.Declarations.GetDeclaration();
-							getDeclaration.Name = this.GetString(xmlNode, SegmentReader.GetText019());
-							getDeclaration.Size1 = this.GetDouble(xmlNode, SegmentReader.GetText041());
+							getDeclaration.Name = this.GetString(definitionNode, SegmentReader.GetText019());
+							getDeclaration.Size1 = this.GetDouble(definitionNode, SegmentReader.GetText041());
 							Model.Extras.Summary.GetDeclarations.Add(getDeclaration);
 						}
 					}
@@ -317,11 +317,11 @@ namespace App.Xml
 				};
 				// Validation pass. It runs after reading and changes no data, only warnings. It
 				// runs whether or not SkipAttributes is set.
-				for (int l = 0; l < xmlNodeList.Count; l++)
+				for (int l = 0; l < groupNodes.Count; l++)
 				{
-					for (int m = 0; m < xmlNodeList[l].ChildNodes.Count; m++)
+					for (int m = 0; m < groupNodes[l].ChildNodes.Count; m++)
 					{
-						XmlNode child = xmlNodeList[l].ChildNodes[m];
+						XmlNode child = groupNodes[l].ChildNodes[m];
 						bool unknown = true;
 						// Here the names are compared case-insensitively against typeNames. With
 						// SkipAttributes set, an element that differs only in case gets no

@@ -492,7 +492,7 @@ public partial class XmlHelpers
                 {
                     this.ProgressForm = owner;
                     watch.Start(        );
-                    this.su(        );
+                    this.BeginProgress(        );
                 }
                 XmlDocument document = new XmlDocument(        );
                 this.sourcePath = "";

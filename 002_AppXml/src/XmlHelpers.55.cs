@@ -12,7 +12,7 @@ namespace App.Xml
 {
     public partial class XmlHelpers
     {
-        internal partial class Γ
+        internal partial class NodeWrappers
         {
             /// <summary>
             /// XmlNodeList's indexer returns null for an index that is negative or at least Count,

@@ -169,7 +169,7 @@ namespace App.Xml
                         // text, which AddWarningOnce reports once.
                         if (unknownAttribute)
                         {
-                            this.AddWarningOnce(XmlHelpers.Γ.JoinFourStrings249(this.sourcePath, (string)SegmentReader.DecodedText128(), XmlHelpers.NodeCalls.GetNodeName092(XmlHelpers.NodeCalls.GetAttributeAt115(XmlHelpers.NodeCalls.AttributesOf238(XmlHelpers.NodeCalls.ItemAt40(nodes, j)), k)), (string)SegmentReader.DecodedText126()));
+                            this.AddWarningOnce(XmlHelpers.NodeWrappers.JoinFourStrings249(this.sourcePath, (string)SegmentReader.DecodedText128(), XmlHelpers.NodeCalls.GetNodeName092(XmlHelpers.NodeCalls.GetAttributeAt115(XmlHelpers.NodeCalls.AttributesOf238(XmlHelpers.NodeCalls.ItemAt40(nodes, j)), k)), (string)SegmentReader.DecodedText126()));
                         }
                     }
                 }
@@ -396,19 +396,19 @@ namespace App.Xml
                     for (int attr = 0; attr < XmlHelpers.NodeCalls.AttributeCountOf02(XmlHelpers.NodeCalls.AttributesOf247(XmlHelpers.NodeCalls.ItemAt72(nodes, n))); attr++)
                     {
                         bool unknownAttribute = true;
-                        if (XmlHelpers.NodeCalls.CompareText223(XmlHelpers.NodeCalls.GetNodeName146(XmlHelpers.NodeCalls.GetAttributeAt124(XmlHelpers.Γ.GetAttributes2282(XmlHelpers.NodeCalls.ItemAt73(nodes, n)), attr)), (string)SegmentReader.GetText044(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareText223(XmlHelpers.NodeCalls.GetNodeName146(XmlHelpers.NodeCalls.GetAttributeAt124(XmlHelpers.NodeWrappers.GetAttributes2282(XmlHelpers.NodeCalls.ItemAt73(nodes, n)), attr)), (string)SegmentReader.GetText044(), true) == 0)
                         {
                             unknownAttribute = false;
                         }
-                        if (XmlHelpers.NodeCalls.CompareText232(XmlHelpers.NodeCalls.GetNodeName156(XmlHelpers.NodeCalls.GetAttributeAt134(XmlHelpers.Γ.GetAttributes2372(XmlHelpers.NodeCalls.ItemAt74(nodes, n)), attr)), (string)SegmentReader.GetText045(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareText232(XmlHelpers.NodeCalls.GetNodeName156(XmlHelpers.NodeCalls.GetAttributeAt134(XmlHelpers.NodeWrappers.GetAttributes2372(XmlHelpers.NodeCalls.ItemAt74(nodes, n)), attr)), (string)SegmentReader.GetText045(), true) == 0)
                         {
                             unknownAttribute = false;
                         }
-                        if (XmlHelpers.NodeCalls.CompareText242(XmlHelpers.NodeCalls.GetNodeName166(XmlHelpers.NodeCalls.GetAttributeAt145(XmlHelpers.Γ.GetAttributes2462(XmlHelpers.NodeCalls.ItemAt75(nodes, n)), attr)), (string)SegmentReader.GetText019(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareText242(XmlHelpers.NodeCalls.GetNodeName166(XmlHelpers.NodeCalls.GetAttributeAt145(XmlHelpers.NodeWrappers.GetAttributes2462(XmlHelpers.NodeCalls.ItemAt75(nodes, n)), attr)), (string)SegmentReader.GetText019(), true) == 0)
                         {
                             unknownAttribute = false;
                         }
-                        if (XmlHelpers.NodeCalls.CompareText25(XmlHelpers.NodeCalls.GetNodeName177(XmlHelpers.NodeCalls.GetAttributeAt155(XmlHelpers.Γ.GetAttributes2552(XmlHelpers.NodeCalls.ItemAt76(nodes, n)), attr)), (string)SegmentReader.TextAt21606Len20(), true) == 0)
+                        if (XmlHelpers.NodeCalls.CompareText25(XmlHelpers.NodeCalls.GetNodeName177(XmlHelpers.NodeCalls.GetAttributeAt155(XmlHelpers.NodeWrappers.GetAttributes2552(XmlHelpers.NodeCalls.ItemAt76(nodes, n)), attr)), (string)SegmentReader.TextAt21606Len20(), true) == 0)
                         {
                             unknownAttribute = false;
                         }

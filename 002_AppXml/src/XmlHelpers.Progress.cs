@@ -10,7 +10,7 @@ namespace App.Xml
         /// text and a bar for the percentage. Its bounds are the ones SetPageBounds stored, or that
         /// method's fixed values when it was never enabled.
         /// </summary>
-        private void su()
+        private void BeginProgress()
         {
             if (!this.IsRunning)
             {

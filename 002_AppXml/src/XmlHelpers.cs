@@ -144,7 +144,7 @@ namespace App.Xml {
                     if (owner != null) {
                         this.ProgressForm = owner;
                         LibraryCalls.StartStopwatch01((object)stopwatch);
-                        this.su();
+                        this.BeginProgress();
                         this.ReportProgress(LibraryCalls.Concat02(LibraryCalls.GetFileName01(filePath), (string)SegmentReader.ecb()), 0);
                     }
                     System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
@@ -325,7 +325,7 @@ namespace App.Xml {
                     value = LibraryCalls.GetAttribute03((object)element, LibraryCalls.ToLower01((object)attributeName));
                 }
                 if (LibraryCalls.Equal03(value, "")) {
-                    for (int i = 0; i < Γ.GetAttributeCount342((object)LibraryCalls.GetAttributes01((object)element)); i++) {
+                    for (int i = 0; i < NodeWrappers.GetAttributeCount342((object)LibraryCalls.GetAttributes01((object)element)); i++) {
                         if (LibraryCalls.Equal04(LibraryCalls.ToUpper04((object)LibraryCalls.GetNodeName03((object)LibraryCalls.GetAttributeAt01((object)LibraryCalls.GetAttributes02((object)element), i))), LibraryCalls.ToUpper05((object)attributeName))) {
                             value = LibraryCalls.GetNodeValue01((object)LibraryCalls.GetAttributeAt02((object)LibraryCalls.GetAttributes03((object)element), i));
                             break;
@@ -352,7 +352,7 @@ namespace App.Xml {
                     bool found = false;
                     System.Collections.Generic.List<System.Xml.XmlNodeList> current = new System.Collections.Generic.List<System.Xml.XmlNodeList>();
                     System.Collections.Generic.List<System.Xml.XmlNodeList> next = new System.Collections.Generic.List<System.Xml.XmlNodeList>();
-                    current.Add(Γ.GetChildNodes2103((object)Calls.DocumentRootElement1((object)doc)));
+                    current.Add(NodeWrappers.GetChildNodes2103((object)Calls.DocumentRootElement1((object)doc)));
                     bool repeat = false;
                     // Breadth-first search: each pass checks the children of every node list on
                     // the current level and collects the child lists that have children of their
@@ -363,14 +363,14 @@ namespace App.Xml {
                         next = new System.Collections.Generic.List<System.Xml.XmlNodeList>();
                         for (int i = 0; i < current.Count; i++) {
                             for (int j = 0; j < Calls.NodeListCount122((object)current[i]); j++) {
-                                if (XmlProxies.StringEquals65(XmlProxies.UpperText242((object)Γ.GetNodeName822((object)Γ.GetChildNodeAt161((object)current[i], j))), XmlProxies.UpperText25((object)tagName))) {
-                                    nodes = Calls.FindElementsByTag((object)Calls.DocumentRootElement2((object)doc), Γ.GetNodeName1729((object)Γ.GetChildNodeAt331((object)current[i], j)));
+                                if (XmlProxies.StringEquals65(XmlProxies.UpperText242((object)NodeWrappers.GetNodeName822((object)NodeWrappers.GetChildNodeAt161((object)current[i], j))), XmlProxies.UpperText25((object)tagName))) {
+                                    nodes = Calls.FindElementsByTag((object)Calls.DocumentRootElement2((object)doc), NodeWrappers.GetNodeName1729((object)NodeWrappers.GetChildNodeAt331((object)current[i], j)));
                                     found = true;
                                     break;
                                 }
-                                if (Calls.NodeListCount132((object)Γ.GetChildNodes480((object)Γ.GetChildNodeAt530((object)current[i], j))) > 0) {
+                                if (Calls.NodeListCount132((object)NodeWrappers.GetChildNodes480((object)NodeWrappers.GetChildNodeAt530((object)current[i], j))) > 0) {
                                     repeat = true;
-                                    next.Add(Γ.GetChildNodes1131((object)Γ.GetChildNodeAt1018((object)current[i], j)));
+                                    next.Add(NodeWrappers.GetChildNodes1131((object)NodeWrappers.GetChildNodeAt1018((object)current[i], j)));
                                 }
                             }
                             if (found) {
@@ -397,18 +397,18 @@ namespace App.Xml {
         /// </summary>
         private bool IsTrueValue(System.Xml.XmlNode node, string name) {
             bool result = false;
-            System.Xml.XmlNode target = Calls.NamedItemLookup1((object)Γ.GetAttributes618((object)node), name);
+            System.Xml.XmlNode target = Calls.NamedItemLookup1((object)NodeWrappers.GetAttributes618((object)node), name);
             if (!this.SkipAttributes) {
                 if (target == null) {
-                    target = Calls.NamedItemLookup2((object)Γ.GetAttributes1512((object)node), XmlProxies.UpperText262((object)name));
+                    target = Calls.NamedItemLookup2((object)NodeWrappers.GetAttributes1512((object)node), XmlProxies.UpperText262((object)name));
                 }
                 if (target == null) {
-                    target = Calls.NamedItemLookup3((object)Γ.GetAttributes2413((object)node), Calls.LowerCaseText2((object)name));
+                    target = Calls.NamedItemLookup3((object)NodeWrappers.GetAttributes2413((object)node), Calls.LowerCaseText2((object)name));
                 }
                 if (target == null) {
-                    for (int i = 0; i < Γ.GetAttributeCount84((object)Γ.GetAttributes333((object)node)); i++) {
-                        if (XmlProxies.StringEquals66(XmlProxies.UpperText27((object)Γ.GetNodeName2627((object)Γ.GetAttributeAt719((object)Γ.GetAttributes472((object)node), i))), XmlProxies.UpperText282((object)name))) {
-                            target = Calls.NamedItemLookup4((object)Γ.GetAttributes562((object)node), Γ.GetNodeName403((object)Γ.GetAttributeAt1619((object)Γ.GetAttributes652((object)node), i)));
+                    for (int i = 0; i < NodeWrappers.GetAttributeCount84((object)NodeWrappers.GetAttributes333((object)node)); i++) {
+                        if (XmlProxies.StringEquals66(XmlProxies.UpperText27((object)NodeWrappers.GetNodeName2627((object)NodeWrappers.GetAttributeAt719((object)NodeWrappers.GetAttributes472((object)node), i))), XmlProxies.UpperText282((object)name))) {
+                            target = Calls.NamedItemLookup4((object)NodeWrappers.GetAttributes562((object)node), NodeWrappers.GetNodeName403((object)NodeWrappers.GetAttributeAt1619((object)NodeWrappers.GetAttributes652((object)node), i)));
                             break;
                         }
                     }
@@ -425,18 +425,18 @@ namespace App.Xml {
         /// </summary>
         private double GetDouble(System.Xml.XmlNode node, string name) {
             double value = 0d;
-            System.Xml.XmlNode target = Calls.NamedItemLookup5((object)Γ.GetAttributes742((object)node), name);
+            System.Xml.XmlNode target = Calls.NamedItemLookup5((object)NodeWrappers.GetAttributes742((object)node), name);
             if (!this.SkipAttributes) {
                 if (target == null) {
-                    target = Calls.NamedItemLookup6((object)Γ.GetAttributes832((object)node), XmlProxies.UpperText302((object)name));
+                    target = Calls.NamedItemLookup6((object)NodeWrappers.GetAttributes832((object)node), XmlProxies.UpperText302((object)name));
                 }
                 if (target == null) {
-                    target = Calls.NamedItemLookup7((object)Γ.GetAttributes972((object)node), Calls.LowerCaseText3((object)name));
+                    target = Calls.NamedItemLookup7((object)NodeWrappers.GetAttributes972((object)node), Calls.LowerCaseText3((object)name));
                 }
                 if (target == null) {
-                    for (int i = 0; i < Γ.GetAttributeCount134((object)Γ.GetAttributes1063((object)node)); i++) {
-                        if (XmlProxies.StringEquals68(XmlProxies.UpperText31((object)Γ.GetNodeName492((object)Γ.GetAttributeAt2510((object)Γ.GetAttributes1152((object)node), i))), LibraryCalls.ToUpper01((object)name))) {
-                            target = Calls.NamedItemLookup8((object)Γ.GetAttributes1242((object)node), Γ.GetNodeName583((object)Γ.GetAttributeAt482((object)Γ.GetAttributes1332((object)node), i)));
+                    for (int i = 0; i < NodeWrappers.GetAttributeCount134((object)NodeWrappers.GetAttributes1063((object)node)); i++) {
+                        if (XmlProxies.StringEquals68(XmlProxies.UpperText31((object)NodeWrappers.GetNodeName492((object)NodeWrappers.GetAttributeAt2510((object)NodeWrappers.GetAttributes1152((object)node), i))), LibraryCalls.ToUpper01((object)name))) {
+                            target = Calls.NamedItemLookup8((object)NodeWrappers.GetAttributes1242((object)node), NodeWrappers.GetNodeName583((object)NodeWrappers.GetAttributeAt482((object)NodeWrappers.GetAttributes1332((object)node), i)));
                             break;
                         }
                     }
@@ -452,18 +452,18 @@ namespace App.Xml {
         /// </summary>
         private int GetInt(System.Xml.XmlNode node, string name) {
             int value = 0;
-            System.Xml.XmlNode target = Calls.NamedItemLookup9((object)Γ.GetAttributes1472((object)node), name);
+            System.Xml.XmlNode target = Calls.NamedItemLookup9((object)NodeWrappers.GetAttributes1472((object)node), name);
             if (!this.SkipAttributes) {
                 if (target == null) {
-                    target = Calls.NamedItemLookup10((object)Γ.GetAttributes1562((object)node), LibraryCalls.ToUpper02((object)name));
+                    target = Calls.NamedItemLookup10((object)NodeWrappers.GetAttributes1562((object)node), LibraryCalls.ToUpper02((object)name));
                 }
                 if (target == null) {
-                    target = Calls.NamedItemLookup11((object)Γ.GetAttributes1652((object)node), Calls.LowerCaseText4((object)name));
+                    target = Calls.NamedItemLookup11((object)NodeWrappers.GetAttributes1652((object)node), Calls.LowerCaseText4((object)name));
                 }
                 if (target == null) {
-                    for (int i = 0; i < Γ.GetAttributeCount256((object)Γ.GetAttributes1742((object)node)); i++) {
-                        if (XmlProxies.StringEquals69(LibraryCalls.ToUpper03((object)Γ.GetNodeName672((object)Γ.GetAttributeAt572((object)Γ.GetAttributes1832((object)node), i))), LibraryCalls.ToUpper04((object)name))) {
-                            target = Calls.NamedItemLookup12((object)Γ.GetAttributes1922((object)node), Γ.GetNodeName762((object)Γ.GetAttributeAt662((object)Γ.GetAttributes2014((object)node), i)));
+                    for (int i = 0; i < NodeWrappers.GetAttributeCount256((object)NodeWrappers.GetAttributes1742((object)node)); i++) {
+                        if (XmlProxies.StringEquals69(LibraryCalls.ToUpper03((object)NodeWrappers.GetNodeName672((object)NodeWrappers.GetAttributeAt572((object)NodeWrappers.GetAttributes1832((object)node), i))), LibraryCalls.ToUpper04((object)name))) {
+                            target = Calls.NamedItemLookup12((object)NodeWrappers.GetAttributes1922((object)node), NodeWrappers.GetNodeName762((object)NodeWrappers.GetAttributeAt662((object)NodeWrappers.GetAttributes2014((object)node), i)));
                             break;
                         }
                     }
@@ -480,18 +480,18 @@ namespace App.Xml {
         /// </summary>
         private string GetString(System.Xml.XmlNode node, string name) {
             string value = "";
-            System.Xml.XmlNode target = Calls.NamedItemLookup13((object)Γ.GetAttributes2102((object)node), name);
+            System.Xml.XmlNode target = Calls.NamedItemLookup13((object)NodeWrappers.GetAttributes2102((object)node), name);
             if (!this.SkipAttributes) {
                 if (target == null) {
-                    target = Calls.NamedItemLookup14((object)Γ.GetAttributes2192((object)node), LibraryCalls.ToUpper05((object)name));
+                    target = Calls.NamedItemLookup14((object)NodeWrappers.GetAttributes2192((object)node), LibraryCalls.ToUpper05((object)name));
                 }
                 if (target == null) {
-                    target = Calls.NamedItemLookup15((object)Γ.GetAttributes2282((object)node), Calls.LowerCaseText5((object)name));
+                    target = Calls.NamedItemLookup15((object)NodeWrappers.GetAttributes2282((object)node), Calls.LowerCaseText5((object)name));
                 }
                 if (target == null) {
-                    for (int i = 0; i < Calls.GetAttributeCount50((object)Γ.GetAttributes2372((object)node)); i++) {
-                        if (XmlProxies.StringEquals70(Calls.ToUpperText147((object)Γ.GetNodeName90((object)Γ.GetAttributeAt752((object)Γ.GetAttributes2462((object)node), i))), Calls.ToUpperText1632((object)name))) {
-                            target = Calls.NamedItemLookup16((object)Γ.GetAttributes2552((object)node), Γ.GetNodeName992((object)Γ.GetAttributeAt982((object)Calls.GetAttributes418((object)node), i)));
+                    for (int i = 0; i < Calls.GetAttributeCount50((object)NodeWrappers.GetAttributes2372((object)node)); i++) {
+                        if (XmlProxies.StringEquals70(Calls.ToUpperText147((object)NodeWrappers.GetNodeName90((object)NodeWrappers.GetAttributeAt752((object)NodeWrappers.GetAttributes2462((object)node), i))), Calls.ToUpperText1632((object)name))) {
+                            target = Calls.NamedItemLookup16((object)NodeWrappers.GetAttributes2552((object)node), NodeWrappers.GetNodeName992((object)NodeWrappers.GetAttributeAt982((object)Calls.GetAttributes418((object)node), i)));
                             break;
                         }
                     }

@@ -30,10 +30,10 @@ namespace App.Importing
                 // position.
                 this.Index = -1;
                 this.Flag = 0;
-                this.FirstSlot = App.Xml.U.clz;
-                this.SecondSlot = App.Xml.U.clz;
-                this.ThirdSlot = App.Xml.U.clz;
-                this.FourthSlot = App.Xml.U.clz;
+                this.FirstSlot = App.Xml.SectionListState.DefaultSlot;
+                this.SecondSlot = App.Xml.SectionListState.DefaultSlot;
+                this.ThirdSlot = App.Xml.SectionListState.DefaultSlot;
+                this.FourthSlot = App.Xml.SectionListState.DefaultSlot;
             }
         }
 

@@ -7,7 +7,7 @@ using System.Text;
 namespace App.Importing
 {
     /// <summary>
-    /// Loads the first header-delimited block of a section-list file into U.cmh and returns false
+    /// Loads the first header-delimited block of a section-list file into SectionListState.SectionRecords and returns false
     /// if any step throws.
     /// </summary>
     class EntryLoader
@@ -24,9 +24,9 @@ namespace App.Importing
                 string prefix, key;
                 Definitions.ResultRecord record = new Definitions.ResultRecord();
                 reader = new StreamReader(path, Encoding.GetEncoding(SegmentReader.ece()));
-                // U.cmh is replaced before reading, so a failed load leaves it partly filled
+                // SectionListState.SectionRecords is replaced before reading, so a failed load leaves it partly filled
                 // rather than holding the previous contents.
-                U.cmh = new Dictionary<string, Definitions.ResultRecord>();
+                SectionListState.SectionRecords = new Dictionary<string, Definitions.ResultRecord>();
                 while (!reader.EndOfStream)
                 {
                     line = reader.ReadLine();
@@ -56,15 +56,15 @@ namespace App.Importing
                                 // as 0.
                                 record.Score = record.Score * 1000;
                                 key = string.Format(string.Format(SegmentReader.ecg(), record.Text, record.Score), new object[0]);
-                                if (U.cmh.ContainsKey(key))
+                                if (SectionListState.SectionRecords.ContainsKey(key))
                                 {
                                     // The same record object is stored under every key, so all
                                     // entries share the fields of the last row read.
-                                    U.cmh[key] = record;
+                                    SectionListState.SectionRecords[key] = record;
                                 }
                                 else
                                 {
-                                    U.cmh.Add(key, record);
+                                    SectionListState.SectionRecords.Add(key, record);
                                 }
                             }
                         }
