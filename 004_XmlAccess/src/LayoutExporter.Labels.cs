@@ -64,13 +64,13 @@ namespace XmlAccess
 		/// The attributes of a member: its shape, the shape's category and group, the rise and the
 		/// weight as numbers, and the heading and body of each note as texts.
 		/// </summary>
-		private void lr(XmlHelpers c, ref List<n> d, XmlHelpers.Catalog.Section2.ImportRecord2.ImportEntry[] e, ShapeKind f, double g, double h)
+		private void lr(XmlHelpers c, ref List<AttributeLine> d, XmlHelpers.Catalog.Section2.ImportRecord2.ImportEntry[] e, ShapeKind f, double g, double h)
 		{
-			d.Add(new n((string)StringTable.GetText071(), (string)StringTable.GetText045(), GetShapeKindText(f)));
-			d.Add(new n((string)StringTable.GetText072(), (string)StringTable.GetText045(), GetShapeCategoryText(f)));
-			d.Add(new n((string)StringTable.GetText073(), (string)StringTable.GetText045(), GetShapeGroupText(f)));
-			d.Add(new n((string)StringTable.GetText074(), (string)StringTable.GetText045(), Helpers.ToStringA(RoundTo(g, 3))));
-			d.Add(new n((string)StringTable.GetText075(), (string)StringTable.GetText045(), Helpers.ToStringB(RoundTo(h, 3))));
+			d.Add(new AttributeLine((string)StringTable.GetText071(), (string)StringTable.GetText045(), GetShapeKindText(f)));
+			d.Add(new AttributeLine((string)StringTable.GetText072(), (string)StringTable.GetText045(), GetShapeCategoryText(f)));
+			d.Add(new AttributeLine((string)StringTable.GetText073(), (string)StringTable.GetText045(), GetShapeGroupText(f)));
+			d.Add(new AttributeLine((string)StringTable.GetText074(), (string)StringTable.GetText045(), Helpers.ToStringA(RoundTo(g, 3))));
+			d.Add(new AttributeLine((string)StringTable.GetText075(), (string)StringTable.GetText045(), Helpers.ToStringB(RoundTo(h, 3))));
 
 			if (e == null)
 			{
@@ -81,8 +81,8 @@ namespace XmlAccess
 			{
 				if (note != null)
 				{
-					d.Add(new n((string)StringTable.GetText076(), (string)StringTable.DecodeAt6580Len12(), note.Heading));
-					d.Add(new n((string)StringTable.GetText077(), (string)StringTable.DecodeAt6580Len12(), note.Body));
+					d.Add(new AttributeLine((string)StringTable.GetText076(), (string)StringTable.DecodeAt6580Len12(), note.Heading));
+					d.Add(new AttributeLine((string)StringTable.GetText077(), (string)StringTable.DecodeAt6580Len12(), note.Body));
 				}
 			}
 		}
@@ -90,13 +90,13 @@ namespace XmlAccess
 		/// <summary>
 		/// One text key per note: its number, its heading, and its body as the value.
 		/// </summary>
-		private void lr(XmlHelpers c, ref List<N> d, XmlHelpers.Catalog.Section2.ImportRecord2.ImportEntry[] e)
+		private void lr(XmlHelpers c, ref List<HeaderKey> d, XmlHelpers.Catalog.Section2.ImportRecord2.ImportEntry[] e)
 		{
 			for (int index = 0; index < e.Length; index++)
 			{
 				if (e[index] != null)
 				{
-					d.Add(new N((index + 1).ToString(), e[index].Heading, (string)StringTable.DecodeAt6580Len12(), e[index].Body));
+					d.Add(new HeaderKey((index + 1).ToString(), e[index].Heading, (string)StringTable.DecodeAt6580Len12(), e[index].Body));
 				}
 			}
 		}
@@ -104,35 +104,35 @@ namespace XmlAccess
 		/// <summary>
 		/// The keys of a zone: its description as text, its duration and delay as numbers.
 		/// </summary>
-		private void lr(ref List<N> c, XmlHelpers.Catalog.Section2.Job d)
+		private void lr(ref List<HeaderKey> c, XmlHelpers.Catalog.Section2.Job d)
 		{
-			c.Add(new N(Helpers.ToStringC(d.Priority), d.Name, (string)StringTable.DecodeAt6580Len12(), d.Description));
-			c.Add(new N(Helpers.ToStringD(d.Priority), d.Name, (string)StringTable.DecodeAt6830Len14(), d.Duration.ToString()));
-			c.Add(new N(Helpers.ToStringE(d.Priority), d.Name, (string)StringTable.DecodeAt6830Len14(), d.Delay.ToString()));
+			c.Add(new HeaderKey(Helpers.ToStringC(d.Priority), d.Name, (string)StringTable.DecodeAt6580Len12(), d.Description));
+			c.Add(new HeaderKey(Helpers.ToStringD(d.Priority), d.Name, (string)StringTable.DecodeAt6830Len14(), d.Duration.ToString()));
+			c.Add(new HeaderKey(Helpers.ToStringE(d.Priority), d.Name, (string)StringTable.DecodeAt6830Len14(), d.Delay.ToString()));
 		}
 
 		/// <summary>
 		/// The keys of a ceiling: its status and currency as texts, its limit and rate as numbers.
 		/// </summary>
-		private void lr(ref List<N> c, XmlHelpers.Catalog.Section2.Account d)
+		private void lr(ref List<HeaderKey> c, XmlHelpers.Catalog.Section2.Account d)
 		{
-			c.Add(new N(d.Number.ToString(), d.Owner, (string)StringTable.DecodeAt6580Len12(), d.Status));
-			c.Add(new N(d.Number.ToString(), d.Owner, (string)StringTable.DecodeAt6580Len12(), d.Currency));
-			c.Add(new N(d.Number.ToString(), d.Owner, (string)StringTable.DecodeAt6830Len14(), d.Limit.ToString()));
-			c.Add(new N(d.Number.ToString(), d.Owner, (string)StringTable.DecodeAt6830Len14(), d.Rate.ToString()));
+			c.Add(new HeaderKey(d.Number.ToString(), d.Owner, (string)StringTable.DecodeAt6580Len12(), d.Status));
+			c.Add(new HeaderKey(d.Number.ToString(), d.Owner, (string)StringTable.DecodeAt6580Len12(), d.Currency));
+			c.Add(new HeaderKey(d.Number.ToString(), d.Owner, (string)StringTable.DecodeAt6830Len14(), d.Limit.ToString()));
+			c.Add(new HeaderKey(d.Number.ToString(), d.Owner, (string)StringTable.DecodeAt6830Len14(), d.Rate.ToString()));
 		}
 
 		/// <summary>
 		/// The attributes of a railing: its name, e-mail and rating, and the paragraph's line
 		/// height and margin.
 		/// </summary>
-		private void lr(ref List<n> c, XmlHelpers.Catalog.Section2.Customer d, XmlHelpers.Catalog.ExtendedData.ParagraphStyle e)
+		private void lr(ref List<AttributeLine> c, XmlHelpers.Catalog.Section2.Customer d, XmlHelpers.Catalog.ExtendedData.ParagraphStyle e)
 		{
-			c.Add(new n((string)StringTable.GetText071(), (string)StringTable.DecodeAt6580Len12(), d.Name));
-			c.Add(new n((string)StringTable.GetText072(), (string)StringTable.DecodeAt6580Len12(), d.Email));
-			c.Add(new n((string)StringTable.GetText073(), (string)StringTable.GetText045(), d.Rating.ToString()));
-			c.Add(new n((string)StringTable.GetText074(), (string)StringTable.GetText045(), e.LineHeight.ToString()));
-			c.Add(new n((string)StringTable.GetText075(), (string)StringTable.GetText045(), e.Margin.ToString()));
+			c.Add(new AttributeLine((string)StringTable.GetText071(), (string)StringTable.DecodeAt6580Len12(), d.Name));
+			c.Add(new AttributeLine((string)StringTable.GetText072(), (string)StringTable.DecodeAt6580Len12(), d.Email));
+			c.Add(new AttributeLine((string)StringTable.GetText073(), (string)StringTable.GetText045(), d.Rating.ToString()));
+			c.Add(new AttributeLine((string)StringTable.GetText074(), (string)StringTable.GetText045(), e.LineHeight.ToString()));
+			c.Add(new AttributeLine((string)StringTable.GetText075(), (string)StringTable.GetText045(), e.Margin.ToString()));
 		}
 	}
 }

@@ -38,7 +38,7 @@ namespace XmlAccess
 		/// Clears the work folder of the files an earlier run left, so that a step that writes
 		/// nothing this time leaves no stale file behind.
 		/// </summary>
-		private void lz()
+		private void ClearWorkFiles()
 		{
 			string[] paths = { outputPath1, outputPath2, outputPath3, outputPath4, outputPath5, outputPath6, outputPath7, outputPath8, slabPath, foundationPath, floorPath, materialPath };
 
@@ -55,7 +55,7 @@ namespace XmlAccess
 		/// Writes the stories to floorPath: one record per note, in list order, with its index, its
 		/// height (Scale) and its comment.
 		/// </summary>
-		private void lv(XmlHelpers c)
+		private void WriteFloors(XmlHelpers c)
 		{
 			int count = c.Context.Notes.Count;
 
@@ -79,7 +79,7 @@ namespace XmlAccess
 		/// Writes the grid lines to outputPath1: their label and the first number in it, their
 		/// position and their direction.
 		/// </summary>
-		private void lu(XmlHelpers c)
+		private void WriteGridLines(XmlHelpers c)
 		{
 			int count = c.Context.Lines.Count;
 			double x = 0, y = 0, angle = 0;
@@ -109,7 +109,7 @@ namespace XmlAccess
 		/// element. The wall runs between its two lines at the base heights of CollectLineHeights,
 		/// which must have run before; its outline is the segments of its id.
 		/// </summary>
-		private void lw(XmlHelpers c)
+		private void WriteWalls(XmlHelpers c)
 		{
 			int count = c.Context.Layout.ColumnStyles.Count;
 			double startX = 0, startY = 0, startZ = 0, endX = 0, endY = 0, endZ = 0, distance = 0, angle = 0, noteHeight = 0;
@@ -173,7 +173,7 @@ namespace XmlAccess
 		/// height of the first, in their plan direction. A column's name and height come from its
 		/// floor type (Paragraphs) or column type (Images); the section comes from the name through lr.
 		/// </summary>
-		private void lx(XmlHelpers c)
+		private void WriteColumnsAndBeams(XmlHelpers c)
 		{
 			double x = 0, y = 0, z = 0, endX = 0, endY = 0, endZ = 0, distance = 0, angle = 0, noteHeight = 0;
 			double value1 = 0, value2 = 0, value3 = 0, value4 = 0, value5 = 0, value6 = 0;
@@ -209,7 +209,7 @@ namespace XmlAccess
 					continue;
 				}
 
-				List<n> attributes = new List<n>();
+				List<AttributeLine> attributes = new List<AttributeLine>();
 
 				GetLine(c, style.GridCount, ref x, ref y, ref z);
 				x += style.OffsetX;
@@ -243,7 +243,7 @@ namespace XmlAccess
 				}
 
 				XmlHelpers.Catalog.Section2.CatalogItem beam = c.Context.Content.Charts[beamTypeIndex[style.RowOrder]];
-				List<n> attributes = new List<n>();
+				List<AttributeLine> attributes = new List<AttributeLine>();
 
 				GetLine(c, style.RowSpan, ref x, ref y, ref z);
 				GetLine(c, style.RowCount, ref endX, ref endY, ref endZ);
@@ -276,7 +276,7 @@ namespace XmlAccess
 		/// attributes of those items; meshes take the corners where the edges of their id meet,
 		/// and whether the group of connected edges of the first edge holds more than four edges.
 		/// </summary>
-		private void ma(XmlHelpers c)
+		private void WritePanelsShellsFencesMeshes(XmlHelpers c)
 		{
 			double x = 0, y = 0, z = 0, noteHeight = 0;
 			double value1 = 0, value2 = 0, value3 = 0, value4 = 0, value5 = 0, value6 = 0;
@@ -297,7 +297,7 @@ namespace XmlAccess
 				}
 
 				XmlHelpers.Catalog.Section2.ImportRecord panel = c.Context.Content.Panels[railingTypeIndex[style.PanelKind]];
-				List<n> attributes = new List<n>();
+				List<AttributeLine> attributes = new List<AttributeLine>();
 
 				// A panel has no rise and no weight of its own.
 				lr(c, panel.Name, LabelKind.Plain, ref shape, ref text, ref value1, ref value2, ref value3, ref value4, ref value5, ref value6);
@@ -309,7 +309,7 @@ namespace XmlAccess
 					{
 						if (item != null)
 						{
-							attributes.Add(new n(item.Key, item.Label, item.Value));
+							attributes.Add(new AttributeLine(item.Key, item.Label, item.Value));
 						}
 					}
 				}
@@ -373,7 +373,7 @@ namespace XmlAccess
 			}
 			Helpers.CloseWriter2(writer);
 
-			// Meshes: ImportItems creates Ribbons only when the model has ribbons.
+			// Meshes: ImportRibbons creates Ribbons only when the model has ribbons.
 			int meshCount = c.Context.Content.Ribbons == null ? 0 : c.Context.Content.Ribbons.Count;
 			writer = new StreamWriter(outputPath8, false, Helpers.GetEncoding8((string)StringTable.DecodeAt7852Len18()));
 			Helpers.WriteLine75(writer, HiddenHeader());
@@ -471,7 +471,7 @@ namespace XmlAccess
 		/// The attribute line of a record: the count, then each attribute; attributes of the
 		/// string kind also carry their byte length.
 		/// </summary>
-		private string WriteAttributes(List<n> attributes, Encoding byteEncoding)
+		private string WriteAttributes(List<AttributeLine> attributes, Encoding byteEncoding)
 		{
 			string line = Helpers.FormatOne15((string)StringTable.DecodeAt6046Len8(), attributes.Count);
 			for (int i = 0; i < attributes.Count; i++)

@@ -148,9 +148,9 @@ namespace XmlAccess
 		private Dictionary<int, int> noteIndexByLine;
 
 		private Dictionary<string, int> nameIndex;
-		private List<M> materials;
+		private List<MaterialEntry> materials;
 
-		internal p Owner;
+		internal ImportForm Owner;
 		internal Form MainForm;
 
 		private int indexA;
@@ -172,7 +172,7 @@ namespace XmlAccess
 
 		private string currentName = "";
 
-		public LayoutExporter(p owner)
+		public LayoutExporter(ImportForm owner)
 		{
 			Owner = owner;
 		}
@@ -206,7 +206,7 @@ namespace XmlAccess
 			//////////////////////////////////////////////////
 			//データクラスコンストラクタ
 			this.nameIndex = new Dictionary<string, int>();
-			this.materials = new List<M>();
+			this.materials = new List<MaterialEntry>();
 			this.outputLines = new List<string>();
 			this.itemsById = new Dictionary<int, m>();
 			this.itemsByGroup = new Dictionary<int, Dictionary<int, m>>();
@@ -239,7 +239,7 @@ namespace XmlAccess
 
 				//////////////////////////////////////////////////
 				//出力先フォルダの作成・初期化
-				lz();
+				ClearWorkFiles();
 
 				if (Helpers.DirectoryExists(this.workFolder) == false)
 				{
@@ -255,21 +255,21 @@ namespace XmlAccess
 				// filling outputLines before WriteMaterialFile writes them.
 				BuildIndexes(document);
 
-				lv(document);
+				WriteFloors(document);
 
-				lu(document);
+				WriteGridLines(document);
 
 				CollectLineHeights(document);
 
-				lw(document);
+				WriteWalls(document);
 
-				lx(document);
+				WriteColumnsAndBeams(document);
 
 				ExportSlabs(document);
 
 				ExportFoundations(document);
 
-				ma(document);
+				WritePanelsShellsFencesMeshes(document);
 
 				CollectRailings(document);
 
@@ -1009,8 +1009,8 @@ namespace XmlAccess
 			XmlHelpers.Catalog.ExtendedData.FontStyle style;
 			XmlHelpers.Catalog.Section2.ImportRecord2 record;
 
-			List<n> attributes = new List<n>();
-			List<N> keys;
+			List<AttributeLine> attributes = new List<AttributeLine>();
+			List<HeaderKey> keys;
 
 			Encoding byteEncoding = Helpers.GetEncoding10((string)StringTable.DecodeAt12310Len18());
 
@@ -1057,8 +1057,8 @@ namespace XmlAccess
 				value5 = 0;
 				value6 = 0;
 
-				keys = new List<N>();
-				attributes = new List<n>();
+				keys = new List<HeaderKey>();
+				attributes = new List<AttributeLine>();
 
 				record = null;
 
@@ -1215,7 +1215,7 @@ namespace XmlAccess
 			XmlHelpers.Catalog.ExtendedData.ImageStyle style;
 			XmlHelpers.Catalog.Section2.Job job;
 			XmlHelpers.Catalog.Section2.Account account;
-			List<N> keys;
+			List<HeaderKey> keys;
 
 			var writer = new StreamWriter(foundationPath, false, Helpers.GetEncoding12((string)StringTable.DecodeAt7852Len18()));
 
@@ -1243,7 +1243,7 @@ namespace XmlAccess
 				baseHeight = 0;
 				depth = 0;
 				noteHeight = 0;
-				keys = new List<N>();
+				keys = new List<HeaderKey>();
 
 				if (Helpers.TextEquals8(type, (string)StringTable.GetText162()))
 				{
@@ -1460,8 +1460,8 @@ namespace XmlAccess
 			double offsetY = 0;
 			double indent;
 			string type;
-			List<n> attributes = new List<n>();
-			List<N> keys = new List<N>();
+			List<AttributeLine> attributes = new List<AttributeLine>();
+			List<HeaderKey> keys = new List<HeaderKey>();
 
 			XmlHelpers.Catalog.ExtendedData.ParagraphStyle paragraph;
 			XmlHelpers.Catalog.Section2.Customer railing = null;
@@ -1487,8 +1487,8 @@ namespace XmlAccess
 				height = 0;
 				noteHeight = 0;
 				type = "";
-				attributes = new List<n>();
-				keys = new List<N>();
+				attributes = new List<AttributeLine>();
+				keys = new List<HeaderKey>();
 
 				if (markeeTypeIndex.ContainsKey(markId))
 				{
@@ -1882,7 +1882,7 @@ namespace XmlAccess
 		/// are the two expected keys. In that case, a derived attribute is appended for each
 		/// matching existing one.
 		/// </summary>
-		private bool AddPairedAttributes(XmlHelpers.Catalog.Section2.ImportRecord.PanelItem[] c, ref List<n> d)
+		private bool AddPairedAttributes(XmlHelpers.Catalog.Section2.ImportRecord.PanelItem[] c, ref List<AttributeLine> d)
 		{
 			bool hasFirst = false;
 			bool hasSecond = false;
@@ -1912,35 +1912,35 @@ namespace XmlAccess
 				int count = d.Count;
 				for (int j = 0; j < count; j++)
 				{
-					n attribute = d[j];
+					AttributeLine attribute = d[j];
 
 					if (Helpers.TextEquals13(attribute.of, (string)StringTable.GetText071()))
 					{
-						d.Add(new n((string)StringTable.GetText064(), (string)StringTable.GetText045(), attribute.oh));
+						d.Add(new AttributeLine((string)StringTable.GetText064(), (string)StringTable.GetText045(), attribute.oh));
 					}
 					else if (Helpers.TextEquals14(attribute.of, (string)StringTable.GetText072()))
 					{
-						d.Add(new n((string)StringTable.GetText065(), (string)StringTable.GetText045(), attribute.oh));
+						d.Add(new AttributeLine((string)StringTable.GetText065(), (string)StringTable.GetText045(), attribute.oh));
 					}
 					else if (Helpers.TextEquals15(attribute.of, (string)StringTable.GetText073()))
 					{
-						d.Add(new n((string)StringTable.GetText066(), (string)StringTable.GetText045(), attribute.oh));
+						d.Add(new AttributeLine((string)StringTable.GetText066(), (string)StringTable.GetText045(), attribute.oh));
 					}
 					else if (Helpers.TextEquals16(attribute.of, (string)StringTable.GetText074()))
 					{
-						d.Add(new n((string)StringTable.GetText067(), (string)StringTable.GetText045(), attribute.oh));
+						d.Add(new AttributeLine((string)StringTable.GetText067(), (string)StringTable.GetText045(), attribute.oh));
 					}
 					else if (Helpers.TextEquals17(attribute.of, (string)StringTable.GetText075()))
 					{
-						d.Add(new n((string)StringTable.GetText068(), (string)StringTable.GetText045(), attribute.oh));
+						d.Add(new AttributeLine((string)StringTable.GetText068(), (string)StringTable.GetText045(), attribute.oh));
 					}
 					else if (Helpers.TextEquals18(attribute.of, (string)StringTable.GetText076()))
 					{
-						d.Add(new n((string)StringTable.GetText069(), (string)StringTable.DecodeAt6580Len12(), attribute.oh));
+						d.Add(new AttributeLine((string)StringTable.GetText069(), (string)StringTable.DecodeAt6580Len12(), attribute.oh));
 					}
 					else if (Helpers.TextEquals19(attribute.of, (string)StringTable.GetText077()))
 					{
-						d.Add(new n((string)StringTable.GetText070(), (string)StringTable.DecodeAt6580Len12(), attribute.oh));
+						d.Add(new AttributeLine((string)StringTable.GetText070(), (string)StringTable.DecodeAt6580Len12(), attribute.oh));
 					}
 				}
 
@@ -1950,7 +1950,7 @@ namespace XmlAccess
 			return false;
 		}
 
-		private string BuildExtendedHeader(List<N> c)
+		private string BuildExtendedHeader(List<HeaderKey> c)
 		{
 			string key;
 
@@ -1998,7 +1998,7 @@ namespace XmlAccess
 		private void GetDistanceAndAngle(double pa, double pb, double py, double pz, ref double distance, ref double angle)
 		{
 			//距離=直線距離
-			distance = ab.ae.ht(pa, pb, py, pz);
+			distance = Geometry.Plane.PlanDistance(pa, pb, py, pz);
 			//角度
 			angle = GetDirectionAngle(pa, pb, py, pz);
 		}
@@ -2143,21 +2143,21 @@ namespace XmlAccess
 		}
 
 		/// <summary>
-		/// Computes the foot of the perpendicular from (bl, bm) onto the line through (bn, bo) and
-		/// (bp, bq). It does this by intersecting that line with the perpendicular through the
+		/// Computes the foot of the perpendicular from (pointX, pointY) onto the line through (lineX1, lineY1) and
+		/// (lineX2, lineY2). It does this by intersecting that line with the perpendicular through the
 		/// point.
 		/// </summary>
-		private void FootOfPerpendicular(double bl, double bm, double bn, double bo, double bp, double bq, ref double x, ref double y)
+		private void FootOfPerpendicular(double pointX, double pointY, double lineX1, double lineY1, double lineX2, double lineY2, ref double x, ref double y)
 		{
-			double A1 = bq - bo;
-			double B1 = -(bp - bn);
-			double C1 = bo * (bp - bn) - bn * (bq - bo);
+			double A1 = lineY2 - lineY1;
+			double B1 = -(lineX2 - lineX1);
+			double C1 = lineY1 * (lineX2 - lineX1) - lineX1 * (lineY2 - lineY1);
 
 			double A2 = -(B1);
 			double B2 = A1;
-			double C2 = bl * B1 - bm * A1;
+			double C2 = pointX * B1 - pointY * A1;
 
-			// T is zero when the line points (bn, bm… the second and third points) coincide, so
+			// T is zero when the line points (lineX1, lineY1) and (lineX2, lineY2) coincide, so
 			// the two line points must differ.
 			double T = A1 * B2 - A2 * B1;
 
@@ -2165,7 +2165,7 @@ namespace XmlAccess
 			y = (A2 * C1 - A1 * C2) / T;
 		}
 
-		private bool TryIntersect(Vector3 c, Vector3 d, Vector3 e, ref Vector3 ih)
+		private bool TryIntersect(Vector3 c, Vector3 d, Vector3 e, ref Vector3 foot)
 		{
 			//////////////////////////////////////////////////
 			//交点を求める
@@ -2175,7 +2175,7 @@ namespace XmlAccess
 
 			FootOfPerpendicular(c.X2, c.Y2, d.X2, d.Y2, e.X2, e.Y2, ref x, ref y);
 			// The intersection keeps c's z, because only the plan position is computed.
-			ih = new Vector3(x, y, c.Z2);
+			foot = new Vector3(x, y, c.Z2);
 
 			//2つのベクトルを求める
 			Vector3 v1 = new Vector3(x - d.X2, y - d.Y2, 0);
@@ -2248,7 +2248,7 @@ namespace XmlAccess
 			return flag;
 		}
 
-		private void CollectSegments(XmlHelpers c, int id, ref Segment[] yn)
+		private void CollectSegments(XmlHelpers c, int id, ref Segment[] segments)
 		{
 			int countCell = 0;
 			int countBorder = 0;
@@ -2269,12 +2269,12 @@ namespace XmlAccess
 
 				if (c.Context.Layout.BorderStyles[i].Kind == id)
 				{
-					for (int j = 0; j < yn.Length; j++)
+					for (int j = 0; j < segments.Length; j++)
 					{
 						// Segments are deduplicated by exact floating-point equality of all four
-						// coordinates. A segment already in yn is never added twice, even if it
+						// coordinates. A segment already in segments is never added twice, even if it
 						// comes from the other list.
-						if (yn[j].StartX == c.Context.Layout.BorderStyles[i].Span && yn[j].StartY == c.Context.Layout.BorderStyles[i].Factor && yn[j].EndX == c.Context.Layout.BorderStyles[i].Scale && yn[j].EndY == c.Context.Layout.BorderStyles[i].Ratio)
+						if (segments[j].StartX == c.Context.Layout.BorderStyles[i].Span && segments[j].StartY == c.Context.Layout.BorderStyles[i].Factor && segments[j].EndX == c.Context.Layout.BorderStyles[i].Scale && segments[j].EndY == c.Context.Layout.BorderStyles[i].Ratio)
 						{
 							isNew = false;
 							break;
@@ -2283,16 +2283,16 @@ namespace XmlAccess
 
 					if (isNew)
 					{
-						// The array grows by one element for each new segment, so yn keeps its
+						// The array grows by one element for each new segment, so segments keeps its
 						// earlier entries in their original order.
-						Array.Resize(ref yn, yn.Length + 1);
-						int indexMax = yn.Length - 1;
-						yn[indexMax] = new Segment();
+						Array.Resize(ref segments, segments.Length + 1);
+						int indexMax = segments.Length - 1;
+						segments[indexMax] = new Segment();
 
-						yn[indexMax].StartX = c.Context.Layout.BorderStyles[i].Span;
-						yn[indexMax].StartY = c.Context.Layout.BorderStyles[i].Factor;
-						yn[indexMax].EndX = c.Context.Layout.BorderStyles[i].Scale;
-						yn[indexMax].EndY = c.Context.Layout.BorderStyles[i].Ratio;
+						segments[indexMax].StartX = c.Context.Layout.BorderStyles[i].Span;
+						segments[indexMax].StartY = c.Context.Layout.BorderStyles[i].Factor;
+						segments[indexMax].EndX = c.Context.Layout.BorderStyles[i].Scale;
+						segments[indexMax].EndY = c.Context.Layout.BorderStyles[i].Ratio;
 					}
 				}
 			}
@@ -2303,9 +2303,9 @@ namespace XmlAccess
 
 				if (c.Context.Layout.CellStyles[i].CellOrder == id)
 				{
-					for (int j = 0; j < yn.Length; j++)
+					for (int j = 0; j < segments.Length; j++)
 					{
-						if (yn[j].StartX == c.Context.Layout.CellStyles[i].Span && yn[j].StartY == c.Context.Layout.CellStyles[i].Factor && yn[j].EndX == c.Context.Layout.CellStyles[i].Scale && yn[j].EndY == c.Context.Layout.CellStyles[i].Ratio)
+						if (segments[j].StartX == c.Context.Layout.CellStyles[i].Span && segments[j].StartY == c.Context.Layout.CellStyles[i].Factor && segments[j].EndX == c.Context.Layout.CellStyles[i].Scale && segments[j].EndY == c.Context.Layout.CellStyles[i].Ratio)
 						{
 							isNew = false;
 							break;
@@ -2314,20 +2314,20 @@ namespace XmlAccess
 
 					if (isNew)
 					{
-						Array.Resize(ref yn, yn.Length + 1);
-						int indexMax = yn.Length - 1;
-						yn[indexMax] = new Segment();
+						Array.Resize(ref segments, segments.Length + 1);
+						int indexMax = segments.Length - 1;
+						segments[indexMax] = new Segment();
 
-						yn[indexMax].StartX = c.Context.Layout.CellStyles[i].Span;
-						yn[indexMax].StartY = c.Context.Layout.CellStyles[i].Factor;
-						yn[indexMax].EndX = c.Context.Layout.CellStyles[i].Scale;
-						yn[indexMax].EndY = c.Context.Layout.CellStyles[i].Ratio;
+						segments[indexMax].StartX = c.Context.Layout.CellStyles[i].Span;
+						segments[indexMax].StartY = c.Context.Layout.CellStyles[i].Factor;
+						segments[indexMax].EndX = c.Context.Layout.CellStyles[i].Scale;
+						segments[indexMax].EndY = c.Context.Layout.CellStyles[i].Ratio;
 					}
 				}
 			}
 		}
 
-		private void FindTableFlags(XmlHelpers c, int zoneLineID, ref int[] yi)
+		private void FindTableFlags(XmlHelpers c, int zoneLineID, ref int[] flags)
 		{
 			if (c.Context.Layout.TableStyles == null)
 			{
@@ -2342,20 +2342,20 @@ namespace XmlAccess
 				{
 					if (Helpers.TextEquals20(c.Context.Layout.TableStyles[i].Style, (string)StringTable.DecodeAt8854Len18()) && Helpers.TextEquals21(c.Context.Layout.TableStyles[i].Alignment, (string)StringTable.DecodeAt8476Len20()))
 					{
-						// yi[0] and yi[1] are expected to start at -1. The loop sets one slot for
+						// flags[0] and flags[1] are expected to start at -1. The loop sets one slot for
 						// each kind of match and stops once both are set.
-						yi[0] = 0;
+						flags[0] = 0;
 
-						if (yi[1] != -1)
+						if (flags[1] != -1)
 						{
 							break;
 						}
 					}
 					else
 					{
-						yi[1] = 1;
+						flags[1] = 1;
 
-						if (yi[0] != -1)
+						if (flags[0] != -1)
 						{
 							break;
 						}
@@ -2421,7 +2421,7 @@ namespace XmlAccess
 			string r = "";
 
 			bool flag = false;
-			StringBuilder alm = new StringBuilder(Helpers.StringLength1(c));
+			StringBuilder digits = new StringBuilder(Helpers.StringLength1(c));
 
 			// Only the first run of digits is kept. For example, "ab12c34" gives "12", and a
 			// string with no digits gives "".
@@ -2430,7 +2430,7 @@ namespace XmlAccess
 				//数字だったら
 				if (Helpers.IsDigitCharA(c1))
 				{
-					Helpers.AppendCharA(alm, c1);
+					Helpers.AppendCharA(digits, c1);
 
 					flag = true;
 				}
@@ -2443,7 +2443,7 @@ namespace XmlAccess
 				}
 			}
 
-			r = Helpers.ToStringValue1(alm);
+			r = Helpers.ToStringValue1(digits);
 
 			return r;
 		}
@@ -2455,7 +2455,7 @@ namespace XmlAccess
 		{
 			bool flag = false;
 
-			StringBuilder alm = new StringBuilder(Helpers.StringLength3(c));
+			StringBuilder digits = new StringBuilder(Helpers.StringLength3(c));
 
 			d = "";
 			e = "";
@@ -2465,20 +2465,20 @@ namespace XmlAccess
 				//数字だったら
 				if (Helpers.IsDigitCharB(c1))
 				{
-					Helpers.AppendCharB(alm, c1);
+					Helpers.AppendCharB(digits, c1);
 					flag = true;
 				}
 				else if (flag)
 				{
 					if (Helpers.TextEquals24(d, ""))
 					{
-						d = Helpers.ToStringValue2(alm);
+						d = Helpers.ToStringValue2(digits);
 
-						alm = new StringBuilder(Helpers.StringLength6(c));
+						digits = new StringBuilder(Helpers.StringLength6(c));
 					}
 					else if (Helpers.TextEquals25(e, ""))
 					{
-						e = Helpers.ToStringValue3(alm);
+						e = Helpers.ToStringValue3(digits);
 
 						break;
 					}
@@ -2489,11 +2489,11 @@ namespace XmlAccess
 			// stored here. "12" alone gives d = "12" and e = "".
 			if (Helpers.TextEquals26(d, ""))
 			{
-				d = Helpers.ToStringValue4(alm);
+				d = Helpers.ToStringValue4(digits);
 			}
 			else if (Helpers.TextEquals27(e, ""))
 			{
-				e = Helpers.ToStringValue5(alm);
+				e = Helpers.ToStringValue5(digits);
 			}
 		}
 

@@ -4,7 +4,7 @@ namespace XmlAccess {
     using System.Xml;
 
     internal partial class XmlHelpers {
-        private void LoadCodeModel(XmlDocument document) {
+        private void ImportSummary(XmlDocument document) {
             this.sourcePath = StringTable.LoadText035();
             this.ReportProgress(string.Concat(this.sourcePath, StringTable.DecodeCdr()), 0);
             XmlNodeList sections = this.FindNodeList(document, StringTable.LoadText036());

@@ -9,7 +9,7 @@ namespace XmlAccess
 		private static void Main()
 		{
 			Application.EnableVisualStyles();
-			Application.Run(new p());
+			Application.Run(new ImportForm());
 		}
 	}
 }

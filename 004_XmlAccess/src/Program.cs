@@ -8,7 +8,7 @@ namespace XmlAccess
 		/// known set. When no node matches, nothing is created, and no progress or messages are
 		/// reported beyond the opening call.
 		/// </summary>
-		private void ImportDocument(System.Xml.XmlDocument document)
+		private void ImportTables(System.Xml.XmlDocument document)
 		{
 			sourcePath = (string)StringTable.DecodeBwn();
 			this.ReportProgress(sourcePath + (string)StringTable.DecodeCdr(), 0);

@@ -15,20 +15,20 @@ namespace XmlAccess
 	/// <summary>
 	/// Entry type of LayoutExporter.materials; nothing reads a member of it.
 	/// </summary>
-	internal class M
+	internal class MaterialEntry
 	{
 	}
 
 	/// <summary>
 	/// One attribute line: its name, its value kind and its value.
 	/// </summary>
-	internal class n
+	internal class AttributeLine
 	{
 		internal string of;
 		internal string og;
 		internal string oh;
 
-		internal n(string of, string og, string oh)
+		internal AttributeLine(string of, string og, string oh)
 		{
 			this.of = of;
 			this.og = og;
@@ -39,14 +39,14 @@ namespace XmlAccess
 	/// <summary>
 	/// One extended header key: its number, its name, its value kind and its value.
 	/// </summary>
-	internal class N
+	internal class HeaderKey
 	{
 		internal string oi;
 		internal string oj;
 		internal string ok;
 		internal string ol;
 
-		internal N(string oi, string oj, string ok, string ol)
+		internal HeaderKey(string oi, string oj, string ok, string ol)
 		{
 			this.oi = oi;
 			this.oj = oj;
@@ -55,14 +55,14 @@ namespace XmlAccess
 		}
 	}
 
-	internal class ab
+	internal class Geometry
 	{
-		internal class ae
+		internal class Plane
 		{
 			/// <summary>
 			/// Plan distance from the point (x1, y1) to the point (x2, y2).
 			/// </summary>
-			internal static double ht(double x1, double y1, double x2, double y2)
+			internal static double PlanDistance(double x1, double y1, double x2, double y2)
 			{
 				return Math.Sqrt((x2 - x1) * (x2 - x1) + (y2 - y1) * (y2 - y1));
 			}

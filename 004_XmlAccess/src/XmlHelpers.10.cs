@@ -14,7 +14,7 @@ namespace XmlAccess
         /// same nodes that only logs unknown attributes and child elements. Nothing happens, not
         /// even the final 100% progress report, when the node list is empty.
         /// </summary>
-        private void ImportDocument3(XmlDocument document)
+        private void ImportPanels(XmlDocument document)
         {
             sourcePath = StringTable.LoadText225();
             this.ReportProgress(XmlHelpers.NodeAccess.ConcatStrings2_1(sourcePath, StringTable.DecodeCdr()), 0);

@@ -7,7 +7,7 @@ namespace XmlAccess
     {
         /// <summary>ライブラリ開口設定データ読み込み</summary>
         /// <param name="xmlDoc">読み込み済みXmlDocument</param>
-        private void ImportDocument4(XmlDocument xmlDoc)
+        private void ImportLinkRecords(XmlDocument xmlDoc)
         {
             // sourcePath is set before any progress or message call because every one of them
             // passes it as the first argument.

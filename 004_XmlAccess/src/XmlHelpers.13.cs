@@ -9,7 +9,7 @@ namespace XmlAccess
 		/// <summary>
 		/// Start building the data
 		/// </summary>
-		void ImportItems(XmlDocument r)
+		void ImportRibbons(XmlDocument r)
 		{
 			// Records are appended to Context.Content.Ribbons and nothing is cleared first, so
 			// importing a second file adds to the records already held. The list is created only
@@ -29,17 +29,17 @@ namespace XmlAccess
 					// loop. With 3 records it reports 33, 66 and 100, because the cast truncates
 					// 33.33 and 66.67.
 					ReportProgress(string.Concat(sourcePath, StringTable.DecodeCdr()), (int)(((double)(i + 1) / (double)nodes.Count) * 100));
-					Catalog.Section2.Ribbon al = new Catalog.Section2.Ribbon();
+					Catalog.Section2.Ribbon ribbon = new Catalog.Section2.Ribbon();
 					// Each record is read from its own attributes. The same five names are the
 					// only record attributes the check after the import loop accepts without a
 					// message.
-					al.Number = ReadIntValue(nodes[i], StringTable.LoadText019());
-					al.Name = ReadStringValue(nodes[i], StringTable.LoadText038());
-					al.Region = ReadStringValue(nodes[i], StringTable.LoadText072());
-					al.Rating = ReadDoubleValue(nodes[i], StringTable.LoadText091());
-					al.Lead = ReadDoubleValue(nodes[i], StringTable.LoadText092());
+					ribbon.Number = ReadIntValue(nodes[i], StringTable.LoadText019());
+					ribbon.Name = ReadStringValue(nodes[i], StringTable.LoadText038());
+					ribbon.Region = ReadStringValue(nodes[i], StringTable.LoadText072());
+					ribbon.Rating = ReadDoubleValue(nodes[i], StringTable.LoadText091());
+					ribbon.Lead = ReadDoubleValue(nodes[i], StringTable.LoadText092());
 					// This first pass only creates the Terms and Shipment containers. The second
-					// pass below writes into al.Terms and al.Shipment without null checks, so this
+					// pass below writes into ribbon.Terms and ribbon.Shipment without null checks, so this
 					// pass must finish before it starts.
 					for (int y = 0; y < nodes[i].ChildNodes.Count; y++)
 					{
@@ -57,9 +57,9 @@ namespace XmlAccess
 							else if (altName == StringTable.DecodeCen()) hole = true;
 						}
 						if (boundary)
-						al.Terms = new Catalog.Section2.Ribbon.KeyDefinition();
+						ribbon.Terms = new Catalog.Section2.Ribbon.KeyDefinition();
 						if (hole)
-						al.Shipment = new Catalog.Section2.Ribbon.ConstraintSet();
+						ribbon.Shipment = new Catalog.Section2.Ribbon.ConstraintSet();
 					}
 					// The second pass reuses the flag names for the inner element kinds. The flags
 					// are cleared at the top of every inner iteration, so after an inner loop ends
@@ -103,31 +103,31 @@ namespace XmlAccess
 								{
 									// A repeated element of the same kind replaces the earlier
 									// sub-object, so only the last one read survives.
-									al.Terms.Count = 1;
-									al.Terms.Discount = new Catalog.Section2.Ribbon.KeyDefinition.Discount2();
-									al.Terms.Discount.Percent = ReadDoubleValue(innerNodes[x], StringTable.LoadText050());
+									ribbon.Terms.Count = 1;
+									ribbon.Terms.Discount = new Catalog.Section2.Ribbon.KeyDefinition.Discount2();
+									ribbon.Terms.Discount.Percent = ReadDoubleValue(innerNodes[x], StringTable.LoadText050());
 								}
 								if (arcCenter)
 								{
-									al.Terms.Count = 2;
-									al.Terms.Penalty = new Catalog.Section2.Ribbon.KeyDefinition.DualKey();
-									al.Terms.Penalty.Amount = ReadDoubleValue(innerNodes[x], StringTable.LoadText096());
-									al.Terms.Penalty.Days = ReadDoubleValue(innerNodes[x], StringTable.LoadText097());
+									ribbon.Terms.Count = 2;
+									ribbon.Terms.Penalty = new Catalog.Section2.Ribbon.KeyDefinition.DualKey();
+									ribbon.Terms.Penalty.Amount = ReadDoubleValue(innerNodes[x], StringTable.LoadText096());
+									ribbon.Terms.Penalty.Days = ReadDoubleValue(innerNodes[x], StringTable.LoadText097());
 								}
 								if (circle)
 								{
-									al.Terms.Count = 3;
-									al.Terms.Interest = new Catalog.Section2.Ribbon.KeyDefinition.Interest2();
-									al.Terms.Interest.Rate = ReadDoubleValue(innerNodes[x], StringTable.LoadText099());
-									al.Terms.Interest.Period = ReadDoubleValue(innerNodes[x], StringTable.LoadText096());
+									ribbon.Terms.Count = 3;
+									ribbon.Terms.Interest = new Catalog.Section2.Ribbon.KeyDefinition.Interest2();
+									ribbon.Terms.Interest.Rate = ReadDoubleValue(innerNodes[x], StringTable.LoadText099());
+									ribbon.Terms.Interest.Period = ReadDoubleValue(innerNodes[x], StringTable.LoadText096());
 								}
 								if (ellipse)
 								{
-									al.Terms.Count = 4;
-									al.Terms.Rebate = new Catalog.Section2.Ribbon.KeyDefinition.Rebate2();
-									al.Terms.Rebate.Amount = ReadDoubleValue(innerNodes[x], StringTable.LoadText099());
-									al.Terms.Rebate.Threshold = ReadDoubleValue(innerNodes[x], StringTable.LoadText096());
-									al.Terms.Rebate.Percent = ReadDoubleValue(innerNodes[x], StringTable.LoadText097());
+									ribbon.Terms.Count = 4;
+									ribbon.Terms.Rebate = new Catalog.Section2.Ribbon.KeyDefinition.Rebate2();
+									ribbon.Terms.Rebate.Amount = ReadDoubleValue(innerNodes[x], StringTable.LoadText099());
+									ribbon.Terms.Rebate.Threshold = ReadDoubleValue(innerNodes[x], StringTable.LoadText096());
+									ribbon.Terms.Rebate.Percent = ReadDoubleValue(innerNodes[x], StringTable.LoadText097());
 								}
 							}
 						}
@@ -153,21 +153,21 @@ namespace XmlAccess
 								}
 								if (arc)
 								{
-									al.Shipment.Count = 1;
-									al.Shipment.Route = new Catalog.Section2.Ribbon.ConstraintSet.Route2();
+									ribbon.Shipment.Count = 1;
+									ribbon.Shipment.Route = new Catalog.Section2.Ribbon.ConstraintSet.Route2();
 								}
 								if (arcCenter)
 								{
-									al.Shipment.Count = 2;
+									ribbon.Shipment.Count = 2;
 									// These arrays are allocated again for every matching child,
 									// so anything already placed in them is lost. That is why the
 									// filling happens in a separate loop afterwards.
-									al.Shipment.Stops = new Catalog.Section2.Ribbon.ConstraintSet.ConstraintPair[2];
+									ribbon.Shipment.Stops = new Catalog.Section2.Ribbon.ConstraintSet.ConstraintPair[2];
 								}
 								if (circle)
 								{
-									al.Shipment.Count = 3;
-									al.Shipment.Legs = new Catalog.Section2.Ribbon.ConstraintSet.ConstraintTriple[3];
+									ribbon.Shipment.Count = 3;
+									ribbon.Shipment.Legs = new Catalog.Section2.Ribbon.ConstraintSet.ConstraintTriple[3];
 								}
 							}
 							for (int x = 0; x < innerNodes.Count; x++)
@@ -194,16 +194,16 @@ namespace XmlAccess
 								{
 									// Route is built again here, which replaces the empty object
 									// made in the sizing loop.
-									al.Shipment.Route = new Catalog.Section2.Ribbon.ConstraintSet.Route2();
-									al.Shipment.Route.Origin = ReadStringValue(innerNodes[x], StringTable.LoadText102());
-									al.Shipment.Route.Destination = ReadStringValue(innerNodes[x], StringTable.LoadText103());
-									al.Shipment.Route.Number = ReadIntValue(innerNodes[x], StringTable.LoadText104());
-									al.Shipment.Route.Mode = ReadStringValue(innerNodes[x], StringTable.LoadText105());
-									al.Shipment.Route.Carrier = ReadStringValue(innerNodes[x], StringTable.LoadText106());
-									al.Shipment.Route.Distance = ReadIntValue(innerNodes[x], StringTable.LoadText107());
-									al.Shipment.Route.Notes = ReadStringValue(innerNodes[x], StringTable.LoadText108());
-									al.Shipment.Route.Code = ReadStringValue(innerNodes[x], StringTable.LoadText109());
-									al.Shipment.Route.Duration = ReadDoubleValue(innerNodes[x], StringTable.LoadText110());
+									ribbon.Shipment.Route = new Catalog.Section2.Ribbon.ConstraintSet.Route2();
+									ribbon.Shipment.Route.Origin = ReadStringValue(innerNodes[x], StringTable.LoadText102());
+									ribbon.Shipment.Route.Destination = ReadStringValue(innerNodes[x], StringTable.LoadText103());
+									ribbon.Shipment.Route.Number = ReadIntValue(innerNodes[x], StringTable.LoadText104());
+									ribbon.Shipment.Route.Mode = ReadStringValue(innerNodes[x], StringTable.LoadText105());
+									ribbon.Shipment.Route.Carrier = ReadStringValue(innerNodes[x], StringTable.LoadText106());
+									ribbon.Shipment.Route.Distance = ReadIntValue(innerNodes[x], StringTable.LoadText107());
+									ribbon.Shipment.Route.Notes = ReadStringValue(innerNodes[x], StringTable.LoadText108());
+									ribbon.Shipment.Route.Code = ReadStringValue(innerNodes[x], StringTable.LoadText109());
+									ribbon.Shipment.Route.Duration = ReadDoubleValue(innerNodes[x], StringTable.LoadText110());
 								}
 								if (arcCenter)
 								{
@@ -211,20 +211,20 @@ namespace XmlAccess
 									// index 0 and index 1.
 									if (sel == StringTable.DecodeCdk()) con = 0;
 									if (sel == StringTable.DecodeCdj()) con = 1;
-									al.Shipment.Stops[con] = new Catalog.Section2.Ribbon.ConstraintSet.ConstraintPair();
+									ribbon.Shipment.Stops[con] = new Catalog.Section2.Ribbon.ConstraintSet.ConstraintPair();
 									// The trimmed selector text is stored as the name. Two entries
 									// with the same selector share one slot, and the later entry
 									// wins.
-									al.Shipment.Stops[con].Name = sel;
-									al.Shipment.Stops[con].Address = ReadStringValue(innerNodes[x], StringTable.LoadText102());
-									al.Shipment.Stops[con].Contact = ReadStringValue(innerNodes[x], StringTable.LoadText103());
-									al.Shipment.Stops[con].Sequence = ReadIntValue(innerNodes[x], StringTable.LoadText104());
-									al.Shipment.Stops[con].Instructions = ReadStringValue(innerNodes[x], StringTable.LoadText105());
-									al.Shipment.Stops[con].Signature = ReadStringValue(innerNodes[x], StringTable.LoadText106());
-									al.Shipment.Stops[con].Arrival = ReadIntValue(innerNodes[x], StringTable.LoadText107());
-									al.Shipment.Stops[con].Photo = ReadStringValue(innerNodes[x], StringTable.LoadText108());
-									al.Shipment.Stops[con].Status = ReadStringValue(innerNodes[x], StringTable.LoadText109());
-									al.Shipment.Stops[con].Dwell = ReadDoubleValue(innerNodes[x], StringTable.LoadText110());
+									ribbon.Shipment.Stops[con].Name = sel;
+									ribbon.Shipment.Stops[con].Address = ReadStringValue(innerNodes[x], StringTable.LoadText102());
+									ribbon.Shipment.Stops[con].Contact = ReadStringValue(innerNodes[x], StringTable.LoadText103());
+									ribbon.Shipment.Stops[con].Sequence = ReadIntValue(innerNodes[x], StringTable.LoadText104());
+									ribbon.Shipment.Stops[con].Instructions = ReadStringValue(innerNodes[x], StringTable.LoadText105());
+									ribbon.Shipment.Stops[con].Signature = ReadStringValue(innerNodes[x], StringTable.LoadText106());
+									ribbon.Shipment.Stops[con].Arrival = ReadIntValue(innerNodes[x], StringTable.LoadText107());
+									ribbon.Shipment.Stops[con].Photo = ReadStringValue(innerNodes[x], StringTable.LoadText108());
+									ribbon.Shipment.Stops[con].Status = ReadStringValue(innerNodes[x], StringTable.LoadText109());
+									ribbon.Shipment.Stops[con].Dwell = ReadDoubleValue(innerNodes[x], StringTable.LoadText110());
 								}
 								if (circle)
 								{
@@ -233,22 +233,22 @@ namespace XmlAccess
 									if (sel == StringTable.DecodeCdk()) con = 0;
 									if (sel == StringTable.DecodeCdc()) con = 1;
 									if (sel == StringTable.DecodeCdj()) con = 2;
-									al.Shipment.Legs[con] = new Catalog.Section2.Ribbon.ConstraintSet.ConstraintTriple();
-									al.Shipment.Legs[con].From = sel;
-									al.Shipment.Legs[con].To = ReadStringValue(innerNodes[x], StringTable.LoadText102());
-									al.Shipment.Legs[con].Via = ReadStringValue(innerNodes[x], StringTable.LoadText103());
-									al.Shipment.Legs[con].Index = ReadIntValue(innerNodes[x], StringTable.LoadText104());
-									al.Shipment.Legs[con].Driver = ReadStringValue(innerNodes[x], StringTable.LoadText105());
-									al.Shipment.Legs[con].Route = ReadStringValue(innerNodes[x], StringTable.LoadText106());
-									al.Shipment.Legs[con].Hours = ReadIntValue(innerNodes[x], StringTable.LoadText107());
-									al.Shipment.Legs[con].Status = ReadStringValue(innerNodes[x], StringTable.LoadText108());
-									al.Shipment.Legs[con].Note = ReadStringValue(innerNodes[x], StringTable.LoadText109());
-									al.Shipment.Legs[con].Cost = ReadDoubleValue(innerNodes[x], StringTable.LoadText110());
+									ribbon.Shipment.Legs[con] = new Catalog.Section2.Ribbon.ConstraintSet.ConstraintTriple();
+									ribbon.Shipment.Legs[con].From = sel;
+									ribbon.Shipment.Legs[con].To = ReadStringValue(innerNodes[x], StringTable.LoadText102());
+									ribbon.Shipment.Legs[con].Via = ReadStringValue(innerNodes[x], StringTable.LoadText103());
+									ribbon.Shipment.Legs[con].Index = ReadIntValue(innerNodes[x], StringTable.LoadText104());
+									ribbon.Shipment.Legs[con].Driver = ReadStringValue(innerNodes[x], StringTable.LoadText105());
+									ribbon.Shipment.Legs[con].Route = ReadStringValue(innerNodes[x], StringTable.LoadText106());
+									ribbon.Shipment.Legs[con].Hours = ReadIntValue(innerNodes[x], StringTable.LoadText107());
+									ribbon.Shipment.Legs[con].Status = ReadStringValue(innerNodes[x], StringTable.LoadText108());
+									ribbon.Shipment.Legs[con].Note = ReadStringValue(innerNodes[x], StringTable.LoadText109());
+									ribbon.Shipment.Legs[con].Cost = ReadDoubleValue(innerNodes[x], StringTable.LoadText110());
 								}
 							}
 						}
 					}
-					Context.Content.Ribbons.Add(al);
+					Context.Content.Ribbons.Add(ribbon);
 				}
 				// This check runs only after every record has been added. Unknown names produce a
 				// message each and never stop or undo the import.

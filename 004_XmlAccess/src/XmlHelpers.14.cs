@@ -12,7 +12,7 @@ namespace XmlAccess
 		/// band node is found, nothing is added, the list is left as it is, and no final progress
 		/// is reported.
 		/// </summary>
-		private void ImportDocument8(XmlDocument document)
+		private void ImportBands(XmlDocument document)
 		{
 			this.sourcePath = (string)StringTable.LoadText062();
 			this.ReportProgress(XmlHelpers.NodeAccess.ConcatStrings2_1(this.sourcePath, (string)StringTable.DecodeCdr()), 0);

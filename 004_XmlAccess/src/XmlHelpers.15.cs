@@ -10,7 +10,7 @@ namespace XmlAccess {
 		/// under Context.Appendix, and collects warnings for unexpected child elements. Progress is
 		/// reported per child element as it goes.
 		/// </summary>
-		private void ValidateDocument(XmlDocument document) {
+		private void ImportAppendix(XmlDocument document) {
 			bool hasMatch = false;
 			sourcePath = (string)StringTable.DecodeCdu();
 			ReportProgress(Helpers.JoinPair01(sourcePath, (string)StringTable.DecodeCdr()), 0);
@@ -256,7 +256,7 @@ namespace XmlAccess {
 		/// subcategories, and each subcategory gets its keywords. Children that match neither by
 		/// name nor by attribute text are skipped silently.
 		/// </summary>
-		private void ValidateSummary(XmlDocument document) {
+		private void ImportCategories(XmlDocument document) {
 			sourcePath = (string)StringTable.LoadText003();
 			ReportProgress(Helpers.JoinPair06(sourcePath, (string)StringTable.DecodeCdr()), 0);
 			XmlNodeList categoryNodes = FindNodeList(document, (string)StringTable.LoadText006());

@@ -553,7 +553,7 @@ namespace XmlAccess
         /// lists, these are not sorted and have no child items. Only attributes are checked for
         /// unknown names.
         /// </summary>
-        private void ImportDetails(System.Xml.XmlDocument document)
+        private void ImportColumnStyles(System.Xml.XmlDocument document)
         {
             sourcePath = (string)StringTable.DecodeCbg();
             this.ReportProgress(XmlCalls.ConcatTwo040(sourcePath, (string)StringTable.DecodeCdr()), 0);

@@ -10,7 +10,7 @@ namespace XmlAccess
         /// the first pass reads and reports the rest. Progress runs from 0, through one report per
         /// node, to a closing 100.
         /// </summary>
-        private void ImportPrimaryRecords2(XmlDocument document)
+        private void ImportRowStyles(XmlDocument document)
         {
             // sourcePath is a field, not a local. Every progress text and message in this method
             // starts with it, and each of the three imports overwrites it at its own start, so any
@@ -137,7 +137,7 @@ namespace XmlAccess
         /// Reads the cell styles into Context.Layout.CellStyles with the same two passes as the row
         /// import, over 34 keys instead of 25. Both passes must keep the same key set.
         /// </summary>
-        private void ImportSecondaryRecords2(XmlDocument document)
+        private void ImportCellStyles(XmlDocument document)
         {
             sourcePath = (string)StringTable.DecodeCam();
             this.ReportProgress(XmlHelpers.XmlCalls.ConcatTwo101(sourcePath, (string)StringTable.DecodeCdr()), 0);
@@ -262,7 +262,7 @@ namespace XmlAccess
         /// the same two passes. It reads the same 34 keys as the cell import, in the same order,
         /// into its own property names.
         /// </summary>
-        private void ImportTertiaryRecords2(XmlDocument document)
+        private void ImportBorderStyles(XmlDocument document)
         {
             // Overwrites the shared sourcePath field, so all output from here on carries the
             // border label.

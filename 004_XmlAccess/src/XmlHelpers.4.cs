@@ -9,7 +9,7 @@ namespace XmlAccess {
         /// attribute whose name is not in the accepted list. Progress runs from 0 to 100 across the
         /// records.
         /// </summary>
-        private void ImportPrimary(XmlDocument document)
+        private void ImportFontStyles(XmlDocument document)
         {
             // sourcePath is a field and not a local. It prefixes every progress text and warning
             // message in this method, so it has to be set before the first ReportProgress call.
@@ -108,9 +108,9 @@ namespace XmlAccess {
 
         /// <summary>
         /// Imports image style records with their three optional kinds of child list, then reports
-        /// unknown attributes and child elements. The steps match ImportPrimary.
+        /// unknown attributes and child elements. The steps match ImportFontStyles.
         /// </summary>
-        private void ImportSecondary(XmlDocument document)
+        private void ImportImageStyles(XmlDocument document)
         {
             // This overwrites the shared sourcePath field, so messages from here on carry this
             // method's prefix.

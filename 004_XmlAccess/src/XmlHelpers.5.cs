@@ -12,7 +12,7 @@ namespace XmlAccess
         /// names are only reported through AddMessage, never rejected, so the records are already
         /// stored by the time the checks run.
         /// </summary>
-        private void ImportPrimaryRecords(XmlDocument xmlDoc)
+        private void ImportTableStyles(XmlDocument xmlDoc)
         {
             // sourcePath is a shared field, not a local. It prefixes every progress text and
             // message below, so each import method sets it before anything else.
@@ -300,7 +300,7 @@ namespace XmlAccess
         /// Reads the paragraph-style records. Unlike table styles, these have no nested children,
         /// and child elements are neither read nor checked.
         /// </summary>
-        private void ImportSecondaryRecords(XmlDocument xmlDoc)
+        private void ImportParagraphStyles(XmlDocument xmlDoc)
         {
             sourcePath = StringTable.DecodeByb();
 
@@ -387,7 +387,7 @@ namespace XmlAccess
         /// <summary>
         /// Reads the line-style records. These are flat attribute lists with no nested children.
         /// </summary>
-        private void ImportTertiaryRecords(XmlDocument xmlDoc)
+        private void ImportLineStyles(XmlDocument xmlDoc)
         {
             sourcePath = StringTable.DecodeBxw();
 
@@ -467,7 +467,7 @@ namespace XmlAccess
         /// Reads the shape records into ShapeStyles. Only attributes are read and checked, never
         /// child elements.
         /// </summary>
-        private void ImportQuaternaryRecords(XmlDocument xmlDoc)
+        private void ImportShapeStyles(XmlDocument xmlDoc)
         {
             sourcePath = StringTable.DecodeBxp();
 

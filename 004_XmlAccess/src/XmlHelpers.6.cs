@@ -8,7 +8,7 @@ namespace XmlAccess
 {
     internal partial class XmlHelpers
     {
-        private void ImportProducts(XmlDocument document)
+        private void ImportGridStyles(XmlDocument document)
         {
             // sourcePath is a field shared with the other import steps. It must be set before the
             // first ReportProgress or AddMessage so that both refer to this section.
@@ -129,7 +129,7 @@ namespace XmlAccess
                 ReportProgress(sourcePath + (string)StringTable.DecodeCdr(), 100);
             }
         }
-        private void ImportListings(XmlDocument document)
+        private void ImportPanelStyles(XmlDocument document)
         {
             // Reset for this section so progress and messages are not labelled with the previous
             // step's path.

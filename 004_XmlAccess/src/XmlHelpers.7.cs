@@ -5,7 +5,7 @@ namespace XmlAccess
 {
     internal partial class XmlHelpers
     {
-        private void LoadCatalog(XmlDocument document)
+        private void ImportParagraphs(XmlDocument document)
         {
             sourcePath = (string)StringTable.DecodeBwq();
             this.ReportProgress(sourcePath + (string)StringTable.DecodeCdr(), 0);

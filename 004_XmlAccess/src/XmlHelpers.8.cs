@@ -10,7 +10,7 @@ namespace XmlAccess {
     /// 項目リストを読み込み、未知の属性と要素をメッセージに追加する。
     /// </summary>
     /// <param name="xmld">読み込むXmlDocumentオブジェクト</param>
-    private void ImportDocument7(XmlDocument xmld) {
+    private void ImportImages(XmlDocument xmld) {
       sourcePath = StringTable.LoadText241();
       ReportProgress(sourcePath + StringTable.DecodeCdr(), 0);
 

@@ -13,7 +13,7 @@ namespace XmlAccess
         /// checks the same nodes for attributes and child elements it does not recognise. If no
         /// chart node is found, nothing is changed and no progress at all is reported.
         /// </summary>
-        private void ImportDocument2(System.Xml.XmlDocument document)
+        private void ImportCharts(System.Xml.XmlDocument document)
         {
             this.sourcePath = (string)StringTable.LoadText234();
             this.ReportProgress(this.sourcePath + (string)StringTable.DecodeCdr(), 0);

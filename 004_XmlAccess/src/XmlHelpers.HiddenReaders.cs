@@ -12,18 +12,18 @@ namespace XmlAccess
         private const string HiddenNames = "The element and attribute names of this section are hidden.";
 
         /// <summary>Reads Context.Content.Stamps.</summary>
-        private void ImportEntries(XmlDocument document) { throw new InvalidOperationException(HiddenNames); }
+        private void ImportStamps(XmlDocument document) { throw new InvalidOperationException(HiddenNames); }
 
         /// <summary>Reads Context.Content.Seals.</summary>
-        private void ImportDocument5(XmlDocument document) { throw new InvalidOperationException(HiddenNames); }
+        private void ImportSeals(XmlDocument document) { throw new InvalidOperationException(HiddenNames); }
 
         /// <summary>Reads Context.Content.Markers.</summary>
-        private void ProcessDocument(XmlDocument document) { throw new InvalidOperationException(HiddenNames); }
+        private void ImportMarkers(XmlDocument document) { throw new InvalidOperationException(HiddenNames); }
 
         /// <summary>Reads Context.Content.Pins.</summary>
         private void LoadDocument(XmlDocument document) { throw new InvalidOperationException(HiddenNames); }
 
         /// <summary>Reads Context.Content.Stripes and Spans.</summary>
-        private void ImportDocument6(XmlDocument document) { throw new InvalidOperationException(HiddenNames); }
+        private void ImportStripesAndSpans(XmlDocument document) { throw new InvalidOperationException(HiddenNames); }
     }
 }

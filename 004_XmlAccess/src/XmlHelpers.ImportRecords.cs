@@ -11,7 +11,7 @@ namespace XmlAccess
     /// all names against the known set. Nothing is added and no progress is reported when the
     /// document holds no frame nodes.
     /// </summary>
-    private void ImportRecords(XmlDocument r)
+    private void ImportFrames(XmlDocument r)
     {
       sourcePath = (string) StringTable.LoadText227();
       ReportProgress(sourcePath + (string) StringTable.DecodeCdr(), 0);

@@ -13,7 +13,7 @@ namespace XmlAccess
     // accepts (or empty), numbers as the current culture formats and parses them.
     internal partial class XmlHelpers
     {
-        /// <summary>Writes what ReadItems reads.</summary>
+        /// <summary>Writes what ReadLines reads.</summary>
         private void WriteStructure01(XmlDocument doc, XmlElement parent)
         {
             sourcePath = (string)StringTable.DecodeCbz();
@@ -115,7 +115,7 @@ namespace XmlAccess
             this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
         }
 
-        /// <summary>Writes what ImportDetails reads.</summary>
+        /// <summary>Writes what ImportColumnStyles reads.</summary>
         private void WriteColorAttribute01(XmlDocument doc, XmlElement parent)
         {
             sourcePath = (string)StringTable.DecodeCbg();
@@ -158,7 +158,7 @@ namespace XmlAccess
             this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
         }
 
-        /// <summary>Writes what ImportPrimaryRecords2 reads.</summary>
+        /// <summary>Writes what ImportRowStyles reads.</summary>
         private void WriteColorAttribute02(XmlDocument doc, XmlElement parent)
         {
             sourcePath = (string)StringTable.DecodeCap();
@@ -201,7 +201,7 @@ namespace XmlAccess
             this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
         }
 
-        /// <summary>Writes what ImportSecondaryRecords2 reads.</summary>
+        /// <summary>Writes what ImportCellStyles reads.</summary>
         private void WriteColorAttribute03(XmlDocument doc, XmlElement parent)
         {
             sourcePath = (string)StringTable.DecodeCam();
@@ -253,7 +253,7 @@ namespace XmlAccess
             this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
         }
 
-        /// <summary>Writes what ImportTertiaryRecords2 reads.</summary>
+        /// <summary>Writes what ImportBorderStyles reads.</summary>
         private void WriteColorAttribute04(XmlDocument doc, XmlElement parent)
         {
             sourcePath = (string)StringTable.DecodeCab();
@@ -305,7 +305,7 @@ namespace XmlAccess
             this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
         }
 
-        /// <summary>Writes what ImportPrimary reads.</summary>
+        /// <summary>Writes what ImportFontStyles reads.</summary>
         private void WriteColorAttribute05(XmlDocument doc, XmlElement parent)
         {
             sourcePath = StringTable.DecodeBzl();
@@ -343,7 +343,7 @@ namespace XmlAccess
             this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
         }
 
-        /// <summary>Writes what ImportSecondary reads.</summary>
+        /// <summary>Writes what ImportImageStyles reads.</summary>
         private void WriteColorAttribute06(XmlDocument doc, XmlElement parent)
         {
             sourcePath = StringTable.DecodeBza();
@@ -400,7 +400,7 @@ namespace XmlAccess
             this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
         }
 
-        /// <summary>Writes what ImportPrimaryRecords reads.</summary>
+        /// <summary>Writes what ImportTableStyles reads.</summary>
         private void WriteColorAttribute07(XmlDocument doc, XmlElement parent)
         {
             sourcePath = StringTable.DecodeByh();
@@ -454,7 +454,7 @@ namespace XmlAccess
             this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
         }
 
-        /// <summary>Writes what ImportSecondaryRecords reads.</summary>
+        /// <summary>Writes what ImportParagraphStyles reads.</summary>
         private void WriteColorAttribute08(XmlDocument doc, XmlElement parent)
         {
             sourcePath = StringTable.DecodeByb();
@@ -486,7 +486,7 @@ namespace XmlAccess
             this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
         }
 
-        /// <summary>Writes what ImportTertiaryRecords reads.</summary>
+        /// <summary>Writes what ImportLineStyles reads.</summary>
         private void WriteColorAttribute09(XmlDocument doc, XmlElement parent)
         {
             sourcePath = StringTable.DecodeBxw();
@@ -514,7 +514,7 @@ namespace XmlAccess
             this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
         }
 
-        /// <summary>Writes what ImportQuaternaryRecords reads.</summary>
+        /// <summary>Writes what ImportShapeStyles reads.</summary>
         private void WriteColorAttribute10(XmlDocument doc, XmlElement parent)
         {
             sourcePath = StringTable.DecodeBxp();
@@ -543,7 +543,7 @@ namespace XmlAccess
             this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
         }
 
-        /// <summary>Writes what ImportProducts reads.</summary>
+        /// <summary>Writes what ImportGridStyles reads.</summary>
         private void WriteColorAttribute11(XmlDocument doc, XmlElement parent)
         {
             sourcePath = (string)StringTable.DecodeBxg();
@@ -575,7 +575,7 @@ namespace XmlAccess
             this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
         }
 
-        /// <summary>Writes what ImportListings reads.</summary>
+        /// <summary>Writes what ImportPanelStyles reads.</summary>
         private void WriteColorAttribute12(XmlDocument doc, XmlElement parent)
         {
             sourcePath = (string)StringTable.DecodeBwy();
@@ -603,7 +603,7 @@ namespace XmlAccess
             this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
         }
 
-        /// <summary>Writes what LoadCatalog reads.</summary>
+        /// <summary>Writes what ImportParagraphs reads.</summary>
         private void WriteFloorAttribute01(XmlDocument doc, XmlElement parent)
         {
             sourcePath = (string)StringTable.DecodeBwq();
@@ -768,7 +768,7 @@ namespace XmlAccess
             this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
         }
 
-        /// <summary>Writes what ImportDocument reads.</summary>
+        /// <summary>Writes what ImportTables reads.</summary>
         private void WriteFloorAttribute02(XmlDocument doc, XmlElement parent)
         {
             sourcePath = (string)StringTable.DecodeBwn();
@@ -820,7 +820,7 @@ namespace XmlAccess
             this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
         }
 
-        /// <summary>Writes what ImportDocument7 reads.</summary>
+        /// <summary>Writes what ImportImages reads.</summary>
         private void WriteFloorAttribute03(XmlDocument doc, XmlElement parent)
         {
             sourcePath = StringTable.LoadText241();
@@ -1066,7 +1066,7 @@ namespace XmlAccess
             this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
         }
 
-        /// <summary>Writes what ImportDocument2 reads.</summary>
+        /// <summary>Writes what ImportCharts reads.</summary>
         private void WriteFloorAttribute04(XmlDocument doc, XmlElement parent)
         {
             sourcePath = (string)StringTable.LoadText234();
@@ -1118,7 +1118,7 @@ namespace XmlAccess
             this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
         }
 
-        /// <summary>Writes what ImportRecords reads.</summary>
+        /// <summary>Writes what ImportFrames reads.</summary>
         private void WriteFloorAttribute05(XmlDocument doc, XmlElement parent)
         {
             sourcePath = (string) StringTable.LoadText227();
@@ -1297,7 +1297,7 @@ namespace XmlAccess
             this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
         }
 
-        /// <summary>Writes what ImportDocument3 reads.</summary>
+        /// <summary>Writes what ImportPanels reads.</summary>
         private void WriteFloorAttribute06(XmlDocument doc, XmlElement parent)
         {
             sourcePath = StringTable.LoadText225();
@@ -1341,7 +1341,7 @@ namespace XmlAccess
             this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
         }
 
-        /// <summary>Writes what ImportRecords2 reads.</summary>
+        /// <summary>Writes what ImportGrids reads.</summary>
         private void WriteFloorAttribute07(XmlDocument doc, XmlElement parent)
         {
             sourcePath = (string)StringTable.LoadText177();
@@ -1534,7 +1534,7 @@ namespace XmlAccess
             this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
         }
 
-        /// <summary>Writes what ImportDocument4 reads.</summary>
+        /// <summary>Writes what ImportLinkRecords reads.</summary>
         private void WriteFloorAttribute08(XmlDocument doc, XmlElement parent)
         {
             sourcePath = StringTable.LoadText169();
@@ -1577,7 +1577,7 @@ namespace XmlAccess
         }
 
         /// <summary>
-        /// Writes Context.Content.Stamps; its names are hidden, as for its reader ImportEntries, so it
+        /// Writes Context.Content.Stamps; its names are hidden, as for its reader ImportStamps, so it
         /// throws where there is one to write.
         /// </summary>
         private void WriteFloorAttribute09(XmlDocument doc, XmlElement parent)
@@ -1589,7 +1589,7 @@ namespace XmlAccess
         }
 
         /// <summary>
-        /// Writes Context.Content.Seals; its names are hidden, as for its reader ImportDocument5, so it
+        /// Writes Context.Content.Seals; its names are hidden, as for its reader ImportSeals, so it
         /// throws where there is one to write.
         /// </summary>
         private void WriteFloorAttribute10(XmlDocument doc, XmlElement parent)
@@ -1601,7 +1601,7 @@ namespace XmlAccess
         }
 
         /// <summary>
-        /// Writes Context.Content.Markers; its names are hidden, as for its reader ProcessDocument, so it
+        /// Writes Context.Content.Markers; its names are hidden, as for its reader ImportMarkers, so it
         /// throws where there is one to write.
         /// </summary>
         private void WriteFloorAttribute11(XmlDocument doc, XmlElement parent)
@@ -1624,7 +1624,7 @@ namespace XmlAccess
             }
         }
 
-        /// <summary>Writes what ImportItems reads.</summary>
+        /// <summary>Writes what ImportRibbons reads.</summary>
         private void WriteFloorAttribute13(XmlDocument doc, XmlElement parent)
         {
             sourcePath = StringTable.LoadText089();
@@ -1754,7 +1754,7 @@ namespace XmlAccess
         }
 
         /// <summary>
-        /// Writes Context.Content.Stripes and Spans; its names are hidden, as for its reader ImportDocument6, so it
+        /// Writes Context.Content.Stripes and Spans; its names are hidden, as for its reader ImportStripesAndSpans, so it
         /// throws where there is one to write.
         /// </summary>
         private void WriteFloorAttribute14(XmlDocument doc, XmlElement parent)
@@ -1765,7 +1765,7 @@ namespace XmlAccess
             }
         }
 
-        /// <summary>Writes what ImportDocument8 reads.</summary>
+        /// <summary>Writes what ImportBands reads.</summary>
         private void WriteFloorAttribute15(XmlDocument doc, XmlElement parent)
         {
             sourcePath = (string)StringTable.LoadText062();
@@ -1896,7 +1896,7 @@ namespace XmlAccess
             this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
         }
 
-        /// <summary>Writes what LoadCodeModel reads: the summary chart, one element per entry of each of its lists.</summary>
+        /// <summary>Writes what ImportSummary reads: the summary chart, one element per entry of each of its lists.</summary>
         private void WriteFloorAttribute16(XmlDocument doc, XmlElement parent)
         {
             sourcePath = StringTable.LoadText035();
@@ -2061,7 +2061,7 @@ namespace XmlAccess
             this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
         }
 
-        /// <summary>Writes what ValidateDocument reads.</summary>
+        /// <summary>Writes what ImportAppendix reads.</summary>
         private void WriteBlock01(XmlDocument doc, XmlElement parent)
         {
             sourcePath = (string)StringTable.DecodeCdu();
@@ -2087,7 +2087,7 @@ namespace XmlAccess
             this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
         }
 
-        /// <summary>Writes what ValidateDocument reads.</summary>
+        /// <summary>Writes what ImportAppendix reads.</summary>
         private void WriteBlock02(XmlDocument doc, XmlElement parent)
         {
             sourcePath = (string)StringTable.DecodeCdu();
@@ -2131,7 +2131,7 @@ namespace XmlAccess
             this.ReportProgress(Proxy.ConcatText013(sourcePath, (string)StringTable.DecodeCdr()), 100);
         }
 
-        /// <summary>Writes what ValidateSummary reads.</summary>
+        /// <summary>Writes what ImportCategories reads.</summary>
         private void WriteTrailer(XmlDocument doc, XmlElement parent)
         {
             sourcePath = (string)StringTable.LoadText003();

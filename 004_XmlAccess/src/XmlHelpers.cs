@@ -139,43 +139,43 @@ namespace XmlAccess
           // Reordering them changes which section an error message names, and can change any
           // reader that relies on data filled in by an earlier one.
           ReadDocumentInfo(xmlDocument);
-          ReadItems(xmlDocument);
+          ReadLines(xmlDocument);
           ImportReport(xmlDocument);
           ImportGroups(xmlDocument);
           // Layout and Content are rebuilt just before the readers that fill them. Earlier
           // sections keep accumulating into the lists created by the constructor.
           Context.Layout = new Catalog.ExtendedData();
-          ImportDetails(xmlDocument);
-          ImportPrimaryRecords2(xmlDocument);
-          ImportSecondaryRecords2(xmlDocument);
-          ImportTertiaryRecords2(xmlDocument);
-          ImportPrimary(xmlDocument);
-          ImportSecondary(xmlDocument);
-          ImportPrimaryRecords(xmlDocument);
-          ImportSecondaryRecords(xmlDocument);
-          ImportTertiaryRecords(xmlDocument);
-          ImportQuaternaryRecords(xmlDocument);
-          ImportProducts(xmlDocument);
-          ImportListings(xmlDocument);
+          ImportColumnStyles(xmlDocument);
+          ImportRowStyles(xmlDocument);
+          ImportCellStyles(xmlDocument);
+          ImportBorderStyles(xmlDocument);
+          ImportFontStyles(xmlDocument);
+          ImportImageStyles(xmlDocument);
+          ImportTableStyles(xmlDocument);
+          ImportParagraphStyles(xmlDocument);
+          ImportLineStyles(xmlDocument);
+          ImportShapeStyles(xmlDocument);
+          ImportGridStyles(xmlDocument);
+          ImportPanelStyles(xmlDocument);
           Context.Content = new Catalog.Section2();
-          LoadCatalog(xmlDocument);
-          ImportDocument(xmlDocument);
-          ImportDocument7(xmlDocument);
-          ImportDocument2(xmlDocument);
-          ImportRecords(xmlDocument);
-          ImportDocument3(xmlDocument);
-          ImportRecords2(xmlDocument);
-          ImportDocument4(xmlDocument);
-          ImportEntries(xmlDocument);
-          ImportDocument5(xmlDocument);
-          ProcessDocument(xmlDocument);
+          ImportParagraphs(xmlDocument);
+          ImportTables(xmlDocument);
+          ImportImages(xmlDocument);
+          ImportCharts(xmlDocument);
+          ImportFrames(xmlDocument);
+          ImportPanels(xmlDocument);
+          ImportGrids(xmlDocument);
+          ImportLinkRecords(xmlDocument);
+          ImportStamps(xmlDocument);
+          ImportSeals(xmlDocument);
+          ImportMarkers(xmlDocument);
           LoadDocument(xmlDocument);
-          ImportItems(xmlDocument);
-          ImportDocument6(xmlDocument);
-          ImportDocument8(xmlDocument);
-          LoadCodeModel(xmlDocument);
-          ValidateDocument(xmlDocument);
-          ValidateSummary(xmlDocument);
+          ImportRibbons(xmlDocument);
+          ImportStripesAndSpans(xmlDocument);
+          ImportBands(xmlDocument);
+          ImportSummary(xmlDocument);
+          ImportAppendix(xmlDocument);
+          ImportCategories(xmlDocument);
         }
         xmlDocument = null;
       }
@@ -682,7 +682,7 @@ namespace XmlAccess
       }
     }
 
-    private void ReadItems(XmlDocument document)
+    private void ReadLines(XmlDocument document)
     {
       sourcePath = (string)StringTable.DecodeCbz();
       ReportProgress(NodeCalls.JoinText3(sourcePath, (string)StringTable.DecodeCdr()), 0);

@@ -10,7 +10,7 @@ namespace XmlAccess
 	/// choices: 1 after an import that succeeded, otherwise 0 (Cancel or the window's X).
 	/// The form is also the owner that XmlHelpers draws its progress area on.
 	/// </summary>
-	internal class p : Form
+	internal class ImportForm : Form
 	{
 		private TextBox pathBox;
 		private Button browseButton;
@@ -20,7 +20,7 @@ namespace XmlAccess
 		private Button cancelButton;
 		private int result = 0;
 
-		internal p()
+		internal ImportForm()
 		{
 			this.Text = "Import";
 			this.FormBorderStyle = FormBorderStyle.FixedDialog;

@@ -305,7 +305,7 @@ namespace Importer.Tests
             Exception stop;
             try
             {
-                stop = Record.Exception(() => typeof(p).Assembly.EntryPoint.Invoke(null, null))?.InnerException;
+                stop = Record.Exception(() => typeof(ImportForm).Assembly.EntryPoint.Invoke(null, null))?.InnerException;
             }
             finally
             {
@@ -314,7 +314,7 @@ namespace Importer.Tests
             Assert.Empty(opened);
             Assert.IsType<InvalidOperationException>(stop);
             Assert.Contains("hidden", stop.Message);
-            Assert.Contains(typeof(p).FullName + "..ctor", stop.StackTrace);
+            Assert.Contains(typeof(ImportForm).FullName + "..ctor", stop.StackTrace);
 
             // OK imports through Execute, whose first statement names the hidden work folder.
             Assert.Throws<InvalidOperationException>(() => NewExporter().Execute("model.xml"));
