@@ -143,7 +143,7 @@ namespace App.Xml {
                     // does no waiting either.
                     if (owner != null) {
                         this.ProgressForm = owner;
-                        LibraryCalls.StartStopwatch01((object)stopwatch);
+                        LibraryCalls.StartStopwatch01(stopwatch);
                         this.BeginProgress();
                         this.ReportProgress(LibraryCalls.Concat02(LibraryCalls.GetFileName01(filePath), (string)SegmentReader.ecb()), 0);
                     }
@@ -152,8 +152,8 @@ namespace App.Xml {
                     // file refers to, so reading needs no network or extra files.
                     doc.XmlResolver = null;
                     this.sourcePath = "";
-                    LibraryCalls.LoadDocument01((object)doc, filePath);
-                    if (LibraryCalls.NotEqual01(LibraryCalls.ToUpper01((object)LibraryCalls.GetNodeName01((object)LibraryCalls.GetDocumentElement01((object)doc))), (string)SegmentReader.DecodedText102())) {
+                    LibraryCalls.LoadDocument01(doc, filePath);
+                    if (LibraryCalls.NotEqual01(LibraryCalls.ToUpper01(LibraryCalls.GetNodeName01(LibraryCalls.GetDocumentElement01(doc))), (string)SegmentReader.DecodedText102())) {
                         error = LibraryCalls.Concat03((string)SegmentReader.ebx(), filePath);
                     } else {
                         // The message list is replaced for every document, so warnings from an
@@ -163,15 +163,15 @@ namespace App.Xml {
                         // fails before this point it stays empty, and the catch block then decides
                         // whether to append location text based on that value.
                         this.sourcePath = (string)SegmentReader.DecodedText101();
-                        string rootName = this.ReadElementText(LibraryCalls.GetDocumentElement02((object)doc), (string)SegmentReader.DecodedText103());
+                        string rootName = this.ReadElementText(LibraryCalls.GetDocumentElement02(doc), (string)SegmentReader.DecodedText103());
                         string previousName = this.PreviousRootName;
                         char[] previousSeparators = new char[1];
                         previousSeparators[0] = '.';
-                        LibraryCalls.Split01((object)previousName, previousSeparators);
+                        LibraryCalls.Split01(previousName, previousSeparators);
                         string currentName = rootName;
                         char[] currentSeparators = new char[1];
                         currentSeparators[0] = '.';
-                        LibraryCalls.Split02((object)currentName, currentSeparators);
+                        LibraryCalls.Split02(currentName, currentSeparators);
                         if (LibraryCalls.NotEqual02(this.PreviousRootName, rootName)) {
                             string[] warningParts = new string[5];
                             warningParts[0] = (string)SegmentReader.eby();
@@ -240,9 +240,9 @@ namespace App.Xml {
                     // rather than passed on to the caller.
                     object[] errorParts = new object[4];
                     errorParts[0] = SegmentReader.DecodedText107();
-                    errorParts[1] = LibraryCalls.GetHResult01((object)ex);
+                    errorParts[1] = LibraryCalls.GetHResult01(ex);
                     errorParts[2] = SegmentReader.DecodedText108();
-                    errorParts[3] = LibraryCalls.GetMessage01((object)ex);
+                    errorParts[3] = LibraryCalls.GetMessage01(ex);
                     error = LibraryCalls.ConcatObjects01(errorParts);
                     if (LibraryCalls.NotEqual03(this.sourcePath, "")) {
                         error = LibraryCalls.ConcatFour01(error, (string)SegmentReader.DecodedText109(), this.sourcePath, (string)SegmentReader.ecc());
@@ -256,10 +256,10 @@ namespace App.Xml {
                     // failure.
                     do {
                         LibraryCalls.DoEvents01();
-                    } while (LibraryCalls.GetElapsedMilliseconds01((object)stopwatch) <= 1000L);
+                    } while (LibraryCalls.GetElapsedMilliseconds01(stopwatch) <= 1000L);
                     // The stopwatch is stopped and the window closed only after the minimum wait,
                     // and only when a progress owner was passed.
-                    LibraryCalls.StopStopwatch01((object)stopwatch);
+                    LibraryCalls.StopStopwatch01(stopwatch);
                     this.CloseProgressDialog();
                 }
             }
@@ -280,22 +280,22 @@ namespace App.Xml {
             System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
             doc.XmlResolver = null;
             this.sourcePath = "";
-            LibraryCalls.LoadDocument02((object)doc, filePath);
-            if (LibraryCalls.NotEqual04(LibraryCalls.ToUpper02((object)LibraryCalls.GetNodeName02((object)LibraryCalls.GetDocumentElement03((object)doc))), (string)SegmentReader.DecodedText102())) {
+            LibraryCalls.LoadDocument02(doc, filePath);
+            if (LibraryCalls.NotEqual04(LibraryCalls.ToUpper02(LibraryCalls.GetNodeName02(LibraryCalls.GetDocumentElement03(doc))), (string)SegmentReader.DecodedText102())) {
                 error = LibraryCalls.Concat05((string)SegmentReader.ebx(), filePath);
             } else {
                 // The messages are reset per file, as in ProcessDocument.
                 this.Messages = new System.Collections.Generic.List<string>();
                 this.sourcePath = (string)SegmentReader.DecodedText101();
-                string rootName = this.ReadElementText(LibraryCalls.GetDocumentElement04((object)doc), (string)SegmentReader.DecodedText103());
+                string rootName = this.ReadElementText(LibraryCalls.GetDocumentElement04(doc), (string)SegmentReader.DecodedText103());
                 string previousName = this.PreviousRootName;
                 char[] previousSeparators = new char[1];
                 previousSeparators[0] = '.';
-                LibraryCalls.Split03((object)previousName, previousSeparators);
+                LibraryCalls.Split03(previousName, previousSeparators);
                 string currentName = rootName;
                 char[] currentSeparators = new char[1];
                 currentSeparators[0] = '.';
-                LibraryCalls.Split04((object)currentName, currentSeparators);
+                LibraryCalls.Split04(currentName, currentSeparators);
                 if (LibraryCalls.NotEqual05(this.PreviousRootName, rootName)) {
                     string[] warningParts = new string[5];
                     warningParts[0] = (string)SegmentReader.eby();
@@ -316,18 +316,18 @@ namespace App.Xml {
         /// first match wins. An empty result means nothing was found.
         /// </summary>
         private string ReadElementText(System.Xml.XmlElement element, string attributeName) {
-            string value = LibraryCalls.GetAttribute01((object)element, attributeName);
+            string value = LibraryCalls.GetAttribute01(element, attributeName);
             if (!this.SkipAttributes) {
                 if (LibraryCalls.Equal01(value, "")) {
-                    value = LibraryCalls.GetAttribute02((object)element, LibraryCalls.ToUpper03((object)attributeName));
+                    value = LibraryCalls.GetAttribute02(element, LibraryCalls.ToUpper03(attributeName));
                 }
                 if (LibraryCalls.Equal02(value, "")) {
-                    value = LibraryCalls.GetAttribute03((object)element, LibraryCalls.ToLower01((object)attributeName));
+                    value = LibraryCalls.GetAttribute03(element, LibraryCalls.ToLower01(attributeName));
                 }
                 if (LibraryCalls.Equal03(value, "")) {
-                    for (int i = 0; i < NodeWrappers.GetAttributeCount342((object)LibraryCalls.GetAttributes01((object)element)); i++) {
-                        if (LibraryCalls.Equal04(LibraryCalls.ToUpper04((object)LibraryCalls.GetNodeName03((object)LibraryCalls.GetAttributeAt01((object)LibraryCalls.GetAttributes02((object)element), i))), LibraryCalls.ToUpper05((object)attributeName))) {
-                            value = LibraryCalls.GetNodeValue01((object)LibraryCalls.GetAttributeAt02((object)LibraryCalls.GetAttributes03((object)element), i));
+                    for (int i = 0; i < NodeWrappers.GetAttributeCount342(LibraryCalls.GetAttributes01(element)); i++) {
+                        if (LibraryCalls.Equal04(LibraryCalls.ToUpper04(LibraryCalls.GetNodeName03(LibraryCalls.GetAttributeAt01(LibraryCalls.GetAttributes02(element), i))), LibraryCalls.ToUpper05(attributeName))) {
+                            value = LibraryCalls.GetNodeValue01(LibraryCalls.GetAttributeAt02(LibraryCalls.GetAttributes03(element), i));
                             break;
                         }
                     }
@@ -340,19 +340,19 @@ namespace App.Xml {
         /// found, two name variants are tried, then a level-by-level search of the tree.
         /// </summary>
         private System.Xml.XmlNodeList SelectNodes(System.Xml.XmlDocument doc, string tagName) {
-            System.Xml.XmlNodeList nodes = Calls.FindDocumentTags((object)doc, tagName);
+            System.Xml.XmlNodeList nodes = Calls.FindDocumentTags(doc, tagName);
             if (!this.SkipAttributes) {
-                if (nodes == null || Calls.NodeListCount92((object)nodes) == 0) {
-                    nodes = Calls.FindDocumentTags2((object)doc, XmlProxies.UpperText232((object)tagName));
+                if (nodes == null || Calls.NodeListCount92(nodes) == 0) {
+                    nodes = Calls.FindDocumentTags2(doc, XmlProxies.UpperText232(tagName));
                 }
-                if (nodes == null || Calls.NodeListCount102((object)nodes) == 0) {
-                    nodes = Calls.FindDocumentTags3((object)doc, Calls.LowerCaseText1((object)tagName));
+                if (nodes == null || Calls.NodeListCount102(nodes) == 0) {
+                    nodes = Calls.FindDocumentTags3(doc, Calls.LowerCaseText1(tagName));
                 }
-                if (nodes == null || Calls.NodeListCount11((object)nodes) == 0) {
+                if (nodes == null || Calls.NodeListCount11(nodes) == 0) {
                     bool found = false;
                     System.Collections.Generic.List<System.Xml.XmlNodeList> current = new System.Collections.Generic.List<System.Xml.XmlNodeList>();
                     System.Collections.Generic.List<System.Xml.XmlNodeList> next = new System.Collections.Generic.List<System.Xml.XmlNodeList>();
-                    current.Add(NodeWrappers.GetChildNodes2103((object)Calls.DocumentRootElement1((object)doc)));
+                    current.Add(NodeWrappers.GetChildNodes2103(Calls.DocumentRootElement1(doc)));
                     bool repeat = false;
                     // Breadth-first search: each pass checks the children of every node list on
                     // the current level and collects the child lists that have children of their
@@ -362,15 +362,15 @@ namespace App.Xml {
                         repeat = false;
                         next = new System.Collections.Generic.List<System.Xml.XmlNodeList>();
                         for (int i = 0; i < current.Count; i++) {
-                            for (int j = 0; j < Calls.NodeListCount122((object)current[i]); j++) {
-                                if (XmlProxies.StringEquals65(XmlProxies.UpperText242((object)NodeWrappers.GetNodeName822((object)NodeWrappers.GetChildNodeAt161((object)current[i], j))), XmlProxies.UpperText25((object)tagName))) {
-                                    nodes = Calls.FindElementsByTag((object)Calls.DocumentRootElement2((object)doc), NodeWrappers.GetNodeName1729((object)NodeWrappers.GetChildNodeAt331((object)current[i], j)));
+                            for (int j = 0; j < Calls.NodeListCount122(current[i]); j++) {
+                                if (XmlProxies.StringEquals65(XmlProxies.UpperText242(NodeWrappers.GetNodeName822(NodeWrappers.GetChildNodeAt161(current[i], j))), XmlProxies.UpperText25(tagName))) {
+                                    nodes = Calls.FindElementsByTag(Calls.DocumentRootElement2(doc), NodeWrappers.GetNodeName1729(NodeWrappers.GetChildNodeAt331(current[i], j)));
                                     found = true;
                                     break;
                                 }
-                                if (Calls.NodeListCount132((object)NodeWrappers.GetChildNodes480((object)NodeWrappers.GetChildNodeAt530((object)current[i], j))) > 0) {
+                                if (Calls.NodeListCount132(NodeWrappers.GetChildNodes480(NodeWrappers.GetChildNodeAt530(current[i], j))) > 0) {
                                     repeat = true;
-                                    next.Add(NodeWrappers.GetChildNodes1131((object)NodeWrappers.GetChildNodeAt1018((object)current[i], j)));
+                                    next.Add(NodeWrappers.GetChildNodes1131(NodeWrappers.GetChildNodeAt1018(current[i], j)));
                                 }
                             }
                             if (found) {
@@ -397,24 +397,24 @@ namespace App.Xml {
         /// </summary>
         private bool IsTrueValue(System.Xml.XmlNode node, string name) {
             bool result = false;
-            System.Xml.XmlNode target = Calls.NamedItemLookup1((object)NodeWrappers.GetAttributes618((object)node), name);
+            System.Xml.XmlNode target = Calls.NamedItemLookup1(NodeWrappers.GetAttributes618(node), name);
             if (!this.SkipAttributes) {
                 if (target == null) {
-                    target = Calls.NamedItemLookup2((object)NodeWrappers.GetAttributes1512((object)node), XmlProxies.UpperText262((object)name));
+                    target = Calls.NamedItemLookup2(NodeWrappers.GetAttributes1512(node), XmlProxies.UpperText262(name));
                 }
                 if (target == null) {
-                    target = Calls.NamedItemLookup3((object)NodeWrappers.GetAttributes2413((object)node), Calls.LowerCaseText2((object)name));
+                    target = Calls.NamedItemLookup3(NodeWrappers.GetAttributes2413(node), Calls.LowerCaseText2(name));
                 }
                 if (target == null) {
-                    for (int i = 0; i < NodeWrappers.GetAttributeCount84((object)NodeWrappers.GetAttributes333((object)node)); i++) {
-                        if (XmlProxies.StringEquals66(XmlProxies.UpperText27((object)NodeWrappers.GetNodeName2627((object)NodeWrappers.GetAttributeAt719((object)NodeWrappers.GetAttributes472((object)node), i))), XmlProxies.UpperText282((object)name))) {
-                            target = Calls.NamedItemLookup4((object)NodeWrappers.GetAttributes562((object)node), NodeWrappers.GetNodeName403((object)NodeWrappers.GetAttributeAt1619((object)NodeWrappers.GetAttributes652((object)node), i)));
+                    for (int i = 0; i < NodeWrappers.GetAttributeCount84(NodeWrappers.GetAttributes333(node)); i++) {
+                        if (XmlProxies.StringEquals66(XmlProxies.UpperText27(NodeWrappers.GetNodeName2627(NodeWrappers.GetAttributeAt719(NodeWrappers.GetAttributes472(node), i))), XmlProxies.UpperText282(name))) {
+                            target = Calls.NamedItemLookup4(NodeWrappers.GetAttributes562(node), NodeWrappers.GetNodeName403(NodeWrappers.GetAttributeAt1619(NodeWrappers.GetAttributes652(node), i)));
                             break;
                         }
                     }
                 }
             }
-            if (target != null && XmlProxies.StringEquals67(XmlProxies.UpperText29((object)Calls.NodeValueOf1((object)target)), (string)SegmentReader.ebv())) {
+            if (target != null && XmlProxies.StringEquals67(XmlProxies.UpperText29(Calls.NodeValueOf1(target)), (string)SegmentReader.ebv())) {
                 result = true;
             }
             return result;
@@ -425,25 +425,25 @@ namespace App.Xml {
         /// </summary>
         private double GetDouble(System.Xml.XmlNode node, string name) {
             double value = 0d;
-            System.Xml.XmlNode target = Calls.NamedItemLookup5((object)NodeWrappers.GetAttributes742((object)node), name);
+            System.Xml.XmlNode target = Calls.NamedItemLookup5(NodeWrappers.GetAttributes742(node), name);
             if (!this.SkipAttributes) {
                 if (target == null) {
-                    target = Calls.NamedItemLookup6((object)NodeWrappers.GetAttributes832((object)node), XmlProxies.UpperText302((object)name));
+                    target = Calls.NamedItemLookup6(NodeWrappers.GetAttributes832(node), XmlProxies.UpperText302(name));
                 }
                 if (target == null) {
-                    target = Calls.NamedItemLookup7((object)NodeWrappers.GetAttributes972((object)node), Calls.LowerCaseText3((object)name));
+                    target = Calls.NamedItemLookup7(NodeWrappers.GetAttributes972(node), Calls.LowerCaseText3(name));
                 }
                 if (target == null) {
-                    for (int i = 0; i < NodeWrappers.GetAttributeCount134((object)NodeWrappers.GetAttributes1063((object)node)); i++) {
-                        if (XmlProxies.StringEquals68(XmlProxies.UpperText31((object)NodeWrappers.GetNodeName492((object)NodeWrappers.GetAttributeAt2510((object)NodeWrappers.GetAttributes1152((object)node), i))), LibraryCalls.ToUpper01((object)name))) {
-                            target = Calls.NamedItemLookup8((object)NodeWrappers.GetAttributes1242((object)node), NodeWrappers.GetNodeName583((object)NodeWrappers.GetAttributeAt482((object)NodeWrappers.GetAttributes1332((object)node), i)));
+                    for (int i = 0; i < NodeWrappers.GetAttributeCount134(NodeWrappers.GetAttributes1063(node)); i++) {
+                        if (XmlProxies.StringEquals68(XmlProxies.UpperText31(NodeWrappers.GetNodeName492(NodeWrappers.GetAttributeAt2510(NodeWrappers.GetAttributes1152(node), i))), LibraryCalls.ToUpper01(name))) {
+                            target = Calls.NamedItemLookup8(NodeWrappers.GetAttributes1242(node), NodeWrappers.GetNodeName583(NodeWrappers.GetAttributeAt482(NodeWrappers.GetAttributes1332(node), i)));
                             break;
                         }
                     }
                 }
             }
             if (target != null) {
-                Calls.TryParseDouble(Calls.NodeValueOf2((object)target), out value);
+                Calls.TryParseDouble(Calls.NodeValueOf2(target), out value);
             }
             return value;
         }
@@ -452,25 +452,25 @@ namespace App.Xml {
         /// </summary>
         private int GetInt(System.Xml.XmlNode node, string name) {
             int value = 0;
-            System.Xml.XmlNode target = Calls.NamedItemLookup9((object)NodeWrappers.GetAttributes1472((object)node), name);
+            System.Xml.XmlNode target = Calls.NamedItemLookup9(NodeWrappers.GetAttributes1472(node), name);
             if (!this.SkipAttributes) {
                 if (target == null) {
-                    target = Calls.NamedItemLookup10((object)NodeWrappers.GetAttributes1562((object)node), LibraryCalls.ToUpper02((object)name));
+                    target = Calls.NamedItemLookup10(NodeWrappers.GetAttributes1562(node), LibraryCalls.ToUpper02(name));
                 }
                 if (target == null) {
-                    target = Calls.NamedItemLookup11((object)NodeWrappers.GetAttributes1652((object)node), Calls.LowerCaseText4((object)name));
+                    target = Calls.NamedItemLookup11(NodeWrappers.GetAttributes1652(node), Calls.LowerCaseText4(name));
                 }
                 if (target == null) {
-                    for (int i = 0; i < NodeWrappers.GetAttributeCount256((object)NodeWrappers.GetAttributes1742((object)node)); i++) {
-                        if (XmlProxies.StringEquals69(LibraryCalls.ToUpper03((object)NodeWrappers.GetNodeName672((object)NodeWrappers.GetAttributeAt572((object)NodeWrappers.GetAttributes1832((object)node), i))), LibraryCalls.ToUpper04((object)name))) {
-                            target = Calls.NamedItemLookup12((object)NodeWrappers.GetAttributes1922((object)node), NodeWrappers.GetNodeName762((object)NodeWrappers.GetAttributeAt662((object)NodeWrappers.GetAttributes2014((object)node), i)));
+                    for (int i = 0; i < NodeWrappers.GetAttributeCount256(NodeWrappers.GetAttributes1742(node)); i++) {
+                        if (XmlProxies.StringEquals69(LibraryCalls.ToUpper03(NodeWrappers.GetNodeName672(NodeWrappers.GetAttributeAt572(NodeWrappers.GetAttributes1832(node), i))), LibraryCalls.ToUpper04(name))) {
+                            target = Calls.NamedItemLookup12(NodeWrappers.GetAttributes1922(node), NodeWrappers.GetNodeName762(NodeWrappers.GetAttributeAt662(NodeWrappers.GetAttributes2014(node), i)));
                             break;
                         }
                     }
                 }
             }
             if (target != null) {
-                Calls.TryParseInt(Calls.NodeValueOf3((object)target), out value);
+                Calls.TryParseInt(Calls.NodeValueOf3(target), out value);
             }
             return value;
         }
@@ -480,25 +480,25 @@ namespace App.Xml {
         /// </summary>
         private string GetString(System.Xml.XmlNode node, string name) {
             string value = "";
-            System.Xml.XmlNode target = Calls.NamedItemLookup13((object)NodeWrappers.GetAttributes2102((object)node), name);
+            System.Xml.XmlNode target = Calls.NamedItemLookup13(NodeWrappers.GetAttributes2102(node), name);
             if (!this.SkipAttributes) {
                 if (target == null) {
-                    target = Calls.NamedItemLookup14((object)NodeWrappers.GetAttributes2192((object)node), LibraryCalls.ToUpper05((object)name));
+                    target = Calls.NamedItemLookup14(NodeWrappers.GetAttributes2192(node), LibraryCalls.ToUpper05(name));
                 }
                 if (target == null) {
-                    target = Calls.NamedItemLookup15((object)NodeWrappers.GetAttributes2282((object)node), Calls.LowerCaseText5((object)name));
+                    target = Calls.NamedItemLookup15(NodeWrappers.GetAttributes2282(node), Calls.LowerCaseText5(name));
                 }
                 if (target == null) {
-                    for (int i = 0; i < Calls.GetAttributeCount50((object)NodeWrappers.GetAttributes2372((object)node)); i++) {
-                        if (XmlProxies.StringEquals70(Calls.ToUpperText147((object)NodeWrappers.GetNodeName90((object)NodeWrappers.GetAttributeAt752((object)NodeWrappers.GetAttributes2462((object)node), i))), Calls.ToUpperText1632((object)name))) {
-                            target = Calls.NamedItemLookup16((object)NodeWrappers.GetAttributes2552((object)node), NodeWrappers.GetNodeName992((object)NodeWrappers.GetAttributeAt982((object)Calls.GetAttributes418((object)node), i)));
+                    for (int i = 0; i < Calls.GetAttributeCount50(NodeWrappers.GetAttributes2372(node)); i++) {
+                        if (XmlProxies.StringEquals70(Calls.ToUpperText147(NodeWrappers.GetNodeName90(NodeWrappers.GetAttributeAt752(NodeWrappers.GetAttributes2462(node), i))), Calls.ToUpperText1632(name))) {
+                            target = Calls.NamedItemLookup16(NodeWrappers.GetAttributes2552(node), NodeWrappers.GetNodeName992(NodeWrappers.GetAttributeAt982(Calls.GetAttributes418(node), i)));
                             break;
                         }
                     }
                 }
             }
             if (target != null) {
-                value = Calls.NodeValueOf4((object)target);
+                value = Calls.NodeValueOf4(target);
             }
             return value;
         }
@@ -509,13 +509,13 @@ namespace App.Xml {
         /// </summary>
         private System.Collections.Generic.List<int> SplitIntegers(System.Xml.XmlNode node, char separator) {
             System.Collections.Generic.List<int> values = new System.Collections.Generic.List<int>();
-            string text = Calls.InnerTextOf((object)node);
+            string text = Calls.InnerTextOf(node);
             string source = text;
             string[] parts;
             int number;
             char[] separators = new char[1];
             separators[0] = separator;
-            parts = Calls.SplitText((object)source, separators);
+            parts = Calls.SplitText(source, separators);
             foreach (string part in parts) {
                 if (Calls.TryParseInteger(part, out number)) {
                     values.Add(number);
