@@ -371,10 +371,10 @@ namespace RALNEVANExporterARCHICAD_Dialog
         /// <returns></returns>
         private bool CheckCellValue()
         {
-            // Rows are checked in order and only the first empty one is reported. Only a null
-            // value is refused, so a cell holding just spaces passes.
+            // Rows are checked in order and only the first empty one is reported. A null value or
+            // a cleared cell ("") is refused, but a cell holding just spaces passes.
             int rowCount = 0;
-            if (dataGridView1.Rows[rowCount].Cells[0].Value == null)
+            if (Convert.ToString(dataGridView1.Rows[rowCount].Cells[0].Value) == "")
             {
                 MessageBox.Show(string.Format("{0}判定文字列が空欄です。\n値を入力してください。", Common.SettingStrings[rowCount]), 
                     "エラー",
@@ -384,7 +384,7 @@ namespace RALNEVANExporterARCHICAD_Dialog
             }
 
             rowCount++;
-            if (dataGridView1.Rows[rowCount].Cells[0].Value == null)
+            if (Convert.ToString(dataGridView1.Rows[rowCount].Cells[0].Value) == "")
             {
                 MessageBox.Show(string.Format("{0}判定文字列が空欄です。\n値を入力してください。", Common.SettingStrings[rowCount]), 
                     "エラー",
@@ -394,7 +394,7 @@ namespace RALNEVANExporterARCHICAD_Dialog
             }
 
             rowCount++;
-            if (dataGridView1.Rows[rowCount].Cells[0].Value == null)
+            if (Convert.ToString(dataGridView1.Rows[rowCount].Cells[0].Value) == "")
             {
                 MessageBox.Show(string.Format("{0}判定文字列が空欄です。\n値を入力してください。", Common.SettingStrings[rowCount]),
                     "エラー",
@@ -404,7 +404,7 @@ namespace RALNEVANExporterARCHICAD_Dialog
             }
 
             rowCount++;
-            if (dataGridView1.Rows[rowCount].Cells[0].Value == null)
+            if (Convert.ToString(dataGridView1.Rows[rowCount].Cells[0].Value) == "")
             {
                 MessageBox.Show(string.Format("{0}判定文字列が空欄です。\n値を入力してください。", Common.SettingStrings[rowCount]),
                     "エラー",
@@ -414,7 +414,7 @@ namespace RALNEVANExporterARCHICAD_Dialog
             }
 
             rowCount++;
-            if (dataGridView1.Rows[rowCount].Cells[0].Value == null)
+            if (Convert.ToString(dataGridView1.Rows[rowCount].Cells[0].Value) == "")
             {
                 MessageBox.Show(string.Format("{0}判定文字列が空欄です。\n値を入力してください。", Common.SettingStrings[rowCount]),
                     "エラー",
@@ -424,7 +424,7 @@ namespace RALNEVANExporterARCHICAD_Dialog
             }
 
             rowCount++;
-            if (dataGridView1.Rows[rowCount].Cells[0].Value == null)
+            if (Convert.ToString(dataGridView1.Rows[rowCount].Cells[0].Value) == "")
             {
                 MessageBox.Show(string.Format("{0}判定文字列が空欄です。\n値を入力してください。", Common.SettingStrings[rowCount]),
                     "エラー",
@@ -434,7 +434,7 @@ namespace RALNEVANExporterARCHICAD_Dialog
             }
 
             rowCount++;
-            if (dataGridView1.Rows[rowCount].Cells[0].Value == null)
+            if (Convert.ToString(dataGridView1.Rows[rowCount].Cells[0].Value) == "")
             {
                 MessageBox.Show(string.Format("{0}判定文字列が空欄です。\n値を入力してください。", Common.SettingStrings[rowCount]),
                     "エラー",
@@ -444,7 +444,7 @@ namespace RALNEVANExporterARCHICAD_Dialog
             }
 
             rowCount++;
-            if (dataGridView1.Rows[rowCount].Cells[0].Value == null)
+            if (Convert.ToString(dataGridView1.Rows[rowCount].Cells[0].Value) == "")
             {
                 MessageBox.Show(string.Format("{0}判定文字列が空欄です。\n値を入力してください。", Common.SettingStrings[rowCount]),
                     "エラー",
@@ -454,7 +454,7 @@ namespace RALNEVANExporterARCHICAD_Dialog
             }
 
             rowCount++;
-            if (dataGridView1.Rows[rowCount].Cells[0].Value == null)
+            if (Convert.ToString(dataGridView1.Rows[rowCount].Cells[0].Value) == "")
             {
                 MessageBox.Show(string.Format("{0}判定文字列が空欄です。\n値を入力してください。", Common.SettingStrings[rowCount]),
                     "エラー",
@@ -464,7 +464,7 @@ namespace RALNEVANExporterARCHICAD_Dialog
             }
 
             rowCount++;
-            if (dataGridView1.Rows[rowCount].Cells[0].Value == null)
+            if (Convert.ToString(dataGridView1.Rows[rowCount].Cells[0].Value) == "")
             {
                 MessageBox.Show(string.Format("{0}判定文字列が空欄です。\n値を入力してください。", Common.SettingStrings[rowCount]),
                     "エラー",
@@ -474,7 +474,7 @@ namespace RALNEVANExporterARCHICAD_Dialog
             }
 
             rowCount++;
-            if (dataGridView1.Rows[rowCount].Cells[0].Value == null)
+            if (Convert.ToString(dataGridView1.Rows[rowCount].Cells[0].Value) == "")
             {
                 MessageBox.Show(string.Format("{0}判定文字列が空欄です。\n値を入力してください。", Common.SettingStrings[rowCount]),
                     "エラー",
@@ -484,7 +484,7 @@ namespace RALNEVANExporterARCHICAD_Dialog
             }
 
             rowCount++;
-            if (dataGridView1.Rows[rowCount].Cells[0].Value == null)
+            if (Convert.ToString(dataGridView1.Rows[rowCount].Cells[0].Value) == "")
             {
                 MessageBox.Show(string.Format("{0}判定文字列が空欄です。\n値を入力してください。", Common.SettingStrings[rowCount]),
                     "エラー",
@@ -494,7 +494,7 @@ namespace RALNEVANExporterARCHICAD_Dialog
             }
 
             rowCount++;
-            if (dataGridView1.Rows[rowCount].Cells[0].Value == null)
+            if (Convert.ToString(dataGridView1.Rows[rowCount].Cells[0].Value) == "")
             {
                 MessageBox.Show(string.Format("{0}判定文字列が空欄です。\n値を入力してください。", Common.SettingStrings[rowCount]),
                     "エラー",
@@ -504,7 +504,7 @@ namespace RALNEVANExporterARCHICAD_Dialog
             }
 
             rowCount++;
-            if (dataGridView1.Rows[rowCount].Cells[0].Value == null)
+            if (Convert.ToString(dataGridView1.Rows[rowCount].Cells[0].Value) == "")
             {
                 MessageBox.Show(string.Format("{0}判定文字列が空欄です。\n値を入力してください。", Common.SettingStrings[rowCount]),
                     "エラー",

@@ -54,6 +54,7 @@ namespace ExportDialog.Tests
 
         [Theory]
         [InlineData(12, null)]          // RC row empty
+        [InlineData(12, "")]            // RC row cleared in the grid
         [InlineData(13, null)]          // separator row empty
         [InlineData(13, "**,x")]        // first separator longer than one character
         public void Settings_OK_refuses_an_empty_row_or_a_long_separator_and_keeps_the_dialog(int row, string value)
