@@ -165,15 +165,13 @@ namespace XmlAccess
 								item.Cells[slot].Tag = ReadStringValue(child, (string)StringTable.LoadText176());
 							}
 						}
-						// Reading stops at the first caption. Cell elements placed after the
-						// caption are never read, so their slots keep the null entries from
-						// allocation.
+						// Cell elements placed after the caption are read too. With several
+						// caption elements, the last one's values are kept.
 						if (isCaption)
 						{
 							child = nodes[nodeIndex].ChildNodes[childIndex];
 							item.Caption.Title = ReadStringValue(child, (string)StringTable.LoadText155());
 							item.Caption.Note = ReadStringValue(child, (string)StringTable.LoadText156());
-							break;
 						}
 					}
 					// Called after all children are read, so it sees the final cells and caption.
