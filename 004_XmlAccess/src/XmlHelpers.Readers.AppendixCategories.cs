@@ -40,7 +40,7 @@ namespace XmlAccess {
 					Context.Appendix.Index = new Catalog.Appendix2.Index2();
 				}
 				// The first inner loop only decides whether the Entries list is needed. The second
-				// loop then creates one entry per child, so both loops walk the same children.
+				// loop then creates one entry per matching child; both loops walk the same children.
 				for (int i = 0; i < Calls.GetNodeListCount(indexNodes); i++) {
 					for (int j = 0; j < Calls.GetNodeListCount(Calls.GetChildNodes(Calls.GetNodeListItem(indexNodes, i))); j++) {
 						done++;
@@ -69,6 +69,10 @@ namespace XmlAccess {
 						done++;
 						ReportProgress(Helpers.JoinPair03(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)done / (double)total * 100d));
 						XmlNode entryNode = Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(indexNodes, i)), j);
+						// The same name or attribute test as above: other children make no entry.
+						if (!Calls.EqualsA(Calls.GetXmlNodeName(entryNode), (string)StringTable.DecodeCdw()) && (IgnoreAttributes || !Calls.EqualsA(Calls.ToLowerA(Calls.GetXmlNodeName(entryNode)), (string)StringTable.DecodeCdx()))) {
+							continue;
+						}
 						Catalog.Appendix2.Index2.IndexEntry entry = new Catalog.Appendix2.Index2.IndexEntry();
 						entry.Start8 = ReadIntValue(entryNode, (string)StringTable.LoadText033());
 						entry.Length = ReadIntValue(entryNode, (string)StringTable.LoadText034());
@@ -135,6 +139,9 @@ namespace XmlAccess {
 						done++;
 						ReportProgress(Helpers.JoinPair05(sourcePath, (string)StringTable.DecodeCdr()), (int)((double)done / (double)total * 100d));
 						XmlNode bookNode = Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j);
+						if (!Calls.EqualsA(Calls.GetXmlNodeName(bookNode), (string)StringTable.LoadText018()) && (IgnoreAttributes || !Calls.EqualsA(Calls.ToLowerA(Calls.GetXmlNodeName(bookNode)), (string)StringTable.DecodeCea()))) {
+							continue;
+						}
 						Catalog.Appendix2.Catalog2.Book book = new Catalog.Appendix2.Catalog2.Book();
 						book.Number = ReadIntValue(bookNode, (string)StringTable.LoadText019());
 						book.Title = ReadStringValue(bookNode, (string)StringTable.LoadText020());
@@ -143,7 +150,8 @@ namespace XmlAccess {
 						book.Pages = ReadIntValue(bookNode, (string)StringTable.LoadText023());
 						book.Rating = ReadDoubleValue(bookNode, (string)StringTable.LoadText024());
 						// Per book, the Chapters list is created only when a child matches the
-						// chapter element by name or attribute text. The next loop fills it.
+						// chapter element by name or attribute text. The next loop fills it with
+						// the matching children only.
 						for (int k = 0; k < Calls.GetNodeListCount(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j))); k++) {
 							hasMatch = false;
 							string name = Calls.GetXmlNodeName(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j)), k));
@@ -162,6 +170,9 @@ namespace XmlAccess {
 						}
 						for (int k = 0; k < Calls.GetNodeListCount(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j))); k++) {
 							XmlNode chapterNode = Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(Calls.GetChildNodes(Calls.GetNodeListItem(catalogNodes, i)), j)), k);
+							if (!Calls.EqualsA(Calls.GetXmlNodeName(chapterNode), (string)StringTable.LoadText025()) && (IgnoreAttributes || !Calls.EqualsA(Calls.ToLowerA(Calls.GetXmlNodeName(chapterNode)), (string)StringTable.DecodeCeb()))) {
+								continue;
+							}
 							Catalog.Appendix2.Catalog2.Book.Chapter chapter = new Catalog.Appendix2.Catalog2.Book.Chapter();
 							chapter.Weight = ReadDoubleValue(chapterNode, (string)StringTable.LoadText026());
 							chapter.Number = ReadIntValue(chapterNode, (string)StringTable.LoadText027());
