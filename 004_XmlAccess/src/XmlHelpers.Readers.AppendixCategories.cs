@@ -419,7 +419,7 @@ namespace XmlAccess {
 				// the first, then the third. Slot 2 takes the second, then the first. For example,
 				// if only the third exists, slots 0 and 1 become clones of it and slot 2 is left
 				// untouched.
-				if (!stop) {
+				if (!stop && (first != null || second != null || third != null)) {
 					if (first == null) {
 						if (second != null) {
 							// The copies come from the variants found during the scan, not from
@@ -488,7 +488,7 @@ namespace XmlAccess {
 						stop = IsSameText(layer.Name, (string)StringTable.LoadText140());
 					}
 				}
-				if (!stop) {
+				if (!stop && (first != null || second != null || third != null)) {
 					if (first == null) {
 						if (second != null) {
 							image.Layers[0] = second.Clone();

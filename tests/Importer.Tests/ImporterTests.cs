@@ -220,6 +220,20 @@ namespace Importer.Tests
         }
 
         [Fact]
+        public void SlotsStayEmptyWhenNoStandardVariantIsFound()
+        {
+            XmlHelpers model = NewModel();
+            var item = new XmlHelpers.Catalog.Section2.ImportItem { Cells = new XmlHelpers.Catalog.Section2.ImportItem.ItemVariant[3] };
+            var image = new XmlHelpers.Catalog.Section2.Image2 { Layers = new XmlHelpers.Catalog.Section2.Image2.ImageLayer[3] };
+
+            Call(model, "FillStyleSlots", item);
+            Call(model, "FillTextSlots", image);
+
+            Assert.All(item.Cells, Assert.Null);
+            Assert.All(image.Layers, Assert.Null);
+        }
+
+        [Fact]
         public void CommentComesFromTheNoteOfTheNameElseFromTheHeader()
         {
             XmlHelpers model = NewModel();
