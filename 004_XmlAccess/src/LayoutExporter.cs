@@ -780,7 +780,8 @@ namespace XmlAccess
 
 		/// <summary>
 		/// Builds lineBaseHeights, which maps a line number to the lowest base height found for it.
-		/// Paragraph styles give fixed heights. Cell styles fill in or lower the heights of all
+		/// Paragraph styles give fixed heights, except those of a stripe without contact data, for
+		/// which CollectRailings writes no railing. Cell styles fill in or lower the heights of all
 		/// other lines. The paragraph and cell style lists must not be null, which EnsureLists
 		/// guarantees.
 		/// </summary>
@@ -828,7 +829,7 @@ namespace XmlAccess
 				z1 = 0;
 				z2 = 0;
 
-				if (markeeTypeIndex.ContainsKey(markId))
+				if (markeeTypeIndex.ContainsKey(markId) && c.Context.Content.Stripes[markeeTypeIndex[markId]].Contact != null)
 				{
 					customer = c.Context.Content.Stripes[markeeTypeIndex[markId]];
 

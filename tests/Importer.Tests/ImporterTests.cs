@@ -187,11 +187,14 @@ namespace Importer.Tests
             XmlHelpers model = NewModel();
             model.Context.Lines.Add(new XmlHelpers.Catalog.Line { Number = 7 });
             var contact = new XmlHelpers.Catalog.Section2.Customer.Condition { Address = new XmlHelpers.Catalog.Section2.Customer.Condition.Address2 { Postal = 50 } };
-            model.Context.Content.Stripes = new List<XmlHelpers.Catalog.Section2.Customer> { new XmlHelpers.Catalog.Section2.Customer { Id = 3, Contact = contact } };
+            // A stripe without contact data, for which CollectRailings writes no railing, gives
+            // no height.
+            model.Context.Content.Stripes = new List<XmlHelpers.Catalog.Section2.Customer> { new XmlHelpers.Catalog.Section2.Customer { Id = 3, Contact = contact }, new XmlHelpers.Catalog.Section2.Customer { Id = 4 } };
             LayoutExporter exporter = NewExporter();
             Call(exporter, "EnsureLists", model);
             model.Context.Layout.ParagraphStyles.Add(new XmlHelpers.Catalog.ExtendedData.ParagraphStyle { Lines = 3, ParagraphCount = 7, LineHeight = 1000, Margin = 20 });
             model.Context.Layout.ParagraphStyles.Add(new XmlHelpers.Catalog.ExtendedData.ParagraphStyle { Lines = 3, ParagraphCount = 7, LineHeight = 900, Margin = 20 });
+            model.Context.Layout.ParagraphStyles.Add(new XmlHelpers.Catalog.ExtendedData.ParagraphStyle { Lines = 4, ParagraphCount = 7, LineHeight = 100, Margin = 20 });
             Call(exporter, "BuildIndexes", model);
 
             Call(exporter, "CollectLineHeights", model);
