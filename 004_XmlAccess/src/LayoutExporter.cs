@@ -2476,6 +2476,7 @@ namespace XmlAccess
 						d = Helpers.ToStringValue2(digits);
 
 						digits = new StringBuilder(Helpers.StringLength6(c));
+						flag = false;
 					}
 					else if (Helpers.TextEquals25(e, ""))
 					{

@@ -114,6 +114,11 @@ namespace Importer.Tests
             Call(exporter, "ExtractNumbers", args);
             Assert.Equal("12", args[1]);
             Assert.Equal("", args[2]);
+
+            args = new object[] { "X12-Y34", "", "" };
+            Call(exporter, "ExtractNumbers", args);
+            Assert.Equal("12", args[1]);
+            Assert.Equal("34", args[2]);
         }
 
         [Fact]
