@@ -3,13 +3,14 @@ namespace XmlAccess
 	using System;
 	using System.Collections.Generic;
 	using System.IO;
+	using System.Linq;
 	using System.Text;
 
 	// The steps of Execute that the first commit calls but does not hold. Each is written like the
 	// steps beside it (ExportSlabs, ExportFoundations, CollectRailings, WriteMaterialFile): it walks
 	// one list, finds the element through the index tables of BuildIndexes and writes its file with
 	// the accessors of the present steps. A file starts with its header line and then its count
-	// (the length of the list walked, as ExportSlabs writes it); a record starts with its name line
+	// (the records that follow, as ExportFoundations counts them); a record starts with its name line
 	// (name, note index, member-type code) and goes on with the data, key and attribute lines of the
 	// present records. The code gives neither the header line of these files nor the member-type
 	// code of their records (the present steps write GetText178, 174 and 143, and 10, 13 and 14):
@@ -119,7 +120,7 @@ namespace XmlAccess
 			var writer = new StreamWriter(outputPath2, false, Helpers.GetEncoding4((string)StringTable.DecodeAt7852Len18()));
 
 			Helpers.WriteLine39(writer, HiddenHeader());
-			Helpers.WriteInt2(writer, count);
+			Helpers.WriteInt2(writer, c.Context.Layout.ColumnStyles.Count(style => wallTypeIndex.ContainsKey(style.ColumnOrder)));
 			for (int index = 0; index < count; index++)
 			{
 				XmlHelpers.Catalog.ExtendedData.ColumnStyle style = c.Context.Layout.ColumnStyles[index];
@@ -184,7 +185,7 @@ namespace XmlAccess
 
 			var writer = new StreamWriter(outputPath3, false, Helpers.GetEncoding6((string)StringTable.DecodeAt7852Len18()));
 			Helpers.WriteLine24(writer, HiddenHeader());
-			Helpers.WriteLine19(writer, Helpers.FormatOne6((string)StringTable.DecodeAt6046Len8(), c.Context.Layout.GridStyles.Count));
+			Helpers.WriteLine19(writer, Helpers.FormatOne6((string)StringTable.DecodeAt6046Len8(), c.Context.Layout.GridStyles.Count(style => floorTypeIndex.ContainsKey(style.GridOrder) || columnTypeIndex.ContainsKey(style.GridOrder))));
 			for (int index = 0; index < c.Context.Layout.GridStyles.Count; index++)
 			{
 				XmlHelpers.Catalog.ExtendedData.GridStyle style = c.Context.Layout.GridStyles[index];
@@ -233,7 +234,7 @@ namespace XmlAccess
 
 			writer = new StreamWriter(outputPath4, false, Helpers.GetEncoding7((string)StringTable.DecodeAt7852Len18()));
 			Helpers.WriteLine31(writer, HiddenHeader());
-			Helpers.WriteLine26(writer, Helpers.FormatOne7((string)StringTable.DecodeAt6046Len8(), c.Context.Layout.RowStyles.Count));
+			Helpers.WriteLine26(writer, Helpers.FormatOne7((string)StringTable.DecodeAt6046Len8(), c.Context.Layout.RowStyles.Count(style => beamTypeIndex.ContainsKey(style.RowOrder))));
 			for (int index = 0; index < c.Context.Layout.RowStyles.Count; index++)
 			{
 				XmlHelpers.Catalog.ExtendedData.RowStyle style = c.Context.Layout.RowStyles[index];
@@ -288,7 +289,7 @@ namespace XmlAccess
 			// Panels
 			var writer = new StreamWriter(outputPath5, false, Helpers.GetEncoding8((string)StringTable.DecodeAt7852Len18()));
 			Helpers.WriteLine45(writer, HiddenHeader());
-			Helpers.WriteLine46(writer, Helpers.FormatOne8((string)StringTable.DecodeAt6046Len8(), c.Context.Layout.PanelStyles.Count));
+			Helpers.WriteLine46(writer, Helpers.FormatOne8((string)StringTable.DecodeAt6046Len8(), c.Context.Layout.PanelStyles.Count(style => railingTypeIndex.ContainsKey(style.PanelKind))));
 			foreach (XmlHelpers.Catalog.ExtendedData.PanelStyle style in c.Context.Layout.PanelStyles)
 			{
 				if (!railingTypeIndex.ContainsKey(style.PanelKind))
@@ -326,7 +327,7 @@ namespace XmlAccess
 			// Shells
 			writer = new StreamWriter(outputPath6, false, Helpers.GetEncoding9((string)StringTable.DecodeAt7852Len18()));
 			Helpers.WriteLine66(writer, HiddenHeader());
-			Helpers.WriteInt5(writer, c.Context.Layout.ShapeStyles.Count);
+			Helpers.WriteInt5(writer, c.Context.Layout.ShapeStyles.Count(style => shellTypeIndex.ContainsKey(style.ShapeOrder)));
 			foreach (XmlHelpers.Catalog.ExtendedData.QuaternaryRecord style in c.Context.Layout.ShapeStyles)
 			{
 				if (!shellTypeIndex.ContainsKey(style.ShapeOrder))
@@ -347,7 +348,7 @@ namespace XmlAccess
 			// Fences
 			writer = new StreamWriter(outputPath7, false, Helpers.GetEncoding7((string)StringTable.DecodeAt7852Len18()));
 			Helpers.WriteLine47(writer, HiddenHeader());
-			Helpers.WriteLine48(writer, Helpers.FormatOne9((string)StringTable.DecodeAt6046Len8(), c.Context.Layout.LineStyles.Count));
+			Helpers.WriteLine48(writer, Helpers.FormatOne9((string)StringTable.DecodeAt6046Len8(), c.Context.Layout.LineStyles.Count(style => fenceTypeIndex.ContainsKey(style.LineStyleKind))));
 			foreach (XmlHelpers.Catalog.ExtendedData.LineStyle style in c.Context.Layout.LineStyles)
 			{
 				if (!fenceTypeIndex.ContainsKey(style.LineStyleKind))
@@ -377,7 +378,7 @@ namespace XmlAccess
 			int meshCount = c.Context.Content.Ribbons == null ? 0 : c.Context.Content.Ribbons.Count;
 			writer = new StreamWriter(outputPath8, false, Helpers.GetEncoding8((string)StringTable.DecodeAt7852Len18()));
 			Helpers.WriteLine75(writer, HiddenHeader());
-			Helpers.WriteLine70(writer, Helpers.FormatOne12((string)StringTable.DecodeAt6046Len8(), meshCount));
+			Helpers.WriteLine70(writer, Helpers.FormatOne12((string)StringTable.DecodeAt6046Len8(), meshCount == 0 ? 0 : c.Context.Content.Ribbons.Count(mesh => meshTypeIndex.ContainsKey(mesh.Number))));
 			for (int index = 0; index < meshCount; index++)
 			{
 				XmlHelpers.Catalog.Section2.Ribbon mesh = c.Context.Content.Ribbons[index];

@@ -1222,7 +1222,18 @@ namespace XmlAccess
 
 			Helpers.WriteLine53(writer, (string)StringTable.GetText174());
 
-			Helpers.WriteInt4(writer, count);
+			// The record count applies the same skips as the loop below: a style of another
+			// format, or one whose zone's job has no schedule, writes no record.
+			int recordCount = 0;
+			for (int index = 0; index < count; index++)
+			{
+				style = c.Context.Layout.ImageStyles[index];
+				if (Helpers.TextEquals8(style.Format, (string)StringTable.GetText162()) && !(zoneTypeIndex.ContainsKey(style.ImageCount) && c.Context.Content.Stamps[zoneTypeIndex[style.ImageCount]].Schedule == null))
+				{
+					recordCount++;
+				}
+			}
+			Helpers.WriteInt4(writer, recordCount);
 			for (int index = 0; index < count; index++)
 			{
 				//1本ずつ処理
